@@ -1,0 +1,1316 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using Command.Center;
+using Command;
+
+public sealed partial class ZenvaZaSerializer : TypeModel 
+{
+    /// <summary>
+    /// Reads a CardInfoPb from the current message or sub-message. The message is created on the
+    /// first field, or at the end if there are no fields, so this never returns null. Passing in an
+    /// existing instance merges the incoming fields into it.
+    /// </summary>
+    private static CardInfoPb Read(CardInfoPb message, ProtoReader reader)
+    {
+        // These locals live outside the field loop, so a repeated field 1 or 6 simply overwrites
+        // them. The last value on the wire wins, matching protobuf's rule for repeated scalar
+        // fields.
+        CardTypePb cardType = default (CardTypePb);
+        AttrTypePb attrType = default (AttrTypePb);
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+        {
+            int rawValue;
+            switch (fieldNumber)
+            {
+                default:
+                {
+                    // NoteObject registers the new instance with the reader. This must happen
+                    // before any field is stored, so reference tracking sees the same object that
+                    // is later returned.
+                    if (message == null) ProtoReader.NoteObject(message = new CardInfoPb(), reader);
+                    // Unknown field numbers are kept as extension data rather than skipped. Write
+                    // passes them back out through AppendExtensionData, so fields from a newer
+                    // peer survive a read-then-write round trip.
+                    reader.AppendExtensionData(((IExtensible) (message)));
+                    continue;
+                }
+                
+                case 1:
+                {
+                    if (message == null) ProtoReader.NoteObject(message = new CardInfoPb(), reader);
+                    // The wire carries the protocol's own numbers (100, 101, ...), not the enum's
+                    // underlying values. This table and the one in Write(CardTypePb) must be kept
+                    // identical, or a value will not round-trip.
+                    rawValue = reader.ReadInt32();
+                    switch (rawValue)
+                    {
+                        case 100:
+                        {
+                            cardType = CardTypePb.Value_LoginGetFreeCard;
+                            break;
+                        }
+                        
+                        case 101:
+                        {
+                            cardType = CardTypePb.Value_OpenPackCard;
+                            break;
+                        }
+                        
+                        case 102:
+                        {
+                            cardType = CardTypePb.Value_BreakCard;
+                            break;
+                        }
+                        
+                        case 103:
+                        {
+                            cardType = CardTypePb.Value_DefaultCard;
+                            break;
+                        }
+                        
+                        case 104:
+                        {
+                            cardType = CardTypePb.Value_DefaultCard_HERO;
+                            break;
+                        }
+                        
+                        case 201:
+                        {
+                            cardType = CardTypePb.Value_CreateMonsterCard;
+                            break;
+                        }
+                        
+                        case 300:
+                        {
+                            cardType = CardTypePb.Value_Attack_GoToSceneBattle;
+                            break;
+                        }
+                        
+                        case 301:
+                        {
+                            cardType = CardTypePb.Value_WinReward_GoToEvent;
+                            break;
+                        }
+                        
+                        case 302:
+                        {
+                            cardType = CardTypePb.Value_WinReward_GoToNext;
+                            break;
+                        }
+                        
+                        case 400:
+                        {
+                            cardType = CardTypePb.Value_DropCard;
+                            break;
+                        }
+                        
+                        case 401:
+                        {
+                            cardType = CardTypePb.Value_EventCard;
+                            break;
+                        }
+                        
+                        case 500:
+                        {
+                            cardType = CardTypePb.Value_ShopCard;
+                            break;
+                        }
+                        
+                        case 600:
+                        {
+                            cardType = CardTypePb.Value_Vote100;
+                            break;
+                        }
+                        
+                        case 601:
+                        {
+                            cardType = CardTypePb.Value_Vote200;
+                            break;
+                        }
+                        
+                        case 602:
+                        {
+                            cardType = CardTypePb.Value_Vote300;
+                            break;
+                        }
+                        
+                        case 901:
+                        {
+                            cardType = CardTypePb.Value_BPCard;
+                            break;
+                        }
+                        
+                        case 902:
+                        {
+                            cardType = CardTypePb.Value_Recover;
+                            break;
+                        }
+                        
+                        // An unlisted number throws instead of being stored as a raw cast. A peer
+                        // sending a card type this side does not know fails the whole read rather
+                        // than producing an unnamed enum value.
+                        default:
+                        {
+                            reader.ThrowEnumException(typeof (CardTypePb), rawValue);
+                            break;
+                        }
+                        
+                    }
+                    // cardType has no Specified flag, so it is always treated as present once
+                    // read. If field 1 never arrives, the message keeps whatever value its
+                    // constructor gave it.
+                    message.cardType = ((CardTypePb) (cardType));
+                    continue;
+                }
+                
+                case 2:
+                {
+                    if (message == null) ProtoReader.NoteObject(message = new CardInfoPb(), reader);
+                    rawValue = reader.ReadInt32();
+                    message.cardId = rawValue;
+                    continue;
+                }
+                
+                case 3:
+                {
+                    if (message == null) ProtoReader.NoteObject(message = new CardInfoPb(), reader);
+                    // Optional scalars are read into a nullable and paired with their Specified
+                    // flag. Write can then tell "sent as 0" apart from "not sent", because the
+                    // flag and not the value decides whether the field is emitted.
+                    int? intValue;
+                    intValue = reader.ReadInt32();
+                    message.instanceId = intValue;
+                    message.instanceIdSpecified = true;
+                    continue;
+                }
+                
+                case 4:
+                {
+                    if (message == null) ProtoReader.NoteObject(message = new CardInfoPb(), reader);
+                    bool? boolValue;
+                    boolValue = reader.ReadBoolean();
+                    message.isGain = boolValue;
+                    message.isGainSpecified = true;
+                    continue;
+                }
+                
+                case 5:
+                {
+                    if (message == null) ProtoReader.NoteObject(message = new CardInfoPb(), reader);
+                    int? intValue;
+                    intValue = reader.ReadInt32();
+                    message.value = intValue;
+                    message.valueSpecified = true;
+                    continue;
+                }
+                
+                case 6:
+                {
+                    if (message == null) ProtoReader.NoteObject(message = new CardInfoPb(), reader);
+                    rawValue = reader.ReadInt32();
+                    // The attribute numbers are not contiguous. For example, 17 through 26, 38, 42
+                    // and 44 through 49 have no case and will throw. The order of the cases does
+                    // not matter: 52 to 55 are listed before 39 and still match correctly.
+                    switch (rawValue)
+                    {
+                        case 1:
+                        {
+                            attrType = AttrTypePb.Value_HP_CUR;
+                            break;
+                        }
+                        
+                        case 2:
+                        {
+                            attrType = AttrTypePb.Value_HP_MAX;
+                            break;
+                        }
+                        
+                        case 3:
+                        {
+                            attrType = AttrTypePb.Value_ENERGY;
+                            break;
+                        }
+                        
+                        case 4:
+                        {
+                            attrType = AttrTypePb.Value_ARMOR;
+                            break;
+                        }
+                        
+                        case 5:
+                        {
+                            attrType = AttrTypePb.Value_POINT_LEFT;
+                            break;
+                        }
+                        
+                        case 6:
+                        {
+                            attrType = AttrTypePb.Value_LEVEL;
+                            break;
+                        }
+                        
+                        case 7:
+                        {
+                            attrType = AttrTypePb.Value_COIN;
+                            break;
+                        }
+                        
+                        case 8:
+                        {
+                            attrType = AttrTypePb.Value_DIAMND;
+                            break;
+                        }
+                        
+                        case 9:
+                        {
+                            attrType = AttrTypePb.Value_STR;
+                            break;
+                        }
+                        
+                        case 10:
+                        {
+                            attrType = AttrTypePb.Value_DEX;
+                            break;
+                        }
+                        
+                        case 11:
+                        {
+                            attrType = AttrTypePb.Value_STA;
+                            break;
+                        }
+                        
+                        case 12:
+                        {
+                            attrType = AttrTypePb.Value_SPIRIT;
+                            break;
+                        }
+                        
+                        case 13:
+                        {
+                            attrType = AttrTypePb.Value_CRITICAL;
+                            break;
+                        }
+                        
+                        case 14:
+                        {
+                            attrType = AttrTypePb.Value_HIT;
+                            break;
+                        }
+                        
+                        case 15:
+                        {
+                            attrType = AttrTypePb.Value_AVOID;
+                            break;
+                        }
+                        
+                        case 16:
+                        {
+                            attrType = AttrTypePb.Value_PH_DAMAGE;
+                            break;
+                        }
+                        
+                        case 27:
+                        {
+                            attrType = AttrTypePb.Value_BPValue0;
+                            break;
+                        }
+                        
+                        case 28:
+                        {
+                            attrType = AttrTypePb.Value_BPValue1;
+                            break;
+                        }
+                        
+                        case 29:
+                        {
+                            attrType = AttrTypePb.Value_BPValue2;
+                            break;
+                        }
+                        
+                        case 30:
+                        {
+                            attrType = AttrTypePb.Value_BPValue3;
+                            break;
+                        }
+                        
+                        case 31:
+                        {
+                            attrType = AttrTypePb.Value_BPValue4;
+                            break;
+                        }
+                        
+                        case 32:
+                        {
+                            attrType = AttrTypePb.Value_BPValue5;
+                            break;
+                        }
+                        
+                        case 33:
+                        {
+                            attrType = AttrTypePb.Value_BPValue6;
+                            break;
+                        }
+                        
+                        case 34:
+                        {
+                            attrType = AttrTypePb.Value_BPValue7;
+                            break;
+                        }
+                        
+                        case 35:
+                        {
+                            attrType = AttrTypePb.Value_BPValue8;
+                            break;
+                        }
+                        
+                        case 36:
+                        {
+                            attrType = AttrTypePb.Value_BPValue9;
+                            break;
+                        }
+                        
+                        case 37:
+                        {
+                            attrType = AttrTypePb.Value_BPValue10;
+                            break;
+                        }
+                        
+                        case 52:
+                        {
+                            attrType = AttrTypePb.Value_BPMaxValue;
+                            break;
+                        }
+                        
+                        case 53:
+                        {
+                            attrType = AttrTypePb.Value_BPAttackBuff;
+                            break;
+                        }
+                        
+                        case 54:
+                        {
+                            attrType = AttrTypePb.Value_BPSkillBuff;
+                            break;
+                        }
+                        
+                        case 55:
+                        {
+                            attrType = AttrTypePb.Value_BPReliveBuff;
+                            break;
+                        }
+                        
+                        case 39:
+                        {
+                            attrType = AttrTypePb.Value_HP_BASE;
+                            break;
+                        }
+                        
+                        case 40:
+                        {
+                            attrType = AttrTypePb.Value_MAGIC_MAX;
+                            break;
+                        }
+                        
+                        case 41:
+                        {
+                            attrType = AttrTypePb.Value_MAGIC_CUR;
+                            break;
+                        }
+                        
+                        case 43:
+                        {
+                            attrType = AttrTypePb.Value_MP_BASE;
+                            break;
+                        }
+                        
+                        case 50:
+                        {
+                            attrType = AttrTypePb.Value_MAGIC_MAX_REF;
+                            break;
+                        }
+                        
+                        case 51:
+                        {
+                            attrType = AttrTypePb.Value_MP_BASE_REF;
+                            break;
+                        }
+                        
+                        default:
+                        {
+                            // As with the card type, an attribute number with no case aborts the
+                            // read instead of being kept.
+                            reader.ThrowEnumException(typeof (AttrTypePb), rawValue);
+                            break;
+                        }
+                        
+                    }
+                    AttrTypePb? nullableAttrType;
+                    nullableAttrType = new AttrTypePb?(((AttrTypePb) (attrType)));
+                    message.attrType = nullableAttrType;
+                    message.attrTypeSpecified = true;
+                    continue;
+                }
+                
+                case 7:
+                {
+                    if (message == null) ProtoReader.NoteObject(message = new CardInfoPb(), reader);
+                    ComboUnitInfoPb heroInfo;
+                    // The existing heroInfo is passed to the nested Read so that a second field 7
+                    // merges into the same object instead of replacing it. This is protobuf's rule
+                    // for repeated embedded messages.
+                    heroInfo = message.heroInfo;
+                    SubItemToken token;
+                    // StartSubItem reads the length prefix and limits the reader to that many
+                    // bytes. The nested Read's field loop then stops at the end of the
+                    // sub-message, not at the end of the outer one.
+                    token = ProtoReader.StartSubItem(reader);
+                    heroInfo = Read(heroInfo, reader);
+                    // EndSubItem must be called even when the nested message was empty. It checks
+                    // that exactly the declared length was consumed and restores the outer limit,
+                    // so later outer fields are read from the right position.
+                    ProtoReader.EndSubItem(token, reader);
+                    ComboUnitInfoPb _Item = ((ComboUnitInfoPb) (heroInfo));
+                    // The nested Read only returns non-null, so this guard never skips the
+                    // assignment in practice. It only keeps an existing hero from being cleared.
+                    if (_Item != null)
+                    message.heroInfo = ((ComboUnitInfoPb) (_Item));
+                    continue;
+                }
+                
+            }
+        }
+        // Empty input (no field headers) still has to produce an object. Creating it here means
+        // callers never see null, even for a zero-length sub-message.
+        if (message == null) ProtoReader.NoteObject(message = new CardInfoPb(), reader);
+        return ((CardInfoPb) (message));
+    }
+
+    /// <summary>
+    /// Writes a card type as field 1 with a varint payload. The header is written first, so the
+    /// enum-to-number table below must cover every value that can reach this point. For example,
+    /// Value_LoginGetFreeCard is written as bytes 0x08 0x64: the header (1 &lt;&lt; 3 | 0) followed
+    /// by 100, which fits in one varint byte.
+    /// </summary>
+    private static void Write(CardTypePb value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, ((ProtoWriter) (writer)));
+        switch (((CardTypePb) (value)))
+        {
+            
+            case CardTypePb.Value_LoginGetFreeCard:
+            {
+                // Numbers at 128 and above take two varint bytes. For example, 901 is written as
+                // 0x85 0x07.
+                ProtoWriter.WriteInt32(((int) (100)), ((ProtoWriter) (writer)));
+                break;
+            }
+            
+            case CardTypePb.Value_OpenPackCard:
+            {
+                ProtoWriter.WriteInt32(((int) (101)), ((ProtoWriter) (writer)));
+                break;
+            }
+            
+            case CardTypePb.Value_BreakCard:
+            {
+                ProtoWriter.WriteInt32(((int) (102)), ((ProtoWriter) (writer)));
+                break;
+            }
+            
+            case CardTypePb.Value_DefaultCard:
+            {
+                ProtoWriter.WriteInt32(((int) (103)), ((ProtoWriter) (writer)));
+                break;
+            }
+            
+            case CardTypePb.Value_DefaultCard_HERO:
+            {
+                ProtoWriter.WriteInt32(((int) (104)), ((ProtoWriter) (writer)));
+                break;
+            }
+            
+            case CardTypePb.Value_CreateMonsterCard:
+            {
+                ProtoWriter.WriteInt32(((int) (201)), ((ProtoWriter) (writer)));
+                break;
+            }
+            
+            case CardTypePb.Value_Attack_GoToSceneBattle:
+            {
+                ProtoWriter.WriteInt32(((int) (300)), ((ProtoWriter) (writer)));
+                break;
+            }
+            
+            case CardTypePb.Value_WinReward_GoToEvent:
+            {
+                ProtoWriter.WriteInt32(((int) (301)), ((ProtoWriter) (writer)));
+                break;
+            }
+            
+            case CardTypePb.Value_WinReward_GoToNext:
+            {
+                ProtoWriter.WriteInt32(((int) (302)), ((ProtoWriter) (writer)));
+                break;
+            }
+            
+            case CardTypePb.Value_DropCard:
+            {
+                ProtoWriter.WriteInt32(((int) (400)), ((ProtoWriter) (writer)));
+                break;
+            }
+            
+            case CardTypePb.Value_EventCard:
+            {
+                ProtoWriter.WriteInt32(((int) (401)), ((ProtoWriter) (writer)));
+                break;
+            }
+            
+            case CardTypePb.Value_ShopCard:
+            {
+                ProtoWriter.WriteInt32(((int) (500)), ((ProtoWriter) (writer)));
+                break;
+            }
+            
+            case CardTypePb.Value_Vote100:
+            {
+                ProtoWriter.WriteInt32(((int) (600)), ((ProtoWriter) (writer)));
+                break;
+            }
+            
+            case CardTypePb.Value_Vote200:
+            {
+                ProtoWriter.WriteInt32(((int) (601)), ((ProtoWriter) (writer)));
+                break;
+            }
+            
+            case CardTypePb.Value_Vote300:
+            {
+                ProtoWriter.WriteInt32(((int) (602)), ((ProtoWriter) (writer)));
+                break;
+            }
+            
+            case CardTypePb.Value_BPCard:
+            {
+                ProtoWriter.WriteInt32(((int) (901)), ((ProtoWriter) (writer)));
+                break;
+            }
+            
+            case CardTypePb.Value_Recover:
+            {
+                ProtoWriter.WriteInt32(((int) (902)), ((ProtoWriter) (writer)));
+                break;
+            }
+            
+            default:
+            {
+                // An enum value with no case throws. By this point the field header has already
+                // gone to the writer.
+                ProtoWriter.ThrowEnumException(((ProtoWriter) (writer)), ((object) (value)));
+                break;
+            }
+            
+        }
+        return;
+    }
+
+    /// <summary>
+    /// Reads a card type that is a bare varint with no field header. The caller has already
+    /// consumed the header. This is the inverse of Write(CardTypePb) and uses the same number
+    /// table.
+    /// </summary>
+    private static CardTypePb Read(CardTypePb value, ProtoReader reader)
+    {
+        CardTypePb cardType = default (CardTypePb);
+        // Any int32 is accepted off the wire, but only the seventeen listed numbers map to a
+        // value. Everything else throws.
+        int rawValue = reader.ReadInt32();
+        switch (rawValue)
+        {
+            
+            case 100:
+            {
+                cardType = CardTypePb.Value_LoginGetFreeCard;
+                break;
+            }
+            
+            case 101:
+            {
+                cardType = CardTypePb.Value_OpenPackCard;
+                break;
+            }
+            
+            case 102:
+            {
+                cardType = CardTypePb.Value_BreakCard;
+                break;
+            }
+            
+            case 103:
+            {
+                cardType = CardTypePb.Value_DefaultCard;
+                break;
+            }
+            
+            case 104:
+            {
+                cardType = CardTypePb.Value_DefaultCard_HERO;
+                break;
+            }
+            
+            case 201:
+            {
+                cardType = CardTypePb.Value_CreateMonsterCard;
+                break;
+            }
+            
+            case 300:
+            {
+                cardType = CardTypePb.Value_Attack_GoToSceneBattle;
+                break;
+            }
+            
+            case 301:
+            {
+                cardType = CardTypePb.Value_WinReward_GoToEvent;
+                break;
+            }
+            
+            case 302:
+            {
+                cardType = CardTypePb.Value_WinReward_GoToNext;
+                break;
+            }
+            
+            case 400:
+            {
+                cardType = CardTypePb.Value_DropCard;
+                break;
+            }
+            
+            case 401:
+            {
+                cardType = CardTypePb.Value_EventCard;
+                break;
+            }
+            
+            case 500:
+            {
+                cardType = CardTypePb.Value_ShopCard;
+                break;
+            }
+            
+            case 600:
+            {
+                cardType = CardTypePb.Value_Vote100;
+                break;
+            }
+            
+            case 601:
+            {
+                cardType = CardTypePb.Value_Vote200;
+                break;
+            }
+            
+            case 602:
+            {
+                cardType = CardTypePb.Value_Vote300;
+                break;
+            }
+            
+            case 901:
+            {
+                cardType = CardTypePb.Value_BPCard;
+                break;
+            }
+            
+            case 902:
+            {
+                cardType = CardTypePb.Value_Recover;
+                break;
+            }
+            
+            default:
+            {
+                reader.ThrowEnumException(typeof (CardTypePb), rawValue);
+                break;
+            }
+            
+        }
+        return (CardTypePb)(((CardTypePb)(cardType)));
+    }
+
+    /// <summary>
+    /// Writes a CS2GSKickUserReq. Fields go out in ascending field-number order (1, 2), followed by
+    /// any unknown fields kept from a previous read.
+    /// </summary>
+    private static void Write(CS2GSKickUserReq message, ProtoWriter writer)
+    {
+        // Only the exact type is accepted. A subclass would carry members this writer does not
+        // know how to encode, so it is rejected rather than silently truncated.
+        if (((object)message).GetType() != typeof (CS2GSKickUserReq)) TypeModel.ThrowUnexpectedSubtype(typeof (CS2GSKickUserReq), ((object)message).GetType());
+        // cmdCode is emitted only when it is both flagged as specified and non-null. Either
+        // condition alone being false leaves field 1 off the wire, and a reader then keeps its
+        // default.
+        if (((CS2GSKickUserReq)(message)).cmdCodeSpecified)
+        {
+            MessageCommandCode? cmdCode;
+            cmdCode = ((CS2GSKickUserReq)(message)).cmdCode;
+            if (cmdCode != null)
+            {
+                MessageCommandCode code;
+                code = cmdCode.GetValueOrDefault();
+                // Command codes are encoded as the protocol numbers 5000 to 5109, not as the
+                // enum's values. For example, Value_CS2GS_KickUserReq becomes header 0x08 followed
+                // by 5012 as the varint bytes 0x94 0x27.
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, ((ProtoWriter) (writer)));
+                switch (((MessageCommandCode) (code)))
+                {
+                    
+                    case MessageCommandCode.Value_H2GS_LoginReq:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5000)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_CreateReq:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5001)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_GS2H_CommonResp:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5002)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_BroadcastServerClosing:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5003)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_LoginResp:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5004)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_CreateResp:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5005)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_ProxyMessage:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5010)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_CS2GS_KeepAlive:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5011)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_CS2GS_KickUserReq:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5012)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_CS2GS_KickUserResp:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5013)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_CS2GS_RegisterGameServerReq:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5020)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_CS2GS_RegisterGameServerResp:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5021)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_SyncData_Begin:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5100)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_SyncData_BaseInfo:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5101)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_SyncData_Cards:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5102)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_SyncData_Units:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5103)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_SyncData_Battle:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5104)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_SyncData_Decks:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5105)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_SyncData_Tasks:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5106)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_SyncData_BP:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5107)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_SyncData_Chapter:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5108)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_SyncData_End:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5109)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    default:
+                    {
+                        // An unmapped command code throws after the field-1 header has already
+                        // been written.
+                        ProtoWriter.ThrowEnumException(((ProtoWriter) (writer)), ((object) (code)));
+                        break;
+                    }
+                    
+                }
+            }
+        }
+        // userId has no Specified flag and is written unconditionally, even when it is 0. As an
+        // int32 varint, a negative id takes ten bytes on the wire.
+        int _ID;
+        _ID = ((CS2GSKickUserReq)(message)).userId;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, ((ProtoWriter) (writer)));
+        ProtoWriter.WriteInt32(((int) (_ID)), ((ProtoWriter) (writer)));
+        // Extension data goes last, so unknown fields read earlier are echoed back after the known
+        // ones.
+        ProtoWriter.AppendExtensionData(((IExtensible) (message)), ((ProtoWriter) (writer)));
+        return;
+    }
+
+    /// <summary>
+    /// Reads a CS2GSKickUserReq. It follows the same lazy-creation and merge rules as the
+    /// CardInfoPb reader, and it returns an instance even for empty input.
+    /// </summary>
+    private static CS2GSKickUserReq Read(CS2GSKickUserReq message, ProtoReader reader)
+    {
+        // Declared outside the loop so the last field 1 on the wire wins. The value is boxed into
+        // the nullable only after a successful mapping.
+        MessageCommandCode cmdCode = default (MessageCommandCode);
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+        {
+            int rawValue;
+            switch (fieldNumber)
+            {
+                default:
+                {
+                    if (message == null) ProtoReader.NoteObject(message = new CS2GSKickUserReq(), reader);
+                    reader.AppendExtensionData(((IExtensible) (message)));
+                    continue;
+                }
+                
+                case 1:
+                {
+                    if (message == null) ProtoReader.NoteObject(message = new CS2GSKickUserReq(), reader);
+                    // The number table here must stay in step with the one in
+                    // Write(CS2GSKickUserReq) and Write(CS2GSRegisterGameServerResp). All three
+                    // encode the same MessageCommandCode.
+                    rawValue = reader.ReadInt32();
+                    switch (rawValue)
+                    {
+                        case 5000:
+                        {
+                            cmdCode = MessageCommandCode.Value_H2GS_LoginReq;
+                            break;
+                        }
+                        
+                        case 5001:
+                        {
+                            cmdCode = MessageCommandCode.Value_H2GS_CreateReq;
+                            break;
+                        }
+                        
+                        case 5002:
+                        {
+                            cmdCode = MessageCommandCode.Value_GS2H_CommonResp;
+                            break;
+                        }
+                        
+                        case 5003:
+                        {
+                            cmdCode = MessageCommandCode.Value_BroadcastServerClosing;
+                            break;
+                        }
+                        
+                        case 5004:
+                        {
+                            cmdCode = MessageCommandCode.Value_H2GS_LoginResp;
+                            break;
+                        }
+                        
+                        case 5005:
+                        {
+                            cmdCode = MessageCommandCode.Value_H2GS_CreateResp;
+                            break;
+                        }
+                        
+                        case 5010:
+                        {
+                            cmdCode = MessageCommandCode.Value_ProxyMessage;
+                            break;
+                        }
+                        
+                        case 5011:
+                        {
+                            cmdCode = MessageCommandCode.Value_CS2GS_KeepAlive;
+                            break;
+                        }
+                        
+                        case 5012:
+                        {
+                            cmdCode = MessageCommandCode.Value_CS2GS_KickUserReq;
+                            break;
+                        }
+                        
+                        case 5013:
+                        {
+                            cmdCode = MessageCommandCode.Value_CS2GS_KickUserResp;
+                            break;
+                        }
+                        
+                        case 5020:
+                        {
+                            cmdCode = MessageCommandCode.Value_CS2GS_RegisterGameServerReq;
+                            break;
+                        }
+                        
+                        case 5021:
+                        {
+                            cmdCode = MessageCommandCode.Value_CS2GS_RegisterGameServerResp;
+                            break;
+                        }
+                        
+                        case 5100:
+                        {
+                            cmdCode = MessageCommandCode.Value_H2GS_SyncData_Begin;
+                            break;
+                        }
+                        
+                        case 5101:
+                        {
+                            cmdCode = MessageCommandCode.Value_H2GS_SyncData_BaseInfo;
+                            break;
+                        }
+                        
+                        case 5102:
+                        {
+                            cmdCode = MessageCommandCode.Value_H2GS_SyncData_Cards;
+                            break;
+                        }
+                        
+                        case 5103:
+                        {
+                            cmdCode = MessageCommandCode.Value_H2GS_SyncData_Units;
+                            break;
+                        }
+                        
+                        case 5104:
+                        {
+                            cmdCode = MessageCommandCode.Value_H2GS_SyncData_Battle;
+                            break;
+                        }
+                        
+                        case 5105:
+                        {
+                            cmdCode = MessageCommandCode.Value_H2GS_SyncData_Decks;
+                            break;
+                        }
+                        
+                        case 5106:
+                        {
+                            cmdCode = MessageCommandCode.Value_H2GS_SyncData_Tasks;
+                            break;
+                        }
+                        
+                        case 5107:
+                        {
+                            cmdCode = MessageCommandCode.Value_H2GS_SyncData_BP;
+                            break;
+                        }
+                        
+                        case 5108:
+                        {
+                            cmdCode = MessageCommandCode.Value_H2GS_SyncData_Chapter;
+                            break;
+                        }
+                        
+                        case 5109:
+                        {
+                            cmdCode = MessageCommandCode.Value_H2GS_SyncData_End;
+                            break;
+                        }
+                        
+                        default:
+                        {
+                            reader.ThrowEnumException(typeof (MessageCommandCode), rawValue);
+                            break;
+                        }
+                        
+                    }
+                    MessageCommandCode? nullableCmdCode;
+                    nullableCmdCode = new MessageCommandCode?(((MessageCommandCode) (cmdCode)));
+                    message.cmdCode = nullableCmdCode;
+                    // The Specified flag is set together with the value so that writing the object
+                    // back emits field 1 again.
+                    message.cmdCodeSpecified = true;
+                    continue;
+                }
+                
+                case 2:
+                {
+                    if (message == null) ProtoReader.NoteObject(message = new CS2GSKickUserReq(), reader);
+                    rawValue = reader.ReadInt32();
+                    // userId is stored without a presence flag. A message that omits field 2
+                    // leaves the constructor's value in place, and a later Write will still emit
+                    // it.
+                    message.userId = rawValue;
+                    continue;
+                }
+                
+            }
+        }
+        // Guarantees a non-null result when the stream had no fields at all.
+        if (message == null) ProtoReader.NoteObject(message = new CS2GSKickUserReq(), reader);
+        return ((CS2GSKickUserReq) (message));
+    }
+
+    /// <summary>
+    /// Writes a CS2GSRegisterGameServerResp. Fields go out in the order 1 (cmdCode, optional), 2
+    /// (result, optional sub-message) and 3 (serverId, always), followed by any extension data.
+    /// </summary>
+    private static void Write(CS2GSRegisterGameServerResp message, ProtoWriter writer)
+    {
+        // An exact-type check, as in the kick request. Subtypes are rejected instead of being
+        // partly written.
+        if (((object)message).GetType() != typeof (CS2GSRegisterGameServerResp)) TypeModel.ThrowUnexpectedSubtype(typeof (CS2GSRegisterGameServerResp), ((object)message).GetType());
+        if (((CS2GSRegisterGameServerResp)(message)).cmdCodeSpecified)
+        {
+            MessageCommandCode? cmdCode;
+            cmdCode = ((CS2GSRegisterGameServerResp)(message)).cmdCode;
+            if (cmdCode != null)
+            {
+                MessageCommandCode code;
+                code = cmdCode.GetValueOrDefault();
+                // The header is written before the number switch, so an unmapped code throws with
+                // the header already on the writer. The same applies in the kick request writer.
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, ((ProtoWriter) (writer)));
+                switch (((MessageCommandCode) (code)))
+                {
+                    
+                    case MessageCommandCode.Value_H2GS_LoginReq:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5000)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_CreateReq:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5001)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_GS2H_CommonResp:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5002)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_BroadcastServerClosing:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5003)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_LoginResp:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5004)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_CreateResp:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5005)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_ProxyMessage:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5010)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_CS2GS_KeepAlive:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5011)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_CS2GS_KickUserReq:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5012)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_CS2GS_KickUserResp:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5013)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_CS2GS_RegisterGameServerReq:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5020)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_CS2GS_RegisterGameServerResp:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5021)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_SyncData_Begin:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5100)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_SyncData_BaseInfo:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5101)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_SyncData_Cards:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5102)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_SyncData_Units:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5103)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_SyncData_Battle:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5104)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_SyncData_Decks:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5105)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_SyncData_Tasks:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5106)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_SyncData_BP:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5107)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_SyncData_Chapter:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5108)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    case MessageCommandCode.Value_H2GS_SyncData_End:
+                    {
+                        ProtoWriter.WriteInt32(((int) (5109)), ((ProtoWriter) (writer)));
+                        break;
+                    }
+                    
+                    default:
+                    {
+                        ProtoWriter.ThrowEnumException(((ProtoWriter) (writer)), ((object) (code)));
+                        break;
+                    }
+                    
+                }
+            }
+        }
+        Result _Result;
+        _Result = ((CS2GSRegisterGameServerResp)(message)).result;
+        // A null result omits field 2 entirely. It is not written as an empty sub-message, so a
+        // reader cannot tell a missing result from one that was never set.
+        if (_Result != null)
+        {
+            // The field uses the length-delimited wire type, so its header is (2 << 3 | 2) = 0x12,
+            // followed by a length prefix and then the nested bytes.
+            ProtoWriter.WriteFieldHeader(2, WireType.String, ((ProtoWriter) (writer)));
+            SubItemToken _Token;
+            // StartSubItem and EndSubItem bracket the nested write, so the writer can record the
+            // byte length of the sub-message. The two calls must pair up exactly, or the length
+            // prefix and all following fields are corrupted.
+            _Token = ProtoWriter.StartSubItem(((object) (_Result)), writer);
+            Write(((Result) (_Result)), ((ProtoWriter) (writer)));
+            ProtoWriter.EndSubItem(((SubItemToken) (_Token)), ((ProtoWriter) (writer)));
+        }
+        int _ID;
+        _ID = ((CS2GSRegisterGameServerResp)(message)).serverId;
+        // serverId is always written, with header (3 << 3 | 0) = 0x18. A value of 0 still costs
+        // two bytes: 0x18 0x00.
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, ((ProtoWriter) (writer)));
+        ProtoWriter.WriteInt32(((int) (_ID)), ((ProtoWriter) (writer)));
+        // Kept fields from an earlier read are appended after serverId, so they follow all known
+        // fields on the wire.
+        ProtoWriter.AppendExtensionData(((IExtensible) (message)), ((ProtoWriter) (writer)));
+        return;
+    }
+}

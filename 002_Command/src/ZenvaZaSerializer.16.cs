@@ -1,0 +1,427 @@
+using System.Collections.Generic;
+using ProtoBuf;
+
+public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
+
+  private static Command.Center.RSCS2GSRankBalanceNotify Read(Command.Center.RSCS2GSRankBalanceNotify value, ProtoReader reader) {
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
+        case 1:
+          // The instance is created lazily on the first field of any kind. NoteObject registers it
+          // with the reader before its contents are read, and every branch repeats this step.
+          if (value == null) {
+            value = new Command.Center.RSCS2GSRankBalanceNotify();
+            ProtoReader.NoteObject(value, reader);
+          }
+          int commandCode = reader.ReadInt32();
+          // Valid command codes are 5000–5005, 5010–5013, 5020, 5021 and 5100–5109, which is 22
+          // values. For example, 5006 and 5099 throw. This list must match the write-side check in
+          // the heartbeat writer and the members of MessageCommandCode.
+          if (!((commandCode >= 5000 && commandCode <= 5005) || (commandCode >= 5010 && commandCode <= 5013)
+              || commandCode == 5020 || commandCode == 5021 || (commandCode >= 5100 && commandCode <= 5109))) {
+            reader.ThrowEnumException(typeof(Command.Center.MessageCommandCode), commandCode);
+          }
+          value.cmdCode = (Command.Center.MessageCommandCode)commandCode;
+          // The write side emits cmdCode only when this flag is set and the value is present.
+          // Setting it here lets a decoded message re-encode with the same field.
+          value.cmdCodeSpecified = true;
+          break;
+        case 2:
+          if (value == null) {
+            value = new Command.Center.RSCS2GSRankBalanceNotify();
+            ProtoReader.NoteObject(value, reader);
+          }
+          List<Command.RankRewardType> rewardTypes = value.type;
+          if (rewardTypes == null) {
+            rewardTypes = new List<Command.RankRewardType>();
+          }
+          // A repeated enum field can arrive in two layouts. A wire type of String means packed,
+          // with one length-prefixed block of varints. Any other wire type means unpacked, with
+          // one header per value. Both branches must apply the same 0/1 check, because a sender
+          // may use either layout.
+          if (reader.WireType != WireType.String) {
+            int repeatedField = reader.FieldNumber;
+            do {
+              int rewardType = reader.ReadInt32();
+              // RankRewardType accepts only 0 and 1. Any other number throws rather than being
+              // stored.
+              if (rewardType != 0 && rewardType != 1) {
+                reader.ThrowEnumException(typeof(Command.RankRewardType), rewardType);
+              }
+              rewardTypes.Add((Command.RankRewardType)rewardType);
+            } while (reader.TryReadFieldHeader(repeatedField));
+          } else {
+            SubItemToken token = ProtoReader.StartSubItem(reader);
+            while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
+              int rewardType = reader.ReadInt32();
+              if (rewardType != 0 && rewardType != 1) {
+                reader.ThrowEnumException(typeof(Command.RankRewardType), rewardType);
+              }
+              rewardTypes.Add((Command.RankRewardType)rewardType);
+            }
+            ProtoReader.EndSubItem(token, reader);
+          }
+          break;
+        default:
+          if (value == null) {
+            value = new Command.Center.RSCS2GSRankBalanceNotify();
+            ProtoReader.NoteObject(value, reader);
+          }
+          // Unknown field numbers are kept as extension data and are not dropped. Writers that
+          // call AppendExtensionData send them back out unchanged.
+          reader.AppendExtensionData(value);
+          break;
+      }
+    }
+
+    // An empty message still returns a registered, non-null instance with default fields.
+    if (value == null) {
+      value = new Command.Center.RSCS2GSRankBalanceNotify();
+      ProtoReader.NoteObject(value, reader);
+    }
+    return value;
+  }
+
+  private static void Write(Command.Center.ServerTypePb value, ProtoWriter writer) {
+    // The field header is emitted before the value is validated. An invalid value throws with the
+    // header already written, so the writer's output is unusable after that.
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    switch (value) {
+      case Command.Center.ServerTypePb.SRCS_TS_SERVER:
+      case Command.Center.ServerTypePb.SRCS_TS_GAMES:
+        ProtoWriter.WriteInt32((int)value, writer);
+        break;
+      default:
+        ProtoWriter.ThrowEnumException(writer, value);
+        break;
+    }
+  }
+
+  private static Command.Center.ServerTypePb Read(Command.Center.ServerTypePb value, ProtoReader reader) {
+    int number = reader.ReadInt32();
+    // Casting an int to an enum never fails in C#, so the switch that follows is the only
+    // validation. Any number outside the listed members throws.
+    Command.Center.ServerTypePb result = (Command.Center.ServerTypePb)number;
+    switch (result) {
+      case Command.Center.ServerTypePb.SRCS_TS_SERVER:
+      case Command.Center.ServerTypePb.SRCS_TS_GAMES:
+        break;
+      default:
+        reader.ThrowEnumException(typeof(Command.Center.ServerTypePb), number);
+        break;
+    }
+    return result;
+  }
+
+  private static void Write(Command.Center.X2CSHeartBeatReq message, ProtoWriter writer) {
+    // Only the exact type is accepted. A subclass would carry members this writer does not know,
+    // so it throws instead of being written partially.
+    if (message.GetType() != typeof(Command.Center.X2CSHeartBeatReq)) {
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Center.X2CSHeartBeatReq), message.GetType());
+    }
+    if (message.cmdCodeSpecified && message.cmdCode.HasValue) {
+      Command.Center.MessageCommandCode commandCode = message.cmdCode.GetValueOrDefault();
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      int number = (int)commandCode;
+      if ((number >= 5000 && number <= 5005) || (number >= 5010 && number <= 5013)
+          || number == 5020 || number == 5021 || (number >= 5100 && number <= 5109)) {
+        ProtoWriter.WriteInt32(number, writer);
+      } else {
+        ProtoWriter.ThrowEnumException(writer, commandCode);
+      }
+    }
+    // Extension data goes last, after the known field, so unknown fields kept on read survive a
+    // round trip.
+    ProtoWriter.AppendExtensionData(message, writer);
+  }
+
+  private static Command.Center.X2CSHeartBeatReq Read(Command.Center.X2CSHeartBeatReq value, ProtoReader reader) {
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
+        case 1:
+          if (value == null) {
+            value = new Command.Center.X2CSHeartBeatReq();
+            ProtoReader.NoteObject(value, reader);
+          }
+          int commandCode = reader.ReadInt32();
+          if (!((commandCode >= 5000 && commandCode <= 5005) || (commandCode >= 5010 && commandCode <= 5013)
+              || commandCode == 5020 || commandCode == 5021 || (commandCode >= 5100 && commandCode <= 5109))) {
+            reader.ThrowEnumException(typeof(Command.Center.MessageCommandCode), commandCode);
+          }
+          value.cmdCode = (Command.Center.MessageCommandCode)commandCode;
+          value.cmdCodeSpecified = true;
+          break;
+        default:
+          if (value == null) {
+            value = new Command.Center.X2CSHeartBeatReq();
+            ProtoReader.NoteObject(value, reader);
+          }
+          reader.AppendExtensionData(value);
+          break;
+      }
+    }
+
+    if (value == null) {
+      value = new Command.Center.X2CSHeartBeatReq();
+      ProtoReader.NoteObject(value, reader);
+    }
+    return value;
+  }
+
+  private static void Write(Command.ComboEnergyPb message, ProtoWriter writer) {
+    if (message.GetType() != typeof(Command.ComboEnergyPb)) {
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.ComboEnergyPb), message.GetType());
+    }
+    // A null or empty list writes nothing for field 1. Each entry is written as its own
+    // length-prefixed sub-message under field 1.
+    List<Command.MapIntInt> energy = message.energy;
+    if (energy != null) {
+      foreach (Command.MapIntInt entry in energy) {
+        ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(entry, writer);
+        Write(entry, writer);
+        ProtoWriter.EndSubItem(token, writer);
+      }
+    }
+    // maxEnergy is always written, even when it is 0, because it has no specified flag.
+    int maxEnergy = message.maxEnergy;
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+    ProtoWriter.WriteInt32(maxEnergy, writer);
+    ProtoWriter.AppendExtensionData(message, writer);
+  }
+
+  private static Command.ComboEnergyPb Read(Command.ComboEnergyPb value, ProtoReader reader) {
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+      switch (fieldNumber) {
+        case 1:
+          if (value == null) {
+            value = new Command.ComboEnergyPb();
+            ProtoReader.NoteObject(value, reader);
+          }
+          List<Command.MapIntInt> energy = value.energy;
+          if (energy == null) {
+            energy = new List<Command.MapIntInt>();
+          }
+          // Field 1 is read only as an unpacked repeated message, since messages cannot be packed.
+          // Consecutive field 1 entries are read in this loop.
+          int repeatedField = reader.FieldNumber;
+          do {
+            SubItemToken token = ProtoReader.StartSubItem(reader);
+            // Passing default, which is null, makes the nested Read build a fresh MapIntInt for
+            // each entry, so entries never share an instance.
+            Command.MapIntInt entry = Read(default(Command.MapIntInt), reader);
+            ProtoReader.EndSubItem(token, reader);
+            energy.Add(entry);
+          } while (reader.TryReadFieldHeader(repeatedField));
+          break;
+        case 2:
+          if (value == null) {
+            value = new Command.ComboEnergyPb();
+            ProtoReader.NoteObject(value, reader);
+          }
+          value.maxEnergy = reader.ReadInt32();
+          break;
+        default:
+          if (value == null) {
+            value = new Command.ComboEnergyPb();
+            ProtoReader.NoteObject(value, reader);
+          }
+          reader.AppendExtensionData(value);
+          break;
+      }
+    }
+
+    if (value == null) {
+      value = new Command.ComboEnergyPb();
+      ProtoReader.NoteObject(value, reader);
+    }
+    return value;
+  }
+
+  private static void Write(Command.ComboFightEnumPb message, ProtoWriter writer) {
+    if (message.GetType() != typeof(Command.ComboFightEnumPb)) {
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.ComboFightEnumPb), message.GetType());
+    }
+    ProtoWriter.AppendExtensionData(message, writer);
+  }
+
+  private static Command.ComboFightEnumPb Read(Command.ComboFightEnumPb value, ProtoReader reader) {
+    // This type has no fields of its own. Every field read is stored as extension data, and Write
+    // below emits only that data.
+    while (reader.ReadFieldHeader() > 0) {
+      if (value == null) {
+        value = new Command.ComboFightEnumPb();
+        ProtoReader.NoteObject(value, reader);
+      }
+      reader.AppendExtensionData(value);
+    }
+
+    if (value == null) {
+      value = new Command.ComboFightEnumPb();
+      ProtoReader.NoteObject(value, reader);
+    }
+    return value;
+  }
+
+  private static void Write(Command.ComboFightEnumPb.BuffLabelPb value, ProtoWriter writer) {
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    switch (value) {
+      // BuffLabelPbNull is listed explicitly here, so it is written and read like any other member
+      // and does not throw.
+      case Command.ComboFightEnumPb.BuffLabelPb.BuffLabelPbNull:
+      case Command.ComboFightEnumPb.BuffLabelPb.AddBuff:
+      case Command.ComboFightEnumPb.BuffLabelPb.DelBuff:
+        ProtoWriter.WriteInt32((int)value, writer);
+        break;
+      default:
+        ProtoWriter.ThrowEnumException(writer, value);
+        break;
+    }
+  }
+
+  private static Command.ComboFightEnumPb.BuffLabelPb Read(Command.ComboFightEnumPb.BuffLabelPb value, ProtoReader reader) {
+    int number = reader.ReadInt32();
+    Command.ComboFightEnumPb.BuffLabelPb result = (Command.ComboFightEnumPb.BuffLabelPb)number;
+    switch (result) {
+      case Command.ComboFightEnumPb.BuffLabelPb.BuffLabelPbNull:
+      case Command.ComboFightEnumPb.BuffLabelPb.AddBuff:
+      case Command.ComboFightEnumPb.BuffLabelPb.DelBuff:
+        break;
+      default:
+        reader.ThrowEnumException(typeof(Command.ComboFightEnumPb.BuffLabelPb), number);
+        break;
+    }
+    return result;
+  }
+
+  private static void Write(Command.ComboFightEnumPb.EffectOnPb value, ProtoWriter writer) {
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    switch (value) {
+      case Command.ComboFightEnumPb.EffectOnPb.EffectOnPbNull:
+      case Command.ComboFightEnumPb.EffectOnPb.EffectOnTarget:
+        ProtoWriter.WriteInt32((int)value, writer);
+        break;
+      default:
+        ProtoWriter.ThrowEnumException(writer, value);
+        break;
+    }
+  }
+
+  private static Command.ComboFightEnumPb.EffectOnPb Read(Command.ComboFightEnumPb.EffectOnPb value, ProtoReader reader) {
+    int number = reader.ReadInt32();
+    Command.ComboFightEnumPb.EffectOnPb result = (Command.ComboFightEnumPb.EffectOnPb)number;
+    switch (result) {
+      case Command.ComboFightEnumPb.EffectOnPb.EffectOnPbNull:
+      case Command.ComboFightEnumPb.EffectOnPb.EffectOnTarget:
+        break;
+      default:
+        reader.ThrowEnumException(typeof(Command.ComboFightEnumPb.EffectOnPb), number);
+        break;
+    }
+    return result;
+  }
+
+  private static void Write(Command.ComboFightEnumPb.EffectTargetPb value, ProtoWriter writer) {
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    switch (value) {
+      // These 16 members are the only EffectTargetPb values that can be written. The Read method
+      // below must list the same members, or values written here would fail to read back.
+      case Command.ComboFightEnumPb.EffectTargetPb.Shield:
+      case Command.ComboFightEnumPb.EffectTargetPb.Crit:
+      case Command.ComboFightEnumPb.EffectTargetPb.Purify:
+      case Command.ComboFightEnumPb.EffectTargetPb.Immortal:
+      case Command.ComboFightEnumPb.EffectTargetPb.Basis:
+      case Command.ComboFightEnumPb.EffectTargetPb.Speed:
+      case Command.ComboFightEnumPb.EffectTargetPb.Stun:
+      case Command.ComboFightEnumPb.EffectTargetPb.Flashy:
+      case Command.ComboFightEnumPb.EffectTargetPb.FatalHurt:
+      case Command.ComboFightEnumPb.EffectTargetPb.Treat:
+      case Command.ComboFightEnumPb.EffectTargetPb.Dot:
+      case Command.ComboFightEnumPb.EffectTargetPb.Hot:
+      case Command.ComboFightEnumPb.EffectTargetPb.Control:
+      case Command.ComboFightEnumPb.EffectTargetPb.Knockback:
+      case Command.ComboFightEnumPb.EffectTargetPb.Taunt:
+      case Command.ComboFightEnumPb.EffectTargetPb.AlwaysCrit:
+        ProtoWriter.WriteInt32((int)value, writer);
+        break;
+      default:
+        ProtoWriter.ThrowEnumException(writer, value);
+        break;
+    }
+  }
+
+  private static Command.ComboFightEnumPb.EffectTargetPb Read(Command.ComboFightEnumPb.EffectTargetPb value, ProtoReader reader) {
+    int number = reader.ReadInt32();
+    Command.ComboFightEnumPb.EffectTargetPb result = (Command.ComboFightEnumPb.EffectTargetPb)number;
+    switch (result) {
+      case Command.ComboFightEnumPb.EffectTargetPb.Shield:
+      case Command.ComboFightEnumPb.EffectTargetPb.Crit:
+      case Command.ComboFightEnumPb.EffectTargetPb.Purify:
+      case Command.ComboFightEnumPb.EffectTargetPb.Immortal:
+      case Command.ComboFightEnumPb.EffectTargetPb.Basis:
+      case Command.ComboFightEnumPb.EffectTargetPb.Speed:
+      case Command.ComboFightEnumPb.EffectTargetPb.Stun:
+      case Command.ComboFightEnumPb.EffectTargetPb.Flashy:
+      case Command.ComboFightEnumPb.EffectTargetPb.FatalHurt:
+      case Command.ComboFightEnumPb.EffectTargetPb.Treat:
+      case Command.ComboFightEnumPb.EffectTargetPb.Dot:
+      case Command.ComboFightEnumPb.EffectTargetPb.Hot:
+      case Command.ComboFightEnumPb.EffectTargetPb.Control:
+      case Command.ComboFightEnumPb.EffectTargetPb.Knockback:
+      case Command.ComboFightEnumPb.EffectTargetPb.Taunt:
+      case Command.ComboFightEnumPb.EffectTargetPb.AlwaysCrit:
+        break;
+      default:
+        reader.ThrowEnumException(typeof(Command.ComboFightEnumPb.EffectTargetPb), number);
+        break;
+    }
+    return result;
+  }
+
+  private static void Write(Command.ComboFightEnumPb.SkillBuffTypePb value, ProtoWriter writer) {
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    switch (value) {
+      // The write and read switches for SkillBuffTypePb must name the same four members so that
+      // every written value reads back.
+      case Command.ComboFightEnumPb.SkillBuffTypePb.SbTypeHurt:
+      case Command.ComboFightEnumPb.SkillBuffTypePb.SbTypeTreat:
+      case Command.ComboFightEnumPb.SkillBuffTypePb.SbTypeBuff:
+      case Command.ComboFightEnumPb.SkillBuffTypePb.SbTypeCost:
+        ProtoWriter.WriteInt32((int)value, writer);
+        break;
+      default:
+        ProtoWriter.ThrowEnumException(writer, value);
+        break;
+    }
+  }
+
+  private static Command.ComboFightEnumPb.SkillBuffTypePb Read(Command.ComboFightEnumPb.SkillBuffTypePb value, ProtoReader reader) {
+    int number = reader.ReadInt32();
+    Command.ComboFightEnumPb.SkillBuffTypePb result = (Command.ComboFightEnumPb.SkillBuffTypePb)number;
+    switch (result) {
+      case Command.ComboFightEnumPb.SkillBuffTypePb.SbTypeHurt:
+      case Command.ComboFightEnumPb.SkillBuffTypePb.SbTypeTreat:
+      case Command.ComboFightEnumPb.SkillBuffTypePb.SbTypeBuff:
+      case Command.ComboFightEnumPb.SkillBuffTypePb.SbTypeCost:
+        break;
+      default:
+        reader.ThrowEnumException(typeof(Command.ComboFightEnumPb.SkillBuffTypePb), number);
+        break;
+    }
+    return result;
+  }
+
+  private static void Write(Command.ComboFightEnumPb.UnitStatusPb value, ProtoWriter writer) {
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+    int number = (int)value;
+    // UnitStatusPb accepts 1 to 3 inclusive. Zero and negative numbers throw.
+    if (number >= 1 && number <= 3) {
+      ProtoWriter.WriteInt32(number, writer);
+    } else {
+      ProtoWriter.ThrowEnumException(writer, value);
+    }
+  }
+}

@@ -1,0 +1,755 @@
+using global::System;
+
+public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// This writes fields 1, 3, 4 and 5 in ascending order, then any extension data. An unknown
+    /// enum value stops the write with an exception.
+    /// </summary>
+    private static void Write(global::Command.Fight.GS2CChangeAttrEffectNotify message, global::ProtoBuf.ProtoWriter writer)
+    {
+        // Only the exact type is accepted. A subclass instance throws here, because this method
+        // would otherwise drop the subclass's extra members silently.
+        if((object)((object)message).GetType() != (object)typeof(global::Command.Fight.GS2CChangeAttrEffectNotify))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Fight.GS2CChangeAttrEffectNotify), ((object)message).GetType());
+        global::Command.Fight.MessageCommandCode cmdCode = message.cmdCode;
+        // Field 1 is written unconditionally, even when cmdCode holds its default. Readers always
+        // see a command code.
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        // The command codes form three groups: 4100 to 4102, 4190 to 4193 and 4202 to 4209, plus
+        // 4300 and 4301. These must match the Read switch one for one. An enum member missing here
+        // fails in the default branch at write time.
+        switch(cmdCode)
+        {
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_ATTR_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4100, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_BUFF_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4101, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_PLAYER_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4102, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_SPELL_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4190, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_TRAP_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4191, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_SPELL_STATE_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4192, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_SKILL_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4193, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_MONSTER_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4202, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_BUFF_LIFE_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4203, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_TRAP_ATTR_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4204, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_SKILL_GROUP_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4205, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_TRAP_GROUP_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4206, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_CUSTOM_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4207, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_SPELL_GROUPEFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4208, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_SKILL_STATE_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4209, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_SINGLE_MINE_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4300, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_ALLIANCE_TERTITORY_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4301, writer);
+            break;
+        default:
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)cmdCode);
+            break;
+        }
+
+        global::Command.CreaturePb targetPb = message.targetPb;
+        // Field 3 is omitted entirely when there is no target. A reader then leaves targetPb as it
+        // was.
+        if(targetPb != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(targetPb, writer);
+            global::ZenvaZaSerializer.Write(targetPb, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        global::Command.AttrTypePb attrType = message.attrType;
+        // Field 4 is likewise always written, so a default attrType still appears on the wire.
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        // The wire numbers are not sequential in enum order. ATTR_ATTACK_BONUS4 to
+        // ATTR_ATTACK_BONUS7 are 52 to 55, ATTR_ATTACK_BONUS8 is 39, and 38, 42 and 44 to 49 are
+        // not produced. This table and the one in Read must stay exact inverses. A value added to
+        // AttrTypePb but not listed in both throws in the default branch instead of being sent.
+        switch(attrType)
+        {
+        case global::Command.AttrTypePb.ATTR_HP_MAX:
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_HP:
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_HP_BAR:
+            global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_MP_MAX:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_MP:
+            global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_SPEED:
+            global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_ALARM:
+            global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_EXP:
+            global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_EXP_MAX:
+            global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_LEVLE:
+            global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_DEAD:
+            global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_LOCATION:
+            global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_FACE:
+            global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_DIRECTION:
+            global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_SHOW_NAME:
+            global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_FACTION:
+            global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_POLAR:
+            global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_EXP_FACTOR:
+            global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_BIRTHDAY:
+            global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_HAIR_ID:
+            global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_HAIR_COLOR:
+            global::ProtoBuf.ProtoWriter.WriteInt32(31, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_CREATURE_SOURCE_ID:
+            global::ProtoBuf.ProtoWriter.WriteInt32(32, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_HAIR_TEX_COORD:
+            global::ProtoBuf.ProtoWriter.WriteInt32(33, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_TITLE_ID:
+            global::ProtoBuf.ProtoWriter.WriteInt32(34, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_ATTACK_BONUS1:
+            global::ProtoBuf.ProtoWriter.WriteInt32(35, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_ATTACK_BONUS2:
+            global::ProtoBuf.ProtoWriter.WriteInt32(36, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_ATTACK_BONUS3:
+            global::ProtoBuf.ProtoWriter.WriteInt32(37, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_ATTACK_BONUS4:
+            global::ProtoBuf.ProtoWriter.WriteInt32(52, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_ATTACK_BONUS5:
+            global::ProtoBuf.ProtoWriter.WriteInt32(53, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_ATTACK_BONUS6:
+            global::ProtoBuf.ProtoWriter.WriteInt32(54, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_ATTACK_BONUS7:
+            global::ProtoBuf.ProtoWriter.WriteInt32(55, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_ATTACK_BONUS8:
+            global::ProtoBuf.ProtoWriter.WriteInt32(39, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_UNION_MEMBER_ID:
+            global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_VIGOR:
+            global::ProtoBuf.ProtoWriter.WriteInt32(41, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_SP:
+            global::ProtoBuf.ProtoWriter.WriteInt32(43, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_INIT_TEMP_BUFF:
+            global::ProtoBuf.ProtoWriter.WriteInt32(50, writer);
+            break;
+        case global::Command.AttrTypePb.ATTR_GANG_ID:
+            global::ProtoBuf.ProtoWriter.WriteInt32(51, writer);
+            break;
+        default:
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)attrType);
+            break;
+        }
+
+        double value = message.value;
+        // A double is sent as Fixed64, always 8 bytes, whatever its value. Read must use
+        // ReadDouble so the same 8 bytes are taken.
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed64, writer);
+        global::ProtoBuf.ProtoWriter.WriteDouble(value, writer);
+        // Unknown fields captured during a previous Read are written after the known ones. This
+        // lets a message pass through without losing data this code does not model.
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+    }
+    /// <summary>
+    /// This reads a GS2CChangeAttrEffectNotify into the given instance, or into a new one when
+    /// message is null. Fields may arrive in any order.
+    /// </summary>
+    private static global::Command.Fight.GS2CChangeAttrEffectNotify Read(global::Command.Fight.GS2CChangeAttrEffectNotify message, global::ProtoBuf.ProtoReader reader)
+    {
+        // These locals live outside the loop. If field 1 or 4 appears more than once, the last
+        // occurrence wins. When the field is absent, the message property is never touched.
+        global::Command.Fight.MessageCommandCode cmdCode = default(global::Command.Fight.MessageCommandCode);
+        global::Command.AttrTypePb attrType = default(global::Command.AttrTypePb);
+        int fieldNumber;
+        // ReadFieldHeader returns zero at the end of the current message or sub-message, which
+        // ends the loop.
+        while((fieldNumber = reader.ReadFieldHeader()) > 0)
+        {
+            int rawValue;
+            switch(fieldNumber)
+            {
+            case 1:
+                // The message is created lazily on the first field seen. NoteObject registers it
+                // with the reader before any nested content is read, which lets references to it
+                // resolve. The same pattern repeats in every case.
+                if((object)message == null)
+                {
+                    global::Command.Fight.GS2CChangeAttrEffectNotify created = new global::Command.Fight.GS2CChangeAttrEffectNotify();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    message = created;
+                }
+                rawValue = reader.ReadInt32();
+                // This is the inverse of the command-code table in Write. An unlisted number such
+                // as 4103 throws, so senders and receivers must share the same table.
+                switch(rawValue)
+                {
+                case 4100:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_ATTR_EFFECT;
+                    break;
+                case 4101:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_BUFF_EFFECT;
+                    break;
+                case 4102:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_PLAYER_EFFECT;
+                    break;
+                case 4190:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_SPELL_EFFECT;
+                    break;
+                case 4191:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_TRAP_EFFECT;
+                    break;
+                case 4192:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_SPELL_STATE_EFFECT;
+                    break;
+                case 4193:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_SKILL_EFFECT;
+                    break;
+                case 4202:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_MONSTER_EFFECT;
+                    break;
+                case 4203:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_BUFF_LIFE_EFFECT;
+                    break;
+                case 4204:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_TRAP_ATTR_EFFECT;
+                    break;
+                case 4205:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_SKILL_GROUP_EFFECT;
+                    break;
+                case 4206:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_TRAP_GROUP_EFFECT;
+                    break;
+                case 4207:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_CUSTOM_EFFECT;
+                    break;
+                case 4208:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_SPELL_GROUPEFFECT;
+                    break;
+                case 4209:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_SKILL_STATE_EFFECT;
+                    break;
+                case 4300:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_SINGLE_MINE_EFFECT;
+                    break;
+                case 4301:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_ALLIANCE_TERTITORY_EFFECT;
+                    break;
+                default:
+                    reader.ThrowEnumException(typeof(global::Command.Fight.MessageCommandCode), rawValue);
+                    break;
+                }
+                message.cmdCode = cmdCode;
+                continue;
+            case 3:
+                if((object)message == null)
+                {
+                    global::Command.Fight.GS2CChangeAttrEffectNotify created = new global::Command.Fight.GS2CChangeAttrEffectNotify();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    message = created;
+                }
+                global::Command.CreaturePb existingTarget = message.targetPb;
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                // The nested reader receives the creature already on the message. A repeated field
+                // 3 therefore merges into that creature rather than replacing it. StartSubItem and
+                // EndSubItem must bracket the call so the length-delimited sub-message is consumed
+                // exactly.
+                global::Command.CreaturePb readTarget = global::ZenvaZaSerializer.Read(existingTarget, reader);
+                global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                // A null result leaves whatever target the message already had. This way a second
+                // occurrence never clears an earlier one.
+                if(readTarget != null)
+                {
+                    message.targetPb = readTarget;
+                }
+                continue;
+            case 4:
+                if((object)message == null)
+                {
+                    global::Command.Fight.GS2CChangeAttrEffectNotify created = new global::Command.Fight.GS2CChangeAttrEffectNotify();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    message = created;
+                }
+                rawValue = reader.ReadInt32();
+                // This is the inverse of the attribute table in Write. Any wire number not listed,
+                // for example 38, raises an enum exception rather than being kept as an unknown
+                // value.
+                switch(rawValue)
+                {
+                case 1:
+                    attrType = global::Command.AttrTypePb.ATTR_HP_MAX;
+                    break;
+                case 2:
+                    attrType = global::Command.AttrTypePb.ATTR_HP;
+                    break;
+                case 3:
+                    attrType = global::Command.AttrTypePb.ATTR_HP_BAR;
+                    break;
+                case 4:
+                    attrType = global::Command.AttrTypePb.ATTR_MP_MAX;
+                    break;
+                case 5:
+                    attrType = global::Command.AttrTypePb.ATTR_MP;
+                    break;
+                case 6:
+                    attrType = global::Command.AttrTypePb.ATTR_SPEED;
+                    break;
+                case 7:
+                    attrType = global::Command.AttrTypePb.ATTR_ALARM;
+                    break;
+                case 8:
+                    attrType = global::Command.AttrTypePb.ATTR_EXP;
+                    break;
+                case 9:
+                    attrType = global::Command.AttrTypePb.ATTR_EXP_MAX;
+                    break;
+                case 10:
+                    attrType = global::Command.AttrTypePb.ATTR_LEVLE;
+                    break;
+                case 11:
+                    attrType = global::Command.AttrTypePb.ATTR_DEAD;
+                    break;
+                case 12:
+                    attrType = global::Command.AttrTypePb.ATTR_LOCATION;
+                    break;
+                case 13:
+                    attrType = global::Command.AttrTypePb.ATTR_FACE;
+                    break;
+                case 14:
+                    attrType = global::Command.AttrTypePb.ATTR_DIRECTION;
+                    break;
+                case 15:
+                    attrType = global::Command.AttrTypePb.ATTR_SHOW_NAME;
+                    break;
+                case 16:
+                    attrType = global::Command.AttrTypePb.ATTR_FACTION;
+                    break;
+                case 27:
+                    attrType = global::Command.AttrTypePb.ATTR_POLAR;
+                    break;
+                case 28:
+                    attrType = global::Command.AttrTypePb.ATTR_EXP_FACTOR;
+                    break;
+                case 29:
+                    attrType = global::Command.AttrTypePb.ATTR_BIRTHDAY;
+                    break;
+                case 30:
+                    attrType = global::Command.AttrTypePb.ATTR_HAIR_ID;
+                    break;
+                case 31:
+                    attrType = global::Command.AttrTypePb.ATTR_HAIR_COLOR;
+                    break;
+                case 32:
+                    attrType = global::Command.AttrTypePb.ATTR_CREATURE_SOURCE_ID;
+                    break;
+                case 33:
+                    attrType = global::Command.AttrTypePb.ATTR_HAIR_TEX_COORD;
+                    break;
+                case 34:
+                    attrType = global::Command.AttrTypePb.ATTR_TITLE_ID;
+                    break;
+                case 35:
+                    attrType = global::Command.AttrTypePb.ATTR_ATTACK_BONUS1;
+                    break;
+                case 36:
+                    attrType = global::Command.AttrTypePb.ATTR_ATTACK_BONUS2;
+                    break;
+                case 37:
+                    attrType = global::Command.AttrTypePb.ATTR_ATTACK_BONUS3;
+                    break;
+                case 52:
+                    attrType = global::Command.AttrTypePb.ATTR_ATTACK_BONUS4;
+                    break;
+                case 53:
+                    attrType = global::Command.AttrTypePb.ATTR_ATTACK_BONUS5;
+                    break;
+                case 54:
+                    attrType = global::Command.AttrTypePb.ATTR_ATTACK_BONUS6;
+                    break;
+                case 55:
+                    attrType = global::Command.AttrTypePb.ATTR_ATTACK_BONUS7;
+                    break;
+                case 39:
+                    attrType = global::Command.AttrTypePb.ATTR_ATTACK_BONUS8;
+                    break;
+                case 40:
+                    attrType = global::Command.AttrTypePb.ATTR_UNION_MEMBER_ID;
+                    break;
+                case 41:
+                    attrType = global::Command.AttrTypePb.ATTR_VIGOR;
+                    break;
+                case 43:
+                    attrType = global::Command.AttrTypePb.ATTR_SP;
+                    break;
+                case 50:
+                    attrType = global::Command.AttrTypePb.ATTR_INIT_TEMP_BUFF;
+                    break;
+                case 51:
+                    attrType = global::Command.AttrTypePb.ATTR_GANG_ID;
+                    break;
+                default:
+                    reader.ThrowEnumException(typeof(global::Command.AttrTypePb), rawValue);
+                    break;
+                }
+                message.attrType = attrType;
+                continue;
+            case 5:
+                if((object)message == null)
+                {
+                    global::Command.Fight.GS2CChangeAttrEffectNotify created = new global::Command.Fight.GS2CChangeAttrEffectNotify();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    message = created;
+                }
+                // The value is taken as an 8-byte double, matching the Fixed64 header written by
+                // Write.
+                double value = reader.ReadDouble();
+                message.value = value;
+                continue;
+            // Any field number not handled above, including 2, is stored as extension data instead
+            // of being rejected. Write can then emit it again.
+            default:
+                if((object)message == null)
+                {
+                    global::Command.Fight.GS2CChangeAttrEffectNotify created = new global::Command.Fight.GS2CChangeAttrEffectNotify();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    message = created;
+                }
+                reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+                continue;
+            }
+        }
+        // An empty payload never enters the loop. This still returns a new instance rather than
+        // null, so callers always receive an object.
+        if((object)message == null)
+        {
+            global::Command.Fight.GS2CChangeAttrEffectNotify created = new global::Command.Fight.GS2CChangeAttrEffectNotify();
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            message = created;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// This writes the command code, the optional creature and each buff id as an unpacked varint,
+    /// then any extension data.
+    /// </summary>
+    private static void Write(global::Command.Fight.GS2CDeleteBuffNotify message, global::ProtoBuf.ProtoWriter writer)
+    {
+        // The exact-type check rejects subclasses for the same reason as in the attribute notify:
+        // their additional members would not be written.
+        if((object)((object)message).GetType() != (object)typeof(global::Command.Fight.GS2CDeleteBuffNotify))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Fight.GS2CDeleteBuffNotify), ((object)message).GetType());
+        global::Command.Fight.MessageCommandCode cmdCode = message.cmdCode;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        switch(cmdCode)
+        {
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_ATTR_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4100, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_BUFF_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4101, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_PLAYER_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4102, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_SPELL_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4190, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_TRAP_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4191, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_SPELL_STATE_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4192, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_SKILL_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4193, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_MONSTER_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4202, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_BUFF_LIFE_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4203, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_TRAP_ATTR_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4204, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_SKILL_GROUP_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4205, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_TRAP_GROUP_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4206, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_CUSTOM_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4207, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_SPELL_GROUPEFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4208, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_SKILL_STATE_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4209, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_SINGLE_MINE_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4300, writer);
+            break;
+        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_ALLIANCE_TERTITORY_EFFECT:
+            global::ProtoBuf.ProtoWriter.WriteInt32(4301, writer);
+            break;
+        default:
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)cmdCode);
+            break;
+        }
+
+        global::Command.CreaturePb creaturePb = message.creaturePb;
+        // Field 2 is skipped when creaturePb is null. The read side then keeps any existing
+        // creature.
+        if(creaturePb != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(creaturePb, writer);
+            global::ZenvaZaSerializer.Write(creaturePb, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        global::System.Collections.Generic.List<int> buffIds = message.buffIds;
+        // A null list writes nothing, and so does an empty list. Each id gets its own header in
+        // the unpacked form. For example, ids {5, 6} produce two field-3 entries.
+        if(buffIds != null)
+        {
+            foreach(int buffId in buffIds)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(buffId, writer);
+            }
+        }
+        // Extension data goes last, after the buff ids, so unknown fields survive a read/write
+        // round trip.
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+    }
+    /// <summary>
+    /// This reads a GS2CDeleteBuffNotify into the given instance, or into a new one when message is
+    /// null. It accepts both packed and unpacked buff ids.
+    /// </summary>
+    private static global::Command.Fight.GS2CDeleteBuffNotify Read(global::Command.Fight.GS2CDeleteBuffNotify message, global::ProtoBuf.ProtoReader reader)
+    {
+        // The command code is assigned only when field 1 is present. Otherwise the message keeps
+        // its existing or default value.
+        global::Command.Fight.MessageCommandCode cmdCode = default(global::Command.Fight.MessageCommandCode);
+        int fieldNumber;
+        // The loop ends when ReadFieldHeader reports no further field in this message.
+        while((fieldNumber = reader.ReadFieldHeader()) > 0)
+        {
+            int rawValue;
+            switch(fieldNumber)
+            {
+            case 1:
+                if((object)message == null)
+                {
+                    global::Command.Fight.GS2CDeleteBuffNotify created = new global::Command.Fight.GS2CDeleteBuffNotify();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    message = created;
+                }
+                rawValue = reader.ReadInt32();
+                switch(rawValue)
+                {
+                case 4100:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_ATTR_EFFECT;
+                    break;
+                case 4101:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_BUFF_EFFECT;
+                    break;
+                case 4102:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_PLAYER_EFFECT;
+                    break;
+                case 4190:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_SPELL_EFFECT;
+                    break;
+                case 4191:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_TRAP_EFFECT;
+                    break;
+                case 4192:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_SPELL_STATE_EFFECT;
+                    break;
+                case 4193:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_SKILL_EFFECT;
+                    break;
+                case 4202:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_MONSTER_EFFECT;
+                    break;
+                case 4203:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_BUFF_LIFE_EFFECT;
+                    break;
+                case 4204:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_TRAP_ATTR_EFFECT;
+                    break;
+                case 4205:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_SKILL_GROUP_EFFECT;
+                    break;
+                case 4206:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_TRAP_GROUP_EFFECT;
+                    break;
+                case 4207:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_CUSTOM_EFFECT;
+                    break;
+                case 4208:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_SPELL_GROUPEFFECT;
+                    break;
+                case 4209:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_SKILL_STATE_EFFECT;
+                    break;
+                case 4300:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_SINGLE_MINE_EFFECT;
+                    break;
+                case 4301:
+                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_ALLIANCE_TERTITORY_EFFECT;
+                    break;
+                default:
+                    reader.ThrowEnumException(typeof(global::Command.Fight.MessageCommandCode), rawValue);
+                    break;
+                }
+                message.cmdCode = cmdCode;
+                continue;
+            case 2:
+                if((object)message == null)
+                {
+                    global::Command.Fight.GS2CDeleteBuffNotify created = new global::Command.Fight.GS2CDeleteBuffNotify();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    message = created;
+                }
+                global::Command.CreaturePb existingCreature = message.creaturePb;
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                // The nested reader receives the creature already on the message. A repeated field
+                // 2 merges into it instead of discarding it. A null result below keeps the
+                // existing value.
+                global::Command.CreaturePb readCreature = global::ZenvaZaSerializer.Read(existingCreature, reader);
+                global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                if(readCreature != null)
+                {
+                    message.creaturePb = readCreature;
+                }
+                continue;
+            case 3:
+                if((object)message == null)
+                {
+                    global::Command.Fight.GS2CDeleteBuffNotify created = new global::Command.Fight.GS2CDeleteBuffNotify();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    message = created;
+                }
+                // When the message has no list yet, a new list is used for the values read below.
+                global::System.Collections.Generic.List<int> buffIds = message.buffIds;
+                if(buffIds == null)
+                    buffIds = new global::System.Collections.Generic.List<int>();
+                // Field 3 may arrive in either encoding, and both are accepted. If the wire type
+                // is not String, the ids came as separate tagged varints. The do/while reads the
+                // first one, then keeps reading while the next header carries the same field
+                // number. For example, three headers for field 3 with values 7, 9 and 7 give three
+                // entries, 7, 9, 7. Duplicates are kept and order is preserved.
+                if(reader.WireType != global::ProtoBuf.WireType.String)
+                {
+                    // rawValue is reused here to hold the field number that TryReadFieldHeader
+                    // must match. It does not hold an enum value in this branch.
+                    rawValue = reader.FieldNumber;
+                    do
+                        buffIds.Add(reader.ReadInt32());
+                    while(reader.TryReadFieldHeader(rawValue));
+                }
+                else
+                {
+                    // Packed form is one length-delimited block of back-to-back varints.
+                    // HasSubValue stops at the end of that block. An empty block adds nothing but
+                    // is still consumed. EndSubItem must follow so the reader resumes at the next
+                    // outer field.
+                    global::ProtoBuf.SubItemToken packedToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                    while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
+                        buffIds.Add(reader.ReadInt32());
+                    global::ProtoBuf.ProtoReader.EndSubItem(packedToken, reader);
+                }
+                continue;
+            default:
+                if((object)message == null)
+                {
+                    global::Command.Fight.GS2CDeleteBuffNotify created = new global::Command.Fight.GS2CDeleteBuffNotify();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    message = created;
+                }
+                reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+                continue;
+            }
+        }
+        // An input with no fields still yields a fresh notify with its default cmdCode and no
+        // creature.
+        if((object)message == null)
+        {
+            global::Command.Fight.GS2CDeleteBuffNotify created = new global::Command.Fight.GS2CDeleteBuffNotify();
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+            message = created;
+        }
+        return message;
+    }
+}

@@ -1,0 +1,483 @@
+using ProtoBuf.Meta;
+using System;
+using System.Collections.Generic;
+#pragma warning disable CS1591, CS0612, CS3021
+
+public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Reads a GS2CUseSkillNotify from the current message or group. When obj is null, an instance
+    /// is created lazily on the first field, and NoteObject runs right after construction so
+    /// reference tracking in the reader sees the object before any nested read can refer to it. The
+    /// caller's obj is returned unchanged in identity when supplied, so merging into an existing
+    /// message keeps fields that are absent on the wire.
+    /// </summary>
+    private static Command.Fight.GS2CUseSkillNotify Read(Command.Fight.GS2CUseSkillNotify obj, global::ProtoBuf.ProtoReader reader)
+    {
+        // The command code is range-checked rather than cast directly, so a raw integer outside
+        // the listed codes never reaches cmdCode; the default here is only kept if
+        // ThrowEnumException returns without throwing.
+        Command.Fight.MessageCommandCode val = default;
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    if (obj == null)
+                    {
+                        obj = new Command.Fight.GS2CUseSkillNotify();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                    }
+                    // Only the seventeen codes listed below are accepted; adding a code to
+                    // MessageCommandCode without adding it here and in the matching Write makes
+                    // that message fail to round-trip.
+                    int rawVal = reader.ReadInt32();
+                    if (rawVal == 0x1004) val = (Command.Fight.MessageCommandCode)0x1004;
+                    else if (rawVal == 0x1005) val = (Command.Fight.MessageCommandCode)0x1005;
+                    else if (rawVal == 0x1006) val = (Command.Fight.MessageCommandCode)0x1006;
+                    else if (rawVal == 0x105e) val = (Command.Fight.MessageCommandCode)0x105e;
+                    else if (rawVal == 0x105f) val = (Command.Fight.MessageCommandCode)0x105f;
+                    else if (rawVal == 0x1060) val = (Command.Fight.MessageCommandCode)0x1060;
+                    else if (rawVal == 0x1061) val = (Command.Fight.MessageCommandCode)0x1061;
+                    else if (rawVal == 0x106a) val = (Command.Fight.MessageCommandCode)0x106a;
+                    else if (rawVal == 0x106b) val = (Command.Fight.MessageCommandCode)0x106b;
+                    else if (rawVal == 0x106c) val = (Command.Fight.MessageCommandCode)0x106c;
+                    else if (rawVal == 0x106d) val = (Command.Fight.MessageCommandCode)0x106d;
+                    else if (rawVal == 0x106e) val = (Command.Fight.MessageCommandCode)0x106e;
+                    else if (rawVal == 0x106f) val = (Command.Fight.MessageCommandCode)0x106f;
+                    else if (rawVal == 0x1070) val = (Command.Fight.MessageCommandCode)0x1070;
+                    else if (rawVal == 0x1071) val = (Command.Fight.MessageCommandCode)0x1071;
+                    else if (rawVal == 0x10cc) val = (Command.Fight.MessageCommandCode)0x10cc;
+                    else if (rawVal == 0x10cd) val = (Command.Fight.MessageCommandCode)0x10cd;
+                    else reader.ThrowEnumException(typeof(Command.Fight.MessageCommandCode), rawVal);
+                    obj.cmdCode = val;
+                    break;
+                case 2:
+                    if (obj == null)
+                    {
+                        obj = new Command.Fight.GS2CUseSkillNotify();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                    }
+                    // The existing source is passed into the nested Read, so a repeated field 2
+                    // merges into the same CreaturePb instead of replacing it, following
+                    // protobuf's rule that a repeated embedded message field merges.
+                    Command.CreaturePb source = obj.source;
+                    // StartSubItem and EndSubItem must bracket the nested Read; the token bounds
+                    // the length-prefixed payload, and skipping EndSubItem would leave the reader
+                    // positioned inside the child message.
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                    Command.CreaturePb subitem = Read(source, reader);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    // The nested Read always returns a non-null object, so this assignment only
+                    // matters when source was null and a fresh CreaturePb was created.
+                    if (subitem != null) obj.source = subitem;
+                    break;
+                case 3:
+                    if (obj == null)
+                    {
+                        obj = new Command.Fight.GS2CUseSkillNotify();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                    }
+                    // An existing targets list is appended to rather than cleared, so merging into
+                    // a populated object adds entries after the old ones.
+                    List<Command.CreaturePb> obj3 = obj.targets;
+                    // When targets is null, the new list is filled but never assigned back to
+                    // obj.targets in the shown code, so the decoded items stay only in this local
+                    // list.
+                    if (obj3 == null) obj3 = new List<Command.CreaturePb>();
+                    // The current field number is kept so that consecutive target entries with the
+                    // same tag are consumed in one pass; TryReadFieldHeader only advances when the
+                    // next header matches, leaving any other field for the outer loop.
+                    int num3 = reader.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken itemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        // Each target is read into a fresh object (null seed) so that entries
+                        // never merge into each other.
+                        Command.CreaturePb item = Read((Command.CreaturePb)null, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(itemToken, reader);
+                        obj3.Add(item);
+                    }
+                    while (reader.TryReadFieldHeader(num3));
+                    break;
+                case 4:
+                    if (obj == null)
+                    {
+                        obj = new Command.Fight.GS2CUseSkillNotify();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.skillId = reader.ReadInt32();
+                    break;
+                default:
+                    if (obj == null)
+                    {
+                        obj = new Command.Fight.GS2CUseSkillNotify();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                    }
+                    // Unknown field numbers are stored as extension data on the object, so fields
+                    // added by a newer peer survive a read followed by a write.
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        // An empty payload (no fields at all) still yields a new, registered instance instead of
+        // null.
+        if (obj == null)
+        {
+            obj = new Command.Fight.GS2CUseSkillNotify();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a bare Fight.MessageCommandCode as field 1, used when the enum is serialized as a
+    /// top-level value. An unlisted value throws after the header is already written, so the writer
+    /// is left with a dangling header and should not be reused.
+    /// </summary>
+    private static void Write(Command.Fight.MessageCommandCode value, global::ProtoBuf.ProtoWriter writer)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        if (value == (Command.Fight.MessageCommandCode)0x1004) global::ProtoBuf.ProtoWriter.WriteInt32(0x1004, writer);
+        else if (value == (Command.Fight.MessageCommandCode)0x1005) global::ProtoBuf.ProtoWriter.WriteInt32(0x1005, writer);
+        else if (value == (Command.Fight.MessageCommandCode)0x1006) global::ProtoBuf.ProtoWriter.WriteInt32(0x1006, writer);
+        else if (value == (Command.Fight.MessageCommandCode)0x105e) global::ProtoBuf.ProtoWriter.WriteInt32(0x105e, writer);
+        else if (value == (Command.Fight.MessageCommandCode)0x105f) global::ProtoBuf.ProtoWriter.WriteInt32(0x105f, writer);
+        else if (value == (Command.Fight.MessageCommandCode)0x1060) global::ProtoBuf.ProtoWriter.WriteInt32(0x1060, writer);
+        else if (value == (Command.Fight.MessageCommandCode)0x1061) global::ProtoBuf.ProtoWriter.WriteInt32(0x1061, writer);
+        else if (value == (Command.Fight.MessageCommandCode)0x106a) global::ProtoBuf.ProtoWriter.WriteInt32(0x106a, writer);
+        else if (value == (Command.Fight.MessageCommandCode)0x106b) global::ProtoBuf.ProtoWriter.WriteInt32(0x106b, writer);
+        else if (value == (Command.Fight.MessageCommandCode)0x106c) global::ProtoBuf.ProtoWriter.WriteInt32(0x106c, writer);
+        else if (value == (Command.Fight.MessageCommandCode)0x106d) global::ProtoBuf.ProtoWriter.WriteInt32(0x106d, writer);
+        else if (value == (Command.Fight.MessageCommandCode)0x106e) global::ProtoBuf.ProtoWriter.WriteInt32(0x106e, writer);
+        else if (value == (Command.Fight.MessageCommandCode)0x106f) global::ProtoBuf.ProtoWriter.WriteInt32(0x106f, writer);
+        else if (value == (Command.Fight.MessageCommandCode)0x1070) global::ProtoBuf.ProtoWriter.WriteInt32(0x1070, writer);
+        else if (value == (Command.Fight.MessageCommandCode)0x1071) global::ProtoBuf.ProtoWriter.WriteInt32(0x1071, writer);
+        else if (value == (Command.Fight.MessageCommandCode)0x10cc) global::ProtoBuf.ProtoWriter.WriteInt32(0x10cc, writer);
+        else if (value == (Command.Fight.MessageCommandCode)0x10cd) global::ProtoBuf.ProtoWriter.WriteInt32(0x10cd, writer);
+        else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
+    }
+
+    /// <summary>
+    /// Reads a bare Fight.MessageCommandCode; the incoming value is ignored because an enum has
+    /// nothing to merge. The accepted set must match the Write above and the field 1 case of
+    /// GS2CUseSkillNotify.
+    /// </summary>
+    private static Command.Fight.MessageCommandCode Read(Command.Fight.MessageCommandCode value, global::ProtoBuf.ProtoReader reader)
+    {
+        Command.Fight.MessageCommandCode val = default;
+        int rawVal = reader.ReadInt32();
+        if (rawVal == 0x1004) val = (Command.Fight.MessageCommandCode)0x1004;
+        else if (rawVal == 0x1005) val = (Command.Fight.MessageCommandCode)0x1005;
+        else if (rawVal == 0x1006) val = (Command.Fight.MessageCommandCode)0x1006;
+        else if (rawVal == 0x105e) val = (Command.Fight.MessageCommandCode)0x105e;
+        else if (rawVal == 0x105f) val = (Command.Fight.MessageCommandCode)0x105f;
+        else if (rawVal == 0x1060) val = (Command.Fight.MessageCommandCode)0x1060;
+        else if (rawVal == 0x1061) val = (Command.Fight.MessageCommandCode)0x1061;
+        else if (rawVal == 0x106a) val = (Command.Fight.MessageCommandCode)0x106a;
+        else if (rawVal == 0x106b) val = (Command.Fight.MessageCommandCode)0x106b;
+        else if (rawVal == 0x106c) val = (Command.Fight.MessageCommandCode)0x106c;
+        else if (rawVal == 0x106d) val = (Command.Fight.MessageCommandCode)0x106d;
+        else if (rawVal == 0x106e) val = (Command.Fight.MessageCommandCode)0x106e;
+        else if (rawVal == 0x106f) val = (Command.Fight.MessageCommandCode)0x106f;
+        else if (rawVal == 0x1070) val = (Command.Fight.MessageCommandCode)0x1070;
+        else if (rawVal == 0x1071) val = (Command.Fight.MessageCommandCode)0x1071;
+        else if (rawVal == 0x10cc) val = (Command.Fight.MessageCommandCode)0x10cc;
+        else if (rawVal == 0x10cd) val = (Command.Fight.MessageCommandCode)0x10cd;
+        else reader.ThrowEnumException(typeof(Command.Fight.MessageCommandCode), rawVal);
+        return val;
+    }
+
+    /// <summary>
+    /// Writes a SkillCardInfoPb. Subclasses are rejected, since this serializer only knows the
+    /// fields of the exact type and would silently drop anything a subclass adds.
+    /// </summary>
+    private static void Write(Command.Fight.SkillCardInfoPb obj, global::ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(Command.Fight.SkillCardInfoPb)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Fight.SkillCardInfoPb), obj.GetType());
+        // A field is written only when its Specified flag is set and its value is non-null; with
+        // either condition missing the field is left off the wire entirely, so a reader sees it as
+        // absent rather than zero.
+        if (obj.configIdSpecified)
+        {
+            Nullable<int> nullableVal = obj.configId;
+            if (nullableVal != null)
+            {
+                int val = nullableVal.GetValueOrDefault();
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+            }
+        }
+        if (obj.instanceIdSpecified)
+        {
+            Nullable<int> nullableVal = obj.instanceId;
+            if (nullableVal != null)
+            {
+                int val = nullableVal.GetValueOrDefault();
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+            }
+        }
+        // Extension data is appended last so that unknown fields captured on read are re-emitted
+        // after the known ones.
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a SkillCardInfoPb, creating it lazily on the first field and registering it with
+    /// NoteObject before any value is assigned.
+    /// </summary>
+    private static Command.Fight.SkillCardInfoPb Read(Command.Fight.SkillCardInfoPb obj, global::ProtoBuf.ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    if (obj == null)
+                    {
+                        obj = new Command.Fight.SkillCardInfoPb();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                    }
+                    // Each Specified flag is set together with its value so that a later Write
+                    // emits the field again; setting only the value would make it vanish on
+                    // re-serialization. For example, a configId of 0 sent on the wire comes back
+                    // as 0 with configIdSpecified true and is written out again.
+                    obj.configId = new Nullable<int>(reader.ReadInt32());
+                    obj.configIdSpecified = true;
+                    break;
+                case 2:
+                    if (obj == null)
+                    {
+                        obj = new Command.Fight.SkillCardInfoPb();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.instanceId = new Nullable<int>(reader.ReadInt32());
+                    obj.instanceIdSpecified = true;
+                    break;
+                default:
+                    if (obj == null)
+                    {
+                        obj = new Command.Fight.SkillCardInfoPb();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if (obj == null)
+        {
+            obj = new Command.Fight.SkillCardInfoPb();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a FightActionPb. monsterId is required and is always written, even when it is 0,
+    /// while fightPower and isBoss follow the Specified-and-non-null rule.
+    /// </summary>
+    private static void Write(Command.FightActionPb obj, global::ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(Command.FightActionPb)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.FightActionPb), obj.GetType());
+        int monsterId = obj.monsterId;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(monsterId, writer);
+        if (obj.fightPowerSpecified)
+        {
+            Nullable<int> nullableVal = obj.fightPower;
+            if (nullableVal != null)
+            {
+                int val = nullableVal.GetValueOrDefault();
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+            }
+        }
+        if (obj.isBossSpecified)
+        {
+            Nullable<bool> nullableVal = obj.isBoss;
+            if (nullableVal != null)
+            {
+                bool val = nullableVal.GetValueOrDefault();
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+                // A bool is sent as a varint, so false is written as 0 and true as 1, and the
+                // field is still present when false as long as isBoss is specified.
+                global::ProtoBuf.ProtoWriter.WriteBoolean(val, writer);
+            }
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a FightActionPb. A missing monsterId keeps whatever value the object already holds, or
+    /// the type's default for a newly created one.
+    /// </summary>
+    private static Command.FightActionPb Read(Command.FightActionPb obj, global::ProtoBuf.ProtoReader reader)
+    {
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    if (obj == null)
+                    {
+                        obj = new Command.FightActionPb();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.monsterId = reader.ReadInt32();
+                    break;
+                case 2:
+                    if (obj == null)
+                    {
+                        obj = new Command.FightActionPb();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                    }
+                    obj.fightPower = new Nullable<int>(reader.ReadInt32());
+                    obj.fightPowerSpecified = true;
+                    break;
+                case 3:
+                    if (obj == null)
+                    {
+                        obj = new Command.FightActionPb();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                    }
+                    // Any non-zero varint decodes as true through ReadBoolean.
+                    obj.isBoss = new Nullable<bool>(reader.ReadBoolean());
+                    obj.isBossSpecified = true;
+                    break;
+                default:
+                    if (obj == null)
+                    {
+                        obj = new Command.FightActionPb();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                    }
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if (obj == null)
+        {
+            obj = new Command.FightActionPb();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GatewayTypePb as field 1. Only the values 0 to 3 are accepted; anything else throws
+    /// after the header is written.
+    /// </summary>
+    private static void Write(Command.GatewayTypePb value, global::ProtoBuf.ProtoWriter writer)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        if (value == (Command.GatewayTypePb)0) global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+        else if (value == (Command.GatewayTypePb)1) global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+        else if (value == (Command.GatewayTypePb)2) global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+        else if (value == (Command.GatewayTypePb)3) global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+        else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
+    }
+
+    /// <summary>
+    /// Reads a GatewayTypePb and rejects raw values outside 0 to 3 instead of casting them, so
+    /// callers never see an undefined enum value.
+    /// </summary>
+    private static Command.GatewayTypePb Read(Command.GatewayTypePb value, global::ProtoBuf.ProtoReader reader)
+    {
+        Command.GatewayTypePb val = default;
+        int rawVal = reader.ReadInt32();
+        if (rawVal == 0) val = (Command.GatewayTypePb)0;
+        else if (rawVal == 1) val = (Command.GatewayTypePb)1;
+        else if (rawVal == 2) val = (Command.GatewayTypePb)2;
+        else if (rawVal == 3) val = (Command.GatewayTypePb)3;
+        else reader.ThrowEnumException(typeof(Command.GatewayTypePb), rawVal);
+        return val;
+    }
+
+    /// <summary>
+    /// Writes a GS2CActiveEventCardResp. Field order on the wire is cmdCode, instanceId, result,
+    /// then extension data. cmdCode and instanceId are always emitted, even at their default
+    /// values.
+    /// </summary>
+    private static void Write(Command.GS2CActiveEventCardResp obj, global::ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(Command.GS2CActiveEventCardResp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.GS2CActiveEventCardResp), obj.GetType());
+        // This uses Command.MessageCommandCode, a different enum from
+        // Command.Fight.MessageCommandCode, with its own accepted set; a code that is valid for
+        // fight messages is not valid here unless it is listed below.
+        Command.MessageCommandCode cmdCode = obj.cmdCode;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        Command.MessageCommandCode val = cmdCode;
+        if (val == (Command.MessageCommandCode)0xb54) global::ProtoBuf.ProtoWriter.WriteInt32(0xb54, writer);
+        else if (val == (Command.MessageCommandCode)0xb55) global::ProtoBuf.ProtoWriter.WriteInt32(0xb55, writer);
+        else if (val == (Command.MessageCommandCode)0xb58) global::ProtoBuf.ProtoWriter.WriteInt32(0xb58, writer);
+        else if (val == (Command.MessageCommandCode)0xbb8) global::ProtoBuf.ProtoWriter.WriteInt32(0xbb8, writer);
+        else if (val == (Command.MessageCommandCode)0xbb9) global::ProtoBuf.ProtoWriter.WriteInt32(0xbb9, writer);
+        else if (val == (Command.MessageCommandCode)0xbba) global::ProtoBuf.ProtoWriter.WriteInt32(0xbba, writer);
+        else if (val == (Command.MessageCommandCode)0xbbb) global::ProtoBuf.ProtoWriter.WriteInt32(0xbbb, writer);
+        else if (val == (Command.MessageCommandCode)0xbbc) global::ProtoBuf.ProtoWriter.WriteInt32(0xbbc, writer);
+        else if (val == (Command.MessageCommandCode)0xbc2) global::ProtoBuf.ProtoWriter.WriteInt32(0xbc2, writer);
+        else if (val == (Command.MessageCommandCode)0xbc3) global::ProtoBuf.ProtoWriter.WriteInt32(0xbc3, writer);
+        else if (val == (Command.MessageCommandCode)0xbcc) global::ProtoBuf.ProtoWriter.WriteInt32(0xbcc, writer);
+        else if (val == (Command.MessageCommandCode)0xbcd) global::ProtoBuf.ProtoWriter.WriteInt32(0xbcd, writer);
+        else if (val == (Command.MessageCommandCode)0xbce) global::ProtoBuf.ProtoWriter.WriteInt32(0xbce, writer);
+        else if (val == (Command.MessageCommandCode)0xbcf) global::ProtoBuf.ProtoWriter.WriteInt32(0xbcf, writer);
+        else if (val == (Command.MessageCommandCode)0xbd6) global::ProtoBuf.ProtoWriter.WriteInt32(0xbd6, writer);
+        else if (val == (Command.MessageCommandCode)0xbd7) global::ProtoBuf.ProtoWriter.WriteInt32(0xbd7, writer);
+        else if (val == (Command.MessageCommandCode)0xbd8) global::ProtoBuf.ProtoWriter.WriteInt32(0xbd8, writer);
+        else if (val == (Command.MessageCommandCode)0xbd9) global::ProtoBuf.ProtoWriter.WriteInt32(0xbd9, writer);
+        else if (val == (Command.MessageCommandCode)0xbda) global::ProtoBuf.ProtoWriter.WriteInt32(0xbda, writer);
+        else if (val == (Command.MessageCommandCode)0xbdb) global::ProtoBuf.ProtoWriter.WriteInt32(0xbdb, writer);
+        else if (val == (Command.MessageCommandCode)0xbdc) global::ProtoBuf.ProtoWriter.WriteInt32(0xbdc, writer);
+        else if (val == (Command.MessageCommandCode)0xbdd) global::ProtoBuf.ProtoWriter.WriteInt32(0xbdd, writer);
+        else if (val == (Command.MessageCommandCode)0xbde) global::ProtoBuf.ProtoWriter.WriteInt32(0xbde, writer);
+        else if (val == (Command.MessageCommandCode)0xbdf) global::ProtoBuf.ProtoWriter.WriteInt32(0xbdf, writer);
+        else if (val == (Command.MessageCommandCode)0xc1c) global::ProtoBuf.ProtoWriter.WriteInt32(0xc1c, writer);
+        else if (val == (Command.MessageCommandCode)0xc1d) global::ProtoBuf.ProtoWriter.WriteInt32(0xc1d, writer);
+        else if (val == (Command.MessageCommandCode)0xc80) global::ProtoBuf.ProtoWriter.WriteInt32(0xc80, writer);
+        else if (val == (Command.MessageCommandCode)0xc81) global::ProtoBuf.ProtoWriter.WriteInt32(0xc81, writer);
+        else if (val == (Command.MessageCommandCode)0xce4) global::ProtoBuf.ProtoWriter.WriteInt32(0xce4, writer);
+        else if (val == (Command.MessageCommandCode)0xce5) global::ProtoBuf.ProtoWriter.WriteInt32(0xce5, writer);
+        else if (val == (Command.MessageCommandCode)0xce6) global::ProtoBuf.ProtoWriter.WriteInt32(0xce6, writer);
+        else if (val == (Command.MessageCommandCode)0xce7) global::ProtoBuf.ProtoWriter.WriteInt32(0xce7, writer);
+        else if (val == (Command.MessageCommandCode)0xce8) global::ProtoBuf.ProtoWriter.WriteInt32(0xce8, writer);
+        else if (val == (Command.MessageCommandCode)0xce9) global::ProtoBuf.ProtoWriter.WriteInt32(0xce9, writer);
+        else if (val == (Command.MessageCommandCode)0xcea) global::ProtoBuf.ProtoWriter.WriteInt32(0xcea, writer);
+        else if (val == (Command.MessageCommandCode)0xcee) global::ProtoBuf.ProtoWriter.WriteInt32(0xcee, writer);
+        else if (val == (Command.MessageCommandCode)0xcef) global::ProtoBuf.ProtoWriter.WriteInt32(0xcef, writer);
+        else if (val == (Command.MessageCommandCode)0xcf0) global::ProtoBuf.ProtoWriter.WriteInt32(0xcf0, writer);
+        else if (val == (Command.MessageCommandCode)0xcf8) global::ProtoBuf.ProtoWriter.WriteInt32(0xcf8, writer);
+        else if (val == (Command.MessageCommandCode)0xcf9) global::ProtoBuf.ProtoWriter.WriteInt32(0xcf9, writer);
+        else if (val == (Command.MessageCommandCode)0xcfa) global::ProtoBuf.ProtoWriter.WriteInt32(0xcfa, writer);
+        else if (val == (Command.MessageCommandCode)0xcfb) global::ProtoBuf.ProtoWriter.WriteInt32(0xcfb, writer);
+        else if (val == (Command.MessageCommandCode)0xcfc) global::ProtoBuf.ProtoWriter.WriteInt32(0xcfc, writer);
+        else if (val == (Command.MessageCommandCode)0xcfd) global::ProtoBuf.ProtoWriter.WriteInt32(0xcfd, writer);
+        else if (val == (Command.MessageCommandCode)0xcfe) global::ProtoBuf.ProtoWriter.WriteInt32(0xcfe, writer);
+        else if (val == (Command.MessageCommandCode)0xcff) global::ProtoBuf.ProtoWriter.WriteInt32(0xcff, writer);
+        else if (val == (Command.MessageCommandCode)0xd00) global::ProtoBuf.ProtoWriter.WriteInt32(0xd00, writer);
+        else if (val == (Command.MessageCommandCode)0xd01) global::ProtoBuf.ProtoWriter.WriteInt32(0xd01, writer);
+        else if (val == (Command.MessageCommandCode)0xd02) global::ProtoBuf.ProtoWriter.WriteInt32(0xd02, writer);
+        else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
+        // instanceId is a plain int here, unlike SkillCardInfoPb, so there is no Specified flag
+        // and 0 is written explicitly.
+        int instanceId = obj.instanceId;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(instanceId, writer);
+        // result is optional: when it is null, field 3 is omitted rather than written as an empty
+        // message.
+        Command.Result result = obj.result;
+        if (result != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+            // The sub-item token frames the nested Result as a length-delimited field;
+            // StartSubItem and EndSubItem must stay paired around the nested Write.
+            global::ProtoBuf.SubItemToken writeToken = global::ProtoBuf.ProtoWriter.StartSubItem(result, writer);
+            Write(result, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(writeToken, writer);
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+}
+#pragma warning restore CS1591, CS0612, CS3021

@@ -1,0 +1,591 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using Command;
+
+public sealed partial class ZenvaZaSerializer : TypeModel {
+    private static void Write(global::Command.GS2CDrawLostCardAnimNotify obj, ProtoWriter writer) {
+        // Only the exact message type is accepted. A subclass instance throws here, because the
+        // layout below knows only this type's fields and would silently drop anything a subtype
+        // adds.
+        if((object)obj.GetType() != (object)typeof(global::Command.GS2CDrawLostCardAnimNotify)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.GS2CDrawLostCardAnimNotify), obj.GetType());
+        }
+        // The command code is always written, even when it holds the enum's default. A reader
+        // therefore always sees field 1 for this message.
+        global::Command.MessageCommandCode declaredVal = obj.cmdCode;
+        // Field 1 is a varint. Codes from 2900 to 3330 each take two bytes after the one-byte tag.
+        // For example, 3036 fits because 128 <= 3036 < 16384.
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        // The enum is mapped to explicit wire numbers rather than cast. The numbers here must stay
+        // identical to the table in Read, or a round trip changes the code or throws. Adding an
+        // enum member without a case makes writing it throw.
+        switch(declaredVal) {
+            case global::Command.MessageCommandCode.CMD_EXAM_OPEN_REGISTER_PANEL_NOTIFY: ProtoWriter.WriteInt32(2900, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_PLAYER_OFFLINE_NOTIFY: ProtoWriter.WriteInt32(2901, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_KEEP_HEART_NOTIFY: ProtoWriter.WriteInt32(2904, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_ROOM_INIT_NOTIFY: ProtoWriter.WriteInt32(3000, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_START_MATCH_NOTIFY: ProtoWriter.WriteInt32(3001, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_MATCH_APPEND_NOTIFY: ProtoWriter.WriteInt32(3002, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_RESULT_NOTIFY: ProtoWriter.WriteInt32(3003, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_ORDER_INFO_NOTIFY: ProtoWriter.WriteInt32(3004, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_DEAL_CARD_NOTIFY: ProtoWriter.WriteInt32(3010, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_DEALED_CARD_NOTIFY: ProtoWriter.WriteInt32(3011, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_DRAW_CARD_NOTIFY: ProtoWriter.WriteInt32(3020, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_DRAW_CARD_RESULT_NOTIFY: ProtoWriter.WriteInt32(3021, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_DRAW_SHOP_CARD_NOTIFY: ProtoWriter.WriteInt32(3022, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_DRAW_SHOP_CARD_RESULT_NOTIFY: ProtoWriter.WriteInt32(3023, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_REMOVE_CARD_NOTIFY: ProtoWriter.WriteInt32(3030, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_REMOVE_CARD_RESULT_NOTIFY: ProtoWriter.WriteInt32(3031, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_UPGRADE_CARD_NOTIFY: ProtoWriter.WriteInt32(3032, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_UPGRADE_CARD_RESULT_NOTIFY: ProtoWriter.WriteInt32(3033, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_GET_LOST_CARD_NOTIFY: ProtoWriter.WriteInt32(3034, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_GET_LOST_CARD_RESULT_NOTIFY: ProtoWriter.WriteInt32(3035, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_DRAW_LOST_CARD_ANIM_NOTIFY: ProtoWriter.WriteInt32(3036, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_DRAW_LOST_CARD_NOTIFY: ProtoWriter.WriteInt32(3037, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_DRAW_LOST_CARD_RESULT_NOTIFY: ProtoWriter.WriteInt32(3038, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_REMOVE_LOST_CARD_NOTIFY: ProtoWriter.WriteInt32(3039, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_ENEMY_INFO_CHANGE_NOTIFY: ProtoWriter.WriteInt32(3100, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_EVENT_CARD_NOTIFY: ProtoWriter.WriteInt32(3101, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_EVENT_CARD_RESULT_NOTIFY: ProtoWriter.WriteInt32(3200, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_EVENT_CARD_HANDLE_FINISH_NOTIFY: ProtoWriter.WriteInt32(3201, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_BREAK_GAME_NOTIFY: ProtoWriter.WriteInt32(3300, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_EXIT_GAME_NOTIFY: ProtoWriter.WriteInt32(3301, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_GAME_EFFECT_NOTIFY: ProtoWriter.WriteInt32(3302, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_GAME_OVER_NOTIFY: ProtoWriter.WriteInt32(3303, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_ROOM_INIT_WATCH_NOTIFY: ProtoWriter.WriteInt32(3304, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_EVENT_CARD_NUMBER_NOTIFY: ProtoWriter.WriteInt32(3305, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_CARD_COUNT_LIST_NOTIFY: ProtoWriter.WriteInt32(3306, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_REMOVE_PHYSICAL_AMORE_NOTIFY: ProtoWriter.WriteInt32(3310, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_REMOVE_PHYSICAL_AMORE_RESULT_NOTIFY: ProtoWriter.WriteInt32(3311, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_EVENT_CLOSE_NOTIFY: ProtoWriter.WriteInt32(3312, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_DO_HURT_ATTACK_NOTIFY: ProtoWriter.WriteInt32(3320, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_USE_SKILL_NOTIFY: ProtoWriter.WriteInt32(3321, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_INTERRUPT_SKILL_NOTIFY: ProtoWriter.WriteInt32(3322, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_USE_SKILL_RESULT_NOTIFY: ProtoWriter.WriteInt32(3323, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_EVENT_EXECUTE_START_NOTIFY: ProtoWriter.WriteInt32(3324, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_EVENT_EXECUTE_FINISH_NOTIFY: ProtoWriter.WriteInt32(3325, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_UPDATE_BUFF_NOTIFY: ProtoWriter.WriteInt32(3326, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_PLAYER_OFFLINE_INFO_NOTIFY: ProtoWriter.WriteInt32(3327, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_ROUND_NOTIFY_NOTIFY: ProtoWriter.WriteInt32(3328, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_ROUND_ATTACK_NOTIFY: ProtoWriter.WriteInt32(3329, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_EVENT_CARD_COST_EXPEND_NOTIFY: ProtoWriter.WriteInt32(3330, writer);
+            break;
+            // Any enum value without a listed wire number aborts the write. Nothing partial is
+            // meant to be relied on after this throws.
+            default: ProtoWriter.ThrowEnumException(writer, declaredVal); break;
+        }
+        global::Command.CardInfoPb cardInfo = obj.cardInfo;
+        // A null cardInfo is left out of the stream entirely. On read it then stays null, or keeps
+        // whatever the target object already had.
+        if(cardInfo != null) {
+            // Field 2 is length-delimited. StartSubItem and EndSubItem must stay paired around the
+            // nested write so the length prefix covers exactly the card bytes.
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(cardInfo, writer);
+            Write(cardInfo, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        // Unknown fields captured on read are written back after the known fields. Messages from a
+        // newer peer therefore survive a read-write round trip.
+        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+    }
+    /// <summary>
+    /// Reads into obj when one is passed, so existing values are merged rather than replaced. When
+    /// obj is null, the message is created lazily on the first field seen.
+    /// </summary>
+    private static global::Command.GS2CDrawLostCardAnimNotify Read(global::Command.GS2CDrawLostCardAnimNotify obj, ProtoReader reader) {
+        // This starts at the enum default and is assigned to cmdCode only once field 1 is actually
+        // present. A message without field 1 keeps the object's existing cmdCode.
+        global::Command.MessageCommandCode declaredVal = default(global::Command.MessageCommandCode);
+        int num;
+        // ReadFieldHeader returns 0 at the end of this message or sub-item, which ends the loop.
+        // Fields may arrive in any order, and a repeated field number overwrites the earlier
+        // value.
+        while((num = reader.ReadFieldHeader()) > 0) {
+            switch(num) {
+                case 1: {
+                    if(obj == null) {
+                        // The new object is registered with the reader before its fields are
+                        // filled. This is the order protobuf-net expects for reference tracking.
+                        ProtoReader.NoteObject(obj = new global::Command.GS2CDrawLostCardAnimNotify(), reader);
+                    }
+
+                    // The wire value is translated back through the same number table that Write
+                    // uses. Any number not listed throws instead of producing an undefined enum
+                    // value.
+                    int read = reader.ReadInt32();
+                    switch(read) {
+                        case 2900: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_OPEN_REGISTER_PANEL_NOTIFY;
+                        break;
+                        case 2901: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_PLAYER_OFFLINE_NOTIFY;
+                        break;
+                        case 2904: declaredVal = global::Command.MessageCommandCode.CMD_KEEP_HEART_NOTIFY;
+                        break;
+                        case 3000: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_ROOM_INIT_NOTIFY;
+                        break;
+                        case 3001: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_START_MATCH_NOTIFY;
+                        break;
+                        case 3002: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_MATCH_APPEND_NOTIFY;
+                        break;
+                        case 3003: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_RESULT_NOTIFY;
+                        break;
+                        case 3004: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_ORDER_INFO_NOTIFY;
+                        break;
+                        case 3010: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_DEAL_CARD_NOTIFY;
+                        break;
+                        case 3011: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_DEALED_CARD_NOTIFY;
+                        break;
+                        case 3020: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_DRAW_CARD_NOTIFY;
+                        break;
+                        case 3021: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_DRAW_CARD_RESULT_NOTIFY;
+                        break;
+                        case 3022: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_DRAW_SHOP_CARD_NOTIFY;
+                        break;
+                        case 3023: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_DRAW_SHOP_CARD_RESULT_NOTIFY;
+                        break;
+                        case 3030: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_REMOVE_CARD_NOTIFY;
+                        break;
+                        case 3031: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_REMOVE_CARD_RESULT_NOTIFY;
+                        break;
+                        case 3032: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_UPGRADE_CARD_NOTIFY;
+                        break;
+                        case 3033: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_UPGRADE_CARD_RESULT_NOTIFY;
+                        break;
+                        case 3034: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_GET_LOST_CARD_NOTIFY;
+                        break;
+                        case 3035: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_GET_LOST_CARD_RESULT_NOTIFY;
+                        break;
+                        case 3036: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_DRAW_LOST_CARD_ANIM_NOTIFY;
+                        break;
+                        case 3037: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_DRAW_LOST_CARD_NOTIFY;
+                        break;
+                        case 3038: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_DRAW_LOST_CARD_RESULT_NOTIFY;
+                        break;
+                        case 3039: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_REMOVE_LOST_CARD_NOTIFY;
+                        break;
+                        case 3100: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_ENEMY_INFO_CHANGE_NOTIFY;
+                        break;
+                        case 3101: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_EVENT_CARD_NOTIFY;
+                        break;
+                        case 3200: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_EVENT_CARD_RESULT_NOTIFY;
+                        break;
+                        case 3201: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_EVENT_CARD_HANDLE_FINISH_NOTIFY;
+                        break;
+                        case 3300: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_BREAK_GAME_NOTIFY;
+                        break;
+                        case 3301: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_EXIT_GAME_NOTIFY;
+                        break;
+                        case 3302: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_GAME_EFFECT_NOTIFY;
+                        break;
+                        case 3303: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_GAME_OVER_NOTIFY;
+                        break;
+                        case 3304: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_ROOM_INIT_WATCH_NOTIFY;
+                        break;
+                        case 3305: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_EVENT_CARD_NUMBER_NOTIFY;
+                        break;
+                        case 3306: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_CARD_COUNT_LIST_NOTIFY;
+                        break;
+                        case 3310: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_REMOVE_PHYSICAL_AMORE_NOTIFY;
+                        break;
+                        case 3311: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_REMOVE_PHYSICAL_AMORE_RESULT_NOTIFY;
+                        break;
+                        case 3312: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_EVENT_CLOSE_NOTIFY;
+                        break;
+                        case 3320: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_DO_HURT_ATTACK_NOTIFY;
+                        break;
+                        case 3321: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_USE_SKILL_NOTIFY;
+                        break;
+                        case 3322: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_INTERRUPT_SKILL_NOTIFY;
+                        break;
+                        case 3323: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_USE_SKILL_RESULT_NOTIFY;
+                        break;
+                        case 3324: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_EVENT_EXECUTE_START_NOTIFY;
+                        break;
+                        case 3325: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_EVENT_EXECUTE_FINISH_NOTIFY;
+                        break;
+                        case 3326: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_UPDATE_BUFF_NOTIFY;
+                        break;
+                        case 3327: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_PLAYER_OFFLINE_INFO_NOTIFY;
+                        break;
+                        case 3328: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_ROUND_NOTIFY_NOTIFY;
+                        break;
+                        case 3329: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_ROUND_ATTACK_NOTIFY;
+                        break;
+                        case 3330: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_EVENT_CARD_COST_EXPEND_NOTIFY;
+                        break;
+                        // An unknown command code rejects the whole message rather than defaulting
+                        // it.
+                        default: reader.ThrowEnumException(typeof(global::Command.MessageCommandCode), read); break;
+                    }
+
+                    obj.cmdCode = declaredVal;
+                }
+                continue;
+                case 2: {
+                    if(obj == null) {
+                        ProtoReader.NoteObject(obj = new global::Command.GS2CDrawLostCardAnimNotify(), reader);
+                    }
+
+                    // The existing cardInfo is passed in so a second field 2 in the stream merges
+                    // into it instead of starting fresh.
+                    global::Command.CardInfoPb oldVal = obj.cardInfo;
+                    // The token bounds the nested read to the length-prefixed bytes of this field.
+                    // It must be handed back to EndSubItem even for an empty card.
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    global::Command.CardInfoPb newVal = Read(oldVal, reader);
+                    ProtoReader.EndSubItem(token, reader);
+
+                    global::Command.CardInfoPb finalVal = newVal;
+                    // A null result never clears a card already present on obj.
+                    if(finalVal != null) {
+                        obj.cardInfo = finalVal;
+                    }
+                }
+                continue;
+            }
+
+            // Any field number other than 1 or 2 reaches this point. It still needs an object to
+            // hold it, so one is created if none exists yet.
+            if(obj == null) {
+                ProtoReader.NoteObject(obj = new global::Command.GS2CDrawLostCardAnimNotify(), reader);
+            }
+
+            // Unrecognised fields are kept as extension data rather than skipped, which lets Write
+            // emit them again unchanged.
+            reader.AppendExtensionData((IExtensible)obj);
+        }
+
+        // An empty stream, with no fields at all, still returns a fresh object instead of null.
+        if(obj == null) {
+            ProtoReader.NoteObject(obj = new global::Command.GS2CDrawLostCardAnimNotify(), reader);
+        }
+        return obj;
+    }
+
+    /// <summary>
+    /// The layout matches the other notification. Field 1 is the command code and field 2 is a
+    /// plain varint count.
+    /// </summary>
+    private static void Write(global::Command.GS2CEventCardNumberNotify obj, ProtoWriter writer) {
+        // Exact-type check, as above. Subclasses are rejected rather than written partially.
+        if((object)obj.GetType() != (object)typeof(global::Command.GS2CEventCardNumberNotify)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.GS2CEventCardNumberNotify), obj.GetType());
+        }
+        // This uses the same code table as the other notification and the Read below. The two must
+        // change together.
+        global::Command.MessageCommandCode declaredVal = obj.cmdCode;
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        switch(declaredVal) {
+            case global::Command.MessageCommandCode.CMD_EXAM_OPEN_REGISTER_PANEL_NOTIFY: ProtoWriter.WriteInt32(2900, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_PLAYER_OFFLINE_NOTIFY: ProtoWriter.WriteInt32(2901, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_KEEP_HEART_NOTIFY: ProtoWriter.WriteInt32(2904, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_ROOM_INIT_NOTIFY: ProtoWriter.WriteInt32(3000, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_START_MATCH_NOTIFY: ProtoWriter.WriteInt32(3001, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_MATCH_APPEND_NOTIFY: ProtoWriter.WriteInt32(3002, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_RESULT_NOTIFY: ProtoWriter.WriteInt32(3003, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_ORDER_INFO_NOTIFY: ProtoWriter.WriteInt32(3004, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_DEAL_CARD_NOTIFY: ProtoWriter.WriteInt32(3010, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_DEALED_CARD_NOTIFY: ProtoWriter.WriteInt32(3011, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_DRAW_CARD_NOTIFY: ProtoWriter.WriteInt32(3020, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_DRAW_CARD_RESULT_NOTIFY: ProtoWriter.WriteInt32(3021, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_DRAW_SHOP_CARD_NOTIFY: ProtoWriter.WriteInt32(3022, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_DRAW_SHOP_CARD_RESULT_NOTIFY: ProtoWriter.WriteInt32(3023, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_REMOVE_CARD_NOTIFY: ProtoWriter.WriteInt32(3030, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_REMOVE_CARD_RESULT_NOTIFY: ProtoWriter.WriteInt32(3031, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_UPGRADE_CARD_NOTIFY: ProtoWriter.WriteInt32(3032, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_UPGRADE_CARD_RESULT_NOTIFY: ProtoWriter.WriteInt32(3033, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_GET_LOST_CARD_NOTIFY: ProtoWriter.WriteInt32(3034, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_GET_LOST_CARD_RESULT_NOTIFY: ProtoWriter.WriteInt32(3035, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_DRAW_LOST_CARD_ANIM_NOTIFY: ProtoWriter.WriteInt32(3036, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_DRAW_LOST_CARD_NOTIFY: ProtoWriter.WriteInt32(3037, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_DRAW_LOST_CARD_RESULT_NOTIFY: ProtoWriter.WriteInt32(3038, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_REMOVE_LOST_CARD_NOTIFY: ProtoWriter.WriteInt32(3039, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_ENEMY_INFO_CHANGE_NOTIFY: ProtoWriter.WriteInt32(3100, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_EVENT_CARD_NOTIFY: ProtoWriter.WriteInt32(3101, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_EVENT_CARD_RESULT_NOTIFY: ProtoWriter.WriteInt32(3200, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_EVENT_CARD_HANDLE_FINISH_NOTIFY: ProtoWriter.WriteInt32(3201, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_BREAK_GAME_NOTIFY: ProtoWriter.WriteInt32(3300, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_EXIT_GAME_NOTIFY: ProtoWriter.WriteInt32(3301, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_GAME_EFFECT_NOTIFY: ProtoWriter.WriteInt32(3302, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_GAME_OVER_NOTIFY: ProtoWriter.WriteInt32(3303, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_ROOM_INIT_WATCH_NOTIFY: ProtoWriter.WriteInt32(3304, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_EVENT_CARD_NUMBER_NOTIFY: ProtoWriter.WriteInt32(3305, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_CARD_COUNT_LIST_NOTIFY: ProtoWriter.WriteInt32(3306, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_REMOVE_PHYSICAL_AMORE_NOTIFY: ProtoWriter.WriteInt32(3310, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_REMOVE_PHYSICAL_AMORE_RESULT_NOTIFY: ProtoWriter.WriteInt32(3311, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_EVENT_CLOSE_NOTIFY: ProtoWriter.WriteInt32(3312, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_DO_HURT_ATTACK_NOTIFY: ProtoWriter.WriteInt32(3320, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_USE_SKILL_NOTIFY: ProtoWriter.WriteInt32(3321, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_INTERRUPT_SKILL_NOTIFY: ProtoWriter.WriteInt32(3322, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_USE_SKILL_RESULT_NOTIFY: ProtoWriter.WriteInt32(3323, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_EVENT_EXECUTE_START_NOTIFY: ProtoWriter.WriteInt32(3324, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_EVENT_EXECUTE_FINISH_NOTIFY: ProtoWriter.WriteInt32(3325, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_UPDATE_BUFF_NOTIFY: ProtoWriter.WriteInt32(3326, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_PLAYER_OFFLINE_INFO_NOTIFY: ProtoWriter.WriteInt32(3327, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_ROUND_NOTIFY_NOTIFY: ProtoWriter.WriteInt32(3328, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_ROUND_ATTACK_NOTIFY: ProtoWriter.WriteInt32(3329, writer);
+            break;
+            case global::Command.MessageCommandCode.CMD_EXAM_EVENT_CARD_COST_EXPEND_NOTIFY: ProtoWriter.WriteInt32(3330, writer);
+            break;
+            default: ProtoWriter.ThrowEnumException(writer, declaredVal); break;
+        }
+        // The count is always written, including 0, so the reader cannot tell an explicit zero
+        // from an absent field.
+        int num = obj.number;
+        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        // A negative count is written as a ten-byte varint, because Int32 values are sign-extended
+        // to 64 bits on the wire.
+        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+    }
+    /// <summary>
+    /// Same merge behaviour as the other Read. A passed-in obj keeps any field that is absent from
+    /// the stream.
+    /// </summary>
+    private static global::Command.GS2CEventCardNumberNotify Read(global::Command.GS2CEventCardNumberNotify obj, ProtoReader reader) {
+        // Assigned to cmdCode only when field 1 appears, so a missing field 1 does not reset the
+        // existing code.
+        global::Command.MessageCommandCode declaredVal = default(global::Command.MessageCommandCode);
+        int num;
+        // The loop ends when ReadFieldHeader returns 0. If the number arrives twice, the later
+        // value wins.
+        while((num = reader.ReadFieldHeader()) > 0) {
+            switch(num) {
+                case 1: {
+                    if(obj == null) {
+                        ProtoReader.NoteObject(obj = new global::Command.GS2CEventCardNumberNotify(), reader);
+                    }
+
+                    // The number table here must mirror Write exactly. Unknown values throw.
+                    int read = reader.ReadInt32();
+                    switch(read) {
+                        case 2900: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_OPEN_REGISTER_PANEL_NOTIFY;
+                        break;
+                        case 2901: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_PLAYER_OFFLINE_NOTIFY;
+                        break;
+                        case 2904: declaredVal = global::Command.MessageCommandCode.CMD_KEEP_HEART_NOTIFY;
+                        break;
+                        case 3000: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_ROOM_INIT_NOTIFY;
+                        break;
+                        case 3001: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_START_MATCH_NOTIFY;
+                        break;
+                        case 3002: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_MATCH_APPEND_NOTIFY;
+                        break;
+                        case 3003: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_RESULT_NOTIFY;
+                        break;
+                        case 3004: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_ORDER_INFO_NOTIFY;
+                        break;
+                        case 3010: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_DEAL_CARD_NOTIFY;
+                        break;
+                        case 3011: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_DEALED_CARD_NOTIFY;
+                        break;
+                        case 3020: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_DRAW_CARD_NOTIFY;
+                        break;
+                        case 3021: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_DRAW_CARD_RESULT_NOTIFY;
+                        break;
+                        case 3022: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_DRAW_SHOP_CARD_NOTIFY;
+                        break;
+                        case 3023: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_DRAW_SHOP_CARD_RESULT_NOTIFY;
+                        break;
+                        case 3030: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_REMOVE_CARD_NOTIFY;
+                        break;
+                        case 3031: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_REMOVE_CARD_RESULT_NOTIFY;
+                        break;
+                        case 3032: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_UPGRADE_CARD_NOTIFY;
+                        break;
+                        case 3033: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_UPGRADE_CARD_RESULT_NOTIFY;
+                        break;
+                        case 3034: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_GET_LOST_CARD_NOTIFY;
+                        break;
+                        case 3035: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_GET_LOST_CARD_RESULT_NOTIFY;
+                        break;
+                        case 3036: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_DRAW_LOST_CARD_ANIM_NOTIFY;
+                        break;
+                        case 3037: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_DRAW_LOST_CARD_NOTIFY;
+                        break;
+                        case 3038: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_DRAW_LOST_CARD_RESULT_NOTIFY;
+                        break;
+                        case 3039: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_REMOVE_LOST_CARD_NOTIFY;
+                        break;
+                        case 3100: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_ENEMY_INFO_CHANGE_NOTIFY;
+                        break;
+                        case 3101: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_EVENT_CARD_NOTIFY;
+                        break;
+                        case 3200: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_EVENT_CARD_RESULT_NOTIFY;
+                        break;
+                        case 3201: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_EVENT_CARD_HANDLE_FINISH_NOTIFY;
+                        break;
+                        case 3300: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_BREAK_GAME_NOTIFY;
+                        break;
+                        case 3301: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_EXIT_GAME_NOTIFY;
+                        break;
+                        case 3302: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_GAME_EFFECT_NOTIFY;
+                        break;
+                        case 3303: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_GAME_OVER_NOTIFY;
+                        break;
+                        case 3304: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_ROOM_INIT_WATCH_NOTIFY;
+                        break;
+                        case 3305: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_EVENT_CARD_NUMBER_NOTIFY;
+                        break;
+                        case 3306: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_CARD_COUNT_LIST_NOTIFY;
+                        break;
+                        case 3310: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_REMOVE_PHYSICAL_AMORE_NOTIFY;
+                        break;
+                        case 3311: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_REMOVE_PHYSICAL_AMORE_RESULT_NOTIFY;
+                        break;
+                        case 3312: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_EVENT_CLOSE_NOTIFY;
+                        break;
+                        case 3320: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_DO_HURT_ATTACK_NOTIFY;
+                        break;
+                        case 3321: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_USE_SKILL_NOTIFY;
+                        break;
+                        case 3322: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_INTERRUPT_SKILL_NOTIFY;
+                        break;
+                        case 3323: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_USE_SKILL_RESULT_NOTIFY;
+                        break;
+                        case 3324: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_EVENT_EXECUTE_START_NOTIFY;
+                        break;
+                        case 3325: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_EVENT_EXECUTE_FINISH_NOTIFY;
+                        break;
+                        case 3326: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_UPDATE_BUFF_NOTIFY;
+                        break;
+                        case 3327: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_PLAYER_OFFLINE_INFO_NOTIFY;
+                        break;
+                        case 3328: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_ROUND_NOTIFY_NOTIFY;
+                        break;
+                        case 3329: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_ROUND_ATTACK_NOTIFY;
+                        break;
+                        case 3330: declaredVal = global::Command.MessageCommandCode.CMD_EXAM_EVENT_CARD_COST_EXPEND_NOTIFY;
+                        break;
+                        // An unlisted command code aborts the read of the whole message.
+                        default: reader.ThrowEnumException(typeof(global::Command.MessageCommandCode), read); break;
+                    }
+
+                    obj.cmdCode = declaredVal;
+                }
+                continue;
+                case 2: {
+                    if(obj == null) {
+                        ProtoReader.NoteObject(obj = new global::Command.GS2CEventCardNumberNotify(), reader);
+                    }
+
+                    // This reads a signed 32-bit varint. A value outside the int range makes the
+                    // reader throw instead of truncating.
+                    int declaredVal0 = reader.ReadInt32();
+                    obj.number = declaredVal0;
+                }
+                continue;
+            }
+
+            // Unknown fields still force the object into existence so they can be stored.
+            if(obj == null) {
+                ProtoReader.NoteObject(obj = new global::Command.GS2CEventCardNumberNotify(), reader);
+            }
+
+            // Preserved for round-tripping, because Write appends this data after the count.
+            reader.AppendExtensionData((IExtensible)obj);
+        }
+
+        // An empty payload yields a new object with default values, never null.
+        if(obj == null) {
+            ProtoReader.NoteObject(obj = new global::Command.GS2CEventCardNumberNotify(), reader);
+        }
+        return obj;
+    }
+}

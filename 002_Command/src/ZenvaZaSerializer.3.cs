@@ -1,0 +1,799 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Reads a C2GSClientReadyReq, where only field 1, the command code, is known. The caller may
+    /// pass an existing instance to merge into, or null to have one created.
+    /// </summary>
+    private static Command.C2GSClientReadyReq Read(Command.C2GSClientReadyReq instance, ProtoBuf.ProtoReader source)
+    {
+      // Holds the decoded command until it is assigned. If field 1 repeats in the stream, each
+      // occurrence overwrites cmdCode, so the last one wins.
+      Command.MessageCommandCode value = default(Command.MessageCommandCode);
+      int num2;
+      int key;
+      while ((key = source.ReadFieldHeader()) > 0) {
+        switch (key) {
+          case 1:
+            // The instance is created only when the first field arrives, so a caller-supplied
+            // instance is filled in place instead of being replaced.
+            if (instance == null) {
+              instance = new Command.C2GSClientReadyReq();
+              // Registers the new object with the reader as soon as it exists and before any field
+              // is read into it. This keeps the reader's object tracking in step with the stream.
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            num2 = source.ReadInt32();
+            switch (num2) {
+              // This table is the exact inverse of the Write tables, for example wire 2904 maps to
+              // cClientReadyReq, which Write turns back into 2904. Change both sides together or a
+              // round trip silently changes the command.
+              case 2900:
+                value = Command.MessageCommandCode.cEventTriggerReq;
+                break;
+              case 2901:
+                value = Command.MessageCommandCode.cEventGiveupReq;
+                break;
+              case 2904:
+                value = Command.MessageCommandCode.cClientReadyReq;
+                break;
+              case 3000:
+                value = Command.MessageCommandCode.cABTestInitReq;
+                break;
+              case 3001:
+                value = Command.MessageCommandCode.cLevelBenchEncouterResult;
+                break;
+              case 3002:
+                value = Command.MessageCommandCode.cLevelBenchTeamInfo;
+                break;
+              case 3003:
+                value = Command.MessageCommandCode.cLevelBenchFightResultClear;
+                break;
+              case 3004:
+                value = Command.MessageCommandCode.cServertimeReq;
+                break;
+              case 3010:
+                value = Command.MessageCommandCode.cLevelBenchBattleBossEncouterResult;
+                break;
+              case 3011:
+                value = Command.MessageCommandCode.cLevelBenchBattleBossTeamInfo;
+                break;
+              case 3020:
+                value = Command.MessageCommandCode.cLabyrinthBattleSelTeamInfo;
+                break;
+              case 3021:
+                value = Command.MessageCommandCode.cLabyrinthBattleRespawnTeamInfo;
+                break;
+              case 3022:
+                value = Command.MessageCommandCode.cLabyrinthBattleBossEncouterBeginReq;
+                break;
+              case 3023:
+                value = Command.MessageCommandCode.cLabyrinthBattleBossEncouterResult;
+                break;
+              case 3030:
+                value = Command.MessageCommandCode.cStageClearReq;
+                break;
+              case 3031:
+                value = Command.MessageCommandCode.cDifficultyRewardTakeReq;
+                break;
+              case 3032:
+                value = Command.MessageCommandCode.cAchievementTakeReq;
+                break;
+              case 3033:
+                value = Command.MessageCommandCode.cUnlockContentListReq;
+                break;
+              case 3034:
+                value = Command.MessageCommandCode.cContentOpenReq;
+                break;
+              case 3035:
+                value = Command.MessageCommandCode.cStageFreeEncounterReq;
+                break;
+              case 3036:
+                value = Command.MessageCommandCode.cStageReloadReq;
+                break;
+              case 3037:
+                value = Command.MessageCommandCode.cStageAllClearReq;
+                break;
+              case 3038:
+                value = Command.MessageCommandCode.cStageEncounterBossReq;
+                break;
+              case 3039:
+                value = Command.MessageCommandCode.cStageAbilitySelectReq;
+                break;
+              case 3100:
+                value = Command.MessageCommandCode.cGachaRunReq;
+                break;
+              case 3101:
+                value = Command.MessageCommandCode.cItemBuyReq;
+                break;
+              case 3200:
+                value = Command.MessageCommandCode.cHeroRarityUpReq;
+                break;
+              case 3201:
+                value = Command.MessageCommandCode.cHeroLevelUpReq;
+                break;
+              case 3300:
+                value = Command.MessageCommandCode.cDailyChallengeIncreaseFreeResetReq;
+                break;
+              case 3301:
+                value = Command.MessageCommandCode.cDailyChallengeResetReq;
+                break;
+              case 3302:
+                value = Command.MessageCommandCode.cDailyChallengeBuyItemReq;
+                break;
+              case 3303:
+                value = Command.MessageCommandCode.cDailyChallengeStageClearReq;
+                break;
+              case 3304:
+                value = Command.MessageCommandCode.cDailyChallengeStageEncounterReq;
+                break;
+              case 3305:
+                value = Command.MessageCommandCode.cSelectCharacterReq;
+                break;
+              case 3306:
+                value = Command.MessageCommandCode.cSelectSupporterReq;
+                break;
+              case 3310:
+                value = Command.MessageCommandCode.cMasterLevelUpReq;
+                break;
+              case 3311:
+                value = Command.MessageCommandCode.cMasterLevelAllReinforceReq;
+                break;
+              case 3312:
+                value = Command.MessageCommandCode.cMasterRankUpReq;
+                break;
+              case 3320:
+                value = Command.MessageCommandCode.cHeroAwakeTryReq;
+                break;
+              case 3321:
+                value = Command.MessageCommandCode.cHeroAwakeConfirmReq;
+                break;
+              case 3322:
+                value = Command.MessageCommandCode.cHeroAwakeAniEndReq;
+                break;
+              case 3323:
+                value = Command.MessageCommandCode.cSpCharEnv_CreateReq;
+                break;
+              case 3324:
+                value = Command.MessageCommandCode.cSpCharEnv_StageClearReq;
+                break;
+              case 3325:
+                value = Command.MessageCommandCode.cSpCharEnv_EncounterStage;
+                break;
+              case 3326:
+                value = Command.MessageCommandCode.cSpCharEnv_StartBattle;
+                break;
+              case 3327:
+                value = Command.MessageCommandCode.cSpCharEnv_GaveUpStage;
+                break;
+              case 3328:
+                value = Command.MessageCommandCode.cSpCharEnv_FreeTrans;
+                break;
+              case 3329:
+                value = Command.MessageCommandCode.cSpCharEnv_ConfirmTrans;
+                break;
+              case 3330:
+                value = Command.MessageCommandCode.cSpCharEnv_LocalEncounter;
+                break;
+              default:
+                // Any wire number without a case, including gaps such as 2902, 2903 or 3005, is
+                // rejected here rather than stored as a raw enum value, so a new command code
+                // needs a case in this table and in every Write table.
+                source.ThrowEnumException(typeof(Command.MessageCommandCode), num2);
+                break;
+              }
+            instance.cmdCode = value;
+            break;
+          default:
+            if (instance == null) {
+              instance = new Command.C2GSClientReadyReq();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            // Field numbers this type does not know are kept as extension data rather than
+            // dropped, so Write can emit them again and a message passing through this code keeps
+            // them.
+            source.AppendExtensionData(instance);
+            break;
+          }
+        }
+      // An empty stream, or one ending before any field, still returns a fresh default instance
+      // and never null.
+      if (instance == null) {
+            instance = new Command.C2GSClientReadyReq();
+        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+      }
+      return instance;
+    }
+    /// <summary>
+    /// Writes a C2GSCompareHeroReq as field 1 (command code as its protocol number), field 2
+    /// (eventCardInstanceId) and field 3 (eventIndex), then any kept extension data.
+    /// </summary>
+    private static void Write(Command.C2GSCompareHeroReq instance, ProtoBuf.ProtoWriter dest)
+    {
+      Command.MessageCommandCode value;
+      Command.C2GSCompareHeroReq obj;
+      obj = instance;
+      // Only the exact type is accepted. A subclass would carry members this writer never emits,
+      // so it is refused instead of being written partly.
+      if (instance.GetType() != typeof(Command.C2GSCompareHeroReq)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.C2GSCompareHeroReq), instance.GetType());
+      }
+      value = obj.cmdCode;
+      // The field 1 header is written before the command code is checked. An unmapped enum value
+      // therefore throws with the header already in dest, so the output must be discarded when
+      // this throws.
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+      // The numbers written here must match the Read tables, for example cEventGiveupReq is
+      // written as 2901 and read back from 2901.
+      switch (value) {
+        case Command.MessageCommandCode.cEventTriggerReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(2900, dest);
+          break;
+        case Command.MessageCommandCode.cEventGiveupReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(2901, dest);
+          break;
+        case Command.MessageCommandCode.cClientReadyReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(2904, dest);
+          break;
+        case Command.MessageCommandCode.cABTestInitReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3000, dest);
+          break;
+        case Command.MessageCommandCode.cLevelBenchEncouterResult:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3001, dest);
+          break;
+        case Command.MessageCommandCode.cLevelBenchTeamInfo:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3002, dest);
+          break;
+        case Command.MessageCommandCode.cLevelBenchFightResultClear:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3003, dest);
+          break;
+        case Command.MessageCommandCode.cServertimeReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3004, dest);
+          break;
+        case Command.MessageCommandCode.cLevelBenchBattleBossEncouterResult:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3010, dest);
+          break;
+        case Command.MessageCommandCode.cLevelBenchBattleBossTeamInfo:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3011, dest);
+          break;
+        case Command.MessageCommandCode.cLabyrinthBattleSelTeamInfo:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3020, dest);
+          break;
+        case Command.MessageCommandCode.cLabyrinthBattleRespawnTeamInfo:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3021, dest);
+          break;
+        case Command.MessageCommandCode.cLabyrinthBattleBossEncouterBeginReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3022, dest);
+          break;
+        case Command.MessageCommandCode.cLabyrinthBattleBossEncouterResult:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3023, dest);
+          break;
+        case Command.MessageCommandCode.cStageClearReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3030, dest);
+          break;
+        case Command.MessageCommandCode.cDifficultyRewardTakeReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3031, dest);
+          break;
+        case Command.MessageCommandCode.cAchievementTakeReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3032, dest);
+          break;
+        case Command.MessageCommandCode.cUnlockContentListReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3033, dest);
+          break;
+        case Command.MessageCommandCode.cContentOpenReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3034, dest);
+          break;
+        case Command.MessageCommandCode.cStageFreeEncounterReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3035, dest);
+          break;
+        case Command.MessageCommandCode.cStageReloadReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3036, dest);
+          break;
+        case Command.MessageCommandCode.cStageAllClearReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3037, dest);
+          break;
+        case Command.MessageCommandCode.cStageEncounterBossReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3038, dest);
+          break;
+        case Command.MessageCommandCode.cStageAbilitySelectReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3039, dest);
+          break;
+        case Command.MessageCommandCode.cGachaRunReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3100, dest);
+          break;
+        case Command.MessageCommandCode.cItemBuyReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3101, dest);
+          break;
+        case Command.MessageCommandCode.cHeroRarityUpReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3200, dest);
+          break;
+        case Command.MessageCommandCode.cHeroLevelUpReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3201, dest);
+          break;
+        case Command.MessageCommandCode.cDailyChallengeIncreaseFreeResetReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3300, dest);
+          break;
+        case Command.MessageCommandCode.cDailyChallengeResetReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3301, dest);
+          break;
+        case Command.MessageCommandCode.cDailyChallengeBuyItemReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3302, dest);
+          break;
+        case Command.MessageCommandCode.cDailyChallengeStageClearReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3303, dest);
+          break;
+        case Command.MessageCommandCode.cDailyChallengeStageEncounterReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3304, dest);
+          break;
+        case Command.MessageCommandCode.cSelectCharacterReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3305, dest);
+          break;
+        case Command.MessageCommandCode.cSelectSupporterReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3306, dest);
+          break;
+        case Command.MessageCommandCode.cMasterLevelUpReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3310, dest);
+          break;
+        case Command.MessageCommandCode.cMasterLevelAllReinforceReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3311, dest);
+          break;
+        case Command.MessageCommandCode.cMasterRankUpReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3312, dest);
+          break;
+        case Command.MessageCommandCode.cHeroAwakeTryReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3320, dest);
+          break;
+        case Command.MessageCommandCode.cHeroAwakeConfirmReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3321, dest);
+          break;
+        case Command.MessageCommandCode.cHeroAwakeAniEndReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3322, dest);
+          break;
+        case Command.MessageCommandCode.cSpCharEnv_CreateReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3323, dest);
+          break;
+        case Command.MessageCommandCode.cSpCharEnv_StageClearReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3324, dest);
+          break;
+        case Command.MessageCommandCode.cSpCharEnv_EncounterStage:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3325, dest);
+          break;
+        case Command.MessageCommandCode.cSpCharEnv_StartBattle:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3326, dest);
+          break;
+        case Command.MessageCommandCode.cSpCharEnv_GaveUpStage:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3327, dest);
+          break;
+        case Command.MessageCommandCode.cSpCharEnv_FreeTrans:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3328, dest);
+          break;
+        case Command.MessageCommandCode.cSpCharEnv_ConfirmTrans:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3329, dest);
+          break;
+        case Command.MessageCommandCode.cSpCharEnv_LocalEncounter:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3330, dest);
+          break;
+        default:
+          // An enum value with no case, such as one cast from an arbitrary int, aborts the write
+          // instead of sending a code the other side cannot map.
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
+          break;
+      }
+      int num;
+      // Fields 2 and 3 are always written, even when zero, so a value of 0 still appears on the
+      // wire.
+      num = obj.eventCardInstanceId;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+      int num2;
+      num2 = obj.eventIndex;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+      // Extension data goes last, after all known fields, so unknown fields captured by Read are
+      // sent on unchanged.
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+    /// <summary>
+    /// Reads a C2GSCompareHeroReq from fields 1 to 3. Fields that are missing keep the value the
+    /// instance already has, or the default for a new instance.
+    /// </summary>
+    private static Command.C2GSCompareHeroReq Read(Command.C2GSCompareHeroReq instance, ProtoBuf.ProtoReader source)
+    {
+      // Defaults to the enum's zero value, but it is assigned to cmdCode only when field 1 is
+      // present and maps to a known code.
+      Command.MessageCommandCode value = default(Command.MessageCommandCode);
+      int num2;
+      int key;
+      while ((key = source.ReadFieldHeader()) > 0) {
+        switch (key) {
+          case 1:
+            if (instance == null) {
+              instance = new Command.C2GSCompareHeroReq();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            // Every known field is read as a plain varint Int32. A sender using another wire type
+            // for these field numbers makes the reader fail instead of converting the value.
+            num2 = source.ReadInt32();
+            switch (num2) {
+              case 2900:
+                value = Command.MessageCommandCode.cEventTriggerReq;
+                break;
+              case 2901:
+                value = Command.MessageCommandCode.cEventGiveupReq;
+                break;
+              case 2904:
+                value = Command.MessageCommandCode.cClientReadyReq;
+                break;
+              case 3000:
+                value = Command.MessageCommandCode.cABTestInitReq;
+                break;
+              case 3001:
+                value = Command.MessageCommandCode.cLevelBenchEncouterResult;
+                break;
+              case 3002:
+                value = Command.MessageCommandCode.cLevelBenchTeamInfo;
+                break;
+              case 3003:
+                value = Command.MessageCommandCode.cLevelBenchFightResultClear;
+                break;
+              case 3004:
+                value = Command.MessageCommandCode.cServertimeReq;
+                break;
+              case 3010:
+                value = Command.MessageCommandCode.cLevelBenchBattleBossEncouterResult;
+                break;
+              case 3011:
+                value = Command.MessageCommandCode.cLevelBenchBattleBossTeamInfo;
+                break;
+              case 3020:
+                value = Command.MessageCommandCode.cLabyrinthBattleSelTeamInfo;
+                break;
+              case 3021:
+                value = Command.MessageCommandCode.cLabyrinthBattleRespawnTeamInfo;
+                break;
+              case 3022:
+                value = Command.MessageCommandCode.cLabyrinthBattleBossEncouterBeginReq;
+                break;
+              case 3023:
+                value = Command.MessageCommandCode.cLabyrinthBattleBossEncouterResult;
+                break;
+              case 3030:
+                value = Command.MessageCommandCode.cStageClearReq;
+                break;
+              case 3031:
+                value = Command.MessageCommandCode.cDifficultyRewardTakeReq;
+                break;
+              case 3032:
+                value = Command.MessageCommandCode.cAchievementTakeReq;
+                break;
+              case 3033:
+                value = Command.MessageCommandCode.cUnlockContentListReq;
+                break;
+              case 3034:
+                value = Command.MessageCommandCode.cContentOpenReq;
+                break;
+              case 3035:
+                value = Command.MessageCommandCode.cStageFreeEncounterReq;
+                break;
+              case 3036:
+                value = Command.MessageCommandCode.cStageReloadReq;
+                break;
+              case 3037:
+                value = Command.MessageCommandCode.cStageAllClearReq;
+                break;
+              case 3038:
+                value = Command.MessageCommandCode.cStageEncounterBossReq;
+                break;
+              case 3039:
+                value = Command.MessageCommandCode.cStageAbilitySelectReq;
+                break;
+              case 3100:
+                value = Command.MessageCommandCode.cGachaRunReq;
+                break;
+              case 3101:
+                value = Command.MessageCommandCode.cItemBuyReq;
+                break;
+              case 3200:
+                value = Command.MessageCommandCode.cHeroRarityUpReq;
+                break;
+              case 3201:
+                value = Command.MessageCommandCode.cHeroLevelUpReq;
+                break;
+              case 3300:
+                value = Command.MessageCommandCode.cDailyChallengeIncreaseFreeResetReq;
+                break;
+              case 3301:
+                value = Command.MessageCommandCode.cDailyChallengeResetReq;
+                break;
+              case 3302:
+                value = Command.MessageCommandCode.cDailyChallengeBuyItemReq;
+                break;
+              case 3303:
+                value = Command.MessageCommandCode.cDailyChallengeStageClearReq;
+                break;
+              case 3304:
+                value = Command.MessageCommandCode.cDailyChallengeStageEncounterReq;
+                break;
+              case 3305:
+                value = Command.MessageCommandCode.cSelectCharacterReq;
+                break;
+              case 3306:
+                value = Command.MessageCommandCode.cSelectSupporterReq;
+                break;
+              case 3310:
+                value = Command.MessageCommandCode.cMasterLevelUpReq;
+                break;
+              case 3311:
+                value = Command.MessageCommandCode.cMasterLevelAllReinforceReq;
+                break;
+              case 3312:
+                value = Command.MessageCommandCode.cMasterRankUpReq;
+                break;
+              case 3320:
+                value = Command.MessageCommandCode.cHeroAwakeTryReq;
+                break;
+              case 3321:
+                value = Command.MessageCommandCode.cHeroAwakeConfirmReq;
+                break;
+              case 3322:
+                value = Command.MessageCommandCode.cHeroAwakeAniEndReq;
+                break;
+              case 3323:
+                value = Command.MessageCommandCode.cSpCharEnv_CreateReq;
+                break;
+              case 3324:
+                value = Command.MessageCommandCode.cSpCharEnv_StageClearReq;
+                break;
+              case 3325:
+                value = Command.MessageCommandCode.cSpCharEnv_EncounterStage;
+                break;
+              case 3326:
+                value = Command.MessageCommandCode.cSpCharEnv_StartBattle;
+                break;
+              case 3327:
+                value = Command.MessageCommandCode.cSpCharEnv_GaveUpStage;
+                break;
+              case 3328:
+                value = Command.MessageCommandCode.cSpCharEnv_FreeTrans;
+                break;
+              case 3329:
+                value = Command.MessageCommandCode.cSpCharEnv_ConfirmTrans;
+                break;
+              case 3330:
+                value = Command.MessageCommandCode.cSpCharEnv_LocalEncounter;
+                break;
+              default:
+                source.ThrowEnumException(typeof(Command.MessageCommandCode), num2);
+                break;
+              }
+            instance.cmdCode = value;
+            break;
+          case 2:
+            if (instance == null) {
+              instance = new Command.C2GSCompareHeroReq();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            // num2 is reused for each field and does not carry meaning between cases.
+            num2 = source.ReadInt32();
+            // Field 2 fills eventCardInstanceId. The writer for C2GSEventGiveupReq puts instanceId
+            // under the same number, so the field numbers, not the member names, form the
+            // contract.
+            instance.eventCardInstanceId = num2;
+            break;
+          case 3:
+            if (instance == null) {
+              instance = new Command.C2GSCompareHeroReq();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            num2 = source.ReadInt32();
+            // Field 3 fills eventIndex, matching the number that Write uses.
+            instance.eventIndex = num2;
+            break;
+          default:
+            if (instance == null) {
+              instance = new Command.C2GSCompareHeroReq();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            // Unknown field numbers are kept so that a later Write keeps them.
+            source.AppendExtensionData(instance);
+            break;
+          }
+        }
+      // Empty input yields a new default instance, never null.
+      if (instance == null) {
+            instance = new Command.C2GSCompareHeroReq();
+        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+      }
+      return instance;
+    }
+
+    /// <summary>
+    /// Writes a C2GSEventGiveupReq as field 1 (command code), field 2 (instanceId) and field 3
+    /// (index), then any kept extension data. This is the same layout as C2GSCompareHeroReq under
+    /// other member names.
+    /// </summary>
+    private static void Write(Command.C2GSEventGiveupReq instance, ProtoBuf.ProtoWriter dest)
+    {
+      Command.MessageCommandCode value;
+      Command.C2GSEventGiveupReq obj;
+      obj = instance;
+      // The exact type is required because a subclass's extra members would be lost without
+      // notice.
+      if (instance.GetType() != typeof(Command.C2GSEventGiveupReq)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.C2GSEventGiveupReq), instance.GetType());
+      }
+      value = obj.cmdCode;
+      // The header is emitted before the enum is validated, so if the throw below fires, dest
+      // holds a partial field and must not be sent.
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+      switch (value) {
+        case Command.MessageCommandCode.cEventTriggerReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(2900, dest);
+          break;
+        case Command.MessageCommandCode.cEventGiveupReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(2901, dest);
+          break;
+        case Command.MessageCommandCode.cClientReadyReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(2904, dest);
+          break;
+        case Command.MessageCommandCode.cABTestInitReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3000, dest);
+          break;
+        case Command.MessageCommandCode.cLevelBenchEncouterResult:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3001, dest);
+          break;
+        case Command.MessageCommandCode.cLevelBenchTeamInfo:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3002, dest);
+          break;
+        case Command.MessageCommandCode.cLevelBenchFightResultClear:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3003, dest);
+          break;
+        case Command.MessageCommandCode.cServertimeReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3004, dest);
+          break;
+        case Command.MessageCommandCode.cLevelBenchBattleBossEncouterResult:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3010, dest);
+          break;
+        case Command.MessageCommandCode.cLevelBenchBattleBossTeamInfo:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3011, dest);
+          break;
+        case Command.MessageCommandCode.cLabyrinthBattleSelTeamInfo:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3020, dest);
+          break;
+        case Command.MessageCommandCode.cLabyrinthBattleRespawnTeamInfo:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3021, dest);
+          break;
+        case Command.MessageCommandCode.cLabyrinthBattleBossEncouterBeginReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3022, dest);
+          break;
+        case Command.MessageCommandCode.cLabyrinthBattleBossEncouterResult:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3023, dest);
+          break;
+        case Command.MessageCommandCode.cStageClearReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3030, dest);
+          break;
+        case Command.MessageCommandCode.cDifficultyRewardTakeReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3031, dest);
+          break;
+        case Command.MessageCommandCode.cAchievementTakeReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3032, dest);
+          break;
+        case Command.MessageCommandCode.cUnlockContentListReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3033, dest);
+          break;
+        case Command.MessageCommandCode.cContentOpenReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3034, dest);
+          break;
+        case Command.MessageCommandCode.cStageFreeEncounterReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3035, dest);
+          break;
+        case Command.MessageCommandCode.cStageReloadReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3036, dest);
+          break;
+        case Command.MessageCommandCode.cStageAllClearReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3037, dest);
+          break;
+        case Command.MessageCommandCode.cStageEncounterBossReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3038, dest);
+          break;
+        case Command.MessageCommandCode.cStageAbilitySelectReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3039, dest);
+          break;
+        case Command.MessageCommandCode.cGachaRunReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3100, dest);
+          break;
+        case Command.MessageCommandCode.cItemBuyReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3101, dest);
+          break;
+        case Command.MessageCommandCode.cHeroRarityUpReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3200, dest);
+          break;
+        case Command.MessageCommandCode.cHeroLevelUpReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3201, dest);
+          break;
+        case Command.MessageCommandCode.cDailyChallengeIncreaseFreeResetReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3300, dest);
+          break;
+        case Command.MessageCommandCode.cDailyChallengeResetReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3301, dest);
+          break;
+        case Command.MessageCommandCode.cDailyChallengeBuyItemReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3302, dest);
+          break;
+        case Command.MessageCommandCode.cDailyChallengeStageClearReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3303, dest);
+          break;
+        case Command.MessageCommandCode.cDailyChallengeStageEncounterReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3304, dest);
+          break;
+        case Command.MessageCommandCode.cSelectCharacterReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3305, dest);
+          break;
+        case Command.MessageCommandCode.cSelectSupporterReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3306, dest);
+          break;
+        case Command.MessageCommandCode.cMasterLevelUpReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3310, dest);
+          break;
+        case Command.MessageCommandCode.cMasterLevelAllReinforceReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3311, dest);
+          break;
+        case Command.MessageCommandCode.cMasterRankUpReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3312, dest);
+          break;
+        case Command.MessageCommandCode.cHeroAwakeTryReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3320, dest);
+          break;
+        case Command.MessageCommandCode.cHeroAwakeConfirmReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3321, dest);
+          break;
+        case Command.MessageCommandCode.cHeroAwakeAniEndReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3322, dest);
+          break;
+        case Command.MessageCommandCode.cSpCharEnv_CreateReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3323, dest);
+          break;
+        case Command.MessageCommandCode.cSpCharEnv_StageClearReq:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3324, dest);
+          break;
+        case Command.MessageCommandCode.cSpCharEnv_EncounterStage:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3325, dest);
+          break;
+        case Command.MessageCommandCode.cSpCharEnv_StartBattle:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3326, dest);
+          break;
+        case Command.MessageCommandCode.cSpCharEnv_GaveUpStage:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3327, dest);
+          break;
+        case Command.MessageCommandCode.cSpCharEnv_FreeTrans:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3328, dest);
+          break;
+        case Command.MessageCommandCode.cSpCharEnv_ConfirmTrans:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3329, dest);
+          break;
+        case Command.MessageCommandCode.cSpCharEnv_LocalEncounter:
+          global::ProtoBuf.ProtoWriter.WriteInt32(3330, dest);
+          break;
+        default:
+          // Unmapped command values throw instead of writing an undefined protocol number.
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
+          break;
+        }
+      int num;
+      // instanceId and index are written without a default check, so zeros are sent explicitly.
+      num = obj.instanceId;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+      int num2;
+      num2 = obj.index;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+      // Extension data is appended after the known fields so that unknown fields captured on read
+      // are preserved.
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+}

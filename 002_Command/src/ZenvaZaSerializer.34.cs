@@ -1,0 +1,342 @@
+using scg = global::System.Collections.Generic;
+
+  public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel {
+
+    #region Serializer/deserializer for GS2CLostCardAnimNotify
+    private static void Write(global::Command.GS2CLostCardAnimNotify obj, global::ProtoBuf.ProtoWriter dest) {
+      // Only this exact type is accepted. A subclass would carry members this fixed layout never
+      // writes, so it is rejected with an exception instead of being silently cut down to the base
+      // fields.
+      if (obj.GetType() != typeof(global::Command.GS2CLostCardAnimNotify)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.GS2CLostCardAnimNotify), obj.GetType());
+    {
+      // Field 1 is always written, even at its default value, as a varint. For example, code 3000
+      // is written as the header byte followed by two varint bytes.
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+      switch ((int)obj.cmdCode) {
+        case 2900: global::ProtoBuf.ProtoWriter.WriteInt32(2900, dest); break;
+        case 2901: global::ProtoBuf.ProtoWriter.WriteInt32(2901, dest); break;
+        case 2904: global::ProtoBuf.ProtoWriter.WriteInt32(2904, dest); break;
+        case 3000: global::ProtoBuf.ProtoWriter.WriteInt32(3000, dest); break;
+        case 3001: global::ProtoBuf.ProtoWriter.WriteInt32(3001, dest); break;
+        case 3002: global::ProtoBuf.ProtoWriter.WriteInt32(3002, dest); break;
+        case 3003: global::ProtoBuf.ProtoWriter.WriteInt32(3003, dest); break;
+        case 3004: global::ProtoBuf.ProtoWriter.WriteInt32(3004, dest); break;
+        case 3010: global::ProtoBuf.ProtoWriter.WriteInt32(3010, dest); break;
+        case 3011: global::ProtoBuf.ProtoWriter.WriteInt32(3011, dest); break;
+        case 3020: global::ProtoBuf.ProtoWriter.WriteInt32(3020, dest); break;
+        case 3021: global::ProtoBuf.ProtoWriter.WriteInt32(3021, dest); break;
+        case 3022: global::ProtoBuf.ProtoWriter.WriteInt32(3022, dest); break;
+        case 3023: global::ProtoBuf.ProtoWriter.WriteInt32(3023, dest); break;
+        case 3030: global::ProtoBuf.ProtoWriter.WriteInt32(3030, dest); break;
+        case 3031: global::ProtoBuf.ProtoWriter.WriteInt32(3031, dest); break;
+        case 3032: global::ProtoBuf.ProtoWriter.WriteInt32(3032, dest); break;
+        case 3033: global::ProtoBuf.ProtoWriter.WriteInt32(3033, dest); break;
+        case 3034: global::ProtoBuf.ProtoWriter.WriteInt32(3034, dest); break;
+        case 3035: global::ProtoBuf.ProtoWriter.WriteInt32(3035, dest); break;
+        case 3036: global::ProtoBuf.ProtoWriter.WriteInt32(3036, dest); break;
+        case 3037: global::ProtoBuf.ProtoWriter.WriteInt32(3037, dest); break;
+        case 3038: global::ProtoBuf.ProtoWriter.WriteInt32(3038, dest); break;
+        case 3039: global::ProtoBuf.ProtoWriter.WriteInt32(3039, dest); break;
+        case 3100: global::ProtoBuf.ProtoWriter.WriteInt32(3100, dest); break;
+        case 3101: global::ProtoBuf.ProtoWriter.WriteInt32(3101, dest); break;
+        case 3200: global::ProtoBuf.ProtoWriter.WriteInt32(3200, dest); break;
+        case 3201: global::ProtoBuf.ProtoWriter.WriteInt32(3201, dest); break;
+        case 3300: global::ProtoBuf.ProtoWriter.WriteInt32(3300, dest); break;
+        case 3301: global::ProtoBuf.ProtoWriter.WriteInt32(3301, dest); break;
+        case 3302: global::ProtoBuf.ProtoWriter.WriteInt32(3302, dest); break;
+        case 3303: global::ProtoBuf.ProtoWriter.WriteInt32(3303, dest); break;
+        case 3304: global::ProtoBuf.ProtoWriter.WriteInt32(3304, dest); break;
+        case 3305: global::ProtoBuf.ProtoWriter.WriteInt32(3305, dest); break;
+        case 3306: global::ProtoBuf.ProtoWriter.WriteInt32(3306, dest); break;
+        case 3310: global::ProtoBuf.ProtoWriter.WriteInt32(3310, dest); break;
+        case 3311: global::ProtoBuf.ProtoWriter.WriteInt32(3311, dest); break;
+        case 3312: global::ProtoBuf.ProtoWriter.WriteInt32(3312, dest); break;
+        case 3320: global::ProtoBuf.ProtoWriter.WriteInt32(3320, dest); break;
+        case 3321: global::ProtoBuf.ProtoWriter.WriteInt32(3321, dest); break;
+        case 3322: global::ProtoBuf.ProtoWriter.WriteInt32(3322, dest); break;
+        case 3323: global::ProtoBuf.ProtoWriter.WriteInt32(3323, dest); break;
+        case 3324: global::ProtoBuf.ProtoWriter.WriteInt32(3324, dest); break;
+        case 3325: global::ProtoBuf.ProtoWriter.WriteInt32(3325, dest); break;
+        case 3326: global::ProtoBuf.ProtoWriter.WriteInt32(3326, dest); break;
+        case 3327: global::ProtoBuf.ProtoWriter.WriteInt32(3327, dest); break;
+        case 3328: global::ProtoBuf.ProtoWriter.WriteInt32(3328, dest); break;
+        case 3329: global::ProtoBuf.ProtoWriter.WriteInt32(3329, dest); break;
+        case 3330: global::ProtoBuf.ProtoWriter.WriteInt32(3330, dest); break;
+        // Any code outside the list throws, including an unset field. The default of an enum is 0,
+        // and 0 is not in the list. A new command code must be added here, in the matching read
+        // switch, and in the same two switches of the other message, or messages using it cannot
+        // be sent or received.
+        default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.cmdCode); break;
+      } // switch
+    }
+    // A null cardInfo leaves field 2 out entirely. The reader then keeps whatever cardInfo the
+    // target object already had.
+    if(obj.cardInfo != null) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+        // StartSubItem and EndSubItem frame the nested message with its length, as the String wire
+        // type requires. Every StartSubItem must be matched by its EndSubItem with the same token,
+        // or the length prefix is wrong.
+        var token_cardInfo = global::ProtoBuf.ProtoWriter.StartSubItem(obj.cardInfo, dest);
+        Write(obj.cardInfo, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token_cardInfo, dest);
+    }
+      // Unknown fields kept from an earlier read are written last, after fields 1 and 2.
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+    private static global::Command.GS2CLostCardAnimNotify Read(global::Command.GS2CLostCardAnimNotify obj, global::ProtoBuf.ProtoReader source) {
+      // This starts at the enum default and is only assigned when field 1 arrives. If the stream
+      // has no field 1, obj.cmdCode keeps whatever value the object already had.
+      Command.MessageCommandCode loc_cmdCode = default(Command.MessageCommandCode);
+      int field;
+      // ReadFieldHeader returns 0 at the end of the stream or of the enclosing sub-item, which
+      // ends the loop. Fields may arrive in any order, and a later duplicate of field 1 overwrites
+      // an earlier one.
+      while ((field = source.ReadFieldHeader()) > 0)
+      switch (field) {
+        case 1: {
+          // The object is created lazily, on the first field that needs it, and is registered with
+          // the reader before any nested read so that reference tracking sees it first. Reading
+          // into an existing obj leaves it in place.
+          if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.GS2CLostCardAnimNotify(), source);
+          int value_cmdCode = source.ReadInt32();
+          switch(value_cmdCode) {
+            case 2900: loc_cmdCode = (Command.MessageCommandCode) 2900; break;
+            case 2901: loc_cmdCode = (Command.MessageCommandCode) 2901; break;
+            case 2904: loc_cmdCode = (Command.MessageCommandCode) 2904; break;
+            case 3000: loc_cmdCode = (Command.MessageCommandCode) 3000; break;
+            case 3001: loc_cmdCode = (Command.MessageCommandCode) 3001; break;
+            case 3002: loc_cmdCode = (Command.MessageCommandCode) 3002; break;
+            case 3003: loc_cmdCode = (Command.MessageCommandCode) 3003; break;
+            case 3004: loc_cmdCode = (Command.MessageCommandCode) 3004; break;
+            case 3010: loc_cmdCode = (Command.MessageCommandCode) 3010; break;
+            case 3011: loc_cmdCode = (Command.MessageCommandCode) 3011; break;
+            case 3020: loc_cmdCode = (Command.MessageCommandCode) 3020; break;
+            case 3021: loc_cmdCode = (Command.MessageCommandCode) 3021; break;
+            case 3022: loc_cmdCode = (Command.MessageCommandCode) 3022; break;
+            case 3023: loc_cmdCode = (Command.MessageCommandCode) 3023; break;
+            case 3030: loc_cmdCode = (Command.MessageCommandCode) 3030; break;
+            case 3031: loc_cmdCode = (Command.MessageCommandCode) 3031; break;
+            case 3032: loc_cmdCode = (Command.MessageCommandCode) 3032; break;
+            case 3033: loc_cmdCode = (Command.MessageCommandCode) 3033; break;
+            case 3034: loc_cmdCode = (Command.MessageCommandCode) 3034; break;
+            case 3035: loc_cmdCode = (Command.MessageCommandCode) 3035; break;
+            case 3036: loc_cmdCode = (Command.MessageCommandCode) 3036; break;
+            case 3037: loc_cmdCode = (Command.MessageCommandCode) 3037; break;
+            case 3038: loc_cmdCode = (Command.MessageCommandCode) 3038; break;
+            case 3039: loc_cmdCode = (Command.MessageCommandCode) 3039; break;
+            case 3100: loc_cmdCode = (Command.MessageCommandCode) 3100; break;
+            case 3101: loc_cmdCode = (Command.MessageCommandCode) 3101; break;
+            case 3200: loc_cmdCode = (Command.MessageCommandCode) 3200; break;
+            case 3201: loc_cmdCode = (Command.MessageCommandCode) 3201; break;
+            case 3300: loc_cmdCode = (Command.MessageCommandCode) 3300; break;
+            case 3301: loc_cmdCode = (Command.MessageCommandCode) 3301; break;
+            case 3302: loc_cmdCode = (Command.MessageCommandCode) 3302; break;
+            case 3303: loc_cmdCode = (Command.MessageCommandCode) 3303; break;
+            case 3304: loc_cmdCode = (Command.MessageCommandCode) 3304; break;
+            case 3305: loc_cmdCode = (Command.MessageCommandCode) 3305; break;
+            case 3306: loc_cmdCode = (Command.MessageCommandCode) 3306; break;
+            case 3310: loc_cmdCode = (Command.MessageCommandCode) 3310; break;
+            case 3311: loc_cmdCode = (Command.MessageCommandCode) 3311; break;
+            case 3312: loc_cmdCode = (Command.MessageCommandCode) 3312; break;
+            case 3320: loc_cmdCode = (Command.MessageCommandCode) 3320; break;
+            case 3321: loc_cmdCode = (Command.MessageCommandCode) 3321; break;
+            case 3322: loc_cmdCode = (Command.MessageCommandCode) 3322; break;
+            case 3323: loc_cmdCode = (Command.MessageCommandCode) 3323; break;
+            case 3324: loc_cmdCode = (Command.MessageCommandCode) 3324; break;
+            case 3325: loc_cmdCode = (Command.MessageCommandCode) 3325; break;
+            case 3326: loc_cmdCode = (Command.MessageCommandCode) 3326; break;
+            case 3327: loc_cmdCode = (Command.MessageCommandCode) 3327; break;
+            case 3328: loc_cmdCode = (Command.MessageCommandCode) 3328; break;
+            case 3329: loc_cmdCode = (Command.MessageCommandCode) 3329; break;
+            case 3330: loc_cmdCode = (Command.MessageCommandCode) 3330; break;
+            // An unknown code on the wire aborts the whole read instead of being kept as a raw
+            // number. Both peers must therefore share the same list of codes.
+            default: source.ThrowEnumException(typeof(Command.MessageCommandCode), value_cmdCode); break;
+          }
+          obj.cmdCode = loc_cmdCode;
+          break;
+        }
+        case 2: {
+          if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.GS2CLostCardAnimNotify(), source);
+          // The existing cardInfo, possibly null, is passed in so that the nested read merges into
+          // it. When field 2 appears twice, the second occurrence updates the same object instead
+          // of replacing it.
+          Command.CardInfoPb sub_cardInfo = obj.cardInfo;var token_sub_cardInfo = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          Command.CardInfoPb read_cardInfo = Read(sub_cardInfo, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token_sub_cardInfo, source);
+          Command.CardInfoPb finish_cardInfo = read_cardInfo;
+          // A null result never clears a cardInfo the object already holds.
+          if(finish_cardInfo != null) obj.cardInfo = finish_cardInfo;
+          break;
+        }
+        // Fields with numbers other than 1 and 2 are not dropped. They are stored on the object
+        // and written back by AppendExtensionData, so a message from a newer peer keeps its extra
+        // fields through a read and rewrite.
+        default: if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.GS2CLostCardAnimNotify(), source); source.AppendExtensionData(obj); break;
+      }
+      // An empty stream, or a sub-item with no fields, still yields a fresh object here instead of
+      // null. All of its fields stay at their defaults, and cmdCode stays 0, which this class will
+      // not write back.
+      if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.GS2CLostCardAnimNotify(), source);
+      return obj;
+    }
+    #endregion
+    #region Serializer/deserializer for GS2CMissionReliveResp
+    private static void Write(global::Command.GS2CMissionReliveResp obj, global::ProtoBuf.ProtoWriter dest) {
+      // Same exact-type rule as for the lost-card message. Subclasses are rejected instead of
+      // being partly serialized.
+      if (obj.GetType() != typeof(global::Command.GS2CMissionReliveResp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.GS2CMissionReliveResp), obj.GetType());
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+      switch ((int)obj.cmdCode) {
+        case 2900: global::ProtoBuf.ProtoWriter.WriteInt32(2900, dest); break;
+        case 2901: global::ProtoBuf.ProtoWriter.WriteInt32(2901, dest); break;
+        case 2904: global::ProtoBuf.ProtoWriter.WriteInt32(2904, dest); break;
+        case 3000: global::ProtoBuf.ProtoWriter.WriteInt32(3000, dest); break;
+        case 3001: global::ProtoBuf.ProtoWriter.WriteInt32(3001, dest); break;
+        case 3002: global::ProtoBuf.ProtoWriter.WriteInt32(3002, dest); break;
+        case 3003: global::ProtoBuf.ProtoWriter.WriteInt32(3003, dest); break;
+        case 3004: global::ProtoBuf.ProtoWriter.WriteInt32(3004, dest); break;
+        case 3010: global::ProtoBuf.ProtoWriter.WriteInt32(3010, dest); break;
+        case 3011: global::ProtoBuf.ProtoWriter.WriteInt32(3011, dest); break;
+        case 3020: global::ProtoBuf.ProtoWriter.WriteInt32(3020, dest); break;
+        case 3021: global::ProtoBuf.ProtoWriter.WriteInt32(3021, dest); break;
+        case 3022: global::ProtoBuf.ProtoWriter.WriteInt32(3022, dest); break;
+        case 3023: global::ProtoBuf.ProtoWriter.WriteInt32(3023, dest); break;
+        case 3030: global::ProtoBuf.ProtoWriter.WriteInt32(3030, dest); break;
+        case 3031: global::ProtoBuf.ProtoWriter.WriteInt32(3031, dest); break;
+        case 3032: global::ProtoBuf.ProtoWriter.WriteInt32(3032, dest); break;
+        case 3033: global::ProtoBuf.ProtoWriter.WriteInt32(3033, dest); break;
+        case 3034: global::ProtoBuf.ProtoWriter.WriteInt32(3034, dest); break;
+        case 3035: global::ProtoBuf.ProtoWriter.WriteInt32(3035, dest); break;
+        case 3036: global::ProtoBuf.ProtoWriter.WriteInt32(3036, dest); break;
+        case 3037: global::ProtoBuf.ProtoWriter.WriteInt32(3037, dest); break;
+        case 3038: global::ProtoBuf.ProtoWriter.WriteInt32(3038, dest); break;
+        case 3039: global::ProtoBuf.ProtoWriter.WriteInt32(3039, dest); break;
+        case 3100: global::ProtoBuf.ProtoWriter.WriteInt32(3100, dest); break;
+        case 3101: global::ProtoBuf.ProtoWriter.WriteInt32(3101, dest); break;
+        case 3200: global::ProtoBuf.ProtoWriter.WriteInt32(3200, dest); break;
+        case 3201: global::ProtoBuf.ProtoWriter.WriteInt32(3201, dest); break;
+        case 3300: global::ProtoBuf.ProtoWriter.WriteInt32(3300, dest); break;
+        case 3301: global::ProtoBuf.ProtoWriter.WriteInt32(3301, dest); break;
+        case 3302: global::ProtoBuf.ProtoWriter.WriteInt32(3302, dest); break;
+        case 3303: global::ProtoBuf.ProtoWriter.WriteInt32(3303, dest); break;
+        case 3304: global::ProtoBuf.ProtoWriter.WriteInt32(3304, dest); break;
+        case 3305: global::ProtoBuf.ProtoWriter.WriteInt32(3305, dest); break;
+        case 3306: global::ProtoBuf.ProtoWriter.WriteInt32(3306, dest); break;
+        case 3310: global::ProtoBuf.ProtoWriter.WriteInt32(3310, dest); break;
+        case 3311: global::ProtoBuf.ProtoWriter.WriteInt32(3311, dest); break;
+        case 3312: global::ProtoBuf.ProtoWriter.WriteInt32(3312, dest); break;
+        case 3320: global::ProtoBuf.ProtoWriter.WriteInt32(3320, dest); break;
+        case 3321: global::ProtoBuf.ProtoWriter.WriteInt32(3321, dest); break;
+        case 3322: global::ProtoBuf.ProtoWriter.WriteInt32(3322, dest); break;
+        case 3323: global::ProtoBuf.ProtoWriter.WriteInt32(3323, dest); break;
+        case 3324: global::ProtoBuf.ProtoWriter.WriteInt32(3324, dest); break;
+        case 3325: global::ProtoBuf.ProtoWriter.WriteInt32(3325, dest); break;
+        case 3326: global::ProtoBuf.ProtoWriter.WriteInt32(3326, dest); break;
+        case 3327: global::ProtoBuf.ProtoWriter.WriteInt32(3327, dest); break;
+        case 3328: global::ProtoBuf.ProtoWriter.WriteInt32(3328, dest); break;
+        case 3329: global::ProtoBuf.ProtoWriter.WriteInt32(3329, dest); break;
+        case 3330: global::ProtoBuf.ProtoWriter.WriteInt32(3330, dest); break;
+        // The same closed list of codes applies as in the lost-card message. An unset or unknown
+        // cmdCode throws, and nothing after field 1 is written.
+        default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.cmdCode); break;
+      } // switch
+    }
+    // A null result omits field 2. On read, a missing field 2 leaves any existing result
+    // untouched.
+    if(obj.result != null) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+        var token_result = global::ProtoBuf.ProtoWriter.StartSubItem(obj.result, dest);
+        Write(obj.result, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token_result, dest);
+    }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+    private static global::Command.GS2CMissionReliveResp Read(global::Command.GS2CMissionReliveResp obj, global::ProtoBuf.ProtoReader source) {
+      // Assigned only when field 1 is present. Without it, obj.cmdCode is left as it was.
+      Command.MessageCommandCode loc_cmdCode = default(Command.MessageCommandCode);
+      int field;
+      while ((field = source.ReadFieldHeader()) > 0)
+      switch (field) {
+        case 1: {
+          if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.GS2CMissionReliveResp(), source);
+          int value_cmdCode = source.ReadInt32();
+          switch(value_cmdCode) {
+            case 2900: loc_cmdCode = (Command.MessageCommandCode) 2900; break;
+            case 2901: loc_cmdCode = (Command.MessageCommandCode) 2901; break;
+            case 2904: loc_cmdCode = (Command.MessageCommandCode) 2904; break;
+            case 3000: loc_cmdCode = (Command.MessageCommandCode) 3000; break;
+            case 3001: loc_cmdCode = (Command.MessageCommandCode) 3001; break;
+            case 3002: loc_cmdCode = (Command.MessageCommandCode) 3002; break;
+            case 3003: loc_cmdCode = (Command.MessageCommandCode) 3003; break;
+            case 3004: loc_cmdCode = (Command.MessageCommandCode) 3004; break;
+            case 3010: loc_cmdCode = (Command.MessageCommandCode) 3010; break;
+            case 3011: loc_cmdCode = (Command.MessageCommandCode) 3011; break;
+            case 3020: loc_cmdCode = (Command.MessageCommandCode) 3020; break;
+            case 3021: loc_cmdCode = (Command.MessageCommandCode) 3021; break;
+            case 3022: loc_cmdCode = (Command.MessageCommandCode) 3022; break;
+            case 3023: loc_cmdCode = (Command.MessageCommandCode) 3023; break;
+            case 3030: loc_cmdCode = (Command.MessageCommandCode) 3030; break;
+            case 3031: loc_cmdCode = (Command.MessageCommandCode) 3031; break;
+            case 3032: loc_cmdCode = (Command.MessageCommandCode) 3032; break;
+            case 3033: loc_cmdCode = (Command.MessageCommandCode) 3033; break;
+            case 3034: loc_cmdCode = (Command.MessageCommandCode) 3034; break;
+            case 3035: loc_cmdCode = (Command.MessageCommandCode) 3035; break;
+            case 3036: loc_cmdCode = (Command.MessageCommandCode) 3036; break;
+            case 3037: loc_cmdCode = (Command.MessageCommandCode) 3037; break;
+            case 3038: loc_cmdCode = (Command.MessageCommandCode) 3038; break;
+            case 3039: loc_cmdCode = (Command.MessageCommandCode) 3039; break;
+            case 3100: loc_cmdCode = (Command.MessageCommandCode) 3100; break;
+            case 3101: loc_cmdCode = (Command.MessageCommandCode) 3101; break;
+            case 3200: loc_cmdCode = (Command.MessageCommandCode) 3200; break;
+            case 3201: loc_cmdCode = (Command.MessageCommandCode) 3201; break;
+            case 3300: loc_cmdCode = (Command.MessageCommandCode) 3300; break;
+            case 3301: loc_cmdCode = (Command.MessageCommandCode) 3301; break;
+            case 3302: loc_cmdCode = (Command.MessageCommandCode) 3302; break;
+            case 3303: loc_cmdCode = (Command.MessageCommandCode) 3303; break;
+            case 3304: loc_cmdCode = (Command.MessageCommandCode) 3304; break;
+            case 3305: loc_cmdCode = (Command.MessageCommandCode) 3305; break;
+            case 3306: loc_cmdCode = (Command.MessageCommandCode) 3306; break;
+            case 3310: loc_cmdCode = (Command.MessageCommandCode) 3310; break;
+            case 3311: loc_cmdCode = (Command.MessageCommandCode) 3311; break;
+            case 3312: loc_cmdCode = (Command.MessageCommandCode) 3312; break;
+            case 3320: loc_cmdCode = (Command.MessageCommandCode) 3320; break;
+            case 3321: loc_cmdCode = (Command.MessageCommandCode) 3321; break;
+            case 3322: loc_cmdCode = (Command.MessageCommandCode) 3322; break;
+            case 3323: loc_cmdCode = (Command.MessageCommandCode) 3323; break;
+            case 3324: loc_cmdCode = (Command.MessageCommandCode) 3324; break;
+            case 3325: loc_cmdCode = (Command.MessageCommandCode) 3325; break;
+            case 3326: loc_cmdCode = (Command.MessageCommandCode) 3326; break;
+            case 3327: loc_cmdCode = (Command.MessageCommandCode) 3327; break;
+            case 3328: loc_cmdCode = (Command.MessageCommandCode) 3328; break;
+            case 3329: loc_cmdCode = (Command.MessageCommandCode) 3329; break;
+            case 3330: loc_cmdCode = (Command.MessageCommandCode) 3330; break;
+            // An unlisted code read from the wire throws and aborts the read of the whole message.
+            default: source.ThrowEnumException(typeof(Command.MessageCommandCode), value_cmdCode); break;
+          }
+          obj.cmdCode = loc_cmdCode;
+          break;
+        }
+        case 2: {
+          if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.GS2CMissionReliveResp(), source);
+          // The existing result is handed to the nested read so that repeated occurrences of field
+          // 2 merge into one object.
+          Command.Result sub_result = obj.result;var token_sub_result = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          Command.Result read_result = Read(sub_result, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token_sub_result, source);
+          Command.Result finish_result = read_result;
+          // A null from the nested read keeps the current result instead of clearing it.
+          if(finish_result != null) obj.result = finish_result;
+          break;
+        }
+        // Unrecognised field numbers are stored as extension data and written back on the next
+        // write.
+        default: if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.GS2CMissionReliveResp(), source); source.AppendExtensionData(obj); break;
+      }
+      // Guarantees a non-null return even when no field was read at all.
+      if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.GS2CMissionReliveResp(), source);
+      return obj;
+    }
+    #endregion
+  }

@@ -1,0 +1,911 @@
+public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
+	{
+		private static void Write(global::Command.GS2CMissionStateNotify obj, global::ProtoBuf.ProtoWriter writer)
+		{
+			// The exact type is required, so a subclass is rejected here rather than being
+			// silently written with only the base fields.
+			bool flag = obj.GetType() != typeof(global::Command.GS2CMissionStateNotify);
+			if (flag)
+			{
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.GS2CMissionStateNotify), obj.GetType());
+			}
+			// The enum goes on the wire as the explicit numbers below, not as its ordinal. Every
+			// pair here must match the switch in Read, or a round trip gives a different code or
+			// throws.
+			global::Command.MessageCommandCode cmdCode = obj.cmdCode;
+			// Field 1 is always emitted, even for the enum's default value. A reader therefore
+			// always sees a command code from this writer.
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			switch (cmdCode)
+			{
+			case global::Command.MessageCommandCode.MSG_MIC_ASK:
+				global::ProtoBuf.ProtoWriter.WriteInt32(2900, writer);
+				break;
+			case global::Command.MessageCommandCode.MSG_SEND_MIC_INFO:
+				global::ProtoBuf.ProtoWriter.WriteInt32(2901, writer);
+				break;
+			case global::Command.MessageCommandCode.MSC_OPPOSE_CLOSE_MIC:
+				global::ProtoBuf.ProtoWriter.WriteInt32(2904, writer);
+				break;
+			case global::Command.MessageCommandCode.MSG_PING_REQUEST:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3000, writer);
+				break;
+			case global::Command.MessageCommandCode.MSG_PING_RESPONSE:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3001, writer);
+				break;
+			case global::Command.MessageCommandCode.MSG_PING_NOTIFY:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3002, writer);
+				break;
+			case global::Command.MessageCommandCode.COMMAND_INTERVAL:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3003, writer);
+				break;
+			case global::Command.MessageCommandCode.MSG_PLAYER_STATE:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3004, writer);
+				break;
+			case global::Command.MessageCommandCode.APPLY_TEAM_DATA_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3010, writer);
+				break;
+			case global::Command.MessageCommandCode.CHANGE_PLAYER_CONNECT_STATE_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3011, writer);
+				break;
+			case global::Command.MessageCommandCode.SYNC_ROLE_STATE_REQUEST:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3020, writer);
+				break;
+			case global::Command.MessageCommandCode.SYNC_ROLE_STATE_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3021, writer);
+				break;
+			case global::Command.MessageCommandCode.GS2C_NEXT_MISSION_NOTIFY:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3022, writer);
+				break;
+			case global::Command.MessageCommandCode.MSG_SCS_OPERATION:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3023, writer);
+				break;
+			case global::Command.MessageCommandCode.CHANGE_GRID_VALUE_NOTICE:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3030, writer);
+				break;
+			case global::Command.MessageCommandCode.SHARE_GRID_VALUE_REQ:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3031, writer);
+				break;
+			case global::Command.MessageCommandCode.SHARE_GRID_VALUE_RSP:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3032, writer);
+				break;
+			case global::Command.MessageCommandCode.C2G_CHANGE_GRID_VALUE_REQ:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3033, writer);
+				break;
+			case global::Command.MessageCommandCode.G2C_CHANGE_GRID_VALUE_RSP:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3034, writer);
+				break;
+			case global::Command.MessageCommandCode.SHARE_BALL_PASS_REQUEST:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3035, writer);
+				break;
+			case global::Command.MessageCommandCode.SHARE_BALL_PASS_RESPONSE:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3036, writer);
+				break;
+			case global::Command.MessageCommandCode.CHANGE_GRID_VALUE_BATTCH_NOTICE:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3037, writer);
+				break;
+			case global::Command.MessageCommandCode.C2G_CHANGE_GRID_VALUE_BATCH_REQ:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3038, writer);
+				break;
+			case global::Command.MessageCommandCode.G2C_CHANGE_GRID_VALUE_BATCH_RSP:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3039, writer);
+				break;
+			case global::Command.MessageCommandCode.REQUEST_SKILL_COOLDOWN_RECOVER:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3100, writer);
+				break;
+			case global::Command.MessageCommandCode.NOTICE_SKILL_COOLDOWN_RECOVER:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3101, writer);
+				break;
+			case global::Command.MessageCommandCode.QIU_SHI_UPDATE_NOTIFY:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3200, writer);
+				break;
+			case global::Command.MessageCommandCode.GS2C_QIU_SHI_UPDATE_NOTIFY_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3201, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_REQING:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3300, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_RSPING:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3301, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_NTFING:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3302, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_REQING:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3303, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_RSPING:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3304, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_NTFING:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3305, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_CHANGE_LINEUP_NTFING:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3306, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_REQ:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3310, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_RSP:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3311, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_NTF:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3312, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_REQ:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3320, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_RSP:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3321, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_NTF:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3322, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_CHANGE_LINEUP_NOTIFY:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3323, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_CHANGE_ACT_ERROR_NOTIFY:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3324, writer);
+				break;
+			case global::Command.MessageCommandCode.MSG_MISSION_STATE_NOTIFY:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3325, writer);
+				break;
+			case global::Command.MessageCommandCode.MSG_B2RF_NOBALL_NOTIFY:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3326, writer);
+				break;
+			case global::Command.MessageCommandCode.MSG_RF2B_SCS_NOTIFY:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3327, writer);
+				break;
+			case global::Command.MessageCommandCode.MSG_B2R_UPDATE_STATE_NOTIFY:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3328, writer);
+				break;
+			case global::Command.MessageCommandCode.MSG_B2R_SCRAMBLE_CLOSE_NOTIFY:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3329, writer);
+				break;
+			case global::Command.MessageCommandCode.MSC_STATE_ROLE_BEHAVIOR:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3330, writer);
+				break;
+			// A value with no wire number throws after the field header has already gone out, so
+			// the writer's output is incomplete and must not be sent.
+			default:
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.cmdCode);
+				break;
+			}
+			// Field 2 is written even when false. Its presence on the wire does not signal that
+			// the unit died.
+			bool isDead = obj.isDead;
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteBoolean(isDead, writer);
+			global::Command.MissionStateInfoPb missionStateInfoPb = obj.missionStateInfoPb;
+			// Field 3 is optional. When it is null, nothing is written for it, and a reader keeps
+			// whatever value its instance already had.
+			bool flag2 = missionStateInfoPb != null;
+			if (flag2)
+			{
+				// The sub-message is length-delimited. StartSubItem and EndSubItem must stay
+				// paired around the nested Write so the length prefix covers exactly its bytes.
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+				global::ProtoBuf.SubItemToken sub = global::ProtoBuf.ProtoWriter.StartSubItem(missionStateInfoPb, writer);
+				Write(missionStateInfoPb, writer);
+				global::ProtoBuf.ProtoWriter.EndSubItem(sub, writer);
+			}
+			// Fields this model did not recognise on read are written back last, so a decode
+			// followed by an encode keeps them.
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+		}
+		/// <summary>
+		/// Decodes into the given instance when one is passed, merging into it, or creates one
+		/// lazily on the first field. An empty message still returns a new default instance, never
+		/// null.
+		/// </summary>
+		private static global::Command.GS2CMissionStateNotify Read(global::Command.GS2CMissionStateNotify instance, global::ProtoBuf.ProtoReader reader)
+		{
+			// This only holds the last decoded code. It is copied to the instance when field 1 is
+			// seen, so a message without field 1 leaves the instance's cmdCode as it was.
+			global::Command.MessageCommandCode cmdCode = default(global::Command.MessageCommandCode);
+			int num;
+			// A header of zero means the end of this message or sub-message. Repeated fields are
+			// read in turn, and the last one wins.
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				if (num != 1)
+				{
+					if (num != 2)
+					{
+						if (num != 3)
+						{
+							// Any other field number is kept as extension data rather than
+							// dropped, so it can be written back out.
+							if (instance == null)
+							{
+								instance = new global::Command.GS2CMissionStateNotify();
+								// NoteObject registers the new instance with the reader as soon as
+								// it exists, before any field is stored on it.
+								global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
+							}
+							reader.AppendExtensionData(instance);
+						}
+						else
+						{
+							if (instance == null)
+							{
+								instance = new global::Command.GS2CMissionStateNotify();
+								global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
+							}
+							// The current value is passed in so a second field 3 merges into the
+							// same object instead of replacing it.
+							global::Command.MissionStateInfoPb missionStateInfoPb = instance.missionStateInfoPb;
+							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+							missionStateInfoPb = Read(missionStateInfoPb, reader);
+							global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+							global::Command.MissionStateInfoPb missionStateInfoPb2 = missionStateInfoPb;
+							// A null result never clears a value that was already set.
+							bool flag = missionStateInfoPb2 != null;
+							if (flag)
+							{
+								instance.missionStateInfoPb = missionStateInfoPb2;
+							}
+						}
+					}
+					else
+					{
+						if (instance == null)
+						{
+							instance = new global::Command.GS2CMissionStateNotify();
+							global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
+						}
+						bool flag2 = reader.ReadBoolean();
+						instance.isDead = flag2;
+					}
+				}
+				else
+				{
+					if (instance == null)
+					{
+						instance = new global::Command.GS2CMissionStateNotify();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
+					}
+					int num2 = reader.ReadInt32();
+					// The nested switches split the wire numbers into contiguous runs. Numbers in
+					// the gaps, for example 2902, 2903 or 3005, fall through to the innermost
+					// default and throw.
+					switch (num2)
+					{
+					case 2900:
+						cmdCode = global::Command.MessageCommandCode.MSG_MIC_ASK;
+						break;
+					case 2901:
+						cmdCode = global::Command.MessageCommandCode.MSG_SEND_MIC_INFO;
+						break;
+					case 2904:
+						cmdCode = global::Command.MessageCommandCode.MSC_OPPOSE_CLOSE_MIC;
+						break;
+					default:
+						switch (num2)
+						{
+						case 3000:
+							cmdCode = global::Command.MessageCommandCode.MSG_PING_REQUEST;
+							break;
+						case 3001:
+							cmdCode = global::Command.MessageCommandCode.MSG_PING_RESPONSE;
+							break;
+						case 3002:
+							cmdCode = global::Command.MessageCommandCode.MSG_PING_NOTIFY;
+							break;
+						case 3003:
+							cmdCode = global::Command.MessageCommandCode.COMMAND_INTERVAL;
+							break;
+						case 3004:
+							cmdCode = global::Command.MessageCommandCode.MSG_PLAYER_STATE;
+							break;
+						case 3010:
+							cmdCode = global::Command.MessageCommandCode.APPLY_TEAM_DATA_ACK;
+							break;
+						case 3011:
+							cmdCode = global::Command.MessageCommandCode.CHANGE_PLAYER_CONNECT_STATE_ACK;
+							break;
+						default:
+							switch (num2)
+							{
+							case 3020:
+								cmdCode = global::Command.MessageCommandCode.SYNC_ROLE_STATE_REQUEST;
+								break;
+							case 3021:
+								cmdCode = global::Command.MessageCommandCode.SYNC_ROLE_STATE_ACK;
+								break;
+							case 3022:
+								cmdCode = global::Command.MessageCommandCode.GS2C_NEXT_MISSION_NOTIFY;
+								break;
+							case 3023:
+								cmdCode = global::Command.MessageCommandCode.MSG_SCS_OPERATION;
+								break;
+							default:
+								switch (num2)
+								{
+								case 3030:
+									cmdCode = global::Command.MessageCommandCode.CHANGE_GRID_VALUE_NOTICE;
+									break;
+								case 3031:
+									cmdCode = global::Command.MessageCommandCode.SHARE_GRID_VALUE_REQ;
+									break;
+								case 3032:
+									cmdCode = global::Command.MessageCommandCode.SHARE_GRID_VALUE_RSP;
+									break;
+								case 3033:
+									cmdCode = global::Command.MessageCommandCode.C2G_CHANGE_GRID_VALUE_REQ;
+									break;
+								case 3034:
+									cmdCode = global::Command.MessageCommandCode.G2C_CHANGE_GRID_VALUE_RSP;
+									break;
+								case 3035:
+									cmdCode = global::Command.MessageCommandCode.SHARE_BALL_PASS_REQUEST;
+									break;
+								case 3036:
+									cmdCode = global::Command.MessageCommandCode.SHARE_BALL_PASS_RESPONSE;
+									break;
+								case 3037:
+									cmdCode = global::Command.MessageCommandCode.CHANGE_GRID_VALUE_BATTCH_NOTICE;
+									break;
+								case 3038:
+									cmdCode = global::Command.MessageCommandCode.C2G_CHANGE_GRID_VALUE_BATCH_REQ;
+									break;
+								case 3039:
+									cmdCode = global::Command.MessageCommandCode.G2C_CHANGE_GRID_VALUE_BATCH_RSP;
+									break;
+								default:
+									switch (num2)
+									{
+									case 3100:
+										cmdCode = global::Command.MessageCommandCode.REQUEST_SKILL_COOLDOWN_RECOVER;
+										break;
+									case 3101:
+										cmdCode = global::Command.MessageCommandCode.NOTICE_SKILL_COOLDOWN_RECOVER;
+										break;
+									default:
+										switch (num2)
+										{
+										case 3200:
+											cmdCode = global::Command.MessageCommandCode.QIU_SHI_UPDATE_NOTIFY;
+											break;
+										case 3201:
+											cmdCode = global::Command.MessageCommandCode.GS2C_QIU_SHI_UPDATE_NOTIFY_ACK;
+											break;
+										default:
+											switch (num2)
+											{
+											case 3300:
+												cmdCode = global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_REQING;
+												break;
+											case 3301:
+												cmdCode = global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_RSPING;
+												break;
+											case 3302:
+												cmdCode = global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_NTFING;
+												break;
+											case 3303:
+												cmdCode = global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_REQING;
+												break;
+											case 3304:
+												cmdCode = global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_RSPING;
+												break;
+											case 3305:
+												cmdCode = global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_NTFING;
+												break;
+											case 3306:
+												cmdCode = global::Command.MessageCommandCode.PLAYER_CHANGE_LINEUP_NTFING;
+												break;
+											default:
+												switch (num2)
+												{
+												case 3310:
+													cmdCode = global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_REQ;
+													break;
+												case 3311:
+													cmdCode = global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_RSP;
+													break;
+												case 3312:
+													cmdCode = global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_NTF;
+													break;
+												default:
+													switch (num2)
+													{
+													case 3320:
+														cmdCode = global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_REQ;
+														break;
+													case 3321:
+														cmdCode = global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_RSP;
+														break;
+													case 3322:
+														cmdCode = global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_NTF;
+														break;
+													case 3323:
+														cmdCode = global::Command.MessageCommandCode.PLAYER_CHANGE_LINEUP_NOTIFY;
+														break;
+													case 3324:
+														cmdCode = global::Command.MessageCommandCode.PLAYER_CHANGE_ACT_ERROR_NOTIFY;
+														break;
+													case 3325:
+														cmdCode = global::Command.MessageCommandCode.MSG_MISSION_STATE_NOTIFY;
+														break;
+													case 3326:
+														cmdCode = global::Command.MessageCommandCode.MSG_B2RF_NOBALL_NOTIFY;
+														break;
+													case 3327:
+														cmdCode = global::Command.MessageCommandCode.MSG_RF2B_SCS_NOTIFY;
+														break;
+													case 3328:
+														cmdCode = global::Command.MessageCommandCode.MSG_B2R_UPDATE_STATE_NOTIFY;
+														break;
+													case 3329:
+														cmdCode = global::Command.MessageCommandCode.MSG_B2R_SCRAMBLE_CLOSE_NOTIFY;
+														break;
+													case 3330:
+														cmdCode = global::Command.MessageCommandCode.MSC_STATE_ROLE_BEHAVIOR;
+														break;
+													default:
+														// An unknown number aborts the whole decode. It is
+														// not stored as an unknown enum value.
+														reader.ThrowEnumException(typeof(global::Command.MessageCommandCode), num2);
+														break;
+													}
+													break;
+												}
+												break;
+											}
+											break;
+										}
+										break;
+									}
+									break;
+								}
+								break;
+							}
+							break;
+						}
+						break;
+					}
+					instance.cmdCode = cmdCode;
+				}
+			}
+			// This covers a message with no fields at all, so callers get an object with defaults.
+			bool flag3 = instance == null;
+			if (flag3)
+			{
+				instance = new global::Command.GS2CMissionStateNotify();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
+			}
+			return instance;
+		}
+		/// <summary>
+		/// This layout matches the mission-state notify for fields 1 and 2. Here field 2 means last
+		/// mission, and there is no field 3.
+		/// </summary>
+		private static void Write(global::Command.GS2CNextMissionNotify obj, global::ProtoBuf.ProtoWriter writer)
+		{
+			// Subclasses are rejected so that only fields declared on this exact type reach the
+			// wire.
+			bool flag = obj.GetType() != typeof(global::Command.GS2CNextMissionNotify);
+			if (flag)
+			{
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.GS2CNextMissionNotify), obj.GetType());
+			}
+			// These wire numbers must match the Read below and the table in the mission-state
+			// writer, since both use the same enum.
+			global::Command.MessageCommandCode cmdCode = obj.cmdCode;
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			switch (cmdCode)
+			{
+			case global::Command.MessageCommandCode.MSG_MIC_ASK:
+				global::ProtoBuf.ProtoWriter.WriteInt32(2900, writer);
+				break;
+			case global::Command.MessageCommandCode.MSG_SEND_MIC_INFO:
+				global::ProtoBuf.ProtoWriter.WriteInt32(2901, writer);
+				break;
+			case global::Command.MessageCommandCode.MSC_OPPOSE_CLOSE_MIC:
+				global::ProtoBuf.ProtoWriter.WriteInt32(2904, writer);
+				break;
+			case global::Command.MessageCommandCode.MSG_PING_REQUEST:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3000, writer);
+				break;
+			case global::Command.MessageCommandCode.MSG_PING_RESPONSE:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3001, writer);
+				break;
+			case global::Command.MessageCommandCode.MSG_PING_NOTIFY:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3002, writer);
+				break;
+			case global::Command.MessageCommandCode.COMMAND_INTERVAL:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3003, writer);
+				break;
+			case global::Command.MessageCommandCode.MSG_PLAYER_STATE:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3004, writer);
+				break;
+			case global::Command.MessageCommandCode.APPLY_TEAM_DATA_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3010, writer);
+				break;
+			case global::Command.MessageCommandCode.CHANGE_PLAYER_CONNECT_STATE_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3011, writer);
+				break;
+			case global::Command.MessageCommandCode.SYNC_ROLE_STATE_REQUEST:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3020, writer);
+				break;
+			case global::Command.MessageCommandCode.SYNC_ROLE_STATE_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3021, writer);
+				break;
+			case global::Command.MessageCommandCode.GS2C_NEXT_MISSION_NOTIFY:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3022, writer);
+				break;
+			case global::Command.MessageCommandCode.MSG_SCS_OPERATION:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3023, writer);
+				break;
+			case global::Command.MessageCommandCode.CHANGE_GRID_VALUE_NOTICE:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3030, writer);
+				break;
+			case global::Command.MessageCommandCode.SHARE_GRID_VALUE_REQ:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3031, writer);
+				break;
+			case global::Command.MessageCommandCode.SHARE_GRID_VALUE_RSP:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3032, writer);
+				break;
+			case global::Command.MessageCommandCode.C2G_CHANGE_GRID_VALUE_REQ:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3033, writer);
+				break;
+			case global::Command.MessageCommandCode.G2C_CHANGE_GRID_VALUE_RSP:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3034, writer);
+				break;
+			case global::Command.MessageCommandCode.SHARE_BALL_PASS_REQUEST:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3035, writer);
+				break;
+			case global::Command.MessageCommandCode.SHARE_BALL_PASS_RESPONSE:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3036, writer);
+				break;
+			case global::Command.MessageCommandCode.CHANGE_GRID_VALUE_BATTCH_NOTICE:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3037, writer);
+				break;
+			case global::Command.MessageCommandCode.C2G_CHANGE_GRID_VALUE_BATCH_REQ:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3038, writer);
+				break;
+			case global::Command.MessageCommandCode.G2C_CHANGE_GRID_VALUE_BATCH_RSP:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3039, writer);
+				break;
+			case global::Command.MessageCommandCode.REQUEST_SKILL_COOLDOWN_RECOVER:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3100, writer);
+				break;
+			case global::Command.MessageCommandCode.NOTICE_SKILL_COOLDOWN_RECOVER:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3101, writer);
+				break;
+			case global::Command.MessageCommandCode.QIU_SHI_UPDATE_NOTIFY:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3200, writer);
+				break;
+			case global::Command.MessageCommandCode.GS2C_QIU_SHI_UPDATE_NOTIFY_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3201, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_REQING:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3300, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_RSPING:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3301, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_NTFING:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3302, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_REQING:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3303, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_RSPING:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3304, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_NTFING:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3305, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_CHANGE_LINEUP_NTFING:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3306, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_REQ:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3310, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_RSP:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3311, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_NTF:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3312, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_REQ:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3320, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_RSP:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3321, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_NTF:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3322, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_CHANGE_LINEUP_NOTIFY:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3323, writer);
+				break;
+			case global::Command.MessageCommandCode.PLAYER_CHANGE_ACT_ERROR_NOTIFY:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3324, writer);
+				break;
+			case global::Command.MessageCommandCode.MSG_MISSION_STATE_NOTIFY:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3325, writer);
+				break;
+			case global::Command.MessageCommandCode.MSG_B2RF_NOBALL_NOTIFY:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3326, writer);
+				break;
+			case global::Command.MessageCommandCode.MSG_RF2B_SCS_NOTIFY:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3327, writer);
+				break;
+			case global::Command.MessageCommandCode.MSG_B2R_UPDATE_STATE_NOTIFY:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3328, writer);
+				break;
+			case global::Command.MessageCommandCode.MSG_B2R_SCRAMBLE_CLOSE_NOTIFY:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3329, writer);
+				break;
+			case global::Command.MessageCommandCode.MSC_STATE_ROLE_BEHAVIOR:
+				global::ProtoBuf.ProtoWriter.WriteInt32(3330, writer);
+				break;
+			// An unmapped value throws after the field 1 header has been written, which leaves the
+			// output incomplete.
+			default:
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.cmdCode);
+				break;
+			}
+			// Always written, so false is sent explicitly rather than left out.
+			bool lastMission = obj.lastMission;
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteBoolean(lastMission, writer);
+			// Unknown fields captured on read are written last, so they survive a round trip.
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+		}
+		/// <summary>
+		/// Merges into the given instance when one is supplied, otherwise creates one on the first
+		/// field. The result is never null.
+		/// </summary>
+		private static global::Command.GS2CNextMissionNotify Read(global::Command.GS2CNextMissionNotify instance, global::ProtoBuf.ProtoReader reader)
+		{
+			// This is assigned to the instance only when field 1 arrives. Without field 1, the
+			// instance keeps its prior cmdCode.
+			global::Command.MessageCommandCode cmdCode = default(global::Command.MessageCommandCode);
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				if (num != 1)
+				{
+					// Field 3 and every higher field is kept as extension data here, because this
+					// message defines only fields 1 and 2.
+					if (num != 2)
+					{
+						if (instance == null)
+						{
+							instance = new global::Command.GS2CNextMissionNotify();
+							global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
+						}
+						reader.AppendExtensionData(instance);
+					}
+					else
+					{
+						if (instance == null)
+						{
+							instance = new global::Command.GS2CNextMissionNotify();
+							global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
+						}
+						bool flag = reader.ReadBoolean();
+						instance.lastMission = flag;
+					}
+				}
+				else
+				{
+					if (instance == null)
+					{
+						instance = new global::Command.GS2CNextMissionNotify();
+						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
+					}
+					int num2 = reader.ReadInt32();
+					// The same grouping as the mission-state reader applies: numbers between the
+					// listed runs reach the final default and throw.
+					switch (num2)
+					{
+					case 2900:
+						cmdCode = global::Command.MessageCommandCode.MSG_MIC_ASK;
+						break;
+					case 2901:
+						cmdCode = global::Command.MessageCommandCode.MSG_SEND_MIC_INFO;
+						break;
+					case 2904:
+						cmdCode = global::Command.MessageCommandCode.MSC_OPPOSE_CLOSE_MIC;
+						break;
+					default:
+						switch (num2)
+						{
+						case 3000:
+							cmdCode = global::Command.MessageCommandCode.MSG_PING_REQUEST;
+							break;
+						case 3001:
+							cmdCode = global::Command.MessageCommandCode.MSG_PING_RESPONSE;
+							break;
+						case 3002:
+							cmdCode = global::Command.MessageCommandCode.MSG_PING_NOTIFY;
+							break;
+						case 3003:
+							cmdCode = global::Command.MessageCommandCode.COMMAND_INTERVAL;
+							break;
+						case 3004:
+							cmdCode = global::Command.MessageCommandCode.MSG_PLAYER_STATE;
+							break;
+						case 3010:
+							cmdCode = global::Command.MessageCommandCode.APPLY_TEAM_DATA_ACK;
+							break;
+						case 3011:
+							cmdCode = global::Command.MessageCommandCode.CHANGE_PLAYER_CONNECT_STATE_ACK;
+							break;
+						default:
+							switch (num2)
+							{
+							case 3020:
+								cmdCode = global::Command.MessageCommandCode.SYNC_ROLE_STATE_REQUEST;
+								break;
+							case 3021:
+								cmdCode = global::Command.MessageCommandCode.SYNC_ROLE_STATE_ACK;
+								break;
+							case 3022:
+								cmdCode = global::Command.MessageCommandCode.GS2C_NEXT_MISSION_NOTIFY;
+								break;
+							case 3023:
+								cmdCode = global::Command.MessageCommandCode.MSG_SCS_OPERATION;
+								break;
+							default:
+								switch (num2)
+								{
+								case 3030:
+									cmdCode = global::Command.MessageCommandCode.CHANGE_GRID_VALUE_NOTICE;
+									break;
+								case 3031:
+									cmdCode = global::Command.MessageCommandCode.SHARE_GRID_VALUE_REQ;
+									break;
+								case 3032:
+									cmdCode = global::Command.MessageCommandCode.SHARE_GRID_VALUE_RSP;
+									break;
+								case 3033:
+									cmdCode = global::Command.MessageCommandCode.C2G_CHANGE_GRID_VALUE_REQ;
+									break;
+								case 3034:
+									cmdCode = global::Command.MessageCommandCode.G2C_CHANGE_GRID_VALUE_RSP;
+									break;
+								case 3035:
+									cmdCode = global::Command.MessageCommandCode.SHARE_BALL_PASS_REQUEST;
+									break;
+								case 3036:
+									cmdCode = global::Command.MessageCommandCode.SHARE_BALL_PASS_RESPONSE;
+									break;
+								case 3037:
+									cmdCode = global::Command.MessageCommandCode.CHANGE_GRID_VALUE_BATTCH_NOTICE;
+									break;
+								case 3038:
+									cmdCode = global::Command.MessageCommandCode.C2G_CHANGE_GRID_VALUE_BATCH_REQ;
+									break;
+								case 3039:
+									cmdCode = global::Command.MessageCommandCode.G2C_CHANGE_GRID_VALUE_BATCH_RSP;
+									break;
+								default:
+									switch (num2)
+									{
+									case 3100:
+										cmdCode = global::Command.MessageCommandCode.REQUEST_SKILL_COOLDOWN_RECOVER;
+										break;
+									case 3101:
+										cmdCode = global::Command.MessageCommandCode.NOTICE_SKILL_COOLDOWN_RECOVER;
+										break;
+									default:
+										switch (num2)
+										{
+										case 3200:
+											cmdCode = global::Command.MessageCommandCode.QIU_SHI_UPDATE_NOTIFY;
+											break;
+										case 3201:
+											cmdCode = global::Command.MessageCommandCode.GS2C_QIU_SHI_UPDATE_NOTIFY_ACK;
+											break;
+										default:
+											switch (num2)
+											{
+											case 3300:
+												cmdCode = global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_REQING;
+												break;
+											case 3301:
+												cmdCode = global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_RSPING;
+												break;
+											case 3302:
+												cmdCode = global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_NTFING;
+												break;
+											case 3303:
+												cmdCode = global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_REQING;
+												break;
+											case 3304:
+												cmdCode = global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_RSPING;
+												break;
+											case 3305:
+												cmdCode = global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_NTFING;
+												break;
+											case 3306:
+												cmdCode = global::Command.MessageCommandCode.PLAYER_CHANGE_LINEUP_NTFING;
+												break;
+											default:
+												switch (num2)
+												{
+												case 3310:
+													cmdCode = global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_REQ;
+													break;
+												case 3311:
+													cmdCode = global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_RSP;
+													break;
+												case 3312:
+													cmdCode = global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_NTF;
+													break;
+												default:
+													switch (num2)
+													{
+													case 3320:
+														cmdCode = global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_REQ;
+														break;
+													case 3321:
+														cmdCode = global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_RSP;
+														break;
+													case 3322:
+														cmdCode = global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_NTF;
+														break;
+													case 3323:
+														cmdCode = global::Command.MessageCommandCode.PLAYER_CHANGE_LINEUP_NOTIFY;
+														break;
+													case 3324:
+														cmdCode = global::Command.MessageCommandCode.PLAYER_CHANGE_ACT_ERROR_NOTIFY;
+														break;
+													case 3325:
+														cmdCode = global::Command.MessageCommandCode.MSG_MISSION_STATE_NOTIFY;
+														break;
+													case 3326:
+														cmdCode = global::Command.MessageCommandCode.MSG_B2RF_NOBALL_NOTIFY;
+														break;
+													case 3327:
+														cmdCode = global::Command.MessageCommandCode.MSG_RF2B_SCS_NOTIFY;
+														break;
+													case 3328:
+														cmdCode = global::Command.MessageCommandCode.MSG_B2R_UPDATE_STATE_NOTIFY;
+														break;
+													case 3329:
+														cmdCode = global::Command.MessageCommandCode.MSG_B2R_SCRAMBLE_CLOSE_NOTIFY;
+														break;
+													case 3330:
+														cmdCode = global::Command.MessageCommandCode.MSC_STATE_ROLE_BEHAVIOR;
+														break;
+													default:
+														// An unknown command code fails the decode instead
+														// of producing an undefined enum value.
+														reader.ThrowEnumException(typeof(global::Command.MessageCommandCode), num2);
+														break;
+													}
+													break;
+												}
+												break;
+											}
+											break;
+										}
+										break;
+									}
+									break;
+								}
+								break;
+							}
+							break;
+						}
+						break;
+					}
+					instance.cmdCode = cmdCode;
+				}
+			}
+			// A message with no fields still yields a fresh default instance.
+			bool flag2 = instance == null;
+			if (flag2)
+			{
+				instance = new global::Command.GS2CNextMissionNotify();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
+			}
+			return instance;
+		}
+	}

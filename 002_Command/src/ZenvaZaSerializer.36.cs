@@ -1,0 +1,808 @@
+#pragma warning disable 1591
+#region Designer generated code
+#pragma warning disable 168, 219, 414
+
+public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel {
+	private static void Write(Command.GS2CRewardCardNotify obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		// Only the exact type is accepted. A subclass would carry members this layout cannot
+		// write, so it is rejected before any bytes are written.
+		if((object)obj.GetType()!=typeof(Command.GS2CRewardCardNotify))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.GS2CRewardCardNotify), obj.GetType());
+		Command.MessageCommandCode propVal2 = obj.cmdCode;
+		// Field 1 is written as a varint (wire type 0). The header goes out before the switch
+		// checks the code, so an unknown code throws after the header is already in the stream.
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, (global::ProtoBuf.WireType)0, dest);
+		// Each enum member maps to the fixed number written on the wire. A new member must be
+		// added here, in the matching reader switch, and in the same two switches for the mission
+		// notice, or it will be rejected in one direction.
+		switch((int)propVal2) {
+			case (int)Command.MessageCommandCode.MSG_LOGIN_CHECK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)2900, dest);
+			break;
+			case (int)Command.MessageCommandCode.MSG_LOGIN:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)2901, dest);
+			break;
+			case (int)Command.MessageCommandCode.MSG_HEARTBEAT:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)2904, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_ENTERMAP_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3000, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_HUNGUP_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3001, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_PUSHTIMETOSERVER_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3002, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_STRENGTHCARD_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3003, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_CARD_ACTIVE_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3004, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_EQ_INLAY_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3010, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_EQ_UNLOAD_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3011, dest);
+			break;
+			case (int)Command.MessageCommandCode.G2C_DATAUPDATE_PNT:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3020, dest);
+			break;
+			case (int)Command.MessageCommandCode.G2C_PAGEUPDATE_NTF:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3021, dest);
+			break;
+			case (int)Command.MessageCommandCode.G2C_REWARD_CARD_NTF:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3022, dest);
+			break;
+			case (int)Command.MessageCommandCode.G2C_REWARD_MISSION_NTF:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3023, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_SIGNIN_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3030, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_PICK_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3031, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_UPSTAR_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3032, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_UPLV_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3033, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_MISSION_GET_REWARD_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3034, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_MISSION_GET_ALL_REWARD_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3035, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_GET_CARDLIST_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3036, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_EQLIST_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3037, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_SHARE_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3038, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_MONTH_CARD_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3039, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_GET_WEEK_CARD_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3100, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_GET_FLOP_CARD_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3101, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_VIP_CARD_PROPERTY_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3200, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_GET_VIP_GIFT_BAG_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3201, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_ZODIAC_UP_ADD_RED_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3300, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_ZODIAC_UP_COST_RED_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3301, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_ZODIAC_UP_STAR_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3302, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_ZODIAC_ASSIST_UP_STAR_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3303, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_ZODIAC_EQUIP_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3304, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_ZODIAC_ALTAR_SETTINGS_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3305, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_ZODIAC_REMOVE_ALTAR_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3306, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_REFRESH_ITEM_SHOP_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3310, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_PURCHASE_ITEM_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3311, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_RESET_ITEM_SHOP_TIMES_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3312, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_EQ_MASTERY_LVUP_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3320, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_EQPOT_TALENT_REPLACE_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3321, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_EQPOT_TALENT_BASECARD_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3322, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_EQPOT_TALENT_OVERRIDE_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3323, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_PICK_EQUIP_L_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3324, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_EQPOT_TALENT_DECOMPOSE_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3325, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_EQUIP_INFO_BY_ID_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3326, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_MOUNT_GETLIST_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3327, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_MOUNT_SKILL_LVUP_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3328, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_MOUNT_EPOCHAL_LVUP_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3329, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_MOUNT_MART_BUY_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3330, dest);
+			break;
+			// Any code not listed, including a cast integer that names no member here, ends
+			// serialization with an exception instead of writing an unknown number.
+			default:
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, propVal2);
+			break;
+		}
+
+		// The instance id is always written, even when it is zero. No default value is skipped.
+		int propVal = obj.instanceId;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, (global::ProtoBuf.WireType)0, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(propVal, dest);
+		System.Collections.Generic.List<Command.CardInfoPb> value = obj.drawCards;
+		// A null list writes nothing for field 3, and so does an empty list. Both read back the
+		// same way, so the reader cannot tell them apart.
+		if(value!=null) {
+			System.Collections.Generic.List<Command.CardInfoPb> fooList = value;
+			foreach(Command.CardInfoPb foo in fooList) {
+				// Each card is written as its own length-delimited field 3 entry, not as one
+				// packed block. For example, three cards produce three field 3 headers in list
+				// order.
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, (global::ProtoBuf.WireType)2, dest);
+				// StartSubItem reserves the length prefix and EndSubItem fills it in. The two
+				// calls must stay paired around the nested write, or the prefix and the card bytes
+				// will disagree.
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(foo, dest);
+				// This calls the card overload of Write in the same class. A null entry in the
+				// list is passed on as is.
+				Write(foo, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		// The same local is reused for the reward index. Like the instance id, the reward index is
+		// always written, zero included.
+		propVal = obj.rewardIndex;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, (global::ProtoBuf.WireType)0, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(propVal, dest);
+		// Unknown fields kept from an earlier read are appended after the known fields, so reading
+		// and then writing again keeps them.
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+	}
+
+	/// <summary>
+	/// The object is created only when the first field arrives, or at the end if none arrives. When
+	/// the caller passes an instance, fields are merged into it instead.
+	/// </summary>
+	private static Command.GS2CRewardCardNotify Read(Command.GS2CRewardCardNotify obj, global::ProtoBuf.ProtoReader source)
+	{
+		int num;
+		// ReadFieldHeader returns zero at the end of the message or sub-item, which ends the loop.
+		while((num = source.ReadFieldHeader()) > 0) {
+			switch(num) {
+				case 1:
+					// Every field case repeats this lazy creation because fields may arrive in any
+					// order. NoteObject registers the new instance with the reader right after it
+					// is created.
+					if((object)obj==null) {
+						obj = new Command.GS2CRewardCardNotify();
+						global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					// Only the numbers listed below are accepted. Any other value throws, even one
+					// the enum type itself could hold, so this list must match the writer's
+					// switch.
+					int enumValue = source.ReadInt32();
+					switch(enumValue) {
+						case (int)2900:
+							obj.cmdCode = (Command.MessageCommandCode)2900;
+							break;
+						case (int)2901:
+							obj.cmdCode = (Command.MessageCommandCode)2901;
+							break;
+						case (int)2904:
+							obj.cmdCode = (Command.MessageCommandCode)2904;
+							break;
+						case (int)3000:
+							obj.cmdCode = (Command.MessageCommandCode)3000;
+							break;
+						case (int)3001:
+							obj.cmdCode = (Command.MessageCommandCode)3001;
+							break;
+						case (int)3002:
+							obj.cmdCode = (Command.MessageCommandCode)3002;
+							break;
+						case (int)3003:
+							obj.cmdCode = (Command.MessageCommandCode)3003;
+							break;
+						case (int)3004:
+							obj.cmdCode = (Command.MessageCommandCode)3004;
+							break;
+						case (int)3010:
+							obj.cmdCode = (Command.MessageCommandCode)3010;
+							break;
+						case (int)3011:
+							obj.cmdCode = (Command.MessageCommandCode)3011;
+							break;
+						case (int)3020:
+							obj.cmdCode = (Command.MessageCommandCode)3020;
+							break;
+						case (int)3021:
+							obj.cmdCode = (Command.MessageCommandCode)3021;
+							break;
+						case (int)3022:
+							obj.cmdCode = (Command.MessageCommandCode)3022;
+							break;
+						case (int)3023:
+							obj.cmdCode = (Command.MessageCommandCode)3023;
+							break;
+						case (int)3030:
+							obj.cmdCode = (Command.MessageCommandCode)3030;
+							break;
+						case (int)3031:
+							obj.cmdCode = (Command.MessageCommandCode)3031;
+							break;
+						case (int)3032:
+							obj.cmdCode = (Command.MessageCommandCode)3032;
+							break;
+						case (int)3033:
+							obj.cmdCode = (Command.MessageCommandCode)3033;
+							break;
+						case (int)3034:
+							obj.cmdCode = (Command.MessageCommandCode)3034;
+							break;
+						case (int)3035:
+							obj.cmdCode = (Command.MessageCommandCode)3035;
+							break;
+						case (int)3036:
+							obj.cmdCode = (Command.MessageCommandCode)3036;
+							break;
+						case (int)3037:
+							obj.cmdCode = (Command.MessageCommandCode)3037;
+							break;
+						case (int)3038:
+							obj.cmdCode = (Command.MessageCommandCode)3038;
+							break;
+						case (int)3039:
+							obj.cmdCode = (Command.MessageCommandCode)3039;
+							break;
+						case (int)3100:
+							obj.cmdCode = (Command.MessageCommandCode)3100;
+							break;
+						case (int)3101:
+							obj.cmdCode = (Command.MessageCommandCode)3101;
+							break;
+						case (int)3200:
+							obj.cmdCode = (Command.MessageCommandCode)3200;
+							break;
+						case (int)3201:
+							obj.cmdCode = (Command.MessageCommandCode)3201;
+							break;
+						case (int)3300:
+							obj.cmdCode = (Command.MessageCommandCode)3300;
+							break;
+						case (int)3301:
+							obj.cmdCode = (Command.MessageCommandCode)3301;
+							break;
+						case (int)3302:
+							obj.cmdCode = (Command.MessageCommandCode)3302;
+							break;
+						case (int)3303:
+							obj.cmdCode = (Command.MessageCommandCode)3303;
+							break;
+						case (int)3304:
+							obj.cmdCode = (Command.MessageCommandCode)3304;
+							break;
+						case (int)3305:
+							obj.cmdCode = (Command.MessageCommandCode)3305;
+							break;
+						case (int)3306:
+							obj.cmdCode = (Command.MessageCommandCode)3306;
+							break;
+						case (int)3310:
+							obj.cmdCode = (Command.MessageCommandCode)3310;
+							break;
+						case (int)3311:
+							obj.cmdCode = (Command.MessageCommandCode)3311;
+							break;
+						case (int)3312:
+							obj.cmdCode = (Command.MessageCommandCode)3312;
+							break;
+						case (int)3320:
+							obj.cmdCode = (Command.MessageCommandCode)3320;
+							break;
+						case (int)3321:
+							obj.cmdCode = (Command.MessageCommandCode)3321;
+							break;
+						case (int)3322:
+							obj.cmdCode = (Command.MessageCommandCode)3322;
+							break;
+						case (int)3323:
+							obj.cmdCode = (Command.MessageCommandCode)3323;
+							break;
+						case (int)3324:
+							obj.cmdCode = (Command.MessageCommandCode)3324;
+							break;
+						case (int)3325:
+							obj.cmdCode = (Command.MessageCommandCode)3325;
+							break;
+						case (int)3326:
+							obj.cmdCode = (Command.MessageCommandCode)3326;
+							break;
+						case (int)3327:
+							obj.cmdCode = (Command.MessageCommandCode)3327;
+							break;
+						case (int)3328:
+							obj.cmdCode = (Command.MessageCommandCode)3328;
+							break;
+						case (int)3329:
+							obj.cmdCode = (Command.MessageCommandCode)3329;
+							break;
+						case (int)3330:
+							obj.cmdCode = (Command.MessageCommandCode)3330;
+							break;
+						// An unrecognised command code aborts the whole read rather than being
+						// kept as extension data.
+						default:
+							source.ThrowEnumException(typeof(Command.MessageCommandCode), enumValue);
+						break;
+					}
+				continue;
+				case 2:
+					if((object)obj==null) {
+						obj = new Command.GS2CRewardCardNotify();
+						global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					// A repeated field 2 overwrites the earlier value, so the last one read wins.
+					obj.instanceId = source.ReadInt32();
+				continue;
+				case 3:
+					if((object)obj==null) {
+						obj = new Command.GS2CRewardCardNotify();
+						global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					{
+						// Cards read here are added to the list after any cards already present in
+						// it. They are appended and never replace existing entries.
+						System.Collections.Generic.List<Command.CardInfoPb> list = obj.drawCards;
+						if(list==null)
+							list = new System.Collections.Generic.List<Command.CardInfoPb>();
+						// The current field number is captured so the loop below keeps reading
+						// only while the next header is the same field.
+						int fieldNumber = source.FieldNumber;
+						// This loop consumes a run of consecutive field 3 entries. A later run of
+						// field 3, after another field, enters this case again.
+						do {
+							// Each card is length-delimited, and StartSubItem limits the nested
+							// read to that length. EndSubItem must follow, or the outer read goes
+							// out of step.
+							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+							// Each card is read into a new instance because null is passed in, so
+							// entries never share state.
+							Command.CardInfoPb item = Read((Command.CardInfoPb)null, source);
+							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+							list.Add(item);
+						} while(source.TryReadFieldHeader(fieldNumber));
+					}
+				continue;
+				case 4:
+					if((object)obj==null) {
+						obj = new Command.GS2CRewardCardNotify();
+						global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					// A repeated field 4 overwrites the earlier value, as field 2 does.
+					obj.rewardIndex = source.ReadInt32();
+				continue;
+			}
+			// Field numbers not handled above reach this point. The object is created first so the
+			// unknown data has somewhere to be stored.
+			if((object)obj == null) {
+				obj = new Command.GS2CRewardCardNotify();
+				global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+			}
+			// Unknown fields are stored and not dropped, so the writer can append them again
+			// later.
+			source.AppendExtensionData(obj);
+		}
+		// Empty input still returns a fresh instance with default values. This method never
+		// returns null.
+		if((object)obj == null) {
+			obj = new Command.GS2CRewardCardNotify();
+			global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// The mission notice carries only the command code and any extension data.
+	/// </summary>
+	private static void Write(Command.GS2CRewardMissionNotify obj, global::ProtoBuf.ProtoWriter dest)
+	{
+		if((object)obj.GetType()!=typeof(Command.GS2CRewardMissionNotify))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.GS2CRewardMissionNotify), obj.GetType());
+		Command.MessageCommandCode propVal2 = obj.cmdCode;
+		// As in the card notice, the header is written before the code is checked, so an unknown
+		// code throws after partial output.
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, (global::ProtoBuf.WireType)0, dest);
+		switch((int)propVal2) {
+			case (int)Command.MessageCommandCode.MSG_LOGIN_CHECK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)2900, dest);
+			break;
+			case (int)Command.MessageCommandCode.MSG_LOGIN:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)2901, dest);
+			break;
+			case (int)Command.MessageCommandCode.MSG_HEARTBEAT:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)2904, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_ENTERMAP_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3000, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_HUNGUP_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3001, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_PUSHTIMETOSERVER_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3002, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_STRENGTHCARD_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3003, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_CARD_ACTIVE_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3004, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_EQ_INLAY_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3010, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_EQ_UNLOAD_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3011, dest);
+			break;
+			case (int)Command.MessageCommandCode.G2C_DATAUPDATE_PNT:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3020, dest);
+			break;
+			case (int)Command.MessageCommandCode.G2C_PAGEUPDATE_NTF:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3021, dest);
+			break;
+			case (int)Command.MessageCommandCode.G2C_REWARD_CARD_NTF:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3022, dest);
+			break;
+			case (int)Command.MessageCommandCode.G2C_REWARD_MISSION_NTF:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3023, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_SIGNIN_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3030, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_PICK_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3031, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_UPSTAR_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3032, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_UPLV_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3033, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_MISSION_GET_REWARD_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3034, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_MISSION_GET_ALL_REWARD_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3035, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_GET_CARDLIST_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3036, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_EQLIST_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3037, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_SHARE_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3038, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_MONTH_CARD_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3039, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_GET_WEEK_CARD_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3100, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_GET_FLOP_CARD_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3101, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_VIP_CARD_PROPERTY_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3200, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_GET_VIP_GIFT_BAG_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3201, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_ZODIAC_UP_ADD_RED_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3300, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_ZODIAC_UP_COST_RED_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3301, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_ZODIAC_UP_STAR_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3302, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_ZODIAC_ASSIST_UP_STAR_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3303, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_ZODIAC_EQUIP_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3304, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_ZODIAC_ALTAR_SETTINGS_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3305, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_ZODIAC_REMOVE_ALTAR_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3306, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_REFRESH_ITEM_SHOP_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3310, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_PURCHASE_ITEM_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3311, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_RESET_ITEM_SHOP_TIMES_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3312, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_EQ_MASTERY_LVUP_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3320, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_EQPOT_TALENT_REPLACE_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3321, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_EQPOT_TALENT_BASECARD_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3322, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_EQPOT_TALENT_OVERRIDE_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3323, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_PICK_EQUIP_L_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3324, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_EQPOT_TALENT_DECOMPOSE_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3325, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_EQUIP_INFO_BY_ID_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3326, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_MOUNT_GETLIST_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3327, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_MOUNT_SKILL_LVUP_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3328, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_MOUNT_EPOCHAL_LVUP_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3329, dest);
+			break;
+			case (int)Command.MessageCommandCode.C2G_MOUNT_MART_BUY_ACK:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)3330, dest);
+			break;
+			// Codes not listed throw here in the same way as for the card notice.
+			default:
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, propVal2);
+			break;
+		}
+
+		// Unknown fields from an earlier read are written back after the code.
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+	}
+
+	/// <summary>
+	/// This follows the same lazy creation and merge rules as the card reader, but only field 1 is
+	/// recognised.
+	/// </summary>
+	private static Command.GS2CRewardMissionNotify Read(Command.GS2CRewardMissionNotify obj, global::ProtoBuf.ProtoReader source)
+	{
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) {
+			switch(num) {
+				case 1:
+					if((object)obj==null) {
+						obj = new Command.GS2CRewardMissionNotify();
+						global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+					}
+					int enumValue = source.ReadInt32();
+					// This list must stay the same as the writer's switch above and the card
+					// reader's list, or a code valid in one place will be rejected in another.
+					switch(enumValue) {
+						case (int)2900:
+							obj.cmdCode = (Command.MessageCommandCode)2900;
+							break;
+						case (int)2901:
+							obj.cmdCode = (Command.MessageCommandCode)2901;
+							break;
+						case (int)2904:
+							obj.cmdCode = (Command.MessageCommandCode)2904;
+							break;
+						case (int)3000:
+							obj.cmdCode = (Command.MessageCommandCode)3000;
+							break;
+						case (int)3001:
+							obj.cmdCode = (Command.MessageCommandCode)3001;
+							break;
+						case (int)3002:
+							obj.cmdCode = (Command.MessageCommandCode)3002;
+							break;
+						case (int)3003:
+							obj.cmdCode = (Command.MessageCommandCode)3003;
+							break;
+						case (int)3004:
+							obj.cmdCode = (Command.MessageCommandCode)3004;
+							break;
+						case (int)3010:
+							obj.cmdCode = (Command.MessageCommandCode)3010;
+							break;
+						case (int)3011:
+							obj.cmdCode = (Command.MessageCommandCode)3011;
+							break;
+						case (int)3020:
+							obj.cmdCode = (Command.MessageCommandCode)3020;
+							break;
+						case (int)3021:
+							obj.cmdCode = (Command.MessageCommandCode)3021;
+							break;
+						case (int)3022:
+							obj.cmdCode = (Command.MessageCommandCode)3022;
+							break;
+						case (int)3023:
+							obj.cmdCode = (Command.MessageCommandCode)3023;
+							break;
+						case (int)3030:
+							obj.cmdCode = (Command.MessageCommandCode)3030;
+							break;
+						case (int)3031:
+							obj.cmdCode = (Command.MessageCommandCode)3031;
+							break;
+						case (int)3032:
+							obj.cmdCode = (Command.MessageCommandCode)3032;
+							break;
+						case (int)3033:
+							obj.cmdCode = (Command.MessageCommandCode)3033;
+							break;
+						case (int)3034:
+							obj.cmdCode = (Command.MessageCommandCode)3034;
+							break;
+						case (int)3035:
+							obj.cmdCode = (Command.MessageCommandCode)3035;
+							break;
+						case (int)3036:
+							obj.cmdCode = (Command.MessageCommandCode)3036;
+							break;
+						case (int)3037:
+							obj.cmdCode = (Command.MessageCommandCode)3037;
+							break;
+						case (int)3038:
+							obj.cmdCode = (Command.MessageCommandCode)3038;
+							break;
+						case (int)3039:
+							obj.cmdCode = (Command.MessageCommandCode)3039;
+							break;
+						case (int)3100:
+							obj.cmdCode = (Command.MessageCommandCode)3100;
+							break;
+						case (int)3101:
+							obj.cmdCode = (Command.MessageCommandCode)3101;
+							break;
+						case (int)3200:
+							obj.cmdCode = (Command.MessageCommandCode)3200;
+							break;
+						case (int)3201:
+							obj.cmdCode = (Command.MessageCommandCode)3201;
+							break;
+						case (int)3300:
+							obj.cmdCode = (Command.MessageCommandCode)3300;
+							break;
+						case (int)3301:
+							obj.cmdCode = (Command.MessageCommandCode)3301;
+							break;
+						case (int)3302:
+							obj.cmdCode = (Command.MessageCommandCode)3302;
+							break;
+						case (int)3303:
+							obj.cmdCode = (Command.MessageCommandCode)3303;
+							break;
+						case (int)3304:
+							obj.cmdCode = (Command.MessageCommandCode)3304;
+							break;
+						case (int)3305:
+							obj.cmdCode = (Command.MessageCommandCode)3305;
+							break;
+						case (int)3306:
+							obj.cmdCode = (Command.MessageCommandCode)3306;
+							break;
+						case (int)3310:
+							obj.cmdCode = (Command.MessageCommandCode)3310;
+							break;
+						case (int)3311:
+							obj.cmdCode = (Command.MessageCommandCode)3311;
+							break;
+						case (int)3312:
+							obj.cmdCode = (Command.MessageCommandCode)3312;
+							break;
+						case (int)3320:
+							obj.cmdCode = (Command.MessageCommandCode)3320;
+							break;
+						case (int)3321:
+							obj.cmdCode = (Command.MessageCommandCode)3321;
+							break;
+						case (int)3322:
+							obj.cmdCode = (Command.MessageCommandCode)3322;
+							break;
+						case (int)3323:
+							obj.cmdCode = (Command.MessageCommandCode)3323;
+							break;
+						case (int)3324:
+							obj.cmdCode = (Command.MessageCommandCode)3324;
+							break;
+						case (int)3325:
+							obj.cmdCode = (Command.MessageCommandCode)3325;
+							break;
+						case (int)3326:
+							obj.cmdCode = (Command.MessageCommandCode)3326;
+							break;
+						case (int)3327:
+							obj.cmdCode = (Command.MessageCommandCode)3327;
+							break;
+						case (int)3328:
+							obj.cmdCode = (Command.MessageCommandCode)3328;
+							break;
+						case (int)3329:
+							obj.cmdCode = (Command.MessageCommandCode)3329;
+							break;
+						case (int)3330:
+							obj.cmdCode = (Command.MessageCommandCode)3330;
+							break;
+						// An unlisted number aborts the read and is not stored as extension data.
+						default:
+							source.ThrowEnumException(typeof(Command.MessageCommandCode), enumValue);
+						break;
+					}
+				continue;
+			}
+			// Every field other than 1 is stored as extension data, so card data sent in this
+			// message is kept and not lost.
+			if((object)obj == null) {
+				obj = new Command.GS2CRewardMissionNotify();
+				global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+			}
+			source.AppendExtensionData(obj);
+		}
+		// Empty input yields a default instance, so the caller never gets null.
+		if((object)obj == null) {
+			obj = new Command.GS2CRewardMissionNotify();
+			global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+		}
+		return obj;
+	}
+}
+
+#pragma warning restore 168, 219, 414
+#endregion
+#pragma warning restore 1591

@@ -1,0 +1,795 @@
+using Command;
+using global::ProtoBuf.Meta;
+using System;
+using System.Diagnostics.CodeAnalysis;
+using ProtoBuf;
+using System.Collections.Generic;
+
+public sealed partial class ZenvaZaSerializer : TypeModel
+{
+    private static void Write(GS2CSelectMissionResp a, ProtoWriter b)
+    {
+        // Only the exact type is accepted, because this writer knows only the fields declared on
+        // GS2CSelectMissionResp. A subclass would silently lose its extra members, so it throws
+        // instead.
+        if (a.GetType() != typeof(GS2CSelectMissionResp))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(GS2CSelectMissionResp), a.GetType());
+        }
+        MessageCommandCode cmdCode = a.cmdCode;
+        // The field 1 header goes out before the code is checked. An unknown cmdCode therefore
+        // throws after the header is already in the buffer, and that partial output must not be
+        // used.
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        // The number on the wire is the command code listed here, not the enum's position. For
+        // example, GS2C_SELECT_MISSION_RESP is written as varint 3010. This table must match the
+        // one in Read and the one in the GS2CSyncDataNotify writer, or messages will decode to the
+        // wrong code.
+        switch (cmdCode)
+        {
+        case MessageCommandCode.COMMON_SUCCESS:
+            ProtoWriter.WriteInt32(2900, b);
+            break;
+        case MessageCommandCode.COMMON_ERROR_AUTH_FAIL:
+            ProtoWriter.WriteInt32(2901, b);
+            break;
+        case MessageCommandCode.COMMON_ERROR_INVALID_REQ:
+            ProtoWriter.WriteInt32(2904, b);
+            break;
+        case MessageCommandCode.GS2C_HAPPY_ALIVE_PUSH:
+            ProtoWriter.WriteInt32(3000, b);
+            break;
+        case MessageCommandCode.GS2C_COMMON_ERRORCODE:
+            ProtoWriter.WriteInt32(3001, b);
+            break;
+        case MessageCommandCode.GS2C_TIME_OUT_PUSH:
+            ProtoWriter.WriteInt32(3002, b);
+            break;
+        case MessageCommandCode.GS2C_RECONN_SYNG_DATA_RESP:
+            ProtoWriter.WriteInt32(3003, b);
+            break;
+        case MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
+            ProtoWriter.WriteInt32(3004, b);
+            break;
+        case MessageCommandCode.GS2C_SELECT_MISSION_RESP:
+            ProtoWriter.WriteInt32(3010, b);
+            break;
+        case MessageCommandCode.GS2C_SELECT_MISSION_NOTIFY:
+            ProtoWriter.WriteInt32(3011, b);
+            break;
+        case MessageCommandCode.GS2C_ENTER_MISSION_RESP:
+            ProtoWriter.WriteInt32(3020, b);
+            break;
+        case MessageCommandCode.GS2C_ENTER_MISSION_NOTIFY:
+            ProtoWriter.WriteInt32(3021, b);
+            break;
+        case MessageCommandCode.GS2C_INITIAL_REPLACE_CARD_NOTIFY:
+            ProtoWriter.WriteInt32(3022, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_RESOURCE_LOAD_COMPLETE_RESP:
+            ProtoWriter.WriteInt32(3023, b);
+            break;
+        case MessageCommandCode.GS2C_HAND_TURN_START_NOTIFY:
+            ProtoWriter.WriteInt32(3030, b);
+            break;
+        case MessageCommandCode.GS2C_HAND_CARD_DRAW_NOTIFY:
+            ProtoWriter.WriteInt32(3031, b);
+            break;
+        case MessageCommandCode.GS2C_HAND_CARD_UPDATE_NOTIFY:
+            ProtoWriter.WriteInt32(3032, b);
+            break;
+        case MessageCommandCode.GS2C_HAND_CARD_DISCARD_NOTIFY:
+            ProtoWriter.WriteInt32(3033, b);
+            break;
+        case MessageCommandCode.GS2C_HAND_CARD_ADD_NOTIFY:
+            ProtoWriter.WriteInt32(3034, b);
+            break;
+        case MessageCommandCode.GS2C_HAND_CARD_PLAY_RESP:
+            ProtoWriter.WriteInt32(3035, b);
+            break;
+        case MessageCommandCode.GS2C_HAND_CARD_PLAY_PLUS_RESP:
+            ProtoWriter.WriteInt32(3036, b);
+            break;
+        case MessageCommandCode.GS2C_HAND_CARD_PLAY_PLUS_NOTIFY:
+            ProtoWriter.WriteInt32(3037, b);
+            break;
+        case MessageCommandCode.GS2C_HAND_CARD_PLAY_NOTIFY:
+            ProtoWriter.WriteInt32(3038, b);
+            break;
+        case MessageCommandCode.GS2C_HAND_CARD_REMOVE_NOTIFY:
+            ProtoWriter.WriteInt32(3039, b);
+            break;
+        case MessageCommandCode.GS2C_HAND_END_TURN_RESP:
+            ProtoWriter.WriteInt32(3100, b);
+            break;
+        case MessageCommandCode.GS2C_HAND_END_TURN_NOTIFY:
+            ProtoWriter.WriteInt32(3101, b);
+            break;
+        case MessageCommandCode.GS2C_CREATURE_SKILL_CAST_RESP:
+            ProtoWriter.WriteInt32(3200, b);
+            break;
+        case MessageCommandCode.GS2C_CREATURE_SKILL_CAST_NOTIFY:
+            ProtoWriter.WriteInt32(3201, b);
+            break;
+        case MessageCommandCode.GS2C_CREATURE_ATTR_GROW_UP_NOTIFY:
+            ProtoWriter.WriteInt32(3300, b);
+            break;
+        case MessageCommandCode.GS2C_CREATURE_BUFF_ADD_NOTIFY:
+            ProtoWriter.WriteInt32(3301, b);
+            break;
+        case MessageCommandCode.GS2C_CREATURE_BUFF_REMOVE_NOTIFY:
+            ProtoWriter.WriteInt32(3302, b);
+            break;
+        case MessageCommandCode.GS2C_CREATURE_DEATH_NOTIFY:
+            ProtoWriter.WriteInt32(3303, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_ITEM_APPEAR_NOTIFY:
+            ProtoWriter.WriteInt32(3304, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_ITEM_USE_RESP:
+            ProtoWriter.WriteInt32(3305, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_ITEM_USE_NOTIFY:
+            ProtoWriter.WriteInt32(3306, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_ITEM_TRIGGER_NOTIFY:
+            ProtoWriter.WriteInt32(3310, b);
+            break;
+        case MessageCommandCode.GS2C_BANNED_SKILL_NOTIFY:
+            ProtoWriter.WriteInt32(3311, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_ITEM_RECOVER_NOTIFY:
+            ProtoWriter.WriteInt32(3312, b);
+            break;
+        case MessageCommandCode.GS2C_NORMAL_SHOP_LOAD_NOTIFY:
+            ProtoWriter.WriteInt32(3320, b);
+            break;
+        case MessageCommandCode.GS2C_NORMAL_SHOP_BUY_RESP:
+            ProtoWriter.WriteInt32(3321, b);
+            break;
+        case MessageCommandCode.GS2C_NORMAL_SHOP_BUY_NOTIFY:
+            ProtoWriter.WriteInt32(3322, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_DROP_ITEM_LIST_RESP:
+            ProtoWriter.WriteInt32(3323, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_DROP_NOTIFY:
+            ProtoWriter.WriteInt32(3324, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_DROP_TAKEN_RESP:
+            ProtoWriter.WriteInt32(3325, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_DROP_TAKEN_NOTIFY:
+            ProtoWriter.WriteInt32(3326, b);
+            break;
+        case MessageCommandCode.GS2C_INIT_ITEM_BAG_NOTIFY:
+            ProtoWriter.WriteInt32(3327, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_ITEM_BAG_LIST_NOTIFY:
+            ProtoWriter.WriteInt32(3328, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_ITEM_BAG_UPDATE_NOTIFY:
+            ProtoWriter.WriteInt32(3329, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_COMPLETE_NOTIFY:
+            ProtoWriter.WriteInt32(3330, b);
+            break;
+        // Any value outside the listed codes ends serialization with an error. Adding an enum
+        // member without adding a case here makes that member impossible to send.
+        default:
+            ProtoWriter.ThrowEnumException(b, cmdCode);
+            break;
+        }
+        // A null result is omitted entirely rather than written as an empty sub-message. The
+        // reader then leaves its own result untouched.
+        Result result = a.result;
+        if (result != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+            // StartSubItem and EndSubItem must bracket the nested write so the length prefix for
+            // field 2 covers exactly the bytes of the result.
+            SubItemToken token = ProtoWriter.StartSubItem(result, b);
+            ZenvaZaSerializer.Write(result, b);
+            ProtoWriter.EndSubItem(token, b);
+        }
+        // Both the flag and a non-null value are required. If either is missing, field 3 is not
+        // written at all. A specified value of 0 is still written, so the reader can tell "0" from
+        // "absent".
+        if (a.missionIdSpecified && a.missionId != null)
+        {
+            int fieldValueOrDefault = a.missionId.GetValueOrDefault();
+            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteInt32(fieldValueOrDefault, b);
+        }
+        // The rule for rewardCount is the same as for missionId. The flag alone, or the value
+        // alone, emits nothing for field 4.
+        if (a.rewardCountSpecified && a.rewardCount != null)
+        {
+            int fieldValueOrDefault2 = a.rewardCount.GetValueOrDefault();
+            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteInt32(fieldValueOrDefault2, b);
+        }
+        CreatureInfoPb playerInfoPbs = a.playerInfoPbs;
+        if (playerInfoPbs != null)
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.String, b);
+            SubItemToken token2 = ProtoWriter.StartSubItem(playerInfoPbs, b);
+            ZenvaZaSerializer.Write(playerInfoPbs, b);
+            ProtoWriter.EndSubItem(token2, b);
+        }
+        // A null list and an empty list both produce no bytes, so the reader cannot tell them
+        // apart.
+        List<CardInfoPb> onBodyCards = a.onBodyCards;
+        if (onBodyCards != null)
+        {
+            List<CardInfoPb> list = onBodyCards;
+            int i = 0;
+            // Each card is written as its own length-delimited field 6 entry, not as one packed
+            // block. Three cards produce three field 6 headers in list order.
+            while (i < list.Count)
+            {
+                CardInfoPb card = list[i];
+                ProtoWriter.WriteFieldHeader(6, WireType.String, b);
+                SubItemToken token3 = ProtoWriter.StartSubItem(card, b);
+                ZenvaZaSerializer.Write(card, b);
+                ProtoWriter.EndSubItem(token3, b);
+                i++;
+            }
+        }
+        GS2CSyncDataPb syncData = a.syncData;
+        if (syncData != null)
+        {
+            ProtoWriter.WriteFieldHeader(7, WireType.String, b);
+            SubItemToken token4 = ProtoWriter.StartSubItem(syncData, b);
+            ZenvaZaSerializer.Write(syncData, b);
+            ProtoWriter.EndSubItem(token4, b);
+        }
+        // Field 8 follows field 7. Writing fields in ascending number order is conventional, but
+        // the reader accepts them in any order.
+        ReconnSyncDataPb reconnSyncData = a.reconnSyncData;
+        if (reconnSyncData != null)
+        {
+            ProtoWriter.WriteFieldHeader(8, WireType.String, b);
+            SubItemToken token5 = ProtoWriter.StartSubItem(reconnSyncData, b);
+            ZenvaZaSerializer.Write(reconnSyncData, b);
+            ProtoWriter.EndSubItem(token5, b);
+        }
+        // Unknown fields captured when this object was read are written back last, so data from a
+        // newer peer survives a read-then-write round trip.
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+
+    /// <summary>
+    /// Reads into the given instance when one is passed, merging into its existing values. When a
+    /// is null, a new instance is created the first time any field is seen.
+    /// </summary>
+    private static GS2CSelectMissionResp Read(GS2CSelectMissionResp a, ProtoReader b)
+    {
+        // This stays at the enum default unless field 1 is present. It is written to a.cmdCode
+        // only inside case 1, so an absent field 1 leaves the instance's existing cmdCode as it
+        // was.
+        MessageCommandCode messageCommandCode = default(MessageCommandCode);
+        int num;
+        // A header of 0 means the end of the current sub-message or of the stream, which ends the
+        // loop.
+        while ((num = b.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+            case 1:
+                // The instance is created lazily. NoteObject registers it with the reader before
+                // any nested read, so reference tracking sees the parent first.
+                if (a == null)
+                {
+                    GS2CSelectMissionResp gs2CSelectMissionResp = new GS2CSelectMissionResp();
+                    ProtoReader.NoteObject(gs2CSelectMissionResp, b);
+                    a = gs2CSelectMissionResp;
+                }
+            {
+                int value = b.ReadInt32();
+                // This is the reverse of the writer's table. Every number here must map back to
+                // the same member that Write turns into it.
+                switch (value)
+                {
+                case 2900:
+                    messageCommandCode = MessageCommandCode.COMMON_SUCCESS;
+                    break;
+                case 2901:
+                    messageCommandCode = MessageCommandCode.COMMON_ERROR_AUTH_FAIL;
+                    break;
+                case 2904:
+                    messageCommandCode = MessageCommandCode.COMMON_ERROR_INVALID_REQ;
+                    break;
+                case 3000:
+                    messageCommandCode = MessageCommandCode.GS2C_HAPPY_ALIVE_PUSH;
+                    break;
+                case 3001:
+                    messageCommandCode = MessageCommandCode.GS2C_COMMON_ERRORCODE;
+                    break;
+                case 3002:
+                    messageCommandCode = MessageCommandCode.GS2C_TIME_OUT_PUSH;
+                    break;
+                case 3003:
+                    messageCommandCode = MessageCommandCode.GS2C_RECONN_SYNG_DATA_RESP;
+                    break;
+                case 3004:
+                    messageCommandCode = MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
+                    break;
+                case 3010:
+                    messageCommandCode = MessageCommandCode.GS2C_SELECT_MISSION_RESP;
+                    break;
+                case 3011:
+                    messageCommandCode = MessageCommandCode.GS2C_SELECT_MISSION_NOTIFY;
+                    break;
+                case 3020:
+                    messageCommandCode = MessageCommandCode.GS2C_ENTER_MISSION_RESP;
+                    break;
+                case 3021:
+                    messageCommandCode = MessageCommandCode.GS2C_ENTER_MISSION_NOTIFY;
+                    break;
+                case 3022:
+                    messageCommandCode = MessageCommandCode.GS2C_INITIAL_REPLACE_CARD_NOTIFY;
+                    break;
+                case 3023:
+                    messageCommandCode = MessageCommandCode.GS2C_MISSION_RESOURCE_LOAD_COMPLETE_RESP;
+                    break;
+                case 3030:
+                    messageCommandCode = MessageCommandCode.GS2C_HAND_TURN_START_NOTIFY;
+                    break;
+                case 3031:
+                    messageCommandCode = MessageCommandCode.GS2C_HAND_CARD_DRAW_NOTIFY;
+                    break;
+                case 3032:
+                    messageCommandCode = MessageCommandCode.GS2C_HAND_CARD_UPDATE_NOTIFY;
+                    break;
+                case 3033:
+                    messageCommandCode = MessageCommandCode.GS2C_HAND_CARD_DISCARD_NOTIFY;
+                    break;
+                case 3034:
+                    messageCommandCode = MessageCommandCode.GS2C_HAND_CARD_ADD_NOTIFY;
+                    break;
+                case 3035:
+                    messageCommandCode = MessageCommandCode.GS2C_HAND_CARD_PLAY_RESP;
+                    break;
+                case 3036:
+                    messageCommandCode = MessageCommandCode.GS2C_HAND_CARD_PLAY_PLUS_RESP;
+                    break;
+                case 3037:
+                    messageCommandCode = MessageCommandCode.GS2C_HAND_CARD_PLAY_PLUS_NOTIFY;
+                    break;
+                case 3038:
+                    messageCommandCode = MessageCommandCode.GS2C_HAND_CARD_PLAY_NOTIFY;
+                    break;
+                case 3039:
+                    messageCommandCode = MessageCommandCode.GS2C_HAND_CARD_REMOVE_NOTIFY;
+                    break;
+                case 3100:
+                    messageCommandCode = MessageCommandCode.GS2C_HAND_END_TURN_RESP;
+                    break;
+                case 3101:
+                    messageCommandCode = MessageCommandCode.GS2C_HAND_END_TURN_NOTIFY;
+                    break;
+                case 3200:
+                    messageCommandCode = MessageCommandCode.GS2C_CREATURE_SKILL_CAST_RESP;
+                    break;
+                case 3201:
+                    messageCommandCode = MessageCommandCode.GS2C_CREATURE_SKILL_CAST_NOTIFY;
+                    break;
+                case 3300:
+                    messageCommandCode = MessageCommandCode.GS2C_CREATURE_ATTR_GROW_UP_NOTIFY;
+                    break;
+                case 3301:
+                    messageCommandCode = MessageCommandCode.GS2C_CREATURE_BUFF_ADD_NOTIFY;
+                    break;
+                case 3302:
+                    messageCommandCode = MessageCommandCode.GS2C_CREATURE_BUFF_REMOVE_NOTIFY;
+                    break;
+                case 3303:
+                    messageCommandCode = MessageCommandCode.GS2C_CREATURE_DEATH_NOTIFY;
+                    break;
+                case 3304:
+                    messageCommandCode = MessageCommandCode.GS2C_MISSION_ITEM_APPEAR_NOTIFY;
+                    break;
+                case 3305:
+                    messageCommandCode = MessageCommandCode.GS2C_MISSION_ITEM_USE_RESP;
+                    break;
+                case 3306:
+                    messageCommandCode = MessageCommandCode.GS2C_MISSION_ITEM_USE_NOTIFY;
+                    break;
+                case 3310:
+                    messageCommandCode = MessageCommandCode.GS2C_MISSION_ITEM_TRIGGER_NOTIFY;
+                    break;
+                case 3311:
+                    messageCommandCode = MessageCommandCode.GS2C_BANNED_SKILL_NOTIFY;
+                    break;
+                case 3312:
+                    messageCommandCode = MessageCommandCode.GS2C_MISSION_ITEM_RECOVER_NOTIFY;
+                    break;
+                case 3320:
+                    messageCommandCode = MessageCommandCode.GS2C_NORMAL_SHOP_LOAD_NOTIFY;
+                    break;
+                case 3321:
+                    messageCommandCode = MessageCommandCode.GS2C_NORMAL_SHOP_BUY_RESP;
+                    break;
+                case 3322:
+                    messageCommandCode = MessageCommandCode.GS2C_NORMAL_SHOP_BUY_NOTIFY;
+                    break;
+                case 3323:
+                    messageCommandCode = MessageCommandCode.GS2C_MISSION_DROP_ITEM_LIST_RESP;
+                    break;
+                case 3324:
+                    messageCommandCode = MessageCommandCode.GS2C_MISSION_DROP_NOTIFY;
+                    break;
+                case 3325:
+                    messageCommandCode = MessageCommandCode.GS2C_MISSION_DROP_TAKEN_RESP;
+                    break;
+                case 3326:
+                    messageCommandCode = MessageCommandCode.GS2C_MISSION_DROP_TAKEN_NOTIFY;
+                    break;
+                case 3327:
+                    messageCommandCode = MessageCommandCode.GS2C_INIT_ITEM_BAG_NOTIFY;
+                    break;
+                case 3328:
+                    messageCommandCode = MessageCommandCode.GS2C_MISSION_ITEM_BAG_LIST_NOTIFY;
+                    break;
+                case 3329:
+                    messageCommandCode = MessageCommandCode.GS2C_MISSION_ITEM_BAG_UPDATE_NOTIFY;
+                    break;
+                case 3330:
+                    messageCommandCode = MessageCommandCode.GS2C_MISSION_COMPLETE_NOTIFY;
+                    break;
+                // An unrecognized wire value throws, and a.cmdCode keeps whatever it held before.
+                // Codes added by a peer that this table lacks cannot be read.
+                default:
+                    b.ThrowEnumException(typeof(MessageCommandCode), value);
+                    break;
+                }
+                a.cmdCode = messageCommandCode;
+                break;
+            }
+            case 2:
+                if (a == null)
+                {
+                    GS2CSelectMissionResp gs2CSelectMissionResp2 = new GS2CSelectMissionResp();
+                    ProtoReader.NoteObject(gs2CSelectMissionResp2, b);
+                    a = gs2CSelectMissionResp2;
+                }
+            {
+                // The existing result is passed in so that a repeated field 2 merges into it
+                // rather than replacing it.
+                Result result = a.result;
+                SubItemToken token = ProtoReader.StartSubItem(b);
+                Result result2 = ZenvaZaSerializer.Read(result, b);
+                ProtoReader.EndSubItem(token, b);
+                Result result3 = result2;
+                // The field is replaced only when the nested read returned an object. A null
+                // return keeps the previous value.
+                if (result3 != null)
+                {
+                    a.result = result3;
+                }
+                break;
+            }
+            case 3:
+                if (a == null)
+                {
+                    GS2CSelectMissionResp gs2CSelectMissionResp3 = new GS2CSelectMissionResp();
+                    ProtoReader.NoteObject(gs2CSelectMissionResp3, b);
+                    a = gs2CSelectMissionResp3;
+                }
+                // If field 3 appears more than once, the last value wins. Setting the Specified
+                // flag lets a later Write emit the field again, even when the value is 0.
+                a.missionId = new int?(b.ReadInt32());
+                a.missionIdSpecified = true;
+                break;
+            case 4:
+                if (a == null)
+                {
+                    GS2CSelectMissionResp gs2CSelectMissionResp4 = new GS2CSelectMissionResp();
+                    ProtoReader.NoteObject(gs2CSelectMissionResp4, b);
+                    a = gs2CSelectMissionResp4;
+                }
+                // The last occurrence wins here too, and the flag is set so rewardCount survives
+                // re-serialization.
+                a.rewardCount = new int?(b.ReadInt32());
+                a.rewardCountSpecified = true;
+                break;
+            case 5:
+                if (a == null)
+                {
+                    GS2CSelectMissionResp gs2CSelectMissionResp5 = new GS2CSelectMissionResp();
+                    ProtoReader.NoteObject(gs2CSelectMissionResp5, b);
+                    a = gs2CSelectMissionResp5;
+                }
+            {
+                // Passing the current playerInfoPbs merges repeated field 5 entries into one
+                // creature object.
+                CreatureInfoPb playerInfoPbs = a.playerInfoPbs;
+                SubItemToken token2 = ProtoReader.StartSubItem(b);
+                CreatureInfoPb creatureInfoPb = ZenvaZaSerializer.Read(playerInfoPbs, b);
+                ProtoReader.EndSubItem(token2, b);
+                CreatureInfoPb creatureInfoPb2 = creatureInfoPb;
+                if (creatureInfoPb2 != null)
+                {
+                    a.playerInfoPbs = creatureInfoPb2;
+                }
+                break;
+            }
+            case 6:
+                if (a == null)
+                {
+                    GS2CSelectMissionResp gs2CSelectMissionResp6 = new GS2CSelectMissionResp();
+                    ProtoReader.NoteObject(gs2CSelectMissionResp6, b);
+                    a = gs2CSelectMissionResp6;
+                }
+            {
+                List<CardInfoPb> onBodyCards = a.onBodyCards;
+                if (onBodyCards == null)
+                {
+                    onBodyCards = new List<CardInfoPb>();
+                }
+                // The field number is saved so that the loop below can consume a run of
+                // consecutive field 6 entries without going back through the outer switch.
+                int fieldNumber = b.FieldNumber;
+                do
+                {
+                    List<CardInfoPb> list = onBodyCards;
+                    SubItemToken token2 = ProtoReader.StartSubItem(b);
+                    // Each card is read into a fresh object, never merged, so every field 6 entry
+                    // becomes a separate list element.
+                    CardInfoPb item = ZenvaZaSerializer.Read((CardInfoPb)null, b);
+                    ProtoReader.EndSubItem(token2, b);
+                    list.Add(item);
+                }
+                while (b.TryReadFieldHeader(fieldNumber));
+                break;
+            }
+            case 7:
+                if (a == null)
+                {
+                    GS2CSelectMissionResp gs2CSelectMissionResp7 = new GS2CSelectMissionResp();
+                    ProtoReader.NoteObject(gs2CSelectMissionResp7, b);
+                    a = gs2CSelectMissionResp7;
+                }
+            {
+                // The existing syncData is passed in so that repeated field 7 entries merge
+                // instead of overwriting one another.
+                GS2CSyncDataPb syncData = a.syncData;
+                SubItemToken token2 = ProtoReader.StartSubItem(b);
+                GS2CSyncDataPb gs2CSyncDataPb = ZenvaZaSerializer.Read(syncData, b);
+                ProtoReader.EndSubItem(token2, b);
+                GS2CSyncDataPb gs2CSyncDataPb2 = gs2CSyncDataPb;
+                if (gs2CSyncDataPb2 != null)
+                {
+                    a.syncData = gs2CSyncDataPb2;
+                }
+                break;
+            }
+            case 8:
+                if (a == null)
+                {
+                    GS2CSelectMissionResp gs2CSelectMissionResp8 = new GS2CSelectMissionResp();
+                    ProtoReader.NoteObject(gs2CSelectMissionResp8, b);
+                    a = gs2CSelectMissionResp8;
+                }
+            {
+                // Repeated field 8 entries merge into the existing reconnect data in the same way.
+                ReconnSyncDataPb reconnSyncData = a.reconnSyncData;
+                SubItemToken token2 = ProtoReader.StartSubItem(b);
+                ReconnSyncDataPb reconnSyncDataPb = ZenvaZaSerializer.Read(reconnSyncData, b);
+                ProtoReader.EndSubItem(token2, b);
+                ReconnSyncDataPb reconnSyncDataPb2 = reconnSyncDataPb;
+                if (reconnSyncDataPb2 != null)
+                {
+                    a.reconnSyncData = reconnSyncDataPb2;
+                }
+                break;
+            }
+            // Field numbers not listed here are not discarded. They are stored as extension data
+            // on the instance and written back by Write.
+            default:
+                if (a == null)
+                {
+                    GS2CSelectMissionResp gs2CSelectMissionResp9 = new GS2CSelectMissionResp();
+                    ProtoReader.NoteObject(gs2CSelectMissionResp9, b);
+                    a = gs2CSelectMissionResp9;
+                }
+                b.AppendExtensionData(a);
+                break;
+            }
+        }
+        // Input with no fields at all still yields a new instance with default values, so callers
+        // never receive null from this method.
+        if (a == null)
+        {
+            GS2CSelectMissionResp gs2CSelectMissionResp10 = new GS2CSelectMissionResp();
+            ProtoReader.NoteObject(gs2CSelectMissionResp10, b);
+            a = gs2CSelectMissionResp10;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// This writer handles the data-sync notice: the command code in field 1 and the optional sync
+    /// payload in field 2. As with the other writer, only the exact type is accepted.
+    /// </summary>
+    private static void Write(GS2CSyncDataNotify a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(GS2CSyncDataNotify))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(GS2CSyncDataNotify), a.GetType());
+        }
+        MessageCommandCode cmdCode = a.cmdCode;
+        // The header is written before validation here as well. An unknown cmdCode throws with
+        // field 1's header already in the buffer.
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        // This is the same code table as in the GS2CSelectMissionResp writer. Both copies and the
+        // matching readers must change together.
+        switch (cmdCode)
+        {
+        case MessageCommandCode.COMMON_SUCCESS:
+            ProtoWriter.WriteInt32(2900, b);
+            break;
+        case MessageCommandCode.COMMON_ERROR_AUTH_FAIL:
+            ProtoWriter.WriteInt32(2901, b);
+            break;
+        case MessageCommandCode.COMMON_ERROR_INVALID_REQ:
+            ProtoWriter.WriteInt32(2904, b);
+            break;
+        case MessageCommandCode.GS2C_HAPPY_ALIVE_PUSH:
+            ProtoWriter.WriteInt32(3000, b);
+            break;
+        case MessageCommandCode.GS2C_COMMON_ERRORCODE:
+            ProtoWriter.WriteInt32(3001, b);
+            break;
+        case MessageCommandCode.GS2C_TIME_OUT_PUSH:
+            ProtoWriter.WriteInt32(3002, b);
+            break;
+        case MessageCommandCode.GS2C_RECONN_SYNG_DATA_RESP:
+            ProtoWriter.WriteInt32(3003, b);
+            break;
+        case MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
+            ProtoWriter.WriteInt32(3004, b);
+            break;
+        case MessageCommandCode.GS2C_SELECT_MISSION_RESP:
+            ProtoWriter.WriteInt32(3010, b);
+            break;
+        case MessageCommandCode.GS2C_SELECT_MISSION_NOTIFY:
+            ProtoWriter.WriteInt32(3011, b);
+            break;
+        case MessageCommandCode.GS2C_ENTER_MISSION_RESP:
+            ProtoWriter.WriteInt32(3020, b);
+            break;
+        case MessageCommandCode.GS2C_ENTER_MISSION_NOTIFY:
+            ProtoWriter.WriteInt32(3021, b);
+            break;
+        case MessageCommandCode.GS2C_INITIAL_REPLACE_CARD_NOTIFY:
+            ProtoWriter.WriteInt32(3022, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_RESOURCE_LOAD_COMPLETE_RESP:
+            ProtoWriter.WriteInt32(3023, b);
+            break;
+        case MessageCommandCode.GS2C_HAND_TURN_START_NOTIFY:
+            ProtoWriter.WriteInt32(3030, b);
+            break;
+        case MessageCommandCode.GS2C_HAND_CARD_DRAW_NOTIFY:
+            ProtoWriter.WriteInt32(3031, b);
+            break;
+        case MessageCommandCode.GS2C_HAND_CARD_UPDATE_NOTIFY:
+            ProtoWriter.WriteInt32(3032, b);
+            break;
+        case MessageCommandCode.GS2C_HAND_CARD_DISCARD_NOTIFY:
+            ProtoWriter.WriteInt32(3033, b);
+            break;
+        case MessageCommandCode.GS2C_HAND_CARD_ADD_NOTIFY:
+            ProtoWriter.WriteInt32(3034, b);
+            break;
+        case MessageCommandCode.GS2C_HAND_CARD_PLAY_RESP:
+            ProtoWriter.WriteInt32(3035, b);
+            break;
+        case MessageCommandCode.GS2C_HAND_CARD_PLAY_PLUS_RESP:
+            ProtoWriter.WriteInt32(3036, b);
+            break;
+        case MessageCommandCode.GS2C_HAND_CARD_PLAY_PLUS_NOTIFY:
+            ProtoWriter.WriteInt32(3037, b);
+            break;
+        case MessageCommandCode.GS2C_HAND_CARD_PLAY_NOTIFY:
+            ProtoWriter.WriteInt32(3038, b);
+            break;
+        case MessageCommandCode.GS2C_HAND_CARD_REMOVE_NOTIFY:
+            ProtoWriter.WriteInt32(3039, b);
+            break;
+        case MessageCommandCode.GS2C_HAND_END_TURN_RESP:
+            ProtoWriter.WriteInt32(3100, b);
+            break;
+        case MessageCommandCode.GS2C_HAND_END_TURN_NOTIFY:
+            ProtoWriter.WriteInt32(3101, b);
+            break;
+        case MessageCommandCode.GS2C_CREATURE_SKILL_CAST_RESP:
+            ProtoWriter.WriteInt32(3200, b);
+            break;
+        case MessageCommandCode.GS2C_CREATURE_SKILL_CAST_NOTIFY:
+            ProtoWriter.WriteInt32(3201, b);
+            break;
+        case MessageCommandCode.GS2C_CREATURE_ATTR_GROW_UP_NOTIFY:
+            ProtoWriter.WriteInt32(3300, b);
+            break;
+        case MessageCommandCode.GS2C_CREATURE_BUFF_ADD_NOTIFY:
+            ProtoWriter.WriteInt32(3301, b);
+            break;
+        case MessageCommandCode.GS2C_CREATURE_BUFF_REMOVE_NOTIFY:
+            ProtoWriter.WriteInt32(3302, b);
+            break;
+        case MessageCommandCode.GS2C_CREATURE_DEATH_NOTIFY:
+            ProtoWriter.WriteInt32(3303, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_ITEM_APPEAR_NOTIFY:
+            ProtoWriter.WriteInt32(3304, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_ITEM_USE_RESP:
+            ProtoWriter.WriteInt32(3305, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_ITEM_USE_NOTIFY:
+            ProtoWriter.WriteInt32(3306, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_ITEM_TRIGGER_NOTIFY:
+            ProtoWriter.WriteInt32(3310, b);
+            break;
+        case MessageCommandCode.GS2C_BANNED_SKILL_NOTIFY:
+            ProtoWriter.WriteInt32(3311, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_ITEM_RECOVER_NOTIFY:
+            ProtoWriter.WriteInt32(3312, b);
+            break;
+        case MessageCommandCode.GS2C_NORMAL_SHOP_LOAD_NOTIFY:
+            ProtoWriter.WriteInt32(3320, b);
+            break;
+        case MessageCommandCode.GS2C_NORMAL_SHOP_BUY_RESP:
+            ProtoWriter.WriteInt32(3321, b);
+            break;
+        case MessageCommandCode.GS2C_NORMAL_SHOP_BUY_NOTIFY:
+            ProtoWriter.WriteInt32(3322, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_DROP_ITEM_LIST_RESP:
+            ProtoWriter.WriteInt32(3323, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_DROP_NOTIFY:
+            ProtoWriter.WriteInt32(3324, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_DROP_TAKEN_RESP:
+            ProtoWriter.WriteInt32(3325, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_DROP_TAKEN_NOTIFY:
+            ProtoWriter.WriteInt32(3326, b);
+            break;
+        case MessageCommandCode.GS2C_INIT_ITEM_BAG_NOTIFY:
+            ProtoWriter.WriteInt32(3327, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_ITEM_BAG_LIST_NOTIFY:
+            ProtoWriter.WriteInt32(3328, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_ITEM_BAG_UPDATE_NOTIFY:
+            ProtoWriter.WriteInt32(3329, b);
+            break;
+        case MessageCommandCode.GS2C_MISSION_COMPLETE_NOTIFY:
+            ProtoWriter.WriteInt32(3330, b);
+            break;
+        default:
+            ProtoWriter.ThrowEnumException(b, cmdCode);
+            break;
+        }
+        // Unlike the mission reply, sync data here goes in field 2, not field 7. A null payload
+        // writes nothing.
+        GS2CSyncDataPb syncData = a.syncData;
+        if (syncData != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+            SubItemToken token = ProtoWriter.StartSubItem(syncData, b);
+            ZenvaZaSerializer.Write(syncData, b);
+            ProtoWriter.EndSubItem(token, b);
+        }
+        // Unknown fields kept from an earlier read are appended last, which keeps a
+        // read-then-write round trip lossless.
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+}

@@ -1,0 +1,843 @@
+public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
+    /// <summary>
+    /// Reads one login message. Fields are matched by number, not by position, so they may arrive
+    /// in any order, and a field that repeats overwrites the earlier value. The method never
+    /// returns null.
+    /// </summary>
+    private static global::Command.Login.LS2CLoginReq Read(global::Command.Login.LS2CLoginReq obj, global::ProtoBuf.ProtoReader source) {
+      global::Command.Login.MessageCommandCode cmdCode = default;
+      int num;
+      // ReadFieldHeader returns 0 at the end of the message or the enclosing sub-item, which ends
+      // the loop.
+      while ((num = source.ReadFieldHeader()) > 0) {
+        if (num != 1) {
+          if (num == 2) {
+            // The instance is created on the first field seen, so a caller may pass null.
+            // NoteObject registers the new instance with the reader before any field is stored on
+            // it, for reference tracking.
+            if ((object)obj == null) {
+              global::Command.Login.LS2CLoginReq newObj = new global::Command.Login.LS2CLoginReq();
+              global::ProtoBuf.ProtoReader.NoteObject((object)newObj, source);
+              obj = newObj;
+            }
+            string account = source.ReadString();
+            if (account != null) {
+              obj.account = account;
+            }
+            // The flag is set whenever field 2 is present, so an empty account string still counts
+            // as specified.
+            obj.accountSpecified = true;
+          }
+          else if (num == 3) {
+            if ((object)obj == null) {
+              global::Command.Login.LS2CLoginReq newObj1 = new global::Command.Login.LS2CLoginReq();
+              global::ProtoBuf.ProtoReader.NoteObject((object)newObj1, source);
+              obj = newObj1;
+            }
+            string password = source.ReadString();
+            if (password != null) {
+              obj.password = password;
+            }
+            obj.passwordSpecified = true;
+          }
+          else if (num == 4) {
+            if ((object)obj == null) {
+              global::Command.Login.LS2CLoginReq newObj2 = new global::Command.Login.LS2CLoginReq();
+              global::ProtoBuf.ProtoReader.NoteObject((object)newObj2, source);
+              obj = newObj2;
+            }
+            int userId = source.ReadInt32();
+            obj.userId = userId;
+          }
+          else if (num == 5) {
+            if ((object)obj == null) {
+              global::Command.Login.LS2CLoginReq newObj3 = new global::Command.Login.LS2CLoginReq();
+              global::ProtoBuf.ProtoReader.NoteObject((object)newObj3, source);
+              obj = newObj3;
+            }
+            string nickname = source.ReadString();
+            if (nickname != null) {
+              obj.nickname = nickname;
+            }
+            obj.nicknameSpecified = true;
+          }
+          else if (num == 6) {
+            if ((object)obj == null) {
+              global::Command.Login.LS2CLoginReq newObj4 = new global::Command.Login.LS2CLoginReq();
+              global::ProtoBuf.ProtoReader.NoteObject((object)newObj4, source);
+              obj = newObj4;
+            }
+            string markCode = source.ReadString();
+            if (markCode != null) {
+              obj.markCode = markCode;
+            }
+            obj.markCodeSpecified = true;
+          }
+          else if (num == 7) {
+            if ((object)obj == null) {
+              global::Command.Login.LS2CLoginReq newObj5 = new global::Command.Login.LS2CLoginReq();
+              global::ProtoBuf.ProtoReader.NoteObject((object)newObj5, source);
+              obj = newObj5;
+            }
+            // The result already on obj is passed in, so a repeated field 7 is merged into the
+            // existing object instead of replacing it.
+            global::Command.Result currentResult = obj.result;
+            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            var readResult = Read(currentResult, source);
+            // EndSubItem must get the token from the matching StartSubItem. It closes the
+            // length-prefixed block so that the outer loop continues at the next field of this
+            // message.
+            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+            global::Command.Result result = readResult;
+            // A null from the nested read leaves any earlier result in place.
+            if ((object)result != null) {
+              obj.result = result;
+            }
+          }
+          else if (num == 8) {
+            if ((object)obj == null) {
+              global::Command.Login.LS2CLoginReq newObj6 = new global::Command.Login.LS2CLoginReq();
+              global::ProtoBuf.ProtoReader.NoteObject((object)newObj6, source);
+              obj = newObj6;
+            }
+            int serverId = source.ReadInt32();
+            obj.serverId = serverId;
+          }
+          else if (num == 9) {
+            if ((object)obj == null) {
+              global::Command.Login.LS2CLoginReq newObj7 = new global::Command.Login.LS2CLoginReq();
+              global::ProtoBuf.ProtoReader.NoteObject((object)newObj7, source);
+              obj = newObj7;
+            }
+            // Unlike account, password, nickname, markCode and portrait, this field sets no
+            // Specified flag when it is read.
+            string ipAddress = source.ReadString();
+            if (ipAddress != null) {
+              obj.ipAddress = ipAddress;
+            }
+          }
+          else if (num == 10) {
+            if ((object)obj == null) {
+              global::Command.Login.LS2CLoginReq newObj8 = new global::Command.Login.LS2CLoginReq();
+              global::ProtoBuf.ProtoReader.NoteObject((object)newObj8, source);
+              obj = newObj8;
+            }
+            int port = source.ReadInt32();
+            obj.port = port;
+          }
+          else if (num == 11) {
+            if ((object)obj == null) {
+              global::Command.Login.LS2CLoginReq newObj9 = new global::Command.Login.LS2CLoginReq();
+              global::ProtoBuf.ProtoReader.NoteObject((object)newObj9, source);
+              obj = newObj9;
+            }
+            string portrait = source.ReadString();
+            if (portrait != null) {
+              obj.portrait = portrait;
+            }
+            obj.portraitSpecified = true;
+          }
+          else {
+            if ((object)obj == null) {
+              global::Command.Login.LS2CLoginReq newObj10 = new global::Command.Login.LS2CLoginReq();
+              global::ProtoBuf.ProtoReader.NoteObject((object)newObj10, source);
+              obj = newObj10;
+            }
+            // A field number not listed above is kept as extension data on obj. The writers append
+            // that data again, so unknown fields survive a read-then-write round trip.
+            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+          }
+        }
+        else {
+          if ((object)obj == null) {
+            global::Command.Login.LS2CLoginReq newObj11 = new global::Command.Login.LS2CLoginReq();
+            global::ProtoBuf.ProtoReader.NoteObject((object)newObj11, source);
+            obj = newObj11;
+          }
+          int value = source.ReadInt32();
+          // Only values 1 to 8 are accepted. Any other value, including 0, throws through
+          // ThrowEnumException instead of storing an undefined enum value.
+          if (value == 1) {
+            cmdCode = (global::Command.Login.MessageCommandCode)1;
+          }
+          else if (value == 2) {
+            cmdCode = (global::Command.Login.MessageCommandCode)2;
+          }
+          else if (value == 3) {
+            cmdCode = (global::Command.Login.MessageCommandCode)3;
+          }
+          else if (value == 4) {
+            cmdCode = (global::Command.Login.MessageCommandCode)4;
+          }
+          else if (value == 5) {
+            cmdCode = (global::Command.Login.MessageCommandCode)5;
+          }
+          else if (value == 6) {
+            cmdCode = (global::Command.Login.MessageCommandCode)6;
+          }
+          else if (value == 7) {
+            cmdCode = (global::Command.Login.MessageCommandCode)7;
+          }
+          else if (value == 8) {
+            cmdCode = (global::Command.Login.MessageCommandCode)8;
+          }
+          else {
+            source.ThrowEnumException(typeof(global::Command.Login.MessageCommandCode), value);
+          }
+          global::Command.Login.MessageCommandCode code = cmdCode;
+          obj.cmdCode = code;
+        }
+      }
+      // An empty message, with no fields at all, still yields a fresh registered instance.
+      if ((object)obj == null) {
+        global::Command.Login.LS2CLoginReq newObj12 = new global::Command.Login.LS2CLoginReq();
+        global::ProtoBuf.ProtoReader.NoteObject((object)newObj12, source);
+        global::Command.Login.LS2CLoginReq created = newObj12;
+        return created;
+      }
+      return obj;
+    }
+
+    /// <summary>
+    /// Writes a registration response. The exact-type check rejects subclasses, because only the
+    /// fields listed here would be written and any extra state would be lost.
+    /// </summary>
+    private static void Write(global::Command.Login.LS2CRegistResp obj, global::ProtoBuf.ProtoWriter dest) {
+      if ((object)((object)obj).GetType() != (object)typeof(global::Command.Login.LS2CRegistResp)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Login.LS2CRegistResp), ((object)obj).GetType());
+      }
+      // Field 1 is always written, even when it holds the default. cmdCode must be 1 to 8 before
+      // writing, and the default 0 throws. For example, cmdCode 3 encodes as the bytes 0x08 0x03:
+      // tag (1 << 3) | 0 = 8, then the varint 3.
+      global::Command.Login.MessageCommandCode cmdCode = obj.cmdCode;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, dest);
+      if (cmdCode == (global::Command.Login.MessageCommandCode)1) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+      }
+      else if (cmdCode == (global::Command.Login.MessageCommandCode)2) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+      }
+      else if (cmdCode == (global::Command.Login.MessageCommandCode)3) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+      }
+      else if (cmdCode == (global::Command.Login.MessageCommandCode)4) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+      }
+      else if (cmdCode == (global::Command.Login.MessageCommandCode)5) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+      }
+      else if (cmdCode == (global::Command.Login.MessageCommandCode)6) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+      }
+      else if (cmdCode == (global::Command.Login.MessageCommandCode)7) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
+      }
+      else if (cmdCode == (global::Command.Login.MessageCommandCode)8) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
+      }
+      else {
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)cmdCode);
+      }
+      // A null string is left out of the output entirely. An empty string is still written, as a
+      // zero-length field.
+      string account = obj.account;
+      if (account != null) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)2, dest);
+        global::ProtoBuf.ProtoWriter.WriteString(account, dest);
+      }
+      string password = obj.password;
+      if (password != null) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, (global::ProtoBuf.WireType)2, dest);
+        global::ProtoBuf.ProtoWriter.WriteString(password, dest);
+      }
+      global::Command.Result result = obj.result;
+      if ((object)result != null) {
+        // This is a length-delimited tag, (4 << 3) | 2 = 0x22. StartSubItem reserves room for the
+        // length of the nested result, and EndSubItem fills it in.
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, (global::ProtoBuf.WireType)2, dest);
+        var token = global::ProtoBuf.ProtoWriter.StartSubItem((object)result, dest);
+        Write(result, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+      }
+      // Unknown fields kept by Read are written after the known ones, so their original field
+      // numbers are preserved.
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+    }
+    /// <summary>
+    /// Reads a registration response. Field 4 holds the nested result here, while in the login
+    /// message it is field 7.
+    /// </summary>
+    private static global::Command.Login.LS2CRegistResp Read(global::Command.Login.LS2CRegistResp obj, global::ProtoBuf.ProtoReader source) {
+      global::Command.Login.MessageCommandCode cmdCode = default;
+      int num;
+      while ((num = source.ReadFieldHeader()) > 0) {
+        if (num != 1) {
+          if (num == 2) {
+            if ((object)obj == null) {
+              global::Command.Login.LS2CRegistResp newObj = new global::Command.Login.LS2CRegistResp();
+              global::ProtoBuf.ProtoReader.NoteObject((object)newObj, source);
+              obj = newObj;
+            }
+            string account = source.ReadString();
+            if (account != null) {
+              obj.account = account;
+            }
+          }
+          else if (num == 3) {
+            if ((object)obj == null) {
+              global::Command.Login.LS2CRegistResp newObj1 = new global::Command.Login.LS2CRegistResp();
+              global::ProtoBuf.ProtoReader.NoteObject((object)newObj1, source);
+              obj = newObj1;
+            }
+            string password = source.ReadString();
+            if (password != null) {
+              obj.password = password;
+            }
+          }
+          else if (num == 4) {
+            if ((object)obj == null) {
+              global::Command.Login.LS2CRegistResp newObj2 = new global::Command.Login.LS2CRegistResp();
+              global::ProtoBuf.ProtoReader.NoteObject((object)newObj2, source);
+              obj = newObj2;
+            }
+            // The existing result is merged into, as in the login reader.
+            global::Command.Result currentResult = obj.result;
+            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            var readResult = Read(currentResult, source);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+            global::Command.Result result = readResult;
+            if ((object)result != null) {
+              obj.result = result;
+            }
+          }
+          else {
+            if ((object)obj == null) {
+              global::Command.Login.LS2CRegistResp newObj3 = new global::Command.Login.LS2CRegistResp();
+              global::ProtoBuf.ProtoReader.NoteObject((object)newObj3, source);
+              obj = newObj3;
+            }
+            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+          }
+        }
+        else {
+          if ((object)obj == null) {
+            global::Command.Login.LS2CRegistResp newObj4 = new global::Command.Login.LS2CRegistResp();
+            global::ProtoBuf.ProtoReader.NoteObject((object)newObj4, source);
+            obj = newObj4;
+          }
+          // The same 1 to 8 rule applies. A value outside that range throws.
+          int value = source.ReadInt32();
+          if (value == 1) {
+            cmdCode = (global::Command.Login.MessageCommandCode)1;
+          }
+          else if (value == 2) {
+            cmdCode = (global::Command.Login.MessageCommandCode)2;
+          }
+          else if (value == 3) {
+            cmdCode = (global::Command.Login.MessageCommandCode)3;
+          }
+          else if (value == 4) {
+            cmdCode = (global::Command.Login.MessageCommandCode)4;
+          }
+          else if (value == 5) {
+            cmdCode = (global::Command.Login.MessageCommandCode)5;
+          }
+          else if (value == 6) {
+            cmdCode = (global::Command.Login.MessageCommandCode)6;
+          }
+          else if (value == 7) {
+            cmdCode = (global::Command.Login.MessageCommandCode)7;
+          }
+          else if (value == 8) {
+            cmdCode = (global::Command.Login.MessageCommandCode)8;
+          }
+          else {
+            source.ThrowEnumException(typeof(global::Command.Login.MessageCommandCode), value);
+          }
+          global::Command.Login.MessageCommandCode code = cmdCode;
+          obj.cmdCode = code;
+        }
+      }
+      if ((object)obj == null) {
+        global::Command.Login.LS2CRegistResp newObj5 = new global::Command.Login.LS2CRegistResp();
+        global::ProtoBuf.ProtoReader.NoteObject((object)newObj5, source);
+        global::Command.Login.LS2CRegistResp created = newObj5;
+        return created;
+      }
+      return obj;
+    }
+
+    /// <summary>
+    /// Writes a portrait-save response. The result travels as field 2 in this message.
+    /// </summary>
+    private static void Write(global::Command.Login.LS2CSavePortraitResp obj, global::ProtoBuf.ProtoWriter dest) {
+      if ((object)((object)obj).GetType() != (object)typeof(global::Command.Login.LS2CSavePortraitResp)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Login.LS2CSavePortraitResp), ((object)obj).GetType());
+      }
+      global::Command.Login.MessageCommandCode cmdCode = obj.cmdCode;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, dest);
+      if (cmdCode == (global::Command.Login.MessageCommandCode)1) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+      }
+      else if (cmdCode == (global::Command.Login.MessageCommandCode)2) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+      }
+      else if (cmdCode == (global::Command.Login.MessageCommandCode)3) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+      }
+      else if (cmdCode == (global::Command.Login.MessageCommandCode)4) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+      }
+      else if (cmdCode == (global::Command.Login.MessageCommandCode)5) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+      }
+      else if (cmdCode == (global::Command.Login.MessageCommandCode)6) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+      }
+      else if (cmdCode == (global::Command.Login.MessageCommandCode)7) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
+      }
+      else if (cmdCode == (global::Command.Login.MessageCommandCode)8) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
+      }
+      else {
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)cmdCode);
+      }
+      // A null result is omitted. The reader then leaves obj.result at whatever the constructor
+      // set.
+      global::Command.Result result = obj.result;
+      if ((object)result != null) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)2, dest);
+        var token = global::ProtoBuf.ProtoWriter.StartSubItem((object)result, dest);
+        Write(result, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+    }
+    /// <summary>
+    /// Reads a portrait-save response. It keeps only cmdCode and the nested result. All other field
+    /// numbers become extension data.
+    /// </summary>
+    private static global::Command.Login.LS2CSavePortraitResp Read(global::Command.Login.LS2CSavePortraitResp obj, global::ProtoBuf.ProtoReader source) {
+      global::Command.Login.MessageCommandCode cmdCode = default;
+      int num;
+      while ((num = source.ReadFieldHeader()) > 0) {
+        if (num != 1) {
+          if (num == 2) {
+            if ((object)obj == null) {
+              global::Command.Login.LS2CSavePortraitResp newObj = new global::Command.Login.LS2CSavePortraitResp();
+              global::ProtoBuf.ProtoReader.NoteObject((object)newObj, source);
+              obj = newObj;
+            }
+            // The existing result is merged into, as in the other readers.
+            global::Command.Result currentResult = obj.result;
+            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            var readResult = Read(currentResult, source);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+            global::Command.Result result = readResult;
+            if ((object)result != null) {
+              obj.result = result;
+            }
+          }
+          else {
+            if ((object)obj == null) {
+              global::Command.Login.LS2CSavePortraitResp newObj1 = new global::Command.Login.LS2CSavePortraitResp();
+              global::ProtoBuf.ProtoReader.NoteObject((object)newObj1, source);
+              obj = newObj1;
+            }
+            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+          }
+        }
+        else {
+          if ((object)obj == null) {
+            global::Command.Login.LS2CSavePortraitResp newObj2 = new global::Command.Login.LS2CSavePortraitResp();
+            global::ProtoBuf.ProtoReader.NoteObject((object)newObj2, source);
+            obj = newObj2;
+          }
+          int value = source.ReadInt32();
+          if (value == 1) {
+            cmdCode = (global::Command.Login.MessageCommandCode)1;
+          }
+          else if (value == 2) {
+            cmdCode = (global::Command.Login.MessageCommandCode)2;
+          }
+          else if (value == 3) {
+            cmdCode = (global::Command.Login.MessageCommandCode)3;
+          }
+          else if (value == 4) {
+            cmdCode = (global::Command.Login.MessageCommandCode)4;
+          }
+          else if (value == 5) {
+            cmdCode = (global::Command.Login.MessageCommandCode)5;
+          }
+          else if (value == 6) {
+            cmdCode = (global::Command.Login.MessageCommandCode)6;
+          }
+          else if (value == 7) {
+            cmdCode = (global::Command.Login.MessageCommandCode)7;
+          }
+          else if (value == 8) {
+            cmdCode = (global::Command.Login.MessageCommandCode)8;
+          }
+          else {
+            source.ThrowEnumException(typeof(global::Command.Login.MessageCommandCode), value);
+          }
+          global::Command.Login.MessageCommandCode code = cmdCode;
+          obj.cmdCode = code;
+        }
+      }
+      if ((object)obj == null) {
+        global::Command.Login.LS2CSavePortraitResp newObj3 = new global::Command.Login.LS2CSavePortraitResp();
+        global::ProtoBuf.ProtoReader.NoteObject((object)newObj3, source);
+        global::Command.Login.LS2CSavePortraitResp created = newObj3;
+        return created;
+      }
+      return obj;
+    }
+
+    /// <summary>
+    /// Writes a bare command code framed as field 1, varint. Values outside 1 to 8 throw.
+    /// </summary>
+    private static void Write(global::Command.Login.MessageCommandCode obj, global::ProtoBuf.ProtoWriter dest) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, dest);
+      if (obj == (global::Command.Login.MessageCommandCode)1) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+      }
+      else if (obj == (global::Command.Login.MessageCommandCode)2) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+      }
+      else if (obj == (global::Command.Login.MessageCommandCode)3) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+      }
+      else if (obj == (global::Command.Login.MessageCommandCode)4) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+      }
+      else if (obj == (global::Command.Login.MessageCommandCode)5) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+      }
+      else if (obj == (global::Command.Login.MessageCommandCode)6) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+      }
+      else if (obj == (global::Command.Login.MessageCommandCode)7) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
+      }
+      else if (obj == (global::Command.Login.MessageCommandCode)8) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
+      }
+      else {
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)obj);
+      }
+    }
+    /// <summary>
+    /// Reads no field header here. The next varint is taken directly as the enum value, and
+    /// anything outside 1 to 8 throws.
+    /// </summary>
+    private static global::Command.Login.MessageCommandCode Read(global::Command.Login.MessageCommandCode obj, global::ProtoBuf.ProtoReader source) {
+      global::Command.Login.MessageCommandCode oversion = default;
+      int fieldNumber = source.ReadInt32();
+      if (fieldNumber == 1) {
+        oversion = (global::Command.Login.MessageCommandCode)1;
+      }
+      else if (fieldNumber == 2) {
+        oversion = (global::Command.Login.MessageCommandCode)2;
+      }
+      else if (fieldNumber == 3) {
+        oversion = (global::Command.Login.MessageCommandCode)3;
+      }
+      else if (fieldNumber == 4) {
+        oversion = (global::Command.Login.MessageCommandCode)4;
+      }
+      else if (fieldNumber == 5) {
+        oversion = (global::Command.Login.MessageCommandCode)5;
+      }
+      else if (fieldNumber == 6) {
+        oversion = (global::Command.Login.MessageCommandCode)6;
+      }
+      else if (fieldNumber == 7) {
+        oversion = (global::Command.Login.MessageCommandCode)7;
+      }
+      else if (fieldNumber == 8) {
+        oversion = (global::Command.Login.MessageCommandCode)8;
+      }
+      else {
+        source.ThrowEnumException(typeof(global::Command.Login.MessageCommandCode), fieldNumber);
+      }
+      return oversion;
+    }
+
+    /// <summary>
+    /// Writes one mail entry. Subclasses are rejected, as in the other writers.
+    /// </summary>
+    private static void Write(global::Command.MailInfoPb obj, global::ProtoBuf.ProtoWriter dest) {
+      if ((object)((object)obj).GetType() != (object)typeof(global::Command.MailInfoPb)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.MailInfoPb), ((object)obj).GetType());
+      }
+      // mailId and endTime are always written, even when 0. A negative int64 takes ten bytes as a
+      // varint.
+      long mailId = obj.mailId;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt64(mailId, dest);
+      string mailTitle = obj.mailTitle;
+      if (mailTitle != null) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)2, dest);
+        global::ProtoBuf.ProtoWriter.WriteString(mailTitle, dest);
+      }
+      string mailContent = obj.mailContent;
+      if (mailContent != null) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, (global::ProtoBuf.WireType)2, dest);
+        global::ProtoBuf.ProtoWriter.WriteString(mailContent, dest);
+      }
+      // mailState accepts 0 to 2. Because 0 is valid, a mail whose state was never set still
+      // writes without throwing.
+      global::Command.MailState mailState = obj.mailState;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, (global::ProtoBuf.WireType)0, dest);
+      if (mailState == (global::Command.MailState)0) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+      }
+      else if (mailState == (global::Command.MailState)1) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+      }
+      else if (mailState == (global::Command.MailState)2) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+      }
+      else {
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)mailState);
+      }
+      // A null attachment is omitted. Otherwise the bonus is nested as a length-delimited field 5.
+      global::Command.Bonus attachment = obj.mailAttachment;
+      if ((object)attachment != null) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, (global::ProtoBuf.WireType)2, dest);
+        var token = global::ProtoBuf.ProtoWriter.StartSubItem((object)attachment, dest);
+        Write(attachment, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+      }
+      // rcvUserId is written only when the flag is set and the nullable holds a value. A flag
+      // without a value writes nothing.
+      if (obj.rcvUserIdSpecified) {
+        global::System.Nullable<int> rcvUserId = obj.rcvUserId;
+        if (rcvUserId.HasValue) {
+          int rcvUserIdValue = rcvUserId.GetValueOrDefault();
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, (global::ProtoBuf.WireType)0, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(rcvUserIdValue, dest);
+        }
+      }
+      long endTime = obj.endTime;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, (global::ProtoBuf.WireType)0, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt64(endTime, dest);
+      // sendTime follows the same rule as rcvUserId: it needs both the flag and a value.
+      if (obj.sendTimeSpecified) {
+        global::System.Nullable<long> sendTime = obj.sendTime;
+        if (sendTime.HasValue) {
+          long sendTimeValue = sendTime.GetValueOrDefault();
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, (global::ProtoBuf.WireType)0, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt64(sendTimeValue, dest);
+        }
+      }
+      // Extension data goes last, after field 8.
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+    }
+    /// <summary>
+    /// Reads one mail entry. mailState is declared outside the loop, so a repeated field 4
+    /// overwrites the earlier state.
+    /// </summary>
+    private static global::Command.MailInfoPb Read(global::Command.MailInfoPb obj, global::ProtoBuf.ProtoReader source) {
+      global::Command.MailState mailState = default;
+      int num;
+      while ((num = source.ReadFieldHeader()) > 0) {
+        if (num != 1) {
+          if (num == 2) {
+            if ((object)obj == null) {
+              global::Command.MailInfoPb newObj = new global::Command.MailInfoPb();
+              global::ProtoBuf.ProtoReader.NoteObject((object)newObj, source);
+              obj = newObj;
+            }
+            string mailTitle = source.ReadString();
+            if (mailTitle != null) {
+              obj.mailTitle = mailTitle;
+            }
+          }
+          else if (num == 3) {
+            if ((object)obj == null) {
+              global::Command.MailInfoPb newObj1 = new global::Command.MailInfoPb();
+              global::ProtoBuf.ProtoReader.NoteObject((object)newObj1, source);
+              obj = newObj1;
+            }
+            string mailContent = source.ReadString();
+            if (mailContent != null) {
+              obj.mailContent = mailContent;
+            }
+          }
+          else if (num == 4) {
+            if ((object)obj == null) {
+              global::Command.MailInfoPb newObj2 = new global::Command.MailInfoPb();
+              global::ProtoBuf.ProtoReader.NoteObject((object)newObj2, source);
+              obj = newObj2;
+            }
+            // Only 0, 1 and 2 are accepted. Any other state throws.
+            int value = source.ReadInt32();
+            if (value == 0) {
+              mailState = (global::Command.MailState)0;
+            }
+            else if (value == 1) {
+              mailState = (global::Command.MailState)1;
+            }
+            else if (value == 2) {
+              mailState = (global::Command.MailState)2;
+            }
+            else {
+              source.ThrowEnumException(typeof(global::Command.MailState), value);
+            }
+            global::Command.MailState state = mailState;
+            obj.mailState = state;
+          }
+          else if (num == 5) {
+            if ((object)obj == null) {
+              global::Command.MailInfoPb newObj3 = new global::Command.MailInfoPb();
+              global::ProtoBuf.ProtoReader.NoteObject((object)newObj3, source);
+              obj = newObj3;
+            }
+            // The existing attachment is passed in, so a repeated field 5 is merged into the same
+            // bonus object.
+            global::Command.Bonus currentAttachment = obj.mailAttachment;
+            var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            var readAttachment = Read(currentAttachment, source);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+            global::Command.Bonus attachment = readAttachment;
+            if ((object)attachment != null) {
+              obj.mailAttachment = attachment;
+            }
+          }
+          else if (num == 6) {
+            if ((object)obj == null) {
+              global::Command.MailInfoPb newObj4 = new global::Command.MailInfoPb();
+              global::ProtoBuf.ProtoReader.NoteObject((object)newObj4, source);
+              obj = newObj4;
+            }
+            // Reading field 6 also sets rcvUserIdSpecified, so the value is written again on the
+            // next write.
+            global::System.Nullable<int> rcvUserId = new global::System.Nullable<int>(source.ReadInt32());
+            obj.rcvUserId = rcvUserId;
+            obj.rcvUserIdSpecified = true;
+          }
+          else if (num == 7) {
+            if ((object)obj == null) {
+              global::Command.MailInfoPb newObj5 = new global::Command.MailInfoPb();
+              global::ProtoBuf.ProtoReader.NoteObject((object)newObj5, source);
+              obj = newObj5;
+            }
+            long endTime = source.ReadInt64();
+            obj.endTime = endTime;
+          }
+          else if (num == 8) {
+            if ((object)obj == null) {
+              global::Command.MailInfoPb newObj6 = new global::Command.MailInfoPb();
+              global::ProtoBuf.ProtoReader.NoteObject((object)newObj6, source);
+              obj = newObj6;
+            }
+            // Reading field 8 sets sendTimeSpecified, for the same reason.
+            global::System.Nullable<long> sendTime = new global::System.Nullable<long>(source.ReadInt64());
+            obj.sendTime = sendTime;
+            obj.sendTimeSpecified = true;
+          }
+          else {
+            if ((object)obj == null) {
+              global::Command.MailInfoPb newObj7 = new global::Command.MailInfoPb();
+              global::ProtoBuf.ProtoReader.NoteObject((object)newObj7, source);
+              obj = newObj7;
+            }
+            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+          }
+        }
+        else {
+          if ((object)obj == null) {
+            global::Command.MailInfoPb newObj8 = new global::Command.MailInfoPb();
+            global::ProtoBuf.ProtoReader.NoteObject((object)newObj8, source);
+            obj = newObj8;
+          }
+          // Field 1 is the mail id, read as a signed 64-bit varint.
+          long mailId = source.ReadInt64();
+          obj.mailId = mailId;
+        }
+      }
+      if ((object)obj == null) {
+        global::Command.MailInfoPb newObj9 = new global::Command.MailInfoPb();
+        global::ProtoBuf.ProtoReader.NoteObject((object)newObj9, source);
+        global::Command.MailInfoPb created = newObj9;
+        return created;
+      }
+      return obj;
+    }
+
+    /// <summary>
+    /// Writes a bare macro type framed as field 1, varint. Only 0 and 1 are accepted.
+    /// </summary>
+    private static void Write(global::Command.MailMacroType obj, global::ProtoBuf.ProtoWriter dest) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, dest);
+      if (obj == (global::Command.MailMacroType)0) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+      }
+      else if (obj == (global::Command.MailMacroType)1) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+      }
+      else {
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)obj);
+      }
+    }
+    /// <summary>
+    /// The int read here is the enum value itself, not a field number. Values other than 0 and 1
+    /// throw.
+    /// </summary>
+    private static global::Command.MailMacroType Read(global::Command.MailMacroType obj, global::ProtoBuf.ProtoReader source) {
+      global::Command.MailMacroType oversion = default;
+      int fieldNumber = source.ReadInt32();
+      if (fieldNumber == 0) {
+        oversion = (global::Command.MailMacroType)0;
+      }
+      else if (fieldNumber == 1) {
+        oversion = (global::Command.MailMacroType)1;
+      }
+      else {
+        source.ThrowEnumException(typeof(global::Command.MailMacroType), fieldNumber);
+      }
+      return oversion;
+    }
+
+    /// <summary>
+    /// Writes a bare mail state framed as field 1, varint. Only 0 to 2 are accepted.
+    /// </summary>
+    private static void Write(global::Command.MailState obj, global::ProtoBuf.ProtoWriter dest) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, dest);
+      if (obj == (global::Command.MailState)0) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+      }
+      else if (obj == (global::Command.MailState)1) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+      }
+      else if (obj == (global::Command.MailState)2) {
+        global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+      }
+      else {
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)obj);
+      }
+    }
+    /// <summary>
+    /// The int read here is the state value itself. Values outside 0 to 2 throw.
+    /// </summary>
+    private static global::Command.MailState Read(global::Command.MailState obj, global::ProtoBuf.ProtoReader source) {
+      global::Command.MailState oversion = default;
+      int fieldNumber = source.ReadInt32();
+      if (fieldNumber == 0) {
+        oversion = (global::Command.MailState)0;
+      }
+      else if (fieldNumber == 1) {
+        oversion = (global::Command.MailState)1;
+      }
+      else if (fieldNumber == 2) {
+        oversion = (global::Command.MailState)2;
+      }
+      else {
+        source.ThrowEnumException(typeof(global::Command.MailState), fieldNumber);
+      }
+      return oversion;
+    }
+}

@@ -1,0 +1,661 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel {
+    /// <summary>
+    /// Reads a C2GSEquipGemReq from the reader and returns it. The caller may pass an existing
+    /// instance to merge into, or null to have one created. When a field number appears more than
+    /// once, the last value read wins, because each case simply overwrites the member.
+    /// </summary>
+    private static global::Command.Main.C2GSEquipGemReq Read(global::Command.Main.C2GSEquipGemReq instance, global::ProtoBuf.ProtoReader source) {
+        int fieldNumber;
+        // ReadFieldHeader returns zero or less at the end of the message or group, so the loop
+        // runs until no field headers remain. An empty payload therefore skips the loop entirely
+        // and falls through to the creation block after it.
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            // This is reset for each field. An unknown enum number therefore can never reuse a
+            // code that was decoded earlier in the loop.
+            global::Command.Main.MessageCommandCode commandCode = default(global::Command.Main.MessageCommandCode);
+            switch (fieldNumber) {
+                case 1:
+                    // Each case creates the instance lazily, right before its first use, so that
+                    // NoteObject registers it with the reader before any member is assigned. Every
+                    // case repeats the same check, because any field may be the first one to
+                    // arrive.
+                    if (instance == null) {
+                        global::Command.Main.C2GSEquipGemReq created = new global::Command.Main.C2GSEquipGemReq();
+                        // NoteObject hands the new object to the reader so that reference tracking
+                        // in protobuf-net can resolve it. It must run before the object is filled
+                        // in.
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
+                    }
+                    // The command code travels as a plain varint int32. The switch below maps each
+                    // accepted wire number to the enum value. The mapping is one-to-one, so 100
+                    // becomes MSG_C2GS_Ping, and 447 becomes MSG_GS2C_BroadCastPvpCupRankInfo.
+                    int enumValue = source.ReadInt32();
+                    switch (enumValue) {
+                        case 100:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_Ping;
+                            break;
+                        case 101:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_Ping;
+                            break;
+                        case 102:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_Beat;
+                            break;
+                        case 103:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_Beat;
+                            break;
+                        case 104:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_DelaySessionEnd;
+                            break;
+                        // Wire numbers 200 to 205 and 300 to 303 are accepted and cast straight to
+                        // the enum, with no named member. The Write method emits the same numbers,
+                        // so these values still round-trip.
+                        case 200:
+                            commandCode = (global::Command.Main.MessageCommandCode)200;
+                            break;
+                        case 201:
+                            commandCode = (global::Command.Main.MessageCommandCode)201;
+                            break;
+                        case 202:
+                            commandCode = (global::Command.Main.MessageCommandCode)202;
+                            break;
+                        case 203:
+                            commandCode = (global::Command.Main.MessageCommandCode)203;
+                            break;
+                        case 204:
+                            commandCode = (global::Command.Main.MessageCommandCode)204;
+                            break;
+                        case 205:
+                            commandCode = (global::Command.Main.MessageCommandCode)205;
+                            break;
+                        case 400:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_QueryPVPWeekScore;
+                            break;
+                        case 401:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_QueryPVPWeekScore;
+                            break;
+                        case 402:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_QueryPVPWeekRank;
+                            break;
+                        case 403:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_QueryPVPWeekRank;
+                            break;
+                        case 404:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_QueryPVPWeekAward;
+                            break;
+                        case 405:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_QueryPVPWeekAward;
+                            break;
+                        case 420:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_BuyPVPWeekCost;
+                            break;
+                        case 421:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_BuyPVPWeekCost;
+                            break;
+                        case 422:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_BuyPVPWeekCoin;
+                            break;
+                        case 423:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_BuyPVPWeekCoin;
+                            break;
+                        case 424:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_BroadCastPvpWeekSweepInfo;
+                            break;
+                        case 430:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPCupInfo;
+                            break;
+                        case 431:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPCupInfo;
+                            break;
+                        case 432:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_QueryCupScoreRank;
+                            break;
+                        case 433:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_QueryCupScoreRank;
+                            break;
+                        case 434:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPHeroDefence;
+                            break;
+                        case 435:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPHeroDefence;
+                            break;
+                        case 436:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_UpdatePVPHeroDefence;
+                            break;
+                        case 437:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_UpdatePVPHeroDefence;
+                            break;
+                        case 438:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_BroadCastPVPHeroInfo;
+                            break;
+                        case 439:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPCupWinStreakBestList;
+                            break;
+                        case 440:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPCupWinStreakBestList;
+                            break;
+                        case 441:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPCupWinStreakWeekList;
+                            break;
+                        case 442:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPCupWinStreakWeekList;
+                            break;
+                        case 443:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPWinCountList;
+                            break;
+                        case 444:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPWinCountList;
+                            break;
+                        case 445:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPPlayerTags;
+                            break;
+                        case 446:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPPlayerTags;
+                            break;
+                        case 447:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_BroadCastPvpCupRankInfo;
+                            break;
+                        case 980:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_Wordtest;
+                            break;
+                        case 981:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_Wordtest;
+                            break;
+                        case 982:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_BroadCastTest;
+                            break;
+                        case 998:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetNoBinaryTestLog;
+                            break;
+                        case 999:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetNoBinaryTestLog;
+                            break;
+                        case 300:
+                            commandCode = (global::Command.Main.MessageCommandCode)300;
+                            break;
+                        case 301:
+                            commandCode = (global::Command.Main.MessageCommandCode)301;
+                            break;
+                        case 302:
+                            commandCode = (global::Command.Main.MessageCommandCode)302;
+                            break;
+                        case 303:
+                            commandCode = (global::Command.Main.MessageCommandCode)303;
+                            break;
+                        // Any wire number not listed here makes ThrowEnumException raise an
+                        // exception. The message is rejected rather than stored with a default
+                        // code. The accepted set must stay in step with the matching switch in
+                        // every Write method, or a value could be written that can no longer be
+                        // read back.
+                        default:
+                            source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), enumValue);
+                            break;
+                    }
+
+                    // The value is wrapped as nullable because cmdCode is a nullable field.
+                    global::Command.Main.MessageCommandCode? cmdCode = commandCode;
+                    instance.cmdCode = cmdCode;
+                    // cmdCodeSpecified is set together with cmdCode so that a later Write emits
+                    // field 1. Write only writes the code when both the flag is set and the value
+                    // is present.
+                    instance.cmdCodeSpecified = true;
+                    break;
+                case 2:
+                    if (instance == null) {
+                        global::Command.Main.C2GSEquipGemReq created = new global::Command.Main.C2GSEquipGemReq();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
+                    }
+                    // Fields 2, 3 and 4 are read as int32 varints, with no range check. Negative
+                    // values are stored exactly as they arrive.
+                    instance.groupIndex = source.ReadInt32();
+                    break;
+                case 3:
+                    if (instance == null) {
+                        global::Command.Main.C2GSEquipGemReq created = new global::Command.Main.C2GSEquipGemReq();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
+                    }
+                    instance.gemIndex = source.ReadInt32();
+                    break;
+                case 4:
+                    if (instance == null) {
+                        global::Command.Main.C2GSEquipGemReq created = new global::Command.Main.C2GSEquipGemReq();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
+                    }
+                    instance.gemId = source.ReadInt32();
+                    break;
+                // An unrecognised field number is kept as extension data and is not dropped. This
+                // lets a newer sender's fields survive a read followed by a write.
+                default:
+                    if (instance == null) {
+                        global::Command.Main.C2GSEquipGemReq created = new global::Command.Main.C2GSEquipGemReq();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        // A message with no fields still yields a new, registered instance. The caller therefore
+        // never receives null, even when both the input instance and the payload are empty.
+        if (instance == null) {
+            global::Command.Main.C2GSEquipGemReq created = new global::Command.Main.C2GSEquipGemReq();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
+        }
+
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes a C2GSGemOpenLockReq in field order: the optional command code, then groupIndex and
+    /// gemIndex, then any extension data. This field order matches the numbering that the Read
+    /// method below expects.
+    /// </summary>
+    private static void Write(global::Command.Main.C2GSGemOpenLockReq instance, ProtoWriter dest) {
+        // Only the exact type is accepted. A subclass instance makes ThrowUnexpectedSubtype raise
+        // an exception, because its extra members would be silently lost by this serializer.
+        if (instance.GetType() != typeof(global::Command.Main.C2GSGemOpenLockReq)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.C2GSGemOpenLockReq), instance.GetType());
+        }
+
+        // The code is written only when it is both flagged as specified and not null. If either
+        // condition is false, field 1 is left out completely, and the reader leaves
+        // cmdCodeSpecified unset.
+        if (instance.cmdCodeSpecified && instance.cmdCode.HasValue) {
+            // The header is written before the switch. An unknown code therefore makes the
+            // exception fire after a header has already been written without a value. The output
+            // in dest must not be used once that exception is thrown.
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            switch ((global::Command.Main.MessageCommandCode)instance.cmdCode) {
+                case global::Command.Main.MessageCommandCode.MSG_C2GS_Ping:
+                    ProtoWriter.WriteInt32(100, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_GS2C_Ping:
+                    ProtoWriter.WriteInt32(101, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_C2GS_Beat:
+                    ProtoWriter.WriteInt32(102, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_GS2C_Beat:
+                    ProtoWriter.WriteInt32(103, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_GS2C_DelaySessionEnd:
+                    ProtoWriter.WriteInt32(104, dest);
+                    break;
+                // These numeric cases mirror the casts in Read, so codes with no named member,
+                // such as 200 and 303, are written exactly as given.
+                case (global::Command.Main.MessageCommandCode)200:
+                    ProtoWriter.WriteInt32(200, dest);
+                    break;
+                case (global::Command.Main.MessageCommandCode)201:
+                    ProtoWriter.WriteInt32(201, dest);
+                    break;
+                case (global::Command.Main.MessageCommandCode)202:
+                    ProtoWriter.WriteInt32(202, dest);
+                    break;
+                case (global::Command.Main.MessageCommandCode)203:
+                    ProtoWriter.WriteInt32(203, dest);
+                    break;
+                case (global::Command.Main.MessageCommandCode)204:
+                    ProtoWriter.WriteInt32(204, dest);
+                    break;
+                case (global::Command.Main.MessageCommandCode)205:
+                    ProtoWriter.WriteInt32(205, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_C2GS_QueryPVPWeekScore:
+                    ProtoWriter.WriteInt32(400, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_GS2C_QueryPVPWeekScore:
+                    ProtoWriter.WriteInt32(401, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_C2GS_QueryPVPWeekRank:
+                    ProtoWriter.WriteInt32(402, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_GS2C_QueryPVPWeekRank:
+                    ProtoWriter.WriteInt32(403, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_C2GS_QueryPVPWeekAward:
+                    ProtoWriter.WriteInt32(404, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_GS2C_QueryPVPWeekAward:
+                    ProtoWriter.WriteInt32(405, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_C2GS_BuyPVPWeekCost:
+                    ProtoWriter.WriteInt32(420, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_GS2C_BuyPVPWeekCost:
+                    ProtoWriter.WriteInt32(421, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_C2GS_BuyPVPWeekCoin:
+                    ProtoWriter.WriteInt32(422, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_GS2C_BuyPVPWeekCoin:
+                    ProtoWriter.WriteInt32(423, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_GS2C_BroadCastPvpWeekSweepInfo:
+                    ProtoWriter.WriteInt32(424, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPCupInfo:
+                    ProtoWriter.WriteInt32(430, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPCupInfo:
+                    ProtoWriter.WriteInt32(431, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_C2GS_QueryCupScoreRank:
+                    ProtoWriter.WriteInt32(432, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_GS2C_QueryCupScoreRank:
+                    ProtoWriter.WriteInt32(433, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPHeroDefence:
+                    ProtoWriter.WriteInt32(434, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPHeroDefence:
+                    ProtoWriter.WriteInt32(435, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_C2GS_UpdatePVPHeroDefence:
+                    ProtoWriter.WriteInt32(436, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_GS2C_UpdatePVPHeroDefence:
+                    ProtoWriter.WriteInt32(437, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_GS2C_BroadCastPVPHeroInfo:
+                    ProtoWriter.WriteInt32(438, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPCupWinStreakBestList:
+                    ProtoWriter.WriteInt32(439, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPCupWinStreakBestList:
+                    ProtoWriter.WriteInt32(440, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPCupWinStreakWeekList:
+                    ProtoWriter.WriteInt32(441, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPCupWinStreakWeekList:
+                    ProtoWriter.WriteInt32(442, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPWinCountList:
+                    ProtoWriter.WriteInt32(443, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPWinCountList:
+                    ProtoWriter.WriteInt32(444, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPPlayerTags:
+                    ProtoWriter.WriteInt32(445, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPPlayerTags:
+                    ProtoWriter.WriteInt32(446, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_GS2C_BroadCastPvpCupRankInfo:
+                    ProtoWriter.WriteInt32(447, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_C2GS_Wordtest:
+                    ProtoWriter.WriteInt32(980, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_GS2C_Wordtest:
+                    ProtoWriter.WriteInt32(981, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_GS2C_BroadCastTest:
+                    ProtoWriter.WriteInt32(982, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_C2GS_GetNoBinaryTestLog:
+                    ProtoWriter.WriteInt32(998, dest);
+                    break;
+                case global::Command.Main.MessageCommandCode.MSG_GS2C_GetNoBinaryTestLog:
+                    ProtoWriter.WriteInt32(999, dest);
+                    break;
+                case (global::Command.Main.MessageCommandCode)300:
+                    ProtoWriter.WriteInt32(300, dest);
+                    break;
+                case (global::Command.Main.MessageCommandCode)301:
+                    ProtoWriter.WriteInt32(301, dest);
+                    break;
+                case (global::Command.Main.MessageCommandCode)302:
+                    ProtoWriter.WriteInt32(302, dest);
+                    break;
+                case (global::Command.Main.MessageCommandCode)303:
+                    ProtoWriter.WriteInt32(303, dest);
+                    break;
+                // An enum value outside the list, for example one cast from an arbitrary int,
+                // raises an exception instead of being written as a number that Read would reject.
+                default:
+                    ProtoWriter.ThrowEnumException(dest, instance.cmdCode);
+                    break;
+            }
+        }
+
+        // groupIndex and gemIndex are always written, even when they are zero. The reader
+        // therefore always sees fields 2 and 3 from this writer. A zero takes one byte as a
+        // varint, but a negative int32 varint takes ten bytes.
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteInt32(instance.groupIndex, dest);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteInt32(instance.gemIndex, dest);
+        // Extension data is written last. Unknown fields captured by Read are re-emitted after the
+        // known fields.
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    /// <summary>
+    /// Reads a C2GSGemOpenLockReq. It follows the same rules as the C2GSEquipGemReq reader above,
+    /// except that only fields 1 to 3 are known. Any field 4 or higher goes to extension data.
+    /// </summary>
+    private static global::Command.Main.C2GSGemOpenLockReq Read(global::Command.Main.C2GSGemOpenLockReq instance, ProtoReader source) {
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            global::Command.Main.MessageCommandCode commandCode = default(global::Command.Main.MessageCommandCode);
+            switch (fieldNumber) {
+                case 1:
+                    if (instance == null) {
+                        global::Command.Main.C2GSGemOpenLockReq created = new global::Command.Main.C2GSGemOpenLockReq();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
+                    }
+                    // This uses the same wire-number table as the Write method above. Any change
+                    // to the accepted set must be made in both places.
+                    int enumValue = source.ReadInt32();
+                    switch (enumValue) {
+                        case 100:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_Ping;
+                            break;
+                        case 101:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_Ping;
+                            break;
+                        case 102:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_Beat;
+                            break;
+                        case 103:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_Beat;
+                            break;
+                        case 104:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_DelaySessionEnd;
+                            break;
+                        case 200:
+                            commandCode = (global::Command.Main.MessageCommandCode)200;
+                            break;
+                        case 201:
+                            commandCode = (global::Command.Main.MessageCommandCode)201;
+                            break;
+                        case 202:
+                            commandCode = (global::Command.Main.MessageCommandCode)202;
+                            break;
+                        case 203:
+                            commandCode = (global::Command.Main.MessageCommandCode)203;
+                            break;
+                        case 204:
+                            commandCode = (global::Command.Main.MessageCommandCode)204;
+                            break;
+                        case 205:
+                            commandCode = (global::Command.Main.MessageCommandCode)205;
+                            break;
+                        case 400:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_QueryPVPWeekScore;
+                            break;
+                        case 401:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_QueryPVPWeekScore;
+                            break;
+                        case 402:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_QueryPVPWeekRank;
+                            break;
+                        case 403:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_QueryPVPWeekRank;
+                            break;
+                        case 404:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_QueryPVPWeekAward;
+                            break;
+                        case 405:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_QueryPVPWeekAward;
+                            break;
+                        case 420:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_BuyPVPWeekCost;
+                            break;
+                        case 421:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_BuyPVPWeekCost;
+                            break;
+                        case 422:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_BuyPVPWeekCoin;
+                            break;
+                        case 423:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_BuyPVPWeekCoin;
+                            break;
+                        case 424:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_BroadCastPvpWeekSweepInfo;
+                            break;
+                        case 430:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPCupInfo;
+                            break;
+                        case 431:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPCupInfo;
+                            break;
+                        case 432:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_QueryCupScoreRank;
+                            break;
+                        case 433:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_QueryCupScoreRank;
+                            break;
+                        case 434:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPHeroDefence;
+                            break;
+                        case 435:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPHeroDefence;
+                            break;
+                        case 436:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_UpdatePVPHeroDefence;
+                            break;
+                        case 437:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_UpdatePVPHeroDefence;
+                            break;
+                        case 438:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_BroadCastPVPHeroInfo;
+                            break;
+                        case 439:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPCupWinStreakBestList;
+                            break;
+                        case 440:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPCupWinStreakBestList;
+                            break;
+                        case 441:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPCupWinStreakWeekList;
+                            break;
+                        case 442:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPCupWinStreakWeekList;
+                            break;
+                        case 443:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPWinCountList;
+                            break;
+                        case 444:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPWinCountList;
+                            break;
+                        case 445:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPPlayerTags;
+                            break;
+                        case 446:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPPlayerTags;
+                            break;
+                        case 447:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_BroadCastPvpCupRankInfo;
+                            break;
+                        case 980:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_Wordtest;
+                            break;
+                        case 981:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_Wordtest;
+                            break;
+                        case 982:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_BroadCastTest;
+                            break;
+                        case 998:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetNoBinaryTestLog;
+                            break;
+                        case 999:
+                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetNoBinaryTestLog;
+                            break;
+                        case 300:
+                            commandCode = (global::Command.Main.MessageCommandCode)300;
+                            break;
+                        case 301:
+                            commandCode = (global::Command.Main.MessageCommandCode)301;
+                            break;
+                        case 302:
+                            commandCode = (global::Command.Main.MessageCommandCode)302;
+                            break;
+                        case 303:
+                            commandCode = (global::Command.Main.MessageCommandCode)303;
+                            break;
+                        // Unknown command numbers make ThrowEnumException raise an exception, so
+                        // the message is rejected.
+                        default:
+                            source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), enumValue);
+                            break;
+                    }
+
+                    global::Command.Main.MessageCommandCode? cmdCode = commandCode;
+                    instance.cmdCode = cmdCode;
+                    // Setting the flag here keeps a read-then-write round trip emitting field 1
+                    // again.
+                    instance.cmdCodeSpecified = true;
+                    break;
+                case 2:
+                    if (instance == null) {
+                        global::Command.Main.C2GSGemOpenLockReq created = new global::Command.Main.C2GSGemOpenLockReq();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
+                    }
+                    instance.groupIndex = source.ReadInt32();
+                    break;
+                case 3:
+                    if (instance == null) {
+                        global::Command.Main.C2GSGemOpenLockReq created = new global::Command.Main.C2GSGemOpenLockReq();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
+                    }
+                    instance.gemIndex = source.ReadInt32();
+                    break;
+                // Unknown fields are preserved as extension data, and Write appends them again at
+                // the end.
+                default:
+                    if (instance == null) {
+                        global::Command.Main.C2GSGemOpenLockReq created = new global::Command.Main.C2GSGemOpenLockReq();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        // Even empty input returns a non-null instance that is registered with the reader.
+        if (instance == null) {
+            global::Command.Main.C2GSGemOpenLockReq created = new global::Command.Main.C2GSGemOpenLockReq();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
+        }
+
+        return instance;
+    }
+}

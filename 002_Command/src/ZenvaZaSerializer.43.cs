@@ -1,0 +1,679 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+
+public sealed partial class ZenvaZaSerializer : TypeModel 
+{
+	private static void Write(Command.Main.C2GSGemUpgradeReq obj, ProtoWriter writer) 
+	{
+		// Only the exact type is accepted, so a subclass of C2GSGemUpgradeReq throws here and is
+		// never written as its base type.
+		if ((object) (((object) obj).GetType()) != (object) (typeof(Command.Main.C2GSGemUpgradeReq))) 
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.C2GSGemUpgradeReq), ((object) obj).GetType());
+		}
+		
+		// A field goes on the wire only when its Specified flag is set and the nullable also has a
+		// value. Either one alone leaves the field out.
+		if (obj.cmdCodeSpecified)
+		{
+			System.Nullable<Command.Main.MessageCommandCode> val1 = obj.cmdCode;
+			if (val1.HasValue)
+			{
+				// The enum is converted to int so it can be matched against each member's numeric
+				// value below.
+				int value = (int) val1.GetValueOrDefault();
+				// The header is written before the value is checked. An unknown code therefore
+				// throws after the header is already in the output, so the writer's buffer must
+				// not be used after that exception.
+				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				switch (value)
+				{
+					// Each case writes a literal wire number, while Read matches on the enum
+					// member's own int value. A code round-trips only while the member's value
+					// equals the number written here, so change both tables together with the
+					// enum.
+					case (int) Command.Main.MessageCommandCode.CG_GATE_CONNECT:
+						// Tag 1 with varint wire type gives the header byte 0x08. 100 fits in one
+						// varint byte, while 200 and above take two, e.g. 200 becomes 0xC8 0x01.
+						ProtoWriter.WriteInt32(100, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.CG_GATE_TICK:
+						ProtoWriter.WriteInt32(101, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_GATE_TICK_RET:
+						ProtoWriter.WriteInt32(102, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_RELOGIN_BY_OTHER:
+						ProtoWriter.WriteInt32(103, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_ENTITY_RESYNC:
+						ProtoWriter.WriteInt32(104, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.CG_LOGIN:
+						ProtoWriter.WriteInt32(200, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_LOGIN_RET:
+						ProtoWriter.WriteInt32(201, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.CG_ENTER_WORLD:
+						ProtoWriter.WriteInt32(202, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_ENTER_WORLD_RET:
+						ProtoWriter.WriteInt32(203, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.CG_ENTITY_MOVE:
+						ProtoWriter.WriteInt32(204, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_ENTITY_MOVE:
+						ProtoWriter.WriteInt32(205, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.CG_CHAR_DEBUG:
+						ProtoWriter.WriteInt32(400, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_CHAT:
+						ProtoWriter.WriteInt32(401, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.CG_CHAR_CREATE:
+						ProtoWriter.WriteInt32(402, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_CHAR_CREATE_RET:
+						ProtoWriter.WriteInt32(403, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.CG_CHAR_INPUT_KEY:
+						ProtoWriter.WriteInt32(404, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_LOGIC_WORLD_ACK_PLAN_RIGHT:
+						ProtoWriter.WriteInt32(405, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.CG_PING_REQ:
+						ProtoWriter.WriteInt32(420, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_PING_RSP:
+						ProtoWriter.WriteInt32(421, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.CG_CHAT_REQ:
+						ProtoWriter.WriteInt32(422, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_CHAT_RSP:
+						ProtoWriter.WriteInt32(423, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_CHAT_PUSH_RSP:
+						ProtoWriter.WriteInt32(424, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.CG_AOI_ASYNC_REQ:
+						ProtoWriter.WriteInt32(430, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_AOI_ASYNC_RSP:
+						ProtoWriter.WriteInt32(431, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.CG_MOVE_REQ:
+						ProtoWriter.WriteInt32(432, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_MOVE_RSP:
+						ProtoWriter.WriteInt32(433, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_MOVE_PUSH_RSP:
+						ProtoWriter.WriteInt32(434, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.CG_SPELL_CAST_REQ:
+						ProtoWriter.WriteInt32(435, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_SPELL_CAST_RSP:
+						ProtoWriter.WriteInt32(436, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_SPELL_CAST_PUSH_RSP:
+						ProtoWriter.WriteInt32(437, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.CG_SPELL_INTERRUPT_REQ:
+						ProtoWriter.WriteInt32(438, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_SPELL_INTERRUPT_RSP:
+						ProtoWriter.WriteInt32(439, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_SPELL_INTERRUPT_PUSH_RSP:
+						ProtoWriter.WriteInt32(440, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_EFFECT_PUSH_RSP:
+						ProtoWriter.WriteInt32(441, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_EFFECT_EXPOSE_PUSH_RSP:
+						ProtoWriter.WriteInt32(442, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.CG_SPLINE_END_REQ:
+						ProtoWriter.WriteInt32(443, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_FSM_ACTIVE_STATE_RSP:
+						ProtoWriter.WriteInt32(444, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_FOLLOW_EFFECT_RSP:
+						ProtoWriter.WriteInt32(445, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_FOLLOW_EFFECT_PUSH_RSP:
+						ProtoWriter.WriteInt32(446, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_PROP_IMMUNITY_RSP:
+						ProtoWriter.WriteInt32(447, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.CG_SYNDATA_SERVICE_PROP:
+						ProtoWriter.WriteInt32(980, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.CG_SYNDATA_CHAR_PROP:
+						ProtoWriter.WriteInt32(981, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.CG_SYNDATA_FIGHT_UNIT_PROP:
+						ProtoWriter.WriteInt32(982, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.CG_GMTOOL_CMD_REQ:
+						ProtoWriter.WriteInt32(998, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_GMTOOL_CMD_RSP:
+						ProtoWriter.WriteInt32(999, writer);
+						break;
+					// These cases sit after 999 but carry smaller wire numbers. Case order does
+					// not matter, since each case matches a single value.
+					case (int) Command.Main.MessageCommandCode.CG_CREATURE_INFO_REQ:
+						ProtoWriter.WriteInt32(300, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_CREATURE_INFO_RSP:
+						ProtoWriter.WriteInt32(301, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.CG_CREATURE_ATTRI_REQ:
+						ProtoWriter.WriteInt32(302, writer);
+						break;
+					case (int) Command.Main.MessageCommandCode.GC_CREATURE_ATTRI_RSP:
+						ProtoWriter.WriteInt32(303, writer);
+						break;
+					// Any value without a case throws, including a value cast into the enum from
+					// an int outside the list. Nothing further of this message is written after
+					// that.
+					default:
+						ProtoWriter.ThrowEnumException(writer, val1.GetValueOrDefault());
+						break;
+				}
+			}
+		}
+		
+		// A negative int32 is written as a ten-byte varint, so -1 here costs ten bytes while 0 to
+		// 127 cost one.
+		if (obj.groupIndexSpecified)
+		{
+			System.Nullable<System.Int32> val2 = obj.groupIndex;
+			if (val2.HasValue)
+			{
+				int num = val2.GetValueOrDefault();
+				// Field numbers 1 to 4 must match Read's switch cases exactly. Renumbering one
+				// side alone moves the value into extension data on the other side.
+				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteInt32(num, writer);
+			}
+		}
+		
+		if (obj.gemIndexSpecified)
+		{
+			System.Nullable<System.Int32> val3 = obj.gemIndex;
+			if (val3.HasValue)
+			{
+				int num = val3.GetValueOrDefault();
+				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteInt32(num, writer);
+			}
+		}
+		
+		if (obj.gemIdSpecified)
+		{
+			System.Nullable<System.Int32> val4 = obj.gemId;
+			if (val4.HasValue)
+			{
+				int num = val4.GetValueOrDefault();
+				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteInt32(num, writer);
+			}
+		}
+		// Unknown fields captured by Read are re-emitted after the known ones, so a message from a
+		// newer sender keeps its extra fields when passed on.
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+	
+	/// <summary>
+	/// obj may be null, in which case an instance is created only when the first field arrives, or
+	/// at the end if none does. The caller always gets a non-null object back.
+	/// </summary>
+	private static Command.Main.C2GSGemUpgradeReq Read(Command.Main.C2GSGemUpgradeReq obj, ProtoReader reader)
+	{
+		int num;
+		// A field header of 0 means the end of the message or group, so the loop reads fields
+		// until the input is used up.
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			// Fields are accepted in any order. A repeated field number overwrites the earlier
+			// value, so the last one read wins.
+			switch (num)
+			{
+				case 1:
+					if (obj == null)
+					{
+						// Every case repeats this lazy creation because any field may be the first
+						// one read.
+						obj = new Command.Main.C2GSGemUpgradeReq();
+						// The new object is registered with the reader right away, before its
+						// fields are filled, as protobuf-net's reference tracking expects.
+						ProtoReader.NoteObject(obj, reader);
+					}
+					Command.Main.MessageCommandCode val1;
+					// The raw int is read first so that an unknown code can be reported with its
+					// actual value.
+					int enumValue = reader.ReadInt32();
+					switch (enumValue)
+					{
+						case (int) Command.Main.MessageCommandCode.CG_GATE_CONNECT:
+							val1 = Command.Main.MessageCommandCode.CG_GATE_CONNECT;
+							break;
+						case (int) Command.Main.MessageCommandCode.CG_GATE_TICK:
+							val1 = Command.Main.MessageCommandCode.CG_GATE_TICK;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_GATE_TICK_RET:
+							val1 = Command.Main.MessageCommandCode.GC_GATE_TICK_RET;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_RELOGIN_BY_OTHER:
+							val1 = Command.Main.MessageCommandCode.GC_RELOGIN_BY_OTHER;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_ENTITY_RESYNC:
+							val1 = Command.Main.MessageCommandCode.GC_ENTITY_RESYNC;
+							break;
+						case (int) Command.Main.MessageCommandCode.CG_LOGIN:
+							val1 = Command.Main.MessageCommandCode.CG_LOGIN;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_LOGIN_RET:
+							val1 = Command.Main.MessageCommandCode.GC_LOGIN_RET;
+							break;
+						case (int) Command.Main.MessageCommandCode.CG_ENTER_WORLD:
+							val1 = Command.Main.MessageCommandCode.CG_ENTER_WORLD;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_ENTER_WORLD_RET:
+							val1 = Command.Main.MessageCommandCode.GC_ENTER_WORLD_RET;
+							break;
+						case (int) Command.Main.MessageCommandCode.CG_ENTITY_MOVE:
+							val1 = Command.Main.MessageCommandCode.CG_ENTITY_MOVE;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_ENTITY_MOVE:
+							val1 = Command.Main.MessageCommandCode.GC_ENTITY_MOVE;
+							break;
+						case (int) Command.Main.MessageCommandCode.CG_CHAR_DEBUG:
+							val1 = Command.Main.MessageCommandCode.CG_CHAR_DEBUG;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_CHAT:
+							val1 = Command.Main.MessageCommandCode.GC_CHAT;
+							break;
+						case (int) Command.Main.MessageCommandCode.CG_CHAR_CREATE:
+							val1 = Command.Main.MessageCommandCode.CG_CHAR_CREATE;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_CHAR_CREATE_RET:
+							val1 = Command.Main.MessageCommandCode.GC_CHAR_CREATE_RET;
+							break;
+						case (int) Command.Main.MessageCommandCode.CG_CHAR_INPUT_KEY:
+							val1 = Command.Main.MessageCommandCode.CG_CHAR_INPUT_KEY;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_LOGIC_WORLD_ACK_PLAN_RIGHT:
+							val1 = Command.Main.MessageCommandCode.GC_LOGIC_WORLD_ACK_PLAN_RIGHT;
+							break;
+						case (int) Command.Main.MessageCommandCode.CG_PING_REQ:
+							val1 = Command.Main.MessageCommandCode.CG_PING_REQ;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_PING_RSP:
+							val1 = Command.Main.MessageCommandCode.GC_PING_RSP;
+							break;
+						case (int) Command.Main.MessageCommandCode.CG_CHAT_REQ:
+							val1 = Command.Main.MessageCommandCode.CG_CHAT_REQ;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_CHAT_RSP:
+							val1 = Command.Main.MessageCommandCode.GC_CHAT_RSP;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_CHAT_PUSH_RSP:
+							val1 = Command.Main.MessageCommandCode.GC_CHAT_PUSH_RSP;
+							break;
+						case (int) Command.Main.MessageCommandCode.CG_AOI_ASYNC_REQ:
+							val1 = Command.Main.MessageCommandCode.CG_AOI_ASYNC_REQ;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_AOI_ASYNC_RSP:
+							val1 = Command.Main.MessageCommandCode.GC_AOI_ASYNC_RSP;
+							break;
+						case (int) Command.Main.MessageCommandCode.CG_MOVE_REQ:
+							val1 = Command.Main.MessageCommandCode.CG_MOVE_REQ;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_MOVE_RSP:
+							val1 = Command.Main.MessageCommandCode.GC_MOVE_RSP;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_MOVE_PUSH_RSP:
+							val1 = Command.Main.MessageCommandCode.GC_MOVE_PUSH_RSP;
+							break;
+						case (int) Command.Main.MessageCommandCode.CG_SPELL_CAST_REQ:
+							val1 = Command.Main.MessageCommandCode.CG_SPELL_CAST_REQ;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_SPELL_CAST_RSP:
+							val1 = Command.Main.MessageCommandCode.GC_SPELL_CAST_RSP;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_SPELL_CAST_PUSH_RSP:
+							val1 = Command.Main.MessageCommandCode.GC_SPELL_CAST_PUSH_RSP;
+							break;
+						case (int) Command.Main.MessageCommandCode.CG_SPELL_INTERRUPT_REQ:
+							val1 = Command.Main.MessageCommandCode.CG_SPELL_INTERRUPT_REQ;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_SPELL_INTERRUPT_RSP:
+							val1 = Command.Main.MessageCommandCode.GC_SPELL_INTERRUPT_RSP;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_SPELL_INTERRUPT_PUSH_RSP:
+							val1 = Command.Main.MessageCommandCode.GC_SPELL_INTERRUPT_PUSH_RSP;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_EFFECT_PUSH_RSP:
+							val1 = Command.Main.MessageCommandCode.GC_EFFECT_PUSH_RSP;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_EFFECT_EXPOSE_PUSH_RSP:
+							val1 = Command.Main.MessageCommandCode.GC_EFFECT_EXPOSE_PUSH_RSP;
+							break;
+						case (int) Command.Main.MessageCommandCode.CG_SPLINE_END_REQ:
+							val1 = Command.Main.MessageCommandCode.CG_SPLINE_END_REQ;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_FSM_ACTIVE_STATE_RSP:
+							val1 = Command.Main.MessageCommandCode.GC_FSM_ACTIVE_STATE_RSP;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_FOLLOW_EFFECT_RSP:
+							val1 = Command.Main.MessageCommandCode.GC_FOLLOW_EFFECT_RSP;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_FOLLOW_EFFECT_PUSH_RSP:
+							val1 = Command.Main.MessageCommandCode.GC_FOLLOW_EFFECT_PUSH_RSP;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_PROP_IMMUNITY_RSP:
+							val1 = Command.Main.MessageCommandCode.GC_PROP_IMMUNITY_RSP;
+							break;
+						case (int) Command.Main.MessageCommandCode.CG_SYNDATA_SERVICE_PROP:
+							val1 = Command.Main.MessageCommandCode.CG_SYNDATA_SERVICE_PROP;
+							break;
+						case (int) Command.Main.MessageCommandCode.CG_SYNDATA_CHAR_PROP:
+							val1 = Command.Main.MessageCommandCode.CG_SYNDATA_CHAR_PROP;
+							break;
+						case (int) Command.Main.MessageCommandCode.CG_SYNDATA_FIGHT_UNIT_PROP:
+							val1 = Command.Main.MessageCommandCode.CG_SYNDATA_FIGHT_UNIT_PROP;
+							break;
+						case (int) Command.Main.MessageCommandCode.CG_GMTOOL_CMD_REQ:
+							val1 = Command.Main.MessageCommandCode.CG_GMTOOL_CMD_REQ;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_GMTOOL_CMD_RSP:
+							val1 = Command.Main.MessageCommandCode.GC_GMTOOL_CMD_RSP;
+							break;
+						case (int) Command.Main.MessageCommandCode.CG_CREATURE_INFO_REQ:
+							val1 = Command.Main.MessageCommandCode.CG_CREATURE_INFO_REQ;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_CREATURE_INFO_RSP:
+							val1 = Command.Main.MessageCommandCode.GC_CREATURE_INFO_RSP;
+							break;
+						case (int) Command.Main.MessageCommandCode.CG_CREATURE_ATTRI_REQ:
+							val1 = Command.Main.MessageCommandCode.CG_CREATURE_ATTRI_REQ;
+							break;
+						case (int) Command.Main.MessageCommandCode.GC_CREATURE_ATTRI_RSP:
+							val1 = Command.Main.MessageCommandCode.GC_CREATURE_ATTRI_RSP;
+							break;
+						default:
+							// The exception reports the unknown number. The default assignment
+							// after it only satisfies definite assignment and is not reached when
+							// the throw happens.
+							reader.ThrowEnumException(typeof(Command.Main.MessageCommandCode), enumValue);
+							val1 = default(Command.Main.MessageCommandCode);
+							break;
+					}
+					
+					System.Nullable<Command.Main.MessageCommandCode> val11 = new System.Nullable<Command.Main.MessageCommandCode>(val1);
+					obj.cmdCode = val11;
+					// The flag is set even when the value read is 0, so a field present on the
+					// wire stays marked as present and is written again on the next Write.
+					obj.cmdCodeSpecified = true;
+					break;
+				case 2:
+					if (obj == null)
+					{
+						obj = new Command.Main.C2GSGemUpgradeReq();
+						ProtoReader.NoteObject(obj, reader);
+					}
+					// Varint values wider than 32 bits are narrowed by ReadInt32. Every value
+					// Write produces fits, since it writes int32.
+					System.Nullable<System.Int32> val2 = new System.Nullable<System.Int32>(reader.ReadInt32());
+					obj.groupIndex = val2;
+					obj.groupIndexSpecified = true;
+					break;
+				case 3:
+					if (obj == null)
+					{
+						obj = new Command.Main.C2GSGemUpgradeReq();
+						ProtoReader.NoteObject(obj, reader);
+					}
+					System.Nullable<System.Int32> val3 = new System.Nullable<System.Int32>(reader.ReadInt32());
+					obj.gemIndex = val3;
+					obj.gemIndexSpecified = true;
+					break;
+				case 4:
+					if (obj == null)
+					{
+						obj = new Command.Main.C2GSGemUpgradeReq();
+						ProtoReader.NoteObject(obj, reader);
+					}
+					System.Nullable<System.Int32> val4 = new System.Nullable<System.Int32>(reader.ReadInt32());
+					obj.gemId = val4;
+					obj.gemIdSpecified = true;
+					break;
+				// Field numbers outside 1 to 4 are kept as extension data rather than dropped, so
+				// Write can emit them again.
+				default:
+					if (obj == null)
+					{
+						obj = new Command.Main.C2GSGemUpgradeReq();
+						ProtoReader.NoteObject(obj, reader);
+					}
+					reader.AppendExtensionData(obj);
+					break;
+			}
+		}
+		// An empty input reaches this point with obj still null. The result is a fresh object with
+		// every Specified flag false.
+		if (obj == null)
+		{
+			obj = new Command.Main.C2GSGemUpgradeReq();
+			ProtoReader.NoteObject(obj, reader);
+		}
+		return obj;
+	}
+	
+	private static void Write(Command.Main.C2GSGMMessageReq obj, ProtoWriter writer) 
+	{
+		// As in the gem request, only the exact type is accepted and subclasses throw.
+		if ((object) (((object) obj).GetType()) != (object) (typeof(Command.Main.C2GSGMMessageReq))) 
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.C2GSGMMessageReq), ((object) obj).GetType());
+		}
+		
+		{
+			// cmdCode is not nullable and has no Specified flag, so field 1 is always written. If
+			// it was never set it holds the enum's default, and that default throws unless it
+			// equals one of the listed codes.
+			Command.Main.MessageCommandCode val = obj.cmdCode;
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			// This table is a copy of the one in the gem request's Write. The two must stay
+			// identical to the enum and to each other.
+			switch ((int) val)
+			{
+				case (int) Command.Main.MessageCommandCode.CG_GATE_CONNECT:
+					ProtoWriter.WriteInt32(100, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.CG_GATE_TICK:
+					ProtoWriter.WriteInt32(101, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_GATE_TICK_RET:
+					ProtoWriter.WriteInt32(102, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_RELOGIN_BY_OTHER:
+					ProtoWriter.WriteInt32(103, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_ENTITY_RESYNC:
+					ProtoWriter.WriteInt32(104, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.CG_LOGIN:
+					ProtoWriter.WriteInt32(200, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_LOGIN_RET:
+					ProtoWriter.WriteInt32(201, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.CG_ENTER_WORLD:
+					ProtoWriter.WriteInt32(202, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_ENTER_WORLD_RET:
+					ProtoWriter.WriteInt32(203, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.CG_ENTITY_MOVE:
+					ProtoWriter.WriteInt32(204, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_ENTITY_MOVE:
+					ProtoWriter.WriteInt32(205, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.CG_CHAR_DEBUG:
+					ProtoWriter.WriteInt32(400, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_CHAT:
+					ProtoWriter.WriteInt32(401, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.CG_CHAR_CREATE:
+					ProtoWriter.WriteInt32(402, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_CHAR_CREATE_RET:
+					ProtoWriter.WriteInt32(403, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.CG_CHAR_INPUT_KEY:
+					ProtoWriter.WriteInt32(404, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_LOGIC_WORLD_ACK_PLAN_RIGHT:
+					ProtoWriter.WriteInt32(405, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.CG_PING_REQ:
+					ProtoWriter.WriteInt32(420, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_PING_RSP:
+					ProtoWriter.WriteInt32(421, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.CG_CHAT_REQ:
+					ProtoWriter.WriteInt32(422, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_CHAT_RSP:
+					ProtoWriter.WriteInt32(423, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_CHAT_PUSH_RSP:
+					ProtoWriter.WriteInt32(424, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.CG_AOI_ASYNC_REQ:
+					ProtoWriter.WriteInt32(430, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_AOI_ASYNC_RSP:
+					ProtoWriter.WriteInt32(431, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.CG_MOVE_REQ:
+					ProtoWriter.WriteInt32(432, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_MOVE_RSP:
+					ProtoWriter.WriteInt32(433, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_MOVE_PUSH_RSP:
+					ProtoWriter.WriteInt32(434, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.CG_SPELL_CAST_REQ:
+					ProtoWriter.WriteInt32(435, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_SPELL_CAST_RSP:
+					ProtoWriter.WriteInt32(436, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_SPELL_CAST_PUSH_RSP:
+					ProtoWriter.WriteInt32(437, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.CG_SPELL_INTERRUPT_REQ:
+					ProtoWriter.WriteInt32(438, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_SPELL_INTERRUPT_RSP:
+					ProtoWriter.WriteInt32(439, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_SPELL_INTERRUPT_PUSH_RSP:
+					ProtoWriter.WriteInt32(440, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_EFFECT_PUSH_RSP:
+					ProtoWriter.WriteInt32(441, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_EFFECT_EXPOSE_PUSH_RSP:
+					ProtoWriter.WriteInt32(442, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.CG_SPLINE_END_REQ:
+					ProtoWriter.WriteInt32(443, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_FSM_ACTIVE_STATE_RSP:
+					ProtoWriter.WriteInt32(444, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_FOLLOW_EFFECT_RSP:
+					ProtoWriter.WriteInt32(445, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_FOLLOW_EFFECT_PUSH_RSP:
+					ProtoWriter.WriteInt32(446, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_PROP_IMMUNITY_RSP:
+					ProtoWriter.WriteInt32(447, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.CG_SYNDATA_SERVICE_PROP:
+					ProtoWriter.WriteInt32(980, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.CG_SYNDATA_CHAR_PROP:
+					ProtoWriter.WriteInt32(981, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.CG_SYNDATA_FIGHT_UNIT_PROP:
+					ProtoWriter.WriteInt32(982, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.CG_GMTOOL_CMD_REQ:
+					ProtoWriter.WriteInt32(998, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_GMTOOL_CMD_RSP:
+					ProtoWriter.WriteInt32(999, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.CG_CREATURE_INFO_REQ:
+					ProtoWriter.WriteInt32(300, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_CREATURE_INFO_RSP:
+					ProtoWriter.WriteInt32(301, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.CG_CREATURE_ATTRI_REQ:
+					ProtoWriter.WriteInt32(302, writer);
+					break;
+				case (int) Command.Main.MessageCommandCode.GC_CREATURE_ATTRI_RSP:
+					ProtoWriter.WriteInt32(303, writer);
+					break;
+				// Unknown codes throw here after the field header has been written, just as in the
+				// gem request.
+				default:
+					ProtoWriter.ThrowEnumException(writer, val);
+					break;
+			}
+		}
+		
+		{
+			System.Collections.Generic.List<string> val = obj.gmMessages;
+			
+			// Both a null list and an empty list write nothing for field 2, so the reader cannot
+			// tell the two apart.
+			if (val != null)
+			{
+				// Each string becomes its own field-2 entry with a length prefix. Strings are
+				// never packed, so list order is the only order kept on the wire.
+				foreach (string value in val)
+				{
+					ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+					ProtoWriter.WriteString(value, writer);
+				}
+			}
+		}
+		// Extension data goes last, after the command code and the message lines.
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+}

@@ -1,0 +1,614 @@
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Reads a C2GSGMMessageReq from a protobuf stream. If obj is null, a new instance is created
+    /// the first time any field is seen, or at the end if the stream has no fields, so the return
+    /// value is never null. If obj is passed in, fields found in the stream are merged into it.
+    /// </summary>
+    private static Command.Main.C2GSGMMessageReq Read(Command.Main.C2GSGMMessageReq obj, ProtoBuf.ProtoReader source)
+    { // Read<C2GSGMMessageReq>
+        Command.Main.MessageCommandCode tmp0 = default(Command.Main.MessageCommandCode); int fieldNumber;
+        // ReadFieldHeader returns 0 at the end of the message or sub-message, so the loop ends
+        // there. Fields may arrive in any order, and a repeated scalar field overwrites the
+        // earlier value.
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    // Every case creates the object before touching it. NoteObject registers it
+                    // with the reader so references to the object under construction resolve to
+                    // this same instance.
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.C2GSGMMessageReq(), source);
+                    // The command code is read as a plain varint int32, with no zigzag encoding.
+                    // It must match the way the Write methods emit it with WriteInt32.
+                    int enumValue = source.ReadInt32();
+                    // Only the listed codes are accepted: 100-104, 200-205, 300-303, 400-405,
+                    // 420-424, 430-447, 980-982, 998 and 999. Any other value, including 0 (the
+                    // default of a fresh enum), throws instead of being stored. A code added to
+                    // MessageCommandCode has to be added here and in every matching Write switch,
+                    // or messages carrying it fail to round-trip.
+                    switch (enumValue)
+                    {
+                        case 100:
+                            tmp0 = (Command.Main.MessageCommandCode)100;
+                            break;
+                        case 101:
+                            tmp0 = (Command.Main.MessageCommandCode)101;
+                            break;
+                        case 102:
+                            tmp0 = (Command.Main.MessageCommandCode)102;
+                            break;
+                        case 103:
+                            tmp0 = (Command.Main.MessageCommandCode)103;
+                            break;
+                        case 104:
+                            tmp0 = (Command.Main.MessageCommandCode)104;
+                            break;
+                        case 200:
+                            tmp0 = (Command.Main.MessageCommandCode)200;
+                            break;
+                        case 201:
+                            tmp0 = (Command.Main.MessageCommandCode)201;
+                            break;
+                        case 202:
+                            tmp0 = (Command.Main.MessageCommandCode)202;
+                            break;
+                        case 203:
+                            tmp0 = (Command.Main.MessageCommandCode)203;
+                            break;
+                        case 204:
+                            tmp0 = (Command.Main.MessageCommandCode)204;
+                            break;
+                        case 205:
+                            tmp0 = (Command.Main.MessageCommandCode)205;
+                            break;
+                        case 400:
+                            tmp0 = (Command.Main.MessageCommandCode)400;
+                            break;
+                        case 401:
+                            tmp0 = (Command.Main.MessageCommandCode)401;
+                            break;
+                        case 402:
+                            tmp0 = (Command.Main.MessageCommandCode)402;
+                            break;
+                        case 403:
+                            tmp0 = (Command.Main.MessageCommandCode)403;
+                            break;
+                        case 404:
+                            tmp0 = (Command.Main.MessageCommandCode)404;
+                            break;
+                        case 405:
+                            tmp0 = (Command.Main.MessageCommandCode)405;
+                            break;
+                        case 420:
+                            tmp0 = (Command.Main.MessageCommandCode)420;
+                            break;
+                        case 421:
+                            tmp0 = (Command.Main.MessageCommandCode)421;
+                            break;
+                        case 422:
+                            tmp0 = (Command.Main.MessageCommandCode)422;
+                            break;
+                        case 423:
+                            tmp0 = (Command.Main.MessageCommandCode)423;
+                            break;
+                        case 424:
+                            tmp0 = (Command.Main.MessageCommandCode)424;
+                            break;
+                        case 430:
+                            tmp0 = (Command.Main.MessageCommandCode)430;
+                            break;
+                        case 431:
+                            tmp0 = (Command.Main.MessageCommandCode)431;
+                            break;
+                        case 432:
+                            tmp0 = (Command.Main.MessageCommandCode)432;
+                            break;
+                        case 433:
+                            tmp0 = (Command.Main.MessageCommandCode)433;
+                            break;
+                        case 434:
+                            tmp0 = (Command.Main.MessageCommandCode)434;
+                            break;
+                        case 435:
+                            tmp0 = (Command.Main.MessageCommandCode)435;
+                            break;
+                        case 436:
+                            tmp0 = (Command.Main.MessageCommandCode)436;
+                            break;
+                        case 437:
+                            tmp0 = (Command.Main.MessageCommandCode)437;
+                            break;
+                        case 438:
+                            tmp0 = (Command.Main.MessageCommandCode)438;
+                            break;
+                        case 439:
+                            tmp0 = (Command.Main.MessageCommandCode)439;
+                            break;
+                        case 440:
+                            tmp0 = (Command.Main.MessageCommandCode)440;
+                            break;
+                        case 441:
+                            tmp0 = (Command.Main.MessageCommandCode)441;
+                            break;
+                        case 442:
+                            tmp0 = (Command.Main.MessageCommandCode)442;
+                            break;
+                        case 443:
+                            tmp0 = (Command.Main.MessageCommandCode)443;
+                            break;
+                        case 444:
+                            tmp0 = (Command.Main.MessageCommandCode)444;
+                            break;
+                        case 445:
+                            tmp0 = (Command.Main.MessageCommandCode)445;
+                            break;
+                        case 446:
+                            tmp0 = (Command.Main.MessageCommandCode)446;
+                            break;
+                        case 447:
+                            tmp0 = (Command.Main.MessageCommandCode)447;
+                            break;
+                        case 980:
+                            tmp0 = (Command.Main.MessageCommandCode)980;
+                            break;
+                        case 981:
+                            tmp0 = (Command.Main.MessageCommandCode)981;
+                            break;
+                        case 982:
+                            tmp0 = (Command.Main.MessageCommandCode)982;
+                            break;
+                        case 998:
+                            tmp0 = (Command.Main.MessageCommandCode)998;
+                            break;
+                        case 999:
+                            tmp0 = (Command.Main.MessageCommandCode)999;
+                            break;
+                        case 300:
+                            tmp0 = (Command.Main.MessageCommandCode)300;
+                            break;
+                        case 301:
+                            tmp0 = (Command.Main.MessageCommandCode)301;
+                            break;
+                        case 302:
+                            tmp0 = (Command.Main.MessageCommandCode)302;
+                            break;
+                        case 303:
+                            tmp0 = (Command.Main.MessageCommandCode)303;
+                            break;
+                        // ThrowEnumException throws, so execution never reaches the assignment
+                        // below with an unmatched value.
+                        default:
+                            source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), enumValue);
+                            break;
+                    }
+                    ;
+                    // If field 1 never appears, cmdCode keeps whatever value obj already held. It
+                    // is not reset to the default.
+                    obj.cmdCode = tmp0;
+                    break;
+                case 2:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.C2GSGMMessageReq(), source);
+                    // The list is taken from the existing object so that repeated field 2 entries
+                    // append to lines already present instead of replacing them.
+                    var tmp1 = obj.gmMessages;
+                    // The new list is filled but never assigned back to obj.gmMessages. If
+                    // gmMessages starts out null, the strings read here do not reach the object.
+                    if (tmp1 == null) tmp1 = new System.Collections.Generic.List<string>();
+                    // This saves the current field number, which is 2. TryReadFieldHeader uses it
+                    // to consume directly following field 2 headers and keep reading strings in
+                    // this same loop.
+                    int len = source.FieldNumber;
+                    do
+                    {
+                        // Each element is one length-delimited string. An empty string is added as
+                        // an element rather than skipped.
+                        tmp1.Add(source.ReadString());
+                    }
+                    while (source.TryReadFieldHeader(len));
+                    break;
+                default:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.C2GSGMMessageReq(), source);
+                    // Unknown field numbers are kept as extension data on the object rather than
+                    // dropped, so they are written back out when the object is serialized again.
+                    // This cast needs the type to implement IExtensible.
+                    source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                    break;
+            }
+        }
+        // If the stream was empty or had no fields, an empty instance is still returned.
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.C2GSGMMessageReq(), source);
+        return obj;
+    }
+    /// <summary>
+    /// Writes a C2GSLogicEnterReq as protobuf fields 1 to 3 followed by any retained unknown
+    /// fields. Fields 1 and 3 are always written, even when they hold default values.
+    /// </summary>
+    private static void Write(Command.Main.C2GSLogicEnterReq obj, ProtoBuf.ProtoWriter dest)
+    { // Write<C2GSLogicEnterReq>
+        // Only the exact type is handled. A subclass would have members this layout does not
+        // write, so it throws rather than serializing part of the object.
+        if (((object)obj).GetType() != typeof(Command.Main.C2GSLogicEnterReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.C2GSLogicEnterReq), ((object)obj).GetType());
+        Command.Main.MessageCommandCode tmp0 = obj.cmdCode;
+        // The field header is written before the value is checked. If the code is unknown, the
+        // exception leaves a header without a value in dest.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        // This must list the same codes as the Read switches. A value missing here throws on
+        // write, while a value missing from Read is written but then rejected when read back.
+        switch (tmp0)
+        {
+            case (Command.Main.MessageCommandCode)100:
+                ProtoBuf.ProtoWriter.WriteInt32(100, dest);
+                break;
+            case (Command.Main.MessageCommandCode)101:
+                ProtoBuf.ProtoWriter.WriteInt32(101, dest);
+                break;
+            case (Command.Main.MessageCommandCode)102:
+                ProtoBuf.ProtoWriter.WriteInt32(102, dest);
+                break;
+            case (Command.Main.MessageCommandCode)103:
+                ProtoBuf.ProtoWriter.WriteInt32(103, dest);
+                break;
+            case (Command.Main.MessageCommandCode)104:
+                ProtoBuf.ProtoWriter.WriteInt32(104, dest);
+                break;
+            case (Command.Main.MessageCommandCode)200:
+                ProtoBuf.ProtoWriter.WriteInt32(200, dest);
+                break;
+            case (Command.Main.MessageCommandCode)201:
+                ProtoBuf.ProtoWriter.WriteInt32(201, dest);
+                break;
+            case (Command.Main.MessageCommandCode)202:
+                ProtoBuf.ProtoWriter.WriteInt32(202, dest);
+                break;
+            case (Command.Main.MessageCommandCode)203:
+                ProtoBuf.ProtoWriter.WriteInt32(203, dest);
+                break;
+            case (Command.Main.MessageCommandCode)204:
+                ProtoBuf.ProtoWriter.WriteInt32(204, dest);
+                break;
+            case (Command.Main.MessageCommandCode)205:
+                ProtoBuf.ProtoWriter.WriteInt32(205, dest);
+                break;
+            case (Command.Main.MessageCommandCode)400:
+                ProtoBuf.ProtoWriter.WriteInt32(400, dest);
+                break;
+            case (Command.Main.MessageCommandCode)401:
+                ProtoBuf.ProtoWriter.WriteInt32(401, dest);
+                break;
+            case (Command.Main.MessageCommandCode)402:
+                ProtoBuf.ProtoWriter.WriteInt32(402, dest);
+                break;
+            case (Command.Main.MessageCommandCode)403:
+                ProtoBuf.ProtoWriter.WriteInt32(403, dest);
+                break;
+            case (Command.Main.MessageCommandCode)404:
+                ProtoBuf.ProtoWriter.WriteInt32(404, dest);
+                break;
+            case (Command.Main.MessageCommandCode)405:
+                ProtoBuf.ProtoWriter.WriteInt32(405, dest);
+                break;
+            case (Command.Main.MessageCommandCode)420:
+                ProtoBuf.ProtoWriter.WriteInt32(420, dest);
+                break;
+            case (Command.Main.MessageCommandCode)421:
+                ProtoBuf.ProtoWriter.WriteInt32(421, dest);
+                break;
+            case (Command.Main.MessageCommandCode)422:
+                ProtoBuf.ProtoWriter.WriteInt32(422, dest);
+                break;
+            case (Command.Main.MessageCommandCode)423:
+                ProtoBuf.ProtoWriter.WriteInt32(423, dest);
+                break;
+            case (Command.Main.MessageCommandCode)424:
+                ProtoBuf.ProtoWriter.WriteInt32(424, dest);
+                break;
+            case (Command.Main.MessageCommandCode)430:
+                ProtoBuf.ProtoWriter.WriteInt32(430, dest);
+                break;
+            case (Command.Main.MessageCommandCode)431:
+                ProtoBuf.ProtoWriter.WriteInt32(431, dest);
+                break;
+            case (Command.Main.MessageCommandCode)432:
+                ProtoBuf.ProtoWriter.WriteInt32(432, dest);
+                break;
+            case (Command.Main.MessageCommandCode)433:
+                ProtoBuf.ProtoWriter.WriteInt32(433, dest);
+                break;
+            case (Command.Main.MessageCommandCode)434:
+                ProtoBuf.ProtoWriter.WriteInt32(434, dest);
+                break;
+            case (Command.Main.MessageCommandCode)435:
+                ProtoBuf.ProtoWriter.WriteInt32(435, dest);
+                break;
+            case (Command.Main.MessageCommandCode)436:
+                ProtoBuf.ProtoWriter.WriteInt32(436, dest);
+                break;
+            case (Command.Main.MessageCommandCode)437:
+                ProtoBuf.ProtoWriter.WriteInt32(437, dest);
+                break;
+            case (Command.Main.MessageCommandCode)438:
+                ProtoBuf.ProtoWriter.WriteInt32(438, dest);
+                break;
+            case (Command.Main.MessageCommandCode)439:
+                ProtoBuf.ProtoWriter.WriteInt32(439, dest);
+                break;
+            case (Command.Main.MessageCommandCode)440:
+                ProtoBuf.ProtoWriter.WriteInt32(440, dest);
+                break;
+            case (Command.Main.MessageCommandCode)441:
+                ProtoBuf.ProtoWriter.WriteInt32(441, dest);
+                break;
+            case (Command.Main.MessageCommandCode)442:
+                ProtoBuf.ProtoWriter.WriteInt32(442, dest);
+                break;
+            case (Command.Main.MessageCommandCode)443:
+                ProtoBuf.ProtoWriter.WriteInt32(443, dest);
+                break;
+            case (Command.Main.MessageCommandCode)444:
+                ProtoBuf.ProtoWriter.WriteInt32(444, dest);
+                break;
+            case (Command.Main.MessageCommandCode)445:
+                ProtoBuf.ProtoWriter.WriteInt32(445, dest);
+                break;
+            case (Command.Main.MessageCommandCode)446:
+                ProtoBuf.ProtoWriter.WriteInt32(446, dest);
+                break;
+            case (Command.Main.MessageCommandCode)447:
+                ProtoBuf.ProtoWriter.WriteInt32(447, dest);
+                break;
+            case (Command.Main.MessageCommandCode)980:
+                ProtoBuf.ProtoWriter.WriteInt32(980, dest);
+                break;
+            case (Command.Main.MessageCommandCode)981:
+                ProtoBuf.ProtoWriter.WriteInt32(981, dest);
+                break;
+            case (Command.Main.MessageCommandCode)982:
+                ProtoBuf.ProtoWriter.WriteInt32(982, dest);
+                break;
+            case (Command.Main.MessageCommandCode)998:
+                ProtoBuf.ProtoWriter.WriteInt32(998, dest);
+                break;
+            case (Command.Main.MessageCommandCode)999:
+                ProtoBuf.ProtoWriter.WriteInt32(999, dest);
+                break;
+            case (Command.Main.MessageCommandCode)300:
+                ProtoBuf.ProtoWriter.WriteInt32(300, dest);
+                break;
+            case (Command.Main.MessageCommandCode)301:
+                ProtoBuf.ProtoWriter.WriteInt32(301, dest);
+                break;
+            case (Command.Main.MessageCommandCode)302:
+                ProtoBuf.ProtoWriter.WriteInt32(302, dest);
+                break;
+            case (Command.Main.MessageCommandCode)303:
+                ProtoBuf.ProtoWriter.WriteInt32(303, dest);
+                break;
+            default:
+                // This is reached for any cmdCode outside the known set, including 0 on an object
+                // that was never given a code.
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp0);
+                break;
+        }
+        ;
+        // When markCode is null, field 2 is left out completely. After a round-trip, Read leaves
+        // markCode untouched, so a null value stays null.
+        var tmp1 = obj.markCode;
+        if (tmp1 != null)
+        {
+            // WireType.String means a length prefix comes first, followed by the UTF-8 bytes.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp1, dest);
+        }
+        // userId is written as a plain int32 varint. A negative id takes 10 bytes on the wire
+        // because it is sign-extended to 64 bits; for example, -1 is encoded as ten bytes.
+        int tmp2 = obj.userId;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
+        // This writes back the unknown fields kept by Read. They go after the known fields, so
+        // reading the output again yields the same data.
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+    }
+    /// <summary>
+    /// Reads a C2GSLogicEnterReq. It follows the same rules as the C2GSGMMessageReq reader: the
+    /// object is created on demand, the result is never null, and fields found in the stream are
+    /// merged into an obj that is passed in.
+    /// </summary>
+    private static Command.Main.C2GSLogicEnterReq Read(Command.Main.C2GSLogicEnterReq obj, ProtoBuf.ProtoReader source)
+    { // Read<C2GSLogicEnterReq>
+        Command.Main.MessageCommandCode tmp0 = default(Command.Main.MessageCommandCode); int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.C2GSLogicEnterReq(), source);
+                    int enumValue = source.ReadInt32();
+                    // This code list must stay identical to the ones in the C2GSGMMessageReq
+                    // reader and in the C2GSLogicEnterReq writer.
+                    switch (enumValue)
+                    {
+                        case 100:
+                            tmp0 = (Command.Main.MessageCommandCode)100;
+                            break;
+                        case 101:
+                            tmp0 = (Command.Main.MessageCommandCode)101;
+                            break;
+                        case 102:
+                            tmp0 = (Command.Main.MessageCommandCode)102;
+                            break;
+                        case 103:
+                            tmp0 = (Command.Main.MessageCommandCode)103;
+                            break;
+                        case 104:
+                            tmp0 = (Command.Main.MessageCommandCode)104;
+                            break;
+                        case 200:
+                            tmp0 = (Command.Main.MessageCommandCode)200;
+                            break;
+                        case 201:
+                            tmp0 = (Command.Main.MessageCommandCode)201;
+                            break;
+                        case 202:
+                            tmp0 = (Command.Main.MessageCommandCode)202;
+                            break;
+                        case 203:
+                            tmp0 = (Command.Main.MessageCommandCode)203;
+                            break;
+                        case 204:
+                            tmp0 = (Command.Main.MessageCommandCode)204;
+                            break;
+                        case 205:
+                            tmp0 = (Command.Main.MessageCommandCode)205;
+                            break;
+                        case 400:
+                            tmp0 = (Command.Main.MessageCommandCode)400;
+                            break;
+                        case 401:
+                            tmp0 = (Command.Main.MessageCommandCode)401;
+                            break;
+                        case 402:
+                            tmp0 = (Command.Main.MessageCommandCode)402;
+                            break;
+                        case 403:
+                            tmp0 = (Command.Main.MessageCommandCode)403;
+                            break;
+                        case 404:
+                            tmp0 = (Command.Main.MessageCommandCode)404;
+                            break;
+                        case 405:
+                            tmp0 = (Command.Main.MessageCommandCode)405;
+                            break;
+                        case 420:
+                            tmp0 = (Command.Main.MessageCommandCode)420;
+                            break;
+                        case 421:
+                            tmp0 = (Command.Main.MessageCommandCode)421;
+                            break;
+                        case 422:
+                            tmp0 = (Command.Main.MessageCommandCode)422;
+                            break;
+                        case 423:
+                            tmp0 = (Command.Main.MessageCommandCode)423;
+                            break;
+                        case 424:
+                            tmp0 = (Command.Main.MessageCommandCode)424;
+                            break;
+                        case 430:
+                            tmp0 = (Command.Main.MessageCommandCode)430;
+                            break;
+                        case 431:
+                            tmp0 = (Command.Main.MessageCommandCode)431;
+                            break;
+                        case 432:
+                            tmp0 = (Command.Main.MessageCommandCode)432;
+                            break;
+                        case 433:
+                            tmp0 = (Command.Main.MessageCommandCode)433;
+                            break;
+                        case 434:
+                            tmp0 = (Command.Main.MessageCommandCode)434;
+                            break;
+                        case 435:
+                            tmp0 = (Command.Main.MessageCommandCode)435;
+                            break;
+                        case 436:
+                            tmp0 = (Command.Main.MessageCommandCode)436;
+                            break;
+                        case 437:
+                            tmp0 = (Command.Main.MessageCommandCode)437;
+                            break;
+                        case 438:
+                            tmp0 = (Command.Main.MessageCommandCode)438;
+                            break;
+                        case 439:
+                            tmp0 = (Command.Main.MessageCommandCode)439;
+                            break;
+                        case 440:
+                            tmp0 = (Command.Main.MessageCommandCode)440;
+                            break;
+                        case 441:
+                            tmp0 = (Command.Main.MessageCommandCode)441;
+                            break;
+                        case 442:
+                            tmp0 = (Command.Main.MessageCommandCode)442;
+                            break;
+                        case 443:
+                            tmp0 = (Command.Main.MessageCommandCode)443;
+                            break;
+                        case 444:
+                            tmp0 = (Command.Main.MessageCommandCode)444;
+                            break;
+                        case 445:
+                            tmp0 = (Command.Main.MessageCommandCode)445;
+                            break;
+                        case 446:
+                            tmp0 = (Command.Main.MessageCommandCode)446;
+                            break;
+                        case 447:
+                            tmp0 = (Command.Main.MessageCommandCode)447;
+                            break;
+                        case 980:
+                            tmp0 = (Command.Main.MessageCommandCode)980;
+                            break;
+                        case 981:
+                            tmp0 = (Command.Main.MessageCommandCode)981;
+                            break;
+                        case 982:
+                            tmp0 = (Command.Main.MessageCommandCode)982;
+                            break;
+                        case 998:
+                            tmp0 = (Command.Main.MessageCommandCode)998;
+                            break;
+                        case 999:
+                            tmp0 = (Command.Main.MessageCommandCode)999;
+                            break;
+                        case 300:
+                            tmp0 = (Command.Main.MessageCommandCode)300;
+                            break;
+                        case 301:
+                            tmp0 = (Command.Main.MessageCommandCode)301;
+                            break;
+                        case 302:
+                            tmp0 = (Command.Main.MessageCommandCode)302;
+                            break;
+                        case 303:
+                            tmp0 = (Command.Main.MessageCommandCode)303;
+                            break;
+                        default:
+                            source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), enumValue);
+                            break;
+                    }
+                    ;
+                    obj.cmdCode = tmp0;
+                    break;
+                case 2:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.C2GSLogicEnterReq(), source);
+                    var tmp1 = source.ReadString();
+                    // The null check keeps any markCode already on the object if the reader yields
+                    // null. In practice an empty string is stored, because it is not null.
+                    if (tmp1 != null) obj.markCode = tmp1;
+                    break;
+                case 3:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.C2GSLogicEnterReq(), source);
+                    // This is the counterpart of WriteInt32 for userId. A 10-byte negative varint
+                    // decodes back to the original negative value.
+                    int tmp2 = source.ReadInt32();
+                    obj.userId = tmp2;
+                    break;
+                default:
+                    // Unknown fields are kept here so that Write can emit them again.
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.C2GSLogicEnterReq(), source);
+                    source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                    break;
+            }
+        }
+        // An empty stream still produces a fresh instance whose fields all hold their default
+        // values.
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.C2GSLogicEnterReq(), source);
+        return obj;
+    }
+}
+#pragma warning restore CS1591, CS0612, CS3021, IDE1006

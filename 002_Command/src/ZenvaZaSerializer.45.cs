@@ -1,0 +1,141 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::ProtoBuf;
+public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel {
+	private static void Write(global::Command.Main.C2GSMailDeleteReq obj, global::ProtoBuf.ProtoWriter dest) {
+		// Exact-type check: a subclass would lose its extra members, so it throws.
+		global::System.Type type = ((object)obj).GetType();
+		if (type != typeof (global::Command.Main.C2GSMailDeleteReq))
+			pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.C2GSMailDeleteReq), type);
+		
+		// Field 1 is written only when flagged as specified and non-null; an undefined enum value
+		// throws instead of writing.
+		if (obj.cmdCodeSpecified) {
+			global::System.Nullable<global::Command.Main.MessageCommandCode> val;
+			global::Command.Main.MessageCommandCode tmp;
+			val = ((global::Command.Main.C2GSMailDeleteReq)obj).cmdCode;
+			if (val.HasValue) {
+				tmp = val.GetValueOrDefault();
+				
+				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
+				if (global::System.Enum.IsDefined(typeof(global::Command.Main.MessageCommandCode), tmp))
+					pb::ProtoWriter.WriteInt32((int)tmp, dest);
+				else
+					pb::ProtoWriter.ThrowEnumException(dest, tmp);
+			}
+		}
+		
+		global::System.Collections.Generic.List<int> list_mailId = obj.mailId;
+		// A null list writes nothing; each id is written unpacked, one header per element.
+		if (list_mailId != null) {
+			foreach (int item in list_mailId) {
+				pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
+				pb::ProtoWriter.WriteInt32(item, dest);
+			}
+		}
+		// Unknown fields captured on read are written back out unchanged.
+		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+	}
+	private static global::Command.Main.C2GSMailDeleteReq Read(global::Command.Main.C2GSMailDeleteReq obj, global::ProtoBuf.ProtoReader source) {
+		global::Command.Main.MessageCommandCode tmp = default(global::Command.Main.MessageCommandCode);
+		int num;
+		while ((num = ((global::ProtoBuf.ProtoReader)source).ReadFieldHeader()) > 0)
+			switch (num) {
+				case 1:
+					// The object is created lazily on the first field so a caller-supplied
+					// instance is reused; NoteObject registers it with the reader before any
+					// member is read.
+					if (obj == null) pb::ProtoReader.NoteObject((object)(obj = new global::Command.Main.C2GSMailDeleteReq()), source);
+					int value = source.ReadInt32();
+					// Undefined command codes throw rather than being stored, so cmdCode only ever
+					// holds a defined value after a read.
+					if (global::System.Enum.IsDefined(typeof(global::Command.Main.MessageCommandCode), value))
+						tmp = (global::Command.Main.MessageCommandCode)value;
+					else
+						source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), value);
+					obj.cmdCode = tmp;
+					// Marks the field present so a later Write emits it again.
+					obj.cmdCodeSpecified = true;
+					break;
+				case 2:
+					if (obj == null) pb::ProtoReader.NoteObject((object)(obj = new global::Command.Main.C2GSMailDeleteReq()), source);
+					global::System.Collections.Generic.List<int> list_mailId = obj.mailId;
+					// Values are appended, so repeated field-2 occurrences and a list already
+					// present on a passed-in obj accumulate instead of replacing.
+					if (list_mailId == null) list_mailId = new global::System.Collections.Generic.List<int>();
+					// A length-delimited field 2 is the packed encoding: one length prefix, then
+					// varints until the sub-item ends. Both encodings are accepted and append to
+					// the same list.
+					if (((global::ProtoBuf.ProtoReader)source).WireType == pb::WireType.String) {
+						global::ProtoBuf.SubItemToken token_mailId = pb::ProtoReader.StartSubItem(source);
+						while (pb::ProtoReader.HasSubValue(pb::WireType.Variant, source))
+							list_mailId.Add(((global::ProtoBuf.ProtoReader)source).ReadInt32());
+						pb::ProtoReader.EndSubItem(token_mailId, source);
+					} else {
+						int num_mailId = num;
+						// Unpacked form: each element carries its own field-2 header, so keep
+						// reading while the next header is also field 2; a different field ends
+						// the run and is left for the outer loop.
+						do
+							list_mailId.Add(((global::ProtoBuf.ProtoReader)source).ReadInt32()); while (((global::ProtoBuf.ProtoReader)source).TryReadFieldHeader(num_mailId));
+					}
+					break;
+				default:
+					if (obj == null) pb::ProtoReader.NoteObject((object)(obj = new global::Command.Main.C2GSMailDeleteReq()), source);
+					((global::ProtoBuf.ProtoReader)source).AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+					break;
+			}
+		
+		// An empty message still yields a new instance with all fields unset, never null.
+		if (obj == null) pb::ProtoReader.NoteObject((object)(obj = new global::Command.Main.C2GSMailDeleteReq()), source);
+		return obj;
+	}
+	
+	private static void Write(global::Command.Main.C2GSMailUpdateReq obj, global::ProtoBuf.ProtoWriter dest) {
+		global::System.Type type = ((object)obj).GetType();
+		if (type != typeof (global::Command.Main.C2GSMailUpdateReq))
+			pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.C2GSMailUpdateReq), type);
+		
+		if (obj.cmdCodeSpecified) {
+			global::System.Nullable<global::Command.Main.MessageCommandCode> val;
+			global::Command.Main.MessageCommandCode tmp;
+			val = ((global::Command.Main.C2GSMailUpdateReq)obj).cmdCode;
+			if (val.HasValue) {
+				tmp = val.GetValueOrDefault();
+				
+				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
+				if (global::System.Enum.IsDefined(typeof(global::Command.Main.MessageCommandCode), tmp))
+					pb::ProtoWriter.WriteInt32((int)tmp, dest);
+				else
+					pb::ProtoWriter.ThrowEnumException(dest, tmp);
+			}
+		}
+		
+		// Unlike cmdCode, field 2 is always written; only ALL_MAIL and SELECT_MAIL are accepted,
+		// any other value throws.
+		pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
+		switch (((global::Command.Main.C2GSMailUpdateReq)obj).mailMacroType) {
+			case global::Command.MailMacroType.ALL_MAIL:
+				pb::ProtoWriter.WriteInt32((int)global::Command.MailMacroType.ALL_MAIL, dest);
+				break;
+			case global::Command.MailMacroType.SELECT_MAIL:
+				pb::ProtoWriter.WriteInt32((int)global::Command.MailMacroType.SELECT_MAIL, dest);
+				break;
+			default:
+				pb::ProtoWriter.ThrowEnumException(dest, ((global::Command.Main.C2GSMailUpdateReq)obj).mailMacroType);
+				break;
+		}
+		
+		global::System.Collections.Generic.List<int> list_mailIds = obj.mailIds;
+		if (list_mailIds != null) {
+			foreach (int item in list_mailIds) {
+				pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
+				pb::ProtoWriter.WriteInt32(item, dest);
+			}
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+	}
+}
+#endregion
+#pragma warning restore 1591, 0612, 3021

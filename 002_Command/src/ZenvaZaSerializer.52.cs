@@ -1,0 +1,641 @@
+using Command.Main;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System;
+using System.Collections.Generic;
+
+public sealed partial class ZenvaZaSerializer : TypeModel
+{
+		/// <summary>
+		/// Writes one GS2CAddBagItemNotify: field 1 is the command code and field 2 is repeated
+		/// once per bag item. Unknown fields captured on read are then appended, so a
+		/// read-then-write round trip keeps them.
+		/// </summary>
+		private static void Write(GS2CAddBagItemNotify a, ProtoWriter b)
+		{
+			// Only the exact type is accepted. A subclass would carry members this writer does not
+			// know, so it is rejected rather than silently truncated.
+			if (a.GetType() != typeof(GS2CAddBagItemNotify))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(GS2CAddBagItemNotify), a.GetType());
+			}
+			MessageCommandCode cmdCode = a.cmdCode;
+			// The field 1 header is written before the switch, so the command code is always
+			// emitted, even when it holds the enum's default. An unknown code throws after the
+			// header is already in the stream, which leaves the output unusable.
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+			// Each case maps an enum member to its wire number explicitly. The numbers must stay
+			// identical to the table in the matching Read, or a message will decode as a different
+			// command. Case order does not matter; the 300 to 303 entries sit last but are
+			// ordinary cases.
+			switch (cmdCode)
+			{
+			case MessageCommandCode.MSG_GS2C_ASSIGN_ACHIEVEMENT_REWARD_NOTICE:
+				ProtoWriter.WriteInt32(100, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_ASSIGN_ACHIEVEMENT_REWARD_WARNING:
+				ProtoWriter.WriteInt32(101, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_SIGNED_ACHIEVEMENT_REWARD:
+				ProtoWriter.WriteInt32(102, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_DAILY_LOGIN_REWARD:
+				ProtoWriter.WriteInt32(103, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_TOGGLE_DAILYLOGIN_STATE:
+				ProtoWriter.WriteInt32(104, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_ADD_BAG_ITEM_NOTIFY:
+				ProtoWriter.WriteInt32(200, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_MODIFY_BAG_ITEM_NOTIFY:
+				ProtoWriter.WriteInt32(201, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_EN_BAG_ITEM_NOTIFY:
+				ProtoWriter.WriteInt32(202, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_BAG_INFOS_NOTIFY:
+				ProtoWriter.WriteInt32(203, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_EQUIP_LIST_NOTIFY:
+				ProtoWriter.WriteInt32(204, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_DEL_BAG_ITEM_NOTIFY:
+				ProtoWriter.WriteInt32(205, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_BAG_SORT_NOTIFY:
+				ProtoWriter.WriteInt32(400, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_BAG_DISCARD_NOTIFY:
+				ProtoWriter.WriteInt32(401, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_OPEN_BAG_NOTIFY:
+				ProtoWriter.WriteInt32(402, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_BAG_BUY_ITEM_NOTIFY:
+				ProtoWriter.WriteInt32(403, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_BAG_SET_EXPLODE_EQUIP_NOTIFY:
+				ProtoWriter.WriteInt32(404, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_BAG_AUTO_EXPLODE_EQUIP_NOTIFY:
+				ProtoWriter.WriteInt32(405, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_BAG_SORT_REQ:
+				ProtoWriter.WriteInt32(420, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_BAG_DISCARD_REQ:
+				ProtoWriter.WriteInt32(421, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_BAG_EXPLODE_EQUIP_REQ:
+				ProtoWriter.WriteInt32(422, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_OPEN_BAG_REQ:
+				ProtoWriter.WriteInt32(423, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_BAG_BUY_ITEM_REQ:
+				ProtoWriter.WriteInt32(424, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_BAG_SET_EXPLODE_EQUIP_REQ:
+				ProtoWriter.WriteInt32(430, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_BAG_AUTO_EXPLODE_EQUIP_REQ:
+				ProtoWriter.WriteInt32(431, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_BAG_REQ:
+				ProtoWriter.WriteInt32(432, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_EQUIP_LIST_REQ:
+				ProtoWriter.WriteInt32(433, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_SET_PLAYER_INFORMATION_REQ:
+				ProtoWriter.WriteInt32(434, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_WEAR_EQUIP_REQ:
+				ProtoWriter.WriteInt32(435, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_UNLOAD_EQUIP_REQ:
+				ProtoWriter.WriteInt32(436, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_BAG_GENERATE_EQUIP_REQ:
+				ProtoWriter.WriteInt32(437, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_USE_ITEM_REQ:
+				ProtoWriter.WriteInt32(438, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_BAG_LOCK_REQ:
+				ProtoWriter.WriteInt32(439, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_SELL_ITEM_REQ:
+				ProtoWriter.WriteInt32(440, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_SHOW_EQUIP_REQ:
+				ProtoWriter.WriteInt32(441, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_ACHIEVEMENT_CHANGE_STACTIC_REQ:
+				ProtoWriter.WriteInt32(442, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_BAG_DISCARD_ITEM_REQ:
+				ProtoWriter.WriteInt32(443, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_BAG_DISCARD_ITEM_NOTIFY:
+				ProtoWriter.WriteInt32(444, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_BAG_GET_EMPTY_GRID_NOTIFY:
+				ProtoWriter.WriteInt32(445, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_SHOW_EQUIP_NOTICE:
+				ProtoWriter.WriteInt32(446, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_SHOW_EQUIP_NOTICE:
+				ProtoWriter.WriteInt32(447, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_LOGINGIFT_OPEN_NOTICE:
+				ProtoWriter.WriteInt32(980, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_CAN_GET_LOGIN_REWARD_REQ:
+				ProtoWriter.WriteInt32(981, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_GET_LOGIN_REWARD_REQ:
+				ProtoWriter.WriteInt32(982, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_ACHIEVEMENT_CHANGE_STACTIC:
+				ProtoWriter.WriteInt32(998, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_ACHIEVEMENT_TIME_ID_CHANGE:
+				ProtoWriter.WriteInt32(999, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_AUCTIONHOUSE_ADD_ITEM_REQ:
+				ProtoWriter.WriteInt32(300, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_AUCTIONHOUSE_BUY_ITEM_REQ:
+				ProtoWriter.WriteInt32(301, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_AUCTIONHOUSE_CANCEL_REQ:
+				ProtoWriter.WriteInt32(302, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_AUCTION_LIST_ITEM_REQ:
+				ProtoWriter.WriteInt32(303, b);
+				break;
+			// A value with no case, such as a cast integer, throws instead of writing a number the
+			// reader would reject.
+			default:
+				ProtoWriter.ThrowEnumException(b, cmdCode);
+				break;
+			}
+			// A null list writes nothing for field 2, and so does an empty list. On read, both
+			// come back without any item records.
+			List<BagItemPb> items = a.items;
+			if (items != null)
+			{
+				List<BagItemPb>.Enumerator enumerator = items.GetEnumerator();
+				while (enumerator.MoveNext())
+				{
+					BagItemPb item = enumerator.Current;
+					// Each item gets its own length-delimited field 2 entry. For example, 3 items
+					// produce three field 2 headers, each followed by that item's length and
+					// bytes.
+					ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+					// The token from StartSubItem must be passed to EndSubItem after the nested
+					// Write, so the item's length prefix is completed before the next field
+					// starts.
+					SubItemToken token = ProtoWriter.StartSubItem(item, b);
+					Write(item, b);
+					ProtoWriter.EndSubItem(token, b);
+				}
+			}
+			// Must come after all known fields so preserved unknown fields are emitted once, at
+			// the end.
+			ProtoWriter.AppendExtensionData(a, b);
+		}
+
+		/// <summary>
+		/// Reads fields until the header reader returns 0, which means end of message or end of the
+		/// enclosing sub-item. When a is null, the instance is created lazily on the first field,
+		/// or at the end if there were no fields.
+		/// </summary>
+		private static GS2CAddBagItemNotify Read(GS2CAddBagItemNotify a, ProtoReader b)
+		{
+			// Local holder for the decoded code. It is copied into a.cmdCode only when field 1 is
+			// present; otherwise the instance keeps its own initial value.
+			MessageCommandCode cmdCode = default(MessageCommandCode);
+			int num;
+			while ((num = b.ReadFieldHeader()) > 0)
+			{
+				if (num == 1)
+				{
+					if (a == null)
+					{
+						// NoteObject registers the new instance with the reader before any nested
+						// data is read, so reference tracking can resolve it.
+						GS2CAddBagItemNotify obj = new GS2CAddBagItemNotify();
+						ProtoReader.NoteObject(obj, b);
+						a = obj;
+					}
+					int enumValue = b.ReadInt32();
+					// This must mirror the wire numbers in Write exactly. A number without a case
+					// throws, so unknown command codes are never accepted silently.
+					switch (enumValue)
+					{
+					case 100:
+						cmdCode = MessageCommandCode.MSG_GS2C_ASSIGN_ACHIEVEMENT_REWARD_NOTICE;
+						break;
+					case 101:
+						cmdCode = MessageCommandCode.MSG_GS2C_ASSIGN_ACHIEVEMENT_REWARD_WARNING;
+						break;
+					case 102:
+						cmdCode = MessageCommandCode.MSG_GS2C_SIGNED_ACHIEVEMENT_REWARD;
+						break;
+					case 103:
+						cmdCode = MessageCommandCode.MSG_GS2C_DAILY_LOGIN_REWARD;
+						break;
+					case 104:
+						cmdCode = MessageCommandCode.MSG_GS2C_TOGGLE_DAILYLOGIN_STATE;
+						break;
+					case 200:
+						cmdCode = MessageCommandCode.MSG_GS2C_ADD_BAG_ITEM_NOTIFY;
+						break;
+					case 201:
+						cmdCode = MessageCommandCode.MSG_GS2C_MODIFY_BAG_ITEM_NOTIFY;
+						break;
+					case 202:
+						cmdCode = MessageCommandCode.MSG_GS2C_EN_BAG_ITEM_NOTIFY;
+						break;
+					case 203:
+						cmdCode = MessageCommandCode.MSG_GS2C_BAG_INFOS_NOTIFY;
+						break;
+					case 204:
+						cmdCode = MessageCommandCode.MSG_GS2C_EQUIP_LIST_NOTIFY;
+						break;
+					case 205:
+						cmdCode = MessageCommandCode.MSG_GS2C_DEL_BAG_ITEM_NOTIFY;
+						break;
+					case 400:
+						cmdCode = MessageCommandCode.MSG_GS2C_BAG_SORT_NOTIFY;
+						break;
+					case 401:
+						cmdCode = MessageCommandCode.MSG_GS2C_BAG_DISCARD_NOTIFY;
+						break;
+					case 402:
+						cmdCode = MessageCommandCode.MSG_GS2C_OPEN_BAG_NOTIFY;
+						break;
+					case 403:
+						cmdCode = MessageCommandCode.MSG_GS2C_BAG_BUY_ITEM_NOTIFY;
+						break;
+					case 404:
+						cmdCode = MessageCommandCode.MSG_GS2C_BAG_SET_EXPLODE_EQUIP_NOTIFY;
+						break;
+					case 405:
+						cmdCode = MessageCommandCode.MSG_GS2C_BAG_AUTO_EXPLODE_EQUIP_NOTIFY;
+						break;
+					case 420:
+						cmdCode = MessageCommandCode.MSG_C2GS_BAG_SORT_REQ;
+						break;
+					case 421:
+						cmdCode = MessageCommandCode.MSG_C2GS_BAG_DISCARD_REQ;
+						break;
+					case 422:
+						cmdCode = MessageCommandCode.MSG_C2GS_BAG_EXPLODE_EQUIP_REQ;
+						break;
+					case 423:
+						cmdCode = MessageCommandCode.MSG_C2GS_OPEN_BAG_REQ;
+						break;
+					case 424:
+						cmdCode = MessageCommandCode.MSG_C2GS_BAG_BUY_ITEM_REQ;
+						break;
+					case 430:
+						cmdCode = MessageCommandCode.MSG_C2GS_BAG_SET_EXPLODE_EQUIP_REQ;
+						break;
+					case 431:
+						cmdCode = MessageCommandCode.MSG_C2GS_BAG_AUTO_EXPLODE_EQUIP_REQ;
+						break;
+					case 432:
+						cmdCode = MessageCommandCode.MSG_C2GS_BAG_REQ;
+						break;
+					case 433:
+						cmdCode = MessageCommandCode.MSG_C2GS_EQUIP_LIST_REQ;
+						break;
+					case 434:
+						cmdCode = MessageCommandCode.MSG_C2GS_SET_PLAYER_INFORMATION_REQ;
+						break;
+					case 435:
+						cmdCode = MessageCommandCode.MSG_C2GS_WEAR_EQUIP_REQ;
+						break;
+					case 436:
+						cmdCode = MessageCommandCode.MSG_C2GS_UNLOAD_EQUIP_REQ;
+						break;
+					case 437:
+						cmdCode = MessageCommandCode.MSG_C2GS_BAG_GENERATE_EQUIP_REQ;
+						break;
+					case 438:
+						cmdCode = MessageCommandCode.MSG_C2GS_USE_ITEM_REQ;
+						break;
+					case 439:
+						cmdCode = MessageCommandCode.MSG_C2GS_BAG_LOCK_REQ;
+						break;
+					case 440:
+						cmdCode = MessageCommandCode.MSG_C2GS_SELL_ITEM_REQ;
+						break;
+					case 441:
+						cmdCode = MessageCommandCode.MSG_C2GS_SHOW_EQUIP_REQ;
+						break;
+					case 442:
+						cmdCode = MessageCommandCode.MSG_C2GS_ACHIEVEMENT_CHANGE_STACTIC_REQ;
+						break;
+					case 443:
+						cmdCode = MessageCommandCode.MSG_C2GS_BAG_DISCARD_ITEM_REQ;
+						break;
+					case 444:
+						cmdCode = MessageCommandCode.MSG_GS2C_BAG_DISCARD_ITEM_NOTIFY;
+						break;
+					case 445:
+						cmdCode = MessageCommandCode.MSG_GS2C_BAG_GET_EMPTY_GRID_NOTIFY;
+						break;
+					case 446:
+						cmdCode = MessageCommandCode.MSG_C2GS_SHOW_EQUIP_NOTICE;
+						break;
+					case 447:
+						cmdCode = MessageCommandCode.MSG_GS2C_SHOW_EQUIP_NOTICE;
+						break;
+					case 980:
+						cmdCode = MessageCommandCode.MSG_GS2C_LOGINGIFT_OPEN_NOTICE;
+						break;
+					case 981:
+						cmdCode = MessageCommandCode.MSG_C2GS_CAN_GET_LOGIN_REWARD_REQ;
+						break;
+					case 982:
+						cmdCode = MessageCommandCode.MSG_C2GS_GET_LOGIN_REWARD_REQ;
+						break;
+					case 998:
+						cmdCode = MessageCommandCode.MSG_GS2C_ACHIEVEMENT_CHANGE_STACTIC;
+						break;
+					case 999:
+						cmdCode = MessageCommandCode.MSG_GS2C_ACHIEVEMENT_TIME_ID_CHANGE;
+						break;
+					case 300:
+						cmdCode = MessageCommandCode.MSG_C2GS_AUCTIONHOUSE_ADD_ITEM_REQ;
+						break;
+					case 301:
+						cmdCode = MessageCommandCode.MSG_C2GS_AUCTIONHOUSE_BUY_ITEM_REQ;
+						break;
+					case 302:
+						cmdCode = MessageCommandCode.MSG_C2GS_AUCTIONHOUSE_CANCEL_REQ;
+						break;
+					case 303:
+						cmdCode = MessageCommandCode.MSG_C2GS_AUCTION_LIST_ITEM_REQ;
+						break;
+					default:
+						b.ThrowEnumException(typeof(MessageCommandCode), enumValue);
+						break;
+					}
+					// If field 1 appears more than once, the last value read wins.
+					a.cmdCode = cmdCode;
+					continue;
+				}
+				// Any field other than 1 or 2 is kept as extension data, so newer senders can add
+				// fields without breaking this reader.
+				if (num != 2)
+				{
+					if (a == null)
+					{
+						GS2CAddBagItemNotify obj2 = new GS2CAddBagItemNotify();
+						ProtoReader.NoteObject(obj2, b);
+						a = obj2;
+					}
+					// Stores the raw field so that Write can re-emit it through
+					// AppendExtensionData.
+					b.AppendExtensionData(a);
+				}
+				else
+				{
+					if (a == null)
+					{
+						GS2CAddBagItemNotify obj3 = new GS2CAddBagItemNotify();
+						ProtoReader.NoteObject(obj3, b);
+						a = obj3;
+					}
+					List<BagItemPb> list = a.items;
+					if (list == null)
+					{
+						list = new List<BagItemPb>();
+					}
+					// Remembers the current field number so the loop below can consume consecutive
+					// repeats of field 2 in one pass.
+					int fieldNumber = b.FieldNumber;
+					do
+					{
+						List<BagItemPb> obj = list;
+						SubItemToken token = ProtoReader.StartSubItem(b);
+						// Each record is read into a fresh BagItemPb because null is passed, never
+						// into an existing instance.
+						BagItemPb value = Read(null, b);
+						ProtoReader.EndSubItem(token, b);
+						obj.Add(value);
+					}
+					while (b.TryReadFieldHeader(fieldNumber));
+				}
+			}
+			// An empty input still yields an instance, so callers never get null back.
+			if (a == null)
+			{
+				GS2CAddBagItemNotify obj4 = new GS2CAddBagItemNotify();
+				ProtoReader.NoteObject(obj4, b);
+				a = obj4;
+			}
+			return a;
+		}
+
+		/// <summary>
+		/// Same layout as the bag item notify: field 1 is the command code using the same number
+		/// table, and field 2 is repeated once per BagInfoPb. Unknown fields are appended last.
+		/// </summary>
+		private static void Write(GS2CBagInfosNotify a, ProtoWriter b)
+		{
+			// Only the exact GS2CBagInfosNotify type may be written; a subclass throws.
+			if (a.GetType() != typeof(GS2CBagInfosNotify))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(GS2CBagInfosNotify), a.GetType());
+			}
+			MessageCommandCode cmdCode = a.cmdCode;
+			// The code is always emitted, and an unmapped value throws after this header has been
+			// written.
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+			// This table must stay identical to the one in the other Write and in the Read
+			// methods. Wire numbers are part of the format and must not be renumbered.
+			switch (cmdCode)
+			{
+			case MessageCommandCode.MSG_GS2C_ASSIGN_ACHIEVEMENT_REWARD_NOTICE:
+				ProtoWriter.WriteInt32(100, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_ASSIGN_ACHIEVEMENT_REWARD_WARNING:
+				ProtoWriter.WriteInt32(101, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_SIGNED_ACHIEVEMENT_REWARD:
+				ProtoWriter.WriteInt32(102, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_DAILY_LOGIN_REWARD:
+				ProtoWriter.WriteInt32(103, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_TOGGLE_DAILYLOGIN_STATE:
+				ProtoWriter.WriteInt32(104, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_ADD_BAG_ITEM_NOTIFY:
+				ProtoWriter.WriteInt32(200, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_MODIFY_BAG_ITEM_NOTIFY:
+				ProtoWriter.WriteInt32(201, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_EN_BAG_ITEM_NOTIFY:
+				ProtoWriter.WriteInt32(202, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_BAG_INFOS_NOTIFY:
+				ProtoWriter.WriteInt32(203, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_EQUIP_LIST_NOTIFY:
+				ProtoWriter.WriteInt32(204, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_DEL_BAG_ITEM_NOTIFY:
+				ProtoWriter.WriteInt32(205, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_BAG_SORT_NOTIFY:
+				ProtoWriter.WriteInt32(400, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_BAG_DISCARD_NOTIFY:
+				ProtoWriter.WriteInt32(401, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_OPEN_BAG_NOTIFY:
+				ProtoWriter.WriteInt32(402, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_BAG_BUY_ITEM_NOTIFY:
+				ProtoWriter.WriteInt32(403, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_BAG_SET_EXPLODE_EQUIP_NOTIFY:
+				ProtoWriter.WriteInt32(404, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_BAG_AUTO_EXPLODE_EQUIP_NOTIFY:
+				ProtoWriter.WriteInt32(405, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_BAG_SORT_REQ:
+				ProtoWriter.WriteInt32(420, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_BAG_DISCARD_REQ:
+				ProtoWriter.WriteInt32(421, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_BAG_EXPLODE_EQUIP_REQ:
+				ProtoWriter.WriteInt32(422, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_OPEN_BAG_REQ:
+				ProtoWriter.WriteInt32(423, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_BAG_BUY_ITEM_REQ:
+				ProtoWriter.WriteInt32(424, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_BAG_SET_EXPLODE_EQUIP_REQ:
+				ProtoWriter.WriteInt32(430, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_BAG_AUTO_EXPLODE_EQUIP_REQ:
+				ProtoWriter.WriteInt32(431, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_BAG_REQ:
+				ProtoWriter.WriteInt32(432, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_EQUIP_LIST_REQ:
+				ProtoWriter.WriteInt32(433, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_SET_PLAYER_INFORMATION_REQ:
+				ProtoWriter.WriteInt32(434, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_WEAR_EQUIP_REQ:
+				ProtoWriter.WriteInt32(435, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_UNLOAD_EQUIP_REQ:
+				ProtoWriter.WriteInt32(436, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_BAG_GENERATE_EQUIP_REQ:
+				ProtoWriter.WriteInt32(437, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_USE_ITEM_REQ:
+				ProtoWriter.WriteInt32(438, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_BAG_LOCK_REQ:
+				ProtoWriter.WriteInt32(439, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_SELL_ITEM_REQ:
+				ProtoWriter.WriteInt32(440, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_SHOW_EQUIP_REQ:
+				ProtoWriter.WriteInt32(441, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_ACHIEVEMENT_CHANGE_STACTIC_REQ:
+				ProtoWriter.WriteInt32(442, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_BAG_DISCARD_ITEM_REQ:
+				ProtoWriter.WriteInt32(443, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_BAG_DISCARD_ITEM_NOTIFY:
+				ProtoWriter.WriteInt32(444, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_BAG_GET_EMPTY_GRID_NOTIFY:
+				ProtoWriter.WriteInt32(445, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_SHOW_EQUIP_NOTICE:
+				ProtoWriter.WriteInt32(446, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_SHOW_EQUIP_NOTICE:
+				ProtoWriter.WriteInt32(447, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_LOGINGIFT_OPEN_NOTICE:
+				ProtoWriter.WriteInt32(980, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_CAN_GET_LOGIN_REWARD_REQ:
+				ProtoWriter.WriteInt32(981, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_GET_LOGIN_REWARD_REQ:
+				ProtoWriter.WriteInt32(982, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_ACHIEVEMENT_CHANGE_STACTIC:
+				ProtoWriter.WriteInt32(998, b);
+				break;
+			case MessageCommandCode.MSG_GS2C_ACHIEVEMENT_TIME_ID_CHANGE:
+				ProtoWriter.WriteInt32(999, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_AUCTIONHOUSE_ADD_ITEM_REQ:
+				ProtoWriter.WriteInt32(300, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_AUCTIONHOUSE_BUY_ITEM_REQ:
+				ProtoWriter.WriteInt32(301, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_AUCTIONHOUSE_CANCEL_REQ:
+				ProtoWriter.WriteInt32(302, b);
+				break;
+			case MessageCommandCode.MSG_C2GS_AUCTION_LIST_ITEM_REQ:
+				ProtoWriter.WriteInt32(303, b);
+				break;
+			default:
+				ProtoWriter.ThrowEnumException(b, cmdCode);
+				break;
+			}
+			// A null or empty bagInfoPbs list emits no field 2 entries.
+			List<BagInfoPb> bagInfoPbs = a.bagInfoPbs;
+			if (bagInfoPbs != null)
+			{
+				List<BagInfoPb>.Enumerator enumerator = bagInfoPbs.GetEnumerator();
+				while (enumerator.MoveNext())
+				{
+					BagInfoPb item = enumerator.Current;
+					// Each BagInfoPb is written as its own length-delimited field 2 sub-message.
+					// For example, 2 bags produce two headers, each followed by its length and
+					// body.
+					ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+					// StartSubItem and EndSubItem must bracket the nested Write with the same
+					// token, or the length prefix will not match the body.
+					SubItemToken token = ProtoWriter.StartSubItem(item, b);
+					Write(item, b);
+					ProtoWriter.EndSubItem(token, b);
+				}
+			}
+			// Re-emits fields this type does not define, kept from an earlier read, after the
+			// known fields.
+			ProtoWriter.AppendExtensionData(a, b);
+		}
+}

@@ -1,0 +1,658 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Serializes GS2CEnterSceneNotify as field 1, the command code as a varint, and field 2,
+    /// playerInfo as a nested message, followed by any extension data.
+    /// </summary>
+    private static void Write(Command.Main.GS2CEnterSceneNotify message, ProtoBuf.ProtoWriter writer)
+    {
+        // Only the exact type is accepted. A subclass is rejected because its extra members would
+        // be silently dropped, since this writer knows only fields 1 and 2.
+        if (((object) message).GetType() != typeof (Command.Main.GS2CEnterSceneNotify))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Command.Main.GS2CEnterSceneNotify), ((object) message).GetType());
+        Command.Main.MessageCommandCode cmdCode = message.cmdCode;
+        // Field 1 is written on every call, even when cmdCode holds its default value, so the
+        // reader always sees a command code for this message. For example, MSG_ENTER_SCENE_NOTIFY
+        // encodes as 08 CC 01: the header 0x08 is (1 << 3) | 0 for varint, and 204 becomes the
+        // varint bytes CC 01.
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        // The wire numbers come in separate blocks (100-104, 200-205, 300-303, 400-447, 980-999)
+        // and do not follow the enum's declaration order. Each case must match its reverse case in
+        // the Read method's switch, or a message will not survive a round trip.
+        switch (cmdCode)
+        {
+            case Command.Main.MessageCommandCode.MSG_LOGIN_REQ:
+                ProtoWriter.WriteInt32(100, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_LOGIN_RESP:
+                ProtoWriter.WriteInt32(101, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_EXIT_REQ:
+                ProtoWriter.WriteInt32(102, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_EXIT_RESP:
+                ProtoWriter.WriteInt32(103, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_LOGIN_DUP_NOTIFY:
+                ProtoWriter.WriteInt32(104, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_LOGIC_SERVER_REQ:
+                ProtoWriter.WriteInt32(200, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_LOGIC_SERVER_RESP:
+                ProtoWriter.WriteInt32(201, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_MIGRATE_REQ:
+                ProtoWriter.WriteInt32(202, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_MIGRATE_RESP:
+                ProtoWriter.WriteInt32(203, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_ENTER_SCENE_NOTIFY:
+                ProtoWriter.WriteInt32(204, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_SCENE_PLAYER_EXIT_NOTIFY:
+                ProtoWriter.WriteInt32(205, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_CREATE_PLAYER_REQ:
+                ProtoWriter.WriteInt32(400, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_CREATE_PLAYER_RESP:
+                ProtoWriter.WriteInt32(401, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_ENTER_GAME_REQ:
+                ProtoWriter.WriteInt32(402, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_ENTER_GAME_RESP:
+                ProtoWriter.WriteInt32(403, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_RANDOM_NAME_REQ:
+                ProtoWriter.WriteInt32(404, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_RANDOM_NAME_RESP:
+                ProtoWriter.WriteInt32(405, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_CHARACTER_DETAIL_REQ:
+                ProtoWriter.WriteInt32(420, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_CHARACTER_DETAIL_RESP:
+                ProtoWriter.WriteInt32(421, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_CHARACTER_ALLOCATION_REQ:
+                ProtoWriter.WriteInt32(422, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_CHARACTER_ALLOCATION_RESP:
+                ProtoWriter.WriteInt32(423, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_CHARACTER_ALLOCATION_CANCEL_REQ:
+                ProtoWriter.WriteInt32(424, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_ITEM_LIST_REQ:
+                ProtoWriter.WriteInt32(430, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_ITEM_LIST_RESP:
+                ProtoWriter.WriteInt32(431, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_ITEM_ADD_NOTIFY:
+                ProtoWriter.WriteInt32(432, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_USE_ITEM_REQ:
+                ProtoWriter.WriteInt32(433, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_USE_ITEM_RESP:
+                ProtoWriter.WriteInt32(434, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_UNLOCK_ITEM_REQ:
+                ProtoWriter.WriteInt32(435, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_UNLOCK_ITEM_RESP:
+                ProtoWriter.WriteInt32(436, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_DELETE_ITEM_REQ:
+                ProtoWriter.WriteInt32(437, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_DELETE_ITEM_RESP:
+                ProtoWriter.WriteInt32(438, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_SELL_ITEM_REQ:
+                ProtoWriter.WriteInt32(439, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_SELL_ITEM_RESP:
+                ProtoWriter.WriteInt32(440, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_DISCARD_ITEM_REQ:
+                ProtoWriter.WriteInt32(441, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_DISCARD_ITEM_RESP:
+                ProtoWriter.WriteInt32(442, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_PICK_ITEM_REQ:
+                ProtoWriter.WriteInt32(443, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_PICK_ITEM_RESP:
+                ProtoWriter.WriteInt32(444, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_SELL_ALL_ITEM_REQ:
+                ProtoWriter.WriteInt32(445, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_SELL_ALL_ITEM_RESP:
+                ProtoWriter.WriteInt32(446, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_SELL_ITEM_LIST_REQ:
+                ProtoWriter.WriteInt32(447, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_START_FIGHT_REQ:
+                ProtoWriter.WriteInt32(980, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_START_FIGHT_RESP:
+                ProtoWriter.WriteInt32(981, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_FIGHT_RESULT_NOTIFY:
+                ProtoWriter.WriteInt32(982, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_UPDATE_SCENE_REQ:
+                ProtoWriter.WriteInt32(998, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_UPDATE_SCENE_RESP:
+                ProtoWriter.WriteInt32(999, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_GM:
+                ProtoWriter.WriteInt32(300, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_SD_DEBUG_OPEN_FLAGS_SET:
+                ProtoWriter.WriteInt32(301, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_DRAGON_PAY_SIGN:
+                ProtoWriter.WriteInt32(302, writer);
+                break;
+            case Command.Main.MessageCommandCode.MSG_FACEBOOK_POST_REQ:
+                ProtoWriter.WriteInt32(303, writer);
+                break;
+            default:
+                // ThrowEnumException throws for any enum value without a case here. The field 1
+                // header has already been written by then, so the writer's output is left
+                // incomplete and must not be used.
+                ProtoWriter.ThrowEnumException(writer, (object) cmdCode);
+                break;
+        }
+        Command.CreatureInfoPb subMessage = message.playerInfo;
+        // A null playerInfo is left out of the output entirely, and on reading, field 2 then never
+        // appears.
+        if (subMessage != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            // StartSubItem and EndSubItem must always be called as a pair around the nested Write.
+            // Together they produce the length prefix for the length-delimited field 2, whose
+            // header is 0x12, that is (2 << 3) | 2.
+            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem((object) subMessage, writer);
+            ZenvaZaSerializer.Write(subMessage, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        // Extension data kept from an earlier read goes out after the known fields, so unknown
+        // fields round-trip with their original numbers.
+        ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+    }
+
+    /// <summary>
+    /// Reads GS2CEnterSceneNotify fields until the current message or sub-item ends. The message
+    /// may be null, in which case an instance is created. The result is never null.
+    /// </summary>
+    private static Command.Main.GS2CEnterSceneNotify Read(Command.Main.GS2CEnterSceneNotify message, ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        // ReadFieldHeader returns 0 at the end of the stream or of the current length-delimited
+        // sub-item, which ends the loop.
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    // The instance is created only when the first field arrives, so a message
+                    // passed in by the caller is filled in place rather than replaced. NoteObject
+                    // registers the new object with the reader before any nested read, which
+                    // protobuf-net's reference tracking depends on.
+                    if (message == null)
+                    {
+                        Command.Main.GS2CEnterSceneNotify sceneNotify = new Command.Main.GS2CEnterSceneNotify();
+                        ProtoReader.NoteObject((object) sceneNotify, reader);
+                        message = sceneNotify;
+                    }
+                    Command.Main.MessageCommandCode messageCommandCode;
+                    int rawCode = reader.ReadInt32();
+                    // This is the reverse of the writer's table. Adding a command means adding it
+                    // here, in both Write methods and in the enum, with the same number in every
+                    // place.
+                    switch (rawCode)
+                    {
+                        case 100:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_LOGIN_REQ;
+                            break;
+                        case 101:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_LOGIN_RESP;
+                            break;
+                        case 102:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_EXIT_REQ;
+                            break;
+                        case 103:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_EXIT_RESP;
+                            break;
+                        case 104:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_LOGIN_DUP_NOTIFY;
+                            break;
+                        case 200:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_LOGIC_SERVER_REQ;
+                            break;
+                        case 201:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_LOGIC_SERVER_RESP;
+                            break;
+                        case 202:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_MIGRATE_REQ;
+                            break;
+                        case 203:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_MIGRATE_RESP;
+                            break;
+                        case 204:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_ENTER_SCENE_NOTIFY;
+                            break;
+                        case 205:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_SCENE_PLAYER_EXIT_NOTIFY;
+                            break;
+                        case 400:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_CREATE_PLAYER_REQ;
+                            break;
+                        case 401:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_CREATE_PLAYER_RESP;
+                            break;
+                        case 402:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_ENTER_GAME_REQ;
+                            break;
+                        case 403:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_ENTER_GAME_RESP;
+                            break;
+                        case 404:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_RANDOM_NAME_REQ;
+                            break;
+                        case 405:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_RANDOM_NAME_RESP;
+                            break;
+                        case 420:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_CHARACTER_DETAIL_REQ;
+                            break;
+                        case 421:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_CHARACTER_DETAIL_RESP;
+                            break;
+                        case 422:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_CHARACTER_ALLOCATION_REQ;
+                            break;
+                        case 423:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_CHARACTER_ALLOCATION_RESP;
+                            break;
+                        case 424:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_CHARACTER_ALLOCATION_CANCEL_REQ;
+                            break;
+                        case 430:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_ITEM_LIST_REQ;
+                            break;
+                        case 431:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_ITEM_LIST_RESP;
+                            break;
+                        case 432:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_ITEM_ADD_NOTIFY;
+                            break;
+                        case 433:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_USE_ITEM_REQ;
+                            break;
+                        case 434:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_USE_ITEM_RESP;
+                            break;
+                        case 435:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_UNLOCK_ITEM_REQ;
+                            break;
+                        case 436:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_UNLOCK_ITEM_RESP;
+                            break;
+                        case 437:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_DELETE_ITEM_REQ;
+                            break;
+                        case 438:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_DELETE_ITEM_RESP;
+                            break;
+                        case 439:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_SELL_ITEM_REQ;
+                            break;
+                        case 440:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_SELL_ITEM_RESP;
+                            break;
+                        case 441:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_DISCARD_ITEM_REQ;
+                            break;
+                        case 442:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_DISCARD_ITEM_RESP;
+                            break;
+                        case 443:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_PICK_ITEM_REQ;
+                            break;
+                        case 444:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_PICK_ITEM_RESP;
+                            break;
+                        case 445:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_SELL_ALL_ITEM_REQ;
+                            break;
+                        case 446:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_SELL_ALL_ITEM_RESP;
+                            break;
+                        case 447:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_SELL_ITEM_LIST_REQ;
+                            break;
+                        case 980:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_START_FIGHT_REQ;
+                            break;
+                        case 981:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_START_FIGHT_RESP;
+                            break;
+                        case 982:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_FIGHT_RESULT_NOTIFY;
+                            break;
+                        case 998:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_UPDATE_SCENE_REQ;
+                            break;
+                        case 999:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_UPDATE_SCENE_RESP;
+                            break;
+                        case 300:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_GM;
+                            break;
+                        case 301:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_SD_DEBUG_OPEN_FLAGS_SET;
+                            break;
+                        case 302:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_DRAGON_PAY_SIGN;
+                            break;
+                        case 303:
+                            messageCommandCode = Command.Main.MessageCommandCode.MSG_FACEBOOK_POST_REQ;
+                            break;
+                        default:
+                            // ThrowEnumException throws, so any wire value missing from this
+                            // table, including 0, fails the read instead of producing an undefined
+                            // enum value.
+                            reader.ThrowEnumException(typeof (Command.Main.MessageCommandCode), rawCode);
+                            // This line is never reached, because the call above throws. The
+                            // assignment only satisfies the compiler's definite-assignment rule
+                            // for messageCommandCode.
+                            messageCommandCode = new Command.Main.MessageCommandCode();
+                            break;
+                    }
+                    message.cmdCode = messageCommandCode;
+                    // A later field 1 overwrites an earlier one, so the last value on the wire
+                    // wins.
+                    continue;
+                case 2:
+                    if (message == null)
+                    {
+                        Command.Main.GS2CEnterSceneNotify sceneNotify = new Command.Main.GS2CEnterSceneNotify();
+                        ProtoReader.NoteObject((object) sceneNotify, reader);
+                        message = sceneNotify;
+                    }
+                    // The existing playerInfo is handed to the nested Read, so a repeated field 2
+                    // merges into the same object instead of replacing it.
+                    Command.CreatureInfoPb creatureInfoPb1 = message.playerInfo;
+                    ProtoBuf.SubItemToken token1 = ProtoReader.StartSubItem(reader);
+                    Command.CreatureInfoPb creatureInfoPb2 = ZenvaZaSerializer.Read(creatureInfoPb1, reader);
+                    ProtoReader.EndSubItem(token1, reader);
+                    Command.CreatureInfoPb creatureInfoPb3 = creatureInfoPb2;
+                    // If the nested read returns null, the current playerInfo is kept as it is.
+                    if (creatureInfoPb3 != null)
+                    {
+                        message.playerInfo = creatureInfoPb3;
+                        continue;
+                    }
+                    continue;
+                default:
+                    if (message == null)
+                    {
+                        Command.Main.GS2CEnterSceneNotify sceneNotify = new Command.Main.GS2CEnterSceneNotify();
+                        ProtoReader.NoteObject((object) sceneNotify, reader);
+                        message = sceneNotify;
+                    }
+                    // Unknown field numbers are not discarded. They are stored as extension data
+                    // on the message, so a later Write can append them again and a round trip
+                    // keeps them.
+                    reader.AppendExtensionData((IExtensible) message);
+                    continue;
+            }
+        }
+        // With an empty input, or a sub-item of zero length, the loop never runs. A new default
+        // instance is returned in that case, so this method never returns null.
+        if (message == null)
+        {
+            Command.Main.GS2CEnterSceneNotify sceneNotify = new Command.Main.GS2CEnterSceneNotify();
+            ProtoReader.NoteObject((object) sceneNotify, reader);
+            message = sceneNotify;
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// Serializes GS2CEquipGemResp: field 1 optionally, fields 2 and 3 always, fields 4 and 5 when
+    /// they are not null, then extension data.
+    /// </summary>
+    private static void Write(Command.Main.GS2CEquipGemResp message, ProtoBuf.ProtoWriter writer)
+    {
+        // As in the other Write method, only the exact type is accepted, so that derived members
+        // are never silently dropped.
+        if (((object) message).GetType() != typeof (Command.Main.GS2CEquipGemResp))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Command.Main.GS2CEquipGemResp), ((object) message).GetType());
+        // Field 1 is written only when cmdCodeSpecified is set and cmdCode also has a value. If
+        // either is missing, the field is left out completely and no header is written.
+        if (message.cmdCodeSpecified)
+        {
+            Command.Main.MessageCommandCode? cmdCode = message.cmdCode;
+            if (cmdCode.HasValue)
+            {
+                Command.Main.MessageCommandCode valueOrDefault = cmdCode.GetValueOrDefault();
+                // Here the header is written only after a value is known to exist. If the enum
+                // value has no case, the throw below still leaves the header without a value in
+                // the output.
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+                // The mapping below must stay identical to the one used for GS2CEnterSceneNotify
+                // and in the Read methods.
+                switch (valueOrDefault)
+                {
+                    case Command.Main.MessageCommandCode.MSG_LOGIN_REQ:
+                        ProtoWriter.WriteInt32(100, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_LOGIN_RESP:
+                        ProtoWriter.WriteInt32(101, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_EXIT_REQ:
+                        ProtoWriter.WriteInt32(102, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_EXIT_RESP:
+                        ProtoWriter.WriteInt32(103, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_LOGIN_DUP_NOTIFY:
+                        ProtoWriter.WriteInt32(104, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_LOGIC_SERVER_REQ:
+                        ProtoWriter.WriteInt32(200, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_LOGIC_SERVER_RESP:
+                        ProtoWriter.WriteInt32(201, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_MIGRATE_REQ:
+                        ProtoWriter.WriteInt32(202, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_MIGRATE_RESP:
+                        ProtoWriter.WriteInt32(203, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_ENTER_SCENE_NOTIFY:
+                        ProtoWriter.WriteInt32(204, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_SCENE_PLAYER_EXIT_NOTIFY:
+                        ProtoWriter.WriteInt32(205, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_CREATE_PLAYER_REQ:
+                        ProtoWriter.WriteInt32(400, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_CREATE_PLAYER_RESP:
+                        ProtoWriter.WriteInt32(401, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_ENTER_GAME_REQ:
+                        ProtoWriter.WriteInt32(402, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_ENTER_GAME_RESP:
+                        ProtoWriter.WriteInt32(403, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_RANDOM_NAME_REQ:
+                        ProtoWriter.WriteInt32(404, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_RANDOM_NAME_RESP:
+                        ProtoWriter.WriteInt32(405, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_CHARACTER_DETAIL_REQ:
+                        ProtoWriter.WriteInt32(420, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_CHARACTER_DETAIL_RESP:
+                        ProtoWriter.WriteInt32(421, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_CHARACTER_ALLOCATION_REQ:
+                        ProtoWriter.WriteInt32(422, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_CHARACTER_ALLOCATION_RESP:
+                        ProtoWriter.WriteInt32(423, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_CHARACTER_ALLOCATION_CANCEL_REQ:
+                        ProtoWriter.WriteInt32(424, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_ITEM_LIST_REQ:
+                        ProtoWriter.WriteInt32(430, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_ITEM_LIST_RESP:
+                        ProtoWriter.WriteInt32(431, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_ITEM_ADD_NOTIFY:
+                        ProtoWriter.WriteInt32(432, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_USE_ITEM_REQ:
+                        ProtoWriter.WriteInt32(433, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_USE_ITEM_RESP:
+                        ProtoWriter.WriteInt32(434, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_UNLOCK_ITEM_REQ:
+                        ProtoWriter.WriteInt32(435, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_UNLOCK_ITEM_RESP:
+                        ProtoWriter.WriteInt32(436, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_DELETE_ITEM_REQ:
+                        ProtoWriter.WriteInt32(437, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_DELETE_ITEM_RESP:
+                        ProtoWriter.WriteInt32(438, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_SELL_ITEM_REQ:
+                        ProtoWriter.WriteInt32(439, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_SELL_ITEM_RESP:
+                        ProtoWriter.WriteInt32(440, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_DISCARD_ITEM_REQ:
+                        ProtoWriter.WriteInt32(441, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_DISCARD_ITEM_RESP:
+                        ProtoWriter.WriteInt32(442, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_PICK_ITEM_REQ:
+                        ProtoWriter.WriteInt32(443, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_PICK_ITEM_RESP:
+                        ProtoWriter.WriteInt32(444, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_SELL_ALL_ITEM_REQ:
+                        ProtoWriter.WriteInt32(445, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_SELL_ALL_ITEM_RESP:
+                        ProtoWriter.WriteInt32(446, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_SELL_ITEM_LIST_REQ:
+                        ProtoWriter.WriteInt32(447, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_START_FIGHT_REQ:
+                        ProtoWriter.WriteInt32(980, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_START_FIGHT_RESP:
+                        ProtoWriter.WriteInt32(981, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_FIGHT_RESULT_NOTIFY:
+                        ProtoWriter.WriteInt32(982, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_UPDATE_SCENE_REQ:
+                        ProtoWriter.WriteInt32(998, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_UPDATE_SCENE_RESP:
+                        ProtoWriter.WriteInt32(999, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_GM:
+                        ProtoWriter.WriteInt32(300, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_SD_DEBUG_OPEN_FLAGS_SET:
+                        ProtoWriter.WriteInt32(301, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_DRAGON_PAY_SIGN:
+                        ProtoWriter.WriteInt32(302, writer);
+                        break;
+                    case Command.Main.MessageCommandCode.MSG_FACEBOOK_POST_REQ:
+                        ProtoWriter.WriteInt32(303, writer);
+                        break;
+                    default:
+                        // This throws for an enum value that has no wire number, so such a value
+                        // can never be sent.
+                        ProtoWriter.ThrowEnumException(writer, (object) valueOrDefault);
+                        break;
+                }
+            }
+        }
+        // groupIndex and gemIndex are always written, even when they are 0, so the reader can tell
+        // an explicit 0 apart only by the presence of the field. A negative int32 written as a
+        // varint takes 10 bytes, for example -1 becomes FF FF FF FF FF FF FF FF FF 01.
+        int groupIndex = message.groupIndex;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(groupIndex, writer);
+        int gemIndex = message.gemIndex;
+        // Field 3 follows field 2. Fields are written in ascending number order, though a reader
+        // accepts them in any order.
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(gemIndex, writer);
+        Command.Main.GemGroupInfoPb equipGem = message.equipGem;
+        // A null equipGem is left out. Field 4 is length-delimited, with header 0x22, that is (4
+        // << 3) | 2.
+        if (equipGem != null)
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+            // This token must be passed to EndSubItem after the nested Write, or the length prefix
+            // for field 4 is never completed.
+            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem((object) equipGem, writer);
+            ZenvaZaSerializer.Write(equipGem, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        Command.Result result = message.result;
+        // A null result is left out. Field 5 is length-delimited, with header 0x2A, that is (5 <<
+        // 3) | 2.
+        if (result != null)
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem((object) result, writer);
+            ZenvaZaSerializer.Write(result, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        // Extension data is appended last, after field 5, so unknown fields from an earlier read
+        // go out with their original numbers.
+        ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+    }
+}

@@ -1,0 +1,291 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+public sealed partial class ZenvaZaSerializer : TypeModel
+{
+
+    #region Read/Write methods
+    /// <summary>
+    /// Decodes a GS2CEquipGemResp. If obj is non-null, fields are merged into it. If obj is null,
+    /// an instance is created only when the first field arrives. Each creation goes through
+    /// NoteObject so the reader can track the new object for reference handling.
+    /// </summary>
+    private static Command.Main.GS2CEquipGemResp Read(Command.Main.GS2CEquipGemResp obj, ProtoReader reader)
+    {
+        int num;
+        // ReadFieldHeader returns 0 at the end of this message or sub-message, so the loop never
+        // reads past the enclosing length. Fields can arrive in any order, and a repeated scalar
+        // field simply overwrites the earlier value.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+            case 1: if(obj == null)ProtoReader.NoteObject(obj = new Command.Main.GS2CEquipGemResp(),reader);
+{Command.Main.MessageCommandCode fieldValue = (Command.Main.MessageCommandCode)reader.ReadInt32();switch((int)fieldValue) {
+        case 100: fieldValue = Command.Main.MessageCommandCode.NotificationGetGemInfo; break;
+        case 101: fieldValue = Command.Main.MessageCommandCode.NotificationGemChangedInfo; break;
+        case 102: fieldValue = Command.Main.MessageCommandCode.NotificationResetGemFree; break;
+        case 103: fieldValue = Command.Main.MessageCommandCode.NotificationResetGemCost; break;
+        case 104: fieldValue = Command.Main.MessageCommandCode.NotificationFuseGemCost; break;
+        case 200: fieldValue = Command.Main.MessageCommandCode.RequestBuyTreasure; break;
+        case 201: fieldValue = Command.Main.MessageCommandCode.ResponseBuyTreasure; break;
+        case 202: fieldValue = Command.Main.MessageCommandCode.RequestEquipTreasure; break;
+        case 203: fieldValue = Command.Main.MessageCommandCode.ResponseEquipTreasure; break;
+        case 204: fieldValue = Command.Main.MessageCommandCode.RequestSellTreasure; break;
+        case 205: fieldValue = Command.Main.MessageCommandCode.ResponseSellTreasure; break;
+        case 400: fieldValue = Command.Main.MessageCommandCode.RequestFuse1; break;
+        case 401: fieldValue = Command.Main.MessageCommandCode.RequestFuse2; break;
+        case 402: fieldValue = Command.Main.MessageCommandCode.RequestFuse3; break;
+        case 403: fieldValue = Command.Main.MessageCommandCode.RequestFuse4; break;
+        case 404: fieldValue = Command.Main.MessageCommandCode.ResponseFuse5; break;
+        case 405: fieldValue = Command.Main.MessageCommandCode.ResponseFuseObject; break;
+        case 420: fieldValue = Command.Main.MessageCommandCode.RequestEquipGem; break;
+        case 421: fieldValue = Command.Main.MessageCommandCode.ResponseEquipGem; break;
+        case 422: fieldValue = Command.Main.MessageCommandCode.RequestSellGemFromGemBag; break;
+        case 423: fieldValue = Command.Main.MessageCommandCode.ResponseSellGemFromGemBag; break;
+        case 424: fieldValue = Command.Main.MessageCommandCode.RequestSellGemFromGroup; break;
+        case 430: fieldValue = Command.Main.MessageCommandCode.RequestRestGem; break;
+        case 431: fieldValue = Command.Main.MessageCommandCode.ResponseRestGem; break;
+        case 432: fieldValue = Command.Main.MessageCommandCode.RequestFuseGem; break;
+        case 433: fieldValue = Command.Main.MessageCommandCode.ResponseFuseGem; break;
+        case 434: fieldValue = Command.Main.MessageCommandCode.RequestExchange; break;
+        case 435: fieldValue = Command.Main.MessageCommandCode.ResponseExchange; break;
+        case 436: fieldValue = Command.Main.MessageCommandCode.RequestAutoFuseGem; break;
+        case 437: fieldValue = Command.Main.MessageCommandCode.ResponseAutoFuseGem; break;
+        case 438: fieldValue = Command.Main.MessageCommandCode.RequestEquipGem2; break;
+        case 439: fieldValue = Command.Main.MessageCommandCode.ResponseEquipGem2; break;
+        case 440: fieldValue = Command.Main.MessageCommandCode.RequestSellGemFromGemBag2; break;
+        case 441: fieldValue = Command.Main.MessageCommandCode.ResponseSellGemFromGemBag2; break;
+        case 442: fieldValue = Command.Main.MessageCommandCode.RequestSellGemFromGroup2; break;
+        case 443: fieldValue = Command.Main.MessageCommandCode.ResponseSellGemFromGroup2; break;
+        case 444: fieldValue = Command.Main.MessageCommandCode.RequestGetGemPreviewInfo; break;
+        case 445: fieldValue = Command.Main.MessageCommandCode.ResponseGetGemPreviewInfo; break;
+        case 446: fieldValue = Command.Main.MessageCommandCode.RequestGemTreasureExchange; break;
+        case 447: fieldValue = Command.Main.MessageCommandCode.ResponseGemTreasureExchange; break;
+        case 980: fieldValue = Command.Main.MessageCommandCode.RequestGemSuitReward; break;
+        case 981: fieldValue = Command.Main.MessageCommandCode.ResponseGemSuitReward; break;
+        case 982: fieldValue = Command.Main.MessageCommandCode.NotificationGemSuitReward; break;
+        case 998: fieldValue = Command.Main.MessageCommandCode.RequestDonate; break;
+        case 999: fieldValue = Command.Main.MessageCommandCode.ResponseDonate; break;
+        // The 300 to 303 codes come after 999, but a switch does not depend on case order.
+        case 300: fieldValue = Command.Main.MessageCommandCode.RequestGetAllBuildings; break;
+        case 301: fieldValue = Command.Main.MessageCommandCode.ResponseGetAllBuildings; break;
+        case 302: fieldValue = Command.Main.MessageCommandCode.RequestPutInToBuilding; break;
+        case 303: fieldValue = Command.Main.MessageCommandCode.ResponsePutInToBuilding; break;
+        default: reader.ThrowEnumException(typeof(Command.Main.MessageCommandCode),(int)fieldValue); break;
+    }
+ // The flag is set here so that a decoded message re-serializes field 1. Write emits cmdCode only
+ // when cmdCodeSpecified is true.
+ obj.cmdCode = (Command.Main.MessageCommandCode)fieldValue; obj.cmdCodeSpecified = true;}
+                break;
+            case 2: if(obj == null)ProtoReader.NoteObject(obj = new Command.Main.GS2CEquipGemResp(),reader);
+obj.groupIndex = (Int32)reader.ReadInt32();
+                break;
+            case 3: if(obj == null)ProtoReader.NoteObject(obj = new Command.Main.GS2CEquipGemResp(),reader);
+obj.gemIndex = (Int32)reader.ReadInt32();
+                break;
+            case 4: if(obj == null)ProtoReader.NoteObject(obj = new Command.Main.GS2CEquipGemResp(),reader);
+{var subitem = ProtoReader.StartSubItem(reader); var equipGem = Read(obj.equipGem, reader); ProtoReader.EndSubItem(subitem, reader); if (equipGem != null) {
+    obj.equipGem = equipGem;
+} }
+                break;
+            case 5: if(obj == null)ProtoReader.NoteObject(obj = new Command.Main.GS2CEquipGemResp(),reader);
+{var subitem = ProtoReader.StartSubItem(reader); var result = Read(obj.result, reader); ProtoReader.EndSubItem(subitem, reader); if (result != null) {
+    obj.result = result;
+} }
+                break;
+            default:
+                if(obj == null)ProtoReader.NoteObject(obj = new Command.Main.GS2CEquipGemResp(),reader);
+                // Unknown field numbers are kept as extension data instead of being dropped. Write
+                // appends them again, so fields added by a newer peer survive a round trip.
+                reader.AppendExtensionData(obj);
+                break;
+            }
+        }
+
+        // A message with no fields still yields a fresh instance rather than null, so callers
+        // always get an object back.
+        if(obj == null)ProtoReader.NoteObject(obj = new Command.Main.GS2CEquipGemResp(),reader);
+        return obj;
+    }
+
+    private static void Write(Command.Main.GS2CGemDataNotify obj, ProtoWriter writer)
+    {
+    // Only the exact type is accepted. A derived type would carry members this writer does not
+    // know about, so it throws rather than silently drop them.
+    if(obj.GetType()!=typeof(Command.Main.GS2CGemDataNotify)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.GS2CGemDataNotify), obj.GetType());
+    // Field 1 is written only when it is both marked as specified and non-null. An unset code
+    // therefore takes no bytes at all.
+    if (obj.cmdCodeSpecified)
+    {
+        // Worked example: ResponseEquipGem is written as the header byte 0x08 (field 1, varint)
+        // followed by 421 encoded as the varint bytes 0xA5 0x03. The bytes come from 421 = 3·128 +
+        // 37, so the low group is 37|0x80 = 0xA5 and the next group is 3.
+        if (obj.cmdCode != null) { { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); Command.Main.MessageCommandCode __x = obj.cmdCode ?? default(Command.Main.MessageCommandCode); switch(__x) {
+        case Command.Main.MessageCommandCode.NotificationGetGemInfo: ProtoWriter.WriteInt32((int)100, writer); break;
+        case Command.Main.MessageCommandCode.NotificationGemChangedInfo: ProtoWriter.WriteInt32((int)101, writer); break;
+        case Command.Main.MessageCommandCode.NotificationResetGemFree: ProtoWriter.WriteInt32((int)102, writer); break;
+        case Command.Main.MessageCommandCode.NotificationResetGemCost: ProtoWriter.WriteInt32((int)103, writer); break;
+        case Command.Main.MessageCommandCode.NotificationFuseGemCost: ProtoWriter.WriteInt32((int)104, writer); break;
+        case Command.Main.MessageCommandCode.RequestBuyTreasure: ProtoWriter.WriteInt32((int)200, writer); break;
+        case Command.Main.MessageCommandCode.ResponseBuyTreasure: ProtoWriter.WriteInt32((int)201, writer); break;
+        case Command.Main.MessageCommandCode.RequestEquipTreasure: ProtoWriter.WriteInt32((int)202, writer); break;
+        case Command.Main.MessageCommandCode.ResponseEquipTreasure: ProtoWriter.WriteInt32((int)203, writer); break;
+        case Command.Main.MessageCommandCode.RequestSellTreasure: ProtoWriter.WriteInt32((int)204, writer); break;
+        case Command.Main.MessageCommandCode.ResponseSellTreasure: ProtoWriter.WriteInt32((int)205, writer); break;
+        case Command.Main.MessageCommandCode.RequestFuse1: ProtoWriter.WriteInt32((int)400, writer); break;
+        case Command.Main.MessageCommandCode.RequestFuse2: ProtoWriter.WriteInt32((int)401, writer); break;
+        case Command.Main.MessageCommandCode.RequestFuse3: ProtoWriter.WriteInt32((int)402, writer); break;
+        case Command.Main.MessageCommandCode.RequestFuse4: ProtoWriter.WriteInt32((int)403, writer); break;
+        case Command.Main.MessageCommandCode.ResponseFuse5: ProtoWriter.WriteInt32((int)404, writer); break;
+        case Command.Main.MessageCommandCode.ResponseFuseObject: ProtoWriter.WriteInt32((int)405, writer); break;
+        case Command.Main.MessageCommandCode.RequestEquipGem: ProtoWriter.WriteInt32((int)420, writer); break;
+        case Command.Main.MessageCommandCode.ResponseEquipGem: ProtoWriter.WriteInt32((int)421, writer); break;
+        case Command.Main.MessageCommandCode.RequestSellGemFromGemBag: ProtoWriter.WriteInt32((int)422, writer); break;
+        case Command.Main.MessageCommandCode.ResponseSellGemFromGemBag: ProtoWriter.WriteInt32((int)423, writer); break;
+        case Command.Main.MessageCommandCode.RequestSellGemFromGroup: ProtoWriter.WriteInt32((int)424, writer); break;
+        case Command.Main.MessageCommandCode.RequestRestGem: ProtoWriter.WriteInt32((int)430, writer); break;
+        case Command.Main.MessageCommandCode.ResponseRestGem: ProtoWriter.WriteInt32((int)431, writer); break;
+        case Command.Main.MessageCommandCode.RequestFuseGem: ProtoWriter.WriteInt32((int)432, writer); break;
+        case Command.Main.MessageCommandCode.ResponseFuseGem: ProtoWriter.WriteInt32((int)433, writer); break;
+        case Command.Main.MessageCommandCode.RequestExchange: ProtoWriter.WriteInt32((int)434, writer); break;
+        case Command.Main.MessageCommandCode.ResponseExchange: ProtoWriter.WriteInt32((int)435, writer); break;
+        case Command.Main.MessageCommandCode.RequestAutoFuseGem: ProtoWriter.WriteInt32((int)436, writer); break;
+        case Command.Main.MessageCommandCode.ResponseAutoFuseGem: ProtoWriter.WriteInt32((int)437, writer); break;
+        case Command.Main.MessageCommandCode.RequestEquipGem2: ProtoWriter.WriteInt32((int)438, writer); break;
+        case Command.Main.MessageCommandCode.ResponseEquipGem2: ProtoWriter.WriteInt32((int)439, writer); break;
+        case Command.Main.MessageCommandCode.RequestSellGemFromGemBag2: ProtoWriter.WriteInt32((int)440, writer); break;
+        case Command.Main.MessageCommandCode.ResponseSellGemFromGemBag2: ProtoWriter.WriteInt32((int)441, writer); break;
+        case Command.Main.MessageCommandCode.RequestSellGemFromGroup2: ProtoWriter.WriteInt32((int)442, writer); break;
+        case Command.Main.MessageCommandCode.ResponseSellGemFromGroup2: ProtoWriter.WriteInt32((int)443, writer); break;
+        case Command.Main.MessageCommandCode.RequestGetGemPreviewInfo: ProtoWriter.WriteInt32((int)444, writer); break;
+        case Command.Main.MessageCommandCode.ResponseGetGemPreviewInfo: ProtoWriter.WriteInt32((int)445, writer); break;
+        case Command.Main.MessageCommandCode.RequestGemTreasureExchange: ProtoWriter.WriteInt32((int)446, writer); break;
+        case Command.Main.MessageCommandCode.ResponseGemTreasureExchange: ProtoWriter.WriteInt32((int)447, writer); break;
+        case Command.Main.MessageCommandCode.RequestGemSuitReward: ProtoWriter.WriteInt32((int)980, writer); break;
+        case Command.Main.MessageCommandCode.ResponseGemSuitReward: ProtoWriter.WriteInt32((int)981, writer); break;
+        case Command.Main.MessageCommandCode.NotificationGemSuitReward: ProtoWriter.WriteInt32((int)982, writer); break;
+        case Command.Main.MessageCommandCode.RequestDonate: ProtoWriter.WriteInt32((int)998, writer); break;
+        case Command.Main.MessageCommandCode.ResponseDonate: ProtoWriter.WriteInt32((int)999, writer); break;
+        case Command.Main.MessageCommandCode.RequestGetAllBuildings: ProtoWriter.WriteInt32((int)300, writer); break;
+        case Command.Main.MessageCommandCode.ResponseGetAllBuildings: ProtoWriter.WriteInt32((int)301, writer); break;
+        case Command.Main.MessageCommandCode.RequestPutInToBuilding: ProtoWriter.WriteInt32((int)302, writer); break;
+        case Command.Main.MessageCommandCode.ResponsePutInToBuilding: ProtoWriter.WriteInt32((int)303, writer); break;
+        // An enum value with no wire code throws here, so a new MessageCommandCode member needs a
+        // case in both this table and the read tables.
+        default: ProtoWriter.ThrowEnumException(writer, __x); break;
+    }}}
+    }
+    // A null list writes nothing for field 2, and an empty list does the same. A reader therefore
+    // cannot tell the two apart.
+    if (obj.gemGroupPbs != null)
+    {
+        foreach (var item in obj.gemGroupPbs)
+        {
+            // Each group is written with its own header as a length-prefixed sub-message
+            // (repeated, not packed). The token from StartSubItem has to be closed by EndSubItem
+            // so the length prefix gets filled in.
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer); SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+            Write(item, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+    }
+    // Extension data captured on read is appended after the known fields, which keeps unknown
+    // fields from a peer intact.
+    ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Decodes a GS2CGemDataNotify using the same lazy-create, merge and extension rules as the
+    /// GS2CEquipGemResp reader.
+    /// </summary>
+    private static Command.Main.GS2CGemDataNotify Read(Command.Main.GS2CGemDataNotify obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+            case 1: if(obj == null)ProtoReader.NoteObject(obj = new Command.Main.GS2CGemDataNotify(),reader);
+{Command.Main.MessageCommandCode fieldValue = (Command.Main.MessageCommandCode)reader.ReadInt32();switch((int)fieldValue) {
+        case 100: fieldValue = Command.Main.MessageCommandCode.NotificationGetGemInfo; break;
+        case 101: fieldValue = Command.Main.MessageCommandCode.NotificationGemChangedInfo; break;
+        case 102: fieldValue = Command.Main.MessageCommandCode.NotificationResetGemFree; break;
+        case 103: fieldValue = Command.Main.MessageCommandCode.NotificationResetGemCost; break;
+        case 104: fieldValue = Command.Main.MessageCommandCode.NotificationFuseGemCost; break;
+        case 200: fieldValue = Command.Main.MessageCommandCode.RequestBuyTreasure; break;
+        case 201: fieldValue = Command.Main.MessageCommandCode.ResponseBuyTreasure; break;
+        case 202: fieldValue = Command.Main.MessageCommandCode.RequestEquipTreasure; break;
+        case 203: fieldValue = Command.Main.MessageCommandCode.ResponseEquipTreasure; break;
+        case 204: fieldValue = Command.Main.MessageCommandCode.RequestSellTreasure; break;
+        case 205: fieldValue = Command.Main.MessageCommandCode.ResponseSellTreasure; break;
+        case 400: fieldValue = Command.Main.MessageCommandCode.RequestFuse1; break;
+        case 401: fieldValue = Command.Main.MessageCommandCode.RequestFuse2; break;
+        case 402: fieldValue = Command.Main.MessageCommandCode.RequestFuse3; break;
+        case 403: fieldValue = Command.Main.MessageCommandCode.RequestFuse4; break;
+        case 404: fieldValue = Command.Main.MessageCommandCode.ResponseFuse5; break;
+        case 405: fieldValue = Command.Main.MessageCommandCode.ResponseFuseObject; break;
+        case 420: fieldValue = Command.Main.MessageCommandCode.RequestEquipGem; break;
+        case 421: fieldValue = Command.Main.MessageCommandCode.ResponseEquipGem; break;
+        case 422: fieldValue = Command.Main.MessageCommandCode.RequestSellGemFromGemBag; break;
+        case 423: fieldValue = Command.Main.MessageCommandCode.ResponseSellGemFromGemBag; break;
+        case 424: fieldValue = Command.Main.MessageCommandCode.RequestSellGemFromGroup; break;
+        case 430: fieldValue = Command.Main.MessageCommandCode.RequestRestGem; break;
+        case 431: fieldValue = Command.Main.MessageCommandCode.ResponseRestGem; break;
+        case 432: fieldValue = Command.Main.MessageCommandCode.RequestFuseGem; break;
+        case 433: fieldValue = Command.Main.MessageCommandCode.ResponseFuseGem; break;
+        case 434: fieldValue = Command.Main.MessageCommandCode.RequestExchange; break;
+        case 435: fieldValue = Command.Main.MessageCommandCode.ResponseExchange; break;
+        case 436: fieldValue = Command.Main.MessageCommandCode.RequestAutoFuseGem; break;
+        case 437: fieldValue = Command.Main.MessageCommandCode.ResponseAutoFuseGem; break;
+        case 438: fieldValue = Command.Main.MessageCommandCode.RequestEquipGem2; break;
+        case 439: fieldValue = Command.Main.MessageCommandCode.ResponseEquipGem2; break;
+        case 440: fieldValue = Command.Main.MessageCommandCode.RequestSellGemFromGemBag2; break;
+        case 441: fieldValue = Command.Main.MessageCommandCode.ResponseSellGemFromGemBag2; break;
+        case 442: fieldValue = Command.Main.MessageCommandCode.RequestSellGemFromGroup2; break;
+        case 443: fieldValue = Command.Main.MessageCommandCode.ResponseSellGemFromGroup2; break;
+        case 444: fieldValue = Command.Main.MessageCommandCode.RequestGetGemPreviewInfo; break;
+        case 445: fieldValue = Command.Main.MessageCommandCode.ResponseGetGemPreviewInfo; break;
+        case 446: fieldValue = Command.Main.MessageCommandCode.RequestGemTreasureExchange; break;
+        case 447: fieldValue = Command.Main.MessageCommandCode.ResponseGemTreasureExchange; break;
+        case 980: fieldValue = Command.Main.MessageCommandCode.RequestGemSuitReward; break;
+        case 981: fieldValue = Command.Main.MessageCommandCode.ResponseGemSuitReward; break;
+        case 982: fieldValue = Command.Main.MessageCommandCode.NotificationGemSuitReward; break;
+        case 998: fieldValue = Command.Main.MessageCommandCode.RequestDonate; break;
+        case 999: fieldValue = Command.Main.MessageCommandCode.ResponseDonate; break;
+        case 300: fieldValue = Command.Main.MessageCommandCode.RequestGetAllBuildings; break;
+        case 301: fieldValue = Command.Main.MessageCommandCode.ResponseGetAllBuildings; break;
+        case 302: fieldValue = Command.Main.MessageCommandCode.RequestPutInToBuilding; break;
+        case 303: fieldValue = Command.Main.MessageCommandCode.ResponsePutInToBuilding; break;
+        default: reader.ThrowEnumException(typeof(Command.Main.MessageCommandCode),(int)fieldValue); break;
+    }
+ obj.cmdCode = (Command.Main.MessageCommandCode)fieldValue; obj.cmdCodeSpecified = true;}
+                break;
+            case 2: if(obj == null)ProtoReader.NoteObject(obj = new Command.Main.GS2CGemDataNotify(),reader);
+{ var list = obj.gemGroupPbs; if (list == null) {list = new System.Collections.Generic.List<Command.Main.GemGroupPb>();} int fieldNumber = reader.FieldNumber; var tmp2 = list;
+// Consecutive entries with the same field number are consumed in one pass. TryReadFieldHeader
+// stops at the first different field, and entries that appear later with another field between
+// them are handled by a new pass through this case.
+do
+{
+    // Each group is read into a fresh object, never merged, because a repeated field means one new
+    // element per occurrence.
+    var subitem = ProtoReader.StartSubItem(reader); var item = Read((Command.Main.GemGroupPb)null, reader); ProtoReader.EndSubItem(subitem, reader); tmp2.Add(item);
+} while (reader.TryReadFieldHeader(fieldNumber)); }
+                break;
+            default:
+                if(obj == null)ProtoReader.NoteObject(obj = new Command.Main.GS2CGemDataNotify(),reader);
+                // As in the other reader, unrecognized fields are preserved for re-serialization.
+                reader.AppendExtensionData(obj);
+                break;
+            }
+        }
+
+        // An empty payload still produces a GS2CGemDataNotify instance.
+        if(obj == null)ProtoReader.NoteObject(obj = new Command.Main.GS2CGemDataNotify(),reader);
+        return obj;
+    }
+
+    #endregion
+
+}

@@ -1,0 +1,227 @@
+public sealed partial class ZenvaZaSerializer
+: global::ProtoBuf.Meta.TypeModel {
+    private static void Write(global::Command.Main.GS2CGemOpenLockResp value, global::ProtoBuf.ProtoWriter writer)
+    {
+        // Only the exact type is accepted; a derived instance would lose its extra members on the
+        // wire, so it is rejected before anything is written.
+        if ((object)((object)value).GetType() != (object)typeof(global::Command.Main.GS2CGemOpenLockResp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CGemOpenLockResp), ((object)value).GetType());
+        if (value.cmdCodeSpecified)
+        {
+            global::System.Nullable<global::Command.Main.MessageCommandCode>
+             cmdCode = value.cmdCode;
+            if (cmdCode.HasValue)
+            {
+                global::Command.Main.MessageCommandCode
+                 code = cmdCode.GetValueOrDefault();
+                // The field header goes out before the code is checked, so an unrecognised code
+                // throws after field 1's header is already in the writer's buffer.
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                // The accepted codes are the same set that Read accepts below, so any value
+                // written here can be read back without an enum exception.
+                switch ((int)code)
+                {
+                    case 100: case 101: case 102: case 103: case 104:
+                    case 200: case 201: case 202: case 203: case 204: case 205:
+                    case 400: case 401: case 402: case 403: case 404: case 405:
+                    case 420: case 421: case 422: case 423: case 424:
+                    case 430: case 431: case 432: case 433: case 434: case 435: case 436: case 437: case 438:
+                    case 439: case 440: case 441: case 442: case 443: case 444: case 445: case 446: case 447:
+                    case 980: case 981: case 982: case 998: case 999:
+                    case 300: case 301: case 302: case 303:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
+                        break;
+                    default:
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)code);
+                        break;
+                }
+            }
+        }
+        // groupIndex and gemIndex have no specified flag here and are always written, even when
+        // zero, unlike the nullable fields of the upgrade reply.
+        int groupIndex = value.groupIndex;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(groupIndex, writer);
+        int gemIndex = value.gemIndex;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(gemIndex, writer);
+        global::Command.Result result = value.result;
+        if (result != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+            // The sub-item token brackets the nested Result so the writer can emit its length
+            // prefix; StartSubItem and EndSubItem must stay paired around the nested Write.
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)result, writer);
+            Write(result, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        // Unknown fields captured while reading are written back last, so a message passed through
+        // this serializer keeps fields it does not model.
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+    }
+    /// <summary>
+    /// Fields are read in whatever order they arrive; a field number seen twice overwrites the
+    /// earlier value, except the nested Result, which is merged.
+    /// </summary>
+    private static global::Command.Main.GS2CGemOpenLockResp Read(global::Command.Main.GS2CGemOpenLockResp value, global::ProtoBuf.ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            int raw;
+            switch (field)
+            {
+                // Unrecognised field numbers are kept as extension data rather than skipped, so
+                // Write can reproduce them.
+                default:
+                {
+                    // Each branch creates the instance lazily and registers it with NoteObject
+                    // before using it, so an empty input still yields an object, created after the
+                    // loop.
+                    if (object.ReferenceEquals(value, null)) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Command.Main.GS2CGemOpenLockResp(), reader);
+                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                    break;
+                }
+                case 1:
+                {
+                    if (object.ReferenceEquals(value, null)) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Command.Main.GS2CGemOpenLockResp(), reader);
+                    raw = reader.ReadInt32();
+                    // Validation happens before the cast, so an out-of-set number such as 500
+                    // throws instead of being stored as an undefined enum value.
+                    switch (raw)
+                    {
+                        case 100: case 101: case 102: case 103: case 104:
+                        case 200: case 201: case 202: case 203: case 204: case 205:
+                        case 400: case 401: case 402: case 403: case 404: case 405:
+                        case 420: case 421: case 422: case 423: case 424:
+                        case 430: case 431: case 432: case 433: case 434: case 435: case 436: case 437: case 438:
+                        case 439: case 440: case 441: case 442: case 443: case 444: case 445: case 446: case 447:
+                        case 980: case 981: case 982: case 998: case 999:
+                        case 300: case 301: case 302: case 303:
+                            break;
+                        default:
+                            reader.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), raw);
+                            break;
+                    }
+                    global::System.Nullable<global::Command.Main.MessageCommandCode>
+                     cmdCode = (global::Command.Main.MessageCommandCode)raw;
+                    value.cmdCode = cmdCode;
+                    // Setting the specified flag alongside the value makes Write emit field 1
+                    // again on the next round trip.
+                    value.cmdCodeSpecified = true;
+                    break;
+                }
+                case 2:
+                {
+                    if (object.ReferenceEquals(value, null)) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Command.Main.GS2CGemOpenLockResp(), reader);
+                    raw = reader.ReadInt32();
+                    value.groupIndex = raw;
+                    break;
+                }
+                case 3:
+                {
+                    if (object.ReferenceEquals(value, null)) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Command.Main.GS2CGemOpenLockResp(), reader);
+                    raw = reader.ReadInt32();
+                    value.gemIndex = raw;
+                    break;
+                }
+                case 4:
+                {
+                    if (object.ReferenceEquals(value, null)) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Command.Main.GS2CGemOpenLockResp(), reader);
+                    global::Command.Result
+                     existing = value.result;
+                    global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    // The existing Result is handed in so repeated field-4 entries merge into one
+                    // object instead of replacing it.
+                    global::Command.Result read = Read(existing, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    // The Result is assigned only when the nested read produced one, leaving any
+                    // earlier Result in place otherwise.
+                    if (read != null) value.result = read;
+                    break;
+                }
+            }
+        }
+        // With zero fields in the input the loop never runs, so the object is created here;
+        // callers never get null back.
+        if (object.ReferenceEquals(value, null)) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Command.Main.GS2CGemOpenLockResp(), reader);
+        return value;
+    }
+    /// <summary>
+    /// Unlike the unlock reply, every scalar here is nullable and guarded by its specified flag, so
+    /// unset fields are omitted from the output.
+    /// </summary>
+    private static void Write(global::Command.Main.GS2CGemUpgradeResp value, global::ProtoBuf.ProtoWriter writer)
+    {
+        if ((object)((object)value).GetType() != (object)typeof(global::Command.Main.GS2CGemUpgradeResp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CGemUpgradeResp), ((object)value).GetType());
+        global::System.Nullable<global::Command.Main.MessageCommandCode> cmdCode;
+        global::Command.Main.MessageCommandCode code;
+        if (value.cmdCodeSpecified)
+        {
+            cmdCode = value.cmdCode;
+            if (cmdCode.HasValue)
+            {
+                code = cmdCode.GetValueOrDefault();
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                switch ((int)code)
+                {
+                    case 100: case 101: case 102: case 103: case 104:
+                    case 200: case 201: case 202: case 203: case 204: case 205:
+                    case 400: case 401: case 402: case 403: case 404: case 405:
+                    case 420: case 421: case 422: case 423: case 424:
+                    case 430: case 431: case 432: case 433: case 434: case 435: case 436: case 437: case 438:
+                    case 439: case 440: case 441: case 442: case 443: case 444: case 445: case 446: case 447:
+                    case 980: case 981: case 982: case 998: case 999:
+                    case 300: case 301: case 302: case 303:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
+                        break;
+                    default:
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)code);
+                        break;
+                }
+            }
+        }
+        global::System.Nullable<int> number;
+        // A field is written only when its flag is set and it also has a value; a set flag with a
+        // null value writes nothing.
+        if (value.groupIndexSpecified)
+        {
+            number = value.groupIndex;
+            if (number.HasValue)
+            {
+                int groupIndex = number.GetValueOrDefault();
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(groupIndex, writer);
+            }
+        }
+        if (value.gemIndexSpecified)
+        {
+            number = value.gemIndex;
+            if (number.HasValue)
+            {
+                int gemIndex = number.GetValueOrDefault();
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(gemIndex, writer);
+            }
+        }
+        if (value.gemIdSpecified)
+        {
+            number = value.gemId;
+            if (number.HasValue)
+            {
+                int gemId = number.GetValueOrDefault();
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(gemId, writer);
+            }
+        }
+        global::Command.Main.GemGroupInfoPb equipGem = value.equipGem;
+        if (equipGem != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+            // The equipped-gem group is length-delimited like the Result above, and is omitted
+            // entirely when null.
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)equipGem, writer);
+            Write(equipGem, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+    }
+}

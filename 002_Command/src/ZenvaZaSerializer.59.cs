@@ -1,0 +1,579 @@
+#pragma warning disable 1591, 0612, 3021
+using ProtoBuf;
+using Command.Main;
+using Command;
+using System;
+using System.Collections.Generic;
+
+public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
+{
+    #pragma warning disable 1591
+    /// <summary>
+    /// Writes a GS2CMailAddNotify with field 1 holding the command code as a varint and field 2
+    /// holding mailInfoPb as a length-prefixed sub-message.
+    /// </summary>
+    static void Write(Command.Main.GS2CMailAddNotify obj, ProtoBuf.ProtoWriter dest)
+    {
+        // Only the exact type is accepted. A derived instance would lose its extra members, so it
+        // is rejected instead.
+        if (obj.GetType()!= typeof(Command.Main.GS2CMailAddNotify))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.GS2CMailAddNotify), obj.GetType());
+
+        // cmdCode is written only when cmdCodeSpecified is set and the nullable holds a value.
+        // Clearing either flag leaves field 1 out of the output entirely rather than writing zero.
+        if (obj.cmdCodeSpecified)
+        {
+            var tmp6 = obj.cmdCode;
+            if (tmp6 != null)
+            {
+                var tmp7 = tmp6.GetValueOrDefault();
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, dest);
+                // The field header is already written when this switch runs, so a value outside
+                // the list throws only after part of the field is in the stream; the writer should
+                // be treated as unusable after that exception.
+                switch ((int)tmp7)
+                {
+            case 100:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)100, dest);
+                    break;
+                case 101:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)101, dest);
+                    break;
+                case 102:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)102, dest);
+                    break;
+                case 103:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)103, dest);
+                    break;
+                case 104:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)104, dest);
+                    break;
+                case 200:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)200, dest);
+                    break;
+                case 201:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)201, dest);
+                    break;
+                case 202:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)202, dest);
+                    break;
+                case 203:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)203, dest);
+                    break;
+                case 204:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)204, dest);
+                    break;
+                case 205:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)205, dest);
+                    break;
+                case 400:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)400, dest);
+                    break;
+                case 401:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)401, dest);
+                    break;
+                case 402:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)402, dest);
+                    break;
+                case 403:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)403, dest);
+                    break;
+                case 404:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)404, dest);
+                    break;
+                case 405:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)405, dest);
+                    break;
+                case 420:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)420, dest);
+                    break;
+                case 421:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)421, dest);
+                    break;
+                case 422:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)422, dest);
+                    break;
+                case 423:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)423, dest);
+                    break;
+                case 424:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)424, dest);
+                    break;
+                case 430:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)430, dest);
+                    break;
+                case 431:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)431, dest);
+                    break;
+                case 432:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)432, dest);
+                    break;
+                case 433:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)433, dest);
+                    break;
+                case 434:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)434, dest);
+                    break;
+                case 435:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)435, dest);
+                    break;
+                case 436:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)436, dest);
+                    break;
+                case 437:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)437, dest);
+                    break;
+                case 438:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)438, dest);
+                    break;
+                case 439:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)439, dest);
+                    break;
+                case 440:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)440, dest);
+                    break;
+                case 441:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)441, dest);
+                    break;
+                case 442:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)442, dest);
+                    break;
+                case 443:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)443, dest);
+                    break;
+                case 444:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)444, dest);
+                    break;
+                case 445:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)445, dest);
+                    break;
+                case 446:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)446, dest);
+                    break;
+                case 447:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)447, dest);
+                    break;
+                case 980:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)980, dest);
+                    break;
+                case 981:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)981, dest);
+                    break;
+                case 982:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)982, dest);
+                    break;
+                case 998:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)998, dest);
+                    break;
+                case 999:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)999, dest);
+                    break;
+                case 300:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)300, dest);
+                    break;
+                case 301:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)301, dest);
+                    break;
+                case 302:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)302, dest);
+                    break;
+                case 303:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)303, dest);
+                    break;
+                // Only the listed command codes can be sent. Adding a member to MessageCommandCode
+                // also needs a case here, in the reader below, and in the GS2CMailDeleteResp
+                // writer, or that code throws.
+                default:
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp7);
+                    break;
+                }
+            }
+        }
+        var tmp11 = obj.mailInfoPb;
+        // A null mailInfoPb writes nothing for field 2.
+        if (tmp11 != null)
+        {
+            // Length-delimited framing. StartSubItem and EndSubItem must stay paired around the
+            // nested write so the length prefix matches the bytes written between them.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            var tmp12 = ProtoBuf.ProtoWriter.StartSubItem(tmp11, dest);
+            Write(tmp11, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(tmp12, dest);
+        }
+        // Unknown fields captured while reading are written back here, after all known fields, so
+        // a message passing through this model keeps fields this code does not recognise.
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(Command.Main.GS2CMailAddNotify)obj, dest);
+    }
+    #pragma warning restore 1591
+    #pragma warning disable 1591
+    /// <summary>
+    /// Reads fields until the header loop ends. obj may be null, in which case a new
+    /// GS2CMailAddNotify is created; otherwise fields are merged into the instance passed in.
+    /// </summary>
+    static Command.Main.GS2CMailAddNotify Read(Command.Main.GS2CMailAddNotify obj, ProtoBuf.ProtoReader source)
+    {
+        // Declared outside the loop, but every path that reaches its use either assigns it or
+        // throws, so the default value is never stored.
+        Command.Main.MessageCommandCode tmp2 = default;
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    // The message is created only when the first field arrives and is registered
+                    // with the reader before anything is stored in it.
+                    if (obj == null)
+                        ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.GS2CMailAddNotify(), source);
+                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    continue;
+                }
+
+                if (obj == null)
+                    ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.GS2CMailAddNotify(), source);
+                // Field 2 is read into the existing mailInfoPb when there is one, so repeated
+                // field 2 entries merge into one object instead of replacing it.
+                var tmp9 = obj.mailInfoPb;
+                var tmp8 = ProtoBuf.ProtoReader.StartSubItem(source);
+                var tmp10 = Read(tmp9, source);
+                ProtoBuf.ProtoReader.EndSubItem(tmp8, source);
+                var tmp12 = tmp10;
+                // A null result leaves any earlier mailInfoPb in place rather than clearing it.
+                if (tmp12 != null)
+                    obj.mailInfoPb = tmp12;
+                continue;
+            }
+
+            if (obj == null)
+                ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.GS2CMailAddNotify(), source);
+            var tmp3 = source.ReadInt32();
+            // A repeated field 1 overwrites the earlier value, so the last command code in the
+            // stream wins. An unlisted number throws here instead of being kept as unknown data,
+            // unlike unknown field numbers.
+            switch (tmp3)
+            {
+                case 100:
+                        tmp2 = (Command.Main.MessageCommandCode)(100); break;
+                    case 101:
+                        tmp2 = (Command.Main.MessageCommandCode)(101); break;
+                    case 102:
+                        tmp2 = (Command.Main.MessageCommandCode)(102); break;
+                    case 103:
+                        tmp2 = (Command.Main.MessageCommandCode)(103); break;
+                    case 104:
+                        tmp2 = (Command.Main.MessageCommandCode)(104); break;
+                    case 200:
+                        tmp2 = (Command.Main.MessageCommandCode)(200); break;
+                    case 201:
+                        tmp2 = (Command.Main.MessageCommandCode)(201); break;
+                    case 202:
+                        tmp2 = (Command.Main.MessageCommandCode)(202); break;
+                    case 203:
+                        tmp2 = (Command.Main.MessageCommandCode)(203); break;
+                    case 204:
+                        tmp2 = (Command.Main.MessageCommandCode)(204); break;
+                    case 205:
+                        tmp2 = (Command.Main.MessageCommandCode)(205); break;
+                    case 400:
+                        tmp2 = (Command.Main.MessageCommandCode)(400); break;
+                    case 401:
+                        tmp2 = (Command.Main.MessageCommandCode)(401); break;
+                    case 402:
+                        tmp2 = (Command.Main.MessageCommandCode)(402); break;
+                    case 403:
+                        tmp2 = (Command.Main.MessageCommandCode)(403); break;
+                    case 404:
+                        tmp2 = (Command.Main.MessageCommandCode)(404); break;
+                    case 405:
+                        tmp2 = (Command.Main.MessageCommandCode)(405); break;
+                    case 420:
+                        tmp2 = (Command.Main.MessageCommandCode)(420); break;
+                    case 421:
+                        tmp2 = (Command.Main.MessageCommandCode)(421); break;
+                    case 422:
+                        tmp2 = (Command.Main.MessageCommandCode)(422); break;
+                    case 423:
+                        tmp2 = (Command.Main.MessageCommandCode)(423); break;
+                    case 424:
+                        tmp2 = (Command.Main.MessageCommandCode)(424); break;
+                    case 430:
+                        tmp2 = (Command.Main.MessageCommandCode)(430); break;
+                    case 431:
+                        tmp2 = (Command.Main.MessageCommandCode)(431); break;
+                    case 432:
+                        tmp2 = (Command.Main.MessageCommandCode)(432); break;
+                    case 433:
+                        tmp2 = (Command.Main.MessageCommandCode)(433); break;
+                    case 434:
+                        tmp2 = (Command.Main.MessageCommandCode)(434); break;
+                    case 435:
+                        tmp2 = (Command.Main.MessageCommandCode)(435); break;
+                    case 436:
+                        tmp2 = (Command.Main.MessageCommandCode)(436); break;
+                    case 437:
+                        tmp2 = (Command.Main.MessageCommandCode)(437); break;
+                    case 438:
+                        tmp2 = (Command.Main.MessageCommandCode)(438); break;
+                    case 439:
+                        tmp2 = (Command.Main.MessageCommandCode)(439); break;
+                    case 440:
+                        tmp2 = (Command.Main.MessageCommandCode)(440); break;
+                    case 441:
+                        tmp2 = (Command.Main.MessageCommandCode)(441); break;
+                    case 442:
+                        tmp2 = (Command.Main.MessageCommandCode)(442); break;
+                    case 443:
+                        tmp2 = (Command.Main.MessageCommandCode)(443); break;
+                    case 444:
+                        tmp2 = (Command.Main.MessageCommandCode)(444); break;
+                    case 445:
+                        tmp2 = (Command.Main.MessageCommandCode)(445); break;
+                    case 446:
+                        tmp2 = (Command.Main.MessageCommandCode)(446); break;
+                    case 447:
+                        tmp2 = (Command.Main.MessageCommandCode)(447); break;
+                    case 980:
+                        tmp2 = (Command.Main.MessageCommandCode)(980); break;
+                    case 981:
+                        tmp2 = (Command.Main.MessageCommandCode)(981); break;
+                    case 982:
+                        tmp2 = (Command.Main.MessageCommandCode)(982); break;
+                    case 998:
+                        tmp2 = (Command.Main.MessageCommandCode)(998); break;
+                    case 999:
+                        tmp2 = (Command.Main.MessageCommandCode)(999); break;
+                    case 300:
+                        tmp2 = (Command.Main.MessageCommandCode)(300); break;
+                    case 301:
+                        tmp2 = (Command.Main.MessageCommandCode)(301); break;
+                    case 302:
+                        tmp2 = (Command.Main.MessageCommandCode)(302); break;
+                    case 303:
+                        tmp2 = (Command.Main.MessageCommandCode)(303); break;
+                default:
+                    source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), tmp3); break;
+            }
+            var tmp7 = (System.Nullable<Command.Main.MessageCommandCode>)tmp2;
+            obj.cmdCode = (System.Nullable<Command.Main.MessageCommandCode>)tmp7;
+            // Reading sets the specified flag together with the value, so a message read and
+            // written again keeps field 1.
+            obj.cmdCodeSpecified = true;
+        }
+        // An empty stream still yields a new message, so callers never get null back when they
+        // pass null in.
+        if (obj == null)
+            ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.GS2CMailAddNotify(), source);
+        return obj;
+    }
+    #pragma warning restore 1591
+    #pragma warning disable 1591
+    /// <summary>
+    /// Writes a GS2CMailDeleteResp with field 1 holding the command code and field 2 holding
+    /// mailId. Apart from the field 2 list, the rules match the GS2CMailAddNotify writer.
+    /// </summary>
+    static void Write(Command.Main.GS2CMailDeleteResp obj, ProtoBuf.ProtoWriter dest)
+    {
+        // Only the exact type is accepted. A derived instance is rejected rather than written
+        // without its extra members.
+        if (obj.GetType()!= typeof(Command.Main.GS2CMailDeleteResp))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.GS2CMailDeleteResp), obj.GetType());
+
+        // As in the notice writer, the code is written only when both the specified flag and a
+        // value are present.
+        if (obj.cmdCodeSpecified)
+        {
+            var tmp2 = obj.cmdCode;
+            if (tmp2 != null)
+            {
+                var tmp3 = tmp2.GetValueOrDefault();
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, dest);
+                // The header is written before this check, so an unlisted code throws with field 1
+                // already started in the stream.
+                switch ((int)tmp3)
+                {
+            case 100:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)100, dest);
+                    break;
+                case 101:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)101, dest);
+                    break;
+                case 102:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)102, dest);
+                    break;
+                case 103:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)103, dest);
+                    break;
+                case 104:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)104, dest);
+                    break;
+                case 200:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)200, dest);
+                    break;
+                case 201:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)201, dest);
+                    break;
+                case 202:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)202, dest);
+                    break;
+                case 203:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)203, dest);
+                    break;
+                case 204:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)204, dest);
+                    break;
+                case 205:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)205, dest);
+                    break;
+                case 400:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)400, dest);
+                    break;
+                case 401:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)401, dest);
+                    break;
+                case 402:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)402, dest);
+                    break;
+                case 403:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)403, dest);
+                    break;
+                case 404:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)404, dest);
+                    break;
+                case 405:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)405, dest);
+                    break;
+                case 420:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)420, dest);
+                    break;
+                case 421:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)421, dest);
+                    break;
+                case 422:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)422, dest);
+                    break;
+                case 423:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)423, dest);
+                    break;
+                case 424:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)424, dest);
+                    break;
+                case 430:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)430, dest);
+                    break;
+                case 431:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)431, dest);
+                    break;
+                case 432:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)432, dest);
+                    break;
+                case 433:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)433, dest);
+                    break;
+                case 434:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)434, dest);
+                    break;
+                case 435:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)435, dest);
+                    break;
+                case 436:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)436, dest);
+                    break;
+                case 437:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)437, dest);
+                    break;
+                case 438:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)438, dest);
+                    break;
+                case 439:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)439, dest);
+                    break;
+                case 440:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)440, dest);
+                    break;
+                case 441:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)441, dest);
+                    break;
+                case 442:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)442, dest);
+                    break;
+                case 443:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)443, dest);
+                    break;
+                case 444:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)444, dest);
+                    break;
+                case 445:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)445, dest);
+                    break;
+                case 446:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)446, dest);
+                    break;
+                case 447:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)447, dest);
+                    break;
+                case 980:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)980, dest);
+                    break;
+                case 981:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)981, dest);
+                    break;
+                case 982:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)982, dest);
+                    break;
+                case 998:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)998, dest);
+                    break;
+                case 999:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)999, dest);
+                    break;
+                case 300:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)300, dest);
+                    break;
+                case 301:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)301, dest);
+                    break;
+                case 302:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)302, dest);
+                    break;
+                case 303:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)303, dest);
+                    break;
+                default:
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp3);
+                    break;
+                }
+            }
+        }
+        var tmp5 = obj.mailId;
+        // A null or empty mailId list writes no field 2 at all. A reader cannot tell those two
+        // apart.
+        if (tmp5 != null)
+        {
+            var tmp4 = tmp5;
+            var tmp7 = tmp4.GetEnumerator();
+            // The enumerator is disposed in finally, so it is released even when a write throws
+            // partway through the list.
+            try
+            {
+                while (tmp7.MoveNext())
+                {
+                    var tmp6 = tmp7.Current;
+                    // Each id gets its own header and varint, not a single packed block. For
+                    // example, ids 5 and 7 become two separate field 2 entries, one per id.
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, dest);
+                    // Ids keep the list's order, and duplicates are written as they are.
+                    ProtoBuf.ProtoWriter.WriteInt32((int)tmp6, dest);
+                }
+            }
+            finally
+            {
+                if (!object.ReferenceEquals(tmp7, null))
+                    ((IDisposable)tmp7).Dispose();
+            }
+        }
+        // Unknown fields kept from an earlier read go out last, after field 2.
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(Command.Main.GS2CMailDeleteResp)obj, dest);
+    }
+    #pragma warning restore 1591
+}

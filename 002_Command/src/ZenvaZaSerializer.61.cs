@@ -1,0 +1,494 @@
+using System;
+using System.Collections.Generic;
+
+public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
+{
+    private static void Write(Command.Main.GS2CMailUpdateResp a, ProtoBuf.ProtoWriter b)
+    {
+        // Only the exact type is accepted. A subclass would carry members this writer never emits,
+        // so it throws rather than drop them silently.
+        if(((object)a.GetType() != (object)typeof(Command.Main.GS2CMailUpdateResp)))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.GS2CMailUpdateResp), a.GetType());
+        // Field 1 is emitted only when the Specified flag is set and the nullable also holds a
+        // value. Either one being false omits the field entirely.
+        if(a.cmdCodeSpecified)
+        {
+            System.Nullable<Command.Main.MessageCommandCode> val = a.cmdCode;
+            if(val.HasValue)
+            {
+                Command.Main.MessageCommandCode tmp = val.GetValueOrDefault();
+                // The field header goes out before the value is checked. If the value is rejected,
+                // the header is already in the buffer, so output from a failed write must be
+                // discarded.
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+                Command.Main.MessageCommandCode tmp4 = tmp;
+                // The accepted values here must stay identical to the list in Read. A value added
+                // to only one side would write messages that cannot be read back, or the reverse.
+                if ((tmp4 == Command.Main.MessageCommandCode.MSG_S2C_MAIL_UPDATE))
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_UPDATE), b);
+                else if ((tmp4 == Command.Main.MessageCommandCode.MSG_S2C_MAIL_DETAIL_INFO))
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_DETAIL_INFO), b);
+                else if ((tmp4 == Command.Main.MessageCommandCode.MSG_S2C_MAIL_DELETE))
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_DELETE), b);
+                else if ((tmp4 == Command.Main.MessageCommandCode.MSG_S2C_MAIL_PASTE))
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_PASTE), b);
+                else if ((tmp4 == Command.Main.MessageCommandCode.MSG_S2C_MAIL_COUNT))
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_COUNT), b);
+                else if ((int)tmp4 == 200)
+                    ProtoBuf.ProtoWriter.WriteInt32(200, b);
+                else if ((int)tmp4 == 201)
+                    ProtoBuf.ProtoWriter.WriteInt32(201, b);
+                else if ((int)tmp4 == 202)
+                    ProtoBuf.ProtoWriter.WriteInt32(202, b);
+                else if ((int)tmp4 == 203)
+                    ProtoBuf.ProtoWriter.WriteInt32(203, b);
+                else if ((int)tmp4 == 204)
+                    ProtoBuf.ProtoWriter.WriteInt32(204, b);
+                else if ((int)tmp4 == 205)
+                    ProtoBuf.ProtoWriter.WriteInt32(205, b);
+                else if ((int)tmp4 == 400)
+                    ProtoBuf.ProtoWriter.WriteInt32(400, b);
+                else if ((int)tmp4 == 401)
+                    ProtoBuf.ProtoWriter.WriteInt32(401, b);
+                else if ((int)tmp4 == 402)
+                    ProtoBuf.ProtoWriter.WriteInt32(402, b);
+                else if ((int)tmp4 == 403)
+                    ProtoBuf.ProtoWriter.WriteInt32(403, b);
+                else if ((int)tmp4 == 404)
+                    ProtoBuf.ProtoWriter.WriteInt32(404, b);
+                else if ((int)tmp4 == 405)
+                    ProtoBuf.ProtoWriter.WriteInt32(405, b);
+                else if ((int)tmp4 == 420)
+                    ProtoBuf.ProtoWriter.WriteInt32(420, b);
+                else if ((int)tmp4 == 421)
+                    ProtoBuf.ProtoWriter.WriteInt32(421, b);
+                else if ((int)tmp4 == 422)
+                    ProtoBuf.ProtoWriter.WriteInt32(422, b);
+                else if ((int)tmp4 == 423)
+                    ProtoBuf.ProtoWriter.WriteInt32(423, b);
+                else if ((int)tmp4 == 424)
+                    ProtoBuf.ProtoWriter.WriteInt32(424, b);
+                else if ((int)tmp4 == 430)
+                    ProtoBuf.ProtoWriter.WriteInt32(430, b);
+                else if ((int)tmp4 == 431)
+                    ProtoBuf.ProtoWriter.WriteInt32(431, b);
+                else if ((int)tmp4 == 432)
+                    ProtoBuf.ProtoWriter.WriteInt32(432, b);
+                else if ((int)tmp4 == 433)
+                    ProtoBuf.ProtoWriter.WriteInt32(433, b);
+                else if ((int)tmp4 == 434)
+                    ProtoBuf.ProtoWriter.WriteInt32(434, b);
+                else if ((int)tmp4 == 435)
+                    ProtoBuf.ProtoWriter.WriteInt32(435, b);
+                else if ((int)tmp4 == 436)
+                    ProtoBuf.ProtoWriter.WriteInt32(436, b);
+                else if ((int)tmp4 == 437)
+                    ProtoBuf.ProtoWriter.WriteInt32(437, b);
+                else if ((int)tmp4 == 438)
+                    ProtoBuf.ProtoWriter.WriteInt32(438, b);
+                else if ((int)tmp4 == 439)
+                    ProtoBuf.ProtoWriter.WriteInt32(439, b);
+                else if ((int)tmp4 == 440)
+                    ProtoBuf.ProtoWriter.WriteInt32(440, b);
+                else if ((int)tmp4 == 441)
+                    ProtoBuf.ProtoWriter.WriteInt32(441, b);
+                else if ((int)tmp4 == 442)
+                    ProtoBuf.ProtoWriter.WriteInt32(442, b);
+                else if ((int)tmp4 == 443)
+                    ProtoBuf.ProtoWriter.WriteInt32(443, b);
+                else if ((int)tmp4 == 444)
+                    ProtoBuf.ProtoWriter.WriteInt32(444, b);
+                else if ((int)tmp4 == 445)
+                    ProtoBuf.ProtoWriter.WriteInt32(445, b);
+                else if ((int)tmp4 == 446)
+                    ProtoBuf.ProtoWriter.WriteInt32(446, b);
+                else if ((int)tmp4 == 447)
+                    ProtoBuf.ProtoWriter.WriteInt32(447, b);
+                else if ((int)tmp4 == 980)
+                    ProtoBuf.ProtoWriter.WriteInt32(980, b);
+                else if ((int)tmp4 == 981)
+                    ProtoBuf.ProtoWriter.WriteInt32(981, b);
+                else if ((int)tmp4 == 982)
+                    ProtoBuf.ProtoWriter.WriteInt32(982, b);
+                else if ((int)tmp4 == 998)
+                    ProtoBuf.ProtoWriter.WriteInt32(998, b);
+                else if ((int)tmp4 == 999)
+                    ProtoBuf.ProtoWriter.WriteInt32(999, b);
+                else if ((int)tmp4 == 300)
+                    ProtoBuf.ProtoWriter.WriteInt32(300, b);
+                else if ((int)tmp4 == 301)
+                    ProtoBuf.ProtoWriter.WriteInt32(301, b);
+                else if ((int)tmp4 == 302)
+                    ProtoBuf.ProtoWriter.WriteInt32(302, b);
+                else if ((int)tmp4 == 303)
+                    ProtoBuf.ProtoWriter.WriteInt32(303, b);
+                else
+                    ProtoBuf.ProtoWriter.ThrowEnumException(b, tmp4);
+            }
+        }
+        // A null list and an empty list both write nothing. On reading, the two cannot be told
+        // apart.
+        List<Command.MailInfoPb> val2 = a.mailInfoPb;
+        if((val2 != null))
+        {
+            List<Command.MailInfoPb> te = val2;
+            foreach(Command.MailInfoPb pb in te)
+            {
+                // Each element is its own length-delimited field 2 rather than a single packed
+                // block. Element order on the wire follows list order.
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
+                // StartSubItem reserves the length prefix that EndSubItem fills in. The two calls
+                // must stay paired around the nested Write, or the lengths that follow are
+                // corrupted.
+                ProtoBuf.SubItemToken to = ProtoBuf.ProtoWriter.StartSubItem(((object)pb), b);
+                Write(pb, b);
+                ProtoBuf.ProtoWriter.EndSubItem(to, b);
+            }
+        }
+        // Field 3 is written every time, even for the default value 0. A reader therefore always
+        // sees it.
+        Command.MailMacroType type = a.mailMacroType;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
+        {
+            Command.MailMacroType tmp6 = type;
+            if ((tmp6 == Command.MailMacroType.MAIL_MACRO_TYPE_COMMON))
+                ProtoBuf.ProtoWriter.WriteInt32(((int)Command.MailMacroType.MAIL_MACRO_TYPE_COMMON), b);
+            else if ((tmp6 == Command.MailMacroType.MAIL_MACRO_TYPE_ACTIVET))
+                ProtoBuf.ProtoWriter.WriteInt32(((int)Command.MailMacroType.MAIL_MACRO_TYPE_ACTIVET), b);
+            else
+                ProtoBuf.ProtoWriter.ThrowEnumException(b, tmp6);
+            // Unknown fields kept from an earlier read are appended after the known ones. This
+            // lets them survive a read-then-write round trip.
+            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)a), b);
+        }
+    }
+
+    /// <summary>
+    /// The target may be null. An instance is created on the first field, or at the end if the
+    /// stream holds no fields, so the result is never null.
+    /// </summary>
+    private static Command.Main.GS2CMailUpdateResp Read(Command.Main.GS2CMailUpdateResp a, ProtoBuf.ProtoReader b)
+    {
+        // These locals only carry the decoded enum until it is stored. An unrecognised number
+        // throws before any assignment to the object.
+        Command.Main.MessageCommandCode _cmdCode = default(Command.Main.MessageCommandCode);
+        Command.MailMacroType _mailMacroType = default(Command.MailMacroType);
+        int num;
+        // A return of 0 marks the end of the current message or sub-item and ends the loop.
+        while (((num = b.ReadFieldHeader()) > 0))
+        {
+            int num5;
+            if ((num == 1))
+            {
+                // NoteObject registers the new instance with the reader before any field is filled
+                // in.
+                if((a == null))
+                    ProtoBuf.ProtoReader.NoteObject(((object)(a = new Command.Main.GS2CMailUpdateResp())), b);
+                num5 = b.ReadInt32();
+                // This list must match the one in Write. Any number outside it throws instead of
+                // producing an undeclared enum value.
+                if((num5 == ((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_UPDATE)))
+                    _cmdCode = Command.Main.MessageCommandCode.MSG_S2C_MAIL_UPDATE;
+                else if ((num5 == ((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_DETAIL_INFO)))
+                    _cmdCode = Command.Main.MessageCommandCode.MSG_S2C_MAIL_DETAIL_INFO;
+                else if ((num5 == ((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_DELETE)))
+                    _cmdCode = Command.Main.MessageCommandCode.MSG_S2C_MAIL_DELETE;
+                else if ((num5 == ((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_PASTE)))
+                    _cmdCode = Command.Main.MessageCommandCode.MSG_S2C_MAIL_PASTE;
+                else if ((num5 == ((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_COUNT)))
+                    _cmdCode = Command.Main.MessageCommandCode.MSG_S2C_MAIL_COUNT;
+                else if ((num5 == 200))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(200));
+                else if ((num5 == 201))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(201));
+                else if ((num5 == 202))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(202));
+                else if ((num5 == 203))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(203));
+                else if ((num5 == 204))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(204));
+                else if ((num5 == 205))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(205));
+                else if ((num5 == 400))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(400));
+                else if ((num5 == 401))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(401));
+                else if ((num5 == 402))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(402));
+                else if ((num5 == 403))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(403));
+                else if ((num5 == 404))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(404));
+                else if ((num5 == 405))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(405));
+                else if ((num5 == 420))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(420));
+                else if ((num5 == 421))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(421));
+                else if ((num5 == 422))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(422));
+                else if ((num5 == 423))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(423));
+                else if ((num5 == 424))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(424));
+                else if ((num5 == 430))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(430));
+                else if ((num5 == 431))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(431));
+                else if ((num5 == 432))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(432));
+                else if ((num5 == 433))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(433));
+                else if ((num5 == 434))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(434));
+                else if ((num5 == 435))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(435));
+                else if ((num5 == 436))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(436));
+                else if ((num5 == 437))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(437));
+                else if ((num5 == 438))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(438));
+                else if ((num5 == 439))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(439));
+                else if ((num5 == 440))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(440));
+                else if ((num5 == 441))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(441));
+                else if ((num5 == 442))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(442));
+                else if ((num5 == 443))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(443));
+                else if ((num5 == 444))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(444));
+                else if ((num5 == 445))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(445));
+                else if ((num5 == 446))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(446));
+                else if ((num5 == 447))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(447));
+                else if ((num5 == 980))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(980));
+                else if ((num5 == 981))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(981));
+                else if ((num5 == 982))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(982));
+                else if ((num5 == 998))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(998));
+                else if ((num5 == 999))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(999));
+                else if ((num5 == 300))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(300));
+                else if ((num5 == 301))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(301));
+                else if ((num5 == 302))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(302));
+                else if ((num5 == 303))
+                    _cmdCode = ((Command.Main.MessageCommandCode)(303));
+                else
+                    b.ThrowEnumException(typeof(Command.Main.MessageCommandCode), num5);
+                // Setting cmdCodeSpecified alongside the value means a later Write emits field 1
+                // again.
+                Command.Main.MessageCommandCode val = _cmdCode;
+                a.cmdCode = new System.Nullable<Command.Main.MessageCommandCode>(val);
+                a.cmdCodeSpecified = true;
+                // If field 1 appears more than once, the last occurrence wins.
+                continue;
+            }
+            else if ((num == 2))
+            {
+                if((a == null))
+                    ProtoBuf.ProtoReader.NoteObject(((object)(a = new Command.Main.GS2CMailUpdateResp())), b);
+                // New elements are added after whatever the existing list already holds. Reading
+                // into a populated object appends rather than replaces.
+                List<Command.MailInfoPb> val2 = a.mailInfoPb;
+                if((val2 == null))
+                    val2 = new List<Command.MailInfoPb>();
+                // The field number is remembered so that consecutive field-2 entries are consumed
+                // in this inner loop. It avoids a return to the outer dispatch for each one.
+                num5 = b.FieldNumber;
+                do {
+                    List<Command.MailInfoPb> te = val2;
+                    ProtoBuf.SubItemToken to = ProtoBuf.ProtoReader.StartSubItem(b);
+                    // Passing null makes each element a fresh instance rather than reusing an
+                    // earlier one.
+                    Command.MailInfoPb pb = Read(((Command.MailInfoPb)(null)), b);
+                    ProtoBuf.ProtoReader.EndSubItem(to, b);
+                    te.Add(pb);
+                } while (b.TryReadFieldHeader(num5));
+                continue;
+            }
+            else if ((num == 3))
+            {
+                if((a == null))
+                    ProtoBuf.ProtoReader.NoteObject(((object)(a = new Command.Main.GS2CMailUpdateResp())), b);
+                // Only 0 and 1 are accepted. Any other number throws.
+                num5 = b.ReadInt32();
+                if((num5 == 0))
+                    _mailMacroType = Command.MailMacroType.MAIL_MACRO_TYPE_COMMON;
+                else if ((num5 == 1))
+                    _mailMacroType = Command.MailMacroType.MAIL_MACRO_TYPE_ACTIVET;
+                else
+                    b.ThrowEnumException(typeof(Command.MailMacroType), num5);
+                // A repeated field 3 overwrites the earlier value.
+                a.mailMacroType = _mailMacroType;
+                continue;
+            }
+            // Field numbers not handled above are kept as extension data instead of being skipped.
+            // Write can then append them again.
+            if((a == null))
+                ProtoBuf.ProtoReader.NoteObject(((object)(a = new Command.Main.GS2CMailUpdateResp())), b);
+            b.AppendExtensionData(((ProtoBuf.IExtensible)a));
+        }
+        // An empty message still yields a new default instance. Absent fields keep their
+        // constructor values.
+        if((a == null))
+            ProtoBuf.ProtoReader.NoteObject(((object)(a = new Command.Main.GS2CMailUpdateResp())), b);
+        return a;
+    }
+
+    /// <summary>
+    /// Field layout: 1 is the optional command code, 2 is the mission id, and 3 repeats once per
+    /// passed id.
+    /// </summary>
+    private static void Write(Command.Main.GS2CMissionInfoNotify a, ProtoBuf.ProtoWriter b)
+    {
+        if(((object)a.GetType() != (object)typeof(Command.Main.GS2CMissionInfoNotify)))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.GS2CMissionInfoNotify), a.GetType());
+        // Field 1 follows the same rule as in the mail response: it needs both the Specified flag
+        // and a value.
+        if(a.cmdCodeSpecified)
+        {
+            System.Nullable<Command.Main.MessageCommandCode> val = a.cmdCode;
+            if(val.HasValue)
+            {
+                Command.Main.MessageCommandCode tmp = val.GetValueOrDefault();
+                // As in the mail response, the header is already written if the value is rejected
+                // below.
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+                Command.Main.MessageCommandCode tmp4 = tmp;
+                // This accepted set repeats the one used for the mail response. Both writers and
+                // the reader must be kept in step.
+                if ((tmp4 == Command.Main.MessageCommandCode.MSG_S2C_MAIL_UPDATE))
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_UPDATE), b);
+                else if ((tmp4 == Command.Main.MessageCommandCode.MSG_S2C_MAIL_DETAIL_INFO))
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_DETAIL_INFO), b);
+                else if ((tmp4 == Command.Main.MessageCommandCode.MSG_S2C_MAIL_DELETE))
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_DELETE), b);
+                else if ((tmp4 == Command.Main.MessageCommandCode.MSG_S2C_MAIL_PASTE))
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_PASTE), b);
+                else if ((tmp4 == Command.Main.MessageCommandCode.MSG_S2C_MAIL_COUNT))
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_COUNT), b);
+                else if ((int)tmp4 == 200)
+                    ProtoBuf.ProtoWriter.WriteInt32(200, b);
+                else if ((int)tmp4 == 201)
+                    ProtoBuf.ProtoWriter.WriteInt32(201, b);
+                else if ((int)tmp4 == 202)
+                    ProtoBuf.ProtoWriter.WriteInt32(202, b);
+                else if ((int)tmp4 == 203)
+                    ProtoBuf.ProtoWriter.WriteInt32(203, b);
+                else if ((int)tmp4 == 204)
+                    ProtoBuf.ProtoWriter.WriteInt32(204, b);
+                else if ((int)tmp4 == 205)
+                    ProtoBuf.ProtoWriter.WriteInt32(205, b);
+                else if ((int)tmp4 == 400)
+                    ProtoBuf.ProtoWriter.WriteInt32(400, b);
+                else if ((int)tmp4 == 401)
+                    ProtoBuf.ProtoWriter.WriteInt32(401, b);
+                else if ((int)tmp4 == 402)
+                    ProtoBuf.ProtoWriter.WriteInt32(402, b);
+                else if ((int)tmp4 == 403)
+                    ProtoBuf.ProtoWriter.WriteInt32(403, b);
+                else if ((int)tmp4 == 404)
+                    ProtoBuf.ProtoWriter.WriteInt32(404, b);
+                else if ((int)tmp4 == 405)
+                    ProtoBuf.ProtoWriter.WriteInt32(405, b);
+                else if ((int)tmp4 == 420)
+                    ProtoBuf.ProtoWriter.WriteInt32(420, b);
+                else if ((int)tmp4 == 421)
+                    ProtoBuf.ProtoWriter.WriteInt32(421, b);
+                else if ((int)tmp4 == 422)
+                    ProtoBuf.ProtoWriter.WriteInt32(422, b);
+                else if ((int)tmp4 == 423)
+                    ProtoBuf.ProtoWriter.WriteInt32(423, b);
+                else if ((int)tmp4 == 424)
+                    ProtoBuf.ProtoWriter.WriteInt32(424, b);
+                else if ((int)tmp4 == 430)
+                    ProtoBuf.ProtoWriter.WriteInt32(430, b);
+                else if ((int)tmp4 == 431)
+                    ProtoBuf.ProtoWriter.WriteInt32(431, b);
+                else if ((int)tmp4 == 432)
+                    ProtoBuf.ProtoWriter.WriteInt32(432, b);
+                else if ((int)tmp4 == 433)
+                    ProtoBuf.ProtoWriter.WriteInt32(433, b);
+                else if ((int)tmp4 == 434)
+                    ProtoBuf.ProtoWriter.WriteInt32(434, b);
+                else if ((int)tmp4 == 435)
+                    ProtoBuf.ProtoWriter.WriteInt32(435, b);
+                else if ((int)tmp4 == 436)
+                    ProtoBuf.ProtoWriter.WriteInt32(436, b);
+                else if ((int)tmp4 == 437)
+                    ProtoBuf.ProtoWriter.WriteInt32(437, b);
+                else if ((int)tmp4 == 438)
+                    ProtoBuf.ProtoWriter.WriteInt32(438, b);
+                else if ((int)tmp4 == 439)
+                    ProtoBuf.ProtoWriter.WriteInt32(439, b);
+                else if ((int)tmp4 == 440)
+                    ProtoBuf.ProtoWriter.WriteInt32(440, b);
+                else if ((int)tmp4 == 441)
+                    ProtoBuf.ProtoWriter.WriteInt32(441, b);
+                else if ((int)tmp4 == 442)
+                    ProtoBuf.ProtoWriter.WriteInt32(442, b);
+                else if ((int)tmp4 == 443)
+                    ProtoBuf.ProtoWriter.WriteInt32(443, b);
+                else if ((int)tmp4 == 444)
+                    ProtoBuf.ProtoWriter.WriteInt32(444, b);
+                else if ((int)tmp4 == 445)
+                    ProtoBuf.ProtoWriter.WriteInt32(445, b);
+                else if ((int)tmp4 == 446)
+                    ProtoBuf.ProtoWriter.WriteInt32(446, b);
+                else if ((int)tmp4 == 447)
+                    ProtoBuf.ProtoWriter.WriteInt32(447, b);
+                else if ((int)tmp4 == 980)
+                    ProtoBuf.ProtoWriter.WriteInt32(980, b);
+                else if ((int)tmp4 == 981)
+                    ProtoBuf.ProtoWriter.WriteInt32(981, b);
+                else if ((int)tmp4 == 982)
+                    ProtoBuf.ProtoWriter.WriteInt32(982, b);
+                else if ((int)tmp4 == 998)
+                    ProtoBuf.ProtoWriter.WriteInt32(998, b);
+                else if ((int)tmp4 == 999)
+                    ProtoBuf.ProtoWriter.WriteInt32(999, b);
+                else if ((int)tmp4 == 300)
+                    ProtoBuf.ProtoWriter.WriteInt32(300, b);
+                else if ((int)tmp4 == 301)
+                    ProtoBuf.ProtoWriter.WriteInt32(301, b);
+                else if ((int)tmp4 == 302)
+                    ProtoBuf.ProtoWriter.WriteInt32(302, b);
+                else if ((int)tmp4 == 303)
+                    ProtoBuf.ProtoWriter.WriteInt32(303, b);
+                else
+                    ProtoBuf.ProtoWriter.ThrowEnumException(b, tmp4);
+            }
+        }
+        // Field 2 is always written, including when the id is 0. A negative id encoded as an Int32
+        // varint takes 10 bytes. For example, -1 becomes ten bytes, while 5 takes one.
+        int localMissionId = a.localMissionId;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteInt32(localMissionId, b);
+        // The ids are written as separate, unpacked field-3 entries in list order. For [7, 9], the
+        // output is header 3 then 7, then header 3 then 9. A null or empty list writes nothing.
+        List<int> val5 = a.passMissionIds;
+        if((val5 != null))
+        {
+            List<int> te = val5;
+            foreach(int num in te)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
+                ProtoBuf.ProtoWriter.WriteInt32(num, b);
+            }
+        }
+        // Extension data is appended last, after all known fields.
+        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)a), b);
+    }
+}

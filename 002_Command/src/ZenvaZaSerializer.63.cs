@@ -1,0 +1,715 @@
+using System;
+
+public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
+{
+
+  /// <summary>
+  /// Builds a GS2CPayResp from protobuf fields, or fills the instance passed in. The instance is
+  /// created lazily, on the first field seen or after the loop, so an empty message still returns a
+  /// non-null object.
+  /// </summary>
+  private static global::Command.Main.GS2CPayResp Read(global::Command.Main.GS2CPayResp instance, global::ProtoBuf.ProtoReader source)
+  {
+    global::Command.Main.MessageCommandCode num = default(global::Command.Main.MessageCommandCode);
+    int key;
+    // ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop.
+    // Fields may arrive in any order and may repeat; for scalar fields the last value read wins.
+    while ((key = source.ReadFieldHeader()) > 0)
+    {
+      switch (key)
+      {
+        case 1:
+          if (instance == null)
+          {
+            instance = new global::Command.Main.GS2CPayResp();
+            // NoteObject registers the new object with the reader before any of its fields are
+            // read, so reference tracking within the same stream can resolve to it.
+            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+          }
+          int num1 = source.ReadInt32();
+          // The wire numbers must match the Write tables value for value. A code added to
+          // MessageCommandCode but not here makes the read throw instead of passing through. The
+          // cases are not in numeric order (the 300 range is last), so check the whole list when
+          // adding a code.
+          switch (num1)
+          {
+            case 100:
+              num = global::Command.Main.MessageCommandCode.CMD_LINK_RESP;
+              break;
+            case 101:
+              num = global::Command.Main.MessageCommandCode.CMD_AUTH_RESP;
+              break;
+            case 102:
+              num = global::Command.Main.MessageCommandCode.CMD_USER_CANNOT_LOGIN_NOTIFY;
+              break;
+            case 103:
+              num = global::Command.Main.MessageCommandCode.CMD_KICK_NOTIFY;
+              break;
+            case 104:
+              num = global::Command.Main.MessageCommandCode.CMD_PING_RESP;
+              break;
+            case 200:
+              num = global::Command.Main.MessageCommandCode.CMD_HERO_BORN_NOTIFY;
+              break;
+            case 201:
+              num = global::Command.Main.MessageCommandCode.CMD_HERO_REFRESH_NOTIFY;
+              break;
+            case 202:
+              num = global::Command.Main.MessageCommandCode.CMD_HERO_MOVE_RESP;
+              break;
+            case 203:
+              num = global::Command.Main.MessageCommandCode.CMD_HERO_MOVE_NOTIFY;
+              break;
+            case 204:
+              num = global::Command.Main.MessageCommandCode.CMD_ME_ENTITY_ATTR_NOTIFY;
+              break;
+            case 205:
+              num = global::Command.Main.MessageCommandCode.CMD_HERO_ENTITY_ATTR_NOTIFY;
+              break;
+            case 400:
+              num = global::Command.Main.MessageCommandCode.CMD_GET_BAG_RESP;
+              break;
+            case 401:
+              num = global::Command.Main.MessageCommandCode.CMD_GET_BAG_ITEM_NOTIFY;
+              break;
+            case 402:
+              num = global::Command.Main.MessageCommandCode.CMD_REMOVE_BAG_ITEM_NOTIFY;
+              break;
+            case 403:
+              num = global::Command.Main.MessageCommandCode.CMD_UPDATE_BAG_ITEM_NOTIFY;
+              break;
+            case 404:
+              num = global::Command.Main.MessageCommandCode.CMD_SORT_BAG_RESP;
+              break;
+            case 405:
+              num = global::Command.Main.MessageCommandCode.CMD_USE_ITEM_RESP;
+              break;
+            case 420:
+              num = global::Command.Main.MessageCommandCode.CMD_ADD_EQUIP_RESP;
+              break;
+            case 421:
+              num = global::Command.Main.MessageCommandCode.CMD_GET_EQUIP_BAG_RESP;
+              break;
+            case 422:
+              num = global::Command.Main.MessageCommandCode.CMD_GET_EQUIP_BAG_NOTIFY;
+              break;
+            case 423:
+              num = global::Command.Main.MessageCommandCode.CMD_REMOVE_EQUIP_NOTIFY;
+              break;
+            case 424:
+              num = global::Command.Main.MessageCommandCode.CMD_SORT_EQUIP_BAG_RESP;
+              break;
+            case 430:
+              num = global::Command.Main.MessageCommandCode.CMD_GET_EQUIP_RESP;
+              break;
+            case 431:
+              num = global::Command.Main.MessageCommandCode.CMD_GET_EQUIP_NOTIFY;
+              break;
+            case 432:
+              num = global::Command.Main.MessageCommandCode.CMD_OFF_EQUIP_NOTIFY;
+              break;
+            case 433:
+              num = global::Command.Main.MessageCommandCode.CMD_TAKEON_EQUIP_RESP;
+              break;
+            case 434:
+              num = global::Command.Main.MessageCommandCode.CMD_TAKEON_EQUIP_NOTIFY;
+              break;
+            case 435:
+              num = global::Command.Main.MessageCommandCode.CMD_TAKEOFF_EQUIP_RESP;
+              break;
+            case 436:
+              num = global::Command.Main.MessageCommandCode.CMD_TAKEOFF_EQUIP_NOTIFY;
+              break;
+            case 437:
+              num = global::Command.Main.MessageCommandCode.CMD_EXCHANGE_EQUIP_NOTIFY;
+              break;
+            case 438:
+              num = global::Command.Main.MessageCommandCode.CMD_ADD_EQUIP_NOTIFY;
+              break;
+            case 439:
+              num = global::Command.Main.MessageCommandCode.CMD_UPGRADE_EQUIP_RESP;
+              break;
+            case 440:
+              num = global::Command.Main.MessageCommandCode.CMD_UPGRADE_EQUIP_NOTIFY;
+              break;
+            case 441:
+              num = global::Command.Main.MessageCommandCode.CMD_CHANGE_STARLEVEL_RESP;
+              break;
+            case 442:
+              num = global::Command.Main.MessageCommandCode.CMD_CHANGE_EQUIP_RESP;
+              break;
+            case 443:
+              num = global::Command.Main.MessageCommandCode.CMD_CHANGE_EQUIP_NOTIFY;
+              break;
+            case 444:
+              num = global::Command.Main.MessageCommandCode.CMD_ADD_RANDSKILL_RESP;
+              break;
+            case 445:
+              num = global::Command.Main.MessageCommandCode.CMD_PRE_CHANGE_EQUIP_RESP;
+              break;
+            case 446:
+              num = global::Command.Main.MessageCommandCode.CMD_STARLEVELUP_RESP;
+              break;
+            case 447:
+              num = global::Command.Main.MessageCommandCode.CMD_STARLEVELUP_NOTIFY;
+              break;
+            case 980:
+              num = global::Command.Main.MessageCommandCode.CMD_START_FIGHT_NOTIFY;
+              break;
+            case 981:
+              num = global::Command.Main.MessageCommandCode.CMD_END_FIGHT_NOTIFY;
+              break;
+            case 982:
+              num = global::Command.Main.MessageCommandCode.CMD_FIGHT_EXEC_NOTIFY;
+              break;
+            case 998:
+              num = global::Command.Main.MessageCommandCode.CMD_DEBUG_RESP;
+              break;
+            case 999:
+              num = global::Command.Main.MessageCommandCode.CMD_ERROR_NOTIFY;
+              break;
+            case 300:
+              num = global::Command.Main.MessageCommandCode.CMD_PAY_RESP;
+              break;
+            case 301:
+              num = global::Command.Main.MessageCommandCode.CMD_SET_PAY_RESULT_NOTICE;
+              break;
+            case 302:
+              num = global::Command.Main.MessageCommandCode.CMD_PLAT_FORM_AUTHENTICATION_NOTICE_RESP;
+              break;
+            case 303:
+              num = global::Command.Main.MessageCommandCode.CMD_PAY_RESP_NOTICE;
+              break;
+            default:
+              global::System.Type enumType = typeof(global::Command.Main.MessageCommandCode);
+              // An unmapped code throws, so the assignment below never runs with an unknown value.
+              source.ThrowEnumException(enumType, num1);
+              break;
+          }
+          // cmdCode is nullable on this message, and cmdCodeSpecified records that the field was
+          // present. Both are set together, so a message without field 1 leaves the flag unset.
+          instance.cmdCode = new global::Command.Main.MessageCommandCode?(num);
+          instance.cmdCodeSpecified = true;
+          continue;
+        case 2:
+          if (instance == null)
+          {
+            instance = new global::Command.Main.GS2CPayResp();
+            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+          }
+          // payId is a plain int32. A negative value arrives as a ten-byte varint and still reads
+          // back correctly.
+          instance.payId = source.ReadInt32();
+          continue;
+        case 3:
+          if (instance == null)
+          {
+            instance = new global::Command.Main.GS2CPayResp();
+            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+          }
+          string str = source.ReadString();
+          // A null string leaves any existing payInfo unchanged. An empty string is not null and
+          // does replace it.
+          if (str != null)
+          {
+            instance.payInfo = str;
+            continue;
+          }
+          continue;
+        default:
+          if (instance == null)
+          {
+            instance = new global::Command.Main.GS2CPayResp();
+            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+          }
+          // Unrecognised field numbers are kept as extension data instead of being dropped, so a
+          // later write can emit them again.
+          source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+          continue;
+      }
+    }
+    // Reached when the stream held no fields at all, so the caller still gets an instance with
+    // every field at its default.
+    if (instance == null)
+    {
+      instance = new global::Command.Main.GS2CPayResp();
+      global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+    }
+    return instance;
+  }
+
+  /// <summary>
+  /// Writes a GS2CRemoveBagItemNotify as field 1 (command code), repeated field 2 (positions) and
+  /// field 3 (bag type), followed by any retained extension fields.
+  /// </summary>
+  private static void Write(global::Command.Main.GS2CRemoveBagItemNotify instance, global::ProtoBuf.ProtoWriter dest)
+  {
+    // Only the exact type is accepted. A derived instance throws here, because this writer knows
+    // only the base fields and would silently drop the others.
+    if (instance.GetType() != typeof (global::Command.Main.GS2CRemoveBagItemNotify))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Command.Main.GS2CRemoveBagItemNotify), instance.GetType());
+    global::Command.Main.MessageCommandCode cmdCode = instance.cmdCode;
+    // The command code is always written, even when it holds the enum default. It is not optional
+    // on this message, unlike the pay response. The header goes out before the value is checked,
+    // so an unmapped value throws with a partial field already in dest.
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    // Each enum member maps to a fixed wire number. These must stay identical to the Read tables
+    // on both messages, or a round trip changes the code or throws.
+    switch (cmdCode)
+    {
+      case global::Command.Main.MessageCommandCode.CMD_LINK_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32(100, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_AUTH_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32(101, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_USER_CANNOT_LOGIN_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32(102, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_KICK_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32(103, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_PING_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32(104, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_HERO_BORN_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32(200, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_HERO_REFRESH_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32(201, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_HERO_MOVE_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32(202, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_HERO_MOVE_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32(203, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_ME_ENTITY_ATTR_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32(204, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_HERO_ENTITY_ATTR_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32(205, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_GET_BAG_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32(400, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_GET_BAG_ITEM_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32(401, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_REMOVE_BAG_ITEM_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32(402, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_UPDATE_BAG_ITEM_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32(403, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_SORT_BAG_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32(404, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_USE_ITEM_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32(405, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_ADD_EQUIP_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32(420, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_GET_EQUIP_BAG_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32(421, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_GET_EQUIP_BAG_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32(422, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_REMOVE_EQUIP_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32(423, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_SORT_EQUIP_BAG_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32(424, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_GET_EQUIP_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32(430, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_GET_EQUIP_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32(431, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_OFF_EQUIP_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32(432, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_TAKEON_EQUIP_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32(433, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_TAKEON_EQUIP_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32(434, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_TAKEOFF_EQUIP_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32(435, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_TAKEOFF_EQUIP_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32(436, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_EXCHANGE_EQUIP_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32(437, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_ADD_EQUIP_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32(438, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_UPGRADE_EQUIP_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32(439, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_UPGRADE_EQUIP_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32(440, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_CHANGE_STARLEVEL_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32(441, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_CHANGE_EQUIP_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32(442, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_CHANGE_EQUIP_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32(443, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_ADD_RANDSKILL_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32(444, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_PRE_CHANGE_EQUIP_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32(445, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_STARLEVELUP_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32(446, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_STARLEVELUP_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32(447, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_START_FIGHT_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32(980, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_END_FIGHT_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32(981, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_FIGHT_EXEC_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32(982, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_DEBUG_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32(998, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_ERROR_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32(999, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_PAY_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32(300, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_SET_PAY_RESULT_NOTICE:
+        global::ProtoBuf.ProtoWriter.WriteInt32(301, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_PLAT_FORM_AUTHENTICATION_NOTICE_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32(302, dest);
+        break;
+      case global::Command.Main.MessageCommandCode.CMD_PAY_RESP_NOTICE:
+        global::ProtoBuf.ProtoWriter.WriteInt32(303, dest);
+        break;
+      default:
+        // A cmdCode outside the listed members, for example an integer cast to the enum, throws
+        // rather than writing an arbitrary number.
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) cmdCode);
+        break;
+    }
+    // A null list writes nothing for field 2, and so does an empty list. The reader treats both as
+    // no positions.
+    if (instance.positions != null)
+    {
+      global::System.Collections.Generic.List<int>.Enumerator enumerator = instance.positions.GetEnumerator();
+      while (enumerator.MoveNext())
+      {
+        // Positions are written unpacked, with one header per element. Order and duplicates are
+        // kept. For example, [3, 3, 7] produces three field-2 entries in that order.
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        // Each value is written as a plain int32 varint, not zigzag, so a negative position costs
+        // ten bytes.
+        global::ProtoBuf.ProtoWriter.WriteInt32(enumerator.Current, dest);
+      }
+    }
+    global::Command.Item.BagType bagType = instance.bagType;
+    // Bag type is always written, including DEFAULT, which goes out as 0 rather than being
+    // omitted.
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+    switch (bagType)
+    {
+      case global::Command.Item.BagType.DEFAULT:
+        global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+        break;
+      case global::Command.Item.BagType.EQUIP:
+        global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+        break;
+      case global::Command.Item.BagType.WARE:
+        global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+        break;
+      default:
+        // A bag type other than DEFAULT, EQUIP or WARE throws, as with the command code.
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) bagType);
+        break;
+    }
+    // Extension fields kept by Read are appended after the known fields, so unknown data survives
+    // a read and write cycle.
+    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+  }
+
+  /// <summary>
+  /// Reads a GS2CRemoveBagItemNotify. Instance creation, extension handling and the end-of-stream
+  /// fallback follow the same rules as the pay response reader.
+  /// </summary>
+  private static global::Command.Main.GS2CRemoveBagItemNotify Read(global::Command.Main.GS2CRemoveBagItemNotify instance, global::ProtoBuf.ProtoReader source)
+  {
+    global::Command.Main.MessageCommandCode num = default(global::Command.Main.MessageCommandCode);
+    // The bag type starts at DEFAULT, which matches wire value 0. Because the field-3 case always
+    // assigns before use, this local only matters as a starting value.
+    global::Command.Item.BagType bagType = global::Command.Item.BagType.DEFAULT;
+    int key;
+    while ((key = source.ReadFieldHeader()) > 0)
+    {
+      switch (key)
+      {
+        case 1:
+          if (instance == null)
+          {
+            instance = new global::Command.Main.GS2CRemoveBagItemNotify();
+            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+          }
+          int num1 = source.ReadInt32();
+          switch (num1)
+          {
+            case 100:
+              num = global::Command.Main.MessageCommandCode.CMD_LINK_RESP;
+              break;
+            case 101:
+              num = global::Command.Main.MessageCommandCode.CMD_AUTH_RESP;
+              break;
+            case 102:
+              num = global::Command.Main.MessageCommandCode.CMD_USER_CANNOT_LOGIN_NOTIFY;
+              break;
+            case 103:
+              num = global::Command.Main.MessageCommandCode.CMD_KICK_NOTIFY;
+              break;
+            case 104:
+              num = global::Command.Main.MessageCommandCode.CMD_PING_RESP;
+              break;
+            case 200:
+              num = global::Command.Main.MessageCommandCode.CMD_HERO_BORN_NOTIFY;
+              break;
+            case 201:
+              num = global::Command.Main.MessageCommandCode.CMD_HERO_REFRESH_NOTIFY;
+              break;
+            case 202:
+              num = global::Command.Main.MessageCommandCode.CMD_HERO_MOVE_RESP;
+              break;
+            case 203:
+              num = global::Command.Main.MessageCommandCode.CMD_HERO_MOVE_NOTIFY;
+              break;
+            case 204:
+              num = global::Command.Main.MessageCommandCode.CMD_ME_ENTITY_ATTR_NOTIFY;
+              break;
+            case 205:
+              num = global::Command.Main.MessageCommandCode.CMD_HERO_ENTITY_ATTR_NOTIFY;
+              break;
+            case 400:
+              num = global::Command.Main.MessageCommandCode.CMD_GET_BAG_RESP;
+              break;
+            case 401:
+              num = global::Command.Main.MessageCommandCode.CMD_GET_BAG_ITEM_NOTIFY;
+              break;
+            case 402:
+              num = global::Command.Main.MessageCommandCode.CMD_REMOVE_BAG_ITEM_NOTIFY;
+              break;
+            case 403:
+              num = global::Command.Main.MessageCommandCode.CMD_UPDATE_BAG_ITEM_NOTIFY;
+              break;
+            case 404:
+              num = global::Command.Main.MessageCommandCode.CMD_SORT_BAG_RESP;
+              break;
+            case 405:
+              num = global::Command.Main.MessageCommandCode.CMD_USE_ITEM_RESP;
+              break;
+            case 420:
+              num = global::Command.Main.MessageCommandCode.CMD_ADD_EQUIP_RESP;
+              break;
+            case 421:
+              num = global::Command.Main.MessageCommandCode.CMD_GET_EQUIP_BAG_RESP;
+              break;
+            case 422:
+              num = global::Command.Main.MessageCommandCode.CMD_GET_EQUIP_BAG_NOTIFY;
+              break;
+            case 423:
+              num = global::Command.Main.MessageCommandCode.CMD_REMOVE_EQUIP_NOTIFY;
+              break;
+            case 424:
+              num = global::Command.Main.MessageCommandCode.CMD_SORT_EQUIP_BAG_RESP;
+              break;
+            case 430:
+              num = global::Command.Main.MessageCommandCode.CMD_GET_EQUIP_RESP;
+              break;
+            case 431:
+              num = global::Command.Main.MessageCommandCode.CMD_GET_EQUIP_NOTIFY;
+              break;
+            case 432:
+              num = global::Command.Main.MessageCommandCode.CMD_OFF_EQUIP_NOTIFY;
+              break;
+            case 433:
+              num = global::Command.Main.MessageCommandCode.CMD_TAKEON_EQUIP_RESP;
+              break;
+            case 434:
+              num = global::Command.Main.MessageCommandCode.CMD_TAKEON_EQUIP_NOTIFY;
+              break;
+            case 435:
+              num = global::Command.Main.MessageCommandCode.CMD_TAKEOFF_EQUIP_RESP;
+              break;
+            case 436:
+              num = global::Command.Main.MessageCommandCode.CMD_TAKEOFF_EQUIP_NOTIFY;
+              break;
+            case 437:
+              num = global::Command.Main.MessageCommandCode.CMD_EXCHANGE_EQUIP_NOTIFY;
+              break;
+            case 438:
+              num = global::Command.Main.MessageCommandCode.CMD_ADD_EQUIP_NOTIFY;
+              break;
+            case 439:
+              num = global::Command.Main.MessageCommandCode.CMD_UPGRADE_EQUIP_RESP;
+              break;
+            case 440:
+              num = global::Command.Main.MessageCommandCode.CMD_UPGRADE_EQUIP_NOTIFY;
+              break;
+            case 441:
+              num = global::Command.Main.MessageCommandCode.CMD_CHANGE_STARLEVEL_RESP;
+              break;
+            case 442:
+              num = global::Command.Main.MessageCommandCode.CMD_CHANGE_EQUIP_RESP;
+              break;
+            case 443:
+              num = global::Command.Main.MessageCommandCode.CMD_CHANGE_EQUIP_NOTIFY;
+              break;
+            case 444:
+              num = global::Command.Main.MessageCommandCode.CMD_ADD_RANDSKILL_RESP;
+              break;
+            case 445:
+              num = global::Command.Main.MessageCommandCode.CMD_PRE_CHANGE_EQUIP_RESP;
+              break;
+            case 446:
+              num = global::Command.Main.MessageCommandCode.CMD_STARLEVELUP_RESP;
+              break;
+            case 447:
+              num = global::Command.Main.MessageCommandCode.CMD_STARLEVELUP_NOTIFY;
+              break;
+            case 980:
+              num = global::Command.Main.MessageCommandCode.CMD_START_FIGHT_NOTIFY;
+              break;
+            case 981:
+              num = global::Command.Main.MessageCommandCode.CMD_END_FIGHT_NOTIFY;
+              break;
+            case 982:
+              num = global::Command.Main.MessageCommandCode.CMD_FIGHT_EXEC_NOTIFY;
+              break;
+            case 998:
+              num = global::Command.Main.MessageCommandCode.CMD_DEBUG_RESP;
+              break;
+            case 999:
+              num = global::Command.Main.MessageCommandCode.CMD_ERROR_NOTIFY;
+              break;
+            case 300:
+              num = global::Command.Main.MessageCommandCode.CMD_PAY_RESP;
+              break;
+            case 301:
+              num = global::Command.Main.MessageCommandCode.CMD_SET_PAY_RESULT_NOTICE;
+              break;
+            case 302:
+              num = global::Command.Main.MessageCommandCode.CMD_PLAT_FORM_AUTHENTICATION_NOTICE_RESP;
+              break;
+            case 303:
+              num = global::Command.Main.MessageCommandCode.CMD_PAY_RESP_NOTICE;
+              break;
+            default:
+              global::System.Type enumType = typeof (global::Command.Main.MessageCommandCode);
+              source.ThrowEnumException(enumType, num1);
+              break;
+          }
+          // Here cmdCode is a non-nullable field with no presence flag, so a message without field
+          // 1 cannot be told apart from one carrying the enum default.
+          instance.cmdCode = num;
+          continue;
+        case 2:
+          if (instance == null)
+          {
+            instance = new global::Command.Main.GS2CRemoveBagItemNotify();
+            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+          }
+          global::System.Collections.Generic.List<int> positions = instance.positions;
+          if (positions == null)
+            positions = new global::System.Collections.Generic.List<int>();
+          // Field 2 is accepted in both encodings. A length-delimited (String) wire type means a
+          // packed block of varints; any other wire type means a single unpacked value.
+          if (source.WireType != global::ProtoBuf.WireType.String)
+          {
+            // The field number is remembered so that TryReadFieldHeader can consume directly
+            // following entries of the same field in one pass. An entry of field 2 that appears
+            // later, after another field, comes back through this case on its own.
+            num1 = source.FieldNumber;
+            do
+            {
+              // Values are appended in wire order. Duplicates and negative numbers are accepted
+              // without checks.
+              positions.Add(source.ReadInt32());
+            }
+            while (source.TryReadFieldHeader(num1));
+            continue;
+          }
+          // StartSubItem limits reading to the packed block's length, so HasSubValue stops exactly
+          // at its end. EndSubItem must be called with the same token to restore the outer
+          // position, or the following fields would be misread.
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+            positions.Add(source.ReadInt32());
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          continue;
+        case 3:
+          if (instance == null)
+          {
+            instance = new global::Command.Main.GS2CRemoveBagItemNotify();
+            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+          }
+          // Only 0, 1 and 2 are valid bag types. Any other value throws, so an unknown bag from a
+          // newer peer fails the whole message.
+          int num2 = source.ReadInt32();
+          switch (num2)
+          {
+            case 0:
+              bagType = global::Command.Item.BagType.DEFAULT;
+              break;
+            case 1:
+              bagType = global::Command.Item.BagType.EQUIP;
+              break;
+            case 2:
+              bagType = global::Command.Item.BagType.WARE;
+              break;
+            default:
+              global::System.Type enumType = typeof (global::Command.Item.BagType);
+              source.ThrowEnumException(enumType, num2);
+              break;
+          }
+          instance.bagType = bagType;
+          continue;
+        default:
+          if (instance == null)
+          {
+            instance = new global::Command.Main.GS2CRemoveBagItemNotify();
+            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+          }
+          // As in the pay response, unknown field numbers are retained as extension data for
+          // re-emission on write.
+          source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+          continue;
+      }
+    }
+    // A message with no fields still yields an instance, with cmdCode at its enum default and
+    // bagType at its field default.
+    if (instance == null)
+    {
+      instance = new global::Command.Main.GS2CRemoveBagItemNotify();
+      global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+    }
+    return instance;
+  }
+}

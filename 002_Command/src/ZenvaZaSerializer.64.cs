@@ -1,0 +1,436 @@
+public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
+{
+    private static void Write(global::Command.Main.GS2CShopBuyResp obj, global::ProtoBuf.ProtoWriter writer)
+    {
+        // The exact type check rejects subclasses, since this writer only knows the fields of this
+        // class and would silently drop anything a derived type adds.
+        if (((object)obj).GetType() != typeof(global::Command.Main.GS2CShopBuyResp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CShopBuyResp), ((object)obj).GetType());
+        // The command code goes out only when it is both marked as specified and non-null;
+        // otherwise field 1 is left out entirely, and a reader sees the enum default rather than
+        // an explicit value.
+        if (obj.cmdCodeSpecified && obj.cmdCode != null)
+        {
+            // The header is written before the switch, so an unmapped enum value throws after the
+            // header is already in the stream; the writer output is then incomplete and must be
+            // thrown away rather than sent.
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            // The wire value is a fixed number per enum member, not the member's own numeric
+            // value, so renumbering the enum never changes the wire format, but adding a member
+            // without a case here makes it throw.
+            var tmp = (global::Command.Main.MessageCommandCode)obj.cmdCode;
+            switch (tmp)
+            {
+                // Null maps to 100, not 0, so a missing field 1 and an explicit Null are different
+                // things on the wire.
+                case global::Command.Main.MessageCommandCode.Null:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(100, writer); break;
+                case global::Command.Main.MessageCommandCode.MC2gsHeartBeatReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(101, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cHeartBeatResp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(102, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cError:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(103, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cKickOutClient:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(104, writer); break;
+                case global::Command.Main.MessageCommandCode.C2vsLoginReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(200, writer); break;
+                case global::Command.Main.MessageCommandCode.C2vsRebackLoginReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(201, writer); break;
+                case global::Command.Main.MessageCommandCode.Vs2cLoginResp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(202, writer); break;
+                case global::Command.Main.MessageCommandCode.C2vsEnterWorldReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(203, writer); break;
+                case global::Command.Main.MessageCommandCode.Vs2cLoginNoticeMakingRoleNtf:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(204, writer); break;
+                case global::Command.Main.MessageCommandCode.C2vsVersionCheckReqcode:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(205, writer); break;
+                case global::Command.Main.MessageCommandCode.C2gsCreateMainPlayerReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(400, writer); break;
+                case global::Command.Main.MessageCommandCode.C2gsLoginReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(401, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cCreateMainPlayerResp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(402, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cLoginResp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(403, writer); break;
+                case global::Command.Main.MessageCommandCode.Fr2cLogoutReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(404, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2fLogoutReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(405, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cSpacePlayerId:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(420, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cSpaceSyncPlayerList:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(421, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cSpaceJoinPlayer:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(422, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cSpaceExitPlayer:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(423, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cSpaceEnterSpace:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(424, writer); break;
+                case global::Command.Main.MessageCommandCode.C2gsEnterSpaceReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(430, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cEnterSpaceResp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(431, writer); break;
+                case global::Command.Main.MessageCommandCode.C2gsRebackSpaceReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(432, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cRebackSpaceResp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(433, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cUpdatePlayerDatas:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(434, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cPopupDialogChat:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(435, writer); break;
+                case global::Command.Main.MessageCommandCode.C2gsMoveReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(436, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cMoveNtf:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(437, writer); break;
+                case global::Command.Main.MessageCommandCode.C2gsGetPlayerInfoReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(438, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cGetPlayerInfoResp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(439, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cUpdatePlayerDatasByGmCommand:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(440, writer); break;
+                case global::Command.Main.MessageCommandCode.C2gsGainActivityRewardReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(441, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cGainActivityRewardResp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(442, writer); break;
+                case global::Command.Main.MessageCommandCode.C2gsArchiveReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(443, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cArchiveNtf:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(444, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cConfigurationNtf:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(445, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cNtf:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(446, writer); break;
+                case global::Command.Main.MessageCommandCode.C2gsUpdateNodeReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(447, writer); break;
+                case global::Command.Main.MessageCommandCode.C2gsChangePersonalitystyleReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(980, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cChangePersonalitystyleResp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(981, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cChangePersonalitystyleNtf:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(982, writer); break;
+                case global::Command.Main.MessageCommandCode.C2gsModifyPortraitReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(998, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cModifyPortraitResp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(999, writer); break;
+                // The heartbeat codes 300 to 303 come after the 900s in this list, but the order
+                // of cases has no effect on the output; only the number paired with each member
+                // matters.
+                case global::Command.Main.MessageCommandCode.Fs2cHeartBeatReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(300, writer); break;
+                case global::Command.Main.MessageCommandCode.Rs2cHeartBeatReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(301, writer); break;
+                case global::Command.Main.MessageCommandCode.Vc2cHeartBeatReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(302, writer); break;
+                case global::Command.Main.MessageCommandCode.VcGs2cHeartBeatReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(303, writer); break;
+                default:
+                    // Every command code that can be sent must have a case here and a matching
+                    // case in Read, or the message fails to serialize.
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)tmp); break;
+            }
+        }
+
+        // shopId and index are always written, including when they are zero, so a reader always
+        // receives fields 2 and 3 from this writer.
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.shopId, writer);
+
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(obj.index, writer);
+
+        // result and bonus are optional nested messages; a null reference writes nothing, and a
+        // reader then keeps whatever value the target object already holds.
+        if (obj.result != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+            // StartSubItem and EndSubItem wrap the nested write as a length-prefixed message; the
+            // token must be passed back unchanged, and EndSubItem must follow the nested Write
+            // directly, or the length prefix will not match.
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.result, writer);
+            Write(obj.result, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+
+        if (obj.bonus != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.bonus, writer);
+            Write(obj.bonus, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+
+        // Unknown fields kept from an earlier read are written back after the known ones, so
+        // fields this code does not model survive a read-then-write round trip.
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Read fills in the object it is given, or creates one when obj is null, and then returns it.
+    /// Fields may arrive in any order and may repeat; for scalars the last value wins.
+    /// </summary>
+    private static global::Command.Main.GS2CShopBuyResp Read(global::Command.Main.GS2CShopBuyResp obj, global::ProtoBuf.ProtoReader reader)
+    {
+        // The local starts at the enum default and only reaches the object when field 1 is
+        // present, so cmdCodeSpecified stays false when that field is absent.
+        global::Command.Main.MessageCommandCode cmdCode = default(global::Command.Main.MessageCommandCode);
+        int num;
+        // ReadFieldHeader returns zero at the end of the message or sub-message, which ends the
+        // loop.
+        while ((num = reader.ReadFieldHeader()) > 0)
+            switch (num)
+            {
+                case 1:
+                    // The object is created lazily on the first field and registered with
+                    // NoteObject so the reader can track it; every case repeats this check because
+                    // any field may come first.
+                    if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.GS2CShopBuyResp(), reader);
+                    var tmp = reader.ReadInt32();
+                    // This is the inverse of the mapping in Write; both tables must stay in step,
+                    // or a value that can be written will fail to read.
+                    switch (tmp)
+                    {
+                        case 100: cmdCode = global::Command.Main.MessageCommandCode.Null; break;
+                        case 101: cmdCode = global::Command.Main.MessageCommandCode.MC2gsHeartBeatReq; break;
+                        case 102: cmdCode = global::Command.Main.MessageCommandCode.Gs2cHeartBeatResp; break;
+                        case 103: cmdCode = global::Command.Main.MessageCommandCode.Gs2cError; break;
+                        case 104: cmdCode = global::Command.Main.MessageCommandCode.Gs2cKickOutClient; break;
+                        case 200: cmdCode = global::Command.Main.MessageCommandCode.C2vsLoginReq; break;
+                        case 201: cmdCode = global::Command.Main.MessageCommandCode.C2vsRebackLoginReq; break;
+                        case 202: cmdCode = global::Command.Main.MessageCommandCode.Vs2cLoginResp; break;
+                        case 203: cmdCode = global::Command.Main.MessageCommandCode.C2vsEnterWorldReq; break;
+                        case 204: cmdCode = global::Command.Main.MessageCommandCode.Vs2cLoginNoticeMakingRoleNtf; break;
+                        case 205: cmdCode = global::Command.Main.MessageCommandCode.C2vsVersionCheckReqcode; break;
+                        case 400: cmdCode = global::Command.Main.MessageCommandCode.C2gsCreateMainPlayerReq; break;
+                        case 401: cmdCode = global::Command.Main.MessageCommandCode.C2gsLoginReq; break;
+                        case 402: cmdCode = global::Command.Main.MessageCommandCode.Gs2cCreateMainPlayerResp; break;
+                        case 403: cmdCode = global::Command.Main.MessageCommandCode.Gs2cLoginResp; break;
+                        case 404: cmdCode = global::Command.Main.MessageCommandCode.Fr2cLogoutReq; break;
+                        case 405: cmdCode = global::Command.Main.MessageCommandCode.Gs2fLogoutReq; break;
+                        case 420: cmdCode = global::Command.Main.MessageCommandCode.Gs2cSpacePlayerId; break;
+                        case 421: cmdCode = global::Command.Main.MessageCommandCode.Gs2cSpaceSyncPlayerList; break;
+                        case 422: cmdCode = global::Command.Main.MessageCommandCode.Gs2cSpaceJoinPlayer; break;
+                        case 423: cmdCode = global::Command.Main.MessageCommandCode.Gs2cSpaceExitPlayer; break;
+                        case 424: cmdCode = global::Command.Main.MessageCommandCode.Gs2cSpaceEnterSpace; break;
+                        case 430: cmdCode = global::Command.Main.MessageCommandCode.C2gsEnterSpaceReq; break;
+                        case 431: cmdCode = global::Command.Main.MessageCommandCode.Gs2cEnterSpaceResp; break;
+                        case 432: cmdCode = global::Command.Main.MessageCommandCode.C2gsRebackSpaceReq; break;
+                        case 433: cmdCode = global::Command.Main.MessageCommandCode.Gs2cRebackSpaceResp; break;
+                        case 434: cmdCode = global::Command.Main.MessageCommandCode.Gs2cUpdatePlayerDatas; break;
+                        case 435: cmdCode = global::Command.Main.MessageCommandCode.Gs2cPopupDialogChat; break;
+                        case 436: cmdCode = global::Command.Main.MessageCommandCode.C2gsMoveReq; break;
+                        case 437: cmdCode = global::Command.Main.MessageCommandCode.Gs2cMoveNtf; break;
+                        case 438: cmdCode = global::Command.Main.MessageCommandCode.C2gsGetPlayerInfoReq; break;
+                        case 439: cmdCode = global::Command.Main.MessageCommandCode.Gs2cGetPlayerInfoResp; break;
+                        case 440: cmdCode = global::Command.Main.MessageCommandCode.Gs2cUpdatePlayerDatasByGmCommand; break;
+                        case 441: cmdCode = global::Command.Main.MessageCommandCode.C2gsGainActivityRewardReq; break;
+                        case 442: cmdCode = global::Command.Main.MessageCommandCode.Gs2cGainActivityRewardResp; break;
+                        case 443: cmdCode = global::Command.Main.MessageCommandCode.C2gsArchiveReq; break;
+                        case 444: cmdCode = global::Command.Main.MessageCommandCode.Gs2cArchiveNtf; break;
+                        case 445: cmdCode = global::Command.Main.MessageCommandCode.Gs2cConfigurationNtf; break;
+                        case 446: cmdCode = global::Command.Main.MessageCommandCode.Gs2cNtf; break;
+                        case 447: cmdCode = global::Command.Main.MessageCommandCode.C2gsUpdateNodeReq; break;
+                        case 980: cmdCode = global::Command.Main.MessageCommandCode.C2gsChangePersonalitystyleReq; break;
+                        case 981: cmdCode = global::Command.Main.MessageCommandCode.Gs2cChangePersonalitystyleResp; break;
+                        case 982: cmdCode = global::Command.Main.MessageCommandCode.Gs2cChangePersonalitystyleNtf; break;
+                        case 998: cmdCode = global::Command.Main.MessageCommandCode.C2gsModifyPortraitReq; break;
+                        case 999: cmdCode = global::Command.Main.MessageCommandCode.Gs2cModifyPortraitResp; break;
+                        case 300: cmdCode = global::Command.Main.MessageCommandCode.Fs2cHeartBeatReq; break;
+                        case 301: cmdCode = global::Command.Main.MessageCommandCode.Rs2cHeartBeatReq; break;
+                        case 302: cmdCode = global::Command.Main.MessageCommandCode.Vc2cHeartBeatReq; break;
+                        case 303: cmdCode = global::Command.Main.MessageCommandCode.VcGs2cHeartBeatReq; break;
+                        default:
+                            // An unknown command number throws instead of being kept as extension
+                            // data, so a peer that sends a newer code makes the whole message fail
+                            // to read.
+                            reader.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), tmp); break;
+                    }
+
+                    obj.cmdCode = cmdCode;
+                    // Setting the flag here means a message that was read will write field 1 again
+                    // when it is re-serialized.
+                    obj.cmdCodeSpecified = true;
+                    break;
+                case 2:
+                    if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.GS2CShopBuyResp(), reader);
+                    obj.shopId = reader.ReadInt32();
+                    break;
+                case 3:
+                    if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.GS2CShopBuyResp(), reader);
+                    obj.index = reader.ReadInt32();
+                    break;
+                case 4:
+                    if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.GS2CShopBuyResp(), reader);
+                    // The existing nested object is passed in so that a repeated field 4 merges
+                    // into it instead of replacing it, in line with protobuf merge rules for
+                    // embedded messages.
+                    var tmp4 = obj.result;
+                    var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                    var tmp1 = Read(tmp4, reader);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    var tmp2 = tmp1;
+                    // The assignment is skipped when the nested Read returns null, so an existing
+                    // result is never cleared by this path.
+                    if (tmp2 != null) obj.result = tmp2;
+                    break;
+                case 5:
+                    if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.GS2CShopBuyResp(), reader);
+                    var tmp5 = obj.bonus;
+                    // The token variable is reused from case 4; the two cases never run in the
+                    // same iteration, so there is no conflict.
+                    token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                    var tmp3 = Read(tmp5, reader);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    var tmp6 = tmp3;
+                    // As with result, a repeated field 5 merges into the existing bonus.
+                    if (tmp6 != null) obj.bonus = tmp6;
+                    break;
+                default:
+                    if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.GS2CShopBuyResp(), reader);
+                    // Unrecognised field numbers are kept as extension data instead of being
+                    // dropped, so they can be written back out later.
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        // An empty input still yields a new object, never null, when the caller passed null.
+        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.GS2CShopBuyResp(), reader);
+        return obj;
+    }
+
+    private static void Write(global::Command.Main.GS2CShopNotify obj, global::ProtoBuf.ProtoWriter writer)
+    {
+        // As with the purchase reply, the check only accepts this exact type so that fields a
+        // subclass might add are not lost without notice.
+        if (((object)obj).GetType() != typeof(global::Command.Main.GS2CShopNotify)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CShopNotify), ((object)obj).GetType());
+        // The command code is written under the same rule as in the purchase reply: only when it
+        // is specified and non-null, using the same mapping table, which must be kept identical to
+        // the one above.
+        if (obj.cmdCodeSpecified && obj.cmdCode != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            var tmp = (global::Command.Main.MessageCommandCode)obj.cmdCode;
+            switch (tmp)
+            {
+                case global::Command.Main.MessageCommandCode.Null:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(100, writer); break;
+                case global::Command.Main.MessageCommandCode.MC2gsHeartBeatReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(101, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cHeartBeatResp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(102, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cError:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(103, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cKickOutClient:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(104, writer); break;
+                case global::Command.Main.MessageCommandCode.C2vsLoginReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(200, writer); break;
+                case global::Command.Main.MessageCommandCode.C2vsRebackLoginReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(201, writer); break;
+                case global::Command.Main.MessageCommandCode.Vs2cLoginResp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(202, writer); break;
+                case global::Command.Main.MessageCommandCode.C2vsEnterWorldReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(203, writer); break;
+                case global::Command.Main.MessageCommandCode.Vs2cLoginNoticeMakingRoleNtf:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(204, writer); break;
+                case global::Command.Main.MessageCommandCode.C2vsVersionCheckReqcode:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(205, writer); break;
+                case global::Command.Main.MessageCommandCode.C2gsCreateMainPlayerReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(400, writer); break;
+                case global::Command.Main.MessageCommandCode.C2gsLoginReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(401, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cCreateMainPlayerResp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(402, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cLoginResp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(403, writer); break;
+                case global::Command.Main.MessageCommandCode.Fr2cLogoutReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(404, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2fLogoutReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(405, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cSpacePlayerId:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(420, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cSpaceSyncPlayerList:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(421, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cSpaceJoinPlayer:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(422, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cSpaceExitPlayer:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(423, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cSpaceEnterSpace:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(424, writer); break;
+                case global::Command.Main.MessageCommandCode.C2gsEnterSpaceReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(430, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cEnterSpaceResp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(431, writer); break;
+                case global::Command.Main.MessageCommandCode.C2gsRebackSpaceReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(432, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cRebackSpaceResp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(433, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cUpdatePlayerDatas:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(434, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cPopupDialogChat:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(435, writer); break;
+                case global::Command.Main.MessageCommandCode.C2gsMoveReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(436, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cMoveNtf:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(437, writer); break;
+                case global::Command.Main.MessageCommandCode.C2gsGetPlayerInfoReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(438, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cGetPlayerInfoResp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(439, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cUpdatePlayerDatasByGmCommand:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(440, writer); break;
+                case global::Command.Main.MessageCommandCode.C2gsGainActivityRewardReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(441, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cGainActivityRewardResp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(442, writer); break;
+                case global::Command.Main.MessageCommandCode.C2gsArchiveReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(443, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cArchiveNtf:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(444, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cConfigurationNtf:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(445, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cNtf:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(446, writer); break;
+                case global::Command.Main.MessageCommandCode.C2gsUpdateNodeReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(447, writer); break;
+                case global::Command.Main.MessageCommandCode.C2gsChangePersonalitystyleReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(980, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cChangePersonalitystyleResp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(981, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cChangePersonalitystyleNtf:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(982, writer); break;
+                case global::Command.Main.MessageCommandCode.C2gsModifyPortraitReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(998, writer); break;
+                case global::Command.Main.MessageCommandCode.Gs2cModifyPortraitResp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(999, writer); break;
+                case global::Command.Main.MessageCommandCode.Fs2cHeartBeatReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(300, writer); break;
+                case global::Command.Main.MessageCommandCode.Rs2cHeartBeatReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(301, writer); break;
+                case global::Command.Main.MessageCommandCode.Vc2cHeartBeatReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(302, writer); break;
+                case global::Command.Main.MessageCommandCode.VcGs2cHeartBeatReq:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(303, writer); break;
+                default:
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)tmp); break;
+            }
+        }
+
+        // A null list and an empty list both produce no field 2 on the wire, so a reader cannot
+        // tell them apart.
+        if (obj.shopInfoPbs != null)
+        {
+            // Each entry is written as its own field-2 record, not as a packed block, which is the
+            // standard protobuf encoding for a repeated message. Entry order is preserved.
+            foreach (var item in obj.shopInfoPbs)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+                // A null entry inside the list is passed on to the nested write unchecked; whether
+                // that throws depends on the item's own writer.
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+
+        // Unknown fields from an earlier read are appended last, as in the purchase reply.
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+}

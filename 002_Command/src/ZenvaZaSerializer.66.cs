@@ -1,0 +1,330 @@
+using System;
+using Command;
+using ProtoBuf;
+using System.Collections.Generic;
+using ProtoBuf.Meta;
+
+public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
+{
+	/// <summary>
+	/// Serializes a GS2CSignNotify as field 1 (cmdCode), field 2 (continueSign) and field 3
+	/// (signDay), then appends any extension data.
+	/// </summary>
+	private static void Write(global::Command.Main.GS2CSignNotify a, ProtoWriter b)
+	{
+		// Only the exact type is accepted here, because this writer knows nothing about fields a
+		// subclass might add.
+		if (a.GetType() != typeof(global::Command.Main.GS2CSignNotify))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CSignNotify), a.GetType());
+		}
+		// cmdCode is written only when cmdCodeSpecified is set and the nullable code has a value.
+		// If either check fails, field 1 is left out entirely.
+		if (a.cmdCodeSpecified)
+		{
+			global::Command.Main.MessageCommandCode? num = a.cmdCode;
+			if (num.HasValue)
+			{
+				global::Command.Main.MessageCommandCode valueOrDefault = num.GetValueOrDefault();
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+				global::Command.Main.MessageCommandCode messageCommandCode = valueOrDefault;
+				int code = (int)messageCommandCode;
+				// An enum value outside this list makes the writer throw rather than put an
+				// unknown code on the wire. This list must match the one in Read.
+				switch (code)
+				{
+				case 100:
+				case 101:
+				case 102:
+				case 103:
+				case 104:
+				case 200:
+				case 201:
+				case 202:
+				case 203:
+				case 204:
+				case 205:
+				case 400:
+				case 401:
+				case 402:
+				case 403:
+				case 404:
+				case 405:
+				case 420:
+				case 421:
+				case 422:
+				case 423:
+				case 424:
+				case 430:
+				case 431:
+				case 432:
+				case 433:
+				case 434:
+				case 435:
+				case 436:
+				case 437:
+				case 438:
+				case 439:
+				case 440:
+				case 441:
+				case 442:
+				case 443:
+				case 444:
+				case 445:
+				case 446:
+				case 447:
+				case 980:
+				case 981:
+				case 982:
+				case 998:
+				case 999:
+				case 300:
+				case 301:
+				case 302:
+				case 303:
+					ProtoWriter.WriteInt32(code, b);
+					break;
+				default:
+					ProtoWriter.ThrowEnumException(b, messageCommandCode);
+					break;
+				}
+			}
+		}
+		// continueSign is always written, even when it is zero, so the reader can never tell an
+		// explicit 0 from a missing field.
+		int value = a.continueSign;
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+		ProtoWriter.WriteInt32(value, b);
+		string value2 = a.signDay;
+		// A null signDay is left out of the output, so no empty string is sent in its place.
+		if (value2 != null)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.String, b);
+			ProtoWriter.WriteString(value2, b);
+		}
+		// Unrecognised fields kept from an earlier read are written back after the known fields.
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	/// <summary>
+	/// Builds the message lazily. a is created only when the first field arrives, or at the end if
+	/// no field arrives, so an empty stream still returns a fresh instance.
+	/// </summary>
+	private static global::Command.Main.GS2CSignNotify Read(global::Command.Main.GS2CSignNotify a, ProtoReader b)
+	{
+		global::Command.Main.MessageCommandCode messageCommandCode = default(global::Command.Main.MessageCommandCode);
+		while (true)
+		{
+			// A field number of zero or less marks the end of this message.
+			int num = b.ReadFieldHeader();
+			if (num <= 0)
+			{
+				break;
+			}
+			switch (num)
+			{
+			case 1:
+				if (a == null)
+				{
+					global::Command.Main.GS2CSignNotify gS2CSignNotify = new global::Command.Main.GS2CSignNotify();
+					ProtoReader.NoteObject(gS2CSignNotify, b);
+					a = gS2CSignNotify;
+				}
+				int code = b.ReadInt32();
+				// An incoming code outside the accepted set throws, so the assignment below never
+				// stores an unlisted value.
+				switch (code)
+				{
+				case 100:
+				case 101:
+				case 102:
+				case 103:
+				case 104:
+				case 200:
+				case 201:
+				case 202:
+				case 203:
+				case 204:
+				case 205:
+				case 400:
+				case 401:
+				case 402:
+				case 403:
+				case 404:
+				case 405:
+				case 420:
+				case 421:
+				case 422:
+				case 423:
+				case 424:
+				case 430:
+				case 431:
+				case 432:
+				case 433:
+				case 434:
+				case 435:
+				case 436:
+				case 437:
+				case 438:
+				case 439:
+				case 440:
+				case 441:
+				case 442:
+				case 443:
+				case 444:
+				case 445:
+				case 446:
+				case 447:
+				case 980:
+				case 981:
+				case 982:
+				case 998:
+				case 999:
+				case 300:
+				case 301:
+				case 302:
+				case 303:
+					messageCommandCode = (global::Command.Main.MessageCommandCode)code;
+					break;
+				default:
+					b.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), code);
+					break;
+				}
+				a.cmdCode = messageCommandCode;
+				// The flag is set alongside the value so that writing this object again emits
+				// field 1.
+				a.cmdCodeSpecified = true;
+				continue;
+			case 2:
+				if (a == null)
+				{
+					global::Command.Main.GS2CSignNotify gS2CSignNotify2 = new global::Command.Main.GS2CSignNotify();
+					ProtoReader.NoteObject(gS2CSignNotify2, b);
+					a = gS2CSignNotify2;
+				}
+				a.continueSign = b.ReadInt32();
+				continue;
+			case 3:
+				if (a == null)
+				{
+					global::Command.Main.GS2CSignNotify gS2CSignNotify3 = new global::Command.Main.GS2CSignNotify();
+					ProtoReader.NoteObject(gS2CSignNotify3, b);
+					a = gS2CSignNotify3;
+				}
+				string signDay = b.ReadString();
+				if (signDay != null)
+				{
+					a.signDay = signDay;
+				}
+				continue;
+			}
+			// Field numbers other than 1, 2 and 3 fall through to here and are kept as extension
+			// data instead of being dropped.
+			if (a == null)
+			{
+				global::Command.Main.GS2CSignNotify gS2CSignNotify4 = new global::Command.Main.GS2CSignNotify();
+				ProtoReader.NoteObject(gS2CSignNotify4, b);
+				a = gS2CSignNotify4;
+			}
+			b.AppendExtensionData(a);
+		}
+		if (a == null)
+		{
+			global::Command.Main.GS2CSignNotify gS2CSignNotify5 = new global::Command.Main.GS2CSignNotify();
+			ProtoReader.NoteObject(gS2CSignNotify5, b);
+			a = gS2CSignNotify5;
+		}
+		return a;
+	}
+
+	/// <summary>
+	/// Same layout as the notify message, except field 2 here is a length-prefixed Result
+	/// sub-message.
+	/// </summary>
+	private static void Write(global::Command.Main.GS2CSignResp a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(global::Command.Main.GS2CSignResp))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CSignResp), a.GetType());
+		}
+		if (a.cmdCodeSpecified)
+		{
+			global::Command.Main.MessageCommandCode? num = a.cmdCode;
+			if (num.HasValue)
+			{
+				global::Command.Main.MessageCommandCode valueOrDefault = num.GetValueOrDefault();
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+				global::Command.Main.MessageCommandCode messageCommandCode = valueOrDefault;
+				int code = (int)messageCommandCode;
+				switch (code)
+				{
+				case 100:
+				case 101:
+				case 102:
+				case 103:
+				case 104:
+				case 200:
+				case 201:
+				case 202:
+				case 203:
+				case 204:
+				case 205:
+				case 400:
+				case 401:
+				case 402:
+				case 403:
+				case 404:
+				case 405:
+				case 420:
+				case 421:
+				case 422:
+				case 423:
+				case 424:
+				case 430:
+				case 431:
+				case 432:
+				case 433:
+				case 434:
+				case 435:
+				case 436:
+				case 437:
+				case 438:
+				case 439:
+				case 440:
+				case 441:
+				case 442:
+				case 443:
+				case 444:
+				case 445:
+				case 446:
+				case 447:
+				case 980:
+				case 981:
+				case 982:
+				case 998:
+				case 999:
+				case 300:
+				case 301:
+				case 302:
+				case 303:
+					ProtoWriter.WriteInt32(code, b);
+					break;
+				default:
+					ProtoWriter.ThrowEnumException(b, messageCommandCode);
+					break;
+				}
+			}
+		}
+		global::Command.Result result = a.result;
+		if (result != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+			// The sub-item token wraps the nested Write so that the Result's length prefix is
+			// filled in when EndSubItem runs. The Start and End calls must stay paired.
+			SubItemToken token = ProtoWriter.StartSubItem(result, b);
+			Write(result, b);
+			ProtoWriter.EndSubItem(token, b);
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+}

@@ -1,0 +1,702 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using Command.Main;
+
+public sealed partial class ZenvaZaSerializer : TypeModel
+{
+    /// <summary>
+    /// Serializes a scripted-sequence reply. Fields are written in ascending field-number order (1,
+    /// 2, 3, 4), then any retained unknown fields. Optional scalars are emitted only when both
+    /// their Specified flag is set and the value is non-null.
+    /// </summary>
+    private static void Write(Command.Main.GS2CSprogResp a, ProtoBuf.ProtoWriter b)
+    {
+        // Only the exact type is accepted. This writer knows no subtype fields, so a derived
+        // instance throws here rather than being written as the base type and silently losing its
+        // extra data.
+        if ((object)a.GetType() != (object)typeof(Command.Main.GS2CSprogResp)) TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.GS2CSprogResp), a.GetType());
+        if (a.cmdCodeSpecified)
+        {
+            System.Nullable<Command.Main.MessageCommandCode> tmp = a.cmdCode;
+            if (tmp != null)
+            {
+                Command.Main.MessageCommandCode val = tmp.GetValueOrDefault();
+                // The header is written before the switch, so an unmapped value throws after the
+                // header is already in the stream. The output buffer must be discarded on that
+                // exception.
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+                // Each enum member maps to a fixed wire number, and the Read table must hold the
+                // exact inverse. Changing one side alone breaks round trips, for example
+                // GS2C_SPROG_REQ_RESP is 400 in both directions. The numbers are not contiguous
+                // and are not in ascending order here (300 to 303 come after 999), so a new member
+                // needs an explicit case in both tables.
+                switch (val)
+                {
+                    case Command.Main.MessageCommandCode.GAME_LOGIN_C:
+                        ProtoWriter.WriteInt32(100, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GAME_AUTH_C:
+                        ProtoWriter.WriteInt32(101, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GAME_LOGOUT_C:
+                        ProtoWriter.WriteInt32(102, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GAME_CREATE_USER_C:
+                        ProtoWriter.WriteInt32(103, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GAME_UPDATE_USER_INFO_C:
+                        ProtoWriter.WriteInt32(104, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_SPROG_REQ:
+                        ProtoWriter.WriteInt32(200, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_SPROG_START:
+                        ProtoWriter.WriteInt32(201, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_SPROG_RUN:
+                        ProtoWriter.WriteInt32(202, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_SPROG_END:
+                        ProtoWriter.WriteInt32(203, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_SPROG_PLAY_ON:
+                        ProtoWriter.WriteInt32(204, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_SPROG_MESSAGE_LIST:
+                        ProtoWriter.WriteInt32(205, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_SPROG_REQ_RESP:
+                        ProtoWriter.WriteInt32(400, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_SPROG_START_RESP:
+                        ProtoWriter.WriteInt32(401, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_SPROG_RUN_RESP:
+                        ProtoWriter.WriteInt32(402, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_SPROG_END_RESP:
+                        ProtoWriter.WriteInt32(403, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_SPROG_PLAY_ON_RESP:
+                        ProtoWriter.WriteInt32(404, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_SPROG_MESSAGE_LIST_RESP:
+                        ProtoWriter.WriteInt32(405, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_CAMP_REQ:
+                        ProtoWriter.WriteInt32(420, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_CAMP_UPDATE:
+                        ProtoWriter.WriteInt32(421, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_CAMP_CHALLENGE:
+                        ProtoWriter.WriteInt32(422, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_CAMP_RANK:
+                        ProtoWriter.WriteInt32(423, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_CAMP_RAID:
+                        ProtoWriter.WriteInt32(424, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_CAMP_REQ_RESP:
+                        ProtoWriter.WriteInt32(430, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_CAMP_UPDATE_RESP:
+                        ProtoWriter.WriteInt32(431, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_CAMP_CHALLENGE_RESP:
+                        ProtoWriter.WriteInt32(432, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_CAMP_RANK_RESP:
+                        ProtoWriter.WriteInt32(433, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_CAMP_RAID_RESP:
+                        ProtoWriter.WriteInt32(434, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_BATTLE_REQ:
+                        ProtoWriter.WriteInt32(435, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_BATTLE_END:
+                        ProtoWriter.WriteInt32(436, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_BATTLE_PVP_ARENA_REQ:
+                        ProtoWriter.WriteInt32(437, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_BATTLE_PVP_ARENA_END:
+                        ProtoWriter.WriteInt32(438, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_RAID_QUICK:
+                        ProtoWriter.WriteInt32(439, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_BATTLE_REQ_RESP:
+                        ProtoWriter.WriteInt32(440, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_BATTLE_END_RESP:
+                        ProtoWriter.WriteInt32(441, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_BATTLE_PVP_ARENA_REQ_RESP:
+                        ProtoWriter.WriteInt32(442, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_BATTLE_PVP_ARENA_END_RESP:
+                        ProtoWriter.WriteInt32(443, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_RAID_QUICK_RESP:
+                        ProtoWriter.WriteInt32(444, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_RAID_BEAT_REQ:
+                        ProtoWriter.WriteInt32(445, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_RAID_BEAT_RESP:
+                        ProtoWriter.WriteInt32(446, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_RAID_ACTION_ENTER:
+                        ProtoWriter.WriteInt32(447, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_NPC_WEBSOCKET_REQ:
+                        ProtoWriter.WriteInt32(980, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_NPC_REQ:
+                        ProtoWriter.WriteInt32(981, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_NPC_MESSAGE_REQ:
+                        ProtoWriter.WriteInt32(982, b);
+                        break;
+                    case Command.Main.MessageCommandCode.PUSH_SYSTEM_TIP:
+                        ProtoWriter.WriteInt32(998, b);
+                        break;
+                    case Command.Main.MessageCommandCode.PUSH_SCENE:
+                        ProtoWriter.WriteInt32(999, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_NPC_WEBSOCKET_RESP:
+                        ProtoWriter.WriteInt32(300, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_NPC_RESP:
+                        ProtoWriter.WriteInt32(301, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_NPC_MESSAGE_RESP:
+                        ProtoWriter.WriteInt32(302, b);
+                        break;
+                    case Command.Main.MessageCommandCode.PUSH_COMMON:
+                        ProtoWriter.WriteInt32(303, b);
+                        break;
+                    default:
+                        // Any enum value without a case, such as a cast integer, throws instead of
+                        // writing an arbitrary number the reader would reject.
+                        ProtoWriter.ThrowEnumException(b, val);
+                        break;
+                }
+            }
+        }
+        // A false flag with a true value still omits the field. Only the Specified flag decides
+        // presence, so a reader sees "not sent" rather than "false".
+        if (a.isOverSpecified)
+        {
+            System.Nullable<bool> tmp0 = a.isOver;
+            if (tmp0 != null)
+            {
+                bool val0 = tmp0.GetValueOrDefault();
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+                ProtoWriter.WriteBoolean(val0, b);
+            }
+        }
+        // An empty string is written as a zero-length field, which differs from a null or
+        // unspecified string that writes nothing.
+        if (a.sprogDesSpecified)
+        {
+            string tmp1 = a.sprogDes;
+            if (tmp1 != null)
+            {
+                string val1 = tmp1;
+                ProtoWriter.WriteFieldHeader(3, WireType.String, b);
+                ProtoWriter.WriteString(val1, b);
+            }
+        }
+        // Bonus has no Specified flag. Presence is decided by null alone, so any non-null Bonus is
+        // always sent.
+        Command.Bonus tmp2 = a.bonus;
+        if (tmp2 != null)
+        {
+            Command.Bonus val2 = tmp2;
+            // Sub-messages use the length-delimited wire type. StartSubItem and EndSubItem bracket
+            // the nested write so the length prefix covers exactly the Bonus bytes.
+            ProtoWriter.WriteFieldHeader(4, WireType.String, b);
+            SubItemToken token2 = ProtoWriter.StartSubItem(val2, b);
+            Write(val2, b);
+            ProtoWriter.EndSubItem(token2, b);
+        }
+        // Writes back any unrecognised fields captured during Read. A message relayed through this
+        // code therefore keeps fields this build does not know.
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+
+    /// <summary>
+    /// Deserializes into a (which may be null) and returns the instance used. When a is non-null,
+    /// fields present in the stream overwrite or merge into it, and absent fields keep their prior
+    /// values.
+    /// </summary>
+    private static Command.Main.GS2CSprogResp Read(Command.Main.GS2CSprogResp a, ProtoBuf.ProtoReader b)
+    {
+        // Declared outside the loop and reassigned on every field-1 read. The default case throws,
+        // so an unmapped number never reaches the assignment.
+        MessageCommandCode code = default(MessageCommandCode);
+        int num;
+        // A field header of 0 or less marks the end of this message or sub-item, which ends the
+        // loop.
+        while ((num = b.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                {
+                    // The instance is created lazily on the first field. NoteObject registers it
+                    // with the reader so reference tracking sees the same object the fields are
+                    // written into.
+                    if (a == null)
+                    {
+                        Command.Main.GS2CSprogResp created = new Command.Main.GS2CSprogResp();
+                        ProtoBuf.ProtoReader.NoteObject(created, b);
+                        a = created;
+                    }
+                    int num1 = b.ReadInt32();
+                    // This is the inverse of the Write table. Both must list the same
+                    // number-to-member pairs, for example 444 reads back as GS2C_RAID_QUICK_RESP.
+                    switch (num1)
+                    {
+                        case 100:
+                            code = MessageCommandCode.GAME_LOGIN_C;
+                            break;
+                        case 101:
+                            code = MessageCommandCode.GAME_AUTH_C;
+                            break;
+                        case 102:
+                            code = MessageCommandCode.GAME_LOGOUT_C;
+                            break;
+                        case 103:
+                            code = MessageCommandCode.GAME_CREATE_USER_C;
+                            break;
+                        case 104:
+                            code = MessageCommandCode.GAME_UPDATE_USER_INFO_C;
+                            break;
+                        case 200:
+                            code = MessageCommandCode.GC2S_SPROG_REQ;
+                            break;
+                        case 201:
+                            code = MessageCommandCode.GC2S_SPROG_START;
+                            break;
+                        case 202:
+                            code = MessageCommandCode.GC2S_SPROG_RUN;
+                            break;
+                        case 203:
+                            code = MessageCommandCode.GC2S_SPROG_END;
+                            break;
+                        case 204:
+                            code = MessageCommandCode.GC2S_SPROG_PLAY_ON;
+                            break;
+                        case 205:
+                            code = MessageCommandCode.GC2S_SPROG_MESSAGE_LIST;
+                            break;
+                        case 400:
+                            code = MessageCommandCode.GS2C_SPROG_REQ_RESP;
+                            break;
+                        case 401:
+                            code = MessageCommandCode.GS2C_SPROG_START_RESP;
+                            break;
+                        case 402:
+                            code = MessageCommandCode.GS2C_SPROG_RUN_RESP;
+                            break;
+                        case 403:
+                            code = MessageCommandCode.GS2C_SPROG_END_RESP;
+                            break;
+                        case 404:
+                            code = MessageCommandCode.GS2C_SPROG_PLAY_ON_RESP;
+                            break;
+                        case 405:
+                            code = MessageCommandCode.GS2C_SPROG_MESSAGE_LIST_RESP;
+                            break;
+                        case 420:
+                            code = MessageCommandCode.GC2S_CAMP_REQ;
+                            break;
+                        case 421:
+                            code = MessageCommandCode.GC2S_CAMP_UPDATE;
+                            break;
+                        case 422:
+                            code = MessageCommandCode.GC2S_CAMP_CHALLENGE;
+                            break;
+                        case 423:
+                            code = MessageCommandCode.GC2S_CAMP_RANK;
+                            break;
+                        case 424:
+                            code = MessageCommandCode.GC2S_CAMP_RAID;
+                            break;
+                        case 430:
+                            code = MessageCommandCode.GS2C_CAMP_REQ_RESP;
+                            break;
+                        case 431:
+                            code = MessageCommandCode.GS2C_CAMP_UPDATE_RESP;
+                            break;
+                        case 432:
+                            code = MessageCommandCode.GS2C_CAMP_CHALLENGE_RESP;
+                            break;
+                        case 433:
+                            code = MessageCommandCode.GS2C_CAMP_RANK_RESP;
+                            break;
+                        case 434:
+                            code = MessageCommandCode.GS2C_CAMP_RAID_RESP;
+                            break;
+                        case 435:
+                            code = MessageCommandCode.GC2S_BATTLE_REQ;
+                            break;
+                        case 436:
+                            code = MessageCommandCode.GC2S_BATTLE_END;
+                            break;
+                        case 437:
+                            code = MessageCommandCode.GC2S_BATTLE_PVP_ARENA_REQ;
+                            break;
+                        case 438:
+                            code = MessageCommandCode.GC2S_BATTLE_PVP_ARENA_END;
+                            break;
+                        case 439:
+                            code = MessageCommandCode.GC2S_RAID_QUICK;
+                            break;
+                        case 440:
+                            code = MessageCommandCode.GS2C_BATTLE_REQ_RESP;
+                            break;
+                        case 441:
+                            code = MessageCommandCode.GS2C_BATTLE_END_RESP;
+                            break;
+                        case 442:
+                            code = MessageCommandCode.GS2C_BATTLE_PVP_ARENA_REQ_RESP;
+                            break;
+                        case 443:
+                            code = MessageCommandCode.GS2C_BATTLE_PVP_ARENA_END_RESP;
+                            break;
+                        case 444:
+                            code = MessageCommandCode.GS2C_RAID_QUICK_RESP;
+                            break;
+                        case 445:
+                            code = MessageCommandCode.GC2S_RAID_BEAT_REQ;
+                            break;
+                        case 446:
+                            code = MessageCommandCode.GS2C_RAID_BEAT_RESP;
+                            break;
+                        case 447:
+                            code = MessageCommandCode.GC2S_RAID_ACTION_ENTER;
+                            break;
+                        case 980:
+                            code = MessageCommandCode.GC2S_NPC_WEBSOCKET_REQ;
+                            break;
+                        case 981:
+                            code = MessageCommandCode.GC2S_NPC_REQ;
+                            break;
+                        case 982:
+                            code = MessageCommandCode.GC2S_NPC_MESSAGE_REQ;
+                            break;
+                        case 998:
+                            code = MessageCommandCode.PUSH_SYSTEM_TIP;
+                            break;
+                        case 999:
+                            code = MessageCommandCode.PUSH_SCENE;
+                            break;
+                        case 300:
+                            code = MessageCommandCode.GS2C_NPC_WEBSOCKET_RESP;
+                            break;
+                        case 301:
+                            code = MessageCommandCode.GS2C_NPC_RESP;
+                            break;
+                        case 302:
+                            code = MessageCommandCode.GS2C_NPC_MESSAGE_RESP;
+                            break;
+                        case 303:
+                            code = MessageCommandCode.PUSH_COMMON;
+                            break;
+                        default:
+                            // An unknown command number throws rather than being kept as extension
+                            // data, so a newer peer sending a new code fails the whole message.
+                            b.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), num1);
+                            break;
+                    }
+                    System.Nullable<Command.Main.MessageCommandCode> cmdCode = code;
+                    a.cmdCode = cmdCode;
+                    a.cmdCodeSpecified = true;
+                    // continue skips the extension-data path below, which is reached only by field
+                    // numbers that matched no case.
+                    continue;
+                }
+                case 2:
+                {
+                    if (a == null)
+                    {
+                        Command.Main.GS2CSprogResp created = new Command.Main.GS2CSprogResp();
+                        ProtoBuf.ProtoReader.NoteObject(created, b);
+                        a = created;
+                    }
+                    // Presence is recorded even when the value is false, so a re-write emits the
+                    // field again.
+                    System.Nullable<bool> isOver = b.ReadBoolean();
+                    a.isOver = isOver;
+                    a.isOverSpecified = true;
+                    continue;
+                }
+                case 3:
+                {
+                    if (a == null)
+                    {
+                        Command.Main.GS2CSprogResp created = new Command.Main.GS2CSprogResp();
+                        ProtoBuf.ProtoReader.NoteObject(created, b);
+                        a = created;
+                    }
+                    string tmp3 = b.ReadString();
+                    // A null result leaves any earlier sprogDes in place, but the Specified flag
+                    // is still set.
+                    if (tmp3 != null)
+                    {
+                        a.sprogDes = tmp3;
+                    }
+                    a.sprogDesSpecified = true;
+                    continue;
+                }
+                case 4:
+                {
+                    if (a == null)
+                    {
+                        Command.Main.GS2CSprogResp created = new Command.Main.GS2CSprogResp();
+                        ProtoBuf.ProtoReader.NoteObject(created, b);
+                        a = created;
+                    }
+                    // The existing bonus is passed in so that a repeated field 4 merges into the
+                    // same object instead of replacing it. When a.bonus is null, Read creates a
+                    // new Bonus.
+                    Command.Bonus tmp4 = a.bonus;
+                    ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(b);
+                    Command.Bonus tmp5 = Read(tmp4, b);
+                    ProtoBuf.ProtoReader.EndSubItem(token4, b);
+                    Command.Bonus bonus = tmp5;
+                    // The result only replaces a.bonus when non-null, so a failed or empty nested
+                    // read cannot clear a bonus already present.
+                    if (bonus != null)
+                    {
+                        a.bonus = bonus;
+                    }
+                    continue;
+                }
+            }
+
+            // Reached only for field numbers 1 to 4 are not, since every known case continues.
+            // Ensures an instance exists before the unknown field is stored on it.
+            if (a == null)
+            {
+                Command.Main.GS2CSprogResp created = new Command.Main.GS2CSprogResp();
+                ProtoBuf.ProtoReader.NoteObject(created, b);
+                a = created;
+            }
+            // Copies the unknown field's raw bytes into the object's extension data so Write can
+            // emit them again.
+            b.AppendExtensionData(a);
+        }
+        // An empty message, or a stream ending straight away, still yields a new instance rather
+        // than null. Callers can rely on a non-null result.
+        if (a == null)
+        {
+            Command.Main.GS2CSprogResp created = new Command.Main.GS2CSprogResp();
+            ProtoBuf.ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Serializes a quick-clear mission reply. Field 3 is never written for this type. The bonus
+    /// uses field 4 to match the shared Bonus layout.
+    /// </summary>
+    private static void Write(Command.Main.GS2CSweepResp a, ProtoBuf.ProtoWriter b)
+    {
+        // Same exact-type rule as the scripted-sequence writer: subclasses throw.
+        if ((object)a.GetType() != (object)typeof(Command.Main.GS2CSweepResp)) TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.GS2CSweepResp), a.GetType());
+        if (a.cmdCodeSpecified)
+        {
+            System.Nullable<Command.Main.MessageCommandCode> tmp = a.cmdCode;
+            if (tmp != null)
+            {
+                Command.Main.MessageCommandCode val = tmp.GetValueOrDefault();
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+                // This table must stay identical to the one in the scripted-sequence writer and to
+                // the Read table. A change to the command enum needs the same case in every copy.
+                switch (val)
+                {
+                    case Command.Main.MessageCommandCode.GAME_LOGIN_C:
+                        ProtoWriter.WriteInt32(100, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GAME_AUTH_C:
+                        ProtoWriter.WriteInt32(101, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GAME_LOGOUT_C:
+                        ProtoWriter.WriteInt32(102, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GAME_CREATE_USER_C:
+                        ProtoWriter.WriteInt32(103, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GAME_UPDATE_USER_INFO_C:
+                        ProtoWriter.WriteInt32(104, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_SPROG_REQ:
+                        ProtoWriter.WriteInt32(200, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_SPROG_START:
+                        ProtoWriter.WriteInt32(201, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_SPROG_RUN:
+                        ProtoWriter.WriteInt32(202, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_SPROG_END:
+                        ProtoWriter.WriteInt32(203, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_SPROG_PLAY_ON:
+                        ProtoWriter.WriteInt32(204, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_SPROG_MESSAGE_LIST:
+                        ProtoWriter.WriteInt32(205, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_SPROG_REQ_RESP:
+                        ProtoWriter.WriteInt32(400, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_SPROG_START_RESP:
+                        ProtoWriter.WriteInt32(401, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_SPROG_RUN_RESP:
+                        ProtoWriter.WriteInt32(402, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_SPROG_END_RESP:
+                        ProtoWriter.WriteInt32(403, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_SPROG_PLAY_ON_RESP:
+                        ProtoWriter.WriteInt32(404, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_SPROG_MESSAGE_LIST_RESP:
+                        ProtoWriter.WriteInt32(405, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_CAMP_REQ:
+                        ProtoWriter.WriteInt32(420, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_CAMP_UPDATE:
+                        ProtoWriter.WriteInt32(421, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_CAMP_CHALLENGE:
+                        ProtoWriter.WriteInt32(422, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_CAMP_RANK:
+                        ProtoWriter.WriteInt32(423, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_CAMP_RAID:
+                        ProtoWriter.WriteInt32(424, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_CAMP_REQ_RESP:
+                        ProtoWriter.WriteInt32(430, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_CAMP_UPDATE_RESP:
+                        ProtoWriter.WriteInt32(431, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_CAMP_CHALLENGE_RESP:
+                        ProtoWriter.WriteInt32(432, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_CAMP_RANK_RESP:
+                        ProtoWriter.WriteInt32(433, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_CAMP_RAID_RESP:
+                        ProtoWriter.WriteInt32(434, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_BATTLE_REQ:
+                        ProtoWriter.WriteInt32(435, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_BATTLE_END:
+                        ProtoWriter.WriteInt32(436, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_BATTLE_PVP_ARENA_REQ:
+                        ProtoWriter.WriteInt32(437, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_BATTLE_PVP_ARENA_END:
+                        ProtoWriter.WriteInt32(438, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_RAID_QUICK:
+                        ProtoWriter.WriteInt32(439, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_BATTLE_REQ_RESP:
+                        ProtoWriter.WriteInt32(440, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_BATTLE_END_RESP:
+                        ProtoWriter.WriteInt32(441, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_BATTLE_PVP_ARENA_REQ_RESP:
+                        ProtoWriter.WriteInt32(442, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_BATTLE_PVP_ARENA_END_RESP:
+                        ProtoWriter.WriteInt32(443, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_RAID_QUICK_RESP:
+                        ProtoWriter.WriteInt32(444, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_RAID_BEAT_REQ:
+                        ProtoWriter.WriteInt32(445, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_RAID_BEAT_RESP:
+                        ProtoWriter.WriteInt32(446, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_RAID_ACTION_ENTER:
+                        ProtoWriter.WriteInt32(447, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_NPC_WEBSOCKET_REQ:
+                        ProtoWriter.WriteInt32(980, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_NPC_REQ:
+                        ProtoWriter.WriteInt32(981, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GC2S_NPC_MESSAGE_REQ:
+                        ProtoWriter.WriteInt32(982, b);
+                        break;
+                    case Command.Main.MessageCommandCode.PUSH_SYSTEM_TIP:
+                        ProtoWriter.WriteInt32(998, b);
+                        break;
+                    case Command.Main.MessageCommandCode.PUSH_SCENE:
+                        ProtoWriter.WriteInt32(999, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_NPC_WEBSOCKET_RESP:
+                        ProtoWriter.WriteInt32(300, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_NPC_RESP:
+                        ProtoWriter.WriteInt32(301, b);
+                        break;
+                    case Command.Main.MessageCommandCode.GS2C_NPC_MESSAGE_RESP:
+                        ProtoWriter.WriteInt32(302, b);
+                        break;
+                    case Command.Main.MessageCommandCode.PUSH_COMMON:
+                        ProtoWriter.WriteInt32(303, b);
+                        break;
+                    default:
+                        // An unmapped enum value throws after the field-1 header is written, so
+                        // partial output must be discarded.
+                        ProtoWriter.ThrowEnumException(b, val);
+                        break;
+                }
+            }
+        }
+        // missionId has no presence flag and is always written, including 0. A reader therefore
+        // always sees field 2, even for an unset mission.
+        int val2 = a.missionId;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+        ProtoWriter.WriteInt32(val2, b);
+        // Sent only when non-null. An absent bonus produces no field 4 at all rather than an empty
+        // sub-message.
+        Command.Bonus tmp0 = a.bonus;
+        if (tmp0 != null)
+        {
+            Command.Bonus val0 = tmp0;
+            ProtoWriter.WriteFieldHeader(4, WireType.String, b);
+            SubItemToken token0 = ProtoWriter.StartSubItem(val0, b);
+            Write(val0, b);
+            ProtoWriter.EndSubItem(token0, b);
+        }
+        // Re-emits unknown fields kept from an earlier read so they survive a pass through this
+        // code.
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+}

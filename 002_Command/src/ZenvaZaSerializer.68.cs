@@ -1,0 +1,778 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System;
+using Command.Main;
+
+public sealed partial class ZenvaZaSerializer : TypeModel
+{
+    /// <summary>
+    /// Reads a GS2CSweepResp, filling the given instance or creating one. Field 1 is the command
+    /// code, field 2 the mission id and field 4 the bonus. Any other field number is kept as
+    /// extension data.
+    /// </summary>
+    private static Command.Main.GS2CSweepResp Read(Command.Main.GS2CSweepResp instance, ProtoBuf.ProtoReader source)
+    {
+        // This local holds the decoded enum value until it is stored. Its default is only a
+        // placeholder, because every path that reaches the store has assigned it or thrown.
+        Command.Main.MessageCommandCode cmdCode = default(Command.Main.MessageCommandCode);
+        int field;
+        // ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop.
+        // Fields may arrive in any order, and a repeated field overwrites the earlier value.
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            int num;
+            num = field;
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    if (num != 4)
+                    {
+                        // Every branch creates the instance lazily. This lets a caller pass an
+                        // existing object to merge into, and lets a message with no fields still
+                        // yield a fresh object.
+                        if (instance == null)
+                        {
+                            global::Command.Main.GS2CSweepResp newInstance = new global::Command.Main.GS2CSweepResp();
+                            // The new object is registered with the reader before any of its
+                            // fields are read. Reference tracking can then resolve later
+                            // references to this object.
+                            ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                            instance = newInstance;
+                        }
+                        // Unknown fields are stored on the instance instead of being skipped.
+                        // Write can then emit them again, so newer senders do not lose data
+                        // through this client.
+                        source.AppendExtensionData(instance);
+                    }
+                    else
+                    {
+                        if (instance == null)
+                        {
+                            global::Command.Main.GS2CSweepResp newInstance3 = new global::Command.Main.GS2CSweepResp();
+                            ProtoBuf.ProtoReader.NoteObject(newInstance3, source);
+                            instance = newInstance3;
+                        }
+                        // The existing bonus is passed in so the nested message merges into it
+                        // rather than replacing it. When bonus is null, the nested Read creates a
+                        // new Bonus.
+                        Command.Bonus subItem = instance.bonus;
+                        // StartSubItem and EndSubItem bound the nested Bonus message. EndSubItem
+                        // checks that the nested Read consumed exactly its length, so the outer
+                        // loop resumes at the next field.
+                        ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(source);
+                        subItem = Read(subItem, source);
+                        ProtoReader.EndSubItem(token, source);
+                        // The bonus is only assigned when the nested read produced an object. An
+                        // existing bonus is never cleared to null here.
+                        if (subItem != null)
+                        {
+                            instance.bonus = subItem;
+                        }
+                    }
+                    continue;
+                }
+                else
+                {
+                    if (instance == null)
+                    {
+                        global::Command.Main.GS2CSweepResp newInstance1 = new global::Command.Main.GS2CSweepResp();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance1, source);
+                        instance = newInstance1;
+                    }
+                    instance.missionId = source.ReadInt32();
+                    continue;
+                }
+            }
+            else
+            {
+                if (instance == null)
+                {
+                    global::Command.Main.GS2CSweepResp newInstance2 = new global::Command.Main.GS2CSweepResp();
+                    ProtoBuf.ProtoReader.NoteObject(newInstance2, source);
+                    instance = newInstance2;
+                }
+                int num1;
+                // The command code travels as a plain int32 and is mapped value by value. Only the
+                // listed numbers are accepted, and the order of the checks has no effect because
+                // every value is distinct.
+                num1 = source.ReadInt32();
+                if (num1 == 100)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.SeqMin;
+                }
+                else if (num1 == 101)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.Echo;
+                }
+                else if (num1 == 102)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.Heartbeat;
+                }
+                else if (num1 == 103)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.StartGame;
+                }
+                else if (num1 == 104)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.RequestCombat;
+                }
+                else if (num1 == 200)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.Login;
+                }
+                else if (num1 == 201)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.Register;
+                }
+                else if (num1 == 202)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.LoadPlayer;
+                }
+                else if (num1 == 203)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.RebornHero;
+                }
+                else if (num1 == 204)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.ChangeName;
+                }
+                else if (num1 == 205)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.RefreshPower;
+                }
+                else if (num1 == 400)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.GetMapList;
+                }
+                else if (num1 == 401)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.SetMap;
+                }
+                else if (num1 == 402)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.GetMissionList;
+                }
+                else if (num1 == 403)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.SetMission;
+                }
+                else if (num1 == 404)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.GetMissionTaskList;
+                }
+                else if (num1 == 405)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.GetMissionBonus;
+                }
+                else if (num1 == 420)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.LoadBag;
+                }
+                else if (num1 == 421)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.UseGoods;
+                }
+                else if (num1 == 422)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.SellGoods;
+                }
+                else if (num1 == 423)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.BatchSellGoods;
+                }
+                else if (num1 == 424)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.GetIdols;
+                }
+                else if (num1 == 430)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.LoadEquip;
+                }
+                else if (num1 == 431)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.PutOnEquip;
+                }
+                else if (num1 == 432)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.PutOffEquip;
+                }
+                else if (num1 == 433)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.SellEquip;
+                }
+                else if (num1 == 434)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.SuitBreak;
+                }
+                else if (num1 == 435)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.SuitSign;
+                }
+                else if (num1 == 436)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.ReforgeEquip;
+                }
+                else if (num1 == 437)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.CalcReforgePrice;
+                }
+                else if (num1 == 438)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.InlayGem;
+                }
+                else if (num1 == 439)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.CalcInlayCost;
+                }
+                else if (num1 == 440)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.BatchSellEquip;
+                }
+                else if (num1 == 441)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.CalcSellPrice;
+                }
+                else if (num1 == 442)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.CalcBatchSellPrice;
+                }
+                else if (num1 == 443)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.RemoveGem;
+                }
+                else if (num1 == 444)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.CalcRemoveCost;
+                }
+                else if (num1 == 445)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.ForgeEquip;
+                }
+                else if (num1 == 446)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.CalcForgePrice;
+                }
+                else if (num1 == 447)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.UnsealPack;
+                }
+                else if (num1 == 980)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.AuditShow;
+                }
+                else if (num1 == 981)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.AuditCommit;
+                }
+                else if (num1 == 982)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.AuditGetId;
+                }
+                else if (num1 == 998)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.TestCode;
+                }
+                else if (num1 == 999)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.MaxId;
+                }
+                else if (num1 == 300)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.SetFirstFormation;
+                }
+                else if (num1 == 301)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.GsNotifyCombat;
+                }
+                else if (num1 == 302)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.GsStopCombat;
+                }
+                else if (num1 == 303)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.TsLeaveCombat;
+                }
+                else
+                {
+                    // Any number not listed raises an enum exception and aborts the whole read.
+                    // Unknown command codes are never stored and never kept as extension data.
+                    source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), num1);
+                }
+                System.Nullable<Command.Main.MessageCommandCode> value;
+                value = cmdCode;
+                // For this message the field is nullable and paired with a Specified flag. Reading
+                // field 1 therefore marks it present even when the value decoded is the first
+                // member.
+                instance.cmdCode = value;
+                instance.cmdCodeSpecified = true;
+                continue;
+            }
+        }
+        // An empty message still returns a new, registered instance, so callers never receive null
+        // from this method.
+        if (instance == null)
+        {
+            global::Command.Main.GS2CSweepResp newInstance4 = new global::Command.Main.GS2CSweepResp();
+            ProtoBuf.ProtoReader.NoteObject(newInstance4, source);
+            instance = newInstance4;
+        }
+        return instance;
+    }
+    /// <summary>
+    /// Writes a GS2CTimeSynResp as field 1 (command code) and field 2 (local time). Both fields are
+    /// always written, even when they hold default values, so the reader always sees them.
+    /// </summary>
+    private static void Write(Command.Main.GS2CTimeSynResp instance, ProtoBuf.ProtoWriter dest)
+    {
+        // The exact runtime type must match. This serializer has no subtype branch, so a subclass
+        // is rejected rather than written with only its base fields.
+        if ((object)instance.GetType() != (object)typeof(global::Command.Main.GS2CTimeSynResp))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CTimeSynResp), instance.GetType());
+        }
+        Command.Main.MessageCommandCode value;
+        value = instance.cmdCode;
+        // The field header is emitted before the switch. An unmapped enum value therefore throws
+        // after the header is already in dest, and the output must be discarded.
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        // The wire numbers here must stay the same as the mapping in both Read methods. A change
+        // on one side only makes a round trip either throw or yield a different command. For
+        // example, Login is written as 200 and read back from 200.
+        switch (value)
+        {
+            case global::Command.Main.MessageCommandCode.SeqMin:
+                ProtoBuf.ProtoWriter.WriteInt32(100, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.Echo:
+                ProtoBuf.ProtoWriter.WriteInt32(101, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.Heartbeat:
+                ProtoBuf.ProtoWriter.WriteInt32(102, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.StartGame:
+                ProtoBuf.ProtoWriter.WriteInt32(103, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.RequestCombat:
+                ProtoBuf.ProtoWriter.WriteInt32(104, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.Login:
+                ProtoBuf.ProtoWriter.WriteInt32(200, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.Register:
+                ProtoBuf.ProtoWriter.WriteInt32(201, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.LoadPlayer:
+                ProtoBuf.ProtoWriter.WriteInt32(202, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.RebornHero:
+                ProtoBuf.ProtoWriter.WriteInt32(203, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.ChangeName:
+                ProtoBuf.ProtoWriter.WriteInt32(204, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.RefreshPower:
+                ProtoBuf.ProtoWriter.WriteInt32(205, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.GetMapList:
+                ProtoBuf.ProtoWriter.WriteInt32(400, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.SetMap:
+                ProtoBuf.ProtoWriter.WriteInt32(401, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.GetMissionList:
+                ProtoBuf.ProtoWriter.WriteInt32(402, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.SetMission:
+                ProtoBuf.ProtoWriter.WriteInt32(403, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.GetMissionTaskList:
+                ProtoBuf.ProtoWriter.WriteInt32(404, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.GetMissionBonus:
+                ProtoBuf.ProtoWriter.WriteInt32(405, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.LoadBag:
+                ProtoBuf.ProtoWriter.WriteInt32(420, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.UseGoods:
+                ProtoBuf.ProtoWriter.WriteInt32(421, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.SellGoods:
+                ProtoBuf.ProtoWriter.WriteInt32(422, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.BatchSellGoods:
+                ProtoBuf.ProtoWriter.WriteInt32(423, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.GetIdols:
+                ProtoBuf.ProtoWriter.WriteInt32(424, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.LoadEquip:
+                ProtoBuf.ProtoWriter.WriteInt32(430, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.PutOnEquip:
+                ProtoBuf.ProtoWriter.WriteInt32(431, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.PutOffEquip:
+                ProtoBuf.ProtoWriter.WriteInt32(432, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.SellEquip:
+                ProtoBuf.ProtoWriter.WriteInt32(433, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.SuitBreak:
+                ProtoBuf.ProtoWriter.WriteInt32(434, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.SuitSign:
+                ProtoBuf.ProtoWriter.WriteInt32(435, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.ReforgeEquip:
+                ProtoBuf.ProtoWriter.WriteInt32(436, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.CalcReforgePrice:
+                ProtoBuf.ProtoWriter.WriteInt32(437, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.InlayGem:
+                ProtoBuf.ProtoWriter.WriteInt32(438, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.CalcInlayCost:
+                ProtoBuf.ProtoWriter.WriteInt32(439, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.BatchSellEquip:
+                ProtoBuf.ProtoWriter.WriteInt32(440, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.CalcSellPrice:
+                ProtoBuf.ProtoWriter.WriteInt32(441, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.CalcBatchSellPrice:
+                ProtoBuf.ProtoWriter.WriteInt32(442, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.RemoveGem:
+                ProtoBuf.ProtoWriter.WriteInt32(443, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.CalcRemoveCost:
+                ProtoBuf.ProtoWriter.WriteInt32(444, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.ForgeEquip:
+                ProtoBuf.ProtoWriter.WriteInt32(445, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.CalcForgePrice:
+                ProtoBuf.ProtoWriter.WriteInt32(446, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.UnsealPack:
+                ProtoBuf.ProtoWriter.WriteInt32(447, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.AuditShow:
+                ProtoBuf.ProtoWriter.WriteInt32(980, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.AuditCommit:
+                ProtoBuf.ProtoWriter.WriteInt32(981, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.AuditGetId:
+                ProtoBuf.ProtoWriter.WriteInt32(982, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.TestCode:
+                ProtoBuf.ProtoWriter.WriteInt32(998, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.MaxId:
+                ProtoBuf.ProtoWriter.WriteInt32(999, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.SetFirstFormation:
+                ProtoBuf.ProtoWriter.WriteInt32(300, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.GsNotifyCombat:
+                ProtoBuf.ProtoWriter.WriteInt32(301, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.GsStopCombat:
+                ProtoBuf.ProtoWriter.WriteInt32(302, dest);
+                break;
+            case global::Command.Main.MessageCommandCode.TsLeaveCombat:
+                ProtoBuf.ProtoWriter.WriteInt32(303, dest);
+                break;
+            // A MessageCommandCode value with no case, such as a cast integer, is rejected instead
+            // of being written as its raw number.
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.cmdCode);
+                break;
+        }
+        long value1;
+        value1 = instance.localTime;
+        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+        // localTime is written as a plain varint, not zigzag. A negative value therefore takes the
+        // full ten varint bytes.
+        ProtoBuf.ProtoWriter.WriteInt64(value1, dest);
+        // Fields that an earlier Read kept as extension data are written back after the known
+        // fields, so unknown data survives a read and write cycle.
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Reads a GS2CTimeSynResp. Field 1 is the command code and field 2 is localTime as int64.
+    /// Other field numbers are kept as extension data.
+    /// </summary>
+    private static Command.Main.GS2CTimeSynResp Read(Command.Main.GS2CTimeSynResp instance, ProtoBuf.ProtoReader source)
+    {
+        Command.Main.MessageCommandCode cmdCode = default(Command.Main.MessageCommandCode);
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            int num;
+            num = field;
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    if (instance == null)
+                    {
+                        global::Command.Main.GS2CTimeSynResp newInstance2 = new global::Command.Main.GS2CTimeSynResp();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance2, source);
+                        instance = newInstance2;
+                    }
+                    // Unknown field numbers are preserved so that Write can append them again
+                    // through AppendExtensionData.
+                    source.AppendExtensionData(instance);
+                }
+                else
+                {
+                    if (instance == null)
+                    {
+                        global::Command.Main.GS2CTimeSynResp newInstance1 = new global::Command.Main.GS2CTimeSynResp();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance1, source);
+                        instance = newInstance1;
+                    }
+                    // The value is read as a plain varint int64, matching the WriteInt64 call in
+                    // Write.
+                    instance.localTime = source.ReadInt64();
+                    continue;
+                }
+            }
+            else
+            {
+                if (instance == null)
+                {
+                    global::Command.Main.GS2CTimeSynResp newInstance = new global::Command.Main.GS2CTimeSynResp();
+                    ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                    instance = newInstance;
+                }
+                int num1;
+                // This uses the same number-to-member mapping as the sweep reader and as the
+                // switch in Write. All three must be kept in step.
+                num1 = source.ReadInt32();
+                if (num1 == 100)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.SeqMin;
+                }
+                else if (num1 == 101)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.Echo;
+                }
+                else if (num1 == 102)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.Heartbeat;
+                }
+                else if (num1 == 103)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.StartGame;
+                }
+                else if (num1 == 104)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.RequestCombat;
+                }
+                else if (num1 == 200)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.Login;
+                }
+                else if (num1 == 201)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.Register;
+                }
+                else if (num1 == 202)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.LoadPlayer;
+                }
+                else if (num1 == 203)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.RebornHero;
+                }
+                else if (num1 == 204)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.ChangeName;
+                }
+                else if (num1 == 205)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.RefreshPower;
+                }
+                else if (num1 == 400)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.GetMapList;
+                }
+                else if (num1 == 401)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.SetMap;
+                }
+                else if (num1 == 402)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.GetMissionList;
+                }
+                else if (num1 == 403)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.SetMission;
+                }
+                else if (num1 == 404)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.GetMissionTaskList;
+                }
+                else if (num1 == 405)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.GetMissionBonus;
+                }
+                else if (num1 == 420)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.LoadBag;
+                }
+                else if (num1 == 421)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.UseGoods;
+                }
+                else if (num1 == 422)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.SellGoods;
+                }
+                else if (num1 == 423)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.BatchSellGoods;
+                }
+                else if (num1 == 424)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.GetIdols;
+                }
+                else if (num1 == 430)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.LoadEquip;
+                }
+                else if (num1 == 431)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.PutOnEquip;
+                }
+                else if (num1 == 432)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.PutOffEquip;
+                }
+                else if (num1 == 433)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.SellEquip;
+                }
+                else if (num1 == 434)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.SuitBreak;
+                }
+                else if (num1 == 435)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.SuitSign;
+                }
+                else if (num1 == 436)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.ReforgeEquip;
+                }
+                else if (num1 == 437)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.CalcReforgePrice;
+                }
+                else if (num1 == 438)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.InlayGem;
+                }
+                else if (num1 == 439)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.CalcInlayCost;
+                }
+                else if (num1 == 440)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.BatchSellEquip;
+                }
+                else if (num1 == 441)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.CalcSellPrice;
+                }
+                else if (num1 == 442)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.CalcBatchSellPrice;
+                }
+                else if (num1 == 443)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.RemoveGem;
+                }
+                else if (num1 == 444)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.CalcRemoveCost;
+                }
+                else if (num1 == 445)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.ForgeEquip;
+                }
+                else if (num1 == 446)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.CalcForgePrice;
+                }
+                else if (num1 == 447)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.UnsealPack;
+                }
+                else if (num1 == 980)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.AuditShow;
+                }
+                else if (num1 == 981)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.AuditCommit;
+                }
+                else if (num1 == 982)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.AuditGetId;
+                }
+                else if (num1 == 998)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.TestCode;
+                }
+                else if (num1 == 999)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.MaxId;
+                }
+                else if (num1 == 300)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.SetFirstFormation;
+                }
+                else if (num1 == 301)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.GsNotifyCombat;
+                }
+                else if (num1 == 302)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.GsStopCombat;
+                }
+                else if (num1 == 303)
+                {
+                    cmdCode = global::Command.Main.MessageCommandCode.TsLeaveCombat;
+                }
+                else
+                {
+                    // An unlisted command code aborts the read with an enum exception rather than
+                    // being kept as a raw number.
+                    source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), num1);
+                }
+                // Unlike the sweep reply, this field is a plain enum with no Specified flag. A
+                // missing field 1 leaves whatever value the instance already held.
+                instance.cmdCode = cmdCode;
+                continue;
+            }
+        }
+        // A message with no fields still yields a new instance registered with the reader, so
+        // callers never receive null.
+        if (instance == null)
+        {
+            global::Command.Main.GS2CTimeSynResp newInstance3 = new global::Command.Main.GS2CTimeSynResp();
+            ProtoBuf.ProtoReader.NoteObject(newInstance3, source);
+            instance = newInstance3;
+        }
+        return instance;
+    }
+
+}

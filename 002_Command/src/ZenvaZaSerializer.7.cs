@@ -1,0 +1,1207 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class ZenvaZaSerializer : TypeModel
+{
+    /// <summary>
+    /// Reads a C2GSLoginGameServerReq from the wire: field 1 is the command code and field 2 is
+    /// userId. Any other field number is kept as extension data rather than dropped. If the same
+    /// field appears twice, the later value overwrites the earlier one.
+    /// </summary>
+    private static Command.C2GSLoginGameServerReq Read(Command.C2GSLoginGameServerReq value, ProtoReader protoReader)
+    {
+        // Holds the field number of the current header. A value of zero or less means the reader
+        // has reached the end of this message.
+        int num;
+        // Starts at the enum's default (zero). It is only copied into value after a field 1 has
+        // been read and checked, so a message without field 1 leaves value.cmdCode untouched.
+        Command.MessageCommandCode cmdCode = new Command.MessageCommandCode();
+        while ((num = protoReader.ReadFieldHeader()) > 0)
+        {
+            if (num == 1)
+            {
+                // The instance is created only when the first field arrives, so a caller-supplied
+                // value is filled in place and never replaced.
+                if (value == null)
+                {
+                    value = new Command.C2GSLoginGameServerReq();
+                    // Registers the new instance with the reader as soon as it exists, before any
+                    // field is set on it.
+                    ProtoReader.NoteObject(value, protoReader);
+                }
+                // The raw int is cast straight to the enum. This means each enum member's numeric
+                // value must equal its wire number, for example MSG_LOGIN_GAME_SERVER_REQ must be
+                // 2900. Otherwise a value written by Write would come back as a different code.
+                cmdCode = (Command.MessageCommandCode)protoReader.ReadInt32();
+                // This switch does no mapping, because every case assigns the value it already
+                // has. Its only job is validation: any number that is not a listed code falls
+                // through to default and throws. A code added to the enum must also be added to
+                // this switch and to each Write switch, or it will be rejected or unwritable.
+                switch (cmdCode)
+                {
+                    case Command.MessageCommandCode.MSG_LOGIN_GAME_SERVER_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_LOGIN_GAME_SERVER_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_START_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_START_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_SELECT_MISSION_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_SELECT_MISSION_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_RELIVE_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_RELIVE_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_END_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_END_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_PAUSE_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_PAUSE_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_RESUME_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_RESUME_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_QUIT_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_QUIT_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_ROLE_PICK_CARD_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_ROLE_PICK_CARD_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_ROLE_UPGRADE_CARD_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_ROLE_UPGRADE_CARD_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_Pet_PICK_CARD_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_Pet_PICK_CARD_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_Pet_UPGRADE_CARD_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_Pet_UPGRADE_CARD_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_Pet_SWITCH_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_Pet_SWITCH_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_Pet_RELEASE_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_Pet_RELEASE_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.ROLE_DEAD_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.ROLE_DEAD_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.ROLE_RELIVE_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.ROLE_RELIVE_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_GET_SCENE_BOX_APPLY:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_GET_SCENE_BOX_APPLY;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MONSTER_SEG_CREATE_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MONSTER_SEG_CREATE_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MONSTER_ALARM_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MONSTER_ALARM_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_USE_FIRERING_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_USE_FIRERING_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_USE_REVIVE_BALL_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_USE_REVIVE_BALL_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_USE_SHIELD_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_USE_SHIELD_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_USE_MAGNET_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_USE_MAGNET_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_USE_TIME_STOP_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_USE_TIME_STOP_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_MSG_CLEAR_OVER:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_MSG_CLEAR_OVER;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_MSG_CLEAR_START:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_MSG_CLEAR_START;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_HEART_BEAT_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_HEART_BEAT_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_HEART_BEAT_RES:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_HEART_BEAT_RES;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_PAUSE_GAME_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_PAUSE_GAME_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_RESUME_GAME_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_RESUME_GAME_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_READY_SETTLEMENT_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_READY_SETTLEMENT_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_SETTLEMENT_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_SETTLEMENT_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_SHOW_RANK_DATE_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_SHOW_RANK_DATE_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_END_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_END_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_FAIL_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_FAIL_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_INJURY_MSG_UI:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_INJURY_MSG_UI;
+                        break;
+                    }
+                    case Command.MessageCommandCode.ROLE_INFO_UPDATE_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.ROLE_INFO_UPDATE_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.PET_INFO_UPDATE_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.PET_INFO_UPDATE_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_WAVE_BEGIN_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_WAVE_BEGIN_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_WAVE_STATE_UPDATE_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_WAVE_STATE_UPDATE_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_CLEAR_LEVEL_DATA_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_CLEAR_LEVEL_DATA_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_CLEAR_WAVE_DELAY_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_CLEAR_WAVE_DELAY_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_GET_SCENE_BOX_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_GET_SCENE_BOX_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MONSTER_DIE_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MONSTER_DIE_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_RECALL_MONSTER_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_RECALL_MONSTER_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MONSTER_BIORADAR_POINT_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MONSTER_BIORADAR_POINT_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MONSTER_BIORADAR_REMOVE_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MONSTER_BIORADAR_REMOVE_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_PLAYER_ID_LIST_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_PLAYER_ID_LIST_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_WAVE_END_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_WAVE_END_EVENT;
+                        break;
+                    }
+                    default:
+                    {
+                        // Rejects unknown codes, such as 0 or 2902, by throwing. The message is
+                        // never returned half-read with an unlisted code.
+                        protoReader.ThrowEnumException(typeof(Command.MessageCommandCode), (int)cmdCode);
+                        break;
+                    }
+                }
+                // Only runs for a code that passed the switch, so value.cmdCode always holds one
+                // of the listed members after a field 1 has been read.
+                value.cmdCode = cmdCode;
+            }
+            else if (num == 2)
+            {
+                if (value == null)
+                {
+                    value = new Command.C2GSLoginGameServerReq();
+                    ProtoReader.NoteObject(value, protoReader);
+                }
+                // userId is read as a plain varint int32, so a negative id still decodes
+                // correctly. On the wire it takes 10 bytes.
+                int str = protoReader.ReadInt32();
+                value.userId = str;
+            }
+            else
+            {
+                if (value == null)
+                {
+                    value = new Command.C2GSLoginGameServerReq();
+                    ProtoReader.NoteObject(value, protoReader);
+                }
+                // Unrecognised field numbers are stored on the object as extension data. A Write
+                // of the same type appends them again, so fields this code does not know about
+                // survive a read/write round trip.
+                protoReader.AppendExtensionData(value);
+            }
+        }
+        // An empty message, with no fields before the end, still yields a fresh default instance
+        // rather than null.
+        if (value == null)
+        {
+            value = new Command.C2GSLoginGameServerReq();
+            ProtoReader.NoteObject(value, protoReader);
+        }
+        return value;
+    }
+    /// <summary>
+    /// Writes a C2GSMissionReliveReq. Field 1 (cmdCode) and field 2 (isGold) are always emitted,
+    /// even when they hold default values, followed by any extension data kept from an earlier
+    /// read.
+    /// </summary>
+    private static void Write(Command.C2GSMissionReliveReq value, ProtoWriter protoWriter)
+    {
+        // Only the exact type is accepted. A derived instance throws here instead of being written
+        // without its extra members.
+        if (value.GetType() != typeof(Command.C2GSMissionReliveReq))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(Command.C2GSMissionReliveReq), value.GetType());
+        }
+        Command.MessageCommandCode cmdCode = value.cmdCode;
+        // The header is written before the code is checked. If the code is rejected, the writer
+        // has already emitted this header.
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+        // Maps each enum member to a fixed wire number. The number written does not have to match
+        // the message type, so a relive request may carry any listed code. For example,
+        // MSG_LOGIN_GAME_SERVER_REQ gives tag 0x08 followed by the varint bytes 0xD4 0x16 (2900 =
+        // 22*128 + 84), which is 3 bytes in total.
+        switch (cmdCode)
+        {
+            case Command.MessageCommandCode.MSG_LOGIN_GAME_SERVER_REQ:
+            {
+                ProtoWriter.WriteInt32(2900, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_START_REQ:
+            {
+                ProtoWriter.WriteInt32(2901, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_SELECT_MISSION_REQ:
+            {
+                ProtoWriter.WriteInt32(2904, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_RELIVE_REQ:
+            {
+                ProtoWriter.WriteInt32(3000, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_END_REQ:
+            {
+                ProtoWriter.WriteInt32(3001, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_PAUSE_REQ:
+            {
+                ProtoWriter.WriteInt32(3002, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_RESUME_REQ:
+            {
+                ProtoWriter.WriteInt32(3003, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_QUIT_REQ:
+            {
+                ProtoWriter.WriteInt32(3004, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_ROLE_PICK_CARD_REQ:
+            {
+                ProtoWriter.WriteInt32(3010, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_ROLE_UPGRADE_CARD_REQ:
+            {
+                ProtoWriter.WriteInt32(3011, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_Pet_PICK_CARD_REQ:
+            {
+                ProtoWriter.WriteInt32(3020, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_Pet_UPGRADE_CARD_REQ:
+            {
+                ProtoWriter.WriteInt32(3021, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_Pet_SWITCH_REQ:
+            {
+                ProtoWriter.WriteInt32(3022, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_Pet_RELEASE_REQ:
+            {
+                ProtoWriter.WriteInt32(3023, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.ROLE_DEAD_EVENT:
+            {
+                ProtoWriter.WriteInt32(3030, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.ROLE_RELIVE_EVENT:
+            {
+                ProtoWriter.WriteInt32(3031, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_GET_SCENE_BOX_APPLY:
+            {
+                ProtoWriter.WriteInt32(3032, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MONSTER_SEG_CREATE_EVENT:
+            {
+                ProtoWriter.WriteInt32(3033, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MONSTER_ALARM_EVENT:
+            {
+                ProtoWriter.WriteInt32(3034, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_USE_FIRERING_EVENT:
+            {
+                ProtoWriter.WriteInt32(3035, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_USE_REVIVE_BALL_EVENT:
+            {
+                ProtoWriter.WriteInt32(3036, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_USE_SHIELD_EVENT:
+            {
+                ProtoWriter.WriteInt32(3037, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_USE_MAGNET_EVENT:
+            {
+                ProtoWriter.WriteInt32(3038, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_USE_TIME_STOP_EVENT:
+            {
+                ProtoWriter.WriteInt32(3039, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_MSG_CLEAR_OVER:
+            {
+                ProtoWriter.WriteInt32(3100, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_MSG_CLEAR_START:
+            {
+                ProtoWriter.WriteInt32(3101, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_HEART_BEAT_REQ:
+            {
+                ProtoWriter.WriteInt32(3200, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_HEART_BEAT_RES:
+            {
+                ProtoWriter.WriteInt32(3201, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_PAUSE_GAME_EVENT:
+            {
+                ProtoWriter.WriteInt32(3300, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_RESUME_GAME_EVENT:
+            {
+                ProtoWriter.WriteInt32(3301, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_READY_SETTLEMENT_EVENT:
+            {
+                ProtoWriter.WriteInt32(3302, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_SETTLEMENT_EVENT:
+            {
+                ProtoWriter.WriteInt32(3303, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_SHOW_RANK_DATE_EVENT:
+            {
+                ProtoWriter.WriteInt32(3304, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_END_EVENT:
+            {
+                ProtoWriter.WriteInt32(3305, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_FAIL_EVENT:
+            {
+                ProtoWriter.WriteInt32(3306, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_INJURY_MSG_UI:
+            {
+                ProtoWriter.WriteInt32(3310, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.ROLE_INFO_UPDATE_EVENT:
+            {
+                ProtoWriter.WriteInt32(3311, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.PET_INFO_UPDATE_EVENT:
+            {
+                ProtoWriter.WriteInt32(3312, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_WAVE_BEGIN_EVENT:
+            {
+                ProtoWriter.WriteInt32(3320, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_WAVE_STATE_UPDATE_EVENT:
+            {
+                ProtoWriter.WriteInt32(3321, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_CLEAR_LEVEL_DATA_EVENT:
+            {
+                ProtoWriter.WriteInt32(3322, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_CLEAR_WAVE_DELAY_EVENT:
+            {
+                ProtoWriter.WriteInt32(3323, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_GET_SCENE_BOX_EVENT:
+            {
+                ProtoWriter.WriteInt32(3324, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MONSTER_DIE_EVENT:
+            {
+                ProtoWriter.WriteInt32(3325, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_RECALL_MONSTER_EVENT:
+            {
+                ProtoWriter.WriteInt32(3326, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MONSTER_BIORADAR_POINT_EVENT:
+            {
+                ProtoWriter.WriteInt32(3327, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MONSTER_BIORADAR_REMOVE_EVENT:
+            {
+                ProtoWriter.WriteInt32(3328, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_PLAYER_ID_LIST_EVENT:
+            {
+                ProtoWriter.WriteInt32(3329, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_WAVE_END_EVENT:
+            {
+                ProtoWriter.WriteInt32(3330, protoWriter);
+                break;
+            }
+            default:
+            {
+                // A cmdCode outside the listed members, including the enum's default of zero if it
+                // is unlisted, cannot be written and throws here.
+                ProtoWriter.ThrowEnumException(protoWriter, cmdCode);
+                break;
+            }
+        }
+        // isGold is always written. A value of true encodes as 0x10 0x01 and false as 0x10 0x00,
+        // so the field is present even when false.
+        bool isGold = value.isGold;
+        ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+        ProtoWriter.WriteBoolean(isGold, protoWriter);
+        // Appended after the known fields, so any unknown fields kept by Read come back in the
+        // output unchanged.
+        ProtoWriter.AppendExtensionData(value, protoWriter);
+    }
+    /// <summary>
+    /// Reads a C2GSMissionReliveReq: field 1 is the command code and field 2 is isGold. It follows
+    /// the same lazy creation, validation and extension rules as the login reader.
+    /// </summary>
+    private static Command.C2GSMissionReliveReq Read(Command.C2GSMissionReliveReq value, ProtoReader protoReader)
+    {
+        int num;
+        // Stays at the default until a field 1 passes validation. If field 1 is absent,
+        // value.cmdCode is left as it was.
+        Command.MessageCommandCode cmdCode = new Command.MessageCommandCode();
+        while ((num = protoReader.ReadFieldHeader()) > 0)
+        {
+            if (num == 1)
+            {
+                if (value == null)
+                {
+                    value = new Command.C2GSMissionReliveReq();
+                    ProtoReader.NoteObject(value, protoReader);
+                }
+                // Relies on each enum member's numeric value equalling the number Write emits for
+                // it, for example MSG_MISSION_RELIVE_REQ and 3000.
+                cmdCode = (Command.MessageCommandCode)protoReader.ReadInt32();
+                // Validation only: each case keeps the value unchanged, and any code not listed
+                // throws in default.
+                switch (cmdCode)
+                {
+                    case Command.MessageCommandCode.MSG_LOGIN_GAME_SERVER_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_LOGIN_GAME_SERVER_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_START_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_START_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_SELECT_MISSION_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_SELECT_MISSION_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_RELIVE_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_RELIVE_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_END_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_END_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_PAUSE_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_PAUSE_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_RESUME_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_RESUME_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_QUIT_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_QUIT_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_ROLE_PICK_CARD_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_ROLE_PICK_CARD_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_ROLE_UPGRADE_CARD_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_ROLE_UPGRADE_CARD_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_Pet_PICK_CARD_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_Pet_PICK_CARD_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_Pet_UPGRADE_CARD_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_Pet_UPGRADE_CARD_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_Pet_SWITCH_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_Pet_SWITCH_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_Pet_RELEASE_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_Pet_RELEASE_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.ROLE_DEAD_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.ROLE_DEAD_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.ROLE_RELIVE_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.ROLE_RELIVE_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_GET_SCENE_BOX_APPLY:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_GET_SCENE_BOX_APPLY;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MONSTER_SEG_CREATE_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MONSTER_SEG_CREATE_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MONSTER_ALARM_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MONSTER_ALARM_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_USE_FIRERING_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_USE_FIRERING_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_USE_REVIVE_BALL_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_USE_REVIVE_BALL_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_USE_SHIELD_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_USE_SHIELD_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_USE_MAGNET_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_USE_MAGNET_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_USE_TIME_STOP_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_USE_TIME_STOP_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_MSG_CLEAR_OVER:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_MSG_CLEAR_OVER;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_MSG_CLEAR_START:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_MSG_CLEAR_START;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_HEART_BEAT_REQ:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_HEART_BEAT_REQ;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_HEART_BEAT_RES:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_HEART_BEAT_RES;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_PAUSE_GAME_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_PAUSE_GAME_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_RESUME_GAME_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_RESUME_GAME_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_READY_SETTLEMENT_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_READY_SETTLEMENT_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_SETTLEMENT_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_SETTLEMENT_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_SHOW_RANK_DATE_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_SHOW_RANK_DATE_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_END_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_END_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MISSION_FAIL_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MISSION_FAIL_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_INJURY_MSG_UI:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_INJURY_MSG_UI;
+                        break;
+                    }
+                    case Command.MessageCommandCode.ROLE_INFO_UPDATE_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.ROLE_INFO_UPDATE_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.PET_INFO_UPDATE_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.PET_INFO_UPDATE_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_WAVE_BEGIN_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_WAVE_BEGIN_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_WAVE_STATE_UPDATE_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_WAVE_STATE_UPDATE_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_CLEAR_LEVEL_DATA_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_CLEAR_LEVEL_DATA_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_CLEAR_WAVE_DELAY_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_CLEAR_WAVE_DELAY_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_GET_SCENE_BOX_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_GET_SCENE_BOX_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MONSTER_DIE_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MONSTER_DIE_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_RECALL_MONSTER_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_RECALL_MONSTER_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MONSTER_BIORADAR_POINT_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MONSTER_BIORADAR_POINT_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_MONSTER_BIORADAR_REMOVE_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_MONSTER_BIORADAR_REMOVE_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_PLAYER_ID_LIST_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_PLAYER_ID_LIST_EVENT;
+                        break;
+                    }
+                    case Command.MessageCommandCode.MSG_WAVE_END_EVENT:
+                    {
+                        cmdCode = Command.MessageCommandCode.MSG_WAVE_END_EVENT;
+                        break;
+                    }
+                    default:
+                    {
+                        // Throws for any unlisted number, so a stray code never reaches
+                        // value.cmdCode.
+                        protoReader.ThrowEnumException(typeof(Command.MessageCommandCode), (int)cmdCode);
+                        break;
+                    }
+                }
+                value.cmdCode = cmdCode;
+            }
+            else if (num == 2)
+            {
+                if (value == null)
+                {
+                    value = new Command.C2GSMissionReliveReq();
+                    ProtoReader.NoteObject(value, protoReader);
+                }
+                // Reads field 2 as a varint boolean, where a nonzero value means true.
+                bool flag = protoReader.ReadBoolean();
+                value.isGold = flag;
+            }
+            else
+            {
+                if (value == null)
+                {
+                    value = new Command.C2GSMissionReliveReq();
+                    ProtoReader.NoteObject(value, protoReader);
+                }
+                // Unknown fields are kept on the object so a later Write can reproduce them.
+                protoReader.AppendExtensionData(value);
+            }
+        }
+        // With no fields at all, a default instance is returned rather than null.
+        if (value == null)
+        {
+            value = new Command.C2GSMissionReliveReq();
+            ProtoReader.NoteObject(value, protoReader);
+        }
+        return value;
+    }
+    /// <summary>
+    /// Writes a C2GSSelectMissionReq. cmdCode goes in field 1 and missionId in field 2, both always
+    /// emitted, followed by any kept extension data.
+    /// </summary>
+    private static void Write(Command.C2GSSelectMissionReq value, ProtoWriter protoWriter)
+    {
+        // Only the exact type is accepted, and any subclass instance throws.
+        if (value.GetType() != typeof(Command.C2GSSelectMissionReq))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(Command.C2GSSelectMissionReq), value.GetType());
+        }
+        Command.MessageCommandCode cmdCode = value.cmdCode;
+        // This header is already written when an invalid code throws below.
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+        // Must use the same number for each member as the other Write switches and the enum values
+        // that Read casts to. Changing one table alone breaks round trips.
+        switch (cmdCode)
+        {
+            case Command.MessageCommandCode.MSG_LOGIN_GAME_SERVER_REQ:
+            {
+                ProtoWriter.WriteInt32(2900, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_START_REQ:
+            {
+                ProtoWriter.WriteInt32(2901, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_SELECT_MISSION_REQ:
+            {
+                ProtoWriter.WriteInt32(2904, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_RELIVE_REQ:
+            {
+                ProtoWriter.WriteInt32(3000, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_END_REQ:
+            {
+                ProtoWriter.WriteInt32(3001, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_PAUSE_REQ:
+            {
+                ProtoWriter.WriteInt32(3002, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_RESUME_REQ:
+            {
+                ProtoWriter.WriteInt32(3003, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_QUIT_REQ:
+            {
+                ProtoWriter.WriteInt32(3004, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_ROLE_PICK_CARD_REQ:
+            {
+                ProtoWriter.WriteInt32(3010, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_ROLE_UPGRADE_CARD_REQ:
+            {
+                ProtoWriter.WriteInt32(3011, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_Pet_PICK_CARD_REQ:
+            {
+                ProtoWriter.WriteInt32(3020, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_Pet_UPGRADE_CARD_REQ:
+            {
+                ProtoWriter.WriteInt32(3021, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_Pet_SWITCH_REQ:
+            {
+                ProtoWriter.WriteInt32(3022, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_Pet_RELEASE_REQ:
+            {
+                ProtoWriter.WriteInt32(3023, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.ROLE_DEAD_EVENT:
+            {
+                ProtoWriter.WriteInt32(3030, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.ROLE_RELIVE_EVENT:
+            {
+                ProtoWriter.WriteInt32(3031, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_GET_SCENE_BOX_APPLY:
+            {
+                ProtoWriter.WriteInt32(3032, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MONSTER_SEG_CREATE_EVENT:
+            {
+                ProtoWriter.WriteInt32(3033, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MONSTER_ALARM_EVENT:
+            {
+                ProtoWriter.WriteInt32(3034, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_USE_FIRERING_EVENT:
+            {
+                ProtoWriter.WriteInt32(3035, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_USE_REVIVE_BALL_EVENT:
+            {
+                ProtoWriter.WriteInt32(3036, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_USE_SHIELD_EVENT:
+            {
+                ProtoWriter.WriteInt32(3037, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_USE_MAGNET_EVENT:
+            {
+                ProtoWriter.WriteInt32(3038, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_USE_TIME_STOP_EVENT:
+            {
+                ProtoWriter.WriteInt32(3039, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_MSG_CLEAR_OVER:
+            {
+                ProtoWriter.WriteInt32(3100, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_MSG_CLEAR_START:
+            {
+                ProtoWriter.WriteInt32(3101, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_HEART_BEAT_REQ:
+            {
+                ProtoWriter.WriteInt32(3200, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_HEART_BEAT_RES:
+            {
+                ProtoWriter.WriteInt32(3201, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_PAUSE_GAME_EVENT:
+            {
+                ProtoWriter.WriteInt32(3300, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_RESUME_GAME_EVENT:
+            {
+                ProtoWriter.WriteInt32(3301, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_READY_SETTLEMENT_EVENT:
+            {
+                ProtoWriter.WriteInt32(3302, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_SETTLEMENT_EVENT:
+            {
+                ProtoWriter.WriteInt32(3303, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_SHOW_RANK_DATE_EVENT:
+            {
+                ProtoWriter.WriteInt32(3304, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_END_EVENT:
+            {
+                ProtoWriter.WriteInt32(3305, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MISSION_FAIL_EVENT:
+            {
+                ProtoWriter.WriteInt32(3306, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_INJURY_MSG_UI:
+            {
+                ProtoWriter.WriteInt32(3310, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.ROLE_INFO_UPDATE_EVENT:
+            {
+                ProtoWriter.WriteInt32(3311, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.PET_INFO_UPDATE_EVENT:
+            {
+                ProtoWriter.WriteInt32(3312, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_WAVE_BEGIN_EVENT:
+            {
+                ProtoWriter.WriteInt32(3320, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_WAVE_STATE_UPDATE_EVENT:
+            {
+                ProtoWriter.WriteInt32(3321, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_CLEAR_LEVEL_DATA_EVENT:
+            {
+                ProtoWriter.WriteInt32(3322, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_CLEAR_WAVE_DELAY_EVENT:
+            {
+                ProtoWriter.WriteInt32(3323, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_GET_SCENE_BOX_EVENT:
+            {
+                ProtoWriter.WriteInt32(3324, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MONSTER_DIE_EVENT:
+            {
+                ProtoWriter.WriteInt32(3325, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_RECALL_MONSTER_EVENT:
+            {
+                ProtoWriter.WriteInt32(3326, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MONSTER_BIORADAR_POINT_EVENT:
+            {
+                ProtoWriter.WriteInt32(3327, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_MONSTER_BIORADAR_REMOVE_EVENT:
+            {
+                ProtoWriter.WriteInt32(3328, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_PLAYER_ID_LIST_EVENT:
+            {
+                ProtoWriter.WriteInt32(3329, protoWriter);
+                break;
+            }
+            case Command.MessageCommandCode.MSG_WAVE_END_EVENT:
+            {
+                ProtoWriter.WriteInt32(3330, protoWriter);
+                break;
+            }
+            default:
+            {
+                // An unlisted cmdCode throws and the message is not completed.
+                ProtoWriter.ThrowEnumException(protoWriter, cmdCode);
+                break;
+            }
+        }
+        // missionId is written as a plain varint int32. Zero is still emitted, as the two bytes
+        // 0x10 0x00, and a negative id takes 10 bytes.
+        int missionId = value.missionId;
+        ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+        ProtoWriter.WriteInt32(missionId, protoWriter);
+        // Reproduces unknown fields stored by an earlier Read, after the known fields.
+        ProtoWriter.AppendExtensionData(value, protoWriter);
+    }
+}

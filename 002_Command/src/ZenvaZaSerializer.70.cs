@@ -1,0 +1,362 @@
+public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
+    /// <summary>
+    /// Fills `instance` from the reader, or creates one if the caller passes null. A message is
+    /// always returned, even when the stream holds no fields: then the object is built at the end
+    /// with its defaults.
+    /// </summary>
+    static Command.Main.GS2CUpdateBagItemInfoNotify Read(Command.Main.GS2CUpdateBagItemInfoNotify instance, ProtoBuf.ProtoReader source) {
+      // This starts at the enum's zero value, which is not an accepted code. It is only copied to
+      // `cmdCode` once field 1 has been read, so a message without field 1 leaves `cmdCode` as the
+      // constructor set it.
+      global::Command.Main.MessageCommandCode enumTmp = default (global::Command.Main.MessageCommandCode);
+      int num;
+      // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
+      // ends the loop.
+      while ((num = source.ReadFieldHeader()) > 0) {
+        int i;
+        switch (num) {
+          case 1:
+            // The new object is registered with the reader before any child item is read.
+            // Reference tracking in protobuf-net can then resolve it while nested items are being
+            // read.
+            if (instance == null) { instance = new global::Command.Main.GS2CUpdateBagItemInfoNotify(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+            i = source.ReadInt32();
+            switch (i) {
+              case 100: enumTmp = (global::Command.Main.MessageCommandCode)100; break;
+              case 101: enumTmp = (global::Command.Main.MessageCommandCode)101; break;
+              case 102: enumTmp = (global::Command.Main.MessageCommandCode)102; break;
+              case 103: enumTmp = (global::Command.Main.MessageCommandCode)103; break;
+              case 104: enumTmp = (global::Command.Main.MessageCommandCode)104; break;
+              case 200: enumTmp = (global::Command.Main.MessageCommandCode)200; break;
+              case 201: enumTmp = (global::Command.Main.MessageCommandCode)201; break;
+              case 202: enumTmp = (global::Command.Main.MessageCommandCode)202; break;
+              case 203: enumTmp = (global::Command.Main.MessageCommandCode)203; break;
+              case 204: enumTmp = (global::Command.Main.MessageCommandCode)204; break;
+              case 205: enumTmp = (global::Command.Main.MessageCommandCode)205; break;
+              case 400: enumTmp = (global::Command.Main.MessageCommandCode)400; break;
+              case 401: enumTmp = (global::Command.Main.MessageCommandCode)401; break;
+              case 402: enumTmp = (global::Command.Main.MessageCommandCode)402; break;
+              case 403: enumTmp = (global::Command.Main.MessageCommandCode)403; break;
+              case 404: enumTmp = (global::Command.Main.MessageCommandCode)404; break;
+              case 405: enumTmp = (global::Command.Main.MessageCommandCode)405; break;
+              case 420: enumTmp = (global::Command.Main.MessageCommandCode)420; break;
+              case 421: enumTmp = (global::Command.Main.MessageCommandCode)421; break;
+              case 422: enumTmp = (global::Command.Main.MessageCommandCode)422; break;
+              case 423: enumTmp = (global::Command.Main.MessageCommandCode)423; break;
+              case 424: enumTmp = (global::Command.Main.MessageCommandCode)424; break;
+              case 430: enumTmp = (global::Command.Main.MessageCommandCode)430; break;
+              case 431: enumTmp = (global::Command.Main.MessageCommandCode)431; break;
+              case 432: enumTmp = (global::Command.Main.MessageCommandCode)432; break;
+              case 433: enumTmp = (global::Command.Main.MessageCommandCode)433; break;
+              case 434: enumTmp = (global::Command.Main.MessageCommandCode)434; break;
+              case 435: enumTmp = (global::Command.Main.MessageCommandCode)435; break;
+              case 436: enumTmp = (global::Command.Main.MessageCommandCode)436; break;
+              case 437: enumTmp = (global::Command.Main.MessageCommandCode)437; break;
+              case 438: enumTmp = (global::Command.Main.MessageCommandCode)438; break;
+              case 439: enumTmp = (global::Command.Main.MessageCommandCode)439; break;
+              case 440: enumTmp = (global::Command.Main.MessageCommandCode)440; break;
+              case 441: enumTmp = (global::Command.Main.MessageCommandCode)441; break;
+              case 442: enumTmp = (global::Command.Main.MessageCommandCode)442; break;
+              case 443: enumTmp = (global::Command.Main.MessageCommandCode)443; break;
+              case 444: enumTmp = (global::Command.Main.MessageCommandCode)444; break;
+              case 445: enumTmp = (global::Command.Main.MessageCommandCode)445; break;
+              case 446: enumTmp = (global::Command.Main.MessageCommandCode)446; break;
+              case 447: enumTmp = (global::Command.Main.MessageCommandCode)447; break;
+              case 980: enumTmp = (global::Command.Main.MessageCommandCode)980; break;
+              case 981: enumTmp = (global::Command.Main.MessageCommandCode)981; break;
+              case 982: enumTmp = (global::Command.Main.MessageCommandCode)982; break;
+              case 998: enumTmp = (global::Command.Main.MessageCommandCode)998; break;
+              case 999: enumTmp = (global::Command.Main.MessageCommandCode)999; break;
+              case 300: enumTmp = (global::Command.Main.MessageCommandCode)300; break;
+              case 301: enumTmp = (global::Command.Main.MessageCommandCode)301; break;
+              case 302: enumTmp = (global::Command.Main.MessageCommandCode)302; break;
+              case 303: enumTmp = (global::Command.Main.MessageCommandCode)303; break;
+              // A value outside this list throws instead of being stored. Adding a command code
+              // means adding it here, in the other reader's list, and in both writer lists, or
+              // messages using it fail on one side.
+              default: source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), i); break;
+            }
+            instance.cmdCode = enumTmp;
+            continue;
+          case 2:
+            if (instance == null) { instance = new global::Command.Main.GS2CUpdateBagItemInfoNotify(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+            var oldRef = instance.@itemInfo;
+            if (oldRef == null) oldRef = new global::System.Collections.Generic.List<global::Command.Main.BagItemPb>();
+            // The current field number is kept so the loop below can take each following entry
+            // with the same number in one pass. An entry with this number that turns up later,
+            // after other fields, comes back through the outer loop and is added to the same list.
+            int field = source.FieldNumber;
+            do {
+              // Each bag item is length-prefixed. StartSubItem limits reading to that length, and
+              // EndSubItem must be called with the same token, or the outer message loses its
+              // position.
+              ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+              // Null is passed so every element is a fresh object rather than a merge into an
+              // earlier one.
+              global::Command.Main.BagItemPb item = Read((global::Command.Main.BagItemPb)null, source);
+              ProtoBuf.ProtoReader.EndSubItem(token, source);
+              oldRef.Add(item);
+            } while (source.TryReadFieldHeader(field));
+            continue;
+          default:
+            if (instance == null) { instance = new global::Command.Main.GS2CUpdateBagItemInfoNotify(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+            // Field numbers this code does not know are stored on the instance rather than
+            // dropped. The writer appends them again, so a read followed by a write keeps fields
+            // added by a newer schema.
+            source.AppendExtensionData(instance);
+            continue;
+        }
+      }
+      // This covers an empty message, where no case above ran.
+      if (instance == null) { instance = new global::Command.Main.GS2CUpdateBagItemInfoNotify(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+      return instance;
+    }
+    /// <summary>
+    /// Writes field 1, the command code, then one field 2 entry per power update, then any retained
+    /// unknown fields, in that order.
+    /// </summary>
+    static void Write(Command.Main.GS2CUpdateTimeInfosNotify instance, ProtoBuf.ProtoWriter dest) {
+      // Only the exact type is accepted. A subclass instance throws here, so fields a subclass
+      // adds are never written silently.
+      if (instance.GetType() != typeof(global::Command.Main.GS2CUpdateTimeInfosNotify)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CUpdateTimeInfosNotify), instance.GetType());
+      global::Command.Main.MessageCommandCode x = instance.@cmdCode;
+      // Field 1 is always written: there is no skip for a default value. A `cmdCode` that is still
+      // the enum's zero value is not in the list below and makes the write throw.
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+      switch (x) {
+        case (global::Command.Main.MessageCommandCode)100: ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
+        case (global::Command.Main.MessageCommandCode)101: ProtoBuf.ProtoWriter.WriteInt32(101, dest); break;
+        case (global::Command.Main.MessageCommandCode)102: ProtoBuf.ProtoWriter.WriteInt32(102, dest); break;
+        case (global::Command.Main.MessageCommandCode)103: ProtoBuf.ProtoWriter.WriteInt32(103, dest); break;
+        case (global::Command.Main.MessageCommandCode)104: ProtoBuf.ProtoWriter.WriteInt32(104, dest); break;
+        case (global::Command.Main.MessageCommandCode)200: ProtoBuf.ProtoWriter.WriteInt32(200, dest); break;
+        case (global::Command.Main.MessageCommandCode)201: ProtoBuf.ProtoWriter.WriteInt32(201, dest); break;
+        case (global::Command.Main.MessageCommandCode)202: ProtoBuf.ProtoWriter.WriteInt32(202, dest); break;
+        case (global::Command.Main.MessageCommandCode)203: ProtoBuf.ProtoWriter.WriteInt32(203, dest); break;
+        case (global::Command.Main.MessageCommandCode)204: ProtoBuf.ProtoWriter.WriteInt32(204, dest); break;
+        case (global::Command.Main.MessageCommandCode)205: ProtoBuf.ProtoWriter.WriteInt32(205, dest); break;
+        case (global::Command.Main.MessageCommandCode)400: ProtoBuf.ProtoWriter.WriteInt32(400, dest); break;
+        case (global::Command.Main.MessageCommandCode)401: ProtoBuf.ProtoWriter.WriteInt32(401, dest); break;
+        case (global::Command.Main.MessageCommandCode)402: ProtoBuf.ProtoWriter.WriteInt32(402, dest); break;
+        case (global::Command.Main.MessageCommandCode)403: ProtoBuf.ProtoWriter.WriteInt32(403, dest); break;
+        case (global::Command.Main.MessageCommandCode)404: ProtoBuf.ProtoWriter.WriteInt32(404, dest); break;
+        case (global::Command.Main.MessageCommandCode)405: ProtoBuf.ProtoWriter.WriteInt32(405, dest); break;
+        case (global::Command.Main.MessageCommandCode)420: ProtoBuf.ProtoWriter.WriteInt32(420, dest); break;
+        case (global::Command.Main.MessageCommandCode)421: ProtoBuf.ProtoWriter.WriteInt32(421, dest); break;
+        case (global::Command.Main.MessageCommandCode)422: ProtoBuf.ProtoWriter.WriteInt32(422, dest); break;
+        case (global::Command.Main.MessageCommandCode)423: ProtoBuf.ProtoWriter.WriteInt32(423, dest); break;
+        case (global::Command.Main.MessageCommandCode)424: ProtoBuf.ProtoWriter.WriteInt32(424, dest); break;
+        case (global::Command.Main.MessageCommandCode)430: ProtoBuf.ProtoWriter.WriteInt32(430, dest); break;
+        case (global::Command.Main.MessageCommandCode)431: ProtoBuf.ProtoWriter.WriteInt32(431, dest); break;
+        case (global::Command.Main.MessageCommandCode)432: ProtoBuf.ProtoWriter.WriteInt32(432, dest); break;
+        case (global::Command.Main.MessageCommandCode)433: ProtoBuf.ProtoWriter.WriteInt32(433, dest); break;
+        case (global::Command.Main.MessageCommandCode)434: ProtoBuf.ProtoWriter.WriteInt32(434, dest); break;
+        case (global::Command.Main.MessageCommandCode)435: ProtoBuf.ProtoWriter.WriteInt32(435, dest); break;
+        case (global::Command.Main.MessageCommandCode)436: ProtoBuf.ProtoWriter.WriteInt32(436, dest); break;
+        case (global::Command.Main.MessageCommandCode)437: ProtoBuf.ProtoWriter.WriteInt32(437, dest); break;
+        case (global::Command.Main.MessageCommandCode)438: ProtoBuf.ProtoWriter.WriteInt32(438, dest); break;
+        case (global::Command.Main.MessageCommandCode)439: ProtoBuf.ProtoWriter.WriteInt32(439, dest); break;
+        case (global::Command.Main.MessageCommandCode)440: ProtoBuf.ProtoWriter.WriteInt32(440, dest); break;
+        case (global::Command.Main.MessageCommandCode)441: ProtoBuf.ProtoWriter.WriteInt32(441, dest); break;
+        case (global::Command.Main.MessageCommandCode)442: ProtoBuf.ProtoWriter.WriteInt32(442, dest); break;
+        case (global::Command.Main.MessageCommandCode)443: ProtoBuf.ProtoWriter.WriteInt32(443, dest); break;
+        case (global::Command.Main.MessageCommandCode)444: ProtoBuf.ProtoWriter.WriteInt32(444, dest); break;
+        case (global::Command.Main.MessageCommandCode)445: ProtoBuf.ProtoWriter.WriteInt32(445, dest); break;
+        case (global::Command.Main.MessageCommandCode)446: ProtoBuf.ProtoWriter.WriteInt32(446, dest); break;
+        case (global::Command.Main.MessageCommandCode)447: ProtoBuf.ProtoWriter.WriteInt32(447, dest); break;
+        case (global::Command.Main.MessageCommandCode)980: ProtoBuf.ProtoWriter.WriteInt32(980, dest); break;
+        case (global::Command.Main.MessageCommandCode)981: ProtoBuf.ProtoWriter.WriteInt32(981, dest); break;
+        case (global::Command.Main.MessageCommandCode)982: ProtoBuf.ProtoWriter.WriteInt32(982, dest); break;
+        case (global::Command.Main.MessageCommandCode)998: ProtoBuf.ProtoWriter.WriteInt32(998, dest); break;
+        case (global::Command.Main.MessageCommandCode)999: ProtoBuf.ProtoWriter.WriteInt32(999, dest); break;
+        case (global::Command.Main.MessageCommandCode)300: ProtoBuf.ProtoWriter.WriteInt32(300, dest); break;
+        case (global::Command.Main.MessageCommandCode)301: ProtoBuf.ProtoWriter.WriteInt32(301, dest); break;
+        case (global::Command.Main.MessageCommandCode)302: ProtoBuf.ProtoWriter.WriteInt32(302, dest); break;
+        case (global::Command.Main.MessageCommandCode)303: ProtoBuf.ProtoWriter.WriteInt32(303, dest); break;
+        // Throws for any value not listed. The list must match the readers' lists, so that
+        // everything written can be read back.
+        default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
+      }
+  
+      // A null list writes nothing, and so does an empty one. The reader cannot tell these two
+      // apart.
+      global::System.Collections.Generic.List<global::Command.Main.UpdatePowerPb> repeated = instance.@updatePowerPbs;
+      if (repeated != null) foreach (global::Command.Main.UpdatePowerPb obj in repeated) {
+        // Each element gets its own header with the length-delimited wire type. Nested messages
+        // cannot be packed, so for three updates the stream holds three field 2 entries.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+        // StartSubItem and EndSubItem put the length prefix around the nested message. The token
+        // must be passed back unchanged, and every Start must have its End.
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj, dest);
+        Write(obj, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+      }
+      // Writes back the unknown fields kept by the reader. They go last, after the known fields,
+      // whatever their field numbers are.
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Same layout as the bag item reader: field 1 is the command code and field 2 holds repeated
+    /// power updates. A null `instance` is created on the first field, or at the end if there are
+    /// no fields.
+    /// </summary>
+    static global::Command.Main.GS2CUpdateTimeInfosNotify Read(Command.Main.GS2CUpdateTimeInfosNotify instance, ProtoBuf.ProtoReader source) {
+      global::Command.Main.MessageCommandCode enumTmp = default (global::Command.Main.MessageCommandCode);
+      int num;
+      while ((num = source.ReadFieldHeader()) > 0) {
+        int i;
+        switch (num) {
+          case 1:
+            // Registering the object before its children keeps reference tracking consistent while
+            // nested items are read.
+            if (instance == null) { instance = new global::Command.Main.GS2CUpdateTimeInfosNotify(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+            i = source.ReadInt32();
+            switch (i) {
+              case 100: enumTmp = (global::Command.Main.MessageCommandCode)100; break;
+              case 101: enumTmp = (global::Command.Main.MessageCommandCode)101; break;
+              case 102: enumTmp = (global::Command.Main.MessageCommandCode)102; break;
+              case 103: enumTmp = (global::Command.Main.MessageCommandCode)103; break;
+              case 104: enumTmp = (global::Command.Main.MessageCommandCode)104; break;
+              case 200: enumTmp = (global::Command.Main.MessageCommandCode)200; break;
+              case 201: enumTmp = (global::Command.Main.MessageCommandCode)201; break;
+              case 202: enumTmp = (global::Command.Main.MessageCommandCode)202; break;
+              case 203: enumTmp = (global::Command.Main.MessageCommandCode)203; break;
+              case 204: enumTmp = (global::Command.Main.MessageCommandCode)204; break;
+              case 205: enumTmp = (global::Command.Main.MessageCommandCode)205; break;
+              case 400: enumTmp = (global::Command.Main.MessageCommandCode)400; break;
+              case 401: enumTmp = (global::Command.Main.MessageCommandCode)401; break;
+              case 402: enumTmp = (global::Command.Main.MessageCommandCode)402; break;
+              case 403: enumTmp = (global::Command.Main.MessageCommandCode)403; break;
+              case 404: enumTmp = (global::Command.Main.MessageCommandCode)404; break;
+              case 405: enumTmp = (global::Command.Main.MessageCommandCode)405; break;
+              case 420: enumTmp = (global::Command.Main.MessageCommandCode)420; break;
+              case 421: enumTmp = (global::Command.Main.MessageCommandCode)421; break;
+              case 422: enumTmp = (global::Command.Main.MessageCommandCode)422; break;
+              case 423: enumTmp = (global::Command.Main.MessageCommandCode)423; break;
+              case 424: enumTmp = (global::Command.Main.MessageCommandCode)424; break;
+              case 430: enumTmp = (global::Command.Main.MessageCommandCode)430; break;
+              case 431: enumTmp = (global::Command.Main.MessageCommandCode)431; break;
+              case 432: enumTmp = (global::Command.Main.MessageCommandCode)432; break;
+              case 433: enumTmp = (global::Command.Main.MessageCommandCode)433; break;
+              case 434: enumTmp = (global::Command.Main.MessageCommandCode)434; break;
+              case 435: enumTmp = (global::Command.Main.MessageCommandCode)435; break;
+              case 436: enumTmp = (global::Command.Main.MessageCommandCode)436; break;
+              case 437: enumTmp = (global::Command.Main.MessageCommandCode)437; break;
+              case 438: enumTmp = (global::Command.Main.MessageCommandCode)438; break;
+              case 439: enumTmp = (global::Command.Main.MessageCommandCode)439; break;
+              case 440: enumTmp = (global::Command.Main.MessageCommandCode)440; break;
+              case 441: enumTmp = (global::Command.Main.MessageCommandCode)441; break;
+              case 442: enumTmp = (global::Command.Main.MessageCommandCode)442; break;
+              case 443: enumTmp = (global::Command.Main.MessageCommandCode)443; break;
+              case 444: enumTmp = (global::Command.Main.MessageCommandCode)444; break;
+              case 445: enumTmp = (global::Command.Main.MessageCommandCode)445; break;
+              case 446: enumTmp = (global::Command.Main.MessageCommandCode)446; break;
+              case 447: enumTmp = (global::Command.Main.MessageCommandCode)447; break;
+              case 980: enumTmp = (global::Command.Main.MessageCommandCode)980; break;
+              case 981: enumTmp = (global::Command.Main.MessageCommandCode)981; break;
+              case 982: enumTmp = (global::Command.Main.MessageCommandCode)982; break;
+              case 998: enumTmp = (global::Command.Main.MessageCommandCode)998; break;
+              case 999: enumTmp = (global::Command.Main.MessageCommandCode)999; break;
+              case 300: enumTmp = (global::Command.Main.MessageCommandCode)300; break;
+              case 301: enumTmp = (global::Command.Main.MessageCommandCode)301; break;
+              case 302: enumTmp = (global::Command.Main.MessageCommandCode)302; break;
+              case 303: enumTmp = (global::Command.Main.MessageCommandCode)303; break;
+              // Unknown codes throw here too. This list must stay identical to the one in the bag
+              // item reader and to both writer lists.
+              default: source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), i); break;
+            }
+            // This assignment only runs when field 1 is present. A repeated field 1 overwrites the
+            // earlier value, so the last one wins.
+            instance.cmdCode = enumTmp;
+            continue;
+          case 2:
+            if (instance == null) { instance = new global::Command.Main.GS2CUpdateTimeInfosNotify(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+            var oldRef = instance.@updatePowerPbs;
+            if (oldRef == null) oldRef = new global::System.Collections.Generic.List<global::Command.Main.UpdatePowerPb>();
+            // Captured so the do/while consumes a run of consecutive field 2 entries. Entries that
+            // come after other fields re-enter through the outer loop.
+            int field = source.FieldNumber;
+            do {
+              ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+              // Each element is read into a new object because null is passed.
+              global::Command.Main.UpdatePowerPb item = Read((global::Command.Main.UpdatePowerPb)null, source);
+              ProtoBuf.ProtoReader.EndSubItem(token, source);
+              oldRef.Add(item);
+            } while (source.TryReadFieldHeader(field));
+            continue;
+          default:
+            if (instance == null) { instance = new global::Command.Main.GS2CUpdateTimeInfosNotify(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+            // Unknown fields are kept on the instance, so the writer above can emit them again
+            // after the known fields.
+            source.AppendExtensionData(instance);
+            continue;
+        }
+      }
+      // Covers an empty stream, so callers never get null back.
+      if (instance == null) { instance = new global::Command.Main.GS2CUpdateTimeInfosNotify(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+      return instance;
+    }
+    /// <summary>
+    /// Writes a command code as field 1 with the variant wire type, the same layout the notify
+    /// writers use. The caller must be at the point where field 1 belongs.
+    /// </summary>
+    static void Write(global::Command.Main.MessageCommandCode x, ProtoBuf.ProtoWriter dest) {
+      // The header is written before the value is checked. A value outside the list therefore
+      // throws after the header is already in `dest`.
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+      switch (x) {
+        case (global::Command.Main.MessageCommandCode)100: ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
+        case (global::Command.Main.MessageCommandCode)101: ProtoBuf.ProtoWriter.WriteInt32(101, dest); break;
+        case (global::Command.Main.MessageCommandCode)102: ProtoBuf.ProtoWriter.WriteInt32(102, dest); break;
+        case (global::Command.Main.MessageCommandCode)103: ProtoBuf.ProtoWriter.WriteInt32(103, dest); break;
+        case (global::Command.Main.MessageCommandCode)104: ProtoBuf.ProtoWriter.WriteInt32(104, dest); break;
+        case (global::Command.Main.MessageCommandCode)200: ProtoBuf.ProtoWriter.WriteInt32(200, dest); break;
+        case (global::Command.Main.MessageCommandCode)201: ProtoBuf.ProtoWriter.WriteInt32(201, dest); break;
+        case (global::Command.Main.MessageCommandCode)202: ProtoBuf.ProtoWriter.WriteInt32(202, dest); break;
+        case (global::Command.Main.MessageCommandCode)203: ProtoBuf.ProtoWriter.WriteInt32(203, dest); break;
+        case (global::Command.Main.MessageCommandCode)204: ProtoBuf.ProtoWriter.WriteInt32(204, dest); break;
+        case (global::Command.Main.MessageCommandCode)205: ProtoBuf.ProtoWriter.WriteInt32(205, dest); break;
+        case (global::Command.Main.MessageCommandCode)400: ProtoBuf.ProtoWriter.WriteInt32(400, dest); break;
+        case (global::Command.Main.MessageCommandCode)401: ProtoBuf.ProtoWriter.WriteInt32(401, dest); break;
+        case (global::Command.Main.MessageCommandCode)402: ProtoBuf.ProtoWriter.WriteInt32(402, dest); break;
+        case (global::Command.Main.MessageCommandCode)403: ProtoBuf.ProtoWriter.WriteInt32(403, dest); break;
+        case (global::Command.Main.MessageCommandCode)404: ProtoBuf.ProtoWriter.WriteInt32(404, dest); break;
+        case (global::Command.Main.MessageCommandCode)405: ProtoBuf.ProtoWriter.WriteInt32(405, dest); break;
+        case (global::Command.Main.MessageCommandCode)420: ProtoBuf.ProtoWriter.WriteInt32(420, dest); break;
+        case (global::Command.Main.MessageCommandCode)421: ProtoBuf.ProtoWriter.WriteInt32(421, dest); break;
+        case (global::Command.Main.MessageCommandCode)422: ProtoBuf.ProtoWriter.WriteInt32(422, dest); break;
+        case (global::Command.Main.MessageCommandCode)423: ProtoBuf.ProtoWriter.WriteInt32(423, dest); break;
+        case (global::Command.Main.MessageCommandCode)424: ProtoBuf.ProtoWriter.WriteInt32(424, dest); break;
+        case (global::Command.Main.MessageCommandCode)430: ProtoBuf.ProtoWriter.WriteInt32(430, dest); break;
+        case (global::Command.Main.MessageCommandCode)431: ProtoBuf.ProtoWriter.WriteInt32(431, dest); break;
+        case (global::Command.Main.MessageCommandCode)432: ProtoBuf.ProtoWriter.WriteInt32(432, dest); break;
+        case (global::Command.Main.MessageCommandCode)433: ProtoBuf.ProtoWriter.WriteInt32(433, dest); break;
+        case (global::Command.Main.MessageCommandCode)434: ProtoBuf.ProtoWriter.WriteInt32(434, dest); break;
+        case (global::Command.Main.MessageCommandCode)435: ProtoBuf.ProtoWriter.WriteInt32(435, dest); break;
+        case (global::Command.Main.MessageCommandCode)436: ProtoBuf.ProtoWriter.WriteInt32(436, dest); break;
+        case (global::Command.Main.MessageCommandCode)437: ProtoBuf.ProtoWriter.WriteInt32(437, dest); break;
+        case (global::Command.Main.MessageCommandCode)438: ProtoBuf.ProtoWriter.WriteInt32(438, dest); break;
+        case (global::Command.Main.MessageCommandCode)439: ProtoBuf.ProtoWriter.WriteInt32(439, dest); break;
+        case (global::Command.Main.MessageCommandCode)440: ProtoBuf.ProtoWriter.WriteInt32(440, dest); break;
+        case (global::Command.Main.MessageCommandCode)441: ProtoBuf.ProtoWriter.WriteInt32(441, dest); break;
+        case (global::Command.Main.MessageCommandCode)442: ProtoBuf.ProtoWriter.WriteInt32(442, dest); break;
+        case (global::Command.Main.MessageCommandCode)443: ProtoBuf.ProtoWriter.WriteInt32(443, dest); break;
+        case (global::Command.Main.MessageCommandCode)444: ProtoBuf.ProtoWriter.WriteInt32(444, dest); break;
+        case (global::Command.Main.MessageCommandCode)445: ProtoBuf.ProtoWriter.WriteInt32(445, dest); break;
+        case (global::Command.Main.MessageCommandCode)446: ProtoBuf.ProtoWriter.WriteInt32(446, dest); break;
+        case (global::Command.Main.MessageCommandCode)447: ProtoBuf.ProtoWriter.WriteInt32(447, dest); break;
+        case (global::Command.Main.MessageCommandCode)980: ProtoBuf.ProtoWriter.WriteInt32(980, dest); break;
+        case (global::Command.Main.MessageCommandCode)981: ProtoBuf.ProtoWriter.WriteInt32(981, dest); break;
+        case (global::Command.Main.MessageCommandCode)982: ProtoBuf.ProtoWriter.WriteInt32(982, dest); break;
+        case (global::Command.Main.MessageCommandCode)998: ProtoBuf.ProtoWriter.WriteInt32(998, dest); break;
+        case (global::Command.Main.MessageCommandCode)999: ProtoBuf.ProtoWriter.WriteInt32(999, dest); break;
+        case (global::Command.Main.MessageCommandCode)300: ProtoBuf.ProtoWriter.WriteInt32(300, dest); break;
+        case (global::Command.Main.MessageCommandCode)301: ProtoBuf.ProtoWriter.WriteInt32(301, dest); break;
+        case (global::Command.Main.MessageCommandCode)302: ProtoBuf.ProtoWriter.WriteInt32(302, dest); break;
+        case (global::Command.Main.MessageCommandCode)303: ProtoBuf.ProtoWriter.WriteInt32(303, dest); break;
+        // Same accepted set as the other writer and both readers. Any new code must be added in
+        // all four places.
+        default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
+      }
+    }
+  }

@@ -1,0 +1,418 @@
+#pragma warning disable CS1591, CS0612, NullRef
+
+using ProtoBuf.Meta;
+
+public sealed partial class ZenvaZaSerializer : TypeModel
+{
+    #region EnumSerializers
+
+    /// <summary>
+    /// Maps a wire number to a MessageCommandCode by explicit value, not by cast. A number that has
+    /// no member, for example 2902 in the gap between 2901 and 2904, throws instead of producing an
+    /// undefined enum value.
+    /// </summary>
+    private static global::Command.MessageCommandCode Read(global::Command.MessageCommandCode _, global::ProtoBuf.ProtoReader source)
+    {
+        global::Command.MessageCommandCode result = default(global::Command.MessageCommandCode);
+        int value = source.ReadInt32();
+        switch (value)
+        {
+            case 2900: result = global::Command.MessageCommandCode.C2GSRankPanel; break;
+            case 2901: result = global::Command.MessageCommandCode.GS2CRankPanel; break;
+            case 2904: result = global::Command.MessageCommandCode.S2CNotice; break;
+            case 3000: result = global::Command.MessageCommandCode.C2GSCanStartRound; break;
+            case 3001: result = global::Command.MessageCommandCode.C2GSInitBattle; break;
+            case 3002: result = global::Command.MessageCommandCode.C2GSPveBattleVerification; break;
+            case 3003: result = global::Command.MessageCommandCode.C2GSBattle; break;
+            case 3004: result = global::Command.MessageCommandCode.C2GSPush_Battle_Estimate; break;
+            case 3010: result = global::Command.MessageCommandCode.S2CGmBattle; break;
+            case 3011: result = global::Command.MessageCommandCode.GS2CCanStartRound; break;
+            case 3020: result = global::Command.MessageCommandCode.C2GSChangeStrategy; break;
+            case 3021: result = global::Command.MessageCommandCode.GS2CChangeStrategy; break;
+            case 3022: result = global::Command.MessageCommandCode.C2GSMoveNextGridID; break;
+            case 3023: result = global::Command.MessageCommandCode.GS2CSelfMoveNextGrid; break;
+            case 3030: result = global::Command.MessageCommandCode.GS2CBeginRound; break;
+            case 3031: result = global::Command.MessageCommandCode.GS2CEndRound; break;
+            case 3032: result = global::Command.MessageCommandCode.GS2CRoundResult; break;
+            case 3033: result = global::Command.MessageCommandCode.GS2CBeginStrategy; break;
+            case 3034: result = global::Command.MessageCommandCode.GS2CEndStrategy; break;
+            case 3035: result = global::Command.MessageCommandCode.GS2CBeginResolution; break;
+            case 3036: result = global::Command.MessageCommandCode.GS2CEndResolution; break;
+            case 3037: result = global::Command.MessageCommandCode.GS2CStartMove; break;
+            case 3038: result = global::Command.MessageCommandCode.GS2CHPUpdate; break;
+            case 3039: result = global::Command.MessageCommandCode.GS2CGiveUpMark; break;
+            case 3100: result = global::Command.MessageCommandCode.C2GSReady; break;
+            case 3101: result = global::Command.MessageCommandCode.C2GSUpdateHP; break;
+            case 3200: result = global::Command.MessageCommandCode.C2GSBeginStrategy; break;
+            case 3201: result = global::Command.MessageCommandCode.C2GSEndStrategy; break;
+            case 3300: result = global::Command.MessageCommandCode.GS2CGameResult; break;
+            case 3301: result = global::Command.MessageCommandCode.GS2CPartnerQuitNotify; break;
+            case 3302: result = global::Command.MessageCommandCode.C2GSBoss3QuestTeam; break;
+            case 3303: result = global::Command.MessageCommandCode.GS2CBoss3QuestItemNum; break;
+            case 3304: result = global::Command.MessageCommandCode.GS2CBoss3QuestHealthChange; break;
+            case 3305: result = global::Command.MessageCommandCode.C2GSContinueBattle; break;
+            case 3306: result = global::Command.MessageCommandCode.GS2CContinueBattle; break;
+            case 3310: result = global::Command.MessageCommandCode.C2GSEndPvpBattle; break;
+            case 3311: result = global::Command.MessageCommandCode.C2GSPvpBCSApplyForCard; break;
+            case 3312: result = global::Command.MessageCommandCode.GS2CPvpBCSNotity; break;
+            case 3320: result = global::Command.MessageCommandCode.C2GS_EliteApplyResultCardNum; break;
+            case 3321: result = global::Command.MessageCommandCode.C2GS_ContinueRoundBattle; break;
+            case 3322: result = global::Command.MessageCommandCode.C2GS_InitRoundBattle; break;
+            case 3323: result = global::Command.MessageCommandCode.C2GS_ChooseCard; break;
+            case 3324: result = global::Command.MessageCommandCode.C2GS_SkipRound; break;
+            case 3325: result = global::Command.MessageCommandCode.C2GS_SkipAction; break;
+            case 3326: result = global::Command.MessageCommandCode.C2GS_EndRoundBattle; break;
+            case 3327: result = global::Command.MessageCommandCode.GS2C_EliteApplyResultCardNum; break;
+            case 3328: result = global::Command.MessageCommandCode.GS2C_ChooseCard; break;
+            case 3329: result = global::Command.MessageCommandCode.GS2C_RoundInfo; break;
+            case 3330: result = global::Command.MessageCommandCode.GS2C_RoundBattleResult; break;
+            // The result stays at its default only on this path, and ThrowEnumException is
+            // expected to throw, so the default value is never returned for unknown input.
+            default: source.ThrowEnumException(typeof(global::Command.MessageCommandCode), value); break;
+        }
+        return result;
+    }
+
+    #endregion
+    #region Serializers
+
+    /// <summary>
+    /// Writes field 1 (cmdCode), field 2 (missionConfigId) and field 3 (enemyUserId) in that order,
+    /// all as varints, and then any preserved unknown fields. All three are written even when they
+    /// hold zero, so the output always carries them.
+    /// </summary>
+    private static void Write(global::Command.Mission.C2GSChallengeReq instance, global::ProtoBuf.ProtoWriter dest)
+    {
+        // Only the exact type may be written. A derived type would have its extra members silently
+        // lost, so it is rejected with an exception instead.
+        if(instance.GetType() != typeof(global::Command.Mission.C2GSChallengeReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Mission.C2GSChallengeReq), instance.GetType());
+        var val = instance.cmdCode;
+        // The header is written before the enum value is checked. If ThrowEnumException fires,
+        // dest already holds a header for field 1 with no value after it, so the output must be
+        // thrown away.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        switch (val)
+        {
+            // Enum members are mapped to explicit wire numbers and not cast. The wire value is the
+            // number listed here whatever the enum member's underlying value is, so reordering the
+            // enum does not change the protocol. For example, C2GSChallenge is always sent as
+            // 4531.
+            case global::Command.Mission.MessageCommandCode.C2GSBossMissionOpen: ProtoBuf.ProtoWriter.WriteInt32(4401, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CBossMissionOpen: ProtoBuf.ProtoWriter.WriteInt32(4402, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GSBossMissionClose: ProtoBuf.ProtoWriter.WriteInt32(4403, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CBossMissionClose: ProtoBuf.ProtoWriter.WriteInt32(4404, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GSChallengeBossReq: ProtoBuf.ProtoWriter.WriteInt32(4411, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CChallengeBossResp: ProtoBuf.ProtoWriter.WriteInt32(4412, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GSBossStart: ProtoBuf.ProtoWriter.WriteInt32(4413, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CBossStart: ProtoBuf.ProtoWriter.WriteInt32(4414, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GSEndBossBattle: ProtoBuf.ProtoWriter.WriteInt32(4421, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CBossHpDirty: ProtoBuf.ProtoWriter.WriteInt32(4422, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CBossBattleResult: ProtoBuf.ProtoWriter.WriteInt32(4423, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CBossMissionPlayerDirty: ProtoBuf.ProtoWriter.WriteInt32(4424, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GSBossMissionRefresh: ProtoBuf.ProtoWriter.WriteInt32(4431, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CBossMissionRefresh: ProtoBuf.ProtoWriter.WriteInt32(4432, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GSBossMissionInspireHp: ProtoBuf.ProtoWriter.WriteInt32(4433, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CBossMissionInspireHpDirty: ProtoBuf.ProtoWriter.WriteInt32(4434, dest); break;
+            case global::Command.Mission.MessageCommandCode._CBossMissionRequestResult: ProtoBuf.ProtoWriter.WriteInt32(4441, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2C_BossMissionStateDirty: ProtoBuf.ProtoWriter.WriteInt32(4442, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GS_BossMapAstrolabe: ProtoBuf.ProtoWriter.WriteInt32(4443, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2C_BossMapAstrolabeResult: ProtoBuf.ProtoWriter.WriteInt32(4444, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GS_BossAstrolabeUpdate: ProtoBuf.ProtoWriter.WriteInt32(4451, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2C_BossAstrolabeUpdate: ProtoBuf.ProtoWriter.WriteInt32(4452, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GSBossDailyRewardRefresh: ProtoBuf.ProtoWriter.WriteInt32(4453, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CBossDailyRewardRefresh: ProtoBuf.ProtoWriter.WriteInt32(4454, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GSBossDailyRewardReceive: ProtoBuf.ProtoWriter.WriteInt32(4455, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CBossDailyRewardReceive: ProtoBuf.ProtoWriter.WriteInt32(4456, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GSBossClearCd: ProtoBuf.ProtoWriter.WriteInt32(4457, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CBossClearCd: ProtoBuf.ProtoWriter.WriteInt32(4458, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2C_BossMissionChestDirty: ProtoBuf.ProtoWriter.WriteInt32(4459, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GSChallenge: ProtoBuf.ProtoWriter.WriteInt32(4531, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CChallenge: ProtoBuf.ProtoWriter.WriteInt32(4532, dest); break;
+            // Any cmdCode outside the listed members, including an unassigned zero if zero is not
+            // one of them, makes the write throw instead of sending a number the peer cannot map.
+            default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
+        }
+        var oinstance = instance.missionConfigId;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        // WriteInt32 on a varint field means a negative id is encoded in ten bytes, not as a
+        // zigzag value. Changing this to a signed (zigzag) encoding would break peers that still
+        // read plain int32.
+        ProtoBuf.ProtoWriter.WriteInt32(oinstance, dest);
+        var oinstance0 = instance.enemyUserId;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(oinstance0, dest);
+        // The preserved unknown fields go last, after the known fields. A reader that accepts
+        // fields in any order reads them back the same way.
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Fills an existing instance when one is passed, or creates one lazily on the first field
+    /// seen. The object is registered with NoteObject as soon as it is created so that reference
+    /// tracking in the reader sees it before any nested content is read. The loop ends when
+    /// ReadFieldHeader returns zero or less, which marks the end of this message or group.
+    /// </summary>
+    private static global::Command.Mission.C2GSChallengeReq Read(global::Command.Mission.C2GSChallengeReq instance, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                // Each field case repeats the same null check because protobuf does not fix field
+                // order. Whichever field arrives first must be able to create the instance.
+                case 1:
+                    if (instance is null)
+                    {
+                        global::Command.Mission.C2GSChallengeReq oinstance = new global::Command.Mission.C2GSChallengeReq();
+                        ProtoBuf.ProtoReader.NoteObject(oinstance, source);
+                        instance = oinstance;
+                    }
+                    {
+                        global::Command.Mission.MessageCommandCode tmp;
+                        int value = source.ReadInt32();
+                        // This must stay the exact inverse of the switch in Write. Every wire
+                        // value listed here needs a matching case there, or a message that reads
+                        // fine will fail when it is written back, and the reverse.
+                        switch (value)
+                        {
+                            case 4401: tmp = global::Command.Mission.MessageCommandCode.C2GSBossMissionOpen; break;
+                            case 4402: tmp = global::Command.Mission.MessageCommandCode.GS2CBossMissionOpen; break;
+                            case 4403: tmp = global::Command.Mission.MessageCommandCode.C2GSBossMissionClose; break;
+                            case 4404: tmp = global::Command.Mission.MessageCommandCode.GS2CBossMissionClose; break;
+                            case 4411: tmp = global::Command.Mission.MessageCommandCode.C2GSChallengeBossReq; break;
+                            case 4412: tmp = global::Command.Mission.MessageCommandCode.GS2CChallengeBossResp; break;
+                            case 4413: tmp = global::Command.Mission.MessageCommandCode.C2GSBossStart; break;
+                            case 4414: tmp = global::Command.Mission.MessageCommandCode.GS2CBossStart; break;
+                            case 4421: tmp = global::Command.Mission.MessageCommandCode.C2GSEndBossBattle; break;
+                            case 4422: tmp = global::Command.Mission.MessageCommandCode.GS2CBossHpDirty; break;
+                            case 4423: tmp = global::Command.Mission.MessageCommandCode.GS2CBossBattleResult; break;
+                            case 4424: tmp = global::Command.Mission.MessageCommandCode.GS2CBossMissionPlayerDirty; break;
+                            case 4431: tmp = global::Command.Mission.MessageCommandCode.C2GSBossMissionRefresh; break;
+                            case 4432: tmp = global::Command.Mission.MessageCommandCode.GS2CBossMissionRefresh; break;
+                            case 4433: tmp = global::Command.Mission.MessageCommandCode.C2GSBossMissionInspireHp; break;
+                            case 4434: tmp = global::Command.Mission.MessageCommandCode.GS2CBossMissionInspireHpDirty; break;
+                            case 4441: tmp = global::Command.Mission.MessageCommandCode._CBossMissionRequestResult; break;
+                            case 4442: tmp = global::Command.Mission.MessageCommandCode.GS2C_BossMissionStateDirty; break;
+                            case 4443: tmp = global::Command.Mission.MessageCommandCode.C2GS_BossMapAstrolabe; break;
+                            case 4444: tmp = global::Command.Mission.MessageCommandCode.GS2C_BossMapAstrolabeResult; break;
+                            case 4451: tmp = global::Command.Mission.MessageCommandCode.C2GS_BossAstrolabeUpdate; break;
+                            case 4452: tmp = global::Command.Mission.MessageCommandCode.GS2C_BossAstrolabeUpdate; break;
+                            case 4453: tmp = global::Command.Mission.MessageCommandCode.C2GSBossDailyRewardRefresh; break;
+                            case 4454: tmp = global::Command.Mission.MessageCommandCode.GS2CBossDailyRewardRefresh; break;
+                            case 4455: tmp = global::Command.Mission.MessageCommandCode.C2GSBossDailyRewardReceive; break;
+                            case 4456: tmp = global::Command.Mission.MessageCommandCode.GS2CBossDailyRewardReceive; break;
+                            case 4457: tmp = global::Command.Mission.MessageCommandCode.C2GSBossClearCd; break;
+                            case 4458: tmp = global::Command.Mission.MessageCommandCode.GS2CBossClearCd; break;
+                            case 4459: tmp = global::Command.Mission.MessageCommandCode.GS2C_BossMissionChestDirty; break;
+                            case 4531: tmp = global::Command.Mission.MessageCommandCode.C2GSChallenge; break;
+                            case 4532: tmp = global::Command.Mission.MessageCommandCode.GS2CChallenge; break;
+                            // An unknown command code throws rather than being stored as a raw
+                            // number. The assignment of tmp = default is never reached at run
+                            // time; it only satisfies definite assignment for the compiler.
+                            default: source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), value); tmp = default; break;
+                        }
+                        instance.cmdCode = tmp;
+                    }
+                    break;
+                case 2:
+                    if (instance is null)
+                    {
+                        global::Command.Mission.C2GSChallengeReq oinstance0 = new global::Command.Mission.C2GSChallengeReq();
+                        ProtoBuf.ProtoReader.NoteObject(oinstance0, source);
+                        instance = oinstance0;
+                    }
+                    {
+                        var oinstance1 = source.ReadInt32();
+                        instance.missionConfigId = oinstance1;
+                    }
+                    break;
+                case 3:
+                    if (instance is null)
+                    {
+                        global::Command.Mission.C2GSChallengeReq oinstance2 = new global::Command.Mission.C2GSChallengeReq();
+                        ProtoBuf.ProtoReader.NoteObject(oinstance2, source);
+                        instance = oinstance2;
+                    }
+                    {
+                        var oinstance3 = source.ReadInt32();
+                        instance.enemyUserId = oinstance3;
+                    }
+                    break;
+                // Fields other than 1, 2 and 3 are not dropped. They are kept as extension data on
+                // the instance, and Write appends them again after the known fields, so a round
+                // trip through an older build keeps fields that only a newer peer knows.
+                default:
+                    if (instance is null)
+                    {
+                        global::Command.Mission.C2GSChallengeReq oinstance4 = new global::Command.Mission.C2GSChallengeReq();
+                        ProtoBuf.ProtoReader.NoteObject(oinstance4, source);
+                        instance = oinstance4;
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        // An empty payload still yields a message. With no fields on the wire and no instance
+        // passed in, a fresh C2GSChallengeReq is created and noted here, so callers never receive
+        // null.
+        if (instance is null)
+        {
+            global::Command.Mission.C2GSChallengeReq oinstance5 = new global::Command.Mission.C2GSChallengeReq();
+            ProtoBuf.ProtoReader.NoteObject(oinstance5, source);
+            instance = oinstance5;
+        }
+        return instance;
+    }
+    /// <summary>
+    /// Same layout as C2GSChallengeReq but without field 3. A field 3 sent by a peer is therefore
+    /// kept as extension data on read and written back unchanged.
+    /// </summary>
+    private static void Write(global::Command.Mission.C2GSOpenChallengePanelReq instance, global::ProtoBuf.ProtoWriter dest)
+    {
+        // Rejects derived types for the same reason as the other Write: members the generated code
+        // does not know about would be lost.
+        if(instance.GetType() != typeof(global::Command.Mission.C2GSOpenChallengePanelReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Mission.C2GSOpenChallengePanelReq), instance.GetType());
+        var val = instance.cmdCode;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        switch (val)
+        {
+            case global::Command.Mission.MessageCommandCode.C2GSBossMissionOpen: ProtoBuf.ProtoWriter.WriteInt32(4401, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CBossMissionOpen: ProtoBuf.ProtoWriter.WriteInt32(4402, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GSBossMissionClose: ProtoBuf.ProtoWriter.WriteInt32(4403, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CBossMissionClose: ProtoBuf.ProtoWriter.WriteInt32(4404, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GSChallengeBossReq: ProtoBuf.ProtoWriter.WriteInt32(4411, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CChallengeBossResp: ProtoBuf.ProtoWriter.WriteInt32(4412, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GSBossStart: ProtoBuf.ProtoWriter.WriteInt32(4413, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CBossStart: ProtoBuf.ProtoWriter.WriteInt32(4414, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GSEndBossBattle: ProtoBuf.ProtoWriter.WriteInt32(4421, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CBossHpDirty: ProtoBuf.ProtoWriter.WriteInt32(4422, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CBossBattleResult: ProtoBuf.ProtoWriter.WriteInt32(4423, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CBossMissionPlayerDirty: ProtoBuf.ProtoWriter.WriteInt32(4424, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GSBossMissionRefresh: ProtoBuf.ProtoWriter.WriteInt32(4431, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CBossMissionRefresh: ProtoBuf.ProtoWriter.WriteInt32(4432, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GSBossMissionInspireHp: ProtoBuf.ProtoWriter.WriteInt32(4433, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CBossMissionInspireHpDirty: ProtoBuf.ProtoWriter.WriteInt32(4434, dest); break;
+            case global::Command.Mission.MessageCommandCode._CBossMissionRequestResult: ProtoBuf.ProtoWriter.WriteInt32(4441, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2C_BossMissionStateDirty: ProtoBuf.ProtoWriter.WriteInt32(4442, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GS_BossMapAstrolabe: ProtoBuf.ProtoWriter.WriteInt32(4443, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2C_BossMapAstrolabeResult: ProtoBuf.ProtoWriter.WriteInt32(4444, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GS_BossAstrolabeUpdate: ProtoBuf.ProtoWriter.WriteInt32(4451, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2C_BossAstrolabeUpdate: ProtoBuf.ProtoWriter.WriteInt32(4452, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GSBossDailyRewardRefresh: ProtoBuf.ProtoWriter.WriteInt32(4453, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CBossDailyRewardRefresh: ProtoBuf.ProtoWriter.WriteInt32(4454, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GSBossDailyRewardReceive: ProtoBuf.ProtoWriter.WriteInt32(4455, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CBossDailyRewardReceive: ProtoBuf.ProtoWriter.WriteInt32(4456, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GSBossClearCd: ProtoBuf.ProtoWriter.WriteInt32(4457, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CBossClearCd: ProtoBuf.ProtoWriter.WriteInt32(4458, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2C_BossMissionChestDirty: ProtoBuf.ProtoWriter.WriteInt32(4459, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GSChallenge: ProtoBuf.ProtoWriter.WriteInt32(4531, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2CChallenge: ProtoBuf.ProtoWriter.WriteInt32(4532, dest); break;
+            // An enum value with no wire mapping throws after the field-1 header has already been
+            // written, so dest is left partial.
+            default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
+        }
+        var oinstance = instance.missionConfigId;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(oinstance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    /// <summary>
+    /// Uses the same lazy-create pattern as the other Read. A field repeated on the wire overwrites
+    /// the earlier value, so the last occurrence wins.
+    /// </summary>
+    private static global::Command.Mission.C2GSOpenChallengePanelReq Read(global::Command.Mission.C2GSOpenChallengePanelReq instance, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    if (instance is null)
+                    {
+                        global::Command.Mission.C2GSOpenChallengePanelReq oinstance = new global::Command.Mission.C2GSOpenChallengePanelReq();
+                        ProtoBuf.ProtoReader.NoteObject(oinstance, source);
+                        instance = oinstance;
+                    }
+                    {
+                        global::Command.Mission.MessageCommandCode tmp;
+                        int value = source.ReadInt32();
+                        // This must mirror the switch in the Write above, value for value, so that
+                        // command codes round-trip. The same table appears in C2GSChallengeReq and
+                        // must be kept in step with it.
+                        switch (value)
+                        {
+                            case 4401: tmp = global::Command.Mission.MessageCommandCode.C2GSBossMissionOpen; break;
+                            case 4402: tmp = global::Command.Mission.MessageCommandCode.GS2CBossMissionOpen; break;
+                            case 4403: tmp = global::Command.Mission.MessageCommandCode.C2GSBossMissionClose; break;
+                            case 4404: tmp = global::Command.Mission.MessageCommandCode.GS2CBossMissionClose; break;
+                            case 4411: tmp = global::Command.Mission.MessageCommandCode.C2GSChallengeBossReq; break;
+                            case 4412: tmp = global::Command.Mission.MessageCommandCode.GS2CChallengeBossResp; break;
+                            case 4413: tmp = global::Command.Mission.MessageCommandCode.C2GSBossStart; break;
+                            case 4414: tmp = global::Command.Mission.MessageCommandCode.GS2CBossStart; break;
+                            case 4421: tmp = global::Command.Mission.MessageCommandCode.C2GSEndBossBattle; break;
+                            case 4422: tmp = global::Command.Mission.MessageCommandCode.GS2CBossHpDirty; break;
+                            case 4423: tmp = global::Command.Mission.MessageCommandCode.GS2CBossBattleResult; break;
+                            case 4424: tmp = global::Command.Mission.MessageCommandCode.GS2CBossMissionPlayerDirty; break;
+                            case 4431: tmp = global::Command.Mission.MessageCommandCode.C2GSBossMissionRefresh; break;
+                            case 4432: tmp = global::Command.Mission.MessageCommandCode.GS2CBossMissionRefresh; break;
+                            case 4433: tmp = global::Command.Mission.MessageCommandCode.C2GSBossMissionInspireHp; break;
+                            case 4434: tmp = global::Command.Mission.MessageCommandCode.GS2CBossMissionInspireHpDirty; break;
+                            case 4441: tmp = global::Command.Mission.MessageCommandCode._CBossMissionRequestResult; break;
+                            case 4442: tmp = global::Command.Mission.MessageCommandCode.GS2C_BossMissionStateDirty; break;
+                            case 4443: tmp = global::Command.Mission.MessageCommandCode.C2GS_BossMapAstrolabe; break;
+                            case 4444: tmp = global::Command.Mission.MessageCommandCode.GS2C_BossMapAstrolabeResult; break;
+                            case 4451: tmp = global::Command.Mission.MessageCommandCode.C2GS_BossAstrolabeUpdate; break;
+                            case 4452: tmp = global::Command.Mission.MessageCommandCode.GS2C_BossAstrolabeUpdate; break;
+                            case 4453: tmp = global::Command.Mission.MessageCommandCode.C2GSBossDailyRewardRefresh; break;
+                            case 4454: tmp = global::Command.Mission.MessageCommandCode.GS2CBossDailyRewardRefresh; break;
+                            case 4455: tmp = global::Command.Mission.MessageCommandCode.C2GSBossDailyRewardReceive; break;
+                            case 4456: tmp = global::Command.Mission.MessageCommandCode.GS2CBossDailyRewardReceive; break;
+                            case 4457: tmp = global::Command.Mission.MessageCommandCode.C2GSBossClearCd; break;
+                            case 4458: tmp = global::Command.Mission.MessageCommandCode.GS2CBossClearCd; break;
+                            case 4459: tmp = global::Command.Mission.MessageCommandCode.GS2C_BossMissionChestDirty; break;
+                            case 4531: tmp = global::Command.Mission.MessageCommandCode.C2GSChallenge; break;
+                            case 4532: tmp = global::Command.Mission.MessageCommandCode.GS2CChallenge; break;
+                            default: source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), value); tmp = default; break;
+                        }
+                        instance.cmdCode = tmp;
+                    }
+                    break;
+                case 2:
+                    if (instance is null)
+                    {
+                        global::Command.Mission.C2GSOpenChallengePanelReq oinstance0 = new global::Command.Mission.C2GSOpenChallengePanelReq();
+                        ProtoBuf.ProtoReader.NoteObject(oinstance0, source);
+                        instance = oinstance0;
+                    }
+                    {
+                        var oinstance1 = source.ReadInt32();
+                        instance.missionConfigId = oinstance1;
+                    }
+                    break;
+                // Anything other than fields 1 and 2 is stored as extension data so it can be sent
+                // on again.
+                default:
+                    if (instance is null)
+                    {
+                        global::Command.Mission.C2GSOpenChallengePanelReq oinstance2 = new global::Command.Mission.C2GSOpenChallengePanelReq();
+                        ProtoBuf.ProtoReader.NoteObject(oinstance2, source);
+                        instance = oinstance2;
+                    }
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        // A message with no fields still yields a non-null instance with default values,
+        // registered with the reader like any other created object.
+        if (instance is null)
+        {
+            global::Command.Mission.C2GSOpenChallengePanelReq oinstance3 = new global::Command.Mission.C2GSOpenChallengePanelReq();
+            ProtoBuf.ProtoReader.NoteObject(oinstance3, source);
+            instance = oinstance3;
+        }
+        return instance;
+    }
+
+    #endregion
+}

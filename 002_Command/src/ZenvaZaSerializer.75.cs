@@ -1,0 +1,763 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class ZenvaZaSerializer : TypeModel
+{
+	/// <summary>
+	/// Writes fields in ascending number order: 1 cmdCode, 2 result, 3 missionConfigId, 4 score, 5
+	/// win, followed by any unknown fields kept from an earlier read. Field 1 is written for every
+	/// message, even one holding the enum default. The other fields are optional.
+	/// </summary>
+	private static void Write(global::Command.Mission.GS2CChallengeResp a, ProtoWriter b)
+	{
+		// Only the exact type is encoded. A subclass would lose its extra members, so it is
+		// rejected before any byte is written.
+		if (a.GetType() != typeof(global::Command.Mission.GS2CChallengeResp))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Mission.GS2CChallengeResp), a.GetType());
+		}
+		global::Command.Mission.MessageCommandCode cmdCode = a.cmdCode;
+		// The header is written before the switch. An unknown enum value throws after this header
+		// is already in the output, so the writer must be treated as unusable after that
+		// exception.
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		// The enum is written as its explicit wire number, not its numeric value as declared in
+		// C#. Adding a member to MessageCommandCode needs a case here, in the matching Read switch
+		// and in the other message's pair. Otherwise writing it throws, and reading it from a peer
+		// throws. For example, GS2C_CHALLENGE_RESP goes out as 4454 and comes back from 4454.
+		switch (cmdCode)
+		{
+		case global::Command.Mission.MessageCommandCode.P2S_REQ_QUERY_POINT_RANK:
+			ProtoWriter.WriteInt32(4401, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.S2P_RESP_QUERY_POINT_RANK:
+			ProtoWriter.WriteInt32(4402, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.P2S_REQ_CHALLENGE_PEOPLE:
+			ProtoWriter.WriteInt32(4403, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.S2P_RESP_CHALLENGE_PEOPLE:
+			ProtoWriter.WriteInt32(4404, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.P2S_REQ_TIMEOUT:
+			ProtoWriter.WriteInt32(4411, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.S2P_RESP_TIMEOUT:
+			ProtoWriter.WriteInt32(4412, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.P2S_REQ_FINISH_VALUE:
+			ProtoWriter.WriteInt32(4413, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.S2P_RESP_FINISH_VALUE:
+			ProtoWriter.WriteInt32(4414, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.P2S_REQ_INVITE:
+			ProtoWriter.WriteInt32(4421, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.S2P_RESP_INVITE:
+			ProtoWriter.WriteInt32(4422, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.P2S_REQ_ACCEPT_INVITE:
+			ProtoWriter.WriteInt32(4423, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.S2P_RESP_ACCEPT_INVITE:
+			ProtoWriter.WriteInt32(4424, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.P2S_REQ_CANCEL_INVITE:
+			ProtoWriter.WriteInt32(4431, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.S2P_RESP_CANCEL_INVITE:
+			ProtoWriter.WriteInt32(4432, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.P2S_REQ_REJECT_INVITE:
+			ProtoWriter.WriteInt32(4433, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.S2P_RESP_REJECT_INVITE:
+			ProtoWriter.WriteInt32(4434, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.P2S_REQ_START_INVITE:
+			ProtoWriter.WriteInt32(4441, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.S2P_RESP_START_INVITE:
+			ProtoWriter.WriteInt32(4442, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.S2P_REQ_TIMEOUT_INVITE_0:
+			ProtoWriter.WriteInt32(4443, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.P2S_RESP_TIMEOUT_INVITE_0:
+			ProtoWriter.WriteInt32(4444, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.OPEN_CHALLENGE_PANEL:
+			ProtoWriter.WriteInt32(4451, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_INFO:
+			ProtoWriter.WriteInt32(4452, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.GC2S_CHALLENGE_REQ:
+			ProtoWriter.WriteInt32(4453, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_RESP:
+			ProtoWriter.WriteInt32(4454, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.GC2S_GET_LEADER_BOARD:
+			ProtoWriter.WriteInt32(4455, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.GS2C_GET_LEADER_BOARD:
+			ProtoWriter.WriteInt32(4456, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.GC2S_CHALLENGE_REFRESH:
+			ProtoWriter.WriteInt32(4457, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_REFRESH:
+			ProtoWriter.WriteInt32(4458, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_END:
+			ProtoWriter.WriteInt32(4459, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.GC2S_CHALLENGE_GIVE_UP:
+			ProtoWriter.WriteInt32(4531, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_GIVE_UP:
+			ProtoWriter.WriteInt32(4532, b);
+			break;
+		default:
+			ProtoWriter.ThrowEnumException(b, cmdCode);
+			break;
+		}
+		global::Command.Result result = a.result;
+		if (result != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+			SubItemToken token = ProtoWriter.StartSubItem(result, b);
+			Write(result, b);
+			ProtoWriter.EndSubItem(token, b);
+		}
+		int? num;
+		// An optional scalar is sent only when its Specified flag is set and the nullable also
+		// holds a value. Clearing either one omits the field, so a receiver cannot tell an omitted
+		// score from one that was never set. A set value of 0 or false is still written.
+		if (a.missionConfigIdSpecified)
+		{
+			num = a.missionConfigId;
+			if (num != null)
+			{
+				int value = num.GetValueOrDefault();
+				ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+				ProtoWriter.WriteInt32(value, b);
+			}
+		}
+		if (a.scoreSpecified)
+		{
+			num = a.score;
+			if (num != null)
+			{
+				int value2 = num.GetValueOrDefault();
+				ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+				ProtoWriter.WriteInt32(value2, b);
+			}
+		}
+		if (a.winSpecified)
+		{
+			bool? win = a.win;
+			if (win != null)
+			{
+				bool value3 = win.GetValueOrDefault();
+				ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+				ProtoWriter.WriteBoolean(value3, b);
+			}
+		}
+		// Unknown fields captured by Read are re-emitted here, after the known fields. A decode
+		// followed by an encode then keeps data from newer peers.
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	/// <summary>
+	/// Decodes into a, or into a new instance when a is null. Fields may arrive in any order. For a
+	/// repeated scalar the last one wins, and a repeated sub-message merges into the existing one.
+	/// </summary>
+	private static global::Command.Mission.GS2CChallengeResp Read(global::Command.Mission.GS2CChallengeResp a, ProtoReader b)
+	{
+		// Used only as a holder. Every accepted wire number overwrites it before it is stored.
+		global::Command.Mission.MessageCommandCode messageCommandCode = default(global::Command.Mission.MessageCommandCode);
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+				// The instance is created lazily and registered with NoteObject before any member
+				// is filled. The same guard appears in every branch because the first field seen
+				// could be any of them.
+				if (a == null)
+				{
+					global::Command.Mission.GS2CChallengeResp gS2CChallengeResp = new global::Command.Mission.GS2CChallengeResp();
+					ProtoReader.NoteObject(gS2CChallengeResp, b);
+					a = gS2CChallengeResp;
+				}
+				// A wire number missing from the switch throws rather than storing a raw integer.
+				// An old reader therefore rejects a message that uses a command code added later.
+				int enumValue = b.ReadInt32();
+				switch (enumValue)
+				{
+				case 4401:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_QUERY_POINT_RANK;
+					break;
+				case 4402:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_QUERY_POINT_RANK;
+					break;
+				case 4403:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_CHALLENGE_PEOPLE;
+					break;
+				case 4404:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_CHALLENGE_PEOPLE;
+					break;
+				case 4411:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_TIMEOUT;
+					break;
+				case 4412:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_TIMEOUT;
+					break;
+				case 4413:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_FINISH_VALUE;
+					break;
+				case 4414:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_FINISH_VALUE;
+					break;
+				case 4421:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_INVITE;
+					break;
+				case 4422:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_INVITE;
+					break;
+				case 4423:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_ACCEPT_INVITE;
+					break;
+				case 4424:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_ACCEPT_INVITE;
+					break;
+				case 4431:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_CANCEL_INVITE;
+					break;
+				case 4432:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_CANCEL_INVITE;
+					break;
+				case 4433:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_REJECT_INVITE;
+					break;
+				case 4434:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_REJECT_INVITE;
+					break;
+				case 4441:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_START_INVITE;
+					break;
+				case 4442:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_START_INVITE;
+					break;
+				case 4443:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_REQ_TIMEOUT_INVITE_0;
+					break;
+				case 4444:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_RESP_TIMEOUT_INVITE_0;
+					break;
+				case 4451:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.OPEN_CHALLENGE_PANEL;
+					break;
+				case 4452:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_INFO;
+					break;
+				case 4453:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GC2S_CHALLENGE_REQ;
+					break;
+				case 4454:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_RESP;
+					break;
+				case 4455:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GC2S_GET_LEADER_BOARD;
+					break;
+				case 4456:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_GET_LEADER_BOARD;
+					break;
+				case 4457:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GC2S_CHALLENGE_REFRESH;
+					break;
+				case 4458:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_REFRESH;
+					break;
+				case 4459:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_END;
+					break;
+				case 4531:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GC2S_CHALLENGE_GIVE_UP;
+					break;
+				case 4532:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_GIVE_UP;
+					break;
+				default:
+					b.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), enumValue);
+					break;
+				}
+				a.cmdCode = messageCommandCode;
+				continue;
+			case 2:
+			{
+				if (a == null)
+				{
+					global::Command.Mission.GS2CChallengeResp gS2CChallengeResp2 = new global::Command.Mission.GS2CChallengeResp();
+					ProtoReader.NoteObject(gS2CChallengeResp2, b);
+					a = gS2CChallengeResp2;
+				}
+				// The existing result is passed in so that a second field 2 merges into it instead
+				// of replacing it. The assignment below covers the case where no result existed
+				// yet.
+				global::Command.Result result = a.result;
+				SubItemToken token = ProtoReader.StartSubItem(b);
+				global::Command.Result result2 = Read(result, b);
+				ProtoReader.EndSubItem(token, b);
+				global::Command.Result result3 = result2;
+				if (result3 != null)
+				{
+					a.result = result3;
+				}
+				continue;
+			}
+			case 3:
+				if (a == null)
+				{
+					global::Command.Mission.GS2CChallengeResp gS2CChallengeResp3 = new global::Command.Mission.GS2CChallengeResp();
+					ProtoReader.NoteObject(gS2CChallengeResp3, b);
+					a = gS2CChallengeResp3;
+				}
+				a.missionConfigId = b.ReadInt32();
+				// The Specified flag is set together with the value, so Write sends back what was
+				// received, including a received 0.
+				a.missionConfigIdSpecified = true;
+				continue;
+			case 4:
+				if (a == null)
+				{
+					global::Command.Mission.GS2CChallengeResp gS2CChallengeResp4 = new global::Command.Mission.GS2CChallengeResp();
+					ProtoReader.NoteObject(gS2CChallengeResp4, b);
+					a = gS2CChallengeResp4;
+				}
+				a.score = b.ReadInt32();
+				a.scoreSpecified = true;
+				continue;
+			case 5:
+				if (a == null)
+				{
+					global::Command.Mission.GS2CChallengeResp gS2CChallengeResp5 = new global::Command.Mission.GS2CChallengeResp();
+					ProtoReader.NoteObject(gS2CChallengeResp5, b);
+					a = gS2CChallengeResp5;
+				}
+				// Any nonzero varint decodes as true.
+				a.win = b.ReadBoolean();
+				a.winSpecified = true;
+				continue;
+			}
+			// Field numbers not handled above end up here. They are kept raw on the object so
+			// Write can reproduce them.
+			if (a == null)
+			{
+				global::Command.Mission.GS2CChallengeResp gS2CChallengeResp6 = new global::Command.Mission.GS2CChallengeResp();
+				ProtoReader.NoteObject(gS2CChallengeResp6, b);
+				a = gS2CChallengeResp6;
+			}
+			b.AppendExtensionData(a);
+		}
+		// An empty payload still yields an instance with all optional fields unset, never null.
+		if (a == null)
+		{
+			global::Command.Mission.GS2CChallengeResp gS2CChallengeResp7 = new global::Command.Mission.GS2CChallengeResp();
+			ProtoReader.NoteObject(gS2CChallengeResp7, b);
+			a = gS2CChallengeResp7;
+		}
+		return a;
+	}
+
+	/// <summary>
+	/// Same layout rules as the challenge result: 1 cmdCode, 2 infos, 3 self, 4 ranks repeated, 5
+	/// result, then kept unknown fields. Any null sub-message is simply left out.
+	/// </summary>
+	private static void Write(global::Command.Mission.GS2COpenChallengePanelResp a, ProtoWriter b)
+	{
+		if (a.GetType() != typeof(global::Command.Mission.GS2COpenChallengePanelResp))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Mission.GS2COpenChallengePanelResp), a.GetType());
+		}
+		global::Command.Mission.MessageCommandCode cmdCode = a.cmdCode;
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		switch (cmdCode)
+		{
+		case global::Command.Mission.MessageCommandCode.P2S_REQ_QUERY_POINT_RANK:
+			ProtoWriter.WriteInt32(4401, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.S2P_RESP_QUERY_POINT_RANK:
+			ProtoWriter.WriteInt32(4402, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.P2S_REQ_CHALLENGE_PEOPLE:
+			ProtoWriter.WriteInt32(4403, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.S2P_RESP_CHALLENGE_PEOPLE:
+			ProtoWriter.WriteInt32(4404, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.P2S_REQ_TIMEOUT:
+			ProtoWriter.WriteInt32(4411, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.S2P_RESP_TIMEOUT:
+			ProtoWriter.WriteInt32(4412, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.P2S_REQ_FINISH_VALUE:
+			ProtoWriter.WriteInt32(4413, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.S2P_RESP_FINISH_VALUE:
+			ProtoWriter.WriteInt32(4414, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.P2S_REQ_INVITE:
+			ProtoWriter.WriteInt32(4421, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.S2P_RESP_INVITE:
+			ProtoWriter.WriteInt32(4422, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.P2S_REQ_ACCEPT_INVITE:
+			ProtoWriter.WriteInt32(4423, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.S2P_RESP_ACCEPT_INVITE:
+			ProtoWriter.WriteInt32(4424, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.P2S_REQ_CANCEL_INVITE:
+			ProtoWriter.WriteInt32(4431, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.S2P_RESP_CANCEL_INVITE:
+			ProtoWriter.WriteInt32(4432, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.P2S_REQ_REJECT_INVITE:
+			ProtoWriter.WriteInt32(4433, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.S2P_RESP_REJECT_INVITE:
+			ProtoWriter.WriteInt32(4434, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.P2S_REQ_START_INVITE:
+			ProtoWriter.WriteInt32(4441, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.S2P_RESP_START_INVITE:
+			ProtoWriter.WriteInt32(4442, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.S2P_REQ_TIMEOUT_INVITE_0:
+			ProtoWriter.WriteInt32(4443, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.P2S_RESP_TIMEOUT_INVITE_0:
+			ProtoWriter.WriteInt32(4444, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.OPEN_CHALLENGE_PANEL:
+			ProtoWriter.WriteInt32(4451, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_INFO:
+			ProtoWriter.WriteInt32(4452, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.GC2S_CHALLENGE_REQ:
+			ProtoWriter.WriteInt32(4453, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_RESP:
+			ProtoWriter.WriteInt32(4454, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.GC2S_GET_LEADER_BOARD:
+			ProtoWriter.WriteInt32(4455, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.GS2C_GET_LEADER_BOARD:
+			ProtoWriter.WriteInt32(4456, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.GC2S_CHALLENGE_REFRESH:
+			ProtoWriter.WriteInt32(4457, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_REFRESH:
+			ProtoWriter.WriteInt32(4458, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_END:
+			ProtoWriter.WriteInt32(4459, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.GC2S_CHALLENGE_GIVE_UP:
+			ProtoWriter.WriteInt32(4531, b);
+			break;
+		case global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_GIVE_UP:
+			ProtoWriter.WriteInt32(4532, b);
+			break;
+		default:
+			ProtoWriter.ThrowEnumException(b, cmdCode);
+			break;
+		}
+		global::Command.Mission.MissionChallengeInfoPb infos = a.infos;
+		if (infos != null)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+			SubItemToken token = ProtoWriter.StartSubItem(infos, b);
+			Write(infos, b);
+			ProtoWriter.EndSubItem(token, b);
+		}
+		global::Command.Mission.MCRoleBaseInfoPb self = a.self;
+		if (self != null)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.String, b);
+			SubItemToken token2 = ProtoWriter.StartSubItem(self, b);
+			Write(self, b);
+			ProtoWriter.EndSubItem(token2, b);
+		}
+		// A null list and an empty list both write nothing for field 4, so both decode the same
+		// way on the other side.
+		List<global::Command.Mission.MCRoleBaseInfoPb> ranks = a.ranks;
+		if (ranks != null)
+		{
+			List<global::Command.Mission.MCRoleBaseInfoPb> list = ranks;
+			// Each entry gets its own header and length prefix. The receiver rebuilds the list in
+			// this same order.
+			for (int i = 0; i < list.Count; i++)
+			{
+				global::Command.Mission.MCRoleBaseInfoPb mCRoleBaseInfoPb = list[i];
+				ProtoWriter.WriteFieldHeader(4, WireType.String, b);
+				SubItemToken token3 = ProtoWriter.StartSubItem(mCRoleBaseInfoPb, b);
+				// Every element must be non-null here. The nested Write reads the element's type
+				// before anything else.
+				Write(mCRoleBaseInfoPb, b);
+				ProtoWriter.EndSubItem(token3, b);
+			}
+		}
+		global::Command.Result result = a.result;
+		if (result != null)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.String, b);
+			SubItemToken token4 = ProtoWriter.StartSubItem(result, b);
+			Write(result, b);
+			ProtoWriter.EndSubItem(token4, b);
+		}
+		ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	/// <summary>
+	/// Mirrors the challenge result reader. Sub-messages 2, 3 and 5 merge into whatever the target
+	/// already holds. Field 4 is appended to.
+	/// </summary>
+	private static global::Command.Mission.GS2COpenChallengePanelResp Read(global::Command.Mission.GS2COpenChallengePanelResp a, ProtoReader b)
+	{
+		global::Command.Mission.MessageCommandCode messageCommandCode = default(global::Command.Mission.MessageCommandCode);
+		int num;
+		while ((num = b.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+				if (a == null)
+				{
+					global::Command.Mission.GS2COpenChallengePanelResp gS2COpenChallengePanelResp = new global::Command.Mission.GS2COpenChallengePanelResp();
+					ProtoReader.NoteObject(gS2COpenChallengePanelResp, b);
+					a = gS2COpenChallengePanelResp;
+				}
+				int enumValue = b.ReadInt32();
+				switch (enumValue)
+				{
+				case 4401:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_QUERY_POINT_RANK;
+					break;
+				case 4402:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_QUERY_POINT_RANK;
+					break;
+				case 4403:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_CHALLENGE_PEOPLE;
+					break;
+				case 4404:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_CHALLENGE_PEOPLE;
+					break;
+				case 4411:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_TIMEOUT;
+					break;
+				case 4412:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_TIMEOUT;
+					break;
+				case 4413:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_FINISH_VALUE;
+					break;
+				case 4414:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_FINISH_VALUE;
+					break;
+				case 4421:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_INVITE;
+					break;
+				case 4422:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_INVITE;
+					break;
+				case 4423:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_ACCEPT_INVITE;
+					break;
+				case 4424:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_ACCEPT_INVITE;
+					break;
+				case 4431:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_CANCEL_INVITE;
+					break;
+				case 4432:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_CANCEL_INVITE;
+					break;
+				case 4433:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_REJECT_INVITE;
+					break;
+				case 4434:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_REJECT_INVITE;
+					break;
+				case 4441:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_START_INVITE;
+					break;
+				case 4442:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_START_INVITE;
+					break;
+				case 4443:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_REQ_TIMEOUT_INVITE_0;
+					break;
+				case 4444:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_RESP_TIMEOUT_INVITE_0;
+					break;
+				case 4451:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.OPEN_CHALLENGE_PANEL;
+					break;
+				case 4452:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_INFO;
+					break;
+				case 4453:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GC2S_CHALLENGE_REQ;
+					break;
+				case 4454:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_RESP;
+					break;
+				case 4455:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GC2S_GET_LEADER_BOARD;
+					break;
+				case 4456:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_GET_LEADER_BOARD;
+					break;
+				case 4457:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GC2S_CHALLENGE_REFRESH;
+					break;
+				case 4458:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_REFRESH;
+					break;
+				case 4459:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_END;
+					break;
+				case 4531:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GC2S_CHALLENGE_GIVE_UP;
+					break;
+				case 4532:
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_GIVE_UP;
+					break;
+				default:
+					b.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), enumValue);
+					break;
+				}
+				a.cmdCode = messageCommandCode;
+				continue;
+			case 2:
+			{
+				if (a == null)
+				{
+					global::Command.Mission.GS2COpenChallengePanelResp gS2COpenChallengePanelResp2 = new global::Command.Mission.GS2COpenChallengePanelResp();
+					ProtoReader.NoteObject(gS2COpenChallengePanelResp2, b);
+					a = gS2COpenChallengePanelResp2;
+				}
+				// The current infos is handed to the nested Read so that repeated occurrences of
+				// field 2 merge. A null one is created by that Read.
+				global::Command.Mission.MissionChallengeInfoPb infos = a.infos;
+				SubItemToken token = ProtoReader.StartSubItem(b);
+				global::Command.Mission.MissionChallengeInfoPb missionChallengeInfoPb = Read(infos, b);
+				ProtoReader.EndSubItem(token, b);
+				global::Command.Mission.MissionChallengeInfoPb missionChallengeInfoPb2 = missionChallengeInfoPb;
+				if (missionChallengeInfoPb2 != null)
+				{
+					a.infos = missionChallengeInfoPb2;
+				}
+				continue;
+			}
+			case 3:
+			{
+				if (a == null)
+				{
+					global::Command.Mission.GS2COpenChallengePanelResp gS2COpenChallengePanelResp3 = new global::Command.Mission.GS2COpenChallengePanelResp();
+					ProtoReader.NoteObject(gS2COpenChallengePanelResp3, b);
+					a = gS2COpenChallengePanelResp3;
+				}
+				// As with infos, repeated occurrences of field 3 merge into a single self entry.
+				global::Command.Mission.MCRoleBaseInfoPb self = a.self;
+				SubItemToken token2 = ProtoReader.StartSubItem(b);
+				global::Command.Mission.MCRoleBaseInfoPb mCRoleBaseInfoPb = Read(self, b);
+				ProtoReader.EndSubItem(token2, b);
+				global::Command.Mission.MCRoleBaseInfoPb mCRoleBaseInfoPb2 = mCRoleBaseInfoPb;
+				if (mCRoleBaseInfoPb2 != null)
+				{
+					a.self = mCRoleBaseInfoPb2;
+				}
+				continue;
+			}
+			case 4:
+			{
+				if (a == null)
+				{
+					global::Command.Mission.GS2COpenChallengePanelResp gS2COpenChallengePanelResp4 = new global::Command.Mission.GS2COpenChallengePanelResp();
+					ProtoReader.NoteObject(gS2COpenChallengePanelResp4, b);
+					a = gS2COpenChallengePanelResp4;
+				}
+				// Repeated field 4 is decoded in a run. Each entry is read as a fresh object,
+				// because the null passed to Read makes it allocate one, and is appended in wire
+				// order. Entries already in the list are kept, so merging into an existing message
+				// extends the leaderboard rather than replacing it.
+				List<global::Command.Mission.MCRoleBaseInfoPb> list = a.ranks ?? new List<global::Command.Mission.MCRoleBaseInfoPb>();
+				int fieldNumber = b.FieldNumber;
+				do
+				{
+					List<global::Command.Mission.MCRoleBaseInfoPb> list2 = list;
+					SubItemToken token3 = ProtoReader.StartSubItem(b);
+					global::Command.Mission.MCRoleBaseInfoPb item = Read((global::Command.Mission.MCRoleBaseInfoPb)null, b);
+					ProtoReader.EndSubItem(token3, b);
+					list2.Add(item);
+				}
+				while (b.TryReadFieldHeader(fieldNumber));
+				continue;
+			}
+			case 5:
+			{
+				if (a == null)
+				{
+					global::Command.Mission.GS2COpenChallengePanelResp gS2COpenChallengePanelResp5 = new global::Command.Mission.GS2COpenChallengePanelResp();
+					ProtoReader.NoteObject(gS2COpenChallengePanelResp5, b);
+					a = gS2COpenChallengePanelResp5;
+				}
+				// Field 5 here plays the role that field 2 plays in the challenge result message.
+				// The field number differs between the two messages.
+				global::Command.Result result = a.result;
+				SubItemToken token4 = ProtoReader.StartSubItem(b);
+				global::Command.Result result2 = Read(result, b);
+				ProtoReader.EndSubItem(token4, b);
+				global::Command.Result result3 = result2;
+				if (result3 != null)
+				{
+					a.result = result3;
+				}
+				continue;
+			}
+			}
+			if (a == null)
+			{
+				global::Command.Mission.GS2COpenChallengePanelResp gS2COpenChallengePanelResp6 = new global::Command.Mission.GS2COpenChallengePanelResp();
+				ProtoReader.NoteObject(gS2COpenChallengePanelResp6, b);
+				a = gS2COpenChallengePanelResp6;
+			}
+			b.AppendExtensionData(a);
+		}
+		// With no bytes, the result is a new instance, not null. This matches the challenge result
+		// reader.
+		if (a == null)
+		{
+			global::Command.Mission.GS2COpenChallengePanelResp gS2COpenChallengePanelResp7 = new global::Command.Mission.GS2COpenChallengePanelResp();
+			ProtoReader.NoteObject(gS2COpenChallengePanelResp7, b);
+			a = gS2COpenChallengePanelResp7;
+		}
+		return a;
+	}
+}

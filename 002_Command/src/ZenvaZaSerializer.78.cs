@@ -1,0 +1,372 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using Command.Mission;
+public sealed partial class ZenvaZaSerializer : TypeModel {
+	private static void Write(GS2CTestFightResp data, ProtoWriter writer) {
+		// Only the exact type is accepted; a derived instance would lose its extra members under
+		// this fixed field layout, so it is rejected up front.
+		if(data.GetType() != typeof(GS2CTestFightResp)) ThrowUnexpectedSubtype(typeof(GS2CTestFightResp), data.GetType());
+		{ global::Command.Mission.MessageCommandCode value = data.cmdCode;
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+			// Each enum member is mapped to an explicit wire number rather than its underlying
+			// value, so the wire format stays fixed even if the enum is reordered; this table must
+			// match the one in the reader below entry for entry.
+			switch(value) {
+				// A value outside the listed members throws instead of writing an unknown number,
+				// so nothing is sent that the reader would reject. The field header has already
+				// been written at this point, so a failure leaves the output incomplete.
+				default: ProtoWriter.ThrowEnumException(writer, value); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_LOGIN: ProtoWriter.WriteInt32(4401, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_LOGIN: ProtoWriter.WriteInt32(4402, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_ENTER_MISSION: ProtoWriter.WriteInt32(4403, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_ENTER_MISSION: ProtoWriter.WriteInt32(4404, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_ROOM_LIST: ProtoWriter.WriteInt32(4411, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_ROOM_LIST: ProtoWriter.WriteInt32(4412, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_CREATE_ROOM: ProtoWriter.WriteInt32(4413, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_CREATE_ROOM: ProtoWriter.WriteInt32(4414, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_JOIN_ROOM: ProtoWriter.WriteInt32(4421, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_JOIN_ROOM: ProtoWriter.WriteInt32(4422, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_EXIT_ROOM: ProtoWriter.WriteInt32(4423, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_EXIT_ROOM: ProtoWriter.WriteInt32(4424, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_SWITCH_ROLE: ProtoWriter.WriteInt32(4431, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_SWITCH_ROLE: ProtoWriter.WriteInt32(4432, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_AUTO_MATCH: ProtoWriter.WriteInt32(4433, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_AUTO_MATCH: ProtoWriter.WriteInt32(4434, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_START_MISSION: ProtoWriter.WriteInt32(4441, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_START_MISSION: ProtoWriter.WriteInt32(4442, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_NEXT_WAVE: ProtoWriter.WriteInt32(4443, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_FINISH_MISSION: ProtoWriter.WriteInt32(4444, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_FINISH_MISSION: ProtoWriter.WriteInt32(4451, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_UPLOAD_SYNC_LOGIC: ProtoWriter.WriteInt32(4452, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_SYNC_LOGIC_INFO: ProtoWriter.WriteInt32(4453, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_SEND_STATE: ProtoWriter.WriteInt32(4454, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_SYNC_STATE: ProtoWriter.WriteInt32(4455, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_FIRE: ProtoWriter.WriteInt32(4456, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_FIRE: ProtoWriter.WriteInt32(4457, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_MISSION_DAMAGE: ProtoWriter.WriteInt32(4458, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_MISSION_DAMAGE: ProtoWriter.WriteInt32(4459, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_NORMALTASK_FINISH_HINT: ProtoWriter.WriteInt32(4531, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_NORMALTASK_FINISH_HINT: ProtoWriter.WriteInt32(4532, writer); break;
+			}
+
+		}
+		// Extension data kept by Read is written after the known fields, so unrecognised fields
+		// survive a read-then-write round trip.
+		ProtoWriter.AppendExtensionData(data, writer);
+	}
+	/// <summary>
+	/// When data is null a new instance is created; otherwise the passed object is updated and
+	/// returned.
+	/// </summary>
+	private static GS2CTestFightResp Read(GS2CTestFightResp data, ProtoReader reader) {
+		// Fields may arrive in any order or more than once; a repeated scalar field simply
+		// overwrites the earlier value, so the last one read wins.
+		while(reader.ReadFieldHeader() > 0) switch(reader.FieldNumber) {
+			// Unknown field numbers are kept as extension data instead of being dropped, so a
+			// message from a newer peer can be written out again without losing those fields.
+			default: {
+				// The instance is created on first use in every branch so that a caller-supplied
+				// object is filled in place, and NoteObject registers the new instance with the
+				// reader before any nested data refers to it.
+				if(data == null) ProtoReader.NoteObject(data = new GS2CTestFightResp(), reader);
+				reader.AppendExtensionData(data);
+				break;
+			}
+			case 1: {
+				if(data == null) ProtoReader.NoteObject(data = new GS2CTestFightResp(), reader);
+				int key = reader.ReadInt32();
+				// Only the listed wire numbers are accepted; any other number, such as 4445 in the
+				// gap between 4444 and 4451, throws rather than storing an out-of-range enum
+				// value.
+				switch(key) {
+					// Unlike unknown field numbers, which are kept as extension data, an unknown
+					// command code aborts the whole read.
+					default: reader.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), key); break;
+					case 4401: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_LOGIN; break;
+					case 4402: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_LOGIN; break;
+					case 4403: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_ENTER_MISSION; break;
+					case 4404: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_ENTER_MISSION; break;
+					case 4411: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_ROOM_LIST; break;
+					case 4412: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_ROOM_LIST; break;
+					case 4413: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_CREATE_ROOM; break;
+					case 4414: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_CREATE_ROOM; break;
+					case 4421: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_JOIN_ROOM; break;
+					case 4422: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_JOIN_ROOM; break;
+					case 4423: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_EXIT_ROOM; break;
+					case 4424: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_EXIT_ROOM; break;
+					case 4431: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_SWITCH_ROLE; break;
+					case 4432: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_SWITCH_ROLE; break;
+					case 4433: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_AUTO_MATCH; break;
+					case 4434: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_AUTO_MATCH; break;
+					case 4441: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_START_MISSION; break;
+					case 4442: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_START_MISSION; break;
+					case 4443: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_NEXT_WAVE; break;
+					case 4444: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_FINISH_MISSION; break;
+					case 4451: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_FINISH_MISSION; break;
+					case 4452: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_UPLOAD_SYNC_LOGIC; break;
+					case 4453: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_SYNC_LOGIC_INFO; break;
+					case 4454: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_SEND_STATE; break;
+					case 4455: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_SYNC_STATE; break;
+					case 4456: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_FIRE; break;
+					case 4457: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_FIRE; break;
+					case 4458: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_MISSION_DAMAGE; break;
+					case 4459: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_MISSION_DAMAGE; break;
+					case 4531: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_NORMALTASK_FINISH_HINT; break;
+					case 4532: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_NORMALTASK_FINISH_HINT; break;
+				}
+
+				break;
+			}
+		}
+		// An empty message, with no fields at all, still yields a fresh instance with default
+		// values rather than null.
+		if(data == null) ProtoReader.NoteObject(data = new GS2CTestFightResp(), reader);
+		return data;
+	}
+	/// <summary>
+	/// Fields 2 to 7 are written unconditionally, so zero values are sent explicitly and a reader
+	/// sees them the same way as absent fields, because both leave the value at 0.
+	/// </summary>
+	private static void Write(GS2RSChallengeReq data, ProtoWriter writer) {
+		if(data.GetType() != typeof(GS2RSChallengeReq)) ThrowUnexpectedSubtype(typeof(GS2RSChallengeReq), data.GetType());
+		{ global::Command.Mission.MessageCommandCode value = data.cmdCode;
+			// The command code table is identical across all three message types; a change to
+			// MessageCommandCode has to be applied to every copy in both the writer and the
+			// reader.
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+			switch(value) {
+				default: ProtoWriter.ThrowEnumException(writer, value); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_LOGIN: ProtoWriter.WriteInt32(4401, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_LOGIN: ProtoWriter.WriteInt32(4402, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_ENTER_MISSION: ProtoWriter.WriteInt32(4403, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_ENTER_MISSION: ProtoWriter.WriteInt32(4404, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_ROOM_LIST: ProtoWriter.WriteInt32(4411, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_ROOM_LIST: ProtoWriter.WriteInt32(4412, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_CREATE_ROOM: ProtoWriter.WriteInt32(4413, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_CREATE_ROOM: ProtoWriter.WriteInt32(4414, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_JOIN_ROOM: ProtoWriter.WriteInt32(4421, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_JOIN_ROOM: ProtoWriter.WriteInt32(4422, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_EXIT_ROOM: ProtoWriter.WriteInt32(4423, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_EXIT_ROOM: ProtoWriter.WriteInt32(4424, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_SWITCH_ROLE: ProtoWriter.WriteInt32(4431, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_SWITCH_ROLE: ProtoWriter.WriteInt32(4432, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_AUTO_MATCH: ProtoWriter.WriteInt32(4433, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_AUTO_MATCH: ProtoWriter.WriteInt32(4434, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_START_MISSION: ProtoWriter.WriteInt32(4441, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_START_MISSION: ProtoWriter.WriteInt32(4442, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_NEXT_WAVE: ProtoWriter.WriteInt32(4443, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_FINISH_MISSION: ProtoWriter.WriteInt32(4444, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_FINISH_MISSION: ProtoWriter.WriteInt32(4451, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_UPLOAD_SYNC_LOGIC: ProtoWriter.WriteInt32(4452, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_SYNC_LOGIC_INFO: ProtoWriter.WriteInt32(4453, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_SEND_STATE: ProtoWriter.WriteInt32(4454, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_SYNC_STATE: ProtoWriter.WriteInt32(4455, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_FIRE: ProtoWriter.WriteInt32(4456, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_FIRE: ProtoWriter.WriteInt32(4457, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_MISSION_DAMAGE: ProtoWriter.WriteInt32(4458, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_MISSION_DAMAGE: ProtoWriter.WriteInt32(4459, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_NORMALTASK_FINISH_HINT: ProtoWriter.WriteInt32(4531, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_NORMALTASK_FINISH_HINT: ProtoWriter.WriteInt32(4532, writer); break;
+			}
+
+		}
+		{ int value = data.missionConfigId;
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+			// WriteInt32 as a varint encodes negative numbers, for example a negative score
+			// change, in ten bytes, while small positive ids take only one or two bytes.
+			ProtoWriter.WriteInt32(value, writer);
+		}
+		{ int value = data.enemyUserId;
+			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+			ProtoWriter.WriteInt32(value, writer);
+		}
+		{ int value = data.userId;
+			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+			ProtoWriter.WriteInt32(value, writer);
+		}
+		{ int value = data.winnerId;
+			ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+			ProtoWriter.WriteInt32(value, writer);
+		}
+		{ int value = data.userScoreVar;
+			// userScoreVar and enemyScoreVar are signed, so a loss can be sent as a negative
+			// change; these values are not range-checked here.
+			ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+			ProtoWriter.WriteInt32(value, writer);
+		}
+		{ int value = data.enemyScoreVar;
+			ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+			ProtoWriter.WriteInt32(value, writer);
+		}
+		ProtoWriter.AppendExtensionData(data, writer);
+	}
+	/// <summary>
+	/// Each of fields 1 to 7 is optional on the wire; a field that is missing keeps its current
+	/// value, which is 0 for a new instance.
+	/// </summary>
+	private static GS2RSChallengeReq Read(GS2RSChallengeReq data, ProtoReader reader) {
+		while(reader.ReadFieldHeader() > 0) switch(reader.FieldNumber) {
+			default: {
+				if(data == null) ProtoReader.NoteObject(data = new GS2RSChallengeReq(), reader);
+				reader.AppendExtensionData(data);
+				break;
+			}
+			case 1: {
+				if(data == null) ProtoReader.NoteObject(data = new GS2RSChallengeReq(), reader);
+				// A command code read from a field that is not field 1 never reaches this table,
+				// because only field 1 is mapped through it.
+				int key = reader.ReadInt32();
+				switch(key) {
+					default: reader.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), key); break;
+					case 4401: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_LOGIN; break;
+					case 4402: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_LOGIN; break;
+					case 4403: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_ENTER_MISSION; break;
+					case 4404: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_ENTER_MISSION; break;
+					case 4411: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_ROOM_LIST; break;
+					case 4412: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_ROOM_LIST; break;
+					case 4413: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_CREATE_ROOM; break;
+					case 4414: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_CREATE_ROOM; break;
+					case 4421: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_JOIN_ROOM; break;
+					case 4422: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_JOIN_ROOM; break;
+					case 4423: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_EXIT_ROOM; break;
+					case 4424: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_EXIT_ROOM; break;
+					case 4431: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_SWITCH_ROLE; break;
+					case 4432: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_SWITCH_ROLE; break;
+					case 4433: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_AUTO_MATCH; break;
+					case 4434: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_AUTO_MATCH; break;
+					case 4441: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_START_MISSION; break;
+					case 4442: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_START_MISSION; break;
+					case 4443: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_NEXT_WAVE; break;
+					case 4444: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_FINISH_MISSION; break;
+					case 4451: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_FINISH_MISSION; break;
+					case 4452: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_UPLOAD_SYNC_LOGIC; break;
+					case 4453: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_SYNC_LOGIC_INFO; break;
+					case 4454: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_SEND_STATE; break;
+					case 4455: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_SYNC_STATE; break;
+					case 4456: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_FIRE; break;
+					case 4457: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_FIRE; break;
+					case 4458: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_MISSION_DAMAGE; break;
+					case 4459: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_MISSION_DAMAGE; break;
+					case 4531: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_CS_NORMALTASK_FINISH_HINT; break;
+					case 4532: data.cmdCode = global::Command.Mission.MessageCommandCode.MC_SC_NORMALTASK_FINISH_HINT; break;
+				}
+
+				break;
+			}
+			case 2: {
+				if(data == null) ProtoReader.NoteObject(data = new GS2RSChallengeReq(), reader);
+				// The value is read as a plain signed 32-bit varint, which matches how the writer
+				// encodes it with WriteInt32.
+				data.missionConfigId = reader.ReadInt32();
+				break;
+			}
+			case 3: {
+				if(data == null) ProtoReader.NoteObject(data = new GS2RSChallengeReq(), reader);
+				data.enemyUserId = reader.ReadInt32();
+				break;
+			}
+			case 4: {
+				if(data == null) ProtoReader.NoteObject(data = new GS2RSChallengeReq(), reader);
+				data.userId = reader.ReadInt32();
+				break;
+			}
+			case 5: {
+				if(data == null) ProtoReader.NoteObject(data = new GS2RSChallengeReq(), reader);
+				data.winnerId = reader.ReadInt32();
+				break;
+			}
+			case 6: {
+				if(data == null) ProtoReader.NoteObject(data = new GS2RSChallengeReq(), reader);
+				data.userScoreVar = reader.ReadInt32();
+				break;
+			}
+			case 7: {
+				if(data == null) ProtoReader.NoteObject(data = new GS2RSChallengeReq(), reader);
+				data.enemyScoreVar = reader.ReadInt32();
+				break;
+			}
+		}
+		if(data == null) ProtoReader.NoteObject(data = new GS2RSChallengeReq(), reader);
+		return data;
+	}
+	private static void Write(GS2RSGMCommandReq data, ProtoWriter writer) {
+		// The exact-type check guards the fixed layout of fields 1 to 4 in the same way as the
+		// other writers.
+		if(data.GetType() != typeof(GS2RSGMCommandReq)) ThrowUnexpectedSubtype(typeof(GS2RSGMCommandReq), data.GetType());
+		{ global::Command.Mission.MessageCommandCode value = data.cmdCode;
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+			switch(value) {
+				default: ProtoWriter.ThrowEnumException(writer, value); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_LOGIN: ProtoWriter.WriteInt32(4401, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_LOGIN: ProtoWriter.WriteInt32(4402, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_ENTER_MISSION: ProtoWriter.WriteInt32(4403, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_ENTER_MISSION: ProtoWriter.WriteInt32(4404, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_ROOM_LIST: ProtoWriter.WriteInt32(4411, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_ROOM_LIST: ProtoWriter.WriteInt32(4412, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_CREATE_ROOM: ProtoWriter.WriteInt32(4413, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_CREATE_ROOM: ProtoWriter.WriteInt32(4414, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_JOIN_ROOM: ProtoWriter.WriteInt32(4421, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_JOIN_ROOM: ProtoWriter.WriteInt32(4422, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_EXIT_ROOM: ProtoWriter.WriteInt32(4423, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_EXIT_ROOM: ProtoWriter.WriteInt32(4424, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_SWITCH_ROLE: ProtoWriter.WriteInt32(4431, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_SWITCH_ROLE: ProtoWriter.WriteInt32(4432, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_AUTO_MATCH: ProtoWriter.WriteInt32(4433, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_AUTO_MATCH: ProtoWriter.WriteInt32(4434, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_START_MISSION: ProtoWriter.WriteInt32(4441, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_START_MISSION: ProtoWriter.WriteInt32(4442, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_NEXT_WAVE: ProtoWriter.WriteInt32(4443, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_FINISH_MISSION: ProtoWriter.WriteInt32(4444, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_FINISH_MISSION: ProtoWriter.WriteInt32(4451, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_UPLOAD_SYNC_LOGIC: ProtoWriter.WriteInt32(4452, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_SYNC_LOGIC_INFO: ProtoWriter.WriteInt32(4453, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_SEND_STATE: ProtoWriter.WriteInt32(4454, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_SYNC_STATE: ProtoWriter.WriteInt32(4455, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_FIRE: ProtoWriter.WriteInt32(4456, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_FIRE: ProtoWriter.WriteInt32(4457, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_MISSION_DAMAGE: ProtoWriter.WriteInt32(4458, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_MISSION_DAMAGE: ProtoWriter.WriteInt32(4459, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_CS_NORMALTASK_FINISH_HINT: ProtoWriter.WriteInt32(4531, writer); break;
+				case global::Command.Mission.MessageCommandCode.MC_SC_NORMALTASK_FINISH_HINT: ProtoWriter.WriteInt32(4532, writer); break;
+			}
+
+		}
+		{ string value = data.gmCode;
+			// A null gmCode is left out entirely, whereas an empty string is written as a
+			// zero-length field; a reader can therefore tell the two apart only if it checks
+			// whether the field is present.
+			if(value != null) {
+				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+				ProtoWriter.WriteString(value, writer);
+			}
+
+		}
+		{ List<string> value = data.extralParam;
+			// A null list and an empty list both write nothing, so after a round trip the two look
+			// the same.
+			if(value != null) {
+				List<string>.Enumerator en = value.GetEnumerator();
+				// Each element is written as its own field-3 entry, unpacked, so the order of the
+				// list is preserved on the wire.
+				while(en.MoveNext()) {
+					ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+					// Entries are passed to WriteString as they are, with no null check of their
+					// own.
+					ProtoWriter.WriteString(en.Current, writer);
+				}
+
+			}
+
+		}
+		{ int value = data.userId;
+			// userId is written even when it is 0, after the optional string fields, so field
+			// numbers are written in ascending order.
+			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+			ProtoWriter.WriteInt32(value, writer);
+		}
+		// Extension data is appended last for the same round-trip reason as in the other writers.
+		ProtoWriter.AppendExtensionData(data, writer);
+	}
+}

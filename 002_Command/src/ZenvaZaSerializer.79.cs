@@ -1,0 +1,736 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+public sealed partial class ZenvaZaSerializer: TypeModel {
+
+    /// <summary>
+    /// Fills a GS2RSGMCommandReq from the reader, or creates one when own is null. Fields may
+    /// arrive in any order and any number of times. For scalar fields, the last value on the wire
+    /// wins. The instance is created lazily, so a message with no fields still yields a fresh
+    /// object rather than null.
+    /// </summary>
+    private static global::Command.Mission.GS2RSGMCommandReq Read(global::Command.Mission.GS2RSGMCommandReq own, ProtoReader source) {
+        // Local holder for the command code. It only reaches own.cmdCode after the wire value has
+        // matched a known member, so an unknown code never lands on the object.
+        global::Command.Mission.MessageCommandCode cmdCode = default(global::Command.Mission.MessageCommandCode);
+        int fieldNumber;
+        // ReadFieldHeader returns 0 at the end of the message or group, which ends the loop. Every
+        // field number above zero is handled by one of the cases below.
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            int field;
+            switch (fieldNumber) {
+            case 1:
+                // The object is created and registered with NoteObject before any field value is
+                // stored. Reference tracking then sees the same instance that is being filled.
+                // This guard repeats in every case because the first field seen can be any of
+                // them.
+                if (own == null) { own = new global::Command.Mission.GS2RSGMCommandReq (); ProtoReader.NoteObject(own, source); }
+                // The int32 is matched against each known MessageCommandCode member rather than
+                // cast directly. Casting would accept any integer, and this switch makes
+                // out-of-range codes fail instead.
+                switch (field = source.ReadInt32()) {
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinAdd:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinAdd;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondAdd:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondAdd;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_ExpAdd:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_ExpAdd;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_DevelopCurrencyAdd:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_DevelopCurrencyAdd;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenLevel:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenLevel;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_LeadLevel:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_LeadLevel;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_MatchLevel:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_MatchLevel;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_ExitRestore:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_ExitRestore;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_FinishLine:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_FinishLine;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolMallHaveBuy:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolMallHaveBuy;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolBatchMallHaveBuy:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolBatchMallHaveBuy;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_SetHandbook:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_SetHandbook;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_GoodsAdd:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_GoodsAdd;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickAdd:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickAdd;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickAdd:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickAdd;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickGM:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickGM;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickGM:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickGM;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_RefreshDistribute:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_RefreshDistribute;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_FreeCardPutback:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_FreeCardPutback;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_OrderMission:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_OrderMission;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropAttr:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropAttr;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchAttr:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchAttr;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBait:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBait;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchBait:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchBait;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropDepletion:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropDepletion;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchDepletion:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchDepletion;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenChallengeDice:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenChallengeDice;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropUpdatePoolByPath:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropUpdatePoolByPath;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropRefreshByPath:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropRefreshByPath;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_RouletteDevelopCurrencyAdd:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_RouletteDevelopCurrencyAdd;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_SkillPower:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_SkillPower;
+                    break;
+                // A code with no matching member throws here, and the rest of the message is not
+                // read. Adding a member to MessageCommandCode therefore needs a matching case in
+                // every Read and Write switch in this file, or messages carrying it will be
+                // rejected.
+                default:
+                    source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), field);
+                    break;
+                }
+                // This assignment is reached only after a successful match, because the default
+                // branch throws.
+                own.cmdCode = cmdCode;
+                break;
+            case 2:
+                if (own == null) { own = new global::Command.Mission.GS2RSGMCommandReq (); ProtoReader.NoteObject(own, source); }
+                // A null result leaves any earlier gmCode in place instead of clearing it. A
+                // string that is present but empty is still assigned.
+                string gmCodeInline;
+                if ((gmCodeInline = source.ReadString())!= null)
+                  own.gmCode = gmCodeInline;
+                break;
+            case 3:
+                if (own == null) { own = new global::Command.Mission.GS2RSGMCommandReq (); ProtoReader.NoteObject(own, source); }
+                // extralParam is a repeated string field. Entries are appended in wire order, so
+                // duplicates are kept and order is preserved.
+                System.Collections.Generic.List<string> __reccuringRoll_extralParam;
+                if ((__reccuringRoll_extralParam = own.extralParam)== null)
+                  __reccuringRoll_extralParam = new System.Collections.Generic.List<string>();
+                // The current field number is saved so the loop below can keep consuming entries
+                // as long as the next header carries the same number.
+                field = source.FieldNumber;
+                // The do-while reads the first entry unconditionally, because its header was
+                // already consumed by the outer loop. TryReadFieldHeader consumes the next header
+                // only when it matches, so any other field is left for the outer loop. Entries of
+                // field 3 split by other fields arrive here again in a later pass.
+                do {__reccuringRoll_extralParam.Add(source.ReadString());} while (source.TryReadFieldHeader(field));
+                break;
+            case 4:
+                if (own == null) { own = new global::Command.Mission.GS2RSGMCommandReq (); ProtoReader.NoteObject(own, source); }
+                int userIdInline;
+                userIdInline = source.ReadInt32();
+                own.userId = userIdInline;
+                break;
+            // Field numbers this type does not know land here.
+            default:
+                if (own == null) { own = new global::Command.Mission.GS2RSGMCommandReq (); ProtoReader.NoteObject(own, source); }
+                // Unknown fields are stored on the object as extension data instead of being
+                // dropped. A later Write can then pass them on unchanged.
+                source.AppendExtensionData(own);
+                break;
+            }
+        }
+        // Reached when the message held no fields at all. The caller still receives a new instance
+        // with default values and never null.
+        if (own == null) { own = new global::Command.Mission.GS2RSGMCommandReq (); ProtoReader.NoteObject(own, source); }
+        return own;
+    }
+
+    /// <summary>
+    /// Writes a GS2RSOpenChallengePanelReq with fields 1 to 4 in ascending order, followed by any
+    /// kept unknown fields. Every field is written even when it holds its default value. An
+    /// all-zero message therefore still costs four headers and four one-byte values.
+    /// </summary>
+    private static void Write(global::Command.Mission.GS2RSOpenChallengePanelReq for_, ProtoWriter dest) {
+        // Only the exact type is accepted. A subclass would carry members this layout does not
+        // know, so it is rejected before anything is written.
+        if (for_.GetType() != typeof(global::Command.Mission.GS2RSOpenChallengePanelReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Mission.GS2RSOpenChallengePanelReq), for_.GetType());
+        global::Command.Mission.MessageCommandCode cmdCode = for_.cmdCode;
+        // The header for field 1 is written before the code is validated. If the code is unknown,
+        // dest already holds this header when the exception is thrown, and the caller should treat
+        // the output as unusable.
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        // Each known member is written as its own int32 value. The switch exists to reject values
+        // outside the enum, which C# lets an enum variable hold.
+        switch (cmdCode) {
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinAdd:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinAdd, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondAdd:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondAdd, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_ExpAdd:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_ExpAdd, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_DevelopCurrencyAdd:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_DevelopCurrencyAdd, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenLevel:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenLevel, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_LeadLevel:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_LeadLevel, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_MatchLevel:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_MatchLevel, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_ExitRestore:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_ExitRestore, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_FinishLine:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_FinishLine, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolMallHaveBuy:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolMallHaveBuy, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolBatchMallHaveBuy:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolBatchMallHaveBuy, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_SetHandbook:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_SetHandbook, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_GoodsAdd:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_GoodsAdd, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickAdd:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickAdd, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickAdd:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickAdd, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickGM:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickGM, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickGM:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickGM, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_RefreshDistribute:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_RefreshDistribute, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_FreeCardPutback:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_FreeCardPutback, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_OrderMission:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_OrderMission, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropAttr:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropAttr, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchAttr:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchAttr, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBait:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBait, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchBait:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchBait, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropDepletion:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropDepletion, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchDepletion:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchDepletion, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenChallengeDice:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenChallengeDice, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropUpdatePoolByPath:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropUpdatePoolByPath, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropRefreshByPath:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropRefreshByPath, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_RouletteDevelopCurrencyAdd:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_RouletteDevelopCurrencyAdd, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_SkillPower:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_SkillPower, dest);
+            break;
+        // An unknown code throws here, so it can never reach the wire. This mirrors the check in
+        // Read, which keeps the round trip consistent.
+        default:
+            ProtoWriter.ThrowEnumException(dest, cmdCode);
+            break;
+        }
+        // missionConfigId and userId use plain int32 varints. A negative value such as -1 takes
+        // ten bytes, while 300 takes two: 300 splits into the 7-bit groups 44 and 2, written as
+        // 0xAC 0x02.
+        int missionConfigId = for_.missionConfigId;
+        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteInt32(missionConfigId, dest);
+        int userId = for_.userId;
+        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteInt32(userId, dest);
+        bool isRefChallengeTarget = for_.isRefChallengeTarget;
+        // The bool is written as a varint holding 0 or 1.
+        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteBoolean(isRefChallengeTarget, dest);
+        // Extension data goes last, after the known fields. Unknown fields kept by Read are
+        // therefore emitted again, and the message keeps what it did not understand.
+        ProtoWriter.AppendExtensionData(for_, dest);
+    }
+    /// <summary>
+    /// Reads a GS2RSOpenChallengePanelReq with the same rules as the other Read methods. It uses
+    /// lazy creation, rejects unknown command codes, lets the last value win for scalars, and keeps
+    /// unknown fields.
+    /// </summary>
+    private static global::Command.Mission.GS2RSOpenChallengePanelReq Read(global::Command.Mission.GS2RSOpenChallengePanelReq own, ProtoReader source) {
+        global::Command.Mission.MessageCommandCode cmdCode = default(global::Command.Mission.MessageCommandCode);
+        int fieldNumber;
+        // The loop ends when ReadFieldHeader returns 0 at the end of the message.
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            int field;
+            switch (fieldNumber) {
+            // Field 1 must match a known MessageCommandCode member, or the read stops with an
+            // exception.
+            case 1:
+                if (own == null) { own = new global::Command.Mission.GS2RSOpenChallengePanelReq (); ProtoReader.NoteObject(own, source); }
+                switch (field = source.ReadInt32()) {
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinAdd:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinAdd;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondAdd:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondAdd;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_ExpAdd:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_ExpAdd;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_DevelopCurrencyAdd:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_DevelopCurrencyAdd;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenLevel:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenLevel;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_LeadLevel:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_LeadLevel;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_MatchLevel:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_MatchLevel;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_ExitRestore:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_ExitRestore;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_FinishLine:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_FinishLine;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolMallHaveBuy:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolMallHaveBuy;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolBatchMallHaveBuy:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolBatchMallHaveBuy;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_SetHandbook:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_SetHandbook;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_GoodsAdd:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_GoodsAdd;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickAdd:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickAdd;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickAdd:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickAdd;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickGM:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickGM;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickGM:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickGM;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_RefreshDistribute:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_RefreshDistribute;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_FreeCardPutback:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_FreeCardPutback;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_OrderMission:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_OrderMission;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropAttr:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropAttr;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchAttr:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchAttr;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBait:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBait;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchBait:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchBait;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropDepletion:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropDepletion;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchDepletion:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchDepletion;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenChallengeDice:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenChallengeDice;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropUpdatePoolByPath:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropUpdatePoolByPath;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropRefreshByPath:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropRefreshByPath;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_RouletteDevelopCurrencyAdd:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_RouletteDevelopCurrencyAdd;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_SkillPower:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_SkillPower;
+                    break;
+                // An unknown code throws, and the remaining fields of this message are not read.
+                default:
+                    source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), field);
+                    break;
+                }
+                // The code is stored only after validation, so the property never holds an
+                // unchecked value from the wire.
+                own.cmdCode = cmdCode;
+                break;
+            case 2:
+                if (own == null) { own = new global::Command.Mission.GS2RSOpenChallengePanelReq (); ProtoReader.NoteObject(own, source); }
+                int missionConfigIdInline;
+                missionConfigIdInline = source.ReadInt32();
+                own.missionConfigId = missionConfigIdInline;
+                break;
+            case 3:
+                if (own == null) { own = new global::Command.Mission.GS2RSOpenChallengePanelReq (); ProtoReader.NoteObject(own, source); }
+                int userIdInline;
+                userIdInline = source.ReadInt32();
+                own.userId = userIdInline;
+                break;
+            // Field 4 exists only for this type. The rank-panel request has no field 4 and keeps
+            // it as extension data instead.
+            case 4:
+                if (own == null) { own = new global::Command.Mission.GS2RSOpenChallengePanelReq (); ProtoReader.NoteObject(own, source); }
+                // ReadBoolean treats any nonzero varint as true. A repeated field 4 leaves the
+                // last value read.
+                own.isRefChallengeTarget = source.ReadBoolean();
+                break;
+            // Unknown field numbers are kept as extension data so that Write can emit them again.
+            default:
+                if (own == null) { own = new global::Command.Mission.GS2RSOpenChallengePanelReq (); ProtoReader.NoteObject(own, source); }
+                source.AppendExtensionData(own);
+                break;
+            }
+        }
+        // A message with no fields still yields a new instance with defaults, never null.
+        if (own == null) { own = new global::Command.Mission.GS2RSOpenChallengePanelReq (); ProtoReader.NoteObject(own, source); }
+        return own;
+    }
+
+    /// <summary>
+    /// Writes a GS2RSOpenRankPanelReq. It has the same layout as the challenge-panel request but
+    /// stops at field 3, followed by any kept unknown fields.
+    /// </summary>
+    private static void Write(global::Command.Mission.GS2RSOpenRankPanelReq for_, ProtoWriter dest) {
+        // The exact type is required. A subclass is rejected before any bytes are written.
+        if (for_.GetType() != typeof(global::Command.Mission.GS2RSOpenRankPanelReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Mission.GS2RSOpenRankPanelReq), for_.GetType());
+        global::Command.Mission.MessageCommandCode cmdCode = for_.cmdCode;
+        // The field 1 header precedes validation, so an invalid code leaves a header in dest
+        // before the exception.
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        // This switch rejects enum values that are not declared members. The members here must
+        // stay in step with the Read switches in this file.
+        switch (cmdCode) {
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinAdd:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinAdd, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondAdd:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondAdd, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_ExpAdd:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_ExpAdd, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_DevelopCurrencyAdd:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_DevelopCurrencyAdd, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenLevel:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenLevel, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_LeadLevel:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_LeadLevel, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_MatchLevel:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_MatchLevel, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_ExitRestore:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_ExitRestore, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_FinishLine:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_FinishLine, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolMallHaveBuy:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolMallHaveBuy, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolBatchMallHaveBuy:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolBatchMallHaveBuy, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_SetHandbook:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_SetHandbook, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_GoodsAdd:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_GoodsAdd, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickAdd:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickAdd, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickAdd:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickAdd, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickGM:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickGM, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickGM:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickGM, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_RefreshDistribute:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_RefreshDistribute, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_FreeCardPutback:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_FreeCardPutback, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_OrderMission:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_OrderMission, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropAttr:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropAttr, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchAttr:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchAttr, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBait:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBait, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchBait:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchBait, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropDepletion:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropDepletion, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchDepletion:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchDepletion, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenChallengeDice:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenChallengeDice, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropUpdatePoolByPath:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropUpdatePoolByPath, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropRefreshByPath:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropRefreshByPath, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_RouletteDevelopCurrencyAdd:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_RouletteDevelopCurrencyAdd, dest);
+            break;
+        case global::Command.Mission.MessageCommandCode.MsgCodeGm_SkillPower:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_SkillPower, dest);
+            break;
+        // An undeclared code throws here and never reaches the wire.
+        default:
+            ProtoWriter.ThrowEnumException(dest, cmdCode);
+            break;
+        }
+        int missionConfigId = for_.missionConfigId;
+        // Field 2 is always written, even when missionConfigId is 0.
+        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteInt32(missionConfigId, dest);
+        int userId = for_.userId;
+        // Field 3 is always written, even when userId is 0. A negative userId costs ten bytes on
+        // the wire.
+        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteInt32(userId, dest);
+        // Kept unknown fields follow the known ones. This includes a field 4 received from a
+        // challenge-panel sender, which is passed on unchanged.
+        ProtoWriter.AppendExtensionData(for_, dest);
+    }
+    /// <summary>
+    /// Reads a GS2RSOpenRankPanelReq under the same rules as the other Read methods in this file.
+    /// Only fields 1 to 3 are known here.
+    /// </summary>
+    private static global::Command.Mission.GS2RSOpenRankPanelReq Read(global::Command.Mission.GS2RSOpenRankPanelReq own, ProtoReader source) {
+        global::Command.Mission.MessageCommandCode cmdCode = default(global::Command.Mission.MessageCommandCode);
+        int fieldNumber;
+        // The loop reads headers until the end of the message, signalled by 0.
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            int field;
+            switch (fieldNumber) {
+            case 1:
+                // The instance is registered with NoteObject before any value is stored, so
+                // reference tracking sees the object being filled.
+                if (own == null) { own = new global::Command.Mission.GS2RSOpenRankPanelReq (); ProtoReader.NoteObject(own, source); }
+                switch (field = source.ReadInt32()) {
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinAdd:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinAdd;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondAdd:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondAdd;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_ExpAdd:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_ExpAdd;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_DevelopCurrencyAdd:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_DevelopCurrencyAdd;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenLevel:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenLevel;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_LeadLevel:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_LeadLevel;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_MatchLevel:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_MatchLevel;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_ExitRestore:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_ExitRestore;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_FinishLine:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_FinishLine;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolMallHaveBuy:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolMallHaveBuy;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolBatchMallHaveBuy:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolBatchMallHaveBuy;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_SetHandbook:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_SetHandbook;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_GoodsAdd:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_GoodsAdd;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickAdd:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickAdd;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickAdd:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickAdd;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickGM:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickGM;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickGM:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickGM;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_RefreshDistribute:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_RefreshDistribute;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_FreeCardPutback:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_FreeCardPutback;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_OrderMission:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_OrderMission;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropAttr:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropAttr;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchAttr:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchAttr;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBait:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBait;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchBait:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchBait;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropDepletion:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropDepletion;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchDepletion:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchDepletion;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenChallengeDice:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenChallengeDice;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropUpdatePoolByPath:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropUpdatePoolByPath;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropRefreshByPath:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropRefreshByPath;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_RouletteDevelopCurrencyAdd:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_RouletteDevelopCurrencyAdd;
+                    break;
+                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_SkillPower:
+                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_SkillPower;
+                    break;
+                // A command code that matches no member throws, and the rest of the message is not
+                // read.
+                default:
+                    source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), field);
+                    break;
+                }
+                // This assignment runs only after a matching case, so own.cmdCode never holds an
+                // undeclared value.
+                own.cmdCode = cmdCode;
+                break;
+            // If field 2 appears more than once, the last value read wins.
+            case 2:
+                if (own == null) { own = new global::Command.Mission.GS2RSOpenRankPanelReq (); ProtoReader.NoteObject(own, source); }
+                int missionConfigIdInline;
+                missionConfigIdInline = source.ReadInt32();
+                own.missionConfigId = missionConfigIdInline;
+                break;
+            // If field 3 appears more than once, the last value read wins.
+            case 3:
+                if (own == null) { own = new global::Command.Mission.GS2RSOpenRankPanelReq (); ProtoReader.NoteObject(own, source); }
+                int userIdInline;
+                userIdInline = source.ReadInt32();
+                own.userId = userIdInline;
+                break;
+            // Any other field number, including 4, is stored as extension data rather than
+            // dropped.
+            default:
+                if (own == null) { own = new global::Command.Mission.GS2RSOpenRankPanelReq (); ProtoReader.NoteObject(own, source); }
+                source.AppendExtensionData(own);
+                break;
+            }
+        }
+        // An empty message still returns a new instance with default values, never null.
+        if (own == null) { own = new global::Command.Mission.GS2RSOpenRankPanelReq (); ProtoReader.NoteObject(own, source); }
+        return own;
+    }
+
+}

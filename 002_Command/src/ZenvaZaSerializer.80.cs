@@ -1,0 +1,413 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class ZenvaZaSerializer : TypeModel
+{
+    private static void Write(Command.Mission.GS2RSQueryRewardReq obj, ProtoWriter writer)
+    {
+        // Only the exact type is accepted. A derived instance would lose any fields it adds,
+        // because this method writes only the fields declared here, so it throws instead.
+        if (obj.GetType() != typeof(Command.Mission.GS2RSQueryRewardReq))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(Command.Mission.GS2RSQueryRewardReq), obj.GetType());
+        }
+        Command.Mission.MessageCommandCode type = obj.cmdCode;
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        // The wire carries explicit command numbers, not the enum's ordinal values. For example,
+        // RoleInfoReq is sent as 4441, which is a two-byte varint. This table must stay identical
+        // to the one in every Read method, or a value that writes cleanly will fail to read back.
+        switch (type)
+        {
+            case Command.Mission.MessageCommandCode.MissionS2R: ProtoWriter.WriteInt32((int)4401, writer); break;
+            case Command.Mission.MessageCommandCode.MissionR2S: ProtoWriter.WriteInt32((int)4402, writer); break;
+            case Command.Mission.MessageCommandCode.QueryMissionReq: ProtoWriter.WriteInt32((int)4403, writer); break;
+            case Command.Mission.MessageCommandCode.QueryMissionRsp: ProtoWriter.WriteInt32((int)4404, writer); break;
+            case Command.Mission.MessageCommandCode.RefreshTargetReq: ProtoWriter.WriteInt32((int)4411, writer); break;
+            case Command.Mission.MessageCommandCode.RefreshTargetRsp: ProtoWriter.WriteInt32((int)4412, writer); break;
+            case Command.Mission.MessageCommandCode.InternalMissionRefresh: ProtoWriter.WriteInt32((int)4413, writer); break;
+            case Command.Mission.MessageCommandCode.InternalMissionRefreshCompleted: ProtoWriter.WriteInt32((int)4414, writer); break;
+            case Command.Mission.MessageCommandCode.RankRefreshReq: ProtoWriter.WriteInt32((int)4421, writer); break;
+            case Command.Mission.MessageCommandCode.RankRefreshRsp: ProtoWriter.WriteInt32((int)4422, writer); break;
+            case Command.Mission.MessageCommandCode.RankRefreshInner: ProtoWriter.WriteInt32((int)4423, writer); break;
+            case Command.Mission.MessageCommandCode.RankRefreshCompleted: ProtoWriter.WriteInt32((int)4424, writer); break;
+            case Command.Mission.MessageCommandCode.QueryRankRewardReq: ProtoWriter.WriteInt32((int)4431, writer); break;
+            case Command.Mission.MessageCommandCode.QueryRankRewardRsp: ProtoWriter.WriteInt32((int)4432, writer); break;
+            case Command.Mission.MessageCommandCode.QueryRankRewardS2R: ProtoWriter.WriteInt32((int)4433, writer); break;
+            case Command.Mission.MessageCommandCode.QueryRankRewardR2S: ProtoWriter.WriteInt32((int)4434, writer); break;
+            case Command.Mission.MessageCommandCode.RoleInfoReq: ProtoWriter.WriteInt32((int)4441, writer); break;
+            case Command.Mission.MessageCommandCode.RoleInfoRsp: ProtoWriter.WriteInt32((int)4442, writer); break;
+            case Command.Mission.MessageCommandCode.RoleInfoS2R: ProtoWriter.WriteInt32((int)4443, writer); break;
+            case Command.Mission.MessageCommandCode.RoleInfoR2S: ProtoWriter.WriteInt32((int)4444, writer); break;
+            case Command.Mission.MessageCommandCode.TargetInfoReq: ProtoWriter.WriteInt32((int)4451, writer); break;
+            case Command.Mission.MessageCommandCode.TargetInfoRsp: ProtoWriter.WriteInt32((int)4452, writer); break;
+            case Command.Mission.MessageCommandCode.TargetInfoS2R: ProtoWriter.WriteInt32((int)4453, writer); break;
+            case Command.Mission.MessageCommandCode.TargetInfoR2S: ProtoWriter.WriteInt32((int)4454, writer); break;
+            case Command.Mission.MessageCommandCode.FinishMissionReq: ProtoWriter.WriteInt32((int)4455, writer); break;
+            case Command.Mission.MessageCommandCode.FinishMissionRsp: ProtoWriter.WriteInt32((int)4456, writer); break;
+            case Command.Mission.MessageCommandCode.FinishMissionS2R: ProtoWriter.WriteInt32((int)4457, writer); break;
+            case Command.Mission.MessageCommandCode.FinishMissionR2S: ProtoWriter.WriteInt32((int)4458, writer); break;
+            case Command.Mission.MessageCommandCode.NoticeMissionReward: ProtoWriter.WriteInt32((int)4459, writer); break;
+            case Command.Mission.MessageCommandCode.InternalAchievementRollRewardS2R: ProtoWriter.WriteInt32((int)4531, writer); break;
+            case Command.Mission.MessageCommandCode.InternalAchievementRollRewardR2S: ProtoWriter.WriteInt32((int)4532, writer); break;
+            // Any enum value without an entry here throws, so a command added to the enum cannot
+            // be sent until it is mapped in every Write and Read.
+            default: ProtoWriter.ThrowEnumException(writer, type); break;    
+        }
+        // A null list and an empty list both write nothing, so a reader cannot tell them apart.
+        if(obj.rankRewardPbs != null) {
+           List<Command.Mission.RankRewardPb> exts2 = obj.rankRewardPbs;
+           // Each reward is written as its own field-2 entry, length-delimited, rather than as one
+           // packed block. An empty message still writes a header and a zero length.
+           foreach (var item1 in exts2) {
+               ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+               // StartSubItem and EndSubItem must wrap exactly one nested Write. The end call
+               // fills in the length prefix, so an exception between them leaves the writer
+               // unusable.
+               SubItemToken token1 = ProtoWriter.StartSubItem(item1, writer);
+               Write(item1, writer);
+               ProtoWriter.EndSubItem(token1, writer);
+           }
+        }
+        // userId is written even when it is zero. No field is skipped for a default value, so the
+        // output length depends only on the list contents and the size of each varint.
+        int val2 = obj.userId;
+        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteInt32(val2, writer);
+        // Unknown fields captured on read are appended after the known ones. This lets a message
+        // pass through unchanged even when it carries fields this build does not define.
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static Command.Mission.GS2RSQueryRewardReq Read(Command.Mission.GS2RSQueryRewardReq obj, ProtoReader reader)
+    {
+        // cmdCode is assigned only when field 1 arrives. If the field is absent, the object keeps
+        // whatever cmdCode its constructor left, and this default is never written to it.
+        Command.Mission.MessageCommandCode type = default(Command.Mission.MessageCommandCode);
+        int fieldNumber;
+        // A header value of zero or less ends the message. Fields can arrive in any order, and a
+        // repeated scalar field overwrites the earlier value.
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+
+                    // The object is created lazily, on the first field, and registered with
+                    // NoteObject straight away. This lets the reader resolve references to it
+                    // while its fields are still being read. A caller-supplied instance is filled
+                    // in place instead.
+                    if(obj == null) {
+                       obj = new Command.Mission.GS2RSQueryRewardReq();
+                       ProtoReader.NoteObject(obj, reader);
+                    }
+
+                    // fieldNumber is reused to hold the decoded value. The outer loop reads it
+                    // again from the next header, so this overwrite is harmless.
+                    fieldNumber = reader.ReadInt32();
+                    // The numbers have gaps. For example, 4405 to 4410 and 4460 to 4530 have no
+                    // command. Any unlisted number throws rather than storing a raw value in
+                    // cmdCode.
+                    switch (fieldNumber)
+                    {
+                        case (int)4401: type = Command.Mission.MessageCommandCode.MissionS2R; break;
+                       case (int)4402: type = Command.Mission.MessageCommandCode.MissionR2S; break;
+                       case (int)4403: type = Command.Mission.MessageCommandCode.QueryMissionReq; break;
+                       case (int)4404: type = Command.Mission.MessageCommandCode.QueryMissionRsp; break;
+                       case (int)4411: type = Command.Mission.MessageCommandCode.RefreshTargetReq; break;
+                       case (int)4412: type = Command.Mission.MessageCommandCode.RefreshTargetRsp; break;
+                       case (int)4413: type = Command.Mission.MessageCommandCode.InternalMissionRefresh; break;
+                       case (int)4414: type = Command.Mission.MessageCommandCode.InternalMissionRefreshCompleted; break;
+                       case (int)4421: type = Command.Mission.MessageCommandCode.RankRefreshReq; break;
+                       case (int)4422: type = Command.Mission.MessageCommandCode.RankRefreshRsp; break;
+                       case (int)4423: type = Command.Mission.MessageCommandCode.RankRefreshInner; break;
+                       case (int)4424: type = Command.Mission.MessageCommandCode.RankRefreshCompleted; break;
+                       case (int)4431: type = Command.Mission.MessageCommandCode.QueryRankRewardReq; break;
+                       case (int)4432: type = Command.Mission.MessageCommandCode.QueryRankRewardRsp; break;
+                       case (int)4433: type = Command.Mission.MessageCommandCode.QueryRankRewardS2R; break;
+                       case (int)4434: type = Command.Mission.MessageCommandCode.QueryRankRewardR2S; break;
+                       case (int)4441: type = Command.Mission.MessageCommandCode.RoleInfoReq; break;
+                       case (int)4442: type = Command.Mission.MessageCommandCode.RoleInfoRsp; break;
+                       case (int)4443: type = Command.Mission.MessageCommandCode.RoleInfoS2R; break;
+                       case (int)4444: type = Command.Mission.MessageCommandCode.RoleInfoR2S; break;
+                       case (int)4451: type = Command.Mission.MessageCommandCode.TargetInfoReq; break;
+                       case (int)4452: type = Command.Mission.MessageCommandCode.TargetInfoRsp; break;
+                       case (int)4453: type = Command.Mission.MessageCommandCode.TargetInfoS2R; break;
+                       case (int)4454: type = Command.Mission.MessageCommandCode.TargetInfoR2S; break;
+                       case (int)4455: type = Command.Mission.MessageCommandCode.FinishMissionReq; break;
+                       case (int)4456: type = Command.Mission.MessageCommandCode.FinishMissionRsp; break;
+                       case (int)4457: type = Command.Mission.MessageCommandCode.FinishMissionS2R; break;
+                       case (int)4458: type = Command.Mission.MessageCommandCode.FinishMissionR2S; break;
+                       case (int)4459: type = Command.Mission.MessageCommandCode.NoticeMissionReward; break;
+                       case (int)4531: type = Command.Mission.MessageCommandCode.InternalAchievementRollRewardS2R; break;
+                       case (int)4532: type = Command.Mission.MessageCommandCode.InternalAchievementRollRewardR2S; break;
+                        default:
+                            reader.ThrowEnumException(typeof(Command.Mission.MessageCommandCode), fieldNumber); break;
+                    }
+                   obj.cmdCode = type;
+                    continue;
+                case 2:
+
+                    if(obj == null) {
+                       obj = new Command.Mission.GS2RSQueryRewardReq();
+                       ProtoReader.NoteObject(obj, reader);
+                    }
+
+                    var tmp2 = obj.rankRewardPbs;
+                    if(tmp2 == null) {
+                       tmp2 = new List<Command.Mission.RankRewardPb>();
+                    }
+                    // The current field number is captured so that the loop consumes a run of
+                    // consecutive field-2 entries in one pass. Entries separated by other fields
+                    // come back through this case.
+                    fieldNumber = reader.FieldNumber;
+                    do {
+                       List<Command.Mission.RankRewardPb> lst2 = tmp2;
+                         // Each entry is bounded by its length prefix. EndSubItem checks that the
+                         // nested Read consumed exactly that many bytes.
+                         SubItemToken item2 = ProtoReader.StartSubItem(reader);
+                         // Passing null makes the nested Read create a fresh RankRewardPb for each
+                         // entry.
+                         lst2.Add(Read((Command.Mission.RankRewardPb)null, reader));
+                         ProtoReader.EndSubItem(item2, reader);
+                    } while(reader.TryReadFieldHeader(fieldNumber));
+                    continue;
+                case 3:
+
+                    if(obj == null) {
+                       obj = new Command.Mission.GS2RSQueryRewardReq();
+                       ProtoReader.NoteObject(obj, reader);
+                    }
+
+                    fieldNumber = reader.ReadInt32();
+                   obj.userId = fieldNumber;
+                    continue;
+                default:
+
+                    if(obj == null) {
+                       obj = new Command.Mission.GS2RSQueryRewardReq();
+                       ProtoReader.NoteObject(obj, reader);
+                    }
+
+                    // Field numbers this type does not define are kept as raw extension data
+                    // rather than dropped. Write emits them again, so they survive a round trip.
+                    reader.AppendExtensionData(obj);
+                    continue;
+            }
+        }
+        // Input with no fields at all still yields a new, registered object, so Read never returns
+        // null.
+        if(obj == null) {
+           obj = new Command.Mission.GS2RSQueryRewardReq();
+           ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Command.Mission.GS2RSRefreshTargetReq obj, ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(Command.Mission.GS2RSRefreshTargetReq))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(Command.Mission.GS2RSRefreshTargetReq), obj.GetType());
+        }
+        Command.Mission.MessageCommandCode type = obj.cmdCode;
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        switch (type)
+        {
+            case Command.Mission.MessageCommandCode.MissionS2R: ProtoWriter.WriteInt32((int)4401, writer); break;
+            case Command.Mission.MessageCommandCode.MissionR2S: ProtoWriter.WriteInt32((int)4402, writer); break;
+            case Command.Mission.MessageCommandCode.QueryMissionReq: ProtoWriter.WriteInt32((int)4403, writer); break;
+            case Command.Mission.MessageCommandCode.QueryMissionRsp: ProtoWriter.WriteInt32((int)4404, writer); break;
+            case Command.Mission.MessageCommandCode.RefreshTargetReq: ProtoWriter.WriteInt32((int)4411, writer); break;
+            case Command.Mission.MessageCommandCode.RefreshTargetRsp: ProtoWriter.WriteInt32((int)4412, writer); break;
+            case Command.Mission.MessageCommandCode.InternalMissionRefresh: ProtoWriter.WriteInt32((int)4413, writer); break;
+            case Command.Mission.MessageCommandCode.InternalMissionRefreshCompleted: ProtoWriter.WriteInt32((int)4414, writer); break;
+            case Command.Mission.MessageCommandCode.RankRefreshReq: ProtoWriter.WriteInt32((int)4421, writer); break;
+            case Command.Mission.MessageCommandCode.RankRefreshRsp: ProtoWriter.WriteInt32((int)4422, writer); break;
+            case Command.Mission.MessageCommandCode.RankRefreshInner: ProtoWriter.WriteInt32((int)4423, writer); break;
+            case Command.Mission.MessageCommandCode.RankRefreshCompleted: ProtoWriter.WriteInt32((int)4424, writer); break;
+            case Command.Mission.MessageCommandCode.QueryRankRewardReq: ProtoWriter.WriteInt32((int)4431, writer); break;
+            case Command.Mission.MessageCommandCode.QueryRankRewardRsp: ProtoWriter.WriteInt32((int)4432, writer); break;
+            case Command.Mission.MessageCommandCode.QueryRankRewardS2R: ProtoWriter.WriteInt32((int)4433, writer); break;
+            case Command.Mission.MessageCommandCode.QueryRankRewardR2S: ProtoWriter.WriteInt32((int)4434, writer); break;
+            case Command.Mission.MessageCommandCode.RoleInfoReq: ProtoWriter.WriteInt32((int)4441, writer); break;
+            case Command.Mission.MessageCommandCode.RoleInfoRsp: ProtoWriter.WriteInt32((int)4442, writer); break;
+            case Command.Mission.MessageCommandCode.RoleInfoS2R: ProtoWriter.WriteInt32((int)4443, writer); break;
+            case Command.Mission.MessageCommandCode.RoleInfoR2S: ProtoWriter.WriteInt32((int)4444, writer); break;
+            case Command.Mission.MessageCommandCode.TargetInfoReq: ProtoWriter.WriteInt32((int)4451, writer); break;
+            case Command.Mission.MessageCommandCode.TargetInfoRsp: ProtoWriter.WriteInt32((int)4452, writer); break;
+            case Command.Mission.MessageCommandCode.TargetInfoS2R: ProtoWriter.WriteInt32((int)4453, writer); break;
+            case Command.Mission.MessageCommandCode.TargetInfoR2S: ProtoWriter.WriteInt32((int)4454, writer); break;
+            case Command.Mission.MessageCommandCode.FinishMissionReq: ProtoWriter.WriteInt32((int)4455, writer); break;
+            case Command.Mission.MessageCommandCode.FinishMissionRsp: ProtoWriter.WriteInt32((int)4456, writer); break;
+            case Command.Mission.MessageCommandCode.FinishMissionS2R: ProtoWriter.WriteInt32((int)4457, writer); break;
+            case Command.Mission.MessageCommandCode.FinishMissionR2S: ProtoWriter.WriteInt32((int)4458, writer); break;
+            case Command.Mission.MessageCommandCode.NoticeMissionReward: ProtoWriter.WriteInt32((int)4459, writer); break;
+            case Command.Mission.MessageCommandCode.InternalAchievementRollRewardS2R: ProtoWriter.WriteInt32((int)4531, writer); break;
+            case Command.Mission.MessageCommandCode.InternalAchievementRollRewardR2S: ProtoWriter.WriteInt32((int)4532, writer); break;
+            default: ProtoWriter.ThrowEnumException(writer, type); break;    
+        }
+        // missionConfigId is field 2 and userId is field 3 here, the reverse of GS2RSRoleInfoReq.
+        // Renumbering either one breaks decoding of messages already in flight or stored.
+        int val2 = obj.missionConfigId;
+        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteInt32(val2, writer);
+        int val3 = obj.userId;
+        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteInt32(val3, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static Command.Mission.GS2RSRefreshTargetReq Read(Command.Mission.GS2RSRefreshTargetReq obj, ProtoReader reader)
+    {
+        Command.Mission.MessageCommandCode type = default(Command.Mission.MessageCommandCode);
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+
+                    if(obj == null) {
+                       obj = new Command.Mission.GS2RSRefreshTargetReq();
+                       ProtoReader.NoteObject(obj, reader);
+                    }
+
+                    fieldNumber = reader.ReadInt32();
+                    // Same command table as the other Read methods. Unlisted numbers throw.
+                    switch (fieldNumber)
+                    {
+                        case (int)4401: type = Command.Mission.MessageCommandCode.MissionS2R; break;
+                       case (int)4402: type = Command.Mission.MessageCommandCode.MissionR2S; break;
+                       case (int)4403: type = Command.Mission.MessageCommandCode.QueryMissionReq; break;
+                       case (int)4404: type = Command.Mission.MessageCommandCode.QueryMissionRsp; break;
+                       case (int)4411: type = Command.Mission.MessageCommandCode.RefreshTargetReq; break;
+                       case (int)4412: type = Command.Mission.MessageCommandCode.RefreshTargetRsp; break;
+                       case (int)4413: type = Command.Mission.MessageCommandCode.InternalMissionRefresh; break;
+                       case (int)4414: type = Command.Mission.MessageCommandCode.InternalMissionRefreshCompleted; break;
+                       case (int)4421: type = Command.Mission.MessageCommandCode.RankRefreshReq; break;
+                       case (int)4422: type = Command.Mission.MessageCommandCode.RankRefreshRsp; break;
+                       case (int)4423: type = Command.Mission.MessageCommandCode.RankRefreshInner; break;
+                       case (int)4424: type = Command.Mission.MessageCommandCode.RankRefreshCompleted; break;
+                       case (int)4431: type = Command.Mission.MessageCommandCode.QueryRankRewardReq; break;
+                       case (int)4432: type = Command.Mission.MessageCommandCode.QueryRankRewardRsp; break;
+                       case (int)4433: type = Command.Mission.MessageCommandCode.QueryRankRewardS2R; break;
+                       case (int)4434: type = Command.Mission.MessageCommandCode.QueryRankRewardR2S; break;
+                       case (int)4441: type = Command.Mission.MessageCommandCode.RoleInfoReq; break;
+                       case (int)4442: type = Command.Mission.MessageCommandCode.RoleInfoRsp; break;
+                       case (int)4443: type = Command.Mission.MessageCommandCode.RoleInfoS2R; break;
+                       case (int)4444: type = Command.Mission.MessageCommandCode.RoleInfoR2S; break;
+                       case (int)4451: type = Command.Mission.MessageCommandCode.TargetInfoReq; break;
+                       case (int)4452: type = Command.Mission.MessageCommandCode.TargetInfoRsp; break;
+                       case (int)4453: type = Command.Mission.MessageCommandCode.TargetInfoS2R; break;
+                       case (int)4454: type = Command.Mission.MessageCommandCode.TargetInfoR2S; break;
+                       case (int)4455: type = Command.Mission.MessageCommandCode.FinishMissionReq; break;
+                       case (int)4456: type = Command.Mission.MessageCommandCode.FinishMissionRsp; break;
+                       case (int)4457: type = Command.Mission.MessageCommandCode.FinishMissionS2R; break;
+                       case (int)4458: type = Command.Mission.MessageCommandCode.FinishMissionR2S; break;
+                       case (int)4459: type = Command.Mission.MessageCommandCode.NoticeMissionReward; break;
+                       case (int)4531: type = Command.Mission.MessageCommandCode.InternalAchievementRollRewardS2R; break;
+                       case (int)4532: type = Command.Mission.MessageCommandCode.InternalAchievementRollRewardR2S; break;
+                        default:
+                            reader.ThrowEnumException(typeof(Command.Mission.MessageCommandCode), fieldNumber); break;
+                    }
+                   obj.cmdCode = type;
+                    continue;
+                case 2:
+
+                    if(obj == null) {
+                       obj = new Command.Mission.GS2RSRefreshTargetReq();
+                       ProtoReader.NoteObject(obj, reader);
+                    }
+
+                    fieldNumber = reader.ReadInt32();
+                   obj.missionConfigId = fieldNumber;
+                    continue;
+                case 3:
+
+                    if(obj == null) {
+                       obj = new Command.Mission.GS2RSRefreshTargetReq();
+                       ProtoReader.NoteObject(obj, reader);
+                    }
+
+                    fieldNumber = reader.ReadInt32();
+                   obj.userId = fieldNumber;
+                    continue;
+                default:
+
+                    if(obj == null) {
+                       obj = new Command.Mission.GS2RSRefreshTargetReq();
+                       ProtoReader.NoteObject(obj, reader);
+                    }
+
+                    reader.AppendExtensionData(obj);
+                    continue;
+            }
+        }
+        // An empty body still produces a registered instance rather than null.
+        if(obj == null) {
+           obj = new Command.Mission.GS2RSRefreshTargetReq();
+           ProtoReader.NoteObject(obj, reader);
+        }
+        return obj;
+    }
+    private static void Write(Command.Mission.GS2RSRoleInfoReq obj, ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(Command.Mission.GS2RSRoleInfoReq))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(Command.Mission.GS2RSRoleInfoReq), obj.GetType());
+        }
+        Command.Mission.MessageCommandCode type = obj.cmdCode;
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        switch (type)
+        {
+            case Command.Mission.MessageCommandCode.MissionS2R: ProtoWriter.WriteInt32((int)4401, writer); break;
+            case Command.Mission.MessageCommandCode.MissionR2S: ProtoWriter.WriteInt32((int)4402, writer); break;
+            case Command.Mission.MessageCommandCode.QueryMissionReq: ProtoWriter.WriteInt32((int)4403, writer); break;
+            case Command.Mission.MessageCommandCode.QueryMissionRsp: ProtoWriter.WriteInt32((int)4404, writer); break;
+            case Command.Mission.MessageCommandCode.RefreshTargetReq: ProtoWriter.WriteInt32((int)4411, writer); break;
+            case Command.Mission.MessageCommandCode.RefreshTargetRsp: ProtoWriter.WriteInt32((int)4412, writer); break;
+            case Command.Mission.MessageCommandCode.InternalMissionRefresh: ProtoWriter.WriteInt32((int)4413, writer); break;
+            case Command.Mission.MessageCommandCode.InternalMissionRefreshCompleted: ProtoWriter.WriteInt32((int)4414, writer); break;
+            case Command.Mission.MessageCommandCode.RankRefreshReq: ProtoWriter.WriteInt32((int)4421, writer); break;
+            case Command.Mission.MessageCommandCode.RankRefreshRsp: ProtoWriter.WriteInt32((int)4422, writer); break;
+            case Command.Mission.MessageCommandCode.RankRefreshInner: ProtoWriter.WriteInt32((int)4423, writer); break;
+            case Command.Mission.MessageCommandCode.RankRefreshCompleted: ProtoWriter.WriteInt32((int)4424, writer); break;
+            case Command.Mission.MessageCommandCode.QueryRankRewardReq: ProtoWriter.WriteInt32((int)4431, writer); break;
+            case Command.Mission.MessageCommandCode.QueryRankRewardRsp: ProtoWriter.WriteInt32((int)4432, writer); break;
+            case Command.Mission.MessageCommandCode.QueryRankRewardS2R: ProtoWriter.WriteInt32((int)4433, writer); break;
+            case Command.Mission.MessageCommandCode.QueryRankRewardR2S: ProtoWriter.WriteInt32((int)4434, writer); break;
+            case Command.Mission.MessageCommandCode.RoleInfoReq: ProtoWriter.WriteInt32((int)4441, writer); break;
+            case Command.Mission.MessageCommandCode.RoleInfoRsp: ProtoWriter.WriteInt32((int)4442, writer); break;
+            case Command.Mission.MessageCommandCode.RoleInfoS2R: ProtoWriter.WriteInt32((int)4443, writer); break;
+            case Command.Mission.MessageCommandCode.RoleInfoR2S: ProtoWriter.WriteInt32((int)4444, writer); break;
+            case Command.Mission.MessageCommandCode.TargetInfoReq: ProtoWriter.WriteInt32((int)4451, writer); break;
+            case Command.Mission.MessageCommandCode.TargetInfoRsp: ProtoWriter.WriteInt32((int)4452, writer); break;
+            case Command.Mission.MessageCommandCode.TargetInfoS2R: ProtoWriter.WriteInt32((int)4453, writer); break;
+            case Command.Mission.MessageCommandCode.TargetInfoR2S: ProtoWriter.WriteInt32((int)4454, writer); break;
+            case Command.Mission.MessageCommandCode.FinishMissionReq: ProtoWriter.WriteInt32((int)4455, writer); break;
+            case Command.Mission.MessageCommandCode.FinishMissionRsp: ProtoWriter.WriteInt32((int)4456, writer); break;
+            case Command.Mission.MessageCommandCode.FinishMissionS2R: ProtoWriter.WriteInt32((int)4457, writer); break;
+            case Command.Mission.MessageCommandCode.FinishMissionR2S: ProtoWriter.WriteInt32((int)4458, writer); break;
+            case Command.Mission.MessageCommandCode.NoticeMissionReward: ProtoWriter.WriteInt32((int)4459, writer); break;
+            case Command.Mission.MessageCommandCode.InternalAchievementRollRewardS2R: ProtoWriter.WriteInt32((int)4531, writer); break;
+            case Command.Mission.MessageCommandCode.InternalAchievementRollRewardR2S: ProtoWriter.WriteInt32((int)4532, writer); break;
+            default: ProtoWriter.ThrowEnumException(writer, type); break;    
+        }
+        // In this message userId is field 2 and missionConfigId is field 3. GS2RSRefreshTargetReq
+        // uses the opposite numbers. The numbers are set per message and must match the peer's
+        // definition, so do not align them across types.
+        int val2 = obj.userId;
+        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteInt32(val2, writer);
+        int val3 = obj.missionConfigId;
+        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteInt32(val3, writer);
+        // sendUserId is field 4 and is always written, even when zero.
+        int val4 = obj.sendUserId;
+        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteInt32(val4, writer);
+        // Extension data goes last, after the three known fields, as in the other Write methods.
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+}

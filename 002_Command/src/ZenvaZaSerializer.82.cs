@@ -1,0 +1,755 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using Command;
+using Command.Mission;
+
+public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Reads one MCRoleInfoPb, merging into the given instance when it is not null. Fields may
+    /// arrive in any order, and a repeated scalar tag overwrites the earlier value, so the last one
+    /// wins. It never returns null: an empty message still yields a fresh object.
+    /// </summary>
+    private static global::Command.Mission.MCRoleInfoPb Read(global::Command.Mission.MCRoleInfoPb instance, global::ProtoBuf.ProtoReader source)
+    {
+        int tag;
+        // ReadFieldHeader returns 0 at the end of the current message or sub-item, which is what
+        // ends the loop.
+        while((tag = source.ReadFieldHeader()) > 0)
+        {
+            global::ProtoBuf.SubItemToken token;
+            switch(tag)
+            {
+                // Tag 2 and any unknown tag land here. They are kept as extension data so that a
+                // later Write can emit them again instead of dropping them.
+                default:
+                    // Every branch creates the instance lazily. NoteObject must run right after
+                    // construction, before any member is read, so protobuf-net reference tracking
+                    // can resolve objects that point back to this one.
+                    if(instance == null)
+                    {
+                        instance = new global::Command.Mission.MCRoleInfoPb();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    source.AppendExtensionData(instance);                    
+                    break;
+                case 1:
+                    if(instance == null)
+                    {
+                        instance = new global::Command.Mission.MCRoleInfoPb();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    // Passes the existing baseInfo in so that a second tag-1 field merges into it
+                    // rather than replacing it.
+                    global::Command.Mission.MCRoleBaseInfoPb baseInfoValue99 = instance.baseInfo;
+                    // StartSubItem limits the nested reader to the length prefix of this field.
+                    // EndSubItem must follow even when the nested Read stops early, or the outer
+                    // reader's position goes out of step.
+                    token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::Command.Mission.MCRoleBaseInfoPb baseInfoValue100 = Read(baseInfoValue99, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    // The nested Read never returns null, so this only guards against a future
+                    // change to it. An existing baseInfo is kept unless a new one is produced.
+                    if(baseInfoValue100 != null)
+                        instance.baseInfo = baseInfoValue100;
+                    break;
+                case 3:
+                    if(instance == null)
+                    {
+                        instance = new global::Command.Mission.MCRoleInfoPb();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    List<global::Command.MapAttr> attrs = instance.nature;
+                    if(attrs == null)
+                        attrs = new List<global::Command.MapAttr>();
+                    // A repeated field is sent as one header per element, all with the same field
+                    // number. TryReadFieldHeader consumes the next header only if it carries this
+                    // number; otherwise it leaves the header for the outer loop. The do/while
+                    // therefore reads every adjacent element, and the first header has already
+                    // been consumed.
+                    int directionValue = source.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken directionToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        // Each element is read into a new object and never merged into an existing
+                        // list entry.
+                        global::Command.MapAttr attrs_item = Read((global::Command.MapAttr)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(directionToken, source);
+                        ((global::System.Collections.Generic.List<global::Command.MapAttr>)attrs).Add(attrs_item);
+                    }while(source.TryReadFieldHeader(directionValue));
+                    break;
+                case 4:
+                    if(instance == null)
+                    {
+                        instance = new global::Command.Mission.MCRoleInfoPb();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    // Read as a plain int32 varint. Negative values are accepted as they come.
+                    instance.winCount = source.ReadInt32();
+                    break;
+                case 5:
+                    if(instance == null)
+                    {
+                        instance = new global::Command.Mission.MCRoleInfoPb();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    instance.loseCount = source.ReadInt32();
+                    break;
+                case 6:
+                    if(instance == null)
+                    {
+                        instance = new global::Command.Mission.MCRoleInfoPb();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    // maxRank is taken as sent, with no range check against winCount or loseCount.
+                    instance.maxRank = source.ReadInt32();
+                    break;
+                case 7:
+                    if(instance == null)
+                    {
+                        instance = new global::Command.Mission.MCRoleInfoPb();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    List<global::Command.SkillCardPb> skills = instance.skills;
+                    if(skills == null)
+                        skills = new List<global::Command.SkillCardPb>();
+                    // Same adjacent-header loop as field 3, applied to the skill cards in field 7.
+                    int directionValue2 = source.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken directionToken2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::Command.SkillCardPb skills_item2 = Read((global::Command.SkillCardPb)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(directionToken2, source);
+                        ((global::System.Collections.Generic.List<global::Command.SkillCardPb>)skills).Add(skills_item2);
+                    }while(source.TryReadFieldHeader(directionValue2));
+                    break;
+            }
+        }
+        // Reached when the message body had no fields at all. The caller still gets a registered,
+        // default-valued object.
+        if(instance == null)
+        {
+            instance = new global::Command.Mission.MCRoleInfoPb();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+    
+    /// <summary>
+    /// Writes a command code as field 1, varint. Only the named members are allowed: any other
+    /// value, including a cast integer that matches no member, throws through ThrowEnumException.
+    /// Because the header is already written, the output stream is left unusable when that happens.
+    /// </summary>
+    private static void Write(global::Command.Mission.MessageCommandCode value, global::ProtoBuf.ProtoWriter dest)
+    {
+        // The header goes out before the value is checked, so a failing value leaves a dangling
+        // header in dest.
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        switch(value)
+        {
+            default:
+                // Rejects undefined enum values instead of writing their raw integer, which keeps
+                // the wire set equal to the set Read accepts.
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
+                break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_LOAD_NFT_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_LOAD_NFT_RESP, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_LOAD_ROLE_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_LOAD_ROLE_RESP, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_SAVE_ROLE_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_SAVE_ROLE_RESP, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_RELEASE_ROLE_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_RELEASE_ROLE_RESP, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_RESP, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_PLUS_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_PLUS_RESP, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_SETTLE_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_SETTLE_RESP, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_GAME_OVER_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_GAME_OVER_RESP, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_REQ, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_PLUS_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_PLUS_REQ, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_SETTLE_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_SETTLE_REQ, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_GAME_OVER_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_GAME_OVER_REQ, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_OPT_UPDATE_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_OPT_UPDATE_REQ, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_OPT_UPDATE_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_OPT_UPDATE_RESP, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_NOTIFY_UPDATE_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_NOTIFY_UPDATE_RESP, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_NOTIFY_UPDATE_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_NOTIFY_UPDATE_RESP, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_LOAD_NFT_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_LOAD_NFT_REQ, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_LOAD_ROLE_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_LOAD_ROLE_REQ, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_SAVE_ROLE_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_SAVE_ROLE_REQ, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_RELEASE_ROLE_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_RELEASE_ROLE_REQ, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_MISSION_INFO_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_MISSION_INFO_REQ, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_MISSION_INFO_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_MISSION_INFO_RESP, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_RANK_LIST_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_RANK_LIST_REQ, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_RANK_LIST_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_RANK_LIST_RESP, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_RANK_REWARD_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_RANK_REWARD_REQ, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_RANK_REWARD_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_RANK_REWARD_RESP, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_ROLE_INFO_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_ROLE_INFO_REQ, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_ROLE_INFO_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_ROLE_INFO_RESP, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_ROLE_UPDATE_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_ROLE_UPDATE_NOTIFY, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_HEARTBEAT_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_HEARTBEAT_REQ, dest);
+                break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_HEARTBEAT_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_HEARTBEAT_RESP, dest);
+                break;
+        }
+    }
+    
+    /// <summary>
+    /// Maps the raw wire integer back to a MessageCommandCode. The codes are grouped in ranges:
+    /// 4401–4404, 4411–4414, 4421–4424, 4431–4434, 4441–4444, 4451–4459 and 4531–4532. Any other
+    /// number throws, so a peer sending a newer code fails here rather than passing through. The
+    /// value argument is ignored.
+    /// </summary>
+    private static global::Command.Mission.MessageCommandCode Read(global::Command.Mission.MessageCommandCode value, global::ProtoBuf.ProtoReader source)
+    {
+        // This default is only returned if ThrowEnumException returns instead of throwing; each
+        // known case overwrites it.
+        global::Command.Mission.MessageCommandCode result = default(global::Command.Mission.MessageCommandCode);
+        int num = source.ReadInt32();
+        switch(num)
+        {
+            default:
+                // An unknown code is fatal for the whole message, unlike unknown field tags, which
+                // are kept as extension data.
+                source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), num);
+                break;
+            // Example: a varint of 4411 on the wire becomes GS2RS_CHALLENGE_RESP, and Write turns
+            // that member back into 4411. Keep the two switches in sync when adding a code.
+            case 4401:
+                result = global::Command.Mission.MessageCommandCode.RS2GS_LOAD_NFT_RESP;
+                break;
+            case 4402:
+                result = global::Command.Mission.MessageCommandCode.RS2GS_LOAD_ROLE_RESP;
+                break;
+            case 4403:
+                result = global::Command.Mission.MessageCommandCode.RS2GS_SAVE_ROLE_RESP;
+                break;
+            case 4404:
+                result = global::Command.Mission.MessageCommandCode.RS2GS_RELEASE_ROLE_RESP;
+                break;
+            case 4411:
+                result = global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_RESP;
+                break;
+            case 4412:
+                result = global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_PLUS_RESP;
+                break;
+            case 4413:
+                result = global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_SETTLE_RESP;
+                break;
+            case 4414:
+                result = global::Command.Mission.MessageCommandCode.GS2RS_GAME_OVER_RESP;
+                break;
+            case 4421:
+                result = global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_REQ;
+                break;
+            case 4422:
+                result = global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_PLUS_REQ;
+                break;
+            case 4423:
+                result = global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_SETTLE_REQ;
+                break;
+            case 4424:
+                result = global::Command.Mission.MessageCommandCode.RS2GS_GAME_OVER_REQ;
+                break;
+            case 4431:
+                result = global::Command.Mission.MessageCommandCode.RS2GS_OPT_UPDATE_REQ;
+                break;
+            case 4432:
+                result = global::Command.Mission.MessageCommandCode.GS2RS_OPT_UPDATE_RESP;
+                break;
+            case 4433:
+                result = global::Command.Mission.MessageCommandCode.RS2GS_NOTIFY_UPDATE_RESP;
+                break;
+            case 4434:
+                result = global::Command.Mission.MessageCommandCode.GS2RS_NOTIFY_UPDATE_RESP;
+                break;
+            case 4441:
+                result = global::Command.Mission.MessageCommandCode.GS2RS_LOAD_NFT_REQ;
+                break;
+            case 4442:
+                result = global::Command.Mission.MessageCommandCode.GS2RS_LOAD_ROLE_REQ;
+                break;
+            case 4443:
+                result = global::Command.Mission.MessageCommandCode.GS2RS_SAVE_ROLE_REQ;
+                break;
+            case 4444:
+                result = global::Command.Mission.MessageCommandCode.GS2RS_RELEASE_ROLE_REQ;
+                break;
+            case 4451:
+                result = global::Command.Mission.MessageCommandCode.GS2RS_MISSION_INFO_REQ;
+                break;
+            case 4452:
+                result = global::Command.Mission.MessageCommandCode.RS2GS_MISSION_INFO_RESP;
+                break;
+            case 4453:
+                result = global::Command.Mission.MessageCommandCode.GS2RS_RANK_LIST_REQ;
+                break;
+            case 4454:
+                result = global::Command.Mission.MessageCommandCode.RS2GS_RANK_LIST_RESP;
+                break;
+            case 4455:
+                result = global::Command.Mission.MessageCommandCode.GS2RS_RANK_REWARD_REQ;
+                break;
+            case 4456:
+                result = global::Command.Mission.MessageCommandCode.RS2GS_RANK_REWARD_RESP;
+                break;
+            case 4457:
+                result = global::Command.Mission.MessageCommandCode.GS2RS_ROLE_INFO_REQ;
+                break;
+            case 4458:
+                result = global::Command.Mission.MessageCommandCode.RS2GS_ROLE_INFO_RESP;
+                break;
+            case 4459:
+                result = global::Command.Mission.MessageCommandCode.RS2GS_ROLE_UPDATE_NOTIFY;
+                break;
+            // The heartbeat codes sit apart from the mission ranges, at 4531 and 4532.
+            case 4531:
+                result = global::Command.Mission.MessageCommandCode.GS2RS_HEARTBEAT_REQ;
+                break;
+            case 4532:
+                result = global::Command.Mission.MessageCommandCode.RS2GS_HEARTBEAT_RESP;
+                break;
+        }
+        return result;
+    }
+    
+    /// <summary>
+    /// Writes the fields in tag order: 2, 3, 4, then any kept extension data. Tag 1 is never
+    /// written.
+    /// </summary>
+    private static void Write(global::Command.Mission.MissionChallengeInfoPb instance, global::ProtoBuf.ProtoWriter dest)
+    {
+        // Only the exact type is accepted. A subclass instance throws because its extra members
+        // have no place in this wire layout.
+        if(instance.GetType() != typeof(global::Command.Mission.MissionChallengeInfoPb))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Mission.MissionChallengeInfoPb), instance.GetType());
+        {
+            // An optional field is written only when its Specified flag is true and its value is
+            // non-null. A flag set with a null value therefore writes nothing.
+            if(instance.challengeCountSpecified)
+            {
+                global::System.Nullable<int> value = (global::System.Nullable<int>)instance.challengeCount;
+                if(value != null)
+                {
+                    int value_part = (int)value;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(value_part, dest);
+                }
+            }
+            if(instance.balanceTimeSpecified)
+            {
+                global::System.Nullable<long> value = (global::System.Nullable<long>)instance.balanceTime;
+                if(value != null)
+                {
+                    long value_part = (long)value;
+                    // balanceTime is written as a 64-bit varint. A negative value takes ten bytes
+                    // on the wire because WriteInt64 does not zigzag-encode.
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt64(value_part, dest);
+                }
+            }
+            {
+                // missionConfigId is always written, even when it is 0, so the reader always sees
+                // field 4.
+                int value = (int)instance.missionConfigId;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+            }
+            // Extension data goes last so that fields this model does not know come back out
+            // unchanged after a read-then-write round trip.
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        }
+    }
+    
+    /// <summary>
+    /// Reads MissionChallengeInfoPb, merging into the given instance. Tag 1 and any unknown tag go
+    /// to extension data.
+    /// </summary>
+    private static global::Command.Mission.MissionChallengeInfoPb Read(global::Command.Mission.MissionChallengeInfoPb instance, global::ProtoBuf.ProtoReader source)
+    {
+        int tag;
+        while((tag = source.ReadFieldHeader()) > 0)
+        {
+            switch(tag)
+            {
+                default:
+                    if(instance == null)
+                    {
+                        instance = new global::Command.Mission.MissionChallengeInfoPb();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    source.AppendExtensionData(instance);                    
+                    break;
+                case 2:
+                    if(instance == null)
+                    {
+                        instance = new global::Command.Mission.MissionChallengeInfoPb();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    {
+                        // Reading a value also sets the Specified flag. A received field is
+                        // therefore written again by Write, even when its value is 0.
+                        global::System.Nullable<int> value = (global::System.Nullable<int>)source.ReadInt32();
+                        instance.challengeCount = value;
+                        instance.challengeCountSpecified = true;
+                    }
+                    break;
+                case 3:
+                    if(instance == null)
+                    {
+                        instance = new global::Command.Mission.MissionChallengeInfoPb();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    {
+                        global::System.Nullable<long> value = (global::System.Nullable<long>)source.ReadInt64();
+                        instance.balanceTime = value;
+                        instance.balanceTimeSpecified = true;
+                    }
+                    break;
+                case 4:
+                    if(instance == null)
+                    {
+                        instance = new global::Command.Mission.MissionChallengeInfoPb();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    // missionConfigId has no Specified flag. If tag 4 is absent it keeps its
+                    // existing or default value.
+                    instance.missionConfigId = source.ReadInt32();
+                    break;
+            }
+        }
+        // An empty body still yields a registered instance, never null.
+        if(instance == null)
+        {
+            instance = new global::Command.Mission.MissionChallengeInfoPb();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+    
+    /// <summary>
+    /// Writes RankRewardPb as field 1 (reward type) and field 2 (balanceTime). Both are always
+    /// written.
+    /// </summary>
+    private static void Write(global::Command.Mission.RankRewardPb instance, global::ProtoBuf.ProtoWriter dest)
+    {
+        if(instance.GetType() != typeof(global::Command.Mission.RankRewardPb))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Mission.RankRewardPb), instance.GetType());
+        {
+            // On the wire CREDIT is 0 and FREEDOM is 1, as Read's switch shows. Any other value
+            // throws after the field-1 header is already out.
+            global::Command.RankRewardType typeValue = (global::Command.RankRewardType)instance.type;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            switch(typeValue)
+            {
+                default:
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, typeValue);
+                    break;
+                case global::Command.RankRewardType.CREDIT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.RankRewardType.CREDIT, dest);
+                    break;
+                case global::Command.RankRewardType.FREEDOM:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.RankRewardType.FREEDOM, dest);
+                    break;
+            }
+            // Always written, even when it is 0.
+            long balanceTimeValue = (long)instance.balanceTime;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(balanceTimeValue, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        }
+    }
+    
+    /// <summary>
+    /// Reads RankRewardPb, merging into the given instance.
+    /// </summary>
+    private static global::Command.Mission.RankRewardPb Read(global::Command.Mission.RankRewardPb instance, global::ProtoBuf.ProtoReader source)
+    {
+        // This local starts at the enum default and holds the decoded value between switch arms.
+        // It is assigned to the instance only when tag 1 is actually seen, so a missing tag 1
+        // leaves instance.type as it was.
+        global::Command.RankRewardType typeValue = default(global::Command.RankRewardType);
+        int tag;
+        while((tag = source.ReadFieldHeader()) > 0)
+        {
+            switch(tag)
+            {
+                default:
+                    if(instance == null)
+                    {
+                        instance = new global::Command.Mission.RankRewardPb();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    source.AppendExtensionData(instance);                    
+                    break;
+                case 1:
+                    if(instance == null)
+                    {
+                        instance = new global::Command.Mission.RankRewardPb();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    {
+                        // The raw value is checked against the known set. For example, 1 becomes
+                        // FREEDOM, and 2 throws instead of producing an undefined enum value.
+                        int enumRawValue = source.ReadInt32();
+                        switch(enumRawValue)
+                        {
+                            default:
+                                source.ThrowEnumException(typeof(global::Command.RankRewardType), enumRawValue);
+                                break;
+                            case 0:
+                                typeValue = global::Command.RankRewardType.CREDIT;
+                                break;
+                            case 1:
+                                typeValue = global::Command.RankRewardType.FREEDOM;
+                                break;
+                        }
+                        instance.type = typeValue;
+                    }
+                    break;
+                case 2:
+                    if(instance == null)
+                    {
+                        instance = new global::Command.Mission.RankRewardPb();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    // The last tag 2 wins if the field repeats.
+                    instance.balanceTime = source.ReadInt64();
+                    break;
+            }
+        }
+        if(instance == null)
+        {
+            instance = new global::Command.Mission.RankRewardPb();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+    
+    /// <summary>
+    /// Writes RS2GSChallengeResp with fields in the order 1 through 6, then extension data. Only
+    /// the exact type is accepted.
+    /// </summary>
+    private static void Write(global::Command.Mission.RS2GSChallengeResp instance, global::ProtoBuf.ProtoWriter dest)
+    {
+        if(instance.GetType() != typeof(global::Command.Mission.RS2GSChallengeResp))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Mission.RS2GSChallengeResp), instance.GetType());
+        {
+            // cmdCode is always written as field 1. It is checked against the same member list as
+            // the standalone command-code writer, and an unknown value throws after the header is
+            // written.
+            global::Command.Mission.MessageCommandCode cmdCodeValue = (global::Command.Mission.MessageCommandCode)instance.cmdCode;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            switch(cmdCodeValue)
+            {
+                default:
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCodeValue);
+                    break;
+                case global::Command.Mission.MessageCommandCode.RS2GS_LOAD_NFT_RESP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_LOAD_NFT_RESP, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.RS2GS_LOAD_ROLE_RESP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_LOAD_ROLE_RESP, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.RS2GS_SAVE_ROLE_RESP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_SAVE_ROLE_RESP, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.RS2GS_RELEASE_ROLE_RESP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_RELEASE_ROLE_RESP, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_RESP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_RESP, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_PLUS_RESP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_PLUS_RESP, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_SETTLE_RESP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_SETTLE_RESP, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.GS2RS_GAME_OVER_RESP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_GAME_OVER_RESP, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_REQ:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_REQ, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_PLUS_REQ:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_PLUS_REQ, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_SETTLE_REQ:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_SETTLE_REQ, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.RS2GS_GAME_OVER_REQ:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_GAME_OVER_REQ, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.RS2GS_OPT_UPDATE_REQ:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_OPT_UPDATE_REQ, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.GS2RS_OPT_UPDATE_RESP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_OPT_UPDATE_RESP, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.RS2GS_NOTIFY_UPDATE_RESP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_NOTIFY_UPDATE_RESP, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.GS2RS_NOTIFY_UPDATE_RESP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_NOTIFY_UPDATE_RESP, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.GS2RS_LOAD_NFT_REQ:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_LOAD_NFT_REQ, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.GS2RS_LOAD_ROLE_REQ:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_LOAD_ROLE_REQ, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.GS2RS_SAVE_ROLE_REQ:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_SAVE_ROLE_REQ, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.GS2RS_RELEASE_ROLE_REQ:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_RELEASE_ROLE_REQ, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.GS2RS_MISSION_INFO_REQ:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_MISSION_INFO_REQ, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.RS2GS_MISSION_INFO_RESP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_MISSION_INFO_RESP, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.GS2RS_RANK_LIST_REQ:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_RANK_LIST_REQ, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.RS2GS_RANK_LIST_RESP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_RANK_LIST_RESP, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.GS2RS_RANK_REWARD_REQ:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_RANK_REWARD_REQ, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.RS2GS_RANK_REWARD_RESP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_RANK_REWARD_RESP, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.GS2RS_ROLE_INFO_REQ:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_ROLE_INFO_REQ, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.RS2GS_ROLE_INFO_RESP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_ROLE_INFO_RESP, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.RS2GS_ROLE_UPDATE_NOTIFY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_ROLE_UPDATE_NOTIFY, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.GS2RS_HEARTBEAT_REQ:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_HEARTBEAT_REQ, dest);
+                    break;
+                case global::Command.Mission.MessageCommandCode.RS2GS_HEARTBEAT_RESP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_HEARTBEAT_RESP, dest);
+                    break;
+            }
+            // result is an embedded message: it has a String (length-delimited) header, and
+            // StartSubItem/EndSubItem reserve and then fill in its length prefix. A null result is
+            // skipped entirely, so the reader sees no field 2.
+            if(instance.result != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.result, dest);
+                // The nested Write must finish between StartSubItem and EndSubItem, or the length
+                // prefix will not match the bytes written.
+                Write(instance.result, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+            // Fields 3 to 5 follow the Specified-flag rule: they are written only when the flag is
+            // true and the value is non-null.
+            if(instance.missionConfigIdSpecified)
+            {
+                global::System.Nullable<int> value = (global::System.Nullable<int>)instance.missionConfigId;
+                if(value != null)
+                {
+                    int value_part = (int)value;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(value_part, dest);
+                }
+            }
+            if(instance.scoreSpecified)
+            {
+                global::System.Nullable<int> value = (global::System.Nullable<int>)instance.score;
+                if(value != null)
+                {
+                    int value_part = (int)value;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(value_part, dest);
+                }
+            }
+            if(instance.winSpecified)
+            {
+                global::System.Nullable<bool> value = (global::System.Nullable<bool>)instance.win;
+                if(value != null)
+                {
+                    bool value_part = (bool)value;
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+                    // A bool is sent as a varint of 0 or 1. win=false with winSpecified true is
+                    // still written, which lets the receiver tell a loss apart from an absent
+                    // result.
+                    global::ProtoBuf.ProtoWriter.WriteBoolean(value_part, dest);
+                }
+            }
+            {
+                // userId is always written as field 6, even when it is 0. The cast to int means
+                // the wire value must fit in 32 bits.
+                int value = (int)instance.userId;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+            }
+            // Unknown fields that were read earlier are appended last, after all known fields.
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using pb = global::ProtoBuf;
+using pbc = global::ProtoBuf.Meta;
+
+public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel
+{
+    private static global::Command.UIEventPanelPb Read(global::Command.UIEventPanelPb x, pb::ProtoReader source)
+    {
+        // Only wire numbers 0, 1 and 2 are accepted; any other number goes to ThrowEnumException,
+        // so this default is returned only if that call comes back without throwing.
+        global::Command.UIEventPanelPb returnValue = default(global::Command.UIEventPanelPb);
+        int value = source.ReadInt32();
+        switch(value)
+        {
+        case 0:
+            returnValue = global::Command.UIEventPanelPb.INBAG;
+            break;
+        case 1:
+            returnValue = global::Command.UIEventPanelPb.REGISTER_BIND;
+            break;
+        case 2:
+            returnValue = global::Command.UIEventPanelPb.VOICE_CHAT;
+            break;
+        default:
+            source.ThrowEnumException(typeof(global::Command.UIEventPanelPb), value);
+            break;
+        }
+        return returnValue;
+    }
+    private static void Write(global::Command.UpdateType x, pb::ProtoWriter dest)
+    {
+        // The field header goes out before the value is checked, so an unmapped UpdateType fails
+        // after field 1 is already started.
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        switch(x)
+        {
+        // CREATE goes on the wire as 1 and DELETE as 2, with no 0; Read below must use the same
+        // numbers.
+        case global::Command.UpdateType.CREATE:
+            pb::ProtoWriter.WriteInt32((int)1, dest);
+            break;
+        case global::Command.UpdateType.DELETE:
+            pb::ProtoWriter.WriteInt32((int)2, dest);
+            break;
+        default:
+            pb::ProtoWriter.ThrowEnumException(dest, x);
+            break;
+        }
+    }
+    private static global::Command.UpdateType Read(global::Command.UpdateType x, pb::ProtoReader source)
+    {
+        global::Command.UpdateType returnValue = default(global::Command.UpdateType);
+        int value = source.ReadInt32();
+        switch(value)
+        {
+        case 1:
+            returnValue = global::Command.UpdateType.CREATE;
+            break;
+        case 2:
+            returnValue = global::Command.UpdateType.DELETE;
+            break;
+        default:
+            source.ThrowEnumException(typeof(global::Command.UpdateType), value);
+            break;
+        }
+        return returnValue;
+    }
+
+    protected override int GetKeyImpl(global::System.Type type)
+    {
+        int key;
+        if (knownTypes.TryGetValue(type, out key))
+            return key;
+
+        // -1 means the type is not in knownTypes; keys found there are returned unchanged.
+        return -1;
+    }
+}

@@ -1,0 +1,1149 @@
+public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Rebuilds a GS2CSRegisterGameServerReq from the wire. Field 1 is the command code, 2 the
+    /// server type, 3 serverId, 4 ipAddress and 5 port. Any other field number goes to extension
+    /// data. The instance is only created when the first field arrives, or at the end if none did,
+    /// so the caller's instance is filled in place when one is passed.
+    /// </summary>
+    private static Command.Center.GS2CSRegisterGameServerReq Read(Command.Center.GS2CSRegisterGameServerReq instance, ProtoBuf.ProtoReader source)
+    {
+        // Declared outside the loop so the switch below can assign it. Every wire value without a
+        // case throws first, so the default(MessageCommandCode) start value never reaches
+        // instance.cmdCode.
+        Command.Center.MessageCommandCode key = default(Command.Center.MessageCommandCode);
+        // Same pattern as key. The serverType assignment is only reached through case 1 or 2,
+        // because any other value throws.
+        Command.Center.ServerTypePb key1 = default(Command.Center.ServerTypePb);
+        int num;
+        // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
+        // Fields may come in any order, and a repeated scalar field overwrites the earlier value,
+        // so the last one wins.
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    if (num != 3)
+                    {
+                        if (num != 4)
+                        {
+                            if (num != 5)
+                            {
+                                // Every branch repeats this lazy creation. NoteObject registers
+                                // the new object with the reader before any field is stored, so
+                                // reference tracking sees the same object the method returns.
+                                if (instance == null)
+                                {
+                                    Command.Center.GS2CSRegisterGameServerReq gS2CSRegisterGameServerReq = new Command.Center.GS2CSRegisterGameServerReq();
+                                    ProtoBuf.ProtoReader.NoteObject(gS2CSRegisterGameServerReq, source);
+                                    instance = gS2CSRegisterGameServerReq;
+                                }
+                                // Unrecognised fields are kept on the instance rather than
+                                // skipped. The matching Write can then emit them again and a
+                                // message round-trips without losing fields.
+                                source.AppendExtensionData(instance);
+                            }
+                            else
+                            {
+                                if (instance == null)
+                                {
+                                    Command.Center.GS2CSRegisterGameServerReq gS2CSRegisterGameServerReq1 = new Command.Center.GS2CSRegisterGameServerReq();
+                                    ProtoBuf.ProtoReader.NoteObject(gS2CSRegisterGameServerReq1, source);
+                                    instance = gS2CSRegisterGameServerReq1;
+                                }
+                                instance.port = source.ReadInt32();
+                            }
+                        }
+                        else
+                        {
+                            if (instance == null)
+                            {
+                                Command.Center.GS2CSRegisterGameServerReq gS2CSRegisterGameServerReq2 = new Command.Center.GS2CSRegisterGameServerReq();
+                                ProtoBuf.ProtoReader.NoteObject(gS2CSRegisterGameServerReq2, source);
+                                instance = gS2CSRegisterGameServerReq2;
+                            }
+                            string str = source.ReadString();
+                            // A null string leaves any ipAddress already on the instance
+                            // unchanged.
+                            if (str != null)
+                            {
+                                instance.ipAddress = str;
+                            }
+                        }
+                    }
+                    else
+                    {
+                        if (instance == null)
+                        {
+                            Command.Center.GS2CSRegisterGameServerReq gS2CSRegisterGameServerReq3 = new Command.Center.GS2CSRegisterGameServerReq();
+                            ProtoBuf.ProtoReader.NoteObject(gS2CSRegisterGameServerReq3, source);
+                            instance = gS2CSRegisterGameServerReq3;
+                        }
+                        instance.serverId = source.ReadInt32();
+                    }
+                }
+                else
+                {
+                    if (instance == null)
+                    {
+                        Command.Center.GS2CSRegisterGameServerReq gS2CSRegisterGameServerReq4 = new Command.Center.GS2CSRegisterGameServerReq();
+                        ProtoBuf.ProtoReader.NoteObject(gS2CSRegisterGameServerReq4, source);
+                        instance = gS2CSRegisterGameServerReq4;
+                    }
+                    int value = source.ReadInt32();
+                    // Only wire values 1 and 2 are accepted for the server type. A peer sending 0
+                    // or 3 gets an enum exception from the reader instead of an out-of-range enum
+                    // value.
+                    switch (value)
+                    {
+                        case 1:
+                        {
+                            key1 = Command.Center.ServerTypePb.GAME;
+                            break;
+                        }
+                        case 2:
+                        {
+                            key1 = Command.Center.ServerTypePb.GLOBAL;
+                            break;
+                        }
+                        default:
+                        {
+                            source.ThrowEnumException(typeof(Command.Center.ServerTypePb), value);
+                            break;
+                        }
+                    }
+                    instance.serverType = key1;
+                }
+            }
+            else
+            {
+                if (instance == null)
+                {
+                    Command.Center.GS2CSRegisterGameServerReq gS2CSRegisterGameServerReq5 = new Command.Center.GS2CSRegisterGameServerReq();
+                    ProtoBuf.ProtoReader.NoteObject(gS2CSRegisterGameServerReq5, source);
+                    instance = gS2CSRegisterGameServerReq5;
+                }
+                int value = source.ReadInt32();
+                // Wire values are not contiguous: 5000 to 5005, 5010 to 5013, 5020 to 5021 and
+                // 5100 to 5109. Any value in a gap, such as 5006, throws. A new MessageCommandCode
+                // member needs a case here and in every Write switch, or it will throw on one side
+                // of the link.
+                switch (value)
+                {
+                    case 5000:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_CG_REQUEST;
+                        break;
+                    }
+                    case 5001:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_NTF_LOGIN_CHECK;
+                        break;
+                    }
+                    case 5002:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_NTF_PLAYER_LEVEL_CHANGED;
+                        break;
+                    }
+                    case 5003:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_NTF_PLAYER_POWER_CHANGED;
+                        break;
+                    }
+                    case 5004:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_NTF_PLAYER_LOCATION_CHANGED;
+                        break;
+                    }
+                    case 5005:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_NTF_PLAYER_INFO_CHANGED;
+                        break;
+                    }
+                    case 5010:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_UPDATE_USER_SERVER;
+                        break;
+                    }
+                    case 5011:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_UPDATE_USER_ERROR;
+                        break;
+                    }
+                    case 5012:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_UPDATE_USER_PACKAGE;
+                        break;
+                    }
+                    case 5013:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_UPDATE_USER_INFO;
+                        break;
+                    }
+                    case 5020:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_UPDATE_WORLD_SERVER;
+                        break;
+                    }
+                    case 5021:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_UPDATE_WORLD_CONSTRUCTION;
+                        break;
+                    }
+                    case 5100:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_CS_REQUEST;
+                        break;
+                    }
+                    case 5101:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_SN_SERVER_WAS_REGISTER;
+                        break;
+                    }
+                    case 5102:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_CL_USER_GATEWAY;
+                        break;
+                    }
+                    case 5103:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_CL_USER_GATEWAY_ACK;
+                        break;
+                    }
+                    case 5104:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_REQUEST_LOGIN;
+                        break;
+                    }
+                    case 5105:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_ANSWER_LOGIN;
+                        break;
+                    }
+                    case 5106:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_REQUEST_CREATE_ROLE;
+                        break;
+                    }
+                    case 5107:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_ANSWER_CREATE_ROLE;
+                        break;
+                    }
+                    case 5108:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_REQUEST_ENTRY;
+                        break;
+                    }
+                    case 5109:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_ANSWER_ENTRY;
+                        break;
+                    }
+                    default:
+                    {
+                        source.ThrowEnumException(typeof(Command.Center.MessageCommandCode), value);
+                        break;
+                    }
+                }
+                // The nullable is set together with cmdCodeSpecified. Write only emits field 1
+                // when both hold, so a decoded message writes its command code back out.
+                System.Nullable<Command.Center.MessageCommandCode> nullable = new System.Nullable<Command.Center.MessageCommandCode>(key);
+                instance.cmdCode = nullable;
+                instance.cmdCodeSpecified = true;
+            }
+        }
+        // A message with no fields still yields a new, noted instance, so an empty payload never
+        // returns null when null was passed in.
+        if (instance == null)
+        {
+            Command.Center.GS2CSRegisterGameServerReq gS2CSRegisterGameServerReq6 = new Command.Center.GS2CSRegisterGameServerReq();
+            ProtoBuf.ProtoReader.NoteObject(gS2CSRegisterGameServerReq6, source);
+            instance = gS2CSRegisterGameServerReq6;
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes a GS2CSUserLoginGameServerNotify: an optional command code as field 1, then each
+    /// userInfos entry as a field 2 sub-message, then any kept extension data.
+    /// </summary>
+    private static void Write(Command.Center.GS2CSUserLoginGameServerNotify instance, ProtoBuf.ProtoWriter dest)
+    {
+        // Only the exact type is accepted. A derived instance is rejected because this method
+        // would write only the base fields and drop the rest.
+        if (instance.GetType() != typeof(Command.Center.GS2CSUserLoginGameServerNotify))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Center.GS2CSUserLoginGameServerNotify), instance.GetType());
+        }
+        // Field 1 is emitted only when cmdCodeSpecified is true and cmdCode has a value. If either
+        // fails, the field is omitted entirely rather than written as zero.
+        if (instance.cmdCodeSpecified)
+        {
+            System.Nullable<Command.Center.MessageCommandCode> messageCommandCode = instance.cmdCode;
+            if (messageCommandCode != null)
+            {
+                Command.Center.MessageCommandCode valueOrDefault = messageCommandCode.GetValueOrDefault();
+                // The header is written before the switch. For field 1 as a varint, the header
+                // byte is (1 << 3) | 0 = 8, and MSG_CG_REQUEST (5000) then follows as the varint
+                // bytes 0x88 0x27.
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+                // Enum members are mapped to explicit wire numbers rather than cast, so the C#
+                // enum's own numeric values do not affect the wire format. A member without a case
+                // throws through ThrowEnumException.
+                switch (valueOrDefault)
+                {
+                    case Command.Center.MessageCommandCode.MSG_CG_REQUEST:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5000, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_NTF_LOGIN_CHECK:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5001, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_NTF_PLAYER_LEVEL_CHANGED:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5002, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_NTF_PLAYER_POWER_CHANGED:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5003, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_NTF_PLAYER_LOCATION_CHANGED:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5004, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_NTF_PLAYER_INFO_CHANGED:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5005, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_UPDATE_USER_SERVER:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5010, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_UPDATE_USER_ERROR:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5011, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_UPDATE_USER_PACKAGE:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5012, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_UPDATE_USER_INFO:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5013, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_UPDATE_WORLD_SERVER:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5020, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_UPDATE_WORLD_CONSTRUCTION:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5021, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_CS_REQUEST:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5100, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_SN_SERVER_WAS_REGISTER:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5101, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_CL_USER_GATEWAY:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5102, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_CL_USER_GATEWAY_ACK:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5103, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_REQUEST_LOGIN:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5104, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_ANSWER_LOGIN:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5105, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_REQUEST_CREATE_ROLE:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5106, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_ANSWER_CREATE_ROLE:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5107, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_REQUEST_ENTRY:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5108, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_ANSWER_ENTRY:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5109, dest);
+                        break;
+                    }
+                    default:
+                    {
+                        ProtoBuf.ProtoWriter.ThrowEnumException(dest, valueOrDefault);
+                        break;
+                    }
+                }
+            }
+        }
+        System.Collections.Generic.List<Command.MapIntInt> mapIntInts = instance.userInfos;
+        // A null list writes nothing, and an empty list also writes nothing. A reader cannot tell
+        // the two apart, since neither produces any field 2 bytes.
+        if (mapIntInts != null)
+        {
+            System.Collections.Generic.List<Command.MapIntInt>.Enumerator enumerator = mapIntInts.GetEnumerator();
+            try
+            {
+                while (enumerator.MoveNext())
+                {
+                    Command.MapIntInt current = enumerator.Current;
+                    // Each entry repeats the field 2 header with the length-delimited wire type:
+                    // (2 << 3) | 2 = 18 per element. This is the unpacked repeated form that the
+                    // matching Read loop consumes.
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+                    // StartSubItem and EndSubItem bracket the nested MapIntInt so its length
+                    // prefix covers exactly the bytes Write(current, dest) produces. EndSubItem
+                    // must be called for every StartSubItem, in order.
+                    ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+                    Write(current, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(subItemToken, dest);
+                }
+            }
+            finally
+            {
+                ((System.IDisposable)enumerator).Dispose();
+            }
+        }
+        // Extension data is appended last, after all known fields, so unknown fields kept by Read
+        // go back onto the wire.
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    /// <summary>
+    /// Rebuilds a GS2CSUserLoginGameServerNotify. Field 1 is the command code and field 2 a
+    /// repeated MapIntInt sub-message. Other fields go to extension data.
+    /// </summary>
+    private static Command.Center.GS2CSUserLoginGameServerNotify Read(Command.Center.GS2CSUserLoginGameServerNotify instance, ProtoBuf.ProtoReader source)
+    {
+        Command.Center.MessageCommandCode key = default(Command.Center.MessageCommandCode);
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    if (instance == null)
+                    {
+                        Command.Center.GS2CSUserLoginGameServerNotify gS2CSUserLoginGameServerNotify1 = new Command.Center.GS2CSUserLoginGameServerNotify();
+                        ProtoBuf.ProtoReader.NoteObject(gS2CSUserLoginGameServerNotify1, source);
+                        instance = gS2CSUserLoginGameServerNotify1;
+                    }
+                    source.AppendExtensionData(instance);
+                }
+                else
+                {
+                    if (instance == null)
+                    {
+                        Command.Center.GS2CSUserLoginGameServerNotify gS2CSUserLoginGameServerNotify2 = new Command.Center.GS2CSUserLoginGameServerNotify();
+                        ProtoBuf.ProtoReader.NoteObject(gS2CSUserLoginGameServerNotify2, source);
+                        instance = gS2CSUserLoginGameServerNotify2;
+                    }
+                    System.Collections.Generic.List<Command.MapIntInt> mapIntInts = instance.userInfos;
+                    if (mapIntInts == null)
+                    {
+                        mapIntInts = new System.Collections.Generic.List<Command.MapIntInt>();
+                    }
+                    // The current field number is captured so TryReadFieldHeader below consumes
+                    // only the directly following headers with the same number. A run of
+                    // consecutive field 2 entries is read in one pass, and the outer loop handles
+                    // anything else.
+                    int num4 = source.FieldNumber;
+                    do
+                    {
+                        System.Collections.Generic.List<Command.MapIntInt> mapIntInts1 = mapIntInts;
+                        // Each entry is length-delimited. The token limits Read(MapIntInt) to that
+                        // entry's bytes, and EndSubItem moves the reader past it even if the
+                        // nested read stopped early.
+                        ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
+                        // A null instance is passed so every element is a fresh MapIntInt. Entries
+                        // never merge into one another.
+                        Command.MapIntInt mapIntInt = Read((Command.MapIntInt)null, source);
+                        ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
+                        mapIntInts1.Add(mapIntInt);
+                    }
+                    while (source.TryReadFieldHeader(num4));
+                }
+            }
+            else
+            {
+                if (instance == null)
+                {
+                    Command.Center.GS2CSUserLoginGameServerNotify gS2CSUserLoginGameServerNotify3 = new Command.Center.GS2CSUserLoginGameServerNotify();
+                    ProtoBuf.ProtoReader.NoteObject(gS2CSUserLoginGameServerNotify3, source);
+                    instance = gS2CSUserLoginGameServerNotify3;
+                }
+                int value = source.ReadInt32();
+                // Same mapping and gaps as in the other Read methods. An unknown code throws
+                // instead of being stored.
+                switch (value)
+                {
+                    case 5000:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_CG_REQUEST;
+                        break;
+                    }
+                    case 5001:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_NTF_LOGIN_CHECK;
+                        break;
+                    }
+                    case 5002:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_NTF_PLAYER_LEVEL_CHANGED;
+                        break;
+                    }
+                    case 5003:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_NTF_PLAYER_POWER_CHANGED;
+                        break;
+                    }
+                    case 5004:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_NTF_PLAYER_LOCATION_CHANGED;
+                        break;
+                    }
+                    case 5005:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_NTF_PLAYER_INFO_CHANGED;
+                        break;
+                    }
+                    case 5010:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_UPDATE_USER_SERVER;
+                        break;
+                    }
+                    case 5011:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_UPDATE_USER_ERROR;
+                        break;
+                    }
+                    case 5012:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_UPDATE_USER_PACKAGE;
+                        break;
+                    }
+                    case 5013:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_UPDATE_USER_INFO;
+                        break;
+                    }
+                    case 5020:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_UPDATE_WORLD_SERVER;
+                        break;
+                    }
+                    case 5021:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_UPDATE_WORLD_CONSTRUCTION;
+                        break;
+                    }
+                    case 5100:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_CS_REQUEST;
+                        break;
+                    }
+                    case 5101:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_SN_SERVER_WAS_REGISTER;
+                        break;
+                    }
+                    case 5102:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_CL_USER_GATEWAY;
+                        break;
+                    }
+                    case 5103:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_CL_USER_GATEWAY_ACK;
+                        break;
+                    }
+                    case 5104:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_REQUEST_LOGIN;
+                        break;
+                    }
+                    case 5105:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_ANSWER_LOGIN;
+                        break;
+                    }
+                    case 5106:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_REQUEST_CREATE_ROLE;
+                        break;
+                    }
+                    case 5107:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_ANSWER_CREATE_ROLE;
+                        break;
+                    }
+                    case 5108:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_REQUEST_ENTRY;
+                        break;
+                    }
+                    case 5109:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_ANSWER_ENTRY;
+                        break;
+                    }
+                    default:
+                    {
+                        source.ThrowEnumException(typeof(Command.Center.MessageCommandCode), value);
+                        break;
+                    }
+                }
+                System.Nullable<Command.Center.MessageCommandCode> nullable = new System.Nullable<Command.Center.MessageCommandCode>(key);
+                instance.cmdCode = nullable;
+                instance.cmdCodeSpecified = true;
+            }
+        }
+        // A message with no fields still returns a new, noted instance.
+        if (instance == null)
+        {
+            Command.Center.GS2CSUserLoginGameServerNotify gS2CSUserLoginGameServerNotify4 = new Command.Center.GS2CSUserLoginGameServerNotify();
+            ProtoBuf.ProtoReader.NoteObject(gS2CSUserLoginGameServerNotify4, source);
+            instance = gS2CSUserLoginGameServerNotify4;
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes a GS2CSUserLogoutGameServerNotify: optional command code as field 1, then serverId as
+    /// field 2 and userId as field 3, then extension data.
+    /// </summary>
+    private static void Write(Command.Center.GS2CSUserLogoutGameServerNotify instance, ProtoBuf.ProtoWriter dest)
+    {
+        // Only the exact type is written. A subclass would lose its extra members, so it is
+        // rejected.
+        if (instance.GetType() != typeof(Command.Center.GS2CSUserLogoutGameServerNotify))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Center.GS2CSUserLogoutGameServerNotify), instance.GetType());
+        }
+        // Both cmdCodeSpecified and a non-null cmdCode are required before field 1 is written.
+        if (instance.cmdCodeSpecified)
+        {
+            System.Nullable<Command.Center.MessageCommandCode> messageCommandCode = instance.cmdCode;
+            if (messageCommandCode != null)
+            {
+                Command.Center.MessageCommandCode valueOrDefault = messageCommandCode.GetValueOrDefault();
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+                // The mapping must stay identical to the Read switches, or a value written here
+                // fails to decode on the other side.
+                switch (valueOrDefault)
+                {
+                    case Command.Center.MessageCommandCode.MSG_CG_REQUEST:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5000, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_NTF_LOGIN_CHECK:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5001, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_NTF_PLAYER_LEVEL_CHANGED:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5002, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_NTF_PLAYER_POWER_CHANGED:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5003, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_NTF_PLAYER_LOCATION_CHANGED:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5004, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_NTF_PLAYER_INFO_CHANGED:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5005, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_UPDATE_USER_SERVER:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5010, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_UPDATE_USER_ERROR:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5011, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_UPDATE_USER_PACKAGE:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5012, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_UPDATE_USER_INFO:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5013, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_UPDATE_WORLD_SERVER:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5020, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_UPDATE_WORLD_CONSTRUCTION:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5021, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_CS_REQUEST:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5100, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_SN_SERVER_WAS_REGISTER:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5101, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_CL_USER_GATEWAY:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5102, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_CL_USER_GATEWAY_ACK:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5103, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_REQUEST_LOGIN:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5104, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_ANSWER_LOGIN:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5105, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_REQUEST_CREATE_ROLE:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5106, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_ANSWER_CREATE_ROLE:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5107, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_REQUEST_ENTRY:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5108, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_ANSWER_ENTRY:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5109, dest);
+                        break;
+                    }
+                    default:
+                    {
+                        ProtoBuf.ProtoWriter.ThrowEnumException(dest, valueOrDefault);
+                        break;
+                    }
+                }
+            }
+        }
+        // serverId is always written, even when it is zero, so field 2 is always present on the
+        // wire. Zero costs two bytes: header 16 and value 0.
+        int num = instance.serverId;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        // userId is always written as field 3 with header byte (3 << 3) | 0 = 24. A negative value
+        // written through WriteInt32 as a varint takes ten bytes.
+        int num1 = instance.userId;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+        // Unknown fields kept from an earlier Read go out after the known ones.
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    /// <summary>
+    /// Rebuilds a GS2CSUserLogoutGameServerNotify. Field 1 is the command code, field 2 serverId
+    /// and field 3 userId. Others go to extension data, and a repeated scalar field keeps its last
+    /// value.
+    /// </summary>
+    private static Command.Center.GS2CSUserLogoutGameServerNotify Read(Command.Center.GS2CSUserLogoutGameServerNotify instance, ProtoBuf.ProtoReader source)
+    {
+        Command.Center.MessageCommandCode key = default(Command.Center.MessageCommandCode);
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    if (num != 3)
+                    {
+                        // Lazy creation as in the other Read methods. The object is noted before
+                        // any field is stored.
+                        if (instance == null)
+                        {
+                            Command.Center.GS2CSUserLogoutGameServerNotify gS2CSUserLogoutGameServerNotify = new Command.Center.GS2CSUserLogoutGameServerNotify();
+                            ProtoBuf.ProtoReader.NoteObject(gS2CSUserLogoutGameServerNotify, source);
+                            instance = gS2CSUserLogoutGameServerNotify;
+                        }
+                        source.AppendExtensionData(instance);
+                    }
+                    else
+                    {
+                        if (instance == null)
+                        {
+                            Command.Center.GS2CSUserLogoutGameServerNotify gS2CSUserLogoutGameServerNotify1 = new Command.Center.GS2CSUserLogoutGameServerNotify();
+                            ProtoBuf.ProtoReader.NoteObject(gS2CSUserLogoutGameServerNotify1, source);
+                            instance = gS2CSUserLogoutGameServerNotify1;
+                        }
+                        instance.userId = source.ReadInt32();
+                    }
+                }
+                else
+                {
+                    if (instance == null)
+                    {
+                        Command.Center.GS2CSUserLogoutGameServerNotify gS2CSUserLogoutGameServerNotify2 = new Command.Center.GS2CSUserLogoutGameServerNotify();
+                        ProtoBuf.ProtoReader.NoteObject(gS2CSUserLogoutGameServerNotify2, source);
+                        instance = gS2CSUserLogoutGameServerNotify2;
+                    }
+                    instance.serverId = source.ReadInt32();
+                }
+            }
+            else
+            {
+                if (instance == null)
+                {
+                    Command.Center.GS2CSUserLogoutGameServerNotify gS2CSUserLogoutGameServerNotify3 = new Command.Center.GS2CSUserLogoutGameServerNotify();
+                    ProtoBuf.ProtoReader.NoteObject(gS2CSUserLogoutGameServerNotify3, source);
+                    instance = gS2CSUserLogoutGameServerNotify3;
+                }
+                int value = source.ReadInt32();
+                // Any command code outside the mapped set throws, so a malformed notice never
+                // yields a half-filled message with a wrong code.
+                switch (value)
+                {
+                    case 5000:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_CG_REQUEST;
+                        break;
+                    }
+                    case 5001:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_NTF_LOGIN_CHECK;
+                        break;
+                    }
+                    case 5002:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_NTF_PLAYER_LEVEL_CHANGED;
+                        break;
+                    }
+                    case 5003:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_NTF_PLAYER_POWER_CHANGED;
+                        break;
+                    }
+                    case 5004:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_NTF_PLAYER_LOCATION_CHANGED;
+                        break;
+                    }
+                    case 5005:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_NTF_PLAYER_INFO_CHANGED;
+                        break;
+                    }
+                    case 5010:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_UPDATE_USER_SERVER;
+                        break;
+                    }
+                    case 5011:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_UPDATE_USER_ERROR;
+                        break;
+                    }
+                    case 5012:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_UPDATE_USER_PACKAGE;
+                        break;
+                    }
+                    case 5013:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_UPDATE_USER_INFO;
+                        break;
+                    }
+                    case 5020:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_UPDATE_WORLD_SERVER;
+                        break;
+                    }
+                    case 5021:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_UPDATE_WORLD_CONSTRUCTION;
+                        break;
+                    }
+                    case 5100:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_CS_REQUEST;
+                        break;
+                    }
+                    case 5101:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_SN_SERVER_WAS_REGISTER;
+                        break;
+                    }
+                    case 5102:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_CL_USER_GATEWAY;
+                        break;
+                    }
+                    case 5103:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_CL_USER_GATEWAY_ACK;
+                        break;
+                    }
+                    case 5104:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_REQUEST_LOGIN;
+                        break;
+                    }
+                    case 5105:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_ANSWER_LOGIN;
+                        break;
+                    }
+                    case 5106:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_REQUEST_CREATE_ROLE;
+                        break;
+                    }
+                    case 5107:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_ANSWER_CREATE_ROLE;
+                        break;
+                    }
+                    case 5108:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_REQUEST_ENTRY;
+                        break;
+                    }
+                    case 5109:
+                    {
+                        key = Command.Center.MessageCommandCode.MSG_ANSWER_ENTRY;
+                        break;
+                    }
+                    default:
+                    {
+                        source.ThrowEnumException(typeof(Command.Center.MessageCommandCode), value);
+                        break;
+                    }
+                }
+                System.Nullable<Command.Center.MessageCommandCode> nullable = new System.Nullable<Command.Center.MessageCommandCode>(key);
+                instance.cmdCode = nullable;
+                instance.cmdCodeSpecified = true;
+            }
+        }
+        // An empty payload still yields a noted instance with default fields and cmdCodeSpecified
+        // left as the type sets it.
+        if (instance == null)
+        {
+            Command.Center.GS2CSUserLogoutGameServerNotify gS2CSUserLogoutGameServerNotify4 = new Command.Center.GS2CSUserLogoutGameServerNotify();
+            ProtoBuf.ProtoReader.NoteObject(gS2CSUserLogoutGameServerNotify4, source);
+            instance = gS2CSUserLogoutGameServerNotify4;
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes an LS2CSAssignGameServerReq: optional command code as field 1 and userId as field 2,
+    /// followed by extension data.
+    /// </summary>
+    private static void Write(Command.Center.LS2CSAssignGameServerReq instance, ProtoBuf.ProtoWriter dest)
+    {
+        // Exact-type check, as in the other Write methods. Subclasses are rejected.
+        if (instance.GetType() != typeof(Command.Center.LS2CSAssignGameServerReq))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Center.LS2CSAssignGameServerReq), instance.GetType());
+        }
+        // No field 1 bytes are written unless both the Specified flag and a value are present.
+        if (instance.cmdCodeSpecified)
+        {
+            System.Nullable<Command.Center.MessageCommandCode> messageCommandCode = instance.cmdCode;
+            if (messageCommandCode != null)
+            {
+                Command.Center.MessageCommandCode valueOrDefault = messageCommandCode.GetValueOrDefault();
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+                // Wire numbers must match the Read switches. For example, MSG_REQUEST_LOGIN is
+                // sent as 5104, and 5104 is decoded back to MSG_REQUEST_LOGIN.
+                switch (valueOrDefault)
+                {
+                    case Command.Center.MessageCommandCode.MSG_CG_REQUEST:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5000, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_NTF_LOGIN_CHECK:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5001, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_NTF_PLAYER_LEVEL_CHANGED:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5002, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_NTF_PLAYER_POWER_CHANGED:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5003, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_NTF_PLAYER_LOCATION_CHANGED:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5004, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_NTF_PLAYER_INFO_CHANGED:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5005, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_UPDATE_USER_SERVER:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5010, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_UPDATE_USER_ERROR:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5011, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_UPDATE_USER_PACKAGE:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5012, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_UPDATE_USER_INFO:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5013, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_UPDATE_WORLD_SERVER:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5020, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_UPDATE_WORLD_CONSTRUCTION:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5021, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_CS_REQUEST:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5100, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_SN_SERVER_WAS_REGISTER:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5101, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_CL_USER_GATEWAY:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5102, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_CL_USER_GATEWAY_ACK:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5103, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_REQUEST_LOGIN:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5104, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_ANSWER_LOGIN:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5105, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_REQUEST_CREATE_ROLE:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5106, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_ANSWER_CREATE_ROLE:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5107, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_REQUEST_ENTRY:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5108, dest);
+                        break;
+                    }
+                    case Command.Center.MessageCommandCode.MSG_ANSWER_ENTRY:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32(5109, dest);
+                        break;
+                    }
+                    default:
+                    {
+                        ProtoBuf.ProtoWriter.ThrowEnumException(dest, valueOrDefault);
+                        break;
+                    }
+                }
+            }
+        }
+        // userId is always sent as field 2, with header byte (2 << 3) | 0 = 16, including when it
+        // is zero.
+        int num = instance.userId;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        // Extension data is appended last so fields this version does not know about survive a
+        // read and write cycle.
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+}
