@@ -1,0 +1,42 @@
+using System;
+using ProtoBuf;
+
+namespace Command
+{
+    /// <summary>
+    /// Client request to give up an event card.
+    /// </summary>
+    [Serializable, ProtoContract(Name = @"C2GSEventGiveupReq")]
+    public class C2GSEventGiveupReq : IExtensible
+    {
+        private MessageCommandCode _cmdCode;
+        [ProtoMember(1, IsRequired = true, Name = @"cmdCode", DataFormat = DataFormat.TwosComplement)]
+        public MessageCommandCode cmdCode
+        {
+            get { return _cmdCode; }
+            set { _cmdCode = value; }
+        }
+
+        private int _instanceId;
+        [ProtoMember(2, IsRequired = true, Name = @"instanceId", DataFormat = DataFormat.TwosComplement)]
+        public int instanceId
+        {
+            get { return _instanceId; }
+            set { _instanceId = value; }
+        }
+
+        private int _index;
+        [ProtoMember(3, IsRequired = true, Name = @"index", DataFormat = DataFormat.TwosComplement)]
+        public int index
+        {
+            get { return _index; }
+            set { _index = value; }
+        }
+
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+}
