@@ -18,7 +18,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // The field header is written before the value is checked. If the switch below throws for
         // an unmapped command code, the writer already holds a header with no value, so a caller
         // that catches the exception must throw away the whole output.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // The wire numbers are spelled out here and do not come from the enum's underlying values.
         // This table, the one in Read, and the matching pair for GS2CBuffShineAnimNotify must list
         // the same pairs. Adding a command code means editing all four, or a value that writes
@@ -28,153 +28,153 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         default:
             ProtoWriter.ThrowEnumException(b, f);
             break;
-        case Command.MessageCommandCode.CMDReqServerInfo:
+        case Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
             // The wire numbers have gaps. For example, 2902, 2903 and 3005 to 3009 have no
             // mapping, so they are rejected both here and in Read.
             ProtoWriter.WriteInt32(2900, b);
             break;
-        case Command.MessageCommandCode.CMDClientGlobalConfigReq:
+        case Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
             ProtoWriter.WriteInt32(2901, b);
             break;
-        case Command.MessageCommandCode.CMDReqServerRhythmConfig:
+        case Command.MessageCommandCode.C2GS_CLIENT_READY_REQ:
             ProtoWriter.WriteInt32(2904, b);
             break;
-        case Command.MessageCommandCode.CMDReqLogin:
+        case Command.MessageCommandCode.GS2C_GAME_START_NOTIFY:
             ProtoWriter.WriteInt32(3000, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoleCreate:
+        case Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
             ProtoWriter.WriteInt32(3001, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomList:
+        case Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
             ProtoWriter.WriteInt32(3002, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomRole:
+        case Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
             ProtoWriter.WriteInt32(3003, b);
             break;
-        case Command.MessageCommandCode.CMDReqMarkNoviceProcessSequence:
+        case Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
             ProtoWriter.WriteInt32(3004, b);
             break;
-        case Command.MessageCommandCode.GMSC2ReqCreateRoom:
+        case Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
             ProtoWriter.WriteInt32(3010, b);
             break;
-        case Command.MessageCommandCode.GMSC2ReqJoinRoom:
+        case Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
             ProtoWriter.WriteInt32(3011, b);
             break;
-        case Command.MessageCommandCode.CMDS2C_PvpRoomInfoNofity:
+        case Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
             ProtoWriter.WriteInt32(3020, b);
             break;
-        case Command.MessageCommandCode.CMDS2C_PvpPlayerEnterNofity:
+        case Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
             ProtoWriter.WriteInt32(3021, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomReady:
+        case Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
             ProtoWriter.WriteInt32(3022, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomHomeInfo:
+        case Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
             ProtoWriter.WriteInt32(3023, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomGetSpare:
+        case Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3030, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomGetTreasure:
+        case Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3031, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomAskGetTreasure:
+        case Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3032, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomGetLackList:
+        case Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3033, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomGetRivalLackList:
+        case Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3034, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomGetItemPos:
+        case Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3035, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomGetRivalItemPos:
+        case Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3036, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomUserOper:
+        case Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3037, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomUpdateAttr:
+        case Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3038, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomPickCardSync:
+        case Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3039, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomShareUserOper:
+        case Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
             ProtoWriter.WriteInt32(3100, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomUsePassiveSkill:
+        case Command.MessageCommandCode.C2GS_SYNC_DATA_REQ:
             ProtoWriter.WriteInt32(3101, b);
             break;
-        case Command.MessageCommandCode.CMDReqLoadChartMapAttr:
+        case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
             ProtoWriter.WriteInt32(3200, b);
             break;
-        case Command.MessageCommandCode.CMDReqLoadChartFrameData:
+        case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
             ProtoWriter.WriteInt32(3201, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomClean:
+        case Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
             ProtoWriter.WriteInt32(3300, b);
             break;
-        case Command.MessageCommandCode.CMDRoomStart:
+        case Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
             ProtoWriter.WriteInt32(3301, b);
             break;
-        case Command.MessageCommandCode.CMDRoomGameOver:
+        case Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
             ProtoWriter.WriteInt32(3302, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomMonsterAllOver:
+        case Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ:
             ProtoWriter.WriteInt32(3303, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomStageStart:
+        case Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP:
             ProtoWriter.WriteInt32(3304, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomZoneOver:
+        case Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
             ProtoWriter.WriteInt32(3305, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomWaveOver:
+        case Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
             ProtoWriter.WriteInt32(3306, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomUseHomeSkill:
+        case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
             ProtoWriter.WriteInt32(3310, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomCritHit:
+        case Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
             ProtoWriter.WriteInt32(3311, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomMonsterSpawn:
+        case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
             ProtoWriter.WriteInt32(3312, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomHitMonster:
+        case Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ:
             ProtoWriter.WriteInt32(3320, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomKillMonster:
+        case Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP:
             ProtoWriter.WriteInt32(3321, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomHitHome:
+        case Command.MessageCommandCode.C2GS_GiveupMission_Req:
             ProtoWriter.WriteInt32(3322, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomReachGoal:
+        case Command.MessageCommandCode.GS2C_GiveupMission_Resp:
             ProtoWriter.WriteInt32(3323, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomPlayerActive:
+        case Command.MessageCommandCode.GS2C_NextMission_Notify:
             ProtoWriter.WriteInt32(3324, b);
             break;
-        case Command.MessageCommandCode.CMDReqBattlePass:
+        case Command.MessageCommandCode.C2GS_LeaveMission_Req:
             ProtoWriter.WriteInt32(3325, b);
             break;
-        case Command.MessageCommandCode.CMDReqAdditionalLoot:
+        case Command.MessageCommandCode.GS2C_LeaveMission_Resp:
             ProtoWriter.WriteInt32(3326, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomStageEnd:
+        case Command.MessageCommandCode.GS2C_RewardMission_Notify:
             ProtoWriter.WriteInt32(3327, b);
             break;
-        case Command.MessageCommandCode.CMDReqSpinPrize:
+        case Command.MessageCommandCode.GS2C_MissionState_Notify:
             ProtoWriter.WriteInt32(3328, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomPlayTime:
+        case Command.MessageCommandCode.C2GS_MissionRelive_Req:
             ProtoWriter.WriteInt32(3329, b);
             break;
-        case Command.MessageCommandCode.CMDLeaveRoom:
+        case Command.MessageCommandCode.GS2C_MissionRelive_Resp:
             ProtoWriter.WriteInt32(3330, b);
             break;
         }
@@ -235,151 +235,151 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     b.ThrowEnumException(typeof(Command.MessageCommandCode), e);
                     break;
                 case 2900:
-                    d = Command.MessageCommandCode.CMDReqServerInfo;
+                    d = Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
                     break;
                 case 2901:
-                    d = Command.MessageCommandCode.CMDClientGlobalConfigReq;
+                    d = Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
                     break;
                 case 2904:
-                    d = Command.MessageCommandCode.CMDReqServerRhythmConfig;
+                    d = Command.MessageCommandCode.C2GS_CLIENT_READY_REQ;
                     break;
                 case 3000:
-                    d = Command.MessageCommandCode.CMDReqLogin;
+                    d = Command.MessageCommandCode.GS2C_GAME_START_NOTIFY;
                     break;
                 case 3001:
-                    d = Command.MessageCommandCode.CMDReqRoleCreate;
+                    d = Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY;
                     break;
                 case 3002:
-                    d = Command.MessageCommandCode.CMDReqRoomList;
+                    d = Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY;
                     break;
                 case 3003:
-                    d = Command.MessageCommandCode.CMDReqRoomRole;
+                    d = Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY;
                     break;
                 case 3004:
-                    d = Command.MessageCommandCode.CMDReqMarkNoviceProcessSequence;
+                    d = Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY;
                     break;
                 case 3010:
-                    d = Command.MessageCommandCode.GMSC2ReqCreateRoom;
+                    d = Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ;
                     break;
                 case 3011:
-                    d = Command.MessageCommandCode.GMSC2ReqJoinRoom;
+                    d = Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
                     break;
                 case 3020:
-                    d = Command.MessageCommandCode.CMDS2C_PvpRoomInfoNofity;
+                    d = Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
                     break;
                 case 3021:
-                    d = Command.MessageCommandCode.CMDS2C_PvpPlayerEnterNofity;
+                    d = Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP;
                     break;
                 case 3022:
-                    d = Command.MessageCommandCode.CMDReqRoomReady;
+                    d = Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ;
                     break;
                 case 3023:
-                    d = Command.MessageCommandCode.CMDReqRoomHomeInfo;
+                    d = Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
                     break;
                 case 3030:
-                    d = Command.MessageCommandCode.CMDReqRoomGetSpare;
+                    d = Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
                     break;
                 case 3031:
-                    d = Command.MessageCommandCode.CMDReqRoomGetTreasure;
+                    d = Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY;
                     break;
                 case 3032:
-                    d = Command.MessageCommandCode.CMDReqRoomAskGetTreasure;
+                    d = Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY;
                     break;
                 case 3033:
-                    d = Command.MessageCommandCode.CMDReqRoomGetLackList;
+                    d = Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY;
                     break;
                 case 3034:
-                    d = Command.MessageCommandCode.CMDReqRoomGetRivalLackList;
+                    d = Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY;
                     break;
                 case 3035:
-                    d = Command.MessageCommandCode.CMDReqRoomGetItemPos;
+                    d = Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY;
                     break;
                 case 3036:
-                    d = Command.MessageCommandCode.CMDReqRoomGetRivalItemPos;
+                    d = Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY;
                     break;
                 case 3037:
-                    d = Command.MessageCommandCode.CMDReqRoomUserOper;
+                    d = Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY;
                     break;
                 case 3038:
-                    d = Command.MessageCommandCode.CMDReqRoomUpdateAttr;
+                    d = Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY;
                     break;
                 case 3039:
-                    d = Command.MessageCommandCode.CMDReqRoomPickCardSync;
+                    d = Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
                     break;
                 case 3100:
-                    d = Command.MessageCommandCode.CMDReqRoomShareUserOper;
+                    d = Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
                     break;
                 case 3101:
-                    d = Command.MessageCommandCode.CMDReqRoomUsePassiveSkill;
+                    d = Command.MessageCommandCode.C2GS_SYNC_DATA_REQ;
                     break;
                 case 3200:
-                    d = Command.MessageCommandCode.CMDReqLoadChartMapAttr;
+                    d = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
                     break;
                 case 3201:
-                    d = Command.MessageCommandCode.CMDReqLoadChartFrameData;
+                    d = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
                     break;
                 case 3300:
-                    d = Command.MessageCommandCode.CMDReqRoomClean;
+                    d = Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
                     break;
                 case 3301:
-                    d = Command.MessageCommandCode.CMDRoomStart;
+                    d = Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK;
                     break;
                 case 3302:
-                    d = Command.MessageCommandCode.CMDRoomGameOver;
+                    d = Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH;
                     break;
                 case 3303:
-                    d = Command.MessageCommandCode.CMDReqRoomMonsterAllOver;
+                    d = Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ;
                     break;
                 case 3304:
-                    d = Command.MessageCommandCode.CMDReqRoomStageStart;
+                    d = Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP;
                     break;
                 case 3305:
-                    d = Command.MessageCommandCode.CMDReqRoomZoneOver;
+                    d = Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ;
                     break;
                 case 3306:
-                    d = Command.MessageCommandCode.CMDReqRoomWaveOver;
+                    d = Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
                     break;
                 case 3310:
-                    d = Command.MessageCommandCode.CMDReqRoomUseHomeSkill;
+                    d = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
                     break;
                 case 3311:
-                    d = Command.MessageCommandCode.CMDReqRoomCritHit;
+                    d = Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK;
                     break;
                 case 3312:
-                    d = Command.MessageCommandCode.CMDReqRoomMonsterSpawn;
+                    d = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
                     break;
                 case 3320:
-                    d = Command.MessageCommandCode.CMDReqRoomHitMonster;
+                    d = Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ;
                     break;
                 case 3321:
-                    d = Command.MessageCommandCode.CMDReqRoomKillMonster;
+                    d = Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP;
                     break;
                 case 3322:
-                    d = Command.MessageCommandCode.CMDReqRoomHitHome;
+                    d = Command.MessageCommandCode.C2GS_GiveupMission_Req;
                     break;
                 case 3323:
-                    d = Command.MessageCommandCode.CMDReqRoomReachGoal;
+                    d = Command.MessageCommandCode.GS2C_GiveupMission_Resp;
                     break;
                 case 3324:
-                    d = Command.MessageCommandCode.CMDReqRoomPlayerActive;
+                    d = Command.MessageCommandCode.GS2C_NextMission_Notify;
                     break;
                 case 3325:
-                    d = Command.MessageCommandCode.CMDReqBattlePass;
+                    d = Command.MessageCommandCode.C2GS_LeaveMission_Req;
                     break;
                 case 3326:
-                    d = Command.MessageCommandCode.CMDReqAdditionalLoot;
+                    d = Command.MessageCommandCode.GS2C_LeaveMission_Resp;
                     break;
                 case 3327:
-                    d = Command.MessageCommandCode.CMDReqRoomStageEnd;
+                    d = Command.MessageCommandCode.GS2C_RewardMission_Notify;
                     break;
                 case 3328:
-                    d = Command.MessageCommandCode.CMDReqSpinPrize;
+                    d = Command.MessageCommandCode.GS2C_MissionState_Notify;
                     break;
                 case 3329:
-                    d = Command.MessageCommandCode.CMDReqRoomPlayTime;
+                    d = Command.MessageCommandCode.C2GS_MissionRelive_Req;
                     break;
                 case 3330:
-                    d = Command.MessageCommandCode.CMDLeaveRoom;
+                    d = Command.MessageCommandCode.GS2C_MissionRelive_Resp;
                     break;
                 }
                 a.cmdCode = d;
@@ -447,7 +447,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         Command.MessageCommandCode d = a.cmdCode;
         // The header is emitted before validation. If the code is unmapped, the exception leaves a
         // partial field in the writer.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // The wire numbers must stay identical to the table in Read below and to the
         // GS2CBuffDeleteAnimNotify tables.
         switch (d)
@@ -455,151 +455,151 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         default:
             ProtoWriter.ThrowEnumException(b, d);
             break;
-        case Command.MessageCommandCode.CMDReqServerInfo:
+        case Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
             ProtoWriter.WriteInt32(2900, b);
             break;
-        case Command.MessageCommandCode.CMDClientGlobalConfigReq:
+        case Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
             ProtoWriter.WriteInt32(2901, b);
             break;
-        case Command.MessageCommandCode.CMDReqServerRhythmConfig:
+        case Command.MessageCommandCode.C2GS_CLIENT_READY_REQ:
             ProtoWriter.WriteInt32(2904, b);
             break;
-        case Command.MessageCommandCode.CMDReqLogin:
+        case Command.MessageCommandCode.GS2C_GAME_START_NOTIFY:
             ProtoWriter.WriteInt32(3000, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoleCreate:
+        case Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
             ProtoWriter.WriteInt32(3001, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomList:
+        case Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
             ProtoWriter.WriteInt32(3002, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomRole:
+        case Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
             ProtoWriter.WriteInt32(3003, b);
             break;
-        case Command.MessageCommandCode.CMDReqMarkNoviceProcessSequence:
+        case Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
             ProtoWriter.WriteInt32(3004, b);
             break;
-        case Command.MessageCommandCode.GMSC2ReqCreateRoom:
+        case Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
             ProtoWriter.WriteInt32(3010, b);
             break;
-        case Command.MessageCommandCode.GMSC2ReqJoinRoom:
+        case Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
             ProtoWriter.WriteInt32(3011, b);
             break;
-        case Command.MessageCommandCode.CMDS2C_PvpRoomInfoNofity:
+        case Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
             ProtoWriter.WriteInt32(3020, b);
             break;
-        case Command.MessageCommandCode.CMDS2C_PvpPlayerEnterNofity:
+        case Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
             ProtoWriter.WriteInt32(3021, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomReady:
+        case Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
             ProtoWriter.WriteInt32(3022, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomHomeInfo:
+        case Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
             ProtoWriter.WriteInt32(3023, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomGetSpare:
+        case Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3030, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomGetTreasure:
+        case Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3031, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomAskGetTreasure:
+        case Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3032, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomGetLackList:
+        case Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3033, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomGetRivalLackList:
+        case Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3034, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomGetItemPos:
+        case Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3035, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomGetRivalItemPos:
+        case Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3036, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomUserOper:
+        case Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3037, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomUpdateAttr:
+        case Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3038, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomPickCardSync:
+        case Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3039, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomShareUserOper:
+        case Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
             ProtoWriter.WriteInt32(3100, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomUsePassiveSkill:
+        case Command.MessageCommandCode.C2GS_SYNC_DATA_REQ:
             ProtoWriter.WriteInt32(3101, b);
             break;
-        case Command.MessageCommandCode.CMDReqLoadChartMapAttr:
+        case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
             ProtoWriter.WriteInt32(3200, b);
             break;
-        case Command.MessageCommandCode.CMDReqLoadChartFrameData:
+        case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
             ProtoWriter.WriteInt32(3201, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomClean:
+        case Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
             ProtoWriter.WriteInt32(3300, b);
             break;
-        case Command.MessageCommandCode.CMDRoomStart:
+        case Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
             ProtoWriter.WriteInt32(3301, b);
             break;
-        case Command.MessageCommandCode.CMDRoomGameOver:
+        case Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
             ProtoWriter.WriteInt32(3302, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomMonsterAllOver:
+        case Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ:
             ProtoWriter.WriteInt32(3303, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomStageStart:
+        case Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP:
             ProtoWriter.WriteInt32(3304, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomZoneOver:
+        case Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
             ProtoWriter.WriteInt32(3305, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomWaveOver:
+        case Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
             ProtoWriter.WriteInt32(3306, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomUseHomeSkill:
+        case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
             ProtoWriter.WriteInt32(3310, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomCritHit:
+        case Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
             ProtoWriter.WriteInt32(3311, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomMonsterSpawn:
+        case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
             ProtoWriter.WriteInt32(3312, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomHitMonster:
+        case Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ:
             ProtoWriter.WriteInt32(3320, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomKillMonster:
+        case Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP:
             ProtoWriter.WriteInt32(3321, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomHitHome:
+        case Command.MessageCommandCode.C2GS_GiveupMission_Req:
             ProtoWriter.WriteInt32(3322, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomReachGoal:
+        case Command.MessageCommandCode.GS2C_GiveupMission_Resp:
             ProtoWriter.WriteInt32(3323, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomPlayerActive:
+        case Command.MessageCommandCode.GS2C_NextMission_Notify:
             ProtoWriter.WriteInt32(3324, b);
             break;
-        case Command.MessageCommandCode.CMDReqBattlePass:
+        case Command.MessageCommandCode.C2GS_LeaveMission_Req:
             ProtoWriter.WriteInt32(3325, b);
             break;
-        case Command.MessageCommandCode.CMDReqAdditionalLoot:
+        case Command.MessageCommandCode.GS2C_LeaveMission_Resp:
             ProtoWriter.WriteInt32(3326, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomStageEnd:
+        case Command.MessageCommandCode.GS2C_RewardMission_Notify:
             ProtoWriter.WriteInt32(3327, b);
             break;
-        case Command.MessageCommandCode.CMDReqSpinPrize:
+        case Command.MessageCommandCode.GS2C_MissionState_Notify:
             ProtoWriter.WriteInt32(3328, b);
             break;
-        case Command.MessageCommandCode.CMDReqRoomPlayTime:
+        case Command.MessageCommandCode.C2GS_MissionRelive_Req:
             ProtoWriter.WriteInt32(3329, b);
             break;
-        case Command.MessageCommandCode.CMDLeaveRoom:
+        case Command.MessageCommandCode.GS2C_MissionRelive_Resp:
             ProtoWriter.WriteInt32(3330, b);
             break;
         }
@@ -607,7 +607,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // so field 2 is always present in the output. For example, instanceId 5 is sent as header
         // 0x10 followed by the varint byte 0x05.
         int e = a.instanceId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         // A negative instanceId is still valid here. As an int32 varint it takes ten bytes on the
         // wire.
         ProtoWriter.WriteInt32(e, b);
@@ -645,151 +645,151 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     b.ThrowEnumException(typeof(Command.MessageCommandCode), e);
                     break;
                 case 2900:
-                    d = Command.MessageCommandCode.CMDReqServerInfo;
+                    d = Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
                     break;
                 case 2901:
-                    d = Command.MessageCommandCode.CMDClientGlobalConfigReq;
+                    d = Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
                     break;
                 case 2904:
-                    d = Command.MessageCommandCode.CMDReqServerRhythmConfig;
+                    d = Command.MessageCommandCode.C2GS_CLIENT_READY_REQ;
                     break;
                 case 3000:
-                    d = Command.MessageCommandCode.CMDReqLogin;
+                    d = Command.MessageCommandCode.GS2C_GAME_START_NOTIFY;
                     break;
                 case 3001:
-                    d = Command.MessageCommandCode.CMDReqRoleCreate;
+                    d = Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY;
                     break;
                 case 3002:
-                    d = Command.MessageCommandCode.CMDReqRoomList;
+                    d = Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY;
                     break;
                 case 3003:
-                    d = Command.MessageCommandCode.CMDReqRoomRole;
+                    d = Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY;
                     break;
                 case 3004:
-                    d = Command.MessageCommandCode.CMDReqMarkNoviceProcessSequence;
+                    d = Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY;
                     break;
                 case 3010:
-                    d = Command.MessageCommandCode.GMSC2ReqCreateRoom;
+                    d = Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ;
                     break;
                 case 3011:
-                    d = Command.MessageCommandCode.GMSC2ReqJoinRoom;
+                    d = Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
                     break;
                 case 3020:
-                    d = Command.MessageCommandCode.CMDS2C_PvpRoomInfoNofity;
+                    d = Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
                     break;
                 case 3021:
-                    d = Command.MessageCommandCode.CMDS2C_PvpPlayerEnterNofity;
+                    d = Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP;
                     break;
                 case 3022:
-                    d = Command.MessageCommandCode.CMDReqRoomReady;
+                    d = Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ;
                     break;
                 case 3023:
-                    d = Command.MessageCommandCode.CMDReqRoomHomeInfo;
+                    d = Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
                     break;
                 case 3030:
-                    d = Command.MessageCommandCode.CMDReqRoomGetSpare;
+                    d = Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
                     break;
                 case 3031:
-                    d = Command.MessageCommandCode.CMDReqRoomGetTreasure;
+                    d = Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY;
                     break;
                 case 3032:
-                    d = Command.MessageCommandCode.CMDReqRoomAskGetTreasure;
+                    d = Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY;
                     break;
                 case 3033:
-                    d = Command.MessageCommandCode.CMDReqRoomGetLackList;
+                    d = Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY;
                     break;
                 case 3034:
-                    d = Command.MessageCommandCode.CMDReqRoomGetRivalLackList;
+                    d = Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY;
                     break;
                 case 3035:
-                    d = Command.MessageCommandCode.CMDReqRoomGetItemPos;
+                    d = Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY;
                     break;
                 case 3036:
-                    d = Command.MessageCommandCode.CMDReqRoomGetRivalItemPos;
+                    d = Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY;
                     break;
                 case 3037:
-                    d = Command.MessageCommandCode.CMDReqRoomUserOper;
+                    d = Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY;
                     break;
                 case 3038:
-                    d = Command.MessageCommandCode.CMDReqRoomUpdateAttr;
+                    d = Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY;
                     break;
                 case 3039:
-                    d = Command.MessageCommandCode.CMDReqRoomPickCardSync;
+                    d = Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
                     break;
                 case 3100:
-                    d = Command.MessageCommandCode.CMDReqRoomShareUserOper;
+                    d = Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
                     break;
                 case 3101:
-                    d = Command.MessageCommandCode.CMDReqRoomUsePassiveSkill;
+                    d = Command.MessageCommandCode.C2GS_SYNC_DATA_REQ;
                     break;
                 case 3200:
-                    d = Command.MessageCommandCode.CMDReqLoadChartMapAttr;
+                    d = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
                     break;
                 case 3201:
-                    d = Command.MessageCommandCode.CMDReqLoadChartFrameData;
+                    d = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
                     break;
                 case 3300:
-                    d = Command.MessageCommandCode.CMDReqRoomClean;
+                    d = Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
                     break;
                 case 3301:
-                    d = Command.MessageCommandCode.CMDRoomStart;
+                    d = Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK;
                     break;
                 case 3302:
-                    d = Command.MessageCommandCode.CMDRoomGameOver;
+                    d = Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH;
                     break;
                 case 3303:
-                    d = Command.MessageCommandCode.CMDReqRoomMonsterAllOver;
+                    d = Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ;
                     break;
                 case 3304:
-                    d = Command.MessageCommandCode.CMDReqRoomStageStart;
+                    d = Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP;
                     break;
                 case 3305:
-                    d = Command.MessageCommandCode.CMDReqRoomZoneOver;
+                    d = Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ;
                     break;
                 case 3306:
-                    d = Command.MessageCommandCode.CMDReqRoomWaveOver;
+                    d = Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
                     break;
                 case 3310:
-                    d = Command.MessageCommandCode.CMDReqRoomUseHomeSkill;
+                    d = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
                     break;
                 case 3311:
-                    d = Command.MessageCommandCode.CMDReqRoomCritHit;
+                    d = Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK;
                     break;
                 case 3312:
-                    d = Command.MessageCommandCode.CMDReqRoomMonsterSpawn;
+                    d = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
                     break;
                 case 3320:
-                    d = Command.MessageCommandCode.CMDReqRoomHitMonster;
+                    d = Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ;
                     break;
                 case 3321:
-                    d = Command.MessageCommandCode.CMDReqRoomKillMonster;
+                    d = Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP;
                     break;
                 case 3322:
-                    d = Command.MessageCommandCode.CMDReqRoomHitHome;
+                    d = Command.MessageCommandCode.C2GS_GiveupMission_Req;
                     break;
                 case 3323:
-                    d = Command.MessageCommandCode.CMDReqRoomReachGoal;
+                    d = Command.MessageCommandCode.GS2C_GiveupMission_Resp;
                     break;
                 case 3324:
-                    d = Command.MessageCommandCode.CMDReqRoomPlayerActive;
+                    d = Command.MessageCommandCode.GS2C_NextMission_Notify;
                     break;
                 case 3325:
-                    d = Command.MessageCommandCode.CMDReqBattlePass;
+                    d = Command.MessageCommandCode.C2GS_LeaveMission_Req;
                     break;
                 case 3326:
-                    d = Command.MessageCommandCode.CMDReqAdditionalLoot;
+                    d = Command.MessageCommandCode.GS2C_LeaveMission_Resp;
                     break;
                 case 3327:
-                    d = Command.MessageCommandCode.CMDReqRoomStageEnd;
+                    d = Command.MessageCommandCode.GS2C_RewardMission_Notify;
                     break;
                 case 3328:
-                    d = Command.MessageCommandCode.CMDReqSpinPrize;
+                    d = Command.MessageCommandCode.GS2C_MissionState_Notify;
                     break;
                 case 3329:
-                    d = Command.MessageCommandCode.CMDReqRoomPlayTime;
+                    d = Command.MessageCommandCode.C2GS_MissionRelive_Req;
                     break;
                 case 3330:
-                    d = Command.MessageCommandCode.CMDLeaveRoom;
+                    d = Command.MessageCommandCode.GS2C_MissionRelive_Resp;
                     break;
                 }
                 a.cmdCode = d;

@@ -49,103 +49,103 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     {
                         case 100:
                         {
-                            cardType = CardTypePb.Value_LoginGetFreeCard;
+                            cardType = CardTypePb.AttrType;
                             break;
                         }
                         
                         case 101:
                         {
-                            cardType = CardTypePb.Value_OpenPackCard;
+                            cardType = CardTypePb.HpCard;
                             break;
                         }
                         
                         case 102:
                         {
-                            cardType = CardTypePb.Value_BreakCard;
+                            cardType = CardTypePb.MaxHpCard;
                             break;
                         }
                         
                         case 103:
                         {
-                            cardType = CardTypePb.Value_DefaultCard;
+                            cardType = CardTypePb.FoodCard;
                             break;
                         }
                         
                         case 104:
                         {
-                            cardType = CardTypePb.Value_DefaultCard_HERO;
+                            cardType = CardTypePb.GoldCard;
                             break;
                         }
                         
                         case 201:
                         {
-                            cardType = CardTypePb.Value_CreateMonsterCard;
+                            cardType = CardTypePb.EventCard;
                             break;
                         }
                         
                         case 300:
                         {
-                            cardType = CardTypePb.Value_Attack_GoToSceneBattle;
+                            cardType = CardTypePb.BuffCard;
                             break;
                         }
                         
                         case 301:
                         {
-                            cardType = CardTypePb.Value_WinReward_GoToEvent;
+                            cardType = CardTypePb.BlessCard;
                             break;
                         }
                         
                         case 302:
                         {
-                            cardType = CardTypePb.Value_WinReward_GoToNext;
+                            cardType = CardTypePb.CurseCard;
                             break;
                         }
                         
                         case 400:
                         {
-                            cardType = CardTypePb.Value_DropCard;
+                            cardType = CardTypePb.SkillCard;
                             break;
                         }
                         
                         case 401:
                         {
-                            cardType = CardTypePb.Value_EventCard;
+                            cardType = CardTypePb.EquipCard;
                             break;
                         }
                         
                         case 500:
                         {
-                            cardType = CardTypePb.Value_ShopCard;
+                            cardType = CardTypePb.HeroCard;
                             break;
                         }
                         
                         case 600:
                         {
-                            cardType = CardTypePb.Value_Vote100;
+                            cardType = CardTypePb.ItemCard;
                             break;
                         }
                         
                         case 601:
                         {
-                            cardType = CardTypePb.Value_Vote200;
+                            cardType = CardTypePb.EnergyCard;
                             break;
                         }
                         
                         case 602:
                         {
-                            cardType = CardTypePb.Value_Vote300;
+                            cardType = CardTypePb.Pill;
                             break;
                         }
                         
                         case 901:
                         {
-                            cardType = CardTypePb.Value_BPCard;
+                            cardType = CardTypePb.FightCard;
                             break;
                         }
                         
                         case 902:
                         {
-                            cardType = CardTypePb.Value_Recover;
+                            cardType = CardTypePb.BoxCard;
                             break;
                         }
                         
@@ -218,223 +218,223 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     {
                         case 1:
                         {
-                            attrType = AttrTypePb.Value_HP_CUR;
+                            attrType = AttrTypePb.None;
                             break;
                         }
                         
                         case 2:
                         {
-                            attrType = AttrTypePb.Value_HP_MAX;
+                            attrType = AttrTypePb.Default;
                             break;
                         }
                         
                         case 3:
                         {
-                            attrType = AttrTypePb.Value_ENERGY;
+                            attrType = AttrTypePb.Hp;
                             break;
                         }
                         
                         case 4:
                         {
-                            attrType = AttrTypePb.Value_ARMOR;
+                            attrType = AttrTypePb.MaxHp;
                             break;
                         }
                         
                         case 5:
                         {
-                            attrType = AttrTypePb.Value_POINT_LEFT;
+                            attrType = AttrTypePb.Food;
                             break;
                         }
                         
                         case 6:
                         {
-                            attrType = AttrTypePb.Value_LEVEL;
+                            attrType = AttrTypePb.Gold;
                             break;
                         }
                         
                         case 7:
                         {
-                            attrType = AttrTypePb.Value_COIN;
+                            attrType = AttrTypePb.PhysicAttack;
                             break;
                         }
                         
                         case 8:
                         {
-                            attrType = AttrTypePb.Value_DIAMND;
+                            attrType = AttrTypePb.PhysicDefense;
                             break;
                         }
                         
                         case 9:
                         {
-                            attrType = AttrTypePb.Value_STR;
+                            attrType = AttrTypePb.MagicAttack;
                             break;
                         }
                         
                         case 10:
                         {
-                            attrType = AttrTypePb.Value_DEX;
+                            attrType = AttrTypePb.MagicDefense;
                             break;
                         }
                         
                         case 11:
                         {
-                            attrType = AttrTypePb.Value_STA;
+                            attrType = AttrTypePb.ActionPoint;
                             break;
                         }
                         
                         case 12:
                         {
-                            attrType = AttrTypePb.Value_SPIRIT;
+                            attrType = AttrTypePb.MaxActionPoint;
                             break;
                         }
                         
                         case 13:
                         {
-                            attrType = AttrTypePb.Value_CRITICAL;
+                            attrType = AttrTypePb.ExtraRound;
                             break;
                         }
                         
                         case 14:
                         {
-                            attrType = AttrTypePb.Value_HIT;
+                            attrType = AttrTypePb.Nightmare;
                             break;
                         }
                         
                         case 15:
                         {
-                            attrType = AttrTypePb.Value_AVOID;
+                            attrType = AttrTypePb.Attack;
                             break;
                         }
                         
                         case 16:
                         {
-                            attrType = AttrTypePb.Value_PH_DAMAGE;
+                            attrType = AttrTypePb.Defense;
                             break;
                         }
                         
                         case 27:
                         {
-                            attrType = AttrTypePb.Value_BPValue0;
+                            attrType = AttrTypePb.Critical;
                             break;
                         }
                         
                         case 28:
                         {
-                            attrType = AttrTypePb.Value_BPValue1;
+                            attrType = AttrTypePb.CriticalPer;
                             break;
                         }
                         
                         case 29:
                         {
-                            attrType = AttrTypePb.Value_BPValue2;
+                            attrType = AttrTypePb.Dodge;
                             break;
                         }
                         
                         case 30:
                         {
-                            attrType = AttrTypePb.Value_BPValue3;
+                            attrType = AttrTypePb.Suckblood;
                             break;
                         }
                         
                         case 31:
                         {
-                            attrType = AttrTypePb.Value_BPValue4;
+                            attrType = AttrTypePb.NextAttack;
                             break;
                         }
                         
                         case 32:
                         {
-                            attrType = AttrTypePb.Value_BPValue5;
+                            attrType = AttrTypePb.NextAttackPer;
                             break;
                         }
                         
                         case 33:
                         {
-                            attrType = AttrTypePb.Value_BPValue6;
+                            attrType = AttrTypePb.LostHpToAttack;
                             break;
                         }
                         
                         case 34:
                         {
-                            attrType = AttrTypePb.Value_BPValue7;
+                            attrType = AttrTypePb.SkillPer;
                             break;
                         }
                         
                         case 35:
                         {
-                            attrType = AttrTypePb.Value_BPValue8;
+                            attrType = AttrTypePb.Void;
                             break;
                         }
                         
                         case 36:
                         {
-                            attrType = AttrTypePb.Value_BPValue9;
+                            attrType = AttrTypePb.HitMiss;
                             break;
                         }
                         
                         case 37:
                         {
-                            attrType = AttrTypePb.Value_BPValue10;
+                            attrType = AttrTypePb.HpToAttack;
                             break;
                         }
                         
                         case 52:
                         {
-                            attrType = AttrTypePb.Value_BPMaxValue;
+                            attrType = AttrTypePb.LostHpToSpeed;
                             break;
                         }
                         
                         case 53:
                         {
-                            attrType = AttrTypePb.Value_BPAttackBuff;
+                            attrType = AttrTypePb.HpToSpeed;
                             break;
                         }
                         
                         case 54:
                         {
-                            attrType = AttrTypePb.Value_BPSkillBuff;
+                            attrType = AttrTypePb.Rebound;
                             break;
                         }
                         
                         case 55:
                         {
-                            attrType = AttrTypePb.Value_BPReliveBuff;
+                            attrType = AttrTypePb.Baoji;
                             break;
                         }
                         
                         case 39:
                         {
-                            attrType = AttrTypePb.Value_HP_BASE;
+                            attrType = AttrTypePb.Level;
                             break;
                         }
                         
                         case 40:
                         {
-                            attrType = AttrTypePb.Value_MAGIC_MAX;
+                            attrType = AttrTypePb.Exp;
                             break;
                         }
                         
                         case 41:
                         {
-                            attrType = AttrTypePb.Value_MAGIC_CUR;
+                            attrType = AttrTypePb.TotalExp;
                             break;
                         }
                         
                         case 43:
                         {
-                            attrType = AttrTypePb.Value_MP_BASE;
+                            attrType = AttrTypePb.EnergyMax;
                             break;
                         }
                         
                         case 50:
                         {
-                            attrType = AttrTypePb.Value_MAGIC_MAX_REF;
+                            attrType = AttrTypePb.Money;
                             break;
                         }
                         
                         case 51:
                         {
-                            attrType = AttrTypePb.Value_MP_BASE_REF;
+                            attrType = AttrTypePb.Diamond;
                             break;
                         }
                         
@@ -500,7 +500,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         switch (((CardTypePb) (value)))
         {
             
-            case CardTypePb.Value_LoginGetFreeCard:
+            case CardTypePb.AttrType:
             {
                 // Numbers at 128 and above take two varint bytes. For example, 901 is written as
                 // 0x85 0x07.
@@ -508,97 +508,97 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 break;
             }
             
-            case CardTypePb.Value_OpenPackCard:
+            case CardTypePb.HpCard:
             {
                 ProtoWriter.WriteInt32(((int) (101)), ((ProtoWriter) (writer)));
                 break;
             }
             
-            case CardTypePb.Value_BreakCard:
+            case CardTypePb.MaxHpCard:
             {
                 ProtoWriter.WriteInt32(((int) (102)), ((ProtoWriter) (writer)));
                 break;
             }
             
-            case CardTypePb.Value_DefaultCard:
+            case CardTypePb.FoodCard:
             {
                 ProtoWriter.WriteInt32(((int) (103)), ((ProtoWriter) (writer)));
                 break;
             }
             
-            case CardTypePb.Value_DefaultCard_HERO:
+            case CardTypePb.GoldCard:
             {
                 ProtoWriter.WriteInt32(((int) (104)), ((ProtoWriter) (writer)));
                 break;
             }
             
-            case CardTypePb.Value_CreateMonsterCard:
+            case CardTypePb.EventCard:
             {
                 ProtoWriter.WriteInt32(((int) (201)), ((ProtoWriter) (writer)));
                 break;
             }
             
-            case CardTypePb.Value_Attack_GoToSceneBattle:
+            case CardTypePb.BuffCard:
             {
                 ProtoWriter.WriteInt32(((int) (300)), ((ProtoWriter) (writer)));
                 break;
             }
             
-            case CardTypePb.Value_WinReward_GoToEvent:
+            case CardTypePb.BlessCard:
             {
                 ProtoWriter.WriteInt32(((int) (301)), ((ProtoWriter) (writer)));
                 break;
             }
             
-            case CardTypePb.Value_WinReward_GoToNext:
+            case CardTypePb.CurseCard:
             {
                 ProtoWriter.WriteInt32(((int) (302)), ((ProtoWriter) (writer)));
                 break;
             }
             
-            case CardTypePb.Value_DropCard:
+            case CardTypePb.SkillCard:
             {
                 ProtoWriter.WriteInt32(((int) (400)), ((ProtoWriter) (writer)));
                 break;
             }
             
-            case CardTypePb.Value_EventCard:
+            case CardTypePb.EquipCard:
             {
                 ProtoWriter.WriteInt32(((int) (401)), ((ProtoWriter) (writer)));
                 break;
             }
             
-            case CardTypePb.Value_ShopCard:
+            case CardTypePb.HeroCard:
             {
                 ProtoWriter.WriteInt32(((int) (500)), ((ProtoWriter) (writer)));
                 break;
             }
             
-            case CardTypePb.Value_Vote100:
+            case CardTypePb.ItemCard:
             {
                 ProtoWriter.WriteInt32(((int) (600)), ((ProtoWriter) (writer)));
                 break;
             }
             
-            case CardTypePb.Value_Vote200:
+            case CardTypePb.EnergyCard:
             {
                 ProtoWriter.WriteInt32(((int) (601)), ((ProtoWriter) (writer)));
                 break;
             }
             
-            case CardTypePb.Value_Vote300:
+            case CardTypePb.Pill:
             {
                 ProtoWriter.WriteInt32(((int) (602)), ((ProtoWriter) (writer)));
                 break;
             }
             
-            case CardTypePb.Value_BPCard:
+            case CardTypePb.FightCard:
             {
                 ProtoWriter.WriteInt32(((int) (901)), ((ProtoWriter) (writer)));
                 break;
             }
             
-            case CardTypePb.Value_Recover:
+            case CardTypePb.BoxCard:
             {
                 ProtoWriter.WriteInt32(((int) (902)), ((ProtoWriter) (writer)));
                 break;
@@ -632,103 +632,103 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             
             case 100:
             {
-                cardType = CardTypePb.Value_LoginGetFreeCard;
+                cardType = CardTypePb.AttrType;
                 break;
             }
             
             case 101:
             {
-                cardType = CardTypePb.Value_OpenPackCard;
+                cardType = CardTypePb.HpCard;
                 break;
             }
             
             case 102:
             {
-                cardType = CardTypePb.Value_BreakCard;
+                cardType = CardTypePb.MaxHpCard;
                 break;
             }
             
             case 103:
             {
-                cardType = CardTypePb.Value_DefaultCard;
+                cardType = CardTypePb.FoodCard;
                 break;
             }
             
             case 104:
             {
-                cardType = CardTypePb.Value_DefaultCard_HERO;
+                cardType = CardTypePb.GoldCard;
                 break;
             }
             
             case 201:
             {
-                cardType = CardTypePb.Value_CreateMonsterCard;
+                cardType = CardTypePb.EventCard;
                 break;
             }
             
             case 300:
             {
-                cardType = CardTypePb.Value_Attack_GoToSceneBattle;
+                cardType = CardTypePb.BuffCard;
                 break;
             }
             
             case 301:
             {
-                cardType = CardTypePb.Value_WinReward_GoToEvent;
+                cardType = CardTypePb.BlessCard;
                 break;
             }
             
             case 302:
             {
-                cardType = CardTypePb.Value_WinReward_GoToNext;
+                cardType = CardTypePb.CurseCard;
                 break;
             }
             
             case 400:
             {
-                cardType = CardTypePb.Value_DropCard;
+                cardType = CardTypePb.SkillCard;
                 break;
             }
             
             case 401:
             {
-                cardType = CardTypePb.Value_EventCard;
+                cardType = CardTypePb.EquipCard;
                 break;
             }
             
             case 500:
             {
-                cardType = CardTypePb.Value_ShopCard;
+                cardType = CardTypePb.HeroCard;
                 break;
             }
             
             case 600:
             {
-                cardType = CardTypePb.Value_Vote100;
+                cardType = CardTypePb.ItemCard;
                 break;
             }
             
             case 601:
             {
-                cardType = CardTypePb.Value_Vote200;
+                cardType = CardTypePb.EnergyCard;
                 break;
             }
             
             case 602:
             {
-                cardType = CardTypePb.Value_Vote300;
+                cardType = CardTypePb.Pill;
                 break;
             }
             
             case 901:
             {
-                cardType = CardTypePb.Value_BPCard;
+                cardType = CardTypePb.FightCard;
                 break;
             }
             
             case 902:
             {
-                cardType = CardTypePb.Value_Recover;
+                cardType = CardTypePb.BoxCard;
                 break;
             }
             
@@ -756,146 +756,146 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // default.
         if (((CS2GSKickUserReq)(message)).cmdCodeSpecified)
         {
-            MessageCommandCode? cmdCode;
+            Command.Center.MessageCommandCode? cmdCode;
             cmdCode = ((CS2GSKickUserReq)(message)).cmdCode;
             if (cmdCode != null)
             {
-                MessageCommandCode code;
+                Command.Center.MessageCommandCode code;
                 code = cmdCode.GetValueOrDefault();
                 // Command codes are encoded as the protocol numbers 5000 to 5109, not as the
                 // enum's values. For example, Value_CS2GS_KickUserReq becomes header 0x08 followed
                 // by 5012 as the varint bytes 0x94 0x27.
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, ((ProtoWriter) (writer)));
-                switch (((MessageCommandCode) (code)))
+                switch (((Command.Center.MessageCommandCode) (code)))
                 {
                     
-                    case MessageCommandCode.Value_H2GS_LoginReq:
+                    case Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
                     {
                         ProtoWriter.WriteInt32(((int) (5000)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_CreateReq:
+                    case Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP:
                     {
                         ProtoWriter.WriteInt32(((int) (5001)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_GS2H_CommonResp:
+                    case Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY:
                     {
                         ProtoWriter.WriteInt32(((int) (5002)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_BroadcastServerClosing:
+                    case Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY:
                     {
                         ProtoWriter.WriteInt32(((int) (5003)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_LoginResp:
+                    case Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ:
                     {
                         ProtoWriter.WriteInt32(((int) (5004)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_CreateResp:
+                    case Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP:
                     {
                         ProtoWriter.WriteInt32(((int) (5005)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_ProxyMessage:
+                    case Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ:
                     {
                         ProtoWriter.WriteInt32(((int) (5010)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_CS2GS_KeepAlive:
+                    case Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP:
                     {
                         ProtoWriter.WriteInt32(((int) (5011)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_CS2GS_KickUserReq:
+                    case Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ:
                     {
                         ProtoWriter.WriteInt32(((int) (5012)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_CS2GS_KickUserResp:
+                    case Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP:
                     {
                         ProtoWriter.WriteInt32(((int) (5013)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_CS2GS_RegisterGameServerReq:
+                    case Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ:
                     {
                         ProtoWriter.WriteInt32(((int) (5020)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_CS2GS_RegisterGameServerResp:
+                    case Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP:
                     {
                         ProtoWriter.WriteInt32(((int) (5021)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_SyncData_Begin:
+                    case Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ:
                     {
                         ProtoWriter.WriteInt32(((int) (5100)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_SyncData_BaseInfo:
+                    case Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP:
                     {
                         ProtoWriter.WriteInt32(((int) (5101)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_SyncData_Cards:
+                    case Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY:
                     {
                         ProtoWriter.WriteInt32(((int) (5102)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_SyncData_Units:
+                    case Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ:
                     {
                         ProtoWriter.WriteInt32(((int) (5103)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_SyncData_Battle:
+                    case Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP:
                     {
                         ProtoWriter.WriteInt32(((int) (5104)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_SyncData_Decks:
+                    case Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ:
                     {
                         ProtoWriter.WriteInt32(((int) (5105)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_SyncData_Tasks:
+                    case Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP:
                     {
                         ProtoWriter.WriteInt32(((int) (5106)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_SyncData_BP:
+                    case Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify:
                     {
                         ProtoWriter.WriteInt32(((int) (5107)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_SyncData_Chapter:
+                    case Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ:
                     {
                         ProtoWriter.WriteInt32(((int) (5108)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_SyncData_End:
+                    case Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP:
                     {
                         ProtoWriter.WriteInt32(((int) (5109)), ((ProtoWriter) (writer)));
                         break;
@@ -932,7 +932,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     {
         // Declared outside the loop so the last field 1 on the wire wins. The value is boxed into
         // the nullable only after a successful mapping.
-        MessageCommandCode cmdCode = default (MessageCommandCode);
+        Command.Center.MessageCommandCode cmdCode = default (Command.Center.MessageCommandCode);
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
@@ -957,145 +957,145 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     {
                         case 5000:
                         {
-                            cmdCode = MessageCommandCode.Value_H2GS_LoginReq;
+                            cmdCode = Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
                             break;
                         }
                         
                         case 5001:
                         {
-                            cmdCode = MessageCommandCode.Value_H2GS_CreateReq;
+                            cmdCode = Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
                             break;
                         }
                         
                         case 5002:
                         {
-                            cmdCode = MessageCommandCode.Value_GS2H_CommonResp;
+                            cmdCode = Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
                             break;
                         }
                         
                         case 5003:
                         {
-                            cmdCode = MessageCommandCode.Value_BroadcastServerClosing;
+                            cmdCode = Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
                             break;
                         }
                         
                         case 5004:
                         {
-                            cmdCode = MessageCommandCode.Value_H2GS_LoginResp;
+                            cmdCode = Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
                             break;
                         }
                         
                         case 5005:
                         {
-                            cmdCode = MessageCommandCode.Value_H2GS_CreateResp;
+                            cmdCode = Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
                             break;
                         }
                         
                         case 5010:
                         {
-                            cmdCode = MessageCommandCode.Value_ProxyMessage;
+                            cmdCode = Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
                             break;
                         }
                         
                         case 5011:
                         {
-                            cmdCode = MessageCommandCode.Value_CS2GS_KeepAlive;
+                            cmdCode = Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
                             break;
                         }
                         
                         case 5012:
                         {
-                            cmdCode = MessageCommandCode.Value_CS2GS_KickUserReq;
+                            cmdCode = Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
                             break;
                         }
                         
                         case 5013:
                         {
-                            cmdCode = MessageCommandCode.Value_CS2GS_KickUserResp;
+                            cmdCode = Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
                             break;
                         }
                         
                         case 5020:
                         {
-                            cmdCode = MessageCommandCode.Value_CS2GS_RegisterGameServerReq;
+                            cmdCode = Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
                             break;
                         }
                         
                         case 5021:
                         {
-                            cmdCode = MessageCommandCode.Value_CS2GS_RegisterGameServerResp;
+                            cmdCode = Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
                             break;
                         }
                         
                         case 5100:
                         {
-                            cmdCode = MessageCommandCode.Value_H2GS_SyncData_Begin;
+                            cmdCode = Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
                             break;
                         }
                         
                         case 5101:
                         {
-                            cmdCode = MessageCommandCode.Value_H2GS_SyncData_BaseInfo;
+                            cmdCode = Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
                             break;
                         }
                         
                         case 5102:
                         {
-                            cmdCode = MessageCommandCode.Value_H2GS_SyncData_Cards;
+                            cmdCode = Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
                             break;
                         }
                         
                         case 5103:
                         {
-                            cmdCode = MessageCommandCode.Value_H2GS_SyncData_Units;
+                            cmdCode = Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
                             break;
                         }
                         
                         case 5104:
                         {
-                            cmdCode = MessageCommandCode.Value_H2GS_SyncData_Battle;
+                            cmdCode = Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
                             break;
                         }
                         
                         case 5105:
                         {
-                            cmdCode = MessageCommandCode.Value_H2GS_SyncData_Decks;
+                            cmdCode = Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
                             break;
                         }
                         
                         case 5106:
                         {
-                            cmdCode = MessageCommandCode.Value_H2GS_SyncData_Tasks;
+                            cmdCode = Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
                             break;
                         }
                         
                         case 5107:
                         {
-                            cmdCode = MessageCommandCode.Value_H2GS_SyncData_BP;
+                            cmdCode = Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
                             break;
                         }
                         
                         case 5108:
                         {
-                            cmdCode = MessageCommandCode.Value_H2GS_SyncData_Chapter;
+                            cmdCode = Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ;
                             break;
                         }
                         
                         case 5109:
                         {
-                            cmdCode = MessageCommandCode.Value_H2GS_SyncData_End;
+                            cmdCode = Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
                             break;
                         }
                         
                         default:
                         {
-                            reader.ThrowEnumException(typeof (MessageCommandCode), rawValue);
+                            reader.ThrowEnumException(typeof (Command.Center.MessageCommandCode), rawValue);
                             break;
                         }
                         
                     }
-                    MessageCommandCode? nullableCmdCode;
-                    nullableCmdCode = new MessageCommandCode?(((MessageCommandCode) (cmdCode)));
+                    Command.Center.MessageCommandCode? nullableCmdCode;
+                    nullableCmdCode = new Command.Center.MessageCommandCode?(((Command.Center.MessageCommandCode) (cmdCode)));
                     message.cmdCode = nullableCmdCode;
                     // The Specified flag is set together with the value so that writing the object
                     // back emits field 1 again.
@@ -1132,145 +1132,145 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         if (((object)message).GetType() != typeof (CS2GSRegisterGameServerResp)) TypeModel.ThrowUnexpectedSubtype(typeof (CS2GSRegisterGameServerResp), ((object)message).GetType());
         if (((CS2GSRegisterGameServerResp)(message)).cmdCodeSpecified)
         {
-            MessageCommandCode? cmdCode;
+            Command.Center.MessageCommandCode? cmdCode;
             cmdCode = ((CS2GSRegisterGameServerResp)(message)).cmdCode;
             if (cmdCode != null)
             {
-                MessageCommandCode code;
+                Command.Center.MessageCommandCode code;
                 code = cmdCode.GetValueOrDefault();
                 // The header is written before the number switch, so an unmapped code throws with
                 // the header already on the writer. The same applies in the kick request writer.
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, ((ProtoWriter) (writer)));
-                switch (((MessageCommandCode) (code)))
+                switch (((Command.Center.MessageCommandCode) (code)))
                 {
                     
-                    case MessageCommandCode.Value_H2GS_LoginReq:
+                    case Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
                     {
                         ProtoWriter.WriteInt32(((int) (5000)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_CreateReq:
+                    case Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP:
                     {
                         ProtoWriter.WriteInt32(((int) (5001)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_GS2H_CommonResp:
+                    case Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY:
                     {
                         ProtoWriter.WriteInt32(((int) (5002)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_BroadcastServerClosing:
+                    case Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY:
                     {
                         ProtoWriter.WriteInt32(((int) (5003)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_LoginResp:
+                    case Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ:
                     {
                         ProtoWriter.WriteInt32(((int) (5004)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_CreateResp:
+                    case Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP:
                     {
                         ProtoWriter.WriteInt32(((int) (5005)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_ProxyMessage:
+                    case Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ:
                     {
                         ProtoWriter.WriteInt32(((int) (5010)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_CS2GS_KeepAlive:
+                    case Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP:
                     {
                         ProtoWriter.WriteInt32(((int) (5011)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_CS2GS_KickUserReq:
+                    case Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ:
                     {
                         ProtoWriter.WriteInt32(((int) (5012)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_CS2GS_KickUserResp:
+                    case Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP:
                     {
                         ProtoWriter.WriteInt32(((int) (5013)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_CS2GS_RegisterGameServerReq:
+                    case Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ:
                     {
                         ProtoWriter.WriteInt32(((int) (5020)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_CS2GS_RegisterGameServerResp:
+                    case Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP:
                     {
                         ProtoWriter.WriteInt32(((int) (5021)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_SyncData_Begin:
+                    case Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ:
                     {
                         ProtoWriter.WriteInt32(((int) (5100)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_SyncData_BaseInfo:
+                    case Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP:
                     {
                         ProtoWriter.WriteInt32(((int) (5101)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_SyncData_Cards:
+                    case Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY:
                     {
                         ProtoWriter.WriteInt32(((int) (5102)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_SyncData_Units:
+                    case Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ:
                     {
                         ProtoWriter.WriteInt32(((int) (5103)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_SyncData_Battle:
+                    case Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP:
                     {
                         ProtoWriter.WriteInt32(((int) (5104)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_SyncData_Decks:
+                    case Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ:
                     {
                         ProtoWriter.WriteInt32(((int) (5105)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_SyncData_Tasks:
+                    case Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP:
                     {
                         ProtoWriter.WriteInt32(((int) (5106)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_SyncData_BP:
+                    case Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify:
                     {
                         ProtoWriter.WriteInt32(((int) (5107)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_SyncData_Chapter:
+                    case Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ:
                     {
                         ProtoWriter.WriteInt32(((int) (5108)), ((ProtoWriter) (writer)));
                         break;
                     }
                     
-                    case MessageCommandCode.Value_H2GS_SyncData_End:
+                    case Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP:
                     {
                         ProtoWriter.WriteInt32(((int) (5109)), ((ProtoWriter) (writer)));
                         break;

@@ -115,7 +115,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                             break;
                     }
 
-                    global::Nullable<global::Command.Center.MessageCommandCode> cmdCodeValue = commandCode;
+                    global::System.Nullable<global::Command.Center.MessageCommandCode> cmdCodeValue = commandCode;
                     value.cmdCode = cmdCodeValue;
                     // The Specified flag is set alongside the value so the matching Write emits
                     // field 1 again; without it a round-tripped message would drop the command
@@ -208,7 +208,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // one alone writes nothing.
         if (value.cmdCodeSpecified)
         {
-            global::Nullable<global::Command.Center.MessageCommandCode> nullable = value.cmdCode;
+            global::System.Nullable<global::Command.Center.MessageCommandCode> nullable = value.cmdCode;
             if (nullable != null)
             {
                 global::Command.Center.MessageCommandCode commandCode = nullable.GetValueOrDefault();
@@ -333,7 +333,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             int num;
             // Declared outside the switch only so the field 1 case can reuse it; it carries
             // nothing between iterations.
-            global::Nullable<global::Command.Center.MessageCommandCode> cmdCodeValue;
+            global::System.Nullable<global::Command.Center.MessageCommandCode> cmdCodeValue;
             switch (fieldNumber)
             {
                 case 1:
@@ -514,7 +514,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // As in the other writers, field 1 needs both the Specified flag and a non-null value.
         if (value.cmdCodeSpecified)
         {
-            global::Nullable<global::Command.Center.MessageCommandCode> nullable = value.cmdCode;
+            global::System.Nullable<global::Command.Center.MessageCommandCode> nullable = value.cmdCode;
             if (nullable != null)
             {
                 global::Command.Center.MessageCommandCode commandCode = nullable.GetValueOrDefault();
@@ -714,7 +714,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                             break;
                     }
 
-                    global::Nullable<global::Command.Center.MessageCommandCode> cmdCodeValue = commandCode;
+                    global::System.Nullable<global::Command.Center.MessageCommandCode> cmdCodeValue = commandCode;
                     value.cmdCode = cmdCodeValue;
                     value.cmdCodeSpecified = true;
                     continue;
@@ -821,7 +821,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // Field 1 is written only when it is flagged as specified and non-null.
         if (value.cmdCodeSpecified)
         {
-            global::Nullable<global::Command.Center.MessageCommandCode> nullable = value.cmdCode;
+            global::System.Nullable<global::Command.Center.MessageCommandCode> nullable = value.cmdCode;
             if (nullable != null)
             {
                 global::Command.Center.MessageCommandCode commandCode = nullable.GetValueOrDefault();

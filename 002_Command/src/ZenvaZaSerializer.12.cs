@@ -156,7 +156,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(b);
                     // Each nested mail is read into a fresh instance, because null is passed,
                     // rather than merged into an existing element.
-                    global::Command.MailInfoPb a2 = Read(null, b);
+                    global::Command.MailInfoPb a2 = Read((global::Command.MailInfoPb)null, b);
                     ProtoReader.EndSubItem(token, b);
                     list2.Add(a2);
                 }
@@ -434,7 +434,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(b);
                     // Nested mail records are handled by the MailInfoPb reader overload, each
                     // inside its own sub-item boundary.
-                    global::Command.MailInfoPb a2 = Read(null, b);
+                    global::Command.MailInfoPb a2 = Read((global::Command.MailInfoPb)null, b);
                     ProtoReader.EndSubItem(token, b);
                     list2.Add(a2);
                 }
@@ -711,7 +711,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 {
                     List<global::Command.MailInfoPb> list2 = list;
                     SubItemToken token = ProtoReader.StartSubItem(b);
-                    global::Command.MailInfoPb a2 = Read(null, b);
+                    global::Command.MailInfoPb a2 = Read((global::Command.MailInfoPb)null, b);
                     ProtoReader.EndSubItem(token, b);
                     list2.Add(a2);
                 }

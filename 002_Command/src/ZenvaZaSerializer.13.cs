@@ -40,70 +40,70 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             switch (value)
             {
               case 5000:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2S_UpdateServerInfoReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
                 break;
               case 5001:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2S_UpdateServerInfoRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
                 break;
               case 5002:
-                valueOrDefault = global::Command.Center.MessageCommandCode.S2CS_RegisterServerReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
                 break;
               case 5003:
-                valueOrDefault = global::Command.Center.MessageCommandCode.S2CS_RegisterServerRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
                 break;
               case 5004:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2S_ReportServerInfoReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
                 break;
               case 5005:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2S_ReportServerInfoRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
                 break;
               case 5010:
-                valueOrDefault = global::Command.Center.MessageCommandCode.Client2CS_KickUserReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
                 break;
               case 5011:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2Client_KickUserRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
                 break;
               case 5012:
-                valueOrDefault = global::Command.Center.MessageCommandCode.Client2GS_KickUserReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
                 break;
               case 5013:
-                valueOrDefault = global::Command.Center.MessageCommandCode.GS2Client_KickUserRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
                 break;
               case 5020:
-                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_RegisterGameServerReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
                 break;
               case 5021:
-                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_RegisterGameServerRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
                 break;
               case 5100:
-                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_KickUserReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
                 break;
               case 5101:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2GS_KickUserRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
                 break;
               case 5102:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2S_UpdateChatServerInfoReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
                 break;
               case 5103:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2S_UpdateChatServerInfoRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
                 break;
               case 5104:
-                valueOrDefault = global::Command.Center.MessageCommandCode.S2CS_RegisterChatServerReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
                 break;
               case 5105:
-                valueOrDefault = global::Command.Center.MessageCommandCode.S2CS_RegisterChatServerRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
                 break;
               case 5106:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2S_ReportChatServerInfoReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
                 break;
               case 5107:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2S_ReportChatServerInfoRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
                 break;
               case 5108:
-                valueOrDefault = global::Command.Center.MessageCommandCode.Client2CS_GMSendMailReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ;
                 break;
               case 5109:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2RS_SendMailRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
                 break;
               default:
                 // Raises the library's enum error for a wire number with no MessageCommandCode
@@ -163,70 +163,70 @@ public sealed partial class ZenvaZaSerializer : TypeModel
           // fail to serialize.
           switch (valueOrDefault)
           {
-            case global::Command.Center.MessageCommandCode.CS2S_UpdateServerInfoReqCmd:
+            case global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
               ProtoWriter.WriteInt32(5000, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2S_UpdateServerInfoRespCmd:
+            case global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP:
               ProtoWriter.WriteInt32(5001, dest);
               break;
-            case global::Command.Center.MessageCommandCode.S2CS_RegisterServerReqCmd:
+            case global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY:
               ProtoWriter.WriteInt32(5002, dest);
               break;
-            case global::Command.Center.MessageCommandCode.S2CS_RegisterServerRespCmd:
+            case global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY:
               ProtoWriter.WriteInt32(5003, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2S_ReportServerInfoReqCmd:
+            case global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ:
               ProtoWriter.WriteInt32(5004, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2S_ReportServerInfoRespCmd:
+            case global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP:
               ProtoWriter.WriteInt32(5005, dest);
               break;
-            case global::Command.Center.MessageCommandCode.Client2CS_KickUserReqCmd:
+            case global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ:
               ProtoWriter.WriteInt32(5010, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2Client_KickUserRespCmd:
+            case global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP:
               ProtoWriter.WriteInt32(5011, dest);
               break;
-            case global::Command.Center.MessageCommandCode.Client2GS_KickUserReqCmd:
+            case global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ:
               ProtoWriter.WriteInt32(5012, dest);
               break;
-            case global::Command.Center.MessageCommandCode.GS2Client_KickUserRespCmd:
+            case global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP:
               ProtoWriter.WriteInt32(5013, dest);
               break;
-            case global::Command.Center.MessageCommandCode.GS2CS_RegisterGameServerReqCmd:
+            case global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ:
               ProtoWriter.WriteInt32(5020, dest);
               break;
-            case global::Command.Center.MessageCommandCode.GS2CS_RegisterGameServerRespCmd:
+            case global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP:
               ProtoWriter.WriteInt32(5021, dest);
               break;
-            case global::Command.Center.MessageCommandCode.GS2CS_KickUserReqCmd:
+            case global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ:
               ProtoWriter.WriteInt32(5100, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2GS_KickUserRespCmd:
+            case global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP:
               ProtoWriter.WriteInt32(5101, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2S_UpdateChatServerInfoReqCmd:
+            case global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY:
               ProtoWriter.WriteInt32(5102, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2S_UpdateChatServerInfoRespCmd:
+            case global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ:
               ProtoWriter.WriteInt32(5103, dest);
               break;
-            case global::Command.Center.MessageCommandCode.S2CS_RegisterChatServerReqCmd:
+            case global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP:
               ProtoWriter.WriteInt32(5104, dest);
               break;
-            case global::Command.Center.MessageCommandCode.S2CS_RegisterChatServerRespCmd:
+            case global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ:
               ProtoWriter.WriteInt32(5105, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2S_ReportChatServerInfoReqCmd:
+            case global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP:
               ProtoWriter.WriteInt32(5106, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2S_ReportChatServerInfoRespCmd:
+            case global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify:
               ProtoWriter.WriteInt32(5107, dest);
               break;
-            case global::Command.Center.MessageCommandCode.Client2CS_GMSendMailReqCmd:
+            case global::Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ:
               ProtoWriter.WriteInt32(5108, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2RS_SendMailRespCmd:
+            case global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP:
               ProtoWriter.WriteInt32(5109, dest);
               break;
             default:
@@ -263,70 +263,70 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             switch (value)
             {
               case 5000:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2S_UpdateServerInfoReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
                 break;
               case 5001:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2S_UpdateServerInfoRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
                 break;
               case 5002:
-                valueOrDefault = global::Command.Center.MessageCommandCode.S2CS_RegisterServerReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
                 break;
               case 5003:
-                valueOrDefault = global::Command.Center.MessageCommandCode.S2CS_RegisterServerRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
                 break;
               case 5004:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2S_ReportServerInfoReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
                 break;
               case 5005:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2S_ReportServerInfoRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
                 break;
               case 5010:
-                valueOrDefault = global::Command.Center.MessageCommandCode.Client2CS_KickUserReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
                 break;
               case 5011:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2Client_KickUserRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
                 break;
               case 5012:
-                valueOrDefault = global::Command.Center.MessageCommandCode.Client2GS_KickUserReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
                 break;
               case 5013:
-                valueOrDefault = global::Command.Center.MessageCommandCode.GS2Client_KickUserRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
                 break;
               case 5020:
-                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_RegisterGameServerReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
                 break;
               case 5021:
-                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_RegisterGameServerRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
                 break;
               case 5100:
-                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_KickUserReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
                 break;
               case 5101:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2GS_KickUserRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
                 break;
               case 5102:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2S_UpdateChatServerInfoReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
                 break;
               case 5103:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2S_UpdateChatServerInfoRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
                 break;
               case 5104:
-                valueOrDefault = global::Command.Center.MessageCommandCode.S2CS_RegisterChatServerReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
                 break;
               case 5105:
-                valueOrDefault = global::Command.Center.MessageCommandCode.S2CS_RegisterChatServerRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
                 break;
               case 5106:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2S_ReportChatServerInfoReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
                 break;
               case 5107:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2S_ReportChatServerInfoRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
                 break;
               case 5108:
-                valueOrDefault = global::Command.Center.MessageCommandCode.Client2CS_GMSendMailReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ;
                 break;
               case 5109:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2RS_SendMailRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
                 break;
               default:
                 // An unmapped command number aborts the read. No default code is substituted.
@@ -441,70 +441,70 @@ public sealed partial class ZenvaZaSerializer : TypeModel
           ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
           switch (valueOrDefault)
           {
-            case global::Command.Center.MessageCommandCode.CS2S_UpdateServerInfoReqCmd:
+            case global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
               ProtoWriter.WriteInt32(5000, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2S_UpdateServerInfoRespCmd:
+            case global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP:
               ProtoWriter.WriteInt32(5001, dest);
               break;
-            case global::Command.Center.MessageCommandCode.S2CS_RegisterServerReqCmd:
+            case global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY:
               ProtoWriter.WriteInt32(5002, dest);
               break;
-            case global::Command.Center.MessageCommandCode.S2CS_RegisterServerRespCmd:
+            case global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY:
               ProtoWriter.WriteInt32(5003, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2S_ReportServerInfoReqCmd:
+            case global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ:
               ProtoWriter.WriteInt32(5004, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2S_ReportServerInfoRespCmd:
+            case global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP:
               ProtoWriter.WriteInt32(5005, dest);
               break;
-            case global::Command.Center.MessageCommandCode.Client2CS_KickUserReqCmd:
+            case global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ:
               ProtoWriter.WriteInt32(5010, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2Client_KickUserRespCmd:
+            case global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP:
               ProtoWriter.WriteInt32(5011, dest);
               break;
-            case global::Command.Center.MessageCommandCode.Client2GS_KickUserReqCmd:
+            case global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ:
               ProtoWriter.WriteInt32(5012, dest);
               break;
-            case global::Command.Center.MessageCommandCode.GS2Client_KickUserRespCmd:
+            case global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP:
               ProtoWriter.WriteInt32(5013, dest);
               break;
-            case global::Command.Center.MessageCommandCode.GS2CS_RegisterGameServerReqCmd:
+            case global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ:
               ProtoWriter.WriteInt32(5020, dest);
               break;
-            case global::Command.Center.MessageCommandCode.GS2CS_RegisterGameServerRespCmd:
+            case global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP:
               ProtoWriter.WriteInt32(5021, dest);
               break;
-            case global::Command.Center.MessageCommandCode.GS2CS_KickUserReqCmd:
+            case global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ:
               ProtoWriter.WriteInt32(5100, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2GS_KickUserRespCmd:
+            case global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP:
               ProtoWriter.WriteInt32(5101, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2S_UpdateChatServerInfoReqCmd:
+            case global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY:
               ProtoWriter.WriteInt32(5102, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2S_UpdateChatServerInfoRespCmd:
+            case global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ:
               ProtoWriter.WriteInt32(5103, dest);
               break;
-            case global::Command.Center.MessageCommandCode.S2CS_RegisterChatServerReqCmd:
+            case global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP:
               ProtoWriter.WriteInt32(5104, dest);
               break;
-            case global::Command.Center.MessageCommandCode.S2CS_RegisterChatServerRespCmd:
+            case global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ:
               ProtoWriter.WriteInt32(5105, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2S_ReportChatServerInfoReqCmd:
+            case global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP:
               ProtoWriter.WriteInt32(5106, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2S_ReportChatServerInfoRespCmd:
+            case global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify:
               ProtoWriter.WriteInt32(5107, dest);
               break;
-            case global::Command.Center.MessageCommandCode.Client2CS_GMSendMailReqCmd:
+            case global::Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ:
               ProtoWriter.WriteInt32(5108, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2RS_SendMailRespCmd:
+            case global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP:
               ProtoWriter.WriteInt32(5109, dest);
               break;
             default:
@@ -549,70 +549,70 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             switch (value)
             {
               case 5000:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2S_UpdateServerInfoReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
                 break;
               case 5001:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2S_UpdateServerInfoRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
                 break;
               case 5002:
-                valueOrDefault = global::Command.Center.MessageCommandCode.S2CS_RegisterServerReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
                 break;
               case 5003:
-                valueOrDefault = global::Command.Center.MessageCommandCode.S2CS_RegisterServerRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
                 break;
               case 5004:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2S_ReportServerInfoReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
                 break;
               case 5005:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2S_ReportServerInfoRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
                 break;
               case 5010:
-                valueOrDefault = global::Command.Center.MessageCommandCode.Client2CS_KickUserReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
                 break;
               case 5011:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2Client_KickUserRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
                 break;
               case 5012:
-                valueOrDefault = global::Command.Center.MessageCommandCode.Client2GS_KickUserReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
                 break;
               case 5013:
-                valueOrDefault = global::Command.Center.MessageCommandCode.GS2Client_KickUserRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
                 break;
               case 5020:
-                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_RegisterGameServerReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
                 break;
               case 5021:
-                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_RegisterGameServerRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
                 break;
               case 5100:
-                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_KickUserReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
                 break;
               case 5101:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2GS_KickUserRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
                 break;
               case 5102:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2S_UpdateChatServerInfoReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
                 break;
               case 5103:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2S_UpdateChatServerInfoRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
                 break;
               case 5104:
-                valueOrDefault = global::Command.Center.MessageCommandCode.S2CS_RegisterChatServerReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
                 break;
               case 5105:
-                valueOrDefault = global::Command.Center.MessageCommandCode.S2CS_RegisterChatServerRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
                 break;
               case 5106:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2S_ReportChatServerInfoReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
                 break;
               case 5107:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2S_ReportChatServerInfoRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
                 break;
               case 5108:
-                valueOrDefault = global::Command.Center.MessageCommandCode.Client2CS_GMSendMailReqCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ;
                 break;
               case 5109:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2RS_SendMailRespCmd;
+                valueOrDefault = global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
                 break;
               default:
                 source.ThrowEnumException(typeof (global::Command.Center.MessageCommandCode), value);
@@ -673,70 +673,70 @@ public sealed partial class ZenvaZaSerializer : TypeModel
           ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
           switch (valueOrDefault)
           {
-            case global::Command.Center.MessageCommandCode.CS2S_UpdateServerInfoReqCmd:
+            case global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
               ProtoWriter.WriteInt32(5000, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2S_UpdateServerInfoRespCmd:
+            case global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP:
               ProtoWriter.WriteInt32(5001, dest);
               break;
-            case global::Command.Center.MessageCommandCode.S2CS_RegisterServerReqCmd:
+            case global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY:
               ProtoWriter.WriteInt32(5002, dest);
               break;
-            case global::Command.Center.MessageCommandCode.S2CS_RegisterServerRespCmd:
+            case global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY:
               ProtoWriter.WriteInt32(5003, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2S_ReportServerInfoReqCmd:
+            case global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ:
               ProtoWriter.WriteInt32(5004, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2S_ReportServerInfoRespCmd:
+            case global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP:
               ProtoWriter.WriteInt32(5005, dest);
               break;
-            case global::Command.Center.MessageCommandCode.Client2CS_KickUserReqCmd:
+            case global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ:
               ProtoWriter.WriteInt32(5010, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2Client_KickUserRespCmd:
+            case global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP:
               ProtoWriter.WriteInt32(5011, dest);
               break;
-            case global::Command.Center.MessageCommandCode.Client2GS_KickUserReqCmd:
+            case global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ:
               ProtoWriter.WriteInt32(5012, dest);
               break;
-            case global::Command.Center.MessageCommandCode.GS2Client_KickUserRespCmd:
+            case global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP:
               ProtoWriter.WriteInt32(5013, dest);
               break;
-            case global::Command.Center.MessageCommandCode.GS2CS_RegisterGameServerReqCmd:
+            case global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ:
               ProtoWriter.WriteInt32(5020, dest);
               break;
-            case global::Command.Center.MessageCommandCode.GS2CS_RegisterGameServerRespCmd:
+            case global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP:
               ProtoWriter.WriteInt32(5021, dest);
               break;
-            case global::Command.Center.MessageCommandCode.GS2CS_KickUserReqCmd:
+            case global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ:
               ProtoWriter.WriteInt32(5100, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2GS_KickUserRespCmd:
+            case global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP:
               ProtoWriter.WriteInt32(5101, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2S_UpdateChatServerInfoReqCmd:
+            case global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY:
               ProtoWriter.WriteInt32(5102, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2S_UpdateChatServerInfoRespCmd:
+            case global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ:
               ProtoWriter.WriteInt32(5103, dest);
               break;
-            case global::Command.Center.MessageCommandCode.S2CS_RegisterChatServerReqCmd:
+            case global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP:
               ProtoWriter.WriteInt32(5104, dest);
               break;
-            case global::Command.Center.MessageCommandCode.S2CS_RegisterChatServerRespCmd:
+            case global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ:
               ProtoWriter.WriteInt32(5105, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2S_ReportChatServerInfoReqCmd:
+            case global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP:
               ProtoWriter.WriteInt32(5106, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2S_ReportChatServerInfoRespCmd:
+            case global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify:
               ProtoWriter.WriteInt32(5107, dest);
               break;
-            case global::Command.Center.MessageCommandCode.Client2CS_GMSendMailReqCmd:
+            case global::Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ:
               ProtoWriter.WriteInt32(5108, dest);
               break;
-            case global::Command.Center.MessageCommandCode.CS2RS_SendMailRespCmd:
+            case global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP:
               ProtoWriter.WriteInt32(5109, dest);
               break;
             default:
@@ -752,10 +752,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       // with no server type set therefore cannot be written.
       switch (serverType)
       {
-        case global::Command.Center.ServerTypePb.GAME_SYS:
+        case global::Command.Center.ServerTypePb.LoginServer:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::Command.Center.ServerTypePb.CHAT_SYS:
+        case global::Command.Center.ServerTypePb.GameServer:
           ProtoWriter.WriteInt32(2, dest);
           break;
         default:

@@ -39,65 +39,65 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					int nEnumStart = reader.ReadInt32();
 					switch (nEnumStart)
 					{
-						case (int)global::Command.Center.MessageCommandCode.MS_INFO_QUERY_REQUEST:
-							nToken = global::Command.Center.MessageCommandCode.MS_INFO_QUERY_REQUEST;
+						case (int)global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
+							nToken = global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.MS_INFO_QUERY_RESPONSE:
-							nToken = global::Command.Center.MessageCommandCode.MS_INFO_QUERY_RESPONSE;
+						case (int)global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP:
+							nToken = global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.PS_RESOURCE_REPORT_REQUEST:
-							nToken = global::Command.Center.MessageCommandCode.PS_RESOURCE_REPORT_REQUEST;
+						case (int)global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY:
+							nToken = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.PS_RESOURCE_REPORT_RESPONSE:
-							nToken = global::Command.Center.MessageCommandCode.PS_RESOURCE_REPORT_RESPONSE;
+						case (int)global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY:
+							nToken = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.PS_HEART_BEAT_REQUEST:
-							nToken = global::Command.Center.MessageCommandCode.PS_HEART_BEAT_REQUEST;
+						case (int)global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ:
+							nToken = global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.PS_HEART_BEAT_RESPONSE:
-							nToken = global::Command.Center.MessageCommandCode.PS_HEART_BEAT_RESPONSE;
+						case (int)global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP:
+							nToken = global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.CS_ASSIGN_GAME_SERVER_REQUEST:
-							nToken = global::Command.Center.MessageCommandCode.CS_ASSIGN_GAME_SERVER_REQUEST;
+						case (int)global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ:
+							nToken = global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.SC_ASSIGN_GAME_SERVER_RESPONSE:
-							nToken = global::Command.Center.MessageCommandCode.SC_ASSIGN_GAME_SERVER_RESPONSE;
+						case (int)global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP:
+							nToken = global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.CS_CLIENT_LOGIN_REQUEST:
-							nToken = global::Command.Center.MessageCommandCode.CS_CLIENT_LOGIN_REQUEST;
+						case (int)global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ:
+							nToken = global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.SC_CLIENT_LOGIN_RESPONSE:
-							nToken = global::Command.Center.MessageCommandCode.SC_CLIENT_LOGIN_RESPONSE;
+						case (int)global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP:
+							nToken = global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.CS_CLIENT_LOGOUT_REQUEST:
-							nToken = global::Command.Center.MessageCommandCode.CS_CLIENT_LOGOUT_REQUEST;
+						case (int)global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ:
+							nToken = global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.SC_CLIENT_LOGOUT_RESPONSE:
-							nToken = global::Command.Center.MessageCommandCode.SC_CLIENT_LOGOUT_RESPONSE;
+						case (int)global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP:
+							nToken = global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.CS_CLIENT_INFO_REQUEST:
-							nToken = global::Command.Center.MessageCommandCode.CS_CLIENT_INFO_REQUEST;
+						case (int)global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ:
+							nToken = global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.SC_CLIENT_INFO_RESPONSE:
-							nToken = global::Command.Center.MessageCommandCode.SC_CLIENT_INFO_RESPONSE;
+						case (int)global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP:
+							nToken = global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.CG_PVE_INSTANCE_ENTER_REQUEST:
-							nToken = global::Command.Center.MessageCommandCode.CG_PVE_INSTANCE_ENTER_REQUEST;
+						case (int)global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY:
+							nToken = global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.GC_PVE_INSTANCE_ENTER_RESPONSE:
-							nToken = global::Command.Center.MessageCommandCode.GC_PVE_INSTANCE_ENTER_RESPONSE;
+						case (int)global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ:
+							nToken = global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.CG_CLIENT_LOGIN_REQUEST:
-							nToken = global::Command.Center.MessageCommandCode.CG_CLIENT_LOGIN_REQUEST;
+						case (int)global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP:
+							nToken = global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.GC_CLIENT_LOGIN_RESPONSE:
-							nToken = global::Command.Center.MessageCommandCode.GC_CLIENT_LOGIN_RESPONSE;
+						case (int)global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ:
+							nToken = global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.CG_CLIENT_LOGOUT_REQUEST:
-							nToken = global::Command.Center.MessageCommandCode.CG_CLIENT_LOGOUT_REQUEST;
+						case (int)global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP:
+							nToken = global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.GC_CLIENT_LOGOUT_RESPONSE:
-							nToken = global::Command.Center.MessageCommandCode.GC_CLIENT_LOGOUT_RESPONSE;
+						case (int)global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify:
+							nToken = global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
 							break;
 						// Any number outside the listed codes throws here rather than storing an
 						// unnamed enum value, so cmdCode is never left holding an unknown code.
@@ -143,70 +143,70 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	/// </summary>
 	private static void Write ( global::Command.Center.MessageCommandCode enumValue, global::ProtoBuf.ProtoWriter writer)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		// Each named code is written as its own numeric value. Any other value throws instead of
 		// putting an unknown number on the wire.
 		switch ( enumValue)
 		{
-			case global::Command.Center.MessageCommandCode.MS_INFO_QUERY_REQUEST:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.MS_INFO_QUERY_REQUEST, writer);
+			case global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ, writer);
 				break;
-			case global::Command.Center.MessageCommandCode.MS_INFO_QUERY_RESPONSE:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.MS_INFO_QUERY_RESPONSE, writer);
+			case global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP, writer);
 				break;
-			case global::Command.Center.MessageCommandCode.PS_RESOURCE_REPORT_REQUEST:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.PS_RESOURCE_REPORT_REQUEST, writer);
+			case global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY, writer);
 				break;
-			case global::Command.Center.MessageCommandCode.PS_RESOURCE_REPORT_RESPONSE:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.PS_RESOURCE_REPORT_RESPONSE, writer);
+			case global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY, writer);
 				break;
-			case global::Command.Center.MessageCommandCode.PS_HEART_BEAT_REQUEST:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.PS_HEART_BEAT_REQUEST, writer);
+			case global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ, writer);
 				break;
-			case global::Command.Center.MessageCommandCode.PS_HEART_BEAT_RESPONSE:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.PS_HEART_BEAT_RESPONSE, writer);
+			case global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP, writer);
 				break;
-			case global::Command.Center.MessageCommandCode.CS_ASSIGN_GAME_SERVER_REQUEST:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS_ASSIGN_GAME_SERVER_REQUEST, writer);
+			case global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ, writer);
 				break;
-			case global::Command.Center.MessageCommandCode.SC_ASSIGN_GAME_SERVER_RESPONSE:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.SC_ASSIGN_GAME_SERVER_RESPONSE, writer);
+			case global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP, writer);
 				break;
-			case global::Command.Center.MessageCommandCode.CS_CLIENT_LOGIN_REQUEST:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS_CLIENT_LOGIN_REQUEST, writer);
+			case global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ, writer);
 				break;
-			case global::Command.Center.MessageCommandCode.SC_CLIENT_LOGIN_RESPONSE:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.SC_CLIENT_LOGIN_RESPONSE, writer);
+			case global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP, writer);
 				break;
-			case global::Command.Center.MessageCommandCode.CS_CLIENT_LOGOUT_REQUEST:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS_CLIENT_LOGOUT_REQUEST, writer);
+			case global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ, writer);
 				break;
-			case global::Command.Center.MessageCommandCode.SC_CLIENT_LOGOUT_RESPONSE:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.SC_CLIENT_LOGOUT_RESPONSE, writer);
+			case global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP, writer);
 				break;
-			case global::Command.Center.MessageCommandCode.CS_CLIENT_INFO_REQUEST:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS_CLIENT_INFO_REQUEST, writer);
+			case global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ, writer);
 				break;
-			case global::Command.Center.MessageCommandCode.SC_CLIENT_INFO_RESPONSE:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.SC_CLIENT_INFO_RESPONSE, writer);
+			case global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP, writer);
 				break;
-			case global::Command.Center.MessageCommandCode.CG_PVE_INSTANCE_ENTER_REQUEST:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CG_PVE_INSTANCE_ENTER_REQUEST, writer);
+			case global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY, writer);
 				break;
-			case global::Command.Center.MessageCommandCode.GC_PVE_INSTANCE_ENTER_RESPONSE:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.GC_PVE_INSTANCE_ENTER_RESPONSE, writer);
+			case global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ, writer);
 				break;
-			case global::Command.Center.MessageCommandCode.CG_CLIENT_LOGIN_REQUEST:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CG_CLIENT_LOGIN_REQUEST, writer);
+			case global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP, writer);
 				break;
-			case global::Command.Center.MessageCommandCode.GC_CLIENT_LOGIN_RESPONSE:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.GC_CLIENT_LOGIN_RESPONSE, writer);
+			case global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ, writer);
 				break;
-			case global::Command.Center.MessageCommandCode.CG_CLIENT_LOGOUT_REQUEST:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CG_CLIENT_LOGOUT_REQUEST, writer);
+			case global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP, writer);
 				break;
-			case global::Command.Center.MessageCommandCode.GC_CLIENT_LOGOUT_RESPONSE:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.GC_CLIENT_LOGOUT_RESPONSE, writer);
+			case global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify:
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify, writer);
 				break;
 			default:
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, enumValue);
@@ -227,65 +227,65 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		int nEnumStart = reader.ReadInt32();
 		switch (nEnumStart)
 		{
-			case (int)global::Command.Center.MessageCommandCode.MS_INFO_QUERY_REQUEST:
-				nToken = global::Command.Center.MessageCommandCode.MS_INFO_QUERY_REQUEST;
+			case (int)global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
+				nToken = global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
 				break;
-			case (int)global::Command.Center.MessageCommandCode.MS_INFO_QUERY_RESPONSE:
-				nToken = global::Command.Center.MessageCommandCode.MS_INFO_QUERY_RESPONSE;
+			case (int)global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP:
+				nToken = global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
 				break;
-			case (int)global::Command.Center.MessageCommandCode.PS_RESOURCE_REPORT_REQUEST:
-				nToken = global::Command.Center.MessageCommandCode.PS_RESOURCE_REPORT_REQUEST;
+			case (int)global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY:
+				nToken = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
 				break;
-			case (int)global::Command.Center.MessageCommandCode.PS_RESOURCE_REPORT_RESPONSE:
-				nToken = global::Command.Center.MessageCommandCode.PS_RESOURCE_REPORT_RESPONSE;
+			case (int)global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY:
+				nToken = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
 				break;
-			case (int)global::Command.Center.MessageCommandCode.PS_HEART_BEAT_REQUEST:
-				nToken = global::Command.Center.MessageCommandCode.PS_HEART_BEAT_REQUEST;
+			case (int)global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ:
+				nToken = global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
 				break;
-			case (int)global::Command.Center.MessageCommandCode.PS_HEART_BEAT_RESPONSE:
-				nToken = global::Command.Center.MessageCommandCode.PS_HEART_BEAT_RESPONSE;
+			case (int)global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP:
+				nToken = global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
 				break;
-			case (int)global::Command.Center.MessageCommandCode.CS_ASSIGN_GAME_SERVER_REQUEST:
-				nToken = global::Command.Center.MessageCommandCode.CS_ASSIGN_GAME_SERVER_REQUEST;
+			case (int)global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ:
+				nToken = global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
 				break;
-			case (int)global::Command.Center.MessageCommandCode.SC_ASSIGN_GAME_SERVER_RESPONSE:
-				nToken = global::Command.Center.MessageCommandCode.SC_ASSIGN_GAME_SERVER_RESPONSE;
+			case (int)global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP:
+				nToken = global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
 				break;
-			case (int)global::Command.Center.MessageCommandCode.CS_CLIENT_LOGIN_REQUEST:
-				nToken = global::Command.Center.MessageCommandCode.CS_CLIENT_LOGIN_REQUEST;
+			case (int)global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ:
+				nToken = global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
 				break;
-			case (int)global::Command.Center.MessageCommandCode.SC_CLIENT_LOGIN_RESPONSE:
-				nToken = global::Command.Center.MessageCommandCode.SC_CLIENT_LOGIN_RESPONSE;
+			case (int)global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP:
+				nToken = global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
 				break;
-			case (int)global::Command.Center.MessageCommandCode.CS_CLIENT_LOGOUT_REQUEST:
-				nToken = global::Command.Center.MessageCommandCode.CS_CLIENT_LOGOUT_REQUEST;
+			case (int)global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ:
+				nToken = global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
 				break;
-			case (int)global::Command.Center.MessageCommandCode.SC_CLIENT_LOGOUT_RESPONSE:
-				nToken = global::Command.Center.MessageCommandCode.SC_CLIENT_LOGOUT_RESPONSE;
+			case (int)global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP:
+				nToken = global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
 				break;
-			case (int)global::Command.Center.MessageCommandCode.CS_CLIENT_INFO_REQUEST:
-				nToken = global::Command.Center.MessageCommandCode.CS_CLIENT_INFO_REQUEST;
+			case (int)global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ:
+				nToken = global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
 				break;
-			case (int)global::Command.Center.MessageCommandCode.SC_CLIENT_INFO_RESPONSE:
-				nToken = global::Command.Center.MessageCommandCode.SC_CLIENT_INFO_RESPONSE;
+			case (int)global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP:
+				nToken = global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
 				break;
-			case (int)global::Command.Center.MessageCommandCode.CG_PVE_INSTANCE_ENTER_REQUEST:
-				nToken = global::Command.Center.MessageCommandCode.CG_PVE_INSTANCE_ENTER_REQUEST;
+			case (int)global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY:
+				nToken = global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
 				break;
-			case (int)global::Command.Center.MessageCommandCode.GC_PVE_INSTANCE_ENTER_RESPONSE:
-				nToken = global::Command.Center.MessageCommandCode.GC_PVE_INSTANCE_ENTER_RESPONSE;
+			case (int)global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ:
+				nToken = global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
 				break;
-			case (int)global::Command.Center.MessageCommandCode.CG_CLIENT_LOGIN_REQUEST:
-				nToken = global::Command.Center.MessageCommandCode.CG_CLIENT_LOGIN_REQUEST;
+			case (int)global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP:
+				nToken = global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
 				break;
-			case (int)global::Command.Center.MessageCommandCode.GC_CLIENT_LOGIN_RESPONSE:
-				nToken = global::Command.Center.MessageCommandCode.GC_CLIENT_LOGIN_RESPONSE;
+			case (int)global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ:
+				nToken = global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
 				break;
-			case (int)global::Command.Center.MessageCommandCode.CG_CLIENT_LOGOUT_REQUEST:
-				nToken = global::Command.Center.MessageCommandCode.CG_CLIENT_LOGOUT_REQUEST;
+			case (int)global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP:
+				nToken = global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
 				break;
-			case (int)global::Command.Center.MessageCommandCode.GC_CLIENT_LOGOUT_RESPONSE:
-				nToken = global::Command.Center.MessageCommandCode.GC_CLIENT_LOGOUT_RESPONSE;
+			case (int)global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify:
+				nToken = global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
 				break;
 			// Unknown numbers throw, matching the writer, so both directions accept exactly the
 			// same set of codes.
@@ -310,68 +310,68 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		if (obj.cmdCodeSpecified && obj.cmdCode.HasValue)
 		{
 			Command.Center.MessageCommandCode enumValue = (Command.Center.MessageCommandCode)obj.cmdCode;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch ( enumValue)
 			{
-				case global::Command.Center.MessageCommandCode.MS_INFO_QUERY_REQUEST:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.MS_INFO_QUERY_REQUEST, writer);
+				case global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.MS_INFO_QUERY_RESPONSE:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.MS_INFO_QUERY_RESPONSE, writer);
+				case global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.PS_RESOURCE_REPORT_REQUEST:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.PS_RESOURCE_REPORT_REQUEST, writer);
+				case global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.PS_RESOURCE_REPORT_RESPONSE:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.PS_RESOURCE_REPORT_RESPONSE, writer);
+				case global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.PS_HEART_BEAT_REQUEST:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.PS_HEART_BEAT_REQUEST, writer);
+				case global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.PS_HEART_BEAT_RESPONSE:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.PS_HEART_BEAT_RESPONSE, writer);
+				case global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.CS_ASSIGN_GAME_SERVER_REQUEST:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS_ASSIGN_GAME_SERVER_REQUEST, writer);
+				case global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.SC_ASSIGN_GAME_SERVER_RESPONSE:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.SC_ASSIGN_GAME_SERVER_RESPONSE, writer);
+				case global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.CS_CLIENT_LOGIN_REQUEST:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS_CLIENT_LOGIN_REQUEST, writer);
+				case global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.SC_CLIENT_LOGIN_RESPONSE:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.SC_CLIENT_LOGIN_RESPONSE, writer);
+				case global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.CS_CLIENT_LOGOUT_REQUEST:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS_CLIENT_LOGOUT_REQUEST, writer);
+				case global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.SC_CLIENT_LOGOUT_RESPONSE:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.SC_CLIENT_LOGOUT_RESPONSE, writer);
+				case global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.CS_CLIENT_INFO_REQUEST:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS_CLIENT_INFO_REQUEST, writer);
+				case global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.SC_CLIENT_INFO_RESPONSE:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.SC_CLIENT_INFO_RESPONSE, writer);
+				case global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.CG_PVE_INSTANCE_ENTER_REQUEST:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CG_PVE_INSTANCE_ENTER_REQUEST, writer);
+				case global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.GC_PVE_INSTANCE_ENTER_RESPONSE:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.GC_PVE_INSTANCE_ENTER_RESPONSE, writer);
+				case global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.CG_CLIENT_LOGIN_REQUEST:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CG_CLIENT_LOGIN_REQUEST, writer);
+				case global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.GC_CLIENT_LOGIN_RESPONSE:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.GC_CLIENT_LOGIN_RESPONSE, writer);
+				case global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.CG_CLIENT_LOGOUT_REQUEST:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CG_CLIENT_LOGOUT_REQUEST, writer);
+				case global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.GC_CLIENT_LOGOUT_RESPONSE:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.GC_CLIENT_LOGOUT_RESPONSE, writer);
+				case global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify, writer);
 					break;
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, enumValue);
@@ -391,13 +391,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				// Each id gets its own header, which is the unpacked encoding. Three ids, for
 				// example, produce three field-2 entries rather than one length-prefixed block.
 				int item = (int)enumerator.Current;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(item, writer);
 			}
 		}
 		// userId is written unconditionally, so a zero value still appears on the wire as field 3.
 		int userId = obj.userId;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(userId, writer);
 		// Extension data captured on read is written last, after the known fields.
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -426,65 +426,65 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					int nEnumStart = reader.ReadInt32();
 					switch (nEnumStart)
 					{
-						case (int)global::Command.Center.MessageCommandCode.MS_INFO_QUERY_REQUEST:
-							nToken = global::Command.Center.MessageCommandCode.MS_INFO_QUERY_REQUEST;
+						case (int)global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
+							nToken = global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.MS_INFO_QUERY_RESPONSE:
-							nToken = global::Command.Center.MessageCommandCode.MS_INFO_QUERY_RESPONSE;
+						case (int)global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP:
+							nToken = global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.PS_RESOURCE_REPORT_REQUEST:
-							nToken = global::Command.Center.MessageCommandCode.PS_RESOURCE_REPORT_REQUEST;
+						case (int)global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY:
+							nToken = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.PS_RESOURCE_REPORT_RESPONSE:
-							nToken = global::Command.Center.MessageCommandCode.PS_RESOURCE_REPORT_RESPONSE;
+						case (int)global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY:
+							nToken = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.PS_HEART_BEAT_REQUEST:
-							nToken = global::Command.Center.MessageCommandCode.PS_HEART_BEAT_REQUEST;
+						case (int)global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ:
+							nToken = global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.PS_HEART_BEAT_RESPONSE:
-							nToken = global::Command.Center.MessageCommandCode.PS_HEART_BEAT_RESPONSE;
+						case (int)global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP:
+							nToken = global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.CS_ASSIGN_GAME_SERVER_REQUEST:
-							nToken = global::Command.Center.MessageCommandCode.CS_ASSIGN_GAME_SERVER_REQUEST;
+						case (int)global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ:
+							nToken = global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.SC_ASSIGN_GAME_SERVER_RESPONSE:
-							nToken = global::Command.Center.MessageCommandCode.SC_ASSIGN_GAME_SERVER_RESPONSE;
+						case (int)global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP:
+							nToken = global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.CS_CLIENT_LOGIN_REQUEST:
-							nToken = global::Command.Center.MessageCommandCode.CS_CLIENT_LOGIN_REQUEST;
+						case (int)global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ:
+							nToken = global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.SC_CLIENT_LOGIN_RESPONSE:
-							nToken = global::Command.Center.MessageCommandCode.SC_CLIENT_LOGIN_RESPONSE;
+						case (int)global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP:
+							nToken = global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.CS_CLIENT_LOGOUT_REQUEST:
-							nToken = global::Command.Center.MessageCommandCode.CS_CLIENT_LOGOUT_REQUEST;
+						case (int)global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ:
+							nToken = global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.SC_CLIENT_LOGOUT_RESPONSE:
-							nToken = global::Command.Center.MessageCommandCode.SC_CLIENT_LOGOUT_RESPONSE;
+						case (int)global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP:
+							nToken = global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.CS_CLIENT_INFO_REQUEST:
-							nToken = global::Command.Center.MessageCommandCode.CS_CLIENT_INFO_REQUEST;
+						case (int)global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ:
+							nToken = global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.SC_CLIENT_INFO_RESPONSE:
-							nToken = global::Command.Center.MessageCommandCode.SC_CLIENT_INFO_RESPONSE;
+						case (int)global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP:
+							nToken = global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.CG_PVE_INSTANCE_ENTER_REQUEST:
-							nToken = global::Command.Center.MessageCommandCode.CG_PVE_INSTANCE_ENTER_REQUEST;
+						case (int)global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY:
+							nToken = global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.GC_PVE_INSTANCE_ENTER_RESPONSE:
-							nToken = global::Command.Center.MessageCommandCode.GC_PVE_INSTANCE_ENTER_RESPONSE;
+						case (int)global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ:
+							nToken = global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.CG_CLIENT_LOGIN_REQUEST:
-							nToken = global::Command.Center.MessageCommandCode.CG_CLIENT_LOGIN_REQUEST;
+						case (int)global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP:
+							nToken = global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.GC_CLIENT_LOGIN_RESPONSE:
-							nToken = global::Command.Center.MessageCommandCode.GC_CLIENT_LOGIN_RESPONSE;
+						case (int)global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ:
+							nToken = global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.CG_CLIENT_LOGOUT_REQUEST:
-							nToken = global::Command.Center.MessageCommandCode.CG_CLIENT_LOGOUT_REQUEST;
+						case (int)global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP:
+							nToken = global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
 							break;
-						case (int)global::Command.Center.MessageCommandCode.GC_CLIENT_LOGOUT_RESPONSE:
-							nToken = global::Command.Center.MessageCommandCode.GC_CLIENT_LOGOUT_RESPONSE;
+						case (int)global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify:
+							nToken = global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
 							break;
 						default:
 							reader.ThrowEnumException(typeof(global::Command.Center.MessageCommandCode), nEnumStart);
@@ -525,7 +525,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 						global::ProtoBuf.SubItemToken nToken0 =  global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						// Each packed element is read as a varint until the block is exhausted, so
 						// an empty packed block adds nothing.
-						while ( global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+						while ( global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 						{
 							list.Add(reader.ReadInt32());
 						}
@@ -569,68 +569,68 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		if (obj.cmdCodeSpecified && obj.cmdCode.HasValue)
 		{
 			Command.Center.MessageCommandCode enumValue = (Command.Center.MessageCommandCode)obj.cmdCode;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch ( enumValue)
 			{
-				case global::Command.Center.MessageCommandCode.MS_INFO_QUERY_REQUEST:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.MS_INFO_QUERY_REQUEST, writer);
+				case global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.MS_INFO_QUERY_RESPONSE:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.MS_INFO_QUERY_RESPONSE, writer);
+				case global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.PS_RESOURCE_REPORT_REQUEST:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.PS_RESOURCE_REPORT_REQUEST, writer);
+				case global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.PS_RESOURCE_REPORT_RESPONSE:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.PS_RESOURCE_REPORT_RESPONSE, writer);
+				case global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.PS_HEART_BEAT_REQUEST:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.PS_HEART_BEAT_REQUEST, writer);
+				case global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.PS_HEART_BEAT_RESPONSE:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.PS_HEART_BEAT_RESPONSE, writer);
+				case global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.CS_ASSIGN_GAME_SERVER_REQUEST:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS_ASSIGN_GAME_SERVER_REQUEST, writer);
+				case global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.SC_ASSIGN_GAME_SERVER_RESPONSE:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.SC_ASSIGN_GAME_SERVER_RESPONSE, writer);
+				case global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.CS_CLIENT_LOGIN_REQUEST:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS_CLIENT_LOGIN_REQUEST, writer);
+				case global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.SC_CLIENT_LOGIN_RESPONSE:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.SC_CLIENT_LOGIN_RESPONSE, writer);
+				case global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.CS_CLIENT_LOGOUT_REQUEST:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS_CLIENT_LOGOUT_REQUEST, writer);
+				case global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.SC_CLIENT_LOGOUT_RESPONSE:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.SC_CLIENT_LOGOUT_RESPONSE, writer);
+				case global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.CS_CLIENT_INFO_REQUEST:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS_CLIENT_INFO_REQUEST, writer);
+				case global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.SC_CLIENT_INFO_RESPONSE:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.SC_CLIENT_INFO_RESPONSE, writer);
+				case global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.CG_PVE_INSTANCE_ENTER_REQUEST:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CG_PVE_INSTANCE_ENTER_REQUEST, writer);
+				case global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.GC_PVE_INSTANCE_ENTER_RESPONSE:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.GC_PVE_INSTANCE_ENTER_RESPONSE, writer);
+				case global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.CG_CLIENT_LOGIN_REQUEST:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CG_CLIENT_LOGIN_REQUEST, writer);
+				case global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.GC_CLIENT_LOGIN_RESPONSE:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.GC_CLIENT_LOGIN_RESPONSE, writer);
+				case global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.CG_CLIENT_LOGOUT_REQUEST:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CG_CLIENT_LOGOUT_REQUEST, writer);
+				case global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP, writer);
 					break;
-				case global::Command.Center.MessageCommandCode.GC_CLIENT_LOGOUT_RESPONSE:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.GC_CLIENT_LOGOUT_RESPONSE, writer);
+				case global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify, writer);
 					break;
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, enumValue);
@@ -641,15 +641,15 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		// mailMacroType has no Specified guard, so field 2 is always written, even for the value
 		// that encodes as 0.
 		global::Command.MailMacroType mailMacroType = obj.mailMacroType;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		// The wire numbers are fixed here rather than taken from the enum: MMT_WORLD goes out as 0
 		// and MMT_GUILD as 1. Any other member throws, so adding a scope needs a case here.
 		switch (mailMacroType)
 		{
-			case global::Command.MailMacroType.MMT_WORLD:
+			case global::Command.MailMacroType.Read:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::Command.MailMacroType.MMT_GUILD:
+			case global::Command.MailMacroType.Reward:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
 			default:
@@ -667,7 +667,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			{
 				// Ids are written in list order, and duplicates are written as they stand.
 				int item = (int)enumerator.Current;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(item, writer);
 			}
 		}

@@ -88,8 +88,8 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     // header already written, so the writer's output is unusable after that.
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch (value) {
-      case Command.Center.ServerTypePb.SRCS_TS_SERVER:
-      case Command.Center.ServerTypePb.SRCS_TS_GAMES:
+      case Command.Center.ServerTypePb.LoginServer:
+      case Command.Center.ServerTypePb.GameServer:
         ProtoWriter.WriteInt32((int)value, writer);
         break;
       default:
@@ -104,8 +104,8 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     // validation. Any number outside the listed members throws.
     Command.Center.ServerTypePb result = (Command.Center.ServerTypePb)number;
     switch (result) {
-      case Command.Center.ServerTypePb.SRCS_TS_SERVER:
-      case Command.Center.ServerTypePb.SRCS_TS_GAMES:
+      case Command.Center.ServerTypePb.LoginServer:
+      case Command.Center.ServerTypePb.GameServer:
         break;
       default:
         reader.ThrowEnumException(typeof(Command.Center.ServerTypePb), number);
@@ -271,9 +271,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     switch (value) {
       // BuffLabelPbNull is listed explicitly here, so it is written and read like any other member
       // and does not throw.
-      case Command.ComboFightEnumPb.BuffLabelPb.BuffLabelPbNull:
-      case Command.ComboFightEnumPb.BuffLabelPb.AddBuff:
-      case Command.ComboFightEnumPb.BuffLabelPb.DelBuff:
+      case Command.ComboFightEnumPb.BuffLabelPb.None:
+      case Command.ComboFightEnumPb.BuffLabelPb.Good:
+      case Command.ComboFightEnumPb.BuffLabelPb.Bad:
         ProtoWriter.WriteInt32((int)value, writer);
         break;
       default:
@@ -286,9 +286,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     int number = reader.ReadInt32();
     Command.ComboFightEnumPb.BuffLabelPb result = (Command.ComboFightEnumPb.BuffLabelPb)number;
     switch (result) {
-      case Command.ComboFightEnumPb.BuffLabelPb.BuffLabelPbNull:
-      case Command.ComboFightEnumPb.BuffLabelPb.AddBuff:
-      case Command.ComboFightEnumPb.BuffLabelPb.DelBuff:
+      case Command.ComboFightEnumPb.BuffLabelPb.None:
+      case Command.ComboFightEnumPb.BuffLabelPb.Good:
+      case Command.ComboFightEnumPb.BuffLabelPb.Bad:
         break;
       default:
         reader.ThrowEnumException(typeof(Command.ComboFightEnumPb.BuffLabelPb), number);
@@ -300,8 +300,8 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(Command.ComboFightEnumPb.EffectOnPb value, ProtoWriter writer) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch (value) {
-      case Command.ComboFightEnumPb.EffectOnPb.EffectOnPbNull:
-      case Command.ComboFightEnumPb.EffectOnPb.EffectOnTarget:
+      case Command.ComboFightEnumPb.EffectOnPb.Self:
+      case Command.ComboFightEnumPb.EffectOnPb.Enemy:
         ProtoWriter.WriteInt32((int)value, writer);
         break;
       default:
@@ -314,8 +314,8 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     int number = reader.ReadInt32();
     Command.ComboFightEnumPb.EffectOnPb result = (Command.ComboFightEnumPb.EffectOnPb)number;
     switch (result) {
-      case Command.ComboFightEnumPb.EffectOnPb.EffectOnPbNull:
-      case Command.ComboFightEnumPb.EffectOnPb.EffectOnTarget:
+      case Command.ComboFightEnumPb.EffectOnPb.Self:
+      case Command.ComboFightEnumPb.EffectOnPb.Enemy:
         break;
       default:
         reader.ThrowEnumException(typeof(Command.ComboFightEnumPb.EffectOnPb), number);
@@ -329,22 +329,22 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     switch (value) {
       // These 16 members are the only EffectTargetPb values that can be written. The Read method
       // below must list the same members, or values written here would fail to read back.
-      case Command.ComboFightEnumPb.EffectTargetPb.Shield:
-      case Command.ComboFightEnumPb.EffectTargetPb.Crit:
-      case Command.ComboFightEnumPb.EffectTargetPb.Purify:
-      case Command.ComboFightEnumPb.EffectTargetPb.Immortal:
-      case Command.ComboFightEnumPb.EffectTargetPb.Basis:
-      case Command.ComboFightEnumPb.EffectTargetPb.Speed:
-      case Command.ComboFightEnumPb.EffectTargetPb.Stun:
-      case Command.ComboFightEnumPb.EffectTargetPb.Flashy:
-      case Command.ComboFightEnumPb.EffectTargetPb.FatalHurt:
-      case Command.ComboFightEnumPb.EffectTargetPb.Treat:
-      case Command.ComboFightEnumPb.EffectTargetPb.Dot:
-      case Command.ComboFightEnumPb.EffectTargetPb.Hot:
-      case Command.ComboFightEnumPb.EffectTargetPb.Control:
-      case Command.ComboFightEnumPb.EffectTargetPb.Knockback:
-      case Command.ComboFightEnumPb.EffectTargetPb.Taunt:
-      case Command.ComboFightEnumPb.EffectTargetPb.AlwaysCrit:
+      case Command.ComboFightEnumPb.EffectTargetPb.SingleRandom:
+      case Command.ComboFightEnumPb.EffectTargetPb.SingleMinHp:
+      case Command.ComboFightEnumPb.EffectTargetPb.SingleCounterPoint:
+      case Command.ComboFightEnumPb.EffectTargetPb.SingleMinHpPer:
+      case Command.ComboFightEnumPb.EffectTargetPb.SingleMaxHp:
+      case Command.ComboFightEnumPb.EffectTargetPb.SingleMaxHpPer:
+      case Command.ComboFightEnumPb.EffectTargetPb.SingleRowFront:
+      case Command.ComboFightEnumPb.EffectTargetPb.SingleRowBack:
+      case Command.ComboFightEnumPb.EffectTargetPb.RowFront:
+      case Command.ComboFightEnumPb.EffectTargetPb.RowBack:
+      case Command.ComboFightEnumPb.EffectTargetPb.RowRandom:
+      case Command.ComboFightEnumPb.EffectTargetPb.SameRow:
+      case Command.ComboFightEnumPb.EffectTargetPb.PenetrateCounterPoint:
+      case Command.ComboFightEnumPb.EffectTargetPb.PenetrateRandom:
+      case Command.ComboFightEnumPb.EffectTargetPb.Aoe:
+      case Command.ComboFightEnumPb.EffectTargetPb.Random3:
         ProtoWriter.WriteInt32((int)value, writer);
         break;
       default:
@@ -357,22 +357,22 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     int number = reader.ReadInt32();
     Command.ComboFightEnumPb.EffectTargetPb result = (Command.ComboFightEnumPb.EffectTargetPb)number;
     switch (result) {
-      case Command.ComboFightEnumPb.EffectTargetPb.Shield:
-      case Command.ComboFightEnumPb.EffectTargetPb.Crit:
-      case Command.ComboFightEnumPb.EffectTargetPb.Purify:
-      case Command.ComboFightEnumPb.EffectTargetPb.Immortal:
-      case Command.ComboFightEnumPb.EffectTargetPb.Basis:
-      case Command.ComboFightEnumPb.EffectTargetPb.Speed:
-      case Command.ComboFightEnumPb.EffectTargetPb.Stun:
-      case Command.ComboFightEnumPb.EffectTargetPb.Flashy:
-      case Command.ComboFightEnumPb.EffectTargetPb.FatalHurt:
-      case Command.ComboFightEnumPb.EffectTargetPb.Treat:
-      case Command.ComboFightEnumPb.EffectTargetPb.Dot:
-      case Command.ComboFightEnumPb.EffectTargetPb.Hot:
-      case Command.ComboFightEnumPb.EffectTargetPb.Control:
-      case Command.ComboFightEnumPb.EffectTargetPb.Knockback:
-      case Command.ComboFightEnumPb.EffectTargetPb.Taunt:
-      case Command.ComboFightEnumPb.EffectTargetPb.AlwaysCrit:
+      case Command.ComboFightEnumPb.EffectTargetPb.SingleRandom:
+      case Command.ComboFightEnumPb.EffectTargetPb.SingleMinHp:
+      case Command.ComboFightEnumPb.EffectTargetPb.SingleCounterPoint:
+      case Command.ComboFightEnumPb.EffectTargetPb.SingleMinHpPer:
+      case Command.ComboFightEnumPb.EffectTargetPb.SingleMaxHp:
+      case Command.ComboFightEnumPb.EffectTargetPb.SingleMaxHpPer:
+      case Command.ComboFightEnumPb.EffectTargetPb.SingleRowFront:
+      case Command.ComboFightEnumPb.EffectTargetPb.SingleRowBack:
+      case Command.ComboFightEnumPb.EffectTargetPb.RowFront:
+      case Command.ComboFightEnumPb.EffectTargetPb.RowBack:
+      case Command.ComboFightEnumPb.EffectTargetPb.RowRandom:
+      case Command.ComboFightEnumPb.EffectTargetPb.SameRow:
+      case Command.ComboFightEnumPb.EffectTargetPb.PenetrateCounterPoint:
+      case Command.ComboFightEnumPb.EffectTargetPb.PenetrateRandom:
+      case Command.ComboFightEnumPb.EffectTargetPb.Aoe:
+      case Command.ComboFightEnumPb.EffectTargetPb.Random3:
         break;
       default:
         reader.ThrowEnumException(typeof(Command.ComboFightEnumPb.EffectTargetPb), number);
@@ -386,10 +386,10 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     switch (value) {
       // The write and read switches for SkillBuffTypePb must name the same four members so that
       // every written value reads back.
-      case Command.ComboFightEnumPb.SkillBuffTypePb.SbTypeHurt:
-      case Command.ComboFightEnumPb.SkillBuffTypePb.SbTypeTreat:
-      case Command.ComboFightEnumPb.SkillBuffTypePb.SbTypeBuff:
-      case Command.ComboFightEnumPb.SkillBuffTypePb.SbTypeCost:
+      case Command.ComboFightEnumPb.SkillBuffTypePb.ChangeAttrPerRound:
+      case Command.ComboFightEnumPb.SkillBuffTypePb.ChangeAttrAndRecover:
+      case Command.ComboFightEnumPb.SkillBuffTypePb.ChangeStatus:
+      case Command.ComboFightEnumPb.SkillBuffTypePb.ListenAction:
         ProtoWriter.WriteInt32((int)value, writer);
         break;
       default:
@@ -402,10 +402,10 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     int number = reader.ReadInt32();
     Command.ComboFightEnumPb.SkillBuffTypePb result = (Command.ComboFightEnumPb.SkillBuffTypePb)number;
     switch (result) {
-      case Command.ComboFightEnumPb.SkillBuffTypePb.SbTypeHurt:
-      case Command.ComboFightEnumPb.SkillBuffTypePb.SbTypeTreat:
-      case Command.ComboFightEnumPb.SkillBuffTypePb.SbTypeBuff:
-      case Command.ComboFightEnumPb.SkillBuffTypePb.SbTypeCost:
+      case Command.ComboFightEnumPb.SkillBuffTypePb.ChangeAttrPerRound:
+      case Command.ComboFightEnumPb.SkillBuffTypePb.ChangeAttrAndRecover:
+      case Command.ComboFightEnumPb.SkillBuffTypePb.ChangeStatus:
+      case Command.ComboFightEnumPb.SkillBuffTypePb.ListenAction:
         break;
       default:
         reader.ThrowEnumException(typeof(Command.ComboFightEnumPb.SkillBuffTypePb), number);

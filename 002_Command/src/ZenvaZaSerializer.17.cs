@@ -15,13 +15,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         switch (statusValue)
         {
           case 1:
-            value = Command.ComboFightEnumPb.UnitStatusPb.ALIVE;
+            value = Command.ComboFightEnumPb.UnitStatusPb.Invincible;
             break;
           case 2:
-            value = Command.ComboFightEnumPb.UnitStatusPb.DEAD;
+            value = Command.ComboFightEnumPb.UnitStatusPb.Faint;
             break;
           case 3:
-            value = Command.ComboFightEnumPb.UnitStatusPb.RIP;
+            value = Command.ComboFightEnumPb.UnitStatusPb.Silent;
             break;
           default:
             source.ThrowEnumException(typeof (Command.ComboFightEnumPb.UnitStatusPb), statusValue);
@@ -39,10 +39,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         int boxedValue1 = instance.comboId;
         // Both fields are always emitted, even when zero, so the reader never has to fall back on
         // a default. The key for field 1 as a varint is (1 << 3) | 0 = 0x08, one byte.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(boxedValue1, dest);
         int boxedValue2 = instance.baseLevel;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(boxedValue2, dest);
         // Unknown fields kept from an earlier read go out last, so data from a newer peer passes
         // through a round trip unchanged.
@@ -192,10 +192,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       if ((object) instance.GetType() != (object) typeof (Command.ComboUnitInfoPb))
         ThrowUnexpectedSubtype(typeof (Command.ComboUnitInfoPb), instance.GetType());
       int boxedValue1 = instance.configId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(boxedValue1, dest);
       int boxedValue2 = instance.instanceId;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(boxedValue2, dest);
       List<Command.MapAttr> list1 = instance.nature;
       if (list1 != null)
@@ -230,12 +230,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       // Plain int32 varints are used, not zigzag. A level of 300 encodes as 0xAC 0x02, while any
       // negative value such as a pos of -1 is sign-extended to ten bytes.
       int boxedValue3 = instance.level;
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
       ProtoWriter.WriteInt32(boxedValue3, dest);
       int boxedValue4 = instance.pos;
       // The key for field 10 as a varint is (10 << 3) | 0 = 0x50, still one byte. Field numbers
       // from 16 upward need a two-byte key.
-      ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
       ProtoWriter.WriteInt32(boxedValue4, dest);
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
@@ -350,10 +350,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       if ((object) instance.GetType() != (object) typeof (Command.ComboUnitPosPb))
         ThrowUnexpectedSubtype(typeof (Command.ComboUnitPosPb), instance.GetType());
       int boxedValue1 = instance.instanceId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(boxedValue1, dest);
       int boxedValue2 = instance.pos;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(boxedValue2, dest);
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
@@ -410,16 +410,16 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       // Enum members are written as fixed wire numbers (START 0, UPDATE 1, END 2), so the wire
       // format does not follow the order in which the enum is declared. Any other value throws.
       Command.ContentType boxedValue1 = instance.type;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (boxedValue1)
       {
-        case Command.ContentType.START:
+        case Command.ContentType.Content_Default:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case Command.ContentType.UPDATE:
+        case Command.ContentType.FightAction:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case Command.ContentType.END:
+        case Command.ContentType.CardAction:
           ProtoWriter.WriteInt32(2, dest);
           break;
         default:
@@ -465,15 +465,15 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             switch (typeValue)
             {
               case 0:
-                instance.type = Command.ContentType.START;
+                instance.type = Command.ContentType.Content_Default;
                 // This continue belongs to the outer while loop, so the next field header is read
                 // straight after the type is set.
                 continue;
               case 1:
-                instance.type = Command.ContentType.UPDATE;
+                instance.type = Command.ContentType.FightAction;
                 continue;
               case 2:
-                instance.type = Command.ContentType.END;
+                instance.type = Command.ContentType.CardAction;
                 continue;
               default:
                 source.ThrowEnumException(typeof (Command.ContentType), typeValue);
@@ -547,16 +547,16 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// </summary>
     private static void Write(Command.ContentType value, ProtoWriter dest)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (value)
       {
-        case Command.ContentType.START:
+        case Command.ContentType.Content_Default:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case Command.ContentType.UPDATE:
+        case Command.ContentType.FightAction:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case Command.ContentType.END:
+        case Command.ContentType.CardAction:
           ProtoWriter.WriteInt32(2, dest);
           break;
         default:
@@ -574,13 +574,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       switch (typeValue)
       {
         case 0:
-          value = Command.ContentType.START;
+          value = Command.ContentType.Content_Default;
           break;
         case 1:
-          value = Command.ContentType.UPDATE;
+          value = Command.ContentType.FightAction;
           break;
         case 2:
-          value = Command.ContentType.END;
+          value = Command.ContentType.CardAction;
           break;
         default:
           source.ThrowEnumException(typeof (Command.ContentType), typeValue);
@@ -598,7 +598,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       if ((object) instance.GetType() != (object) typeof (Command.CreatureInfoPb))
         ThrowUnexpectedSubtype(typeof (Command.CreatureInfoPb), instance.GetType());
       int boxedValue1 = instance.instanceId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(boxedValue1, dest);
       List<Command.BuffInfoPb> list1 = instance.buffInfos;
       if (list1 != null)
@@ -649,13 +649,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       }
       // creatureType is always written. MONSTER goes out as 0 and PLAYER as 1, and any other value
       // throws.
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
       switch (instance.creatureType)
       {
-        case Command.CreatureType.MONSTER:
+        case Command.CreatureType.Player:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case Command.CreatureType.PLAYER:
+        case Command.CreatureType.Monster:
           ProtoWriter.WriteInt32(1, dest);
           break;
         default:
@@ -681,7 +681,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         if (configId.HasValue)
         {
           int boxedValue = configId.GetValueOrDefault();
-          ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
           ProtoWriter.WriteInt32(boxedValue, dest);
         }
       }
@@ -691,7 +691,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         if (pos.HasValue)
         {
           int boxedValue = pos.GetValueOrDefault();
-          ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
           ProtoWriter.WriteInt32(boxedValue, dest);
         }
       }
@@ -701,7 +701,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         if (level.HasValue)
         {
           int boxedValue = level.GetValueOrDefault();
-          ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
           ProtoWriter.WriteInt32(boxedValue, dest);
         }
       }
@@ -800,10 +800,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             switch (creatureTypeValue)
             {
               case 0:
-                instance.creatureType = Command.CreatureType.MONSTER;
+                instance.creatureType = Command.CreatureType.Player;
                 continue;
               case 1:
-                instance.creatureType = Command.CreatureType.PLAYER;
+                instance.creatureType = Command.CreatureType.Monster;
                 continue;
               default:
                 source.ThrowEnumException(typeof (Command.CreatureType), creatureTypeValue);
@@ -883,13 +883,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     {
       if ((object) instance.GetType() != (object) typeof (Command.CreaturePb))
         ThrowUnexpectedSubtype(typeof (Command.CreaturePb), instance.GetType());
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (instance.creatureType)
       {
-        case Command.CreatureType.MONSTER:
+        case Command.CreatureType.Player:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case Command.CreatureType.PLAYER:
+        case Command.CreatureType.Monster:
           ProtoWriter.WriteInt32(1, dest);
           break;
         default:
@@ -897,7 +897,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
           break;
       }
       int boxedValue = instance.creatureId;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(boxedValue, dest);
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }

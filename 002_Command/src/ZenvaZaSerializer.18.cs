@@ -33,23 +33,23 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                             // CardTypePb member needs a case here to be readable.
                             switch (raw)
                             {
-                                case 100: value = global::Command.CardTypePb.Deck_Card; break;
-                                case 101: value = global::Command.CardTypePb.Effect_Card; break;
-                                case 102: value = global::Command.CardTypePb.Deck_Value_Changed; break;
-                                case 103: value = global::Command.CardTypePb.Discard_Self_Card; break;
-                                case 104: value = global::Command.CardTypePb.Exile_Card; break;
-                                case 201: value = global::Command.CardTypePb.Exile_Self_Card; break;
-                                case 300: value = global::Command.CardTypePb.Deck_Empty_Show_Card; break;
-                                case 301: value = global::Command.CardTypePb.Show_DeckCards_From_idx; break;
-                                case 302: value = global::Command.CardTypePb.Show_Others_Deck_From_Idx; break;
-                                case 400: value = global::Command.CardTypePb.Show_Others_Boss_Attribute; break;
-                                case 401: value = global::Command.CardTypePb.Show_Self_Boss_Attribute; break;
-                                case 500: value = global::Command.CardTypePb.Change_Centrai_Skill; break;
-                                case 600: value = global::Command.CardTypePb.Call_Guest; break;
-                                case 601: value = global::Command.CardTypePb.Harem_Quest; break;
-                                case 602: value = global::Command.CardTypePb.During_Round_Add_Mana; break;
-                                case 901: value = global::Command.CardTypePb.Dark_Day; break;
-                                case 902: value = global::Command.CardTypePb.Poison_Attack; break;
+                                case 100: value = global::Command.CardTypePb.AttrType; break;
+                                case 101: value = global::Command.CardTypePb.HpCard; break;
+                                case 102: value = global::Command.CardTypePb.MaxHpCard; break;
+                                case 103: value = global::Command.CardTypePb.FoodCard; break;
+                                case 104: value = global::Command.CardTypePb.GoldCard; break;
+                                case 201: value = global::Command.CardTypePb.EventCard; break;
+                                case 300: value = global::Command.CardTypePb.BuffCard; break;
+                                case 301: value = global::Command.CardTypePb.BlessCard; break;
+                                case 302: value = global::Command.CardTypePb.CurseCard; break;
+                                case 400: value = global::Command.CardTypePb.SkillCard; break;
+                                case 401: value = global::Command.CardTypePb.EquipCard; break;
+                                case 500: value = global::Command.CardTypePb.HeroCard; break;
+                                case 600: value = global::Command.CardTypePb.ItemCard; break;
+                                case 601: value = global::Command.CardTypePb.EnergyCard; break;
+                                case 602: value = global::Command.CardTypePb.Pill; break;
+                                case 901: value = global::Command.CardTypePb.FightCard; break;
+                                case 902: value = global::Command.CardTypePb.BoxCard; break;
                                 default:
                                     // Rejects the unknown value outright rather than keeping it as
                                     // extension data. An older reader fails on a newer card type.
@@ -151,115 +151,115 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     // round-trip.
                     switch (value3)
                     {
-                        case global::Command.AttrTypePb.IntelligencePb:
+                        case global::Command.AttrTypePb.None:
                             ProtoWriter.WriteInt32(1, dest);
                             break;
-                        case global::Command.AttrTypePb.StrengthPb:
+                        case global::Command.AttrTypePb.Default:
                             ProtoWriter.WriteInt32(2, dest);
                             break;
-                        case global::Command.AttrTypePb.DexterityPb:
+                        case global::Command.AttrTypePb.Hp:
                             ProtoWriter.WriteInt32(3, dest);
                             break;
-                        case global::Command.AttrTypePb.ConstitutionPb:
+                        case global::Command.AttrTypePb.MaxHp:
                             ProtoWriter.WriteInt32(4, dest);
                             break;
-                        case global::Command.AttrTypePb.AttackPb:
+                        case global::Command.AttrTypePb.Food:
                             ProtoWriter.WriteInt32(5, dest);
                             break;
-                        case global::Command.AttrTypePb.DefencePb:
+                        case global::Command.AttrTypePb.Gold:
                             ProtoWriter.WriteInt32(6, dest);
                             break;
-                        case global::Command.AttrTypePb.MoraleLevelPb:
+                        case global::Command.AttrTypePb.PhysicAttack:
                             ProtoWriter.WriteInt32(7, dest);
                             break;
-                        case global::Command.AttrTypePb.WillPointPb:
+                        case global::Command.AttrTypePb.PhysicDefense:
                             ProtoWriter.WriteInt32(8, dest);
                             break;
-                        case global::Command.AttrTypePb.SpiritPb:
+                        case global::Command.AttrTypePb.MagicAttack:
                             ProtoWriter.WriteInt32(9, dest);
                             break;
-                        case global::Command.AttrTypePb.LifePb:
+                        case global::Command.AttrTypePb.MagicDefense:
                             ProtoWriter.WriteInt32(10, dest);
                             break;
-                        case global::Command.AttrTypePb.StaminaPb:
+                        case global::Command.AttrTypePb.ActionPoint:
                             ProtoWriter.WriteInt32(11, dest);
                             break;
-                        case global::Command.AttrTypePb.ManaPb:
+                        case global::Command.AttrTypePb.MaxActionPoint:
                             ProtoWriter.WriteInt32(12, dest);
                             break;
-                        case global::Command.AttrTypePb.GoldPb:
+                        case global::Command.AttrTypePb.ExtraRound:
                             ProtoWriter.WriteInt32(13, dest);
                             break;
-                        case global::Command.AttrTypePb.ExpPb:
+                        case global::Command.AttrTypePb.Nightmare:
                             ProtoWriter.WriteInt32(14, dest);
                             break;
-                        case global::Command.AttrTypePb.EXPERIENCE:
+                        case global::Command.AttrTypePb.Attack:
                             ProtoWriter.WriteInt32(15, dest);
                             break;
-                        case global::Command.AttrTypePb.Variable:
+                        case global::Command.AttrTypePb.Defense:
                             ProtoWriter.WriteInt32(16, dest);
                             break;
-                        case global::Command.AttrTypePb.REVELATION:
+                        case global::Command.AttrTypePb.Critical:
                             ProtoWriter.WriteInt32(27, dest);
                             break;
-                        case global::Command.AttrTypePb.D_ALLRESISTS:
+                        case global::Command.AttrTypePb.CriticalPer:
                             ProtoWriter.WriteInt32(28, dest);
                             break;
-                        case global::Command.AttrTypePb.CASE:
+                        case global::Command.AttrTypePb.Dodge:
                             ProtoWriter.WriteInt32(29, dest);
                             break;
-                        case global::Command.AttrTypePb.ArcaneArtLevel:
+                        case global::Command.AttrTypePb.Suckblood:
                             ProtoWriter.WriteInt32(30, dest);
                             break;
-                        case global::Command.AttrTypePb.POWERSKILL:
+                        case global::Command.AttrTypePb.NextAttack:
                             ProtoWriter.WriteInt32(31, dest);
                             break;
-                        case global::Command.AttrTypePb.SPEED:
+                        case global::Command.AttrTypePb.NextAttackPer:
                             ProtoWriter.WriteInt32(32, dest);
                             break;
-                        case global::Command.AttrTypePb.HPMAXARMOR:
+                        case global::Command.AttrTypePb.LostHpToAttack:
                             ProtoWriter.WriteInt32(33, dest);
                             break;
-                        case global::Command.AttrTypePb.SHOCK:
+                        case global::Command.AttrTypePb.SkillPer:
                             ProtoWriter.WriteInt32(34, dest);
                             break;
-                        case global::Command.AttrTypePb.T_NADAPT:
+                        case global::Command.AttrTypePb.Void:
                             ProtoWriter.WriteInt32(35, dest);
                             break;
-                        case global::Command.AttrTypePb.ELEMENTRESIST:
+                        case global::Command.AttrTypePb.HitMiss:
                             ProtoWriter.WriteInt32(36, dest);
                             break;
-                        case global::Command.AttrTypePb._WCORRODE:
+                        case global::Command.AttrTypePb.HpToAttack:
                             ProtoWriter.WriteInt32(37, dest);
                             break;
-                        case global::Command.AttrTypePb.PA_SPECIAL_PROP_3:
+                        case global::Command.AttrTypePb.LostHpToSpeed:
                             ProtoWriter.WriteInt32(52, dest);
                             break;
-                        case global::Command.AttrTypePb.PA_SPECIAL_PROP_4:
+                        case global::Command.AttrTypePb.HpToSpeed:
                             ProtoWriter.WriteInt32(53, dest);
                             break;
-                        case global::Command.AttrTypePb.PA_SPECIAL_PROP_5:
+                        case global::Command.AttrTypePb.Rebound:
                             ProtoWriter.WriteInt32(54, dest);
                             break;
-                        case global::Command.AttrTypePb.PA_SPECIAL_PROP_6:
+                        case global::Command.AttrTypePb.Baoji:
                             ProtoWriter.WriteInt32(55, dest);
                             break;
-                        case global::Command.AttrTypePb.RECOVERYATSTARTPOINT:
+                        case global::Command.AttrTypePb.Level:
                             ProtoWriter.WriteInt32(39, dest);
                             break;
-                        case global::Command.AttrTypePb.DEFENDDOWN:
+                        case global::Command.AttrTypePb.Exp:
                             ProtoWriter.WriteInt32(40, dest);
                             break;
-                        case global::Command.AttrTypePb.STARTENERGY:
+                        case global::Command.AttrTypePb.TotalExp:
                             ProtoWriter.WriteInt32(41, dest);
                             break;
-                        case global::Command.AttrTypePb.TOCRITICAL:
+                        case global::Command.AttrTypePb.EnergyMax:
                             ProtoWriter.WriteInt32(43, dest);
                             break;
-                        case global::Command.AttrTypePb.CANCRITICAL:
+                        case global::Command.AttrTypePb.Money:
                             ProtoWriter.WriteInt32(50, dest);
                             break;
-                        case global::Command.AttrTypePb.ATTACKRANGE:
+                        case global::Command.AttrTypePb.Diamond:
                             ProtoWriter.WriteInt32(51, dest);
                             break;
                         default:
@@ -325,43 +325,43 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                             // outside it throw.
                             switch (raw)
                             {
-                                case 1: value = global::Command.AttrTypePb.IntelligencePb; break;
-                                case 2: value = global::Command.AttrTypePb.StrengthPb; break;
-                                case 3: value = global::Command.AttrTypePb.DexterityPb; break;
-                                case 4: value = global::Command.AttrTypePb.ConstitutionPb; break;
-                                case 5: value = global::Command.AttrTypePb.AttackPb; break;
-                                case 6: value = global::Command.AttrTypePb.DefencePb; break;
-                                case 7: value = global::Command.AttrTypePb.MoraleLevelPb; break;
-                                case 8: value = global::Command.AttrTypePb.WillPointPb; break;
-                                case 9: value = global::Command.AttrTypePb.SpiritPb; break;
-                                case 10: value = global::Command.AttrTypePb.LifePb; break;
-                                case 11: value = global::Command.AttrTypePb.StaminaPb; break;
-                                case 12: value = global::Command.AttrTypePb.ManaPb; break;
-                                case 13: value = global::Command.AttrTypePb.GoldPb; break;
-                                case 14: value = global::Command.AttrTypePb.ExpPb; break;
-                                case 15: value = global::Command.AttrTypePb.EXPERIENCE; break;
-                                case 16: value = global::Command.AttrTypePb.Variable; break;
-                                case 27: value = global::Command.AttrTypePb.REVELATION; break;
-                                case 28: value = global::Command.AttrTypePb.D_ALLRESISTS; break;
-                                case 29: value = global::Command.AttrTypePb.CASE; break;
-                                case 30: value = global::Command.AttrTypePb.ArcaneArtLevel; break;
-                                case 31: value = global::Command.AttrTypePb.POWERSKILL; break;
-                                case 32: value = global::Command.AttrTypePb.SPEED; break;
-                                case 33: value = global::Command.AttrTypePb.HPMAXARMOR; break;
-                                case 34: value = global::Command.AttrTypePb.SHOCK; break;
-                                case 35: value = global::Command.AttrTypePb.T_NADAPT; break;
-                                case 36: value = global::Command.AttrTypePb.ELEMENTRESIST; break;
-                                case 37: value = global::Command.AttrTypePb._WCORRODE; break;
-                                case 52: value = global::Command.AttrTypePb.PA_SPECIAL_PROP_3; break;
-                                case 53: value = global::Command.AttrTypePb.PA_SPECIAL_PROP_4; break;
-                                case 54: value = global::Command.AttrTypePb.PA_SPECIAL_PROP_5; break;
-                                case 55: value = global::Command.AttrTypePb.PA_SPECIAL_PROP_6; break;
-                                case 39: value = global::Command.AttrTypePb.RECOVERYATSTARTPOINT; break;
-                                case 40: value = global::Command.AttrTypePb.DEFENDDOWN; break;
-                                case 41: value = global::Command.AttrTypePb.STARTENERGY; break;
-                                case 43: value = global::Command.AttrTypePb.TOCRITICAL; break;
-                                case 50: value = global::Command.AttrTypePb.CANCRITICAL; break;
-                                case 51: value = global::Command.AttrTypePb.ATTACKRANGE; break;
+                                case 1: value = global::Command.AttrTypePb.None; break;
+                                case 2: value = global::Command.AttrTypePb.Default; break;
+                                case 3: value = global::Command.AttrTypePb.Hp; break;
+                                case 4: value = global::Command.AttrTypePb.MaxHp; break;
+                                case 5: value = global::Command.AttrTypePb.Food; break;
+                                case 6: value = global::Command.AttrTypePb.Gold; break;
+                                case 7: value = global::Command.AttrTypePb.PhysicAttack; break;
+                                case 8: value = global::Command.AttrTypePb.PhysicDefense; break;
+                                case 9: value = global::Command.AttrTypePb.MagicAttack; break;
+                                case 10: value = global::Command.AttrTypePb.MagicDefense; break;
+                                case 11: value = global::Command.AttrTypePb.ActionPoint; break;
+                                case 12: value = global::Command.AttrTypePb.MaxActionPoint; break;
+                                case 13: value = global::Command.AttrTypePb.ExtraRound; break;
+                                case 14: value = global::Command.AttrTypePb.Nightmare; break;
+                                case 15: value = global::Command.AttrTypePb.Attack; break;
+                                case 16: value = global::Command.AttrTypePb.Defense; break;
+                                case 27: value = global::Command.AttrTypePb.Critical; break;
+                                case 28: value = global::Command.AttrTypePb.CriticalPer; break;
+                                case 29: value = global::Command.AttrTypePb.Dodge; break;
+                                case 30: value = global::Command.AttrTypePb.Suckblood; break;
+                                case 31: value = global::Command.AttrTypePb.NextAttack; break;
+                                case 32: value = global::Command.AttrTypePb.NextAttackPer; break;
+                                case 33: value = global::Command.AttrTypePb.LostHpToAttack; break;
+                                case 34: value = global::Command.AttrTypePb.SkillPer; break;
+                                case 35: value = global::Command.AttrTypePb.Void; break;
+                                case 36: value = global::Command.AttrTypePb.HitMiss; break;
+                                case 37: value = global::Command.AttrTypePb.HpToAttack; break;
+                                case 52: value = global::Command.AttrTypePb.LostHpToSpeed; break;
+                                case 53: value = global::Command.AttrTypePb.HpToSpeed; break;
+                                case 54: value = global::Command.AttrTypePb.Rebound; break;
+                                case 55: value = global::Command.AttrTypePb.Baoji; break;
+                                case 39: value = global::Command.AttrTypePb.Level; break;
+                                case 40: value = global::Command.AttrTypePb.Exp; break;
+                                case 41: value = global::Command.AttrTypePb.TotalExp; break;
+                                case 43: value = global::Command.AttrTypePb.EnergyMax; break;
+                                case 50: value = global::Command.AttrTypePb.Money; break;
+                                case 51: value = global::Command.AttrTypePb.Diamond; break;
                                 default:
                                     source.ThrowEnumException(typeof(global::Command.AttrTypePb), raw);
                                     break;

@@ -15,26 +15,26 @@
         
             // Field 1 is always emitted, even when cmdCode holds the enum's default, so the
             // receiver never has to assume a missing command code.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::Command.Fight.MessageCommandCode cmdCode_tmp = obj.cmdCode;
         switch(cmdCode_tmp) {
-            case global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE_RECONN: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE_RECONN, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_HEARTBEAT:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_HEARTBEAT, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_CLIENTLOADED:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CLIENTLOADED, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_INPUT_INFO:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_INPUT_INFO, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_LOAD_PROGRESS_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_LOAD_PROGRESS_NOTIFY, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_HIT_TARGET:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_HIT_TARGET, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_CAST_MAGIC: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CAST_MAGIC, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_BUFF, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_COMBO_INFO:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_COMBO_INFO, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_UNION_SKIL:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_UNION_SKIL, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_AVATAR_ATTACKSPEED:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_AVATAR_ATTACKSPEED, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_USE_FATAL_SKILL:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_USE_FATAL_SKILL, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_ADD_NOVICE_TIP:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_ADD_NOVICE_TIP, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_CAN_MOVE:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_CAN_MOVE, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_INTERRUPT_BUFF_PARAM:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_INTERRUPT_BUFF_PARAM, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_DELETE_SMALL_MONSTER:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_DELETE_SMALL_MONSTER, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY, dest); break;
             // Any value outside the listed command codes throws, including integers cast into the
             // enum. A new code must be added both here and in every matching Read switch, or it
             // will fail in one direction only.
@@ -62,23 +62,23 @@
                     case 1: if (obj == null) { obj = new global::Command.Fight.C2GSPVEMessageReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
         int _enumread = (int)source.ReadInt32();
         switch(_enumread) {
-            case (int)global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE_RECONN: obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE_RECONN; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_HEARTBEAT: obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_HEARTBEAT; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CLIENTLOADED: obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_CLIENTLOADED; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_INPUT_INFO: obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_INPUT_INFO; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_LOAD_PROGRESS_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_LOAD_PROGRESS_NOTIFY; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_HIT_TARGET: obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_HIT_TARGET; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CAST_MAGIC: obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_CAST_MAGIC; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_BUFF: obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_BUFF; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_COMBO_INFO:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_COMBO_INFO; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_UNION_SKIL:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_UNION_SKIL; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_AVATAR_ATTACKSPEED:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_AVATAR_ATTACKSPEED; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_USE_FATAL_SKILL:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_USE_FATAL_SKILL; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_ADD_NOVICE_TIP:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_ADD_NOVICE_TIP; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_CAN_MOVE:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_CAN_MOVE; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_INTERRUPT_BUFF_PARAM:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_INTERRUPT_BUFF_PARAM; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_DELETE_SMALL_MONSTER:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_DELETE_SMALL_MONSTER; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ: obj.cmdCode = global::Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY; break;
             // An unknown command code on the wire throws instead of being stored as a raw integer.
             // A client sending a newer code will fail to deserialize here.
             default: source.ThrowEnumException(typeof(global::Command.Fight.MessageCommandCode), _enumread); break;
@@ -103,10 +103,10 @@
         /// </summary>
         private static void Write(global::Command.Fight.FightBalanceType obj, global::ProtoBuf.ProtoWriter dest)
         {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(obj) {
-            case global::Command.Fight.FightBalanceType.BALANCE_SUCC: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.FightBalanceType.BALANCE_SUCC, dest); break;
-            case global::Command.Fight.FightBalanceType.BALANCE_FLED_PVE: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.FightBalanceType.BALANCE_FLED_PVE, dest); break;
+            case global::Command.Fight.FightBalanceType.FB_Default: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.FightBalanceType.FB_Default, dest); break;
+            case global::Command.Fight.FightBalanceType.FB_PVPRank: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.FightBalanceType.FB_PVPRank, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
         }        }
         /// <summary>
@@ -118,8 +118,8 @@
         {
         int _enumread = (int)source.ReadInt32();
         switch(_enumread) {
-            case (int)global::Command.Fight.FightBalanceType.BALANCE_SUCC: obj = global::Command.Fight.FightBalanceType.BALANCE_SUCC; break;
-            case (int)global::Command.Fight.FightBalanceType.BALANCE_FLED_PVE: obj = global::Command.Fight.FightBalanceType.BALANCE_FLED_PVE; break;
+            case (int)global::Command.Fight.FightBalanceType.FB_Default: obj = global::Command.Fight.FightBalanceType.FB_Default; break;
+            case (int)global::Command.Fight.FightBalanceType.FB_PVPRank: obj = global::Command.Fight.FightBalanceType.FB_PVPRank; break;
             default: source.ThrowEnumException(typeof(global::Command.Fight.FightBalanceType), _enumread); break;
         }
         return obj;
@@ -132,26 +132,26 @@
         {
             if (obj.GetType() != typeof(global::Command.Fight.FightMessageInfo)) ThrowUnexpectedSubtype(typeof(global::Command.Fight.FightMessageInfo), (obj.GetType()));
         
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::Command.Fight.MessageCommandCode cmdCode_tmp = obj.cmdCode;
         switch(cmdCode_tmp) {
-            case global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE_RECONN: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE_RECONN, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_HEARTBEAT:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_HEARTBEAT, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_CLIENTLOADED:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CLIENTLOADED, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_INPUT_INFO:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_INPUT_INFO, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_LOAD_PROGRESS_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_LOAD_PROGRESS_NOTIFY, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_HIT_TARGET:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_HIT_TARGET, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_CAST_MAGIC: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CAST_MAGIC, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_BUFF, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_COMBO_INFO:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_COMBO_INFO, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_UNION_SKIL:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_UNION_SKIL, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_AVATAR_ATTACKSPEED:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_AVATAR_ATTACKSPEED, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_USE_FATAL_SKILL:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_USE_FATAL_SKILL, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_ADD_NOVICE_TIP:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_ADD_NOVICE_TIP, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_CAN_MOVE:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_CAN_MOVE, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_INTERRUPT_BUFF_PARAM:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_INTERRUPT_BUFF_PARAM, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_DELETE_SMALL_MONSTER:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_DELETE_SMALL_MONSTER, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode_tmp); break;
         }
         // A null payload omits field 2 entirely. An empty array is still written, as a zero-length
@@ -175,23 +175,23 @@
                     case 1: if (obj == null) { obj = new global::Command.Fight.FightMessageInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
         int _enumread = (int)source.ReadInt32();
         switch(_enumread) {
-            case (int)global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE_RECONN: obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE_RECONN; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_HEARTBEAT: obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_HEARTBEAT; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CLIENTLOADED: obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_CLIENTLOADED; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_INPUT_INFO: obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_INPUT_INFO; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_LOAD_PROGRESS_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_LOAD_PROGRESS_NOTIFY; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_HIT_TARGET: obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_HIT_TARGET; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CAST_MAGIC: obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_CAST_MAGIC; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_BUFF: obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_BUFF; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_COMBO_INFO:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_COMBO_INFO; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_UNION_SKIL:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_UNION_SKIL; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_AVATAR_ATTACKSPEED:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_AVATAR_ATTACKSPEED; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_USE_FATAL_SKILL:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_USE_FATAL_SKILL; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_ADD_NOVICE_TIP:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_ADD_NOVICE_TIP; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_CAN_MOVE:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_CAN_MOVE; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_INTERRUPT_BUFF_PARAM:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_INTERRUPT_BUFF_PARAM; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_DELETE_SMALL_MONSTER:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_DELETE_SMALL_MONSTER; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ: obj.cmdCode = global::Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY; break;
             default: source.ThrowEnumException(typeof(global::Command.Fight.MessageCommandCode), _enumread); break;
         }
         break;
@@ -223,26 +223,26 @@
         {
             if (obj.GetType() != typeof(global::Command.Fight.GS2CAddBuffNotify)) ThrowUnexpectedSubtype(typeof(global::Command.Fight.GS2CAddBuffNotify), (obj.GetType()));
         
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::Command.Fight.MessageCommandCode cmdCode_tmp = obj.cmdCode;
         switch(cmdCode_tmp) {
-            case global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE_RECONN: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE_RECONN, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_HEARTBEAT:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_HEARTBEAT, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_CLIENTLOADED:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CLIENTLOADED, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_INPUT_INFO:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_INPUT_INFO, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_LOAD_PROGRESS_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_LOAD_PROGRESS_NOTIFY, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_HIT_TARGET:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_HIT_TARGET, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_CAST_MAGIC: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CAST_MAGIC, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_BUFF, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_COMBO_INFO:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_COMBO_INFO, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_UNION_SKIL:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_UNION_SKIL, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_AVATAR_ATTACKSPEED:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_AVATAR_ATTACKSPEED, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_USE_FATAL_SKILL:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_USE_FATAL_SKILL, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_ADD_NOVICE_TIP:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_ADD_NOVICE_TIP, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_CAN_MOVE:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_CAN_MOVE, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_INTERRUPT_BUFF_PARAM:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_INTERRUPT_BUFF_PARAM, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_DELETE_SMALL_MONSTER:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_DELETE_SMALL_MONSTER, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode_tmp); break;
         }
         // A null creaturePb is skipped, so the receiver sees field 2 as absent rather than as an
@@ -278,23 +278,23 @@
                     case 1: if (obj == null) { obj = new global::Command.Fight.GS2CAddBuffNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
         int _enumread = (int)source.ReadInt32();
         switch(_enumread) {
-            case (int)global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE_RECONN: obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE_RECONN; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_HEARTBEAT: obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_HEARTBEAT; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CLIENTLOADED: obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_CLIENTLOADED; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_INPUT_INFO: obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_INPUT_INFO; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_LOAD_PROGRESS_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_LOAD_PROGRESS_NOTIFY; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_HIT_TARGET: obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_HIT_TARGET; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CAST_MAGIC: obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_CAST_MAGIC; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_BUFF: obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_BUFF; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_COMBO_INFO:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_COMBO_INFO; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_UNION_SKIL:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_UNION_SKIL; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_AVATAR_ATTACKSPEED:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_AVATAR_ATTACKSPEED; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_USE_FATAL_SKILL:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_USE_FATAL_SKILL; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_ADD_NOVICE_TIP:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_ADD_NOVICE_TIP; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_CAN_MOVE:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_CAN_MOVE; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_INTERRUPT_BUFF_PARAM:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_INTERRUPT_BUFF_PARAM; break;
-            case (int)global::Command.Fight.MessageCommandCode.MSG_C2GS_DELETE_SMALL_MONSTER:obj.cmdCode = global::Command.Fight.MessageCommandCode.MSG_C2GS_DELETE_SMALL_MONSTER; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ: obj.cmdCode = global::Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY; break;
+            case (int)global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY; break;
             default: source.ThrowEnumException(typeof(global::Command.Fight.MessageCommandCode), _enumread); break;
         }
         break;
@@ -348,26 +348,26 @@
         {
             if (obj.GetType() != typeof(global::Command.Fight.GS2CBattleEnvNotify)) ThrowUnexpectedSubtype(typeof(global::Command.Fight.GS2CBattleEnvNotify), (obj.GetType()));
         
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::Command.Fight.MessageCommandCode cmdCode_tmp = obj.cmdCode;
         switch(cmdCode_tmp) {
-            case global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE_RECONN: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_CONNECT_PVE_RECONN, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_HEARTBEAT:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_HEARTBEAT, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_CLIENTLOADED:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CLIENTLOADED, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_INPUT_INFO:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_INPUT_INFO, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_LOAD_PROGRESS_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_LOAD_PROGRESS_NOTIFY, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_HIT_TARGET:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_HIT_TARGET, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_CAST_MAGIC: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CAST_MAGIC, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_BUFF, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_COMBO_INFO:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_COMBO_INFO, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_UNION_SKIL:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_UNION_SKIL, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_AVATAR_ATTACKSPEED:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_AVATAR_ATTACKSPEED, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_USE_FATAL_SKILL:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_USE_FATAL_SKILL, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_ADD_NOVICE_TIP:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_ADD_NOVICE_TIP, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_CAN_MOVE:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_CHECK_CAN_MOVE, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_INTERRUPT_BUFF_PARAM:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_UPDATE_INTERRUPT_BUFF_PARAM, dest); break;
-            case global::Command.Fight.MessageCommandCode.MSG_C2GS_DELETE_SMALL_MONSTER:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.MSG_C2GS_DELETE_SMALL_MONSTER, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY, dest); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode_tmp); break;
         }
         // A null env omits field 2. Otherwise env is framed as a length-delimited sub-message

@@ -240,7 +240,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		Command.Fight.MessageCommandCode cmdCode = obj.cmdCode;
 		// The header is written before the code is validated. An invalid code therefore throws
 		// after the header has reached the writer, leaving the output partial.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// The three lowest codes are matched by case labels and the rest by the if-chain in the
 		// default branch. Together they cover the same 17 values the Read methods accept.
 		switch (cmdCode)
@@ -254,7 +254,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					{
 						if (cmdCode != (Command.Fight.MessageCommandCode)4193)
 						{
-							if (cmdCode != Command.Fight.MessageCommandCode.MESSAGE_COMMAND_CODE_S2C_PATROL_RESULT_NOTIFY)
+							if (cmdCode != Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY)
 							{
 								if (cmdCode != (Command.Fight.MessageCommandCode)4203)
 								{
@@ -268,11 +268,11 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 												{
 													if (cmdCode != (Command.Fight.MessageCommandCode)4208)
 													{
-														if (cmdCode != Command.Fight.MessageCommandCode.MESSAGE_COMMAND_CODE_S2C_TEMP_CARD_NOTIFY)
+														if (cmdCode != Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY)
 														{
-															if (cmdCode != Command.Fight.MessageCommandCode.MESSAGE_COMMAND_CODE_S2C_DISCARD_NOTIFY)
+															if (cmdCode != Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY)
 															{
-																if (cmdCode != Command.Fight.MessageCommandCode.MESSAGE_COMMAND_CODE_S2C_BATTLE_TEAM_IDX_NOTIFY)
+																if (cmdCode != Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY)
 																{
 																	// Any enum value outside the accepted set throws
 																	// instead of writing a number that Read would
@@ -551,7 +551,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Command.Fight.GS2CBuffShineNotify), type);
 		}
 		Command.Fight.MessageCommandCode cmdCode = obj.cmdCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (cmdCode)
 		{
 		default:
@@ -563,7 +563,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					{
 						if (cmdCode != (Command.Fight.MessageCommandCode)4193)
 						{
-							if (cmdCode != Command.Fight.MessageCommandCode.MESSAGE_COMMAND_CODE_S2C_PATROL_RESULT_NOTIFY)
+							if (cmdCode != Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY)
 							{
 								if (cmdCode != (Command.Fight.MessageCommandCode)4203)
 								{
@@ -577,11 +577,11 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 												{
 													if (cmdCode != (Command.Fight.MessageCommandCode)4208)
 													{
-														if (cmdCode != Command.Fight.MessageCommandCode.MESSAGE_COMMAND_CODE_S2C_TEMP_CARD_NOTIFY)
+														if (cmdCode != Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY)
 														{
-															if (cmdCode != Command.Fight.MessageCommandCode.MESSAGE_COMMAND_CODE_S2C_DISCARD_NOTIFY)
+															if (cmdCode != Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY)
 															{
-																if (cmdCode != Command.Fight.MessageCommandCode.MESSAGE_COMMAND_CODE_S2C_BATTLE_TEAM_IDX_NOTIFY)
+																if (cmdCode != Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY)
 																{
 																	// Codes outside the accepted set throw, so Write
 																	// never produces a value that Read cannot parse.
@@ -908,7 +908,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Each buff is read fresh with null as the starting value, because list
 					// entries are never merged with one another.
-					Command.BuffInfoPb item = Read(null, reader);
+					Command.BuffInfoPb item = Read((Command.BuffInfoPb)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list.Add(item);
 				}
@@ -937,7 +937,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Command.Fight.GS2CCardCountInfoNotify), type);
 		}
 		Command.Fight.MessageCommandCode cmdCode = obj.cmdCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (cmdCode)
 		{
 		default:
@@ -949,7 +949,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					{
 						if (cmdCode != (Command.Fight.MessageCommandCode)4193)
 						{
-							if (cmdCode != Command.Fight.MessageCommandCode.MESSAGE_COMMAND_CODE_S2C_PATROL_RESULT_NOTIFY)
+							if (cmdCode != Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY)
 							{
 								if (cmdCode != (Command.Fight.MessageCommandCode)4203)
 								{
@@ -963,11 +963,11 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 												{
 													if (cmdCode != (Command.Fight.MessageCommandCode)4208)
 													{
-														if (cmdCode != Command.Fight.MessageCommandCode.MESSAGE_COMMAND_CODE_S2C_TEMP_CARD_NOTIFY)
+														if (cmdCode != Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY)
 														{
-															if (cmdCode != Command.Fight.MessageCommandCode.MESSAGE_COMMAND_CODE_S2C_DISCARD_NOTIFY)
+															if (cmdCode != Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY)
 															{
-																if (cmdCode != Command.Fight.MessageCommandCode.MESSAGE_COMMAND_CODE_S2C_BATTLE_TEAM_IDX_NOTIFY)
+																if (cmdCode != Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY)
 																{
 																	// Codes outside the accepted set throw before the
 																	// count fields are written.
@@ -1056,12 +1056,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		int heapCount = obj.heapCount;
 		// Both counts are always written, including when they are 0, because there is no
 		// default-value check.
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		// WriteInt32 with a varint header encodes a negative count as a ten-byte varint. For
 		// example, -1 takes 10 bytes while 5 takes 1.
 		ProtoWriter.WriteInt32(heapCount, writer);
 		int discardCount = obj.discardCount;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(discardCount, writer);
 		Command.CreaturePb creaturePb = obj.creaturePb;
 		// Field 4 is omitted entirely when there is no creature.

@@ -20,55 +20,55 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // fails in the default branch at write time.
         switch(cmdCode)
         {
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_ATTR_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4100, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_BUFF_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4101, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_PLAYER_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4102, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_SPELL_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4190, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_TRAP_EFFECT:
+        case global::Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ:
             global::ProtoBuf.ProtoWriter.WriteInt32(4191, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_SPELL_STATE_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4192, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_SKILL_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4193, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_MONSTER_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4202, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_BUFF_LIFE_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4203, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_TRAP_ATTR_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4204, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_SKILL_GROUP_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4205, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_TRAP_GROUP_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4206, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_CUSTOM_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4207, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_SPELL_GROUPEFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4208, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_SKILL_STATE_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4209, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_SINGLE_MINE_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4300, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_ALLIANCE_TERTITORY_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4301, writer);
             break;
         default:
@@ -95,115 +95,115 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // AttrTypePb but not listed in both throws in the default branch instead of being sent.
         switch(attrType)
         {
-        case global::Command.AttrTypePb.ATTR_HP_MAX:
+        case global::Command.AttrTypePb.None:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_HP:
+        case global::Command.AttrTypePb.Default:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_HP_BAR:
+        case global::Command.AttrTypePb.Hp:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_MP_MAX:
+        case global::Command.AttrTypePb.MaxHp:
             global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_MP:
+        case global::Command.AttrTypePb.Food:
             global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_SPEED:
+        case global::Command.AttrTypePb.Gold:
             global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_ALARM:
+        case global::Command.AttrTypePb.PhysicAttack:
             global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_EXP:
+        case global::Command.AttrTypePb.PhysicDefense:
             global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_EXP_MAX:
+        case global::Command.AttrTypePb.MagicAttack:
             global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_LEVLE:
+        case global::Command.AttrTypePb.MagicDefense:
             global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_DEAD:
+        case global::Command.AttrTypePb.ActionPoint:
             global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_LOCATION:
+        case global::Command.AttrTypePb.MaxActionPoint:
             global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_FACE:
+        case global::Command.AttrTypePb.ExtraRound:
             global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_DIRECTION:
+        case global::Command.AttrTypePb.Nightmare:
             global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_SHOW_NAME:
+        case global::Command.AttrTypePb.Attack:
             global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_FACTION:
+        case global::Command.AttrTypePb.Defense:
             global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_POLAR:
+        case global::Command.AttrTypePb.Critical:
             global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_EXP_FACTOR:
+        case global::Command.AttrTypePb.CriticalPer:
             global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_BIRTHDAY:
+        case global::Command.AttrTypePb.Dodge:
             global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_HAIR_ID:
+        case global::Command.AttrTypePb.Suckblood:
             global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_HAIR_COLOR:
+        case global::Command.AttrTypePb.NextAttack:
             global::ProtoBuf.ProtoWriter.WriteInt32(31, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_CREATURE_SOURCE_ID:
+        case global::Command.AttrTypePb.NextAttackPer:
             global::ProtoBuf.ProtoWriter.WriteInt32(32, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_HAIR_TEX_COORD:
+        case global::Command.AttrTypePb.LostHpToAttack:
             global::ProtoBuf.ProtoWriter.WriteInt32(33, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_TITLE_ID:
+        case global::Command.AttrTypePb.SkillPer:
             global::ProtoBuf.ProtoWriter.WriteInt32(34, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_ATTACK_BONUS1:
+        case global::Command.AttrTypePb.Void:
             global::ProtoBuf.ProtoWriter.WriteInt32(35, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_ATTACK_BONUS2:
+        case global::Command.AttrTypePb.HitMiss:
             global::ProtoBuf.ProtoWriter.WriteInt32(36, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_ATTACK_BONUS3:
+        case global::Command.AttrTypePb.HpToAttack:
             global::ProtoBuf.ProtoWriter.WriteInt32(37, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_ATTACK_BONUS4:
+        case global::Command.AttrTypePb.LostHpToSpeed:
             global::ProtoBuf.ProtoWriter.WriteInt32(52, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_ATTACK_BONUS5:
+        case global::Command.AttrTypePb.HpToSpeed:
             global::ProtoBuf.ProtoWriter.WriteInt32(53, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_ATTACK_BONUS6:
+        case global::Command.AttrTypePb.Rebound:
             global::ProtoBuf.ProtoWriter.WriteInt32(54, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_ATTACK_BONUS7:
+        case global::Command.AttrTypePb.Baoji:
             global::ProtoBuf.ProtoWriter.WriteInt32(55, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_ATTACK_BONUS8:
+        case global::Command.AttrTypePb.Level:
             global::ProtoBuf.ProtoWriter.WriteInt32(39, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_UNION_MEMBER_ID:
+        case global::Command.AttrTypePb.Exp:
             global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_VIGOR:
+        case global::Command.AttrTypePb.TotalExp:
             global::ProtoBuf.ProtoWriter.WriteInt32(41, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_SP:
+        case global::Command.AttrTypePb.EnergyMax:
             global::ProtoBuf.ProtoWriter.WriteInt32(43, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_INIT_TEMP_BUFF:
+        case global::Command.AttrTypePb.Money:
             global::ProtoBuf.ProtoWriter.WriteInt32(50, writer);
             break;
-        case global::Command.AttrTypePb.ATTR_GANG_ID:
+        case global::Command.AttrTypePb.Diamond:
             global::ProtoBuf.ProtoWriter.WriteInt32(51, writer);
             break;
         default:
@@ -254,55 +254,55 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 switch(rawValue)
                 {
                 case 4100:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_ATTR_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY;
                     break;
                 case 4101:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_BUFF_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY;
                     break;
                 case 4102:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_PLAYER_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY;
                     break;
                 case 4190:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_SPELL_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY;
                     break;
                 case 4191:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_TRAP_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ;
                     break;
                 case 4192:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_SPELL_STATE_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY;
                     break;
                 case 4193:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_SKILL_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY;
                     break;
                 case 4202:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_MONSTER_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY;
                     break;
                 case 4203:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_BUFF_LIFE_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY;
                     break;
                 case 4204:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_TRAP_ATTR_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY;
                     break;
                 case 4205:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_SKILL_GROUP_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY;
                     break;
                 case 4206:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_TRAP_GROUP_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY;
                     break;
                 case 4207:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_CUSTOM_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY;
                     break;
                 case 4208:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_SPELL_GROUPEFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY;
                     break;
                 case 4209:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_SKILL_STATE_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY;
                     break;
                 case 4300:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_SINGLE_MINE_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY;
                     break;
                 case 4301:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_ALLIANCE_TERTITORY_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(global::Command.Fight.MessageCommandCode), rawValue);
@@ -346,115 +346,115 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 switch(rawValue)
                 {
                 case 1:
-                    attrType = global::Command.AttrTypePb.ATTR_HP_MAX;
+                    attrType = global::Command.AttrTypePb.None;
                     break;
                 case 2:
-                    attrType = global::Command.AttrTypePb.ATTR_HP;
+                    attrType = global::Command.AttrTypePb.Default;
                     break;
                 case 3:
-                    attrType = global::Command.AttrTypePb.ATTR_HP_BAR;
+                    attrType = global::Command.AttrTypePb.Hp;
                     break;
                 case 4:
-                    attrType = global::Command.AttrTypePb.ATTR_MP_MAX;
+                    attrType = global::Command.AttrTypePb.MaxHp;
                     break;
                 case 5:
-                    attrType = global::Command.AttrTypePb.ATTR_MP;
+                    attrType = global::Command.AttrTypePb.Food;
                     break;
                 case 6:
-                    attrType = global::Command.AttrTypePb.ATTR_SPEED;
+                    attrType = global::Command.AttrTypePb.Gold;
                     break;
                 case 7:
-                    attrType = global::Command.AttrTypePb.ATTR_ALARM;
+                    attrType = global::Command.AttrTypePb.PhysicAttack;
                     break;
                 case 8:
-                    attrType = global::Command.AttrTypePb.ATTR_EXP;
+                    attrType = global::Command.AttrTypePb.PhysicDefense;
                     break;
                 case 9:
-                    attrType = global::Command.AttrTypePb.ATTR_EXP_MAX;
+                    attrType = global::Command.AttrTypePb.MagicAttack;
                     break;
                 case 10:
-                    attrType = global::Command.AttrTypePb.ATTR_LEVLE;
+                    attrType = global::Command.AttrTypePb.MagicDefense;
                     break;
                 case 11:
-                    attrType = global::Command.AttrTypePb.ATTR_DEAD;
+                    attrType = global::Command.AttrTypePb.ActionPoint;
                     break;
                 case 12:
-                    attrType = global::Command.AttrTypePb.ATTR_LOCATION;
+                    attrType = global::Command.AttrTypePb.MaxActionPoint;
                     break;
                 case 13:
-                    attrType = global::Command.AttrTypePb.ATTR_FACE;
+                    attrType = global::Command.AttrTypePb.ExtraRound;
                     break;
                 case 14:
-                    attrType = global::Command.AttrTypePb.ATTR_DIRECTION;
+                    attrType = global::Command.AttrTypePb.Nightmare;
                     break;
                 case 15:
-                    attrType = global::Command.AttrTypePb.ATTR_SHOW_NAME;
+                    attrType = global::Command.AttrTypePb.Attack;
                     break;
                 case 16:
-                    attrType = global::Command.AttrTypePb.ATTR_FACTION;
+                    attrType = global::Command.AttrTypePb.Defense;
                     break;
                 case 27:
-                    attrType = global::Command.AttrTypePb.ATTR_POLAR;
+                    attrType = global::Command.AttrTypePb.Critical;
                     break;
                 case 28:
-                    attrType = global::Command.AttrTypePb.ATTR_EXP_FACTOR;
+                    attrType = global::Command.AttrTypePb.CriticalPer;
                     break;
                 case 29:
-                    attrType = global::Command.AttrTypePb.ATTR_BIRTHDAY;
+                    attrType = global::Command.AttrTypePb.Dodge;
                     break;
                 case 30:
-                    attrType = global::Command.AttrTypePb.ATTR_HAIR_ID;
+                    attrType = global::Command.AttrTypePb.Suckblood;
                     break;
                 case 31:
-                    attrType = global::Command.AttrTypePb.ATTR_HAIR_COLOR;
+                    attrType = global::Command.AttrTypePb.NextAttack;
                     break;
                 case 32:
-                    attrType = global::Command.AttrTypePb.ATTR_CREATURE_SOURCE_ID;
+                    attrType = global::Command.AttrTypePb.NextAttackPer;
                     break;
                 case 33:
-                    attrType = global::Command.AttrTypePb.ATTR_HAIR_TEX_COORD;
+                    attrType = global::Command.AttrTypePb.LostHpToAttack;
                     break;
                 case 34:
-                    attrType = global::Command.AttrTypePb.ATTR_TITLE_ID;
+                    attrType = global::Command.AttrTypePb.SkillPer;
                     break;
                 case 35:
-                    attrType = global::Command.AttrTypePb.ATTR_ATTACK_BONUS1;
+                    attrType = global::Command.AttrTypePb.Void;
                     break;
                 case 36:
-                    attrType = global::Command.AttrTypePb.ATTR_ATTACK_BONUS2;
+                    attrType = global::Command.AttrTypePb.HitMiss;
                     break;
                 case 37:
-                    attrType = global::Command.AttrTypePb.ATTR_ATTACK_BONUS3;
+                    attrType = global::Command.AttrTypePb.HpToAttack;
                     break;
                 case 52:
-                    attrType = global::Command.AttrTypePb.ATTR_ATTACK_BONUS4;
+                    attrType = global::Command.AttrTypePb.LostHpToSpeed;
                     break;
                 case 53:
-                    attrType = global::Command.AttrTypePb.ATTR_ATTACK_BONUS5;
+                    attrType = global::Command.AttrTypePb.HpToSpeed;
                     break;
                 case 54:
-                    attrType = global::Command.AttrTypePb.ATTR_ATTACK_BONUS6;
+                    attrType = global::Command.AttrTypePb.Rebound;
                     break;
                 case 55:
-                    attrType = global::Command.AttrTypePb.ATTR_ATTACK_BONUS7;
+                    attrType = global::Command.AttrTypePb.Baoji;
                     break;
                 case 39:
-                    attrType = global::Command.AttrTypePb.ATTR_ATTACK_BONUS8;
+                    attrType = global::Command.AttrTypePb.Level;
                     break;
                 case 40:
-                    attrType = global::Command.AttrTypePb.ATTR_UNION_MEMBER_ID;
+                    attrType = global::Command.AttrTypePb.Exp;
                     break;
                 case 41:
-                    attrType = global::Command.AttrTypePb.ATTR_VIGOR;
+                    attrType = global::Command.AttrTypePb.TotalExp;
                     break;
                 case 43:
-                    attrType = global::Command.AttrTypePb.ATTR_SP;
+                    attrType = global::Command.AttrTypePb.EnergyMax;
                     break;
                 case 50:
-                    attrType = global::Command.AttrTypePb.ATTR_INIT_TEMP_BUFF;
+                    attrType = global::Command.AttrTypePb.Money;
                     break;
                 case 51:
-                    attrType = global::Command.AttrTypePb.ATTR_GANG_ID;
+                    attrType = global::Command.AttrTypePb.Diamond;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(global::Command.AttrTypePb), rawValue);
@@ -511,55 +511,55 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(cmdCode)
         {
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_ATTR_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4100, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_BUFF_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4101, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_PLAYER_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4102, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_SPELL_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4190, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_TRAP_EFFECT:
+        case global::Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ:
             global::ProtoBuf.ProtoWriter.WriteInt32(4191, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_SPELL_STATE_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4192, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_SKILL_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4193, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_MONSTER_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4202, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_BUFF_LIFE_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4203, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_TRAP_ATTR_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4204, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_SKILL_GROUP_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4205, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_TRAP_GROUP_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4206, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_CUSTOM_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4207, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_SPELL_GROUPEFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4208, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_SKILL_STATE_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4209, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_SINGLE_MINE_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4300, writer);
             break;
-        case global::Command.Fight.MessageCommandCode.MSG_FIGHT_ALLIANCE_TERTITORY_EFFECT:
+        case global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4301, writer);
             break;
         default:
@@ -619,55 +619,55 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 switch(rawValue)
                 {
                 case 4100:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_ATTR_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY;
                     break;
                 case 4101:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_BUFF_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY;
                     break;
                 case 4102:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_PLAYER_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY;
                     break;
                 case 4190:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_SPELL_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY;
                     break;
                 case 4191:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_TRAP_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ;
                     break;
                 case 4192:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_SPELL_STATE_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY;
                     break;
                 case 4193:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_SKILL_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY;
                     break;
                 case 4202:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_MONSTER_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY;
                     break;
                 case 4203:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_BUFF_LIFE_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY;
                     break;
                 case 4204:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_TRAP_ATTR_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY;
                     break;
                 case 4205:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_SKILL_GROUP_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY;
                     break;
                 case 4206:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_TRAP_GROUP_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY;
                     break;
                 case 4207:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_CUSTOM_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY;
                     break;
                 case 4208:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_SPELL_GROUPEFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY;
                     break;
                 case 4209:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_SKILL_STATE_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY;
                     break;
                 case 4300:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_SINGLE_MINE_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY;
                     break;
                 case 4301:
-                    cmdCode = global::Command.Fight.MessageCommandCode.MSG_FIGHT_ALLIANCE_TERTITORY_EFFECT;
+                    cmdCode = global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(global::Command.Fight.MessageCommandCode), rawValue);

@@ -14,29 +14,29 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // The command code is written on every call, even when it holds the enum's default, so
         // field 1 is always on the wire. Its header is the single byte 0x08, because the header is
         // (1 << 3) | 0 for a varint.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         // Each enum member maps to a fixed wire integer rather than to its underlying value. 4100
         // encodes as the two varint bytes 0x84 0x20. A member added to the enum must be added to
         // this table and to every Read table, or writing it throws.
         switch(_cmdCode)
         {
-            case global::Command.Fight.MessageCommandCode.CSMoveSkillCardReq: global::ProtoBuf.ProtoWriter.WriteInt32(4100, b); break;
-            case global::Command.Fight.MessageCommandCode.GSMoveSkillCardRes: global::ProtoBuf.ProtoWriter.WriteInt32(4101, b); break;
-            case global::Command.Fight.MessageCommandCode.GSMoveSkillCardNotify: global::ProtoBuf.ProtoWriter.WriteInt32(4102, b); break;
-            case global::Command.Fight.MessageCommandCode.CSViewSkillCardPossessionReq: global::ProtoBuf.ProtoWriter.WriteInt32(4190, b); break;
-            case global::Command.Fight.MessageCommandCode.GSViewSkillCardPossessionRes: global::ProtoBuf.ProtoWriter.WriteInt32(4191, b); break;
-            case global::Command.Fight.MessageCommandCode.CSViewPvpBattleSkillCardReq: global::ProtoBuf.ProtoWriter.WriteInt32(4192, b); break;
-            case global::Command.Fight.MessageCommandCode.GSViewPvpBattleSkillCardRes: global::ProtoBuf.ProtoWriter.WriteInt32(4193, b); break;
-            case global::Command.Fight.MessageCommandCode.CSDeckRecommendReq: global::ProtoBuf.ProtoWriter.WriteInt32(4202, b); break;
-            case global::Command.Fight.MessageCommandCode.GSDeckRecommendRes: global::ProtoBuf.ProtoWriter.WriteInt32(4203, b); break;
-            case global::Command.Fight.MessageCommandCode.CSDeckRandomReq: global::ProtoBuf.ProtoWriter.WriteInt32(4204, b); break;
-            case global::Command.Fight.MessageCommandCode.GSDeckRandomRes: global::ProtoBuf.ProtoWriter.WriteInt32(4205, b); break;
-            case global::Command.Fight.MessageCommandCode.CSDeckLevelUpReq: global::ProtoBuf.ProtoWriter.WriteInt32(4206, b); break;
-            case global::Command.Fight.MessageCommandCode.GSDeckLevelUpRes: global::ProtoBuf.ProtoWriter.WriteInt32(4207, b); break;
-            case global::Command.Fight.MessageCommandCode.CSDeckNewReq: global::ProtoBuf.ProtoWriter.WriteInt32(4208, b); break;
-            case global::Command.Fight.MessageCommandCode.GSDeckNewRes: global::ProtoBuf.ProtoWriter.WriteInt32(4209, b); break;
-            case global::Command.Fight.MessageCommandCode.CSDeckResetReq: global::ProtoBuf.ProtoWriter.WriteInt32(4300, b); break;
-            case global::Command.Fight.MessageCommandCode.GSDeckResetRes: global::ProtoBuf.ProtoWriter.WriteInt32(4301, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4100, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4101, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4102, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4190, b); break;
+            case global::Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ: global::ProtoBuf.ProtoWriter.WriteInt32(4191, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4192, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4193, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4202, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4203, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4204, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4205, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4206, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4207, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4208, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4209, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4300, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4301, b); break;
             // Any value outside the table throws instead of writing a guessed integer. This
             // includes a cast integer that names no member.
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, _cmdCode); break;
@@ -71,16 +71,16 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         global::Command.EffectEnumPb.MoveCardPositionPb _senderPos = a.senderPos;
         // The sender position is always written. Only the seven listed positions, coded 1 to 7,
         // are accepted, and any other value throws.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
         switch(_senderPos)
         {
-            case global::Command.EffectEnumPb.MoveCardPositionPb.Hand: global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
-            case global::Command.EffectEnumPb.MoveCardPositionPb.Deck: global::ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
+            case global::Command.EffectEnumPb.MoveCardPositionPb.SkillLib: global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
+            case global::Command.EffectEnumPb.MoveCardPositionPb.Heap: global::ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
             case global::Command.EffectEnumPb.MoveCardPositionPb.Discard: global::ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
-            case global::Command.EffectEnumPb.MoveCardPositionPb.Derive: global::ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
-            case global::Command.EffectEnumPb.MoveCardPositionPb.Rise: global::ProtoBuf.ProtoWriter.WriteInt32(5, b); break;
-            case global::Command.EffectEnumPb.MoveCardPositionPb.Possession: global::ProtoBuf.ProtoWriter.WriteInt32(6, b); break;
-            case global::Command.EffectEnumPb.MoveCardPositionPb.Other: global::ProtoBuf.ProtoWriter.WriteInt32(7, b); break;
+            case global::Command.EffectEnumPb.MoveCardPositionPb.Out: global::ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
+            case global::Command.EffectEnumPb.MoveCardPositionPb.Hand: global::ProtoBuf.ProtoWriter.WriteInt32(5, b); break;
+            case global::Command.EffectEnumPb.MoveCardPositionPb.Equip: global::ProtoBuf.ProtoWriter.WriteInt32(6, b); break;
+            case global::Command.EffectEnumPb.MoveCardPositionPb.DiscardPassive: global::ProtoBuf.ProtoWriter.WriteInt32(7, b); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, _senderPos); break;
         }
         if(a.receiverPb != null)
@@ -96,16 +96,16 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         global::Command.EffectEnumPb.MoveCardPositionPb _receiverPos = a.receiverPos;
         // The receiver position has the same 1-to-7 rule as the sender position. The two tables
         // must be kept identical.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
         switch(_receiverPos)
         {
-            case global::Command.EffectEnumPb.MoveCardPositionPb.Hand: global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
-            case global::Command.EffectEnumPb.MoveCardPositionPb.Deck: global::ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
+            case global::Command.EffectEnumPb.MoveCardPositionPb.SkillLib: global::ProtoBuf.ProtoWriter.WriteInt32(1, b); break;
+            case global::Command.EffectEnumPb.MoveCardPositionPb.Heap: global::ProtoBuf.ProtoWriter.WriteInt32(2, b); break;
             case global::Command.EffectEnumPb.MoveCardPositionPb.Discard: global::ProtoBuf.ProtoWriter.WriteInt32(3, b); break;
-            case global::Command.EffectEnumPb.MoveCardPositionPb.Derive: global::ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
-            case global::Command.EffectEnumPb.MoveCardPositionPb.Rise: global::ProtoBuf.ProtoWriter.WriteInt32(5, b); break;
-            case global::Command.EffectEnumPb.MoveCardPositionPb.Possession: global::ProtoBuf.ProtoWriter.WriteInt32(6, b); break;
-            case global::Command.EffectEnumPb.MoveCardPositionPb.Other: global::ProtoBuf.ProtoWriter.WriteInt32(7, b); break;
+            case global::Command.EffectEnumPb.MoveCardPositionPb.Out: global::ProtoBuf.ProtoWriter.WriteInt32(4, b); break;
+            case global::Command.EffectEnumPb.MoveCardPositionPb.Hand: global::ProtoBuf.ProtoWriter.WriteInt32(5, b); break;
+            case global::Command.EffectEnumPb.MoveCardPositionPb.Equip: global::ProtoBuf.ProtoWriter.WriteInt32(6, b); break;
+            case global::Command.EffectEnumPb.MoveCardPositionPb.DiscardPassive: global::ProtoBuf.ProtoWriter.WriteInt32(7, b); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, _receiverPos); break;
         }
         // Unknown fields kept from an earlier read are written again last, after all known fields.
@@ -139,23 +139,23 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     // If field 1 appears more than once, the last occurrence wins.
                     switch(_num2)
                     {
-                        case 4100: _cmdCode = global::Command.Fight.MessageCommandCode.CSMoveSkillCardReq; break;
-                        case 4101: _cmdCode = global::Command.Fight.MessageCommandCode.GSMoveSkillCardRes; break;
-                        case 4102: _cmdCode = global::Command.Fight.MessageCommandCode.GSMoveSkillCardNotify; break;
-                        case 4190: _cmdCode = global::Command.Fight.MessageCommandCode.CSViewSkillCardPossessionReq; break;
-                        case 4191: _cmdCode = global::Command.Fight.MessageCommandCode.GSViewSkillCardPossessionRes; break;
-                        case 4192: _cmdCode = global::Command.Fight.MessageCommandCode.CSViewPvpBattleSkillCardReq; break;
-                        case 4193: _cmdCode = global::Command.Fight.MessageCommandCode.GSViewPvpBattleSkillCardRes; break;
-                        case 4202: _cmdCode = global::Command.Fight.MessageCommandCode.CSDeckRecommendReq; break;
-                        case 4203: _cmdCode = global::Command.Fight.MessageCommandCode.GSDeckRecommendRes; break;
-                        case 4204: _cmdCode = global::Command.Fight.MessageCommandCode.CSDeckRandomReq; break;
-                        case 4205: _cmdCode = global::Command.Fight.MessageCommandCode.GSDeckRandomRes; break;
-                        case 4206: _cmdCode = global::Command.Fight.MessageCommandCode.CSDeckLevelUpReq; break;
-                        case 4207: _cmdCode = global::Command.Fight.MessageCommandCode.GSDeckLevelUpRes; break;
-                        case 4208: _cmdCode = global::Command.Fight.MessageCommandCode.CSDeckNewReq; break;
-                        case 4209: _cmdCode = global::Command.Fight.MessageCommandCode.GSDeckNewRes; break;
-                        case 4300: _cmdCode = global::Command.Fight.MessageCommandCode.CSDeckResetReq; break;
-                        case 4301: _cmdCode = global::Command.Fight.MessageCommandCode.GSDeckResetRes; break;
+                        case 4100: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY; break;
+                        case 4101: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY; break;
+                        case 4102: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY; break;
+                        case 4190: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY; break;
+                        case 4191: _cmdCode = global::Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ; break;
+                        case 4192: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY; break;
+                        case 4193: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY; break;
+                        case 4202: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY; break;
+                        case 4203: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY; break;
+                        case 4204: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY; break;
+                        case 4205: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY; break;
+                        case 4206: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY; break;
+                        case 4207: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY; break;
+                        case 4208: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY; break;
+                        case 4209: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY; break;
+                        case 4300: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY; break;
+                        case 4301: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY; break;
                         // An unknown command code throws rather than being stored as a raw
                         // integer. A peer that sends a newer code fails to decode.
                         default: b.ThrowEnumException(typeof(global::Command.Fight.MessageCommandCode), _num2); break;
@@ -201,13 +201,13 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     _num2 = b.ReadInt32();
                     switch(_num2)
                     {
-                        case 1: _senderPos = global::Command.EffectEnumPb.MoveCardPositionPb.Hand; break;
-                        case 2: _senderPos = global::Command.EffectEnumPb.MoveCardPositionPb.Deck; break;
+                        case 1: _senderPos = global::Command.EffectEnumPb.MoveCardPositionPb.SkillLib; break;
+                        case 2: _senderPos = global::Command.EffectEnumPb.MoveCardPositionPb.Heap; break;
                         case 3: _senderPos = global::Command.EffectEnumPb.MoveCardPositionPb.Discard; break;
-                        case 4: _senderPos = global::Command.EffectEnumPb.MoveCardPositionPb.Derive; break;
-                        case 5: _senderPos = global::Command.EffectEnumPb.MoveCardPositionPb.Rise; break;
-                        case 6: _senderPos = global::Command.EffectEnumPb.MoveCardPositionPb.Possession; break;
-                        case 7: _senderPos = global::Command.EffectEnumPb.MoveCardPositionPb.Other; break;
+                        case 4: _senderPos = global::Command.EffectEnumPb.MoveCardPositionPb.Out; break;
+                        case 5: _senderPos = global::Command.EffectEnumPb.MoveCardPositionPb.Hand; break;
+                        case 6: _senderPos = global::Command.EffectEnumPb.MoveCardPositionPb.Equip; break;
+                        case 7: _senderPos = global::Command.EffectEnumPb.MoveCardPositionPb.DiscardPassive; break;
                         // A position outside 1 to 7 throws. This includes 0, even though 0 is the
                         // usual protobuf default for an enum.
                         default: b.ThrowEnumException(typeof(global::Command.EffectEnumPb.MoveCardPositionPb), _num2); break;
@@ -231,13 +231,13 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     _num2 = b.ReadInt32();
                     switch(_num2)
                     {
-                        case 1: _receiverPos = global::Command.EffectEnumPb.MoveCardPositionPb.Hand; break;
-                        case 2: _receiverPos = global::Command.EffectEnumPb.MoveCardPositionPb.Deck; break;
+                        case 1: _receiverPos = global::Command.EffectEnumPb.MoveCardPositionPb.SkillLib; break;
+                        case 2: _receiverPos = global::Command.EffectEnumPb.MoveCardPositionPb.Heap; break;
                         case 3: _receiverPos = global::Command.EffectEnumPb.MoveCardPositionPb.Discard; break;
-                        case 4: _receiverPos = global::Command.EffectEnumPb.MoveCardPositionPb.Derive; break;
-                        case 5: _receiverPos = global::Command.EffectEnumPb.MoveCardPositionPb.Rise; break;
-                        case 6: _receiverPos = global::Command.EffectEnumPb.MoveCardPositionPb.Possession; break;
-                        case 7: _receiverPos = global::Command.EffectEnumPb.MoveCardPositionPb.Other; break;
+                        case 4: _receiverPos = global::Command.EffectEnumPb.MoveCardPositionPb.Out; break;
+                        case 5: _receiverPos = global::Command.EffectEnumPb.MoveCardPositionPb.Hand; break;
+                        case 6: _receiverPos = global::Command.EffectEnumPb.MoveCardPositionPb.Equip; break;
+                        case 7: _receiverPos = global::Command.EffectEnumPb.MoveCardPositionPb.DiscardPassive; break;
                         default: b.ThrowEnumException(typeof(global::Command.EffectEnumPb.MoveCardPositionPb), _num2); break;
                     }
                     a.receiverPos = _receiverPos;
@@ -266,26 +266,26 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         global::Command.Fight.MessageCommandCode _cmdCode = a.cmdCode;
         // Field 1 is always written, using the same code table as every other message in this
         // file.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         switch(_cmdCode)
         {
-            case global::Command.Fight.MessageCommandCode.CSMoveSkillCardReq: global::ProtoBuf.ProtoWriter.WriteInt32(4100, b); break;
-            case global::Command.Fight.MessageCommandCode.GSMoveSkillCardRes: global::ProtoBuf.ProtoWriter.WriteInt32(4101, b); break;
-            case global::Command.Fight.MessageCommandCode.GSMoveSkillCardNotify: global::ProtoBuf.ProtoWriter.WriteInt32(4102, b); break;
-            case global::Command.Fight.MessageCommandCode.CSViewSkillCardPossessionReq: global::ProtoBuf.ProtoWriter.WriteInt32(4190, b); break;
-            case global::Command.Fight.MessageCommandCode.GSViewSkillCardPossessionRes: global::ProtoBuf.ProtoWriter.WriteInt32(4191, b); break;
-            case global::Command.Fight.MessageCommandCode.CSViewPvpBattleSkillCardReq: global::ProtoBuf.ProtoWriter.WriteInt32(4192, b); break;
-            case global::Command.Fight.MessageCommandCode.GSViewPvpBattleSkillCardRes: global::ProtoBuf.ProtoWriter.WriteInt32(4193, b); break;
-            case global::Command.Fight.MessageCommandCode.CSDeckRecommendReq: global::ProtoBuf.ProtoWriter.WriteInt32(4202, b); break;
-            case global::Command.Fight.MessageCommandCode.GSDeckRecommendRes: global::ProtoBuf.ProtoWriter.WriteInt32(4203, b); break;
-            case global::Command.Fight.MessageCommandCode.CSDeckRandomReq: global::ProtoBuf.ProtoWriter.WriteInt32(4204, b); break;
-            case global::Command.Fight.MessageCommandCode.GSDeckRandomRes: global::ProtoBuf.ProtoWriter.WriteInt32(4205, b); break;
-            case global::Command.Fight.MessageCommandCode.CSDeckLevelUpReq: global::ProtoBuf.ProtoWriter.WriteInt32(4206, b); break;
-            case global::Command.Fight.MessageCommandCode.GSDeckLevelUpRes: global::ProtoBuf.ProtoWriter.WriteInt32(4207, b); break;
-            case global::Command.Fight.MessageCommandCode.CSDeckNewReq: global::ProtoBuf.ProtoWriter.WriteInt32(4208, b); break;
-            case global::Command.Fight.MessageCommandCode.GSDeckNewRes: global::ProtoBuf.ProtoWriter.WriteInt32(4209, b); break;
-            case global::Command.Fight.MessageCommandCode.CSDeckResetReq: global::ProtoBuf.ProtoWriter.WriteInt32(4300, b); break;
-            case global::Command.Fight.MessageCommandCode.GSDeckResetRes: global::ProtoBuf.ProtoWriter.WriteInt32(4301, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4100, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4101, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4102, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4190, b); break;
+            case global::Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ: global::ProtoBuf.ProtoWriter.WriteInt32(4191, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4192, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4193, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4202, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4203, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4204, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4205, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4206, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4207, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4208, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4209, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4300, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4301, b); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, _cmdCode); break;
         }
         // A null or empty progress list emits no field 2.
@@ -323,23 +323,23 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     _num2 = b.ReadInt32();
                     switch(_num2)
                     {
-                        case 4100: _cmdCode = global::Command.Fight.MessageCommandCode.CSMoveSkillCardReq; break;
-                        case 4101: _cmdCode = global::Command.Fight.MessageCommandCode.GSMoveSkillCardRes; break;
-                        case 4102: _cmdCode = global::Command.Fight.MessageCommandCode.GSMoveSkillCardNotify; break;
-                        case 4190: _cmdCode = global::Command.Fight.MessageCommandCode.CSViewSkillCardPossessionReq; break;
-                        case 4191: _cmdCode = global::Command.Fight.MessageCommandCode.GSViewSkillCardPossessionRes; break;
-                        case 4192: _cmdCode = global::Command.Fight.MessageCommandCode.CSViewPvpBattleSkillCardReq; break;
-                        case 4193: _cmdCode = global::Command.Fight.MessageCommandCode.GSViewPvpBattleSkillCardRes; break;
-                        case 4202: _cmdCode = global::Command.Fight.MessageCommandCode.CSDeckRecommendReq; break;
-                        case 4203: _cmdCode = global::Command.Fight.MessageCommandCode.GSDeckRecommendRes; break;
-                        case 4204: _cmdCode = global::Command.Fight.MessageCommandCode.CSDeckRandomReq; break;
-                        case 4205: _cmdCode = global::Command.Fight.MessageCommandCode.GSDeckRandomRes; break;
-                        case 4206: _cmdCode = global::Command.Fight.MessageCommandCode.CSDeckLevelUpReq; break;
-                        case 4207: _cmdCode = global::Command.Fight.MessageCommandCode.GSDeckLevelUpRes; break;
-                        case 4208: _cmdCode = global::Command.Fight.MessageCommandCode.CSDeckNewReq; break;
-                        case 4209: _cmdCode = global::Command.Fight.MessageCommandCode.GSDeckNewRes; break;
-                        case 4300: _cmdCode = global::Command.Fight.MessageCommandCode.CSDeckResetReq; break;
-                        case 4301: _cmdCode = global::Command.Fight.MessageCommandCode.GSDeckResetRes; break;
+                        case 4100: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY; break;
+                        case 4101: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY; break;
+                        case 4102: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY; break;
+                        case 4190: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY; break;
+                        case 4191: _cmdCode = global::Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ; break;
+                        case 4192: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY; break;
+                        case 4193: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY; break;
+                        case 4202: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY; break;
+                        case 4203: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY; break;
+                        case 4204: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY; break;
+                        case 4205: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY; break;
+                        case 4206: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY; break;
+                        case 4207: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY; break;
+                        case 4208: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY; break;
+                        case 4209: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY; break;
+                        case 4300: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY; break;
+                        case 4301: _cmdCode = global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY; break;
                         default: b.ThrowEnumException(typeof(global::Command.Fight.MessageCommandCode), _num2); break;
                     }
                     a.cmdCode = _cmdCode;
@@ -383,26 +383,26 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         if((object)a.GetType() != (object)typeof(global::Command.Fight.GS2CPVEEnterFightNotify)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Fight.GS2CPVEEnterFightNotify), a.GetType());
         global::Command.Fight.MessageCommandCode _cmdCode = a.cmdCode;
         // The command code is always present on the wire, even when it holds its default.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         switch(_cmdCode)
         {
-            case global::Command.Fight.MessageCommandCode.CSMoveSkillCardReq: global::ProtoBuf.ProtoWriter.WriteInt32(4100, b); break;
-            case global::Command.Fight.MessageCommandCode.GSMoveSkillCardRes: global::ProtoBuf.ProtoWriter.WriteInt32(4101, b); break;
-            case global::Command.Fight.MessageCommandCode.GSMoveSkillCardNotify: global::ProtoBuf.ProtoWriter.WriteInt32(4102, b); break;
-            case global::Command.Fight.MessageCommandCode.CSViewSkillCardPossessionReq: global::ProtoBuf.ProtoWriter.WriteInt32(4190, b); break;
-            case global::Command.Fight.MessageCommandCode.GSViewSkillCardPossessionRes: global::ProtoBuf.ProtoWriter.WriteInt32(4191, b); break;
-            case global::Command.Fight.MessageCommandCode.CSViewPvpBattleSkillCardReq: global::ProtoBuf.ProtoWriter.WriteInt32(4192, b); break;
-            case global::Command.Fight.MessageCommandCode.GSViewPvpBattleSkillCardRes: global::ProtoBuf.ProtoWriter.WriteInt32(4193, b); break;
-            case global::Command.Fight.MessageCommandCode.CSDeckRecommendReq: global::ProtoBuf.ProtoWriter.WriteInt32(4202, b); break;
-            case global::Command.Fight.MessageCommandCode.GSDeckRecommendRes: global::ProtoBuf.ProtoWriter.WriteInt32(4203, b); break;
-            case global::Command.Fight.MessageCommandCode.CSDeckRandomReq: global::ProtoBuf.ProtoWriter.WriteInt32(4204, b); break;
-            case global::Command.Fight.MessageCommandCode.GSDeckRandomRes: global::ProtoBuf.ProtoWriter.WriteInt32(4205, b); break;
-            case global::Command.Fight.MessageCommandCode.CSDeckLevelUpReq: global::ProtoBuf.ProtoWriter.WriteInt32(4206, b); break;
-            case global::Command.Fight.MessageCommandCode.GSDeckLevelUpRes: global::ProtoBuf.ProtoWriter.WriteInt32(4207, b); break;
-            case global::Command.Fight.MessageCommandCode.CSDeckNewReq: global::ProtoBuf.ProtoWriter.WriteInt32(4208, b); break;
-            case global::Command.Fight.MessageCommandCode.GSDeckNewRes: global::ProtoBuf.ProtoWriter.WriteInt32(4209, b); break;
-            case global::Command.Fight.MessageCommandCode.CSDeckResetReq: global::ProtoBuf.ProtoWriter.WriteInt32(4300, b); break;
-            case global::Command.Fight.MessageCommandCode.GSDeckResetRes: global::ProtoBuf.ProtoWriter.WriteInt32(4301, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4100, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4101, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4102, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4190, b); break;
+            case global::Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ: global::ProtoBuf.ProtoWriter.WriteInt32(4191, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4192, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4193, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4202, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4203, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4204, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4205, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4206, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4207, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4208, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4209, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4300, b); break;
+            case global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32(4301, b); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, _cmdCode); break;
         }
         // A null first team omits field 2. The first team and the second team have the same type

@@ -45,71 +45,71 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         // For example, 0x1004 is 4100 on the wire. The codes are not contiguous:
                         // the groups start at 0x1004, 0x105e, 0x106a and 0x10cc.
                         case 0x1004:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_PVE_EXIT_FIGHT_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY;
                             break;
 
                         case 0x1005:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_PVE_ENTER_FIGHT_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY;
                             break;
 
                         case 0x1006:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_PVE_MESSAGE_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY;
                             break;
 
                         case 0x105e:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_ROUND_END_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY;
                             break;
 
                         case 0x105f:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_CREATURE_PERFORM_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ;
                             break;
 
                         case 0x1060:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_CREATURE_PERFORM_FINISH_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY;
                             break;
 
                         case 0x1061:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_ACTION_CAST_SKILL_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY;
                             break;
 
                         case 0x106a:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_ACTION_CHOOSE_TARGET_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY;
                             break;
 
                         case 0x106b:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_ACTION_FINISH_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY;
                             break;
 
                         case 0x106c:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_ACTION_CHANGE_STATE_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY;
                             break;
 
                         case 0x106d:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_HIT_INFO_CHANGE_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY;
                             break;
 
                         case 0x106e:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_HIT_INFO_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY;
                             break;
 
                         case 0x106f:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_HIT_INFO_CHANGE_ATTRIBUTE_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY;
                             break;
 
                         case 0x1070:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_ACTION_LORE_CHANGE_SPEED_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY;
                             break;
 
                         case 0x1071:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_ACTION_MOMENT_ACTION_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY;
                             break;
 
                         case 0x10cc:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_C2S_PVE_FIGHT_PREPARE_CANCEL_REQ;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY;
                             break;
 
                         case 0x10cd:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_PVE_FIGHT_PREPARE_CANCEL_RSP;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY;
                             break;
 
                         // An unlisted number throws, so an unknown command code ends decoding of
@@ -245,71 +245,71 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // is written as 0x105e, which is 4190.
         switch (cmdCode)
         {
-            case Command.Fight.MessageCommandCode.MSG_S2C_PVE_EXIT_FIGHT_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY:
                 ProtoWriter.WriteInt32(0x1004, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_PVE_ENTER_FIGHT_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY:
                 ProtoWriter.WriteInt32(0x1005, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_PVE_MESSAGE_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY:
                 ProtoWriter.WriteInt32(0x1006, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_ROUND_END_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY:
                 ProtoWriter.WriteInt32(0x105e, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_CREATURE_PERFORM_NOTIFY:
+            case Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ:
                 ProtoWriter.WriteInt32(0x105f, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_CREATURE_PERFORM_FINISH_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY:
                 ProtoWriter.WriteInt32(0x1060, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_ACTION_CAST_SKILL_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY:
                 ProtoWriter.WriteInt32(0x1061, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_ACTION_CHOOSE_TARGET_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY:
                 ProtoWriter.WriteInt32(0x106a, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_ACTION_FINISH_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY:
                 ProtoWriter.WriteInt32(0x106b, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_ACTION_CHANGE_STATE_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY:
                 ProtoWriter.WriteInt32(0x106c, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_HIT_INFO_CHANGE_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY:
                 ProtoWriter.WriteInt32(0x106d, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_HIT_INFO_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY:
                 ProtoWriter.WriteInt32(0x106e, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_HIT_INFO_CHANGE_ATTRIBUTE_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY:
                 ProtoWriter.WriteInt32(0x106f, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_ACTION_LORE_CHANGE_SPEED_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY:
                 ProtoWriter.WriteInt32(0x1070, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_ACTION_MOMENT_ACTION_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY:
                 ProtoWriter.WriteInt32(0x1071, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_C2S_PVE_FIGHT_PREPARE_CANCEL_REQ:
+            case Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY:
                 ProtoWriter.WriteInt32(0x10cc, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_PVE_FIGHT_PREPARE_CANCEL_RSP:
+            case Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY:
                 ProtoWriter.WriteInt32(0x10cd, writer);
                 break;
 
@@ -330,11 +330,11 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 // Read side.
                 switch (balanceType)
                 {
-                    case Command.Fight.FightBalanceType.EBT_PositiveSequence:
+                    case Command.Fight.FightBalanceType.FB_Default:
                         ProtoWriter.WriteInt32(0, writer);
                         break;
 
-                    case Command.Fight.FightBalanceType.EBT_OppositeSequence:
+                    case Command.Fight.FightBalanceType.FB_PVPRank:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
 
@@ -411,71 +411,71 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     switch (number)
                     {
                         case 0x1004:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_PVE_EXIT_FIGHT_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY;
                             break;
 
                         case 0x1005:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_PVE_ENTER_FIGHT_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY;
                             break;
 
                         case 0x1006:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_PVE_MESSAGE_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY;
                             break;
 
                         case 0x105e:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_ROUND_END_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY;
                             break;
 
                         case 0x105f:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_CREATURE_PERFORM_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ;
                             break;
 
                         case 0x1060:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_CREATURE_PERFORM_FINISH_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY;
                             break;
 
                         case 0x1061:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_ACTION_CAST_SKILL_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY;
                             break;
 
                         case 0x106a:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_ACTION_CHOOSE_TARGET_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY;
                             break;
 
                         case 0x106b:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_ACTION_FINISH_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY;
                             break;
 
                         case 0x106c:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_ACTION_CHANGE_STATE_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY;
                             break;
 
                         case 0x106d:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_HIT_INFO_CHANGE_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY;
                             break;
 
                         case 0x106e:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_HIT_INFO_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY;
                             break;
 
                         case 0x106f:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_HIT_INFO_CHANGE_ATTRIBUTE_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY;
                             break;
 
                         case 0x1070:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_ACTION_LORE_CHANGE_SPEED_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY;
                             break;
 
                         case 0x1071:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_ACTION_MOMENT_ACTION_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY;
                             break;
 
                         case 0x10cc:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_C2S_PVE_FIGHT_PREPARE_CANCEL_REQ;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY;
                             break;
 
                         case 0x10cd:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_PVE_FIGHT_PREPARE_CANCEL_RSP;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY;
                             break;
 
                         default:
@@ -499,11 +499,11 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     switch (number)
                     {
                         case 0:
-                            balanceType = Command.Fight.FightBalanceType.EBT_PositiveSequence;
+                            balanceType = Command.Fight.FightBalanceType.FB_Default;
                             break;
 
                         case 1:
-                            balanceType = Command.Fight.FightBalanceType.EBT_OppositeSequence;
+                            balanceType = Command.Fight.FightBalanceType.FB_PVPRank;
                             break;
 
                         default:
@@ -601,71 +601,71 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (cmdCode)
         {
-            case Command.Fight.MessageCommandCode.MSG_S2C_PVE_EXIT_FIGHT_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY:
                 ProtoWriter.WriteInt32(0x1004, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_PVE_ENTER_FIGHT_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY:
                 ProtoWriter.WriteInt32(0x1005, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_PVE_MESSAGE_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY:
                 ProtoWriter.WriteInt32(0x1006, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_ROUND_END_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY:
                 ProtoWriter.WriteInt32(0x105e, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_CREATURE_PERFORM_NOTIFY:
+            case Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ:
                 ProtoWriter.WriteInt32(0x105f, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_CREATURE_PERFORM_FINISH_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY:
                 ProtoWriter.WriteInt32(0x1060, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_ACTION_CAST_SKILL_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY:
                 ProtoWriter.WriteInt32(0x1061, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_ACTION_CHOOSE_TARGET_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY:
                 ProtoWriter.WriteInt32(0x106a, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_ACTION_FINISH_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY:
                 ProtoWriter.WriteInt32(0x106b, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_ACTION_CHANGE_STATE_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY:
                 ProtoWriter.WriteInt32(0x106c, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_HIT_INFO_CHANGE_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY:
                 ProtoWriter.WriteInt32(0x106d, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_HIT_INFO_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY:
                 ProtoWriter.WriteInt32(0x106e, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_HIT_INFO_CHANGE_ATTRIBUTE_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY:
                 ProtoWriter.WriteInt32(0x106f, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_ACTION_LORE_CHANGE_SPEED_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY:
                 ProtoWriter.WriteInt32(0x1070, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_ACTION_MOMENT_ACTION_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY:
                 ProtoWriter.WriteInt32(0x1071, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_C2S_PVE_FIGHT_PREPARE_CANCEL_REQ:
+            case Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY:
                 ProtoWriter.WriteInt32(0x10cc, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_PVE_FIGHT_PREPARE_CANCEL_RSP:
+            case Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY:
                 ProtoWriter.WriteInt32(0x10cd, writer);
                 break;
 
@@ -725,71 +725,71 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     switch (number)
                     {
                         case 0x1004:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_PVE_EXIT_FIGHT_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY;
                             break;
 
                         case 0x1005:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_PVE_ENTER_FIGHT_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY;
                             break;
 
                         case 0x1006:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_PVE_MESSAGE_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY;
                             break;
 
                         case 0x105e:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_ROUND_END_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY;
                             break;
 
                         case 0x105f:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_CREATURE_PERFORM_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ;
                             break;
 
                         case 0x1060:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_CREATURE_PERFORM_FINISH_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY;
                             break;
 
                         case 0x1061:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_ACTION_CAST_SKILL_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY;
                             break;
 
                         case 0x106a:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_ACTION_CHOOSE_TARGET_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY;
                             break;
 
                         case 0x106b:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_ACTION_FINISH_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY;
                             break;
 
                         case 0x106c:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_ACTION_CHANGE_STATE_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY;
                             break;
 
                         case 0x106d:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_HIT_INFO_CHANGE_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY;
                             break;
 
                         case 0x106e:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_HIT_INFO_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY;
                             break;
 
                         case 0x106f:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_HIT_INFO_CHANGE_ATTRIBUTE_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY;
                             break;
 
                         case 0x1070:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_ACTION_LORE_CHANGE_SPEED_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY;
                             break;
 
                         case 0x1071:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_ACTION_MOMENT_ACTION_NOTIFY;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY;
                             break;
 
                         case 0x10cc:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_C2S_PVE_FIGHT_PREPARE_CANCEL_REQ;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY;
                             break;
 
                         case 0x10cd:
-                            cmdCode = Command.Fight.MessageCommandCode.MSG_S2C_PVE_FIGHT_PREPARE_CANCEL_RSP;
+                            cmdCode = Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY;
                             break;
 
                         default:
@@ -878,71 +878,71 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (cmdCode)
         {
-            case Command.Fight.MessageCommandCode.MSG_S2C_PVE_EXIT_FIGHT_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY:
                 ProtoWriter.WriteInt32(0x1004, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_PVE_ENTER_FIGHT_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY:
                 ProtoWriter.WriteInt32(0x1005, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_PVE_MESSAGE_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY:
                 ProtoWriter.WriteInt32(0x1006, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_ROUND_END_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY:
                 ProtoWriter.WriteInt32(0x105e, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_CREATURE_PERFORM_NOTIFY:
+            case Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ:
                 ProtoWriter.WriteInt32(0x105f, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_CREATURE_PERFORM_FINISH_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY:
                 ProtoWriter.WriteInt32(0x1060, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_ACTION_CAST_SKILL_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY:
                 ProtoWriter.WriteInt32(0x1061, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_ACTION_CHOOSE_TARGET_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY:
                 ProtoWriter.WriteInt32(0x106a, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_ACTION_FINISH_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY:
                 ProtoWriter.WriteInt32(0x106b, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_ACTION_CHANGE_STATE_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY:
                 ProtoWriter.WriteInt32(0x106c, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_HIT_INFO_CHANGE_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY:
                 ProtoWriter.WriteInt32(0x106d, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_HIT_INFO_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY:
                 ProtoWriter.WriteInt32(0x106e, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_HIT_INFO_CHANGE_ATTRIBUTE_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY:
                 ProtoWriter.WriteInt32(0x106f, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_ACTION_LORE_CHANGE_SPEED_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY:
                 ProtoWriter.WriteInt32(0x1070, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_ACTION_MOMENT_ACTION_NOTIFY:
+            case Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY:
                 ProtoWriter.WriteInt32(0x1071, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_C2S_PVE_FIGHT_PREPARE_CANCEL_REQ:
+            case Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY:
                 ProtoWriter.WriteInt32(0x10cc, writer);
                 break;
 
-            case Command.Fight.MessageCommandCode.MSG_S2C_PVE_FIGHT_PREPARE_CANCEL_RSP:
+            case Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY:
                 ProtoWriter.WriteInt32(0x10cd, writer);
                 break;
 

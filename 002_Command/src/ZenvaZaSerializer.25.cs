@@ -27,152 +27,152 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // read.
         switch (currMessageCommandCode)
         {
-            case MessageCommandCode.CG_ACCOUNT_PING_CLIENT_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_ACCOUNT_PING_CLIENT_CMD, b);
+            case MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ, b);
                 break;
-            case MessageCommandCode.CG_ACCOUNT_PONG_CLIENT_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_ACCOUNT_PONG_CLIENT_CMD, b);
+            case MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP, b);
                 break;
-            case MessageCommandCode.CG_ACCOUNT_TEST_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_ACCOUNT_TEST_NOTIFY_CMD, b);
+            case MessageCommandCode.C2GS_CLIENT_READY_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_CLIENT_READY_REQ, b);
                 break;
-            case MessageCommandCode.CG_BEGIN_PLAY_START_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_BEGIN_PLAY_START_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_GAME_START_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GAME_START_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_BEGIN_PLAY_END_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_BEGIN_PLAY_END_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_REWARD_CARD_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_MULLIGAN_START_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_MULLIGAN_START_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_MULLIGAN_REQ_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_MULLIGAN_REQ_CMD, b);
+            case MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_MULLIGAN_RES_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_MULLIGAN_RES_CMD, b);
+            case MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_GAME_PROGRESS_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_GAME_PROGRESS_NTF_CMD, b);
+            case MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ, b);
                 break;
-            case MessageCommandCode.CG_GAME_PROGRESS_ACK_CLIENT_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_GAME_PROGRESS_ACK_CLIENT_CMD, b);
+            case MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP, b);
                 break;
-            case MessageCommandCode.CG_SYNC_BASE_INFO_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_BASE_INFO_NOTIFY_CMD, b);
+            case MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ, b);
                 break;
-            case MessageCommandCode.CG_SYNC_PLAYER_BRIEF_INFO_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_PLAYER_BRIEF_INFO_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP, b);
                 break;
-            case MessageCommandCode.CG_SYNC_CARD_BRIEF_INFO_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_CARD_BRIEF_INFO_NOTIFY_CMD, b);
+            case MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_EVENT_GIVEUP_REQ, b);
                 break;
-            case MessageCommandCode.CG_SYNC_BATTLE_CARD_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_BATTLE_CARD_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_EVENT_GIVEUP_RESP, b);
                 break;
-            case MessageCommandCode.CG_SYNC_PLAYER_INFO_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_PLAYER_INFO_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_SYNC_PLAYER_INFO_END_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_PLAYER_INFO_END_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_SYNC_CARD_LIST_INFO_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_CARD_LIST_INFO_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_SYNC_CARD_LIST_INFO_END_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_CARD_LIST_INFO_END_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_SYNC_BATTLE_CARDS_INFO_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_BATTLE_CARDS_INFO_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_SYNC_BATTLE_CARDS_INFO_END_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_BATTLE_CARDS_INFO_END_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_SYNC_PLAYER_SKILL_INFO_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_PLAYER_SKILL_INFO_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_SYNC_PLAYER_SKILL_INFO_END_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_PLAYER_SKILL_INFO_END_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_SYNC_PLAYER_OVER_TIME_SKILL_STATE_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_PLAYER_OVER_TIME_SKILL_STATE_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_SYNC_PLAYER_IMMUNITY_ATTACK_STATE_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_PLAYER_IMMUNITY_ATTACK_STATE_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_ROUND_START_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_ROUND_START_NTF_CMD, b);
+            case MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_SYNC_DATA_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_ROUND_END_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_ROUND_END_NTF_CMD, b);
+            case MessageCommandCode.C2GS_SYNC_DATA_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_SYNC_DATA_REQ, b);
                 break;
-            case MessageCommandCode.CG_TURN_PREPARE_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_TURN_PREPARE_NTF_CMD, b);
+            case MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_TURN_BEGIN_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_TURN_BEGIN_NTF_CMD, b);
+            case MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_COMBO_CARD_ACK, b);
                 break;
-            case MessageCommandCode.CG_ACTION_PERFORM_START_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_ACTION_PERFORM_START_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_ACTION_PERFORM_END_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_ACTION_PERFORM_END_NOTIFY_CMD, b);
+            case MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_GET_HERO_CARD_ACK, b);
                 break;
-            case MessageCommandCode.CG_PUT_CARD_POS_START_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_PUT_CARD_POS_START_NTF_CMD, b);
+            case MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_HERO_CARD_FINISH, b);
                 break;
-            case MessageCommandCode.CG_PUT_CARD_POS_END_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_PUT_CARD_POS_END_NTF_CMD, b);
+            case MessageCommandCode.C2GS_COMPARE_HERO_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_COMPARE_HERO_REQ, b);
                 break;
-            case MessageCommandCode.CG_PUT_CARD_RANDOM_POS_START_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_PUT_CARD_RANDOM_POS_START_NTF_CMD, b);
+            case MessageCommandCode.GS2C_COMPARE_HERO_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_COMPARE_HERO_RESP, b);
                 break;
-            case MessageCommandCode.CG_PUT_CARD_RANDOM_POS_END_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_PUT_CARD_RANDOM_POS_END_NTF_CMD, b);
+            case MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ, b);
                 break;
-            case MessageCommandCode.CG_PUT_CARD_RANGE_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_PUT_CARD_RANGE_NTF_CMD, b);
+            case MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP, b);
                 break;
-            case MessageCommandCode.CG_CARD_ATTACK_HERO_START_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_CARD_ATTACK_HERO_START_NTF_CMD, b);
+            case MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_CARD_ATTACK_START_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_CARD_ATTACK_START_NTF_CMD, b);
+            case MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK, b);
                 break;
-            case MessageCommandCode.CG_CARD_ATTACK_END_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_CARD_ATTACK_END_NTF_CMD, b);
+            case MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH, b);
                 break;
-            case MessageCommandCode.CG_CARD_ATTACK_ACK_CLIENT_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_CARD_ATTACK_ACK_CLIENT_CMD, b);
+            case MessageCommandCode.C2GS_SELECT_MISSION_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_SELECT_MISSION_REQ, b);
                 break;
-            case MessageCommandCode.CG_SUMMON_MINIOIN_PREPARE_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SUMMON_MINIOIN_PREPARE_NTF_CMD, b);
+            case MessageCommandCode.GS2C_SELECT_MISSION_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_SELECT_MISSION_RESP, b);
                 break;
-            case MessageCommandCode.CG_SUMMON_MINIOIN_REAL_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SUMMON_MINIOIN_REAL_NTF_CMD, b);
+            case MessageCommandCode.C2GS_GiveupMission_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_GiveupMission_Req, b);
                 break;
-            case MessageCommandCode.CG_SKILL_ATTRACT_BEGIN_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SKILL_ATTRACT_BEGIN_NTF_CMD, b);
+            case MessageCommandCode.GS2C_GiveupMission_Resp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GiveupMission_Resp, b);
                 break;
-            case MessageCommandCode.CG_SKILL_ATTRACT_END_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SKILL_ATTRACT_END_NTF_CMD, b);
+            case MessageCommandCode.GS2C_NextMission_Notify:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_NextMission_Notify, b);
                 break;
-            case MessageCommandCode.CG_SKILL_ATTRACT_ACK_CLIENT_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SKILL_ATTRACT_ACK_CLIENT_CMD, b);
+            case MessageCommandCode.C2GS_LeaveMission_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_LeaveMission_Req, b);
                 break;
-            case MessageCommandCode.CG_APPEAR_CARD_START_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_APPEAR_CARD_START_NTF_CMD, b);
+            case MessageCommandCode.GS2C_LeaveMission_Resp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_LeaveMission_Resp, b);
                 break;
-            case MessageCommandCode.CG_APPEAR_CARD_END_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_APPEAR_CARD_END_NTF_CMD, b);
+            case MessageCommandCode.GS2C_RewardMission_Notify:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_RewardMission_Notify, b);
                 break;
-            case MessageCommandCode.CG_APPEAR_CARD_ACK_CLIENT_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_APPEAR_CARD_ACK_CLIENT_CMD, b);
+            case MessageCommandCode.GS2C_MissionState_Notify:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_MissionState_Notify, b);
                 break;
-            case MessageCommandCode.CG_COUNT_TRIGGER_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_COUNT_TRIGGER_NTF_CMD, b);
+            case MessageCommandCode.C2GS_MissionRelive_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_MissionRelive_Req, b);
                 break;
-            case MessageCommandCode.CG_COUNT_TRIGGER_ACK_CLIENT_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_COUNT_TRIGGER_ACK_CLIENT_CMD, b);
+            case MessageCommandCode.GS2C_MissionRelive_Resp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_MissionRelive_Resp, b);
                 break;
             default:
                 // Throws for any code not listed above, so no unknown number ever reaches the wire
@@ -220,152 +220,152 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     int enumValue = b.ReadInt32();
                     switch (enumValue)
                     {
-                        case (int)MessageCommandCode.CG_ACCOUNT_PING_CLIENT_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_ACCOUNT_PING_CLIENT_CMD;
+                        case (int)MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
+                            currMessageCommandCode = MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
                             break;
-                        case (int)MessageCommandCode.CG_ACCOUNT_PONG_CLIENT_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_ACCOUNT_PONG_CLIENT_CMD;
+                        case (int)MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
+                            currMessageCommandCode = MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
                             break;
-                        case (int)MessageCommandCode.CG_ACCOUNT_TEST_NOTIFY_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_ACCOUNT_TEST_NOTIFY_CMD;
+                        case (int)MessageCommandCode.C2GS_CLIENT_READY_REQ:
+                            currMessageCommandCode = MessageCommandCode.C2GS_CLIENT_READY_REQ;
                             break;
-                        case (int)MessageCommandCode.CG_BEGIN_PLAY_START_NOTIFY_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_BEGIN_PLAY_START_NOTIFY_CMD;
+                        case (int)MessageCommandCode.GS2C_GAME_START_NOTIFY:
+                            currMessageCommandCode = MessageCommandCode.GS2C_GAME_START_NOTIFY;
                             break;
-                        case (int)MessageCommandCode.CG_BEGIN_PLAY_END_NOTIFY_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_BEGIN_PLAY_END_NOTIFY_CMD;
+                        case (int)MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
+                            currMessageCommandCode = MessageCommandCode.GS2C_REWARD_CARD_NOTIFY;
                             break;
-                        case (int)MessageCommandCode.CG_MULLIGAN_START_NOTIFY_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_MULLIGAN_START_NOTIFY_CMD;
+                        case (int)MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
+                            currMessageCommandCode = MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY;
                             break;
-                        case (int)MessageCommandCode.CG_MULLIGAN_REQ_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_MULLIGAN_REQ_CMD;
+                        case (int)MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
+                            currMessageCommandCode = MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY;
                             break;
-                        case (int)MessageCommandCode.CG_MULLIGAN_RES_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_MULLIGAN_RES_CMD;
+                        case (int)MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
+                            currMessageCommandCode = MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY;
                             break;
-                        case (int)MessageCommandCode.CG_GAME_PROGRESS_NTF_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_GAME_PROGRESS_NTF_CMD;
+                        case (int)MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
+                            currMessageCommandCode = MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ;
                             break;
-                        case (int)MessageCommandCode.CG_GAME_PROGRESS_ACK_CLIENT_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_GAME_PROGRESS_ACK_CLIENT_CMD;
+                        case (int)MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
+                            currMessageCommandCode = MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
                             break;
-                        case (int)MessageCommandCode.CG_SYNC_BASE_INFO_NOTIFY_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_SYNC_BASE_INFO_NOTIFY_CMD;
+                        case (int)MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
+                            currMessageCommandCode = MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
                             break;
-                        case (int)MessageCommandCode.CG_SYNC_PLAYER_BRIEF_INFO_NOTIFY_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_SYNC_PLAYER_BRIEF_INFO_NOTIFY_CMD;
+                        case (int)MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
+                            currMessageCommandCode = MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP;
                             break;
-                        case (int)MessageCommandCode.CG_SYNC_CARD_BRIEF_INFO_NOTIFY_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_SYNC_CARD_BRIEF_INFO_NOTIFY_CMD;
+                        case (int)MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
+                            currMessageCommandCode = MessageCommandCode.C2GS_EVENT_GIVEUP_REQ;
                             break;
-                        case (int)MessageCommandCode.CG_SYNC_BATTLE_CARD_NOTIFY_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_SYNC_BATTLE_CARD_NOTIFY_CMD;
+                        case (int)MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
+                            currMessageCommandCode = MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
                             break;
-                        case (int)MessageCommandCode.CG_SYNC_PLAYER_INFO_NOTIFY_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_SYNC_PLAYER_INFO_NOTIFY_CMD;
+                        case (int)MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
+                            currMessageCommandCode = MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
                             break;
-                        case (int)MessageCommandCode.CG_SYNC_PLAYER_INFO_END_NOTIFY_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_SYNC_PLAYER_INFO_END_NOTIFY_CMD;
+                        case (int)MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
+                            currMessageCommandCode = MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY;
                             break;
-                        case (int)MessageCommandCode.CG_SYNC_CARD_LIST_INFO_NOTIFY_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_SYNC_CARD_LIST_INFO_NOTIFY_CMD;
+                        case (int)MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
+                            currMessageCommandCode = MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY;
                             break;
-                        case (int)MessageCommandCode.CG_SYNC_CARD_LIST_INFO_END_NOTIFY_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_SYNC_CARD_LIST_INFO_END_NOTIFY_CMD;
+                        case (int)MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
+                            currMessageCommandCode = MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY;
                             break;
-                        case (int)MessageCommandCode.CG_SYNC_BATTLE_CARDS_INFO_NOTIFY_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_SYNC_BATTLE_CARDS_INFO_NOTIFY_CMD;
+                        case (int)MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
+                            currMessageCommandCode = MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY;
                             break;
-                        case (int)MessageCommandCode.CG_SYNC_BATTLE_CARDS_INFO_END_NOTIFY_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_SYNC_BATTLE_CARDS_INFO_END_NOTIFY_CMD;
+                        case (int)MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
+                            currMessageCommandCode = MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY;
                             break;
-                        case (int)MessageCommandCode.CG_SYNC_PLAYER_SKILL_INFO_NOTIFY_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_SYNC_PLAYER_SKILL_INFO_NOTIFY_CMD;
+                        case (int)MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
+                            currMessageCommandCode = MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY;
                             break;
-                        case (int)MessageCommandCode.CG_SYNC_PLAYER_SKILL_INFO_END_NOTIFY_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_SYNC_PLAYER_SKILL_INFO_END_NOTIFY_CMD;
+                        case (int)MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
+                            currMessageCommandCode = MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY;
                             break;
-                        case (int)MessageCommandCode.CG_SYNC_PLAYER_OVER_TIME_SKILL_STATE_NOTIFY_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_SYNC_PLAYER_OVER_TIME_SKILL_STATE_NOTIFY_CMD;
+                        case (int)MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
+                            currMessageCommandCode = MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY;
                             break;
-                        case (int)MessageCommandCode.CG_SYNC_PLAYER_IMMUNITY_ATTACK_STATE_NOTIFY_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_SYNC_PLAYER_IMMUNITY_ATTACK_STATE_NOTIFY_CMD;
+                        case (int)MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
+                            currMessageCommandCode = MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
                             break;
-                        case (int)MessageCommandCode.CG_ROUND_START_NTF_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_ROUND_START_NTF_CMD;
+                        case (int)MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
+                            currMessageCommandCode = MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
                             break;
-                        case (int)MessageCommandCode.CG_ROUND_END_NTF_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_ROUND_END_NTF_CMD;
+                        case (int)MessageCommandCode.C2GS_SYNC_DATA_REQ:
+                            currMessageCommandCode = MessageCommandCode.C2GS_SYNC_DATA_REQ;
                             break;
-                        case (int)MessageCommandCode.CG_TURN_PREPARE_NTF_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_TURN_PREPARE_NTF_CMD;
+                        case (int)MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
+                            currMessageCommandCode = MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
                             break;
-                        case (int)MessageCommandCode.CG_TURN_BEGIN_NTF_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_TURN_BEGIN_NTF_CMD;
+                        case (int)MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
+                            currMessageCommandCode = MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
                             break;
-                        case (int)MessageCommandCode.CG_ACTION_PERFORM_START_NOTIFY_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_ACTION_PERFORM_START_NOTIFY_CMD;
+                        case (int)MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
+                            currMessageCommandCode = MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
                             break;
-                        case (int)MessageCommandCode.CG_ACTION_PERFORM_END_NOTIFY_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_ACTION_PERFORM_END_NOTIFY_CMD;
+                        case (int)MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
+                            currMessageCommandCode = MessageCommandCode.C2GS_GET_HERO_CARD_ACK;
                             break;
-                        case (int)MessageCommandCode.CG_PUT_CARD_POS_START_NTF_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_PUT_CARD_POS_START_NTF_CMD;
+                        case (int)MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
+                            currMessageCommandCode = MessageCommandCode.GS2C_GET_HERO_CARD_FINISH;
                             break;
-                        case (int)MessageCommandCode.CG_PUT_CARD_POS_END_NTF_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_PUT_CARD_POS_END_NTF_CMD;
+                        case (int)MessageCommandCode.C2GS_COMPARE_HERO_REQ:
+                            currMessageCommandCode = MessageCommandCode.C2GS_COMPARE_HERO_REQ;
                             break;
-                        case (int)MessageCommandCode.CG_PUT_CARD_RANDOM_POS_START_NTF_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_PUT_CARD_RANDOM_POS_START_NTF_CMD;
+                        case (int)MessageCommandCode.GS2C_COMPARE_HERO_RESP:
+                            currMessageCommandCode = MessageCommandCode.GS2C_COMPARE_HERO_RESP;
                             break;
-                        case (int)MessageCommandCode.CG_PUT_CARD_RANDOM_POS_END_NTF_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_PUT_CARD_RANDOM_POS_END_NTF_CMD;
+                        case (int)MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
+                            currMessageCommandCode = MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ;
                             break;
-                        case (int)MessageCommandCode.CG_PUT_CARD_RANGE_NTF_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_PUT_CARD_RANGE_NTF_CMD;
+                        case (int)MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
+                            currMessageCommandCode = MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
                             break;
-                        case (int)MessageCommandCode.CG_CARD_ATTACK_HERO_START_NTF_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_CARD_ATTACK_HERO_START_NTF_CMD;
+                        case (int)MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
+                            currMessageCommandCode = MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
                             break;
-                        case (int)MessageCommandCode.CG_CARD_ATTACK_START_NTF_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_CARD_ATTACK_START_NTF_CMD;
+                        case (int)MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
+                            currMessageCommandCode = MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK;
                             break;
-                        case (int)MessageCommandCode.CG_CARD_ATTACK_END_NTF_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_CARD_ATTACK_END_NTF_CMD;
+                        case (int)MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
+                            currMessageCommandCode = MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
                             break;
-                        case (int)MessageCommandCode.CG_CARD_ATTACK_ACK_CLIENT_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_CARD_ATTACK_ACK_CLIENT_CMD;
+                        case (int)MessageCommandCode.C2GS_SELECT_MISSION_REQ:
+                            currMessageCommandCode = MessageCommandCode.C2GS_SELECT_MISSION_REQ;
                             break;
-                        case (int)MessageCommandCode.CG_SUMMON_MINIOIN_PREPARE_NTF_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_SUMMON_MINIOIN_PREPARE_NTF_CMD;
+                        case (int)MessageCommandCode.GS2C_SELECT_MISSION_RESP:
+                            currMessageCommandCode = MessageCommandCode.GS2C_SELECT_MISSION_RESP;
                             break;
-                        case (int)MessageCommandCode.CG_SUMMON_MINIOIN_REAL_NTF_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_SUMMON_MINIOIN_REAL_NTF_CMD;
+                        case (int)MessageCommandCode.C2GS_GiveupMission_Req:
+                            currMessageCommandCode = MessageCommandCode.C2GS_GiveupMission_Req;
                             break;
-                        case (int)MessageCommandCode.CG_SKILL_ATTRACT_BEGIN_NTF_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_SKILL_ATTRACT_BEGIN_NTF_CMD;
+                        case (int)MessageCommandCode.GS2C_GiveupMission_Resp:
+                            currMessageCommandCode = MessageCommandCode.GS2C_GiveupMission_Resp;
                             break;
-                        case (int)MessageCommandCode.CG_SKILL_ATTRACT_END_NTF_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_SKILL_ATTRACT_END_NTF_CMD;
+                        case (int)MessageCommandCode.GS2C_NextMission_Notify:
+                            currMessageCommandCode = MessageCommandCode.GS2C_NextMission_Notify;
                             break;
-                        case (int)MessageCommandCode.CG_SKILL_ATTRACT_ACK_CLIENT_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_SKILL_ATTRACT_ACK_CLIENT_CMD;
+                        case (int)MessageCommandCode.C2GS_LeaveMission_Req:
+                            currMessageCommandCode = MessageCommandCode.C2GS_LeaveMission_Req;
                             break;
-                        case (int)MessageCommandCode.CG_APPEAR_CARD_START_NTF_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_APPEAR_CARD_START_NTF_CMD;
+                        case (int)MessageCommandCode.GS2C_LeaveMission_Resp:
+                            currMessageCommandCode = MessageCommandCode.GS2C_LeaveMission_Resp;
                             break;
-                        case (int)MessageCommandCode.CG_APPEAR_CARD_END_NTF_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_APPEAR_CARD_END_NTF_CMD;
+                        case (int)MessageCommandCode.GS2C_RewardMission_Notify:
+                            currMessageCommandCode = MessageCommandCode.GS2C_RewardMission_Notify;
                             break;
-                        case (int)MessageCommandCode.CG_APPEAR_CARD_ACK_CLIENT_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_APPEAR_CARD_ACK_CLIENT_CMD;
+                        case (int)MessageCommandCode.GS2C_MissionState_Notify:
+                            currMessageCommandCode = MessageCommandCode.GS2C_MissionState_Notify;
                             break;
-                        case (int)MessageCommandCode.CG_COUNT_TRIGGER_NTF_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_COUNT_TRIGGER_NTF_CMD;
+                        case (int)MessageCommandCode.C2GS_MissionRelive_Req:
+                            currMessageCommandCode = MessageCommandCode.C2GS_MissionRelive_Req;
                             break;
-                        case (int)MessageCommandCode.CG_COUNT_TRIGGER_ACK_CLIENT_CMD:
-                            currMessageCommandCode = MessageCommandCode.CG_COUNT_TRIGGER_ACK_CLIENT_CMD;
+                        case (int)MessageCommandCode.GS2C_MissionRelive_Resp:
+                            currMessageCommandCode = MessageCommandCode.GS2C_MissionRelive_Resp;
                             break;
                         default:
                             // Reading stops here for any number that has no case above. The whole
@@ -427,152 +427,152 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // same enum is validated in each place on its own.
         switch (currMessageCommandCode)
         {
-            case MessageCommandCode.CG_ACCOUNT_PING_CLIENT_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_ACCOUNT_PING_CLIENT_CMD, b);
+            case MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ, b);
                 break;
-            case MessageCommandCode.CG_ACCOUNT_PONG_CLIENT_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_ACCOUNT_PONG_CLIENT_CMD, b);
+            case MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP, b);
                 break;
-            case MessageCommandCode.CG_ACCOUNT_TEST_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_ACCOUNT_TEST_NOTIFY_CMD, b);
+            case MessageCommandCode.C2GS_CLIENT_READY_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_CLIENT_READY_REQ, b);
                 break;
-            case MessageCommandCode.CG_BEGIN_PLAY_START_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_BEGIN_PLAY_START_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_GAME_START_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GAME_START_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_BEGIN_PLAY_END_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_BEGIN_PLAY_END_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_REWARD_CARD_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_MULLIGAN_START_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_MULLIGAN_START_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_MULLIGAN_REQ_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_MULLIGAN_REQ_CMD, b);
+            case MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_MULLIGAN_RES_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_MULLIGAN_RES_CMD, b);
+            case MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_GAME_PROGRESS_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_GAME_PROGRESS_NTF_CMD, b);
+            case MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ, b);
                 break;
-            case MessageCommandCode.CG_GAME_PROGRESS_ACK_CLIENT_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_GAME_PROGRESS_ACK_CLIENT_CMD, b);
+            case MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP, b);
                 break;
-            case MessageCommandCode.CG_SYNC_BASE_INFO_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_BASE_INFO_NOTIFY_CMD, b);
+            case MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ, b);
                 break;
-            case MessageCommandCode.CG_SYNC_PLAYER_BRIEF_INFO_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_PLAYER_BRIEF_INFO_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP, b);
                 break;
-            case MessageCommandCode.CG_SYNC_CARD_BRIEF_INFO_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_CARD_BRIEF_INFO_NOTIFY_CMD, b);
+            case MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_EVENT_GIVEUP_REQ, b);
                 break;
-            case MessageCommandCode.CG_SYNC_BATTLE_CARD_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_BATTLE_CARD_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_EVENT_GIVEUP_RESP, b);
                 break;
-            case MessageCommandCode.CG_SYNC_PLAYER_INFO_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_PLAYER_INFO_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_SYNC_PLAYER_INFO_END_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_PLAYER_INFO_END_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_SYNC_CARD_LIST_INFO_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_CARD_LIST_INFO_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_SYNC_CARD_LIST_INFO_END_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_CARD_LIST_INFO_END_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_SYNC_BATTLE_CARDS_INFO_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_BATTLE_CARDS_INFO_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_SYNC_BATTLE_CARDS_INFO_END_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_BATTLE_CARDS_INFO_END_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_SYNC_PLAYER_SKILL_INFO_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_PLAYER_SKILL_INFO_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_SYNC_PLAYER_SKILL_INFO_END_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_PLAYER_SKILL_INFO_END_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_SYNC_PLAYER_OVER_TIME_SKILL_STATE_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_PLAYER_OVER_TIME_SKILL_STATE_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_SYNC_PLAYER_IMMUNITY_ATTACK_STATE_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SYNC_PLAYER_IMMUNITY_ATTACK_STATE_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_ROUND_START_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_ROUND_START_NTF_CMD, b);
+            case MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_SYNC_DATA_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_ROUND_END_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_ROUND_END_NTF_CMD, b);
+            case MessageCommandCode.C2GS_SYNC_DATA_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_SYNC_DATA_REQ, b);
                 break;
-            case MessageCommandCode.CG_TURN_PREPARE_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_TURN_PREPARE_NTF_CMD, b);
+            case MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_TURN_BEGIN_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_TURN_BEGIN_NTF_CMD, b);
+            case MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_COMBO_CARD_ACK, b);
                 break;
-            case MessageCommandCode.CG_ACTION_PERFORM_START_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_ACTION_PERFORM_START_NOTIFY_CMD, b);
+            case MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_ACTION_PERFORM_END_NOTIFY_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_ACTION_PERFORM_END_NOTIFY_CMD, b);
+            case MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_GET_HERO_CARD_ACK, b);
                 break;
-            case MessageCommandCode.CG_PUT_CARD_POS_START_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_PUT_CARD_POS_START_NTF_CMD, b);
+            case MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_HERO_CARD_FINISH, b);
                 break;
-            case MessageCommandCode.CG_PUT_CARD_POS_END_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_PUT_CARD_POS_END_NTF_CMD, b);
+            case MessageCommandCode.C2GS_COMPARE_HERO_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_COMPARE_HERO_REQ, b);
                 break;
-            case MessageCommandCode.CG_PUT_CARD_RANDOM_POS_START_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_PUT_CARD_RANDOM_POS_START_NTF_CMD, b);
+            case MessageCommandCode.GS2C_COMPARE_HERO_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_COMPARE_HERO_RESP, b);
                 break;
-            case MessageCommandCode.CG_PUT_CARD_RANDOM_POS_END_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_PUT_CARD_RANDOM_POS_END_NTF_CMD, b);
+            case MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ, b);
                 break;
-            case MessageCommandCode.CG_PUT_CARD_RANGE_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_PUT_CARD_RANGE_NTF_CMD, b);
+            case MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP, b);
                 break;
-            case MessageCommandCode.CG_CARD_ATTACK_HERO_START_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_CARD_ATTACK_HERO_START_NTF_CMD, b);
+            case MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY, b);
                 break;
-            case MessageCommandCode.CG_CARD_ATTACK_START_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_CARD_ATTACK_START_NTF_CMD, b);
+            case MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK, b);
                 break;
-            case MessageCommandCode.CG_CARD_ATTACK_END_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_CARD_ATTACK_END_NTF_CMD, b);
+            case MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH, b);
                 break;
-            case MessageCommandCode.CG_CARD_ATTACK_ACK_CLIENT_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_CARD_ATTACK_ACK_CLIENT_CMD, b);
+            case MessageCommandCode.C2GS_SELECT_MISSION_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_SELECT_MISSION_REQ, b);
                 break;
-            case MessageCommandCode.CG_SUMMON_MINIOIN_PREPARE_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SUMMON_MINIOIN_PREPARE_NTF_CMD, b);
+            case MessageCommandCode.GS2C_SELECT_MISSION_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_SELECT_MISSION_RESP, b);
                 break;
-            case MessageCommandCode.CG_SUMMON_MINIOIN_REAL_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SUMMON_MINIOIN_REAL_NTF_CMD, b);
+            case MessageCommandCode.C2GS_GiveupMission_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_GiveupMission_Req, b);
                 break;
-            case MessageCommandCode.CG_SKILL_ATTRACT_BEGIN_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SKILL_ATTRACT_BEGIN_NTF_CMD, b);
+            case MessageCommandCode.GS2C_GiveupMission_Resp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GiveupMission_Resp, b);
                 break;
-            case MessageCommandCode.CG_SKILL_ATTRACT_END_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SKILL_ATTRACT_END_NTF_CMD, b);
+            case MessageCommandCode.GS2C_NextMission_Notify:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_NextMission_Notify, b);
                 break;
-            case MessageCommandCode.CG_SKILL_ATTRACT_ACK_CLIENT_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_SKILL_ATTRACT_ACK_CLIENT_CMD, b);
+            case MessageCommandCode.C2GS_LeaveMission_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_LeaveMission_Req, b);
                 break;
-            case MessageCommandCode.CG_APPEAR_CARD_START_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_APPEAR_CARD_START_NTF_CMD, b);
+            case MessageCommandCode.GS2C_LeaveMission_Resp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_LeaveMission_Resp, b);
                 break;
-            case MessageCommandCode.CG_APPEAR_CARD_END_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_APPEAR_CARD_END_NTF_CMD, b);
+            case MessageCommandCode.GS2C_RewardMission_Notify:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_RewardMission_Notify, b);
                 break;
-            case MessageCommandCode.CG_APPEAR_CARD_ACK_CLIENT_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_APPEAR_CARD_ACK_CLIENT_CMD, b);
+            case MessageCommandCode.GS2C_MissionState_Notify:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_MissionState_Notify, b);
                 break;
-            case MessageCommandCode.CG_COUNT_TRIGGER_NTF_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_COUNT_TRIGGER_NTF_CMD, b);
+            case MessageCommandCode.C2GS_MissionRelive_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_MissionRelive_Req, b);
                 break;
-            case MessageCommandCode.CG_COUNT_TRIGGER_ACK_CLIENT_CMD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.CG_COUNT_TRIGGER_ACK_CLIENT_CMD, b);
+            case MessageCommandCode.GS2C_MissionRelive_Resp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_MissionRelive_Resp, b);
                 break;
             default:
                 // Unknown command codes throw before the attribute type or value is written, so
@@ -586,116 +586,116 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
         switch (currattrType)
         {
-            case AttrTypePb.ATTRIBUTE_ATK:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_ATK, b);
+            case AttrTypePb.None:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.None, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_HP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_HP, b);
+            case AttrTypePb.Default:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.Default, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_MP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_MP, b);
+            case AttrTypePb.Hp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.Hp, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_LOSE_HP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_LOSE_HP, b);
+            case AttrTypePb.MaxHp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.MaxHp, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_LOSE_MP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_LOSE_MP, b);
+            case AttrTypePb.Food:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.Food, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_CAMP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_CAMP, b);
+            case AttrTypePb.Gold:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.Gold, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_LEVEL:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_LEVEL, b);
+            case AttrTypePb.PhysicAttack:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.PhysicAttack, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_RACE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_RACE, b);
+            case AttrTypePb.PhysicDefense:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.PhysicDefense, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_PROFESSION:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_PROFESSION, b);
+            case AttrTypePb.MagicAttack:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.MagicAttack, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_RARE_TYPE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_RARE_TYPE, b);
+            case AttrTypePb.MagicDefense:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.MagicDefense, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_UNIQUE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_UNIQUE, b);
+            case AttrTypePb.ActionPoint:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ActionPoint, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_NAME:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_NAME, b);
+            case AttrTypePb.MaxActionPoint:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.MaxActionPoint, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_ATKLIMIT:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_ATKLIMIT, b);
+            case AttrTypePb.ExtraRound:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ExtraRound, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_TURN_ROUND:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_TURN_ROUND, b);
+            case AttrTypePb.Nightmare:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.Nightmare, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_BATTLE_ROUND:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_BATTLE_ROUND, b);
+            case AttrTypePb.Attack:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.Attack, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_PLAY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_PLAY, b);
+            case AttrTypePb.Defense:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.Defense, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_CURE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_CURE, b);
+            case AttrTypePb.Critical:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.Critical, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_DISAPPEAR:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_DISAPPEAR, b);
+            case AttrTypePb.CriticalPer:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.CriticalPer, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_EXILE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_EXILE, b);
+            case AttrTypePb.Dodge:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.Dodge, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_FROZEN_TURN:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_FROZEN_TURN, b);
+            case AttrTypePb.Suckblood:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.Suckblood, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_FROZEN_ROUND:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_FROZEN_ROUND, b);
+            case AttrTypePb.NextAttack:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.NextAttack, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_BLUR_TURN:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_BLUR_TURN, b);
+            case AttrTypePb.NextAttackPer:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.NextAttackPer, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_BLUR_ROUND:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_BLUR_ROUND, b);
+            case AttrTypePb.LostHpToAttack:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.LostHpToAttack, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_TENSE_TURN:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_TENSE_TURN, b);
+            case AttrTypePb.SkillPer:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.SkillPer, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_TENSE_ROUND:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_TENSE_ROUND, b);
+            case AttrTypePb.Void:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.Void, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_ASLEEP_TURN:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_ASLEEP_TURN, b);
+            case AttrTypePb.HitMiss:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.HitMiss, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_ASLEEP_ROUND:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_ASLEEP_ROUND, b);
+            case AttrTypePb.HpToAttack:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.HpToAttack, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_POISONING_TURN:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_POISONING_TURN, b);
+            case AttrTypePb.LostHpToSpeed:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.LostHpToSpeed, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_POISONING_ROUND:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_POISONING_ROUND, b);
+            case AttrTypePb.HpToSpeed:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.HpToSpeed, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_ATT_STRENGTHEN:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_ATT_STRENGTHEN, b);
+            case AttrTypePb.Rebound:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.Rebound, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_DEF_STRENGTHEN:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_DEF_STRENGTHEN, b);
+            case AttrTypePb.Baoji:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.Baoji, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_HP_STRENGTHEN:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_HP_STRENGTHEN, b);
+            case AttrTypePb.Level:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.Level, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_ATK_WEAKEN:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_ATK_WEAKEN, b);
+            case AttrTypePb.Exp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.Exp, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_DEF_WEAKEN:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_DEF_WEAKEN, b);
+            case AttrTypePb.TotalExp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.TotalExp, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_HP_WEAKEN:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_HP_WEAKEN, b);
+            case AttrTypePb.EnergyMax:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.EnergyMax, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_ALREADY_ATTACK_TIMES:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_ALREADY_ATTACK_TIMES, b);
+            case AttrTypePb.Money:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.Money, b);
                 break;
-            case AttrTypePb.ATTRIBUTE_ALREADY_ATTACK_TURN_COUNT:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.ATTRIBUTE_ALREADY_ATTACK_TURN_COUNT, b);
+            case AttrTypePb.Diamond:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)AttrTypePb.Diamond, b);
                 break;
             default:
                 // Throws for an attribute type not listed above. The command code has already been

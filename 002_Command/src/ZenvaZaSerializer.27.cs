@@ -19,7 +19,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         var __typed_val = (global::Command.MessageCommandCode)obj.cmdCode;
         // The command code field is always written, even when it holds the enum's default value,
         // so the reader always receives one.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // An undefined command code, such as a cast integer outside the enum, throws instead of
         // being sent.
         if (global::System.Enum.IsDefined(typeof(global::Command.MessageCommandCode), __typed_val)) global::ProtoBuf.ProtoWriter.WriteInt32((int)__typed_val, writer);
@@ -111,7 +111,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // sub-message.
         if(((object)obj).GetType() != typeof(global::Command.GS2CDrawCardAnimNotify)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.GS2CDrawCardAnimNotify), ((object)obj).GetType());
         var __typed_val = (global::Command.MessageCommandCode)obj.cmdCode;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         if (global::System.Enum.IsDefined(typeof(global::Command.MessageCommandCode), __typed_val)) global::ProtoBuf.ProtoWriter.WriteInt32((int)__typed_val, writer);
         else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, __typed_val);
         var __typed_val0 = (global::Command.CardInfoPb)obj.cardInfo;

@@ -31,151 +31,151 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
               // cClientReadyReq, which Write turns back into 2904. Change both sides together or a
               // round trip silently changes the command.
               case 2900:
-                value = Command.MessageCommandCode.cEventTriggerReq;
+                value = Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
                 break;
               case 2901:
-                value = Command.MessageCommandCode.cEventGiveupReq;
+                value = Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
                 break;
               case 2904:
-                value = Command.MessageCommandCode.cClientReadyReq;
+                value = Command.MessageCommandCode.C2GS_CLIENT_READY_REQ;
                 break;
               case 3000:
-                value = Command.MessageCommandCode.cABTestInitReq;
+                value = Command.MessageCommandCode.GS2C_GAME_START_NOTIFY;
                 break;
               case 3001:
-                value = Command.MessageCommandCode.cLevelBenchEncouterResult;
+                value = Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY;
                 break;
               case 3002:
-                value = Command.MessageCommandCode.cLevelBenchTeamInfo;
+                value = Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY;
                 break;
               case 3003:
-                value = Command.MessageCommandCode.cLevelBenchFightResultClear;
+                value = Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY;
                 break;
               case 3004:
-                value = Command.MessageCommandCode.cServertimeReq;
+                value = Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY;
                 break;
               case 3010:
-                value = Command.MessageCommandCode.cLevelBenchBattleBossEncouterResult;
+                value = Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ;
                 break;
               case 3011:
-                value = Command.MessageCommandCode.cLevelBenchBattleBossTeamInfo;
+                value = Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
                 break;
               case 3020:
-                value = Command.MessageCommandCode.cLabyrinthBattleSelTeamInfo;
+                value = Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
                 break;
               case 3021:
-                value = Command.MessageCommandCode.cLabyrinthBattleRespawnTeamInfo;
+                value = Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP;
                 break;
               case 3022:
-                value = Command.MessageCommandCode.cLabyrinthBattleBossEncouterBeginReq;
+                value = Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ;
                 break;
               case 3023:
-                value = Command.MessageCommandCode.cLabyrinthBattleBossEncouterResult;
+                value = Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
                 break;
               case 3030:
-                value = Command.MessageCommandCode.cStageClearReq;
+                value = Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
                 break;
               case 3031:
-                value = Command.MessageCommandCode.cDifficultyRewardTakeReq;
+                value = Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY;
                 break;
               case 3032:
-                value = Command.MessageCommandCode.cAchievementTakeReq;
+                value = Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY;
                 break;
               case 3033:
-                value = Command.MessageCommandCode.cUnlockContentListReq;
+                value = Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY;
                 break;
               case 3034:
-                value = Command.MessageCommandCode.cContentOpenReq;
+                value = Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY;
                 break;
               case 3035:
-                value = Command.MessageCommandCode.cStageFreeEncounterReq;
+                value = Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY;
                 break;
               case 3036:
-                value = Command.MessageCommandCode.cStageReloadReq;
+                value = Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY;
                 break;
               case 3037:
-                value = Command.MessageCommandCode.cStageAllClearReq;
+                value = Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY;
                 break;
               case 3038:
-                value = Command.MessageCommandCode.cStageEncounterBossReq;
+                value = Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY;
                 break;
               case 3039:
-                value = Command.MessageCommandCode.cStageAbilitySelectReq;
+                value = Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
                 break;
               case 3100:
-                value = Command.MessageCommandCode.cGachaRunReq;
+                value = Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
                 break;
               case 3101:
-                value = Command.MessageCommandCode.cItemBuyReq;
+                value = Command.MessageCommandCode.C2GS_SYNC_DATA_REQ;
                 break;
               case 3200:
-                value = Command.MessageCommandCode.cHeroRarityUpReq;
+                value = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
                 break;
               case 3201:
-                value = Command.MessageCommandCode.cHeroLevelUpReq;
+                value = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
                 break;
               case 3300:
-                value = Command.MessageCommandCode.cDailyChallengeIncreaseFreeResetReq;
+                value = Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
                 break;
               case 3301:
-                value = Command.MessageCommandCode.cDailyChallengeResetReq;
+                value = Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK;
                 break;
               case 3302:
-                value = Command.MessageCommandCode.cDailyChallengeBuyItemReq;
+                value = Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH;
                 break;
               case 3303:
-                value = Command.MessageCommandCode.cDailyChallengeStageClearReq;
+                value = Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ;
                 break;
               case 3304:
-                value = Command.MessageCommandCode.cDailyChallengeStageEncounterReq;
+                value = Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP;
                 break;
               case 3305:
-                value = Command.MessageCommandCode.cSelectCharacterReq;
+                value = Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ;
                 break;
               case 3306:
-                value = Command.MessageCommandCode.cSelectSupporterReq;
+                value = Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
                 break;
               case 3310:
-                value = Command.MessageCommandCode.cMasterLevelUpReq;
+                value = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
                 break;
               case 3311:
-                value = Command.MessageCommandCode.cMasterLevelAllReinforceReq;
+                value = Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK;
                 break;
               case 3312:
-                value = Command.MessageCommandCode.cMasterRankUpReq;
+                value = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
                 break;
               case 3320:
-                value = Command.MessageCommandCode.cHeroAwakeTryReq;
+                value = Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ;
                 break;
               case 3321:
-                value = Command.MessageCommandCode.cHeroAwakeConfirmReq;
+                value = Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP;
                 break;
               case 3322:
-                value = Command.MessageCommandCode.cHeroAwakeAniEndReq;
+                value = Command.MessageCommandCode.C2GS_GiveupMission_Req;
                 break;
               case 3323:
-                value = Command.MessageCommandCode.cSpCharEnv_CreateReq;
+                value = Command.MessageCommandCode.GS2C_GiveupMission_Resp;
                 break;
               case 3324:
-                value = Command.MessageCommandCode.cSpCharEnv_StageClearReq;
+                value = Command.MessageCommandCode.GS2C_NextMission_Notify;
                 break;
               case 3325:
-                value = Command.MessageCommandCode.cSpCharEnv_EncounterStage;
+                value = Command.MessageCommandCode.C2GS_LeaveMission_Req;
                 break;
               case 3326:
-                value = Command.MessageCommandCode.cSpCharEnv_StartBattle;
+                value = Command.MessageCommandCode.GS2C_LeaveMission_Resp;
                 break;
               case 3327:
-                value = Command.MessageCommandCode.cSpCharEnv_GaveUpStage;
+                value = Command.MessageCommandCode.GS2C_RewardMission_Notify;
                 break;
               case 3328:
-                value = Command.MessageCommandCode.cSpCharEnv_FreeTrans;
+                value = Command.MessageCommandCode.GS2C_MissionState_Notify;
                 break;
               case 3329:
-                value = Command.MessageCommandCode.cSpCharEnv_ConfirmTrans;
+                value = Command.MessageCommandCode.C2GS_MissionRelive_Req;
                 break;
               case 3330:
-                value = Command.MessageCommandCode.cSpCharEnv_LocalEncounter;
+                value = Command.MessageCommandCode.GS2C_MissionRelive_Resp;
                 break;
               default:
                 // Any wire number without a case, including gaps such as 2902, 2903 or 3005, is
@@ -228,151 +228,151 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
       // The numbers written here must match the Read tables, for example cEventGiveupReq is
       // written as 2901 and read back from 2901.
       switch (value) {
-        case Command.MessageCommandCode.cEventTriggerReq:
+        case Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32(2900, dest);
           break;
-        case Command.MessageCommandCode.cEventGiveupReq:
+        case Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32(2901, dest);
           break;
-        case Command.MessageCommandCode.cClientReadyReq:
+        case Command.MessageCommandCode.C2GS_CLIENT_READY_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32(2904, dest);
           break;
-        case Command.MessageCommandCode.cABTestInitReq:
+        case Command.MessageCommandCode.GS2C_GAME_START_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3000, dest);
           break;
-        case Command.MessageCommandCode.cLevelBenchEncouterResult:
+        case Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3001, dest);
           break;
-        case Command.MessageCommandCode.cLevelBenchTeamInfo:
+        case Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3002, dest);
           break;
-        case Command.MessageCommandCode.cLevelBenchFightResultClear:
+        case Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3003, dest);
           break;
-        case Command.MessageCommandCode.cServertimeReq:
+        case Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3004, dest);
           break;
-        case Command.MessageCommandCode.cLevelBenchBattleBossEncouterResult:
+        case Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32(3010, dest);
           break;
-        case Command.MessageCommandCode.cLevelBenchBattleBossTeamInfo:
+        case Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32(3011, dest);
           break;
-        case Command.MessageCommandCode.cLabyrinthBattleSelTeamInfo:
+        case Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32(3020, dest);
           break;
-        case Command.MessageCommandCode.cLabyrinthBattleRespawnTeamInfo:
+        case Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32(3021, dest);
           break;
-        case Command.MessageCommandCode.cLabyrinthBattleBossEncouterBeginReq:
+        case Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32(3022, dest);
           break;
-        case Command.MessageCommandCode.cLabyrinthBattleBossEncouterResult:
+        case Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32(3023, dest);
           break;
-        case Command.MessageCommandCode.cStageClearReq:
+        case Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3030, dest);
           break;
-        case Command.MessageCommandCode.cDifficultyRewardTakeReq:
+        case Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3031, dest);
           break;
-        case Command.MessageCommandCode.cAchievementTakeReq:
+        case Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3032, dest);
           break;
-        case Command.MessageCommandCode.cUnlockContentListReq:
+        case Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3033, dest);
           break;
-        case Command.MessageCommandCode.cContentOpenReq:
+        case Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3034, dest);
           break;
-        case Command.MessageCommandCode.cStageFreeEncounterReq:
+        case Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3035, dest);
           break;
-        case Command.MessageCommandCode.cStageReloadReq:
+        case Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3036, dest);
           break;
-        case Command.MessageCommandCode.cStageAllClearReq:
+        case Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3037, dest);
           break;
-        case Command.MessageCommandCode.cStageEncounterBossReq:
+        case Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3038, dest);
           break;
-        case Command.MessageCommandCode.cStageAbilitySelectReq:
+        case Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3039, dest);
           break;
-        case Command.MessageCommandCode.cGachaRunReq:
+        case Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3100, dest);
           break;
-        case Command.MessageCommandCode.cItemBuyReq:
+        case Command.MessageCommandCode.C2GS_SYNC_DATA_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32(3101, dest);
           break;
-        case Command.MessageCommandCode.cHeroRarityUpReq:
+        case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3200, dest);
           break;
-        case Command.MessageCommandCode.cHeroLevelUpReq:
+        case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
           global::ProtoBuf.ProtoWriter.WriteInt32(3201, dest);
           break;
-        case Command.MessageCommandCode.cDailyChallengeIncreaseFreeResetReq:
+        case Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3300, dest);
           break;
-        case Command.MessageCommandCode.cDailyChallengeResetReq:
+        case Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
           global::ProtoBuf.ProtoWriter.WriteInt32(3301, dest);
           break;
-        case Command.MessageCommandCode.cDailyChallengeBuyItemReq:
+        case Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
           global::ProtoBuf.ProtoWriter.WriteInt32(3302, dest);
           break;
-        case Command.MessageCommandCode.cDailyChallengeStageClearReq:
+        case Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32(3303, dest);
           break;
-        case Command.MessageCommandCode.cDailyChallengeStageEncounterReq:
+        case Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32(3304, dest);
           break;
-        case Command.MessageCommandCode.cSelectCharacterReq:
+        case Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32(3305, dest);
           break;
-        case Command.MessageCommandCode.cSelectSupporterReq:
+        case Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32(3306, dest);
           break;
-        case Command.MessageCommandCode.cMasterLevelUpReq:
+        case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3310, dest);
           break;
-        case Command.MessageCommandCode.cMasterLevelAllReinforceReq:
+        case Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
           global::ProtoBuf.ProtoWriter.WriteInt32(3311, dest);
           break;
-        case Command.MessageCommandCode.cMasterRankUpReq:
+        case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
           global::ProtoBuf.ProtoWriter.WriteInt32(3312, dest);
           break;
-        case Command.MessageCommandCode.cHeroAwakeTryReq:
+        case Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32(3320, dest);
           break;
-        case Command.MessageCommandCode.cHeroAwakeConfirmReq:
+        case Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32(3321, dest);
           break;
-        case Command.MessageCommandCode.cHeroAwakeAniEndReq:
+        case Command.MessageCommandCode.C2GS_GiveupMission_Req:
           global::ProtoBuf.ProtoWriter.WriteInt32(3322, dest);
           break;
-        case Command.MessageCommandCode.cSpCharEnv_CreateReq:
+        case Command.MessageCommandCode.GS2C_GiveupMission_Resp:
           global::ProtoBuf.ProtoWriter.WriteInt32(3323, dest);
           break;
-        case Command.MessageCommandCode.cSpCharEnv_StageClearReq:
+        case Command.MessageCommandCode.GS2C_NextMission_Notify:
           global::ProtoBuf.ProtoWriter.WriteInt32(3324, dest);
           break;
-        case Command.MessageCommandCode.cSpCharEnv_EncounterStage:
+        case Command.MessageCommandCode.C2GS_LeaveMission_Req:
           global::ProtoBuf.ProtoWriter.WriteInt32(3325, dest);
           break;
-        case Command.MessageCommandCode.cSpCharEnv_StartBattle:
+        case Command.MessageCommandCode.GS2C_LeaveMission_Resp:
           global::ProtoBuf.ProtoWriter.WriteInt32(3326, dest);
           break;
-        case Command.MessageCommandCode.cSpCharEnv_GaveUpStage:
+        case Command.MessageCommandCode.GS2C_RewardMission_Notify:
           global::ProtoBuf.ProtoWriter.WriteInt32(3327, dest);
           break;
-        case Command.MessageCommandCode.cSpCharEnv_FreeTrans:
+        case Command.MessageCommandCode.GS2C_MissionState_Notify:
           global::ProtoBuf.ProtoWriter.WriteInt32(3328, dest);
           break;
-        case Command.MessageCommandCode.cSpCharEnv_ConfirmTrans:
+        case Command.MessageCommandCode.C2GS_MissionRelive_Req:
           global::ProtoBuf.ProtoWriter.WriteInt32(3329, dest);
           break;
-        case Command.MessageCommandCode.cSpCharEnv_LocalEncounter:
+        case Command.MessageCommandCode.GS2C_MissionRelive_Resp:
           global::ProtoBuf.ProtoWriter.WriteInt32(3330, dest);
           break;
         default:
@@ -419,151 +419,151 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             num2 = source.ReadInt32();
             switch (num2) {
               case 2900:
-                value = Command.MessageCommandCode.cEventTriggerReq;
+                value = Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
                 break;
               case 2901:
-                value = Command.MessageCommandCode.cEventGiveupReq;
+                value = Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
                 break;
               case 2904:
-                value = Command.MessageCommandCode.cClientReadyReq;
+                value = Command.MessageCommandCode.C2GS_CLIENT_READY_REQ;
                 break;
               case 3000:
-                value = Command.MessageCommandCode.cABTestInitReq;
+                value = Command.MessageCommandCode.GS2C_GAME_START_NOTIFY;
                 break;
               case 3001:
-                value = Command.MessageCommandCode.cLevelBenchEncouterResult;
+                value = Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY;
                 break;
               case 3002:
-                value = Command.MessageCommandCode.cLevelBenchTeamInfo;
+                value = Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY;
                 break;
               case 3003:
-                value = Command.MessageCommandCode.cLevelBenchFightResultClear;
+                value = Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY;
                 break;
               case 3004:
-                value = Command.MessageCommandCode.cServertimeReq;
+                value = Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY;
                 break;
               case 3010:
-                value = Command.MessageCommandCode.cLevelBenchBattleBossEncouterResult;
+                value = Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ;
                 break;
               case 3011:
-                value = Command.MessageCommandCode.cLevelBenchBattleBossTeamInfo;
+                value = Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
                 break;
               case 3020:
-                value = Command.MessageCommandCode.cLabyrinthBattleSelTeamInfo;
+                value = Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
                 break;
               case 3021:
-                value = Command.MessageCommandCode.cLabyrinthBattleRespawnTeamInfo;
+                value = Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP;
                 break;
               case 3022:
-                value = Command.MessageCommandCode.cLabyrinthBattleBossEncouterBeginReq;
+                value = Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ;
                 break;
               case 3023:
-                value = Command.MessageCommandCode.cLabyrinthBattleBossEncouterResult;
+                value = Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
                 break;
               case 3030:
-                value = Command.MessageCommandCode.cStageClearReq;
+                value = Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
                 break;
               case 3031:
-                value = Command.MessageCommandCode.cDifficultyRewardTakeReq;
+                value = Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY;
                 break;
               case 3032:
-                value = Command.MessageCommandCode.cAchievementTakeReq;
+                value = Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY;
                 break;
               case 3033:
-                value = Command.MessageCommandCode.cUnlockContentListReq;
+                value = Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY;
                 break;
               case 3034:
-                value = Command.MessageCommandCode.cContentOpenReq;
+                value = Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY;
                 break;
               case 3035:
-                value = Command.MessageCommandCode.cStageFreeEncounterReq;
+                value = Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY;
                 break;
               case 3036:
-                value = Command.MessageCommandCode.cStageReloadReq;
+                value = Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY;
                 break;
               case 3037:
-                value = Command.MessageCommandCode.cStageAllClearReq;
+                value = Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY;
                 break;
               case 3038:
-                value = Command.MessageCommandCode.cStageEncounterBossReq;
+                value = Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY;
                 break;
               case 3039:
-                value = Command.MessageCommandCode.cStageAbilitySelectReq;
+                value = Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
                 break;
               case 3100:
-                value = Command.MessageCommandCode.cGachaRunReq;
+                value = Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
                 break;
               case 3101:
-                value = Command.MessageCommandCode.cItemBuyReq;
+                value = Command.MessageCommandCode.C2GS_SYNC_DATA_REQ;
                 break;
               case 3200:
-                value = Command.MessageCommandCode.cHeroRarityUpReq;
+                value = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
                 break;
               case 3201:
-                value = Command.MessageCommandCode.cHeroLevelUpReq;
+                value = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
                 break;
               case 3300:
-                value = Command.MessageCommandCode.cDailyChallengeIncreaseFreeResetReq;
+                value = Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
                 break;
               case 3301:
-                value = Command.MessageCommandCode.cDailyChallengeResetReq;
+                value = Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK;
                 break;
               case 3302:
-                value = Command.MessageCommandCode.cDailyChallengeBuyItemReq;
+                value = Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH;
                 break;
               case 3303:
-                value = Command.MessageCommandCode.cDailyChallengeStageClearReq;
+                value = Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ;
                 break;
               case 3304:
-                value = Command.MessageCommandCode.cDailyChallengeStageEncounterReq;
+                value = Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP;
                 break;
               case 3305:
-                value = Command.MessageCommandCode.cSelectCharacterReq;
+                value = Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ;
                 break;
               case 3306:
-                value = Command.MessageCommandCode.cSelectSupporterReq;
+                value = Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
                 break;
               case 3310:
-                value = Command.MessageCommandCode.cMasterLevelUpReq;
+                value = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
                 break;
               case 3311:
-                value = Command.MessageCommandCode.cMasterLevelAllReinforceReq;
+                value = Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK;
                 break;
               case 3312:
-                value = Command.MessageCommandCode.cMasterRankUpReq;
+                value = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
                 break;
               case 3320:
-                value = Command.MessageCommandCode.cHeroAwakeTryReq;
+                value = Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ;
                 break;
               case 3321:
-                value = Command.MessageCommandCode.cHeroAwakeConfirmReq;
+                value = Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP;
                 break;
               case 3322:
-                value = Command.MessageCommandCode.cHeroAwakeAniEndReq;
+                value = Command.MessageCommandCode.C2GS_GiveupMission_Req;
                 break;
               case 3323:
-                value = Command.MessageCommandCode.cSpCharEnv_CreateReq;
+                value = Command.MessageCommandCode.GS2C_GiveupMission_Resp;
                 break;
               case 3324:
-                value = Command.MessageCommandCode.cSpCharEnv_StageClearReq;
+                value = Command.MessageCommandCode.GS2C_NextMission_Notify;
                 break;
               case 3325:
-                value = Command.MessageCommandCode.cSpCharEnv_EncounterStage;
+                value = Command.MessageCommandCode.C2GS_LeaveMission_Req;
                 break;
               case 3326:
-                value = Command.MessageCommandCode.cSpCharEnv_StartBattle;
+                value = Command.MessageCommandCode.GS2C_LeaveMission_Resp;
                 break;
               case 3327:
-                value = Command.MessageCommandCode.cSpCharEnv_GaveUpStage;
+                value = Command.MessageCommandCode.GS2C_RewardMission_Notify;
                 break;
               case 3328:
-                value = Command.MessageCommandCode.cSpCharEnv_FreeTrans;
+                value = Command.MessageCommandCode.GS2C_MissionState_Notify;
                 break;
               case 3329:
-                value = Command.MessageCommandCode.cSpCharEnv_ConfirmTrans;
+                value = Command.MessageCommandCode.C2GS_MissionRelive_Req;
                 break;
               case 3330:
-                value = Command.MessageCommandCode.cSpCharEnv_LocalEncounter;
+                value = Command.MessageCommandCode.GS2C_MissionRelive_Resp;
                 break;
               default:
                 source.ThrowEnumException(typeof(Command.MessageCommandCode), num2);
@@ -630,151 +630,151 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
       // holds a partial field and must not be sent.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (value) {
-        case Command.MessageCommandCode.cEventTriggerReq:
+        case Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32(2900, dest);
           break;
-        case Command.MessageCommandCode.cEventGiveupReq:
+        case Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32(2901, dest);
           break;
-        case Command.MessageCommandCode.cClientReadyReq:
+        case Command.MessageCommandCode.C2GS_CLIENT_READY_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32(2904, dest);
           break;
-        case Command.MessageCommandCode.cABTestInitReq:
+        case Command.MessageCommandCode.GS2C_GAME_START_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3000, dest);
           break;
-        case Command.MessageCommandCode.cLevelBenchEncouterResult:
+        case Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3001, dest);
           break;
-        case Command.MessageCommandCode.cLevelBenchTeamInfo:
+        case Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3002, dest);
           break;
-        case Command.MessageCommandCode.cLevelBenchFightResultClear:
+        case Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3003, dest);
           break;
-        case Command.MessageCommandCode.cServertimeReq:
+        case Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3004, dest);
           break;
-        case Command.MessageCommandCode.cLevelBenchBattleBossEncouterResult:
+        case Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32(3010, dest);
           break;
-        case Command.MessageCommandCode.cLevelBenchBattleBossTeamInfo:
+        case Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32(3011, dest);
           break;
-        case Command.MessageCommandCode.cLabyrinthBattleSelTeamInfo:
+        case Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32(3020, dest);
           break;
-        case Command.MessageCommandCode.cLabyrinthBattleRespawnTeamInfo:
+        case Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32(3021, dest);
           break;
-        case Command.MessageCommandCode.cLabyrinthBattleBossEncouterBeginReq:
+        case Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32(3022, dest);
           break;
-        case Command.MessageCommandCode.cLabyrinthBattleBossEncouterResult:
+        case Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32(3023, dest);
           break;
-        case Command.MessageCommandCode.cStageClearReq:
+        case Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3030, dest);
           break;
-        case Command.MessageCommandCode.cDifficultyRewardTakeReq:
+        case Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3031, dest);
           break;
-        case Command.MessageCommandCode.cAchievementTakeReq:
+        case Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3032, dest);
           break;
-        case Command.MessageCommandCode.cUnlockContentListReq:
+        case Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3033, dest);
           break;
-        case Command.MessageCommandCode.cContentOpenReq:
+        case Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3034, dest);
           break;
-        case Command.MessageCommandCode.cStageFreeEncounterReq:
+        case Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3035, dest);
           break;
-        case Command.MessageCommandCode.cStageReloadReq:
+        case Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3036, dest);
           break;
-        case Command.MessageCommandCode.cStageAllClearReq:
+        case Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3037, dest);
           break;
-        case Command.MessageCommandCode.cStageEncounterBossReq:
+        case Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3038, dest);
           break;
-        case Command.MessageCommandCode.cStageAbilitySelectReq:
+        case Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3039, dest);
           break;
-        case Command.MessageCommandCode.cGachaRunReq:
+        case Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3100, dest);
           break;
-        case Command.MessageCommandCode.cItemBuyReq:
+        case Command.MessageCommandCode.C2GS_SYNC_DATA_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32(3101, dest);
           break;
-        case Command.MessageCommandCode.cHeroRarityUpReq:
+        case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3200, dest);
           break;
-        case Command.MessageCommandCode.cHeroLevelUpReq:
+        case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
           global::ProtoBuf.ProtoWriter.WriteInt32(3201, dest);
           break;
-        case Command.MessageCommandCode.cDailyChallengeIncreaseFreeResetReq:
+        case Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3300, dest);
           break;
-        case Command.MessageCommandCode.cDailyChallengeResetReq:
+        case Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
           global::ProtoBuf.ProtoWriter.WriteInt32(3301, dest);
           break;
-        case Command.MessageCommandCode.cDailyChallengeBuyItemReq:
+        case Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
           global::ProtoBuf.ProtoWriter.WriteInt32(3302, dest);
           break;
-        case Command.MessageCommandCode.cDailyChallengeStageClearReq:
+        case Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32(3303, dest);
           break;
-        case Command.MessageCommandCode.cDailyChallengeStageEncounterReq:
+        case Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32(3304, dest);
           break;
-        case Command.MessageCommandCode.cSelectCharacterReq:
+        case Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32(3305, dest);
           break;
-        case Command.MessageCommandCode.cSelectSupporterReq:
+        case Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32(3306, dest);
           break;
-        case Command.MessageCommandCode.cMasterLevelUpReq:
+        case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32(3310, dest);
           break;
-        case Command.MessageCommandCode.cMasterLevelAllReinforceReq:
+        case Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
           global::ProtoBuf.ProtoWriter.WriteInt32(3311, dest);
           break;
-        case Command.MessageCommandCode.cMasterRankUpReq:
+        case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
           global::ProtoBuf.ProtoWriter.WriteInt32(3312, dest);
           break;
-        case Command.MessageCommandCode.cHeroAwakeTryReq:
+        case Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32(3320, dest);
           break;
-        case Command.MessageCommandCode.cHeroAwakeConfirmReq:
+        case Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32(3321, dest);
           break;
-        case Command.MessageCommandCode.cHeroAwakeAniEndReq:
+        case Command.MessageCommandCode.C2GS_GiveupMission_Req:
           global::ProtoBuf.ProtoWriter.WriteInt32(3322, dest);
           break;
-        case Command.MessageCommandCode.cSpCharEnv_CreateReq:
+        case Command.MessageCommandCode.GS2C_GiveupMission_Resp:
           global::ProtoBuf.ProtoWriter.WriteInt32(3323, dest);
           break;
-        case Command.MessageCommandCode.cSpCharEnv_StageClearReq:
+        case Command.MessageCommandCode.GS2C_NextMission_Notify:
           global::ProtoBuf.ProtoWriter.WriteInt32(3324, dest);
           break;
-        case Command.MessageCommandCode.cSpCharEnv_EncounterStage:
+        case Command.MessageCommandCode.C2GS_LeaveMission_Req:
           global::ProtoBuf.ProtoWriter.WriteInt32(3325, dest);
           break;
-        case Command.MessageCommandCode.cSpCharEnv_StartBattle:
+        case Command.MessageCommandCode.GS2C_LeaveMission_Resp:
           global::ProtoBuf.ProtoWriter.WriteInt32(3326, dest);
           break;
-        case Command.MessageCommandCode.cSpCharEnv_GaveUpStage:
+        case Command.MessageCommandCode.GS2C_RewardMission_Notify:
           global::ProtoBuf.ProtoWriter.WriteInt32(3327, dest);
           break;
-        case Command.MessageCommandCode.cSpCharEnv_FreeTrans:
+        case Command.MessageCommandCode.GS2C_MissionState_Notify:
           global::ProtoBuf.ProtoWriter.WriteInt32(3328, dest);
           break;
-        case Command.MessageCommandCode.cSpCharEnv_ConfirmTrans:
+        case Command.MessageCommandCode.C2GS_MissionRelive_Req:
           global::ProtoBuf.ProtoWriter.WriteInt32(3329, dest);
           break;
-        case Command.MessageCommandCode.cSpCharEnv_LocalEncounter:
+        case Command.MessageCommandCode.GS2C_MissionRelive_Resp:
           global::ProtoBuf.ProtoWriter.WriteInt32(3330, dest);
           break;
         default:

@@ -19,149 +19,149 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // be added here and in the matching read switch, or it can never be sent.
         switch(__value1)
         {
-            case Command.MessageCommandCode.MSG_S2C_ROOM_EVENT_ERROR:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_ROOM_EVENT_ERROR, dest);
+            case Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_CHAT_MESSAGE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_CHAT_MESSAGE, dest);
+            case Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP, dest);
                 break;
-            case Command.MessageCommandCode.MSG_C2S_SET_READY_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_C2S_SET_READY_NTY, dest);
+            case Command.MessageCommandCode.C2GS_CLIENT_READY_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_CLIENT_READY_REQ, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_ROOM_EVENT_READY_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_ROOM_EVENT_READY_NTY, dest);
+            case Command.MessageCommandCode.GS2C_GAME_START_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_GAME_START_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_C2S_EVENT_FINISH_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_C2S_EVENT_FINISH_REQ, dest);
+            case Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_FINISH_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_FINISH_RESP, dest);
+            case Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_FINISH_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_FINISH_NTY, dest);
+            case Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_START_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_START_NTY, dest);
+            case Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_TIMEOUT_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_TIMEOUT_NTY, dest);
+            case Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_CLOSE_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_CLOSE_NTY, dest);
+            case Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP, dest);
                 break;
-            case Command.MessageCommandCode.MSG_C2S_EVENT_OPERATE_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_C2S_EVENT_OPERATE_REQ, dest);
+            case Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_OPERATE_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_OPERATE_RESP, dest);
+            case Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_OPERATE_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_OPERATE_NTY, dest);
+            case Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_INFO_NTF:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_INFO_NTF, dest);
+            case Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_STATE_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_STATE_NTY, dest);
+            case Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_JOIN_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_JOIN_NTY, dest);
+            case Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_QUIT_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_QUIT_NTY, dest);
+            case Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_C2S_EVENT_SELECT_ITEM_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_C2S_EVENT_SELECT_ITEM_REQ, dest);
+            case Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_RESP, dest);
+            case Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_NTF:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_NTF, dest);
+            case Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_C2S_EVENT_SELECT_ITEM_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_C2S_EVENT_SELECT_ITEM_NTY, dest);
+            case Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_C2S_EVENT_CLOAK_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_C2S_EVENT_CLOAK_REQ, dest);
+            case Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_CLOAK_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_CLOAK_RESP, dest);
+            case Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_CLOAK_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_CLOAK_NTY, dest);
+            case Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_C2S_EVENT_PROVE_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_C2S_EVENT_PROVE_REQ, dest);
+            case Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_RESP, dest);
+            case Command.MessageCommandCode.C2GS_SYNC_DATA_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_SYNC_DATA_REQ, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_NTY, dest);
+            case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_CANCEND_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_CANCEND_NTY, dest);
+            case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK, dest);
                 break;
-            case Command.MessageCommandCode.MSG_C2S_EVENT_GIVEUP_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_C2S_EVENT_GIVEUP_REQ, dest);
+            case Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_GIVEUP_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_GIVEUP_RESP, dest);
+            case Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_GIVEUP_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_GIVEUP_NTY, dest);
+            case Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH, dest);
                 break;
-            case Command.MessageCommandCode.MSG_C2S_EVENT_PACKAGE_OPERATE_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_C2S_EVENT_PACKAGE_OPERATE_REQ, dest);
+            case Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_PACKAGE_OPERATE_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_PACKAGE_OPERATE_RESP, dest);
+            case Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_PACKAGE_OPERATE_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_PACKAGE_OPERATE_NTY, dest);
+            case Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ, dest);
                 break;
-            case Command.MessageCommandCode.MSG_C2S_EVENT_READY_FINISH_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_C2S_EVENT_READY_FINISH_REQ, dest);
+            case Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_READY_FINISH_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_READY_FINISH_RESP, dest);
+            case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_READY_FINISH_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_READY_FINISH_NTY, dest);
+            case Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK, dest);
                 break;
-            case Command.MessageCommandCode.MSG_C2S_EVENT_PROVE_FINISH_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_C2S_EVENT_PROVE_FINISH_REQ, dest);
+            case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_FINISH_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_FINISH_RESP, dest);
+            case Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_FINISH_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_FINISH_NTY, dest);
+            case Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP, dest);
                 break;
-            case Command.MessageCommandCode.MSG_C2S_EVENT_GIVEUP_FINISH_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_C2S_EVENT_GIVEUP_FINISH_REQ, dest);
+            case Command.MessageCommandCode.C2GS_GiveupMission_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_GiveupMission_Req, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_GIVEUP_FINISH_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_GIVEUP_FINISH_RESP, dest);
+            case Command.MessageCommandCode.GS2C_GiveupMission_Resp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_GiveupMission_Resp, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_GIVEUP_FINISH_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_GIVEUP_FINISH_NTY, dest);
+            case Command.MessageCommandCode.GS2C_NextMission_Notify:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_NextMission_Notify, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_JOIN_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_JOIN_RESP, dest);
+            case Command.MessageCommandCode.C2GS_LeaveMission_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_LeaveMission_Req, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_SHOW_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_SHOW_NTY, dest);
+            case Command.MessageCommandCode.GS2C_LeaveMission_Resp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_LeaveMission_Resp, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_FINISH_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_FINISH_REQ, dest);
+            case Command.MessageCommandCode.GS2C_RewardMission_Notify:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_RewardMission_Notify, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_FINISH_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_FINISH_RESP, dest);
+            case Command.MessageCommandCode.GS2C_MissionState_Notify:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_MissionState_Notify, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_FINISH_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_FINISH_NTY, dest);
+            case Command.MessageCommandCode.C2GS_MissionRelive_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_MissionRelive_Req, dest);
                 break;
             default:
                 // Undefined numeric values, including a zero that no member names, end here and
@@ -234,149 +234,149 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 // num.
                 switch(num = source.ReadInt32())
                 {
-                    case (int)Command.MessageCommandCode.MSG_S2C_ROOM_EVENT_ERROR:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_ROOM_EVENT_ERROR;
+                    case (int)Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
+                        __value1 = Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_CHAT_MESSAGE:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_CHAT_MESSAGE;
+                    case (int)Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
+                        __value1 = Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_C2S_SET_READY_NTY:
-                        __value1 = Command.MessageCommandCode.MSG_C2S_SET_READY_NTY;
+                    case (int)Command.MessageCommandCode.C2GS_CLIENT_READY_REQ:
+                        __value1 = Command.MessageCommandCode.C2GS_CLIENT_READY_REQ;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_ROOM_EVENT_READY_NTY:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_ROOM_EVENT_READY_NTY;
+                    case (int)Command.MessageCommandCode.GS2C_GAME_START_NOTIFY:
+                        __value1 = Command.MessageCommandCode.GS2C_GAME_START_NOTIFY;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_C2S_EVENT_FINISH_REQ:
-                        __value1 = Command.MessageCommandCode.MSG_C2S_EVENT_FINISH_REQ;
+                    case (int)Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
+                        __value1 = Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_FINISH_RESP:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_FINISH_RESP;
+                    case (int)Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
+                        __value1 = Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_FINISH_NTY:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_FINISH_NTY;
+                    case (int)Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
+                        __value1 = Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_START_NTY:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_START_NTY;
+                    case (int)Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
+                        __value1 = Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_TIMEOUT_NTY:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_TIMEOUT_NTY;
+                    case (int)Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
+                        __value1 = Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_CLOSE_NTY:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_CLOSE_NTY;
+                    case (int)Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
+                        __value1 = Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_C2S_EVENT_OPERATE_REQ:
-                        __value1 = Command.MessageCommandCode.MSG_C2S_EVENT_OPERATE_REQ;
+                    case (int)Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
+                        __value1 = Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_OPERATE_RESP:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_OPERATE_RESP;
+                    case (int)Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
+                        __value1 = Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_OPERATE_NTY:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_OPERATE_NTY;
+                    case (int)Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
+                        __value1 = Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_INFO_NTF:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_INFO_NTF;
+                    case (int)Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
+                        __value1 = Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_STATE_NTY:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_STATE_NTY;
+                    case (int)Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
+                        __value1 = Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_JOIN_NTY:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_JOIN_NTY;
+                    case (int)Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
+                        __value1 = Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_QUIT_NTY:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_QUIT_NTY;
+                    case (int)Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
+                        __value1 = Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_C2S_EVENT_SELECT_ITEM_REQ:
-                        __value1 = Command.MessageCommandCode.MSG_C2S_EVENT_SELECT_ITEM_REQ;
+                    case (int)Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
+                        __value1 = Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_RESP:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_RESP;
+                    case (int)Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
+                        __value1 = Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_NTF:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_NTF;
+                    case (int)Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
+                        __value1 = Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_C2S_EVENT_SELECT_ITEM_NTY:
-                        __value1 = Command.MessageCommandCode.MSG_C2S_EVENT_SELECT_ITEM_NTY;
+                    case (int)Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
+                        __value1 = Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_C2S_EVENT_CLOAK_REQ:
-                        __value1 = Command.MessageCommandCode.MSG_C2S_EVENT_CLOAK_REQ;
+                    case (int)Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
+                        __value1 = Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_CLOAK_RESP:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_CLOAK_RESP;
+                    case (int)Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
+                        __value1 = Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_CLOAK_NTY:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_CLOAK_NTY;
+                    case (int)Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
+                        __value1 = Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_C2S_EVENT_PROVE_REQ:
-                        __value1 = Command.MessageCommandCode.MSG_C2S_EVENT_PROVE_REQ;
+                    case (int)Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
+                        __value1 = Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_RESP:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_RESP;
+                    case (int)Command.MessageCommandCode.C2GS_SYNC_DATA_REQ:
+                        __value1 = Command.MessageCommandCode.C2GS_SYNC_DATA_REQ;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_NTY:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_NTY;
+                    case (int)Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
+                        __value1 = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_CANCEND_NTY:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_CANCEND_NTY;
+                    case (int)Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
+                        __value1 = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_C2S_EVENT_GIVEUP_REQ:
-                        __value1 = Command.MessageCommandCode.MSG_C2S_EVENT_GIVEUP_REQ;
+                    case (int)Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
+                        __value1 = Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_GIVEUP_RESP:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_GIVEUP_RESP;
+                    case (int)Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
+                        __value1 = Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_GIVEUP_NTY:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_GIVEUP_NTY;
+                    case (int)Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
+                        __value1 = Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_C2S_EVENT_PACKAGE_OPERATE_REQ:
-                        __value1 = Command.MessageCommandCode.MSG_C2S_EVENT_PACKAGE_OPERATE_REQ;
+                    case (int)Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ:
+                        __value1 = Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_PACKAGE_OPERATE_RESP:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_PACKAGE_OPERATE_RESP;
+                    case (int)Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP:
+                        __value1 = Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_PACKAGE_OPERATE_NTY:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_PACKAGE_OPERATE_NTY;
+                    case (int)Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
+                        __value1 = Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_C2S_EVENT_READY_FINISH_REQ:
-                        __value1 = Command.MessageCommandCode.MSG_C2S_EVENT_READY_FINISH_REQ;
+                    case (int)Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
+                        __value1 = Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_READY_FINISH_RESP:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_READY_FINISH_RESP;
+                    case (int)Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
+                        __value1 = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_READY_FINISH_NTY:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_READY_FINISH_NTY;
+                    case (int)Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
+                        __value1 = Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_C2S_EVENT_PROVE_FINISH_REQ:
-                        __value1 = Command.MessageCommandCode.MSG_C2S_EVENT_PROVE_FINISH_REQ;
+                    case (int)Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
+                        __value1 = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_FINISH_RESP:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_FINISH_RESP;
+                    case (int)Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ:
+                        __value1 = Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_FINISH_NTY:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_FINISH_NTY;
+                    case (int)Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP:
+                        __value1 = Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_C2S_EVENT_GIVEUP_FINISH_REQ:
-                        __value1 = Command.MessageCommandCode.MSG_C2S_EVENT_GIVEUP_FINISH_REQ;
+                    case (int)Command.MessageCommandCode.C2GS_GiveupMission_Req:
+                        __value1 = Command.MessageCommandCode.C2GS_GiveupMission_Req;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_GIVEUP_FINISH_RESP:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_GIVEUP_FINISH_RESP;
+                    case (int)Command.MessageCommandCode.GS2C_GiveupMission_Resp:
+                        __value1 = Command.MessageCommandCode.GS2C_GiveupMission_Resp;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_GIVEUP_FINISH_NTY:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_GIVEUP_FINISH_NTY;
+                    case (int)Command.MessageCommandCode.GS2C_NextMission_Notify:
+                        __value1 = Command.MessageCommandCode.GS2C_NextMission_Notify;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_JOIN_RESP:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_JOIN_RESP;
+                    case (int)Command.MessageCommandCode.C2GS_LeaveMission_Req:
+                        __value1 = Command.MessageCommandCode.C2GS_LeaveMission_Req;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_SHOW_NTY:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_SHOW_NTY;
+                    case (int)Command.MessageCommandCode.GS2C_LeaveMission_Resp:
+                        __value1 = Command.MessageCommandCode.GS2C_LeaveMission_Resp;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_FINISH_REQ:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_FINISH_REQ;
+                    case (int)Command.MessageCommandCode.GS2C_RewardMission_Notify:
+                        __value1 = Command.MessageCommandCode.GS2C_RewardMission_Notify;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_FINISH_RESP:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_FINISH_RESP;
+                    case (int)Command.MessageCommandCode.GS2C_MissionState_Notify:
+                        __value1 = Command.MessageCommandCode.GS2C_MissionState_Notify;
                         break;
-                    case (int)Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_FINISH_NTY:
-                        __value1 = Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_FINISH_NTY;
+                    case (int)Command.MessageCommandCode.C2GS_MissionRelive_Req:
+                        __value1 = Command.MessageCommandCode.C2GS_MissionRelive_Req;
                         break;
                     default:
                         // An unrecognised code throws instead of being kept as extension data.
@@ -473,149 +473,149 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // here and in every reader.
         switch(__value1)
         {
-            case Command.MessageCommandCode.MSG_S2C_ROOM_EVENT_ERROR:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_ROOM_EVENT_ERROR, dest);
+            case Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_CHAT_MESSAGE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_CHAT_MESSAGE, dest);
+            case Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP, dest);
                 break;
-            case Command.MessageCommandCode.MSG_C2S_SET_READY_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_C2S_SET_READY_NTY, dest);
+            case Command.MessageCommandCode.C2GS_CLIENT_READY_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_CLIENT_READY_REQ, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_ROOM_EVENT_READY_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_ROOM_EVENT_READY_NTY, dest);
+            case Command.MessageCommandCode.GS2C_GAME_START_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_GAME_START_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_C2S_EVENT_FINISH_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_C2S_EVENT_FINISH_REQ, dest);
+            case Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_FINISH_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_FINISH_RESP, dest);
+            case Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_FINISH_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_FINISH_NTY, dest);
+            case Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_START_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_START_NTY, dest);
+            case Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_TIMEOUT_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_TIMEOUT_NTY, dest);
+            case Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_CLOSE_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_CLOSE_NTY, dest);
+            case Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP, dest);
                 break;
-            case Command.MessageCommandCode.MSG_C2S_EVENT_OPERATE_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_C2S_EVENT_OPERATE_REQ, dest);
+            case Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_OPERATE_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_OPERATE_RESP, dest);
+            case Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_OPERATE_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_OPERATE_NTY, dest);
+            case Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_INFO_NTF:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_INFO_NTF, dest);
+            case Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_STATE_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_STATE_NTY, dest);
+            case Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_JOIN_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_JOIN_NTY, dest);
+            case Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_QUIT_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_QUIT_NTY, dest);
+            case Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_C2S_EVENT_SELECT_ITEM_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_C2S_EVENT_SELECT_ITEM_REQ, dest);
+            case Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_RESP, dest);
+            case Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_NTF:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_NTF, dest);
+            case Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_C2S_EVENT_SELECT_ITEM_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_C2S_EVENT_SELECT_ITEM_NTY, dest);
+            case Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_C2S_EVENT_CLOAK_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_C2S_EVENT_CLOAK_REQ, dest);
+            case Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_CLOAK_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_CLOAK_RESP, dest);
+            case Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_CLOAK_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_CLOAK_NTY, dest);
+            case Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_C2S_EVENT_PROVE_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_C2S_EVENT_PROVE_REQ, dest);
+            case Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_RESP, dest);
+            case Command.MessageCommandCode.C2GS_SYNC_DATA_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_SYNC_DATA_REQ, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_NTY, dest);
+            case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_CANCEND_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_CANCEND_NTY, dest);
+            case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK, dest);
                 break;
-            case Command.MessageCommandCode.MSG_C2S_EVENT_GIVEUP_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_C2S_EVENT_GIVEUP_REQ, dest);
+            case Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_GIVEUP_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_GIVEUP_RESP, dest);
+            case Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_GIVEUP_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_GIVEUP_NTY, dest);
+            case Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH, dest);
                 break;
-            case Command.MessageCommandCode.MSG_C2S_EVENT_PACKAGE_OPERATE_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_C2S_EVENT_PACKAGE_OPERATE_REQ, dest);
+            case Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_PACKAGE_OPERATE_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_PACKAGE_OPERATE_RESP, dest);
+            case Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_PACKAGE_OPERATE_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_PACKAGE_OPERATE_NTY, dest);
+            case Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ, dest);
                 break;
-            case Command.MessageCommandCode.MSG_C2S_EVENT_READY_FINISH_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_C2S_EVENT_READY_FINISH_REQ, dest);
+            case Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_READY_FINISH_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_READY_FINISH_RESP, dest);
+            case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_READY_FINISH_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_READY_FINISH_NTY, dest);
+            case Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK, dest);
                 break;
-            case Command.MessageCommandCode.MSG_C2S_EVENT_PROVE_FINISH_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_C2S_EVENT_PROVE_FINISH_REQ, dest);
+            case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_FINISH_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_FINISH_RESP, dest);
+            case Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_FINISH_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_PROVE_FINISH_NTY, dest);
+            case Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP, dest);
                 break;
-            case Command.MessageCommandCode.MSG_C2S_EVENT_GIVEUP_FINISH_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_C2S_EVENT_GIVEUP_FINISH_REQ, dest);
+            case Command.MessageCommandCode.C2GS_GiveupMission_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_GiveupMission_Req, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_GIVEUP_FINISH_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_GIVEUP_FINISH_RESP, dest);
+            case Command.MessageCommandCode.GS2C_GiveupMission_Resp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_GiveupMission_Resp, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_GIVEUP_FINISH_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_GIVEUP_FINISH_NTY, dest);
+            case Command.MessageCommandCode.GS2C_NextMission_Notify:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_NextMission_Notify, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_JOIN_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_JOIN_RESP, dest);
+            case Command.MessageCommandCode.C2GS_LeaveMission_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_LeaveMission_Req, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_SHOW_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_SHOW_NTY, dest);
+            case Command.MessageCommandCode.GS2C_LeaveMission_Resp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_LeaveMission_Resp, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_FINISH_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_FINISH_REQ, dest);
+            case Command.MessageCommandCode.GS2C_RewardMission_Notify:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_RewardMission_Notify, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_FINISH_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_FINISH_RESP, dest);
+            case Command.MessageCommandCode.GS2C_MissionState_Notify:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.GS2C_MissionState_Notify, dest);
                 break;
-            case Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_FINISH_NTY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.MSG_S2C_EVENT_SELECT_ITEM_FINISH_NTY, dest);
+            case Command.MessageCommandCode.C2GS_MissionRelive_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)Command.MessageCommandCode.C2GS_MissionRelive_Req, dest);
                 break;
             default:
                 // Unknown or undefined codes abort the write at this point.

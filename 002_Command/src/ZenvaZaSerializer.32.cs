@@ -10,7 +10,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
 		// Field 1 is always written, even when cmdCode holds its default value, so the receiver
 		// always sees a command code. The header goes out before the value is checked, so a
 		// rejected code fails after the header is already in the stream.
-		Command.MessageCommandCode cmdCode = a.cmdCode;		ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Varint, b);
+		Command.MessageCommandCode cmdCode = a.cmdCode;		ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, b);
 		// The switch is a whitelist. A code outside the listed values throws from the default
 		// branch rather than writing an arbitrary integer. Any code added to the enum must be
 		// added here, in Read, and in the matching hero card methods, or it fails on one side
@@ -207,148 +207,148 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
 					b.ThrowEnumException (typeof(Command.MessageCommandCode), value);
 					break;
 				case 2900:
-					cmdCode = Command.MessageCommandCode.COMMAND_111_GET_ENERGY_CARD;
+					cmdCode = Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
 					break;
 				case 2901:
-					cmdCode = Command.MessageCommandCode.COMMAND_112_GET_ENERGY_CARD_FINISH;
+					cmdCode = Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
 					break;
 				case 2904:
-					cmdCode = Command.MessageCommandCode.COMMAND_116_EXCHANGE_HERO_CARD;
+					cmdCode = Command.MessageCommandCode.C2GS_CLIENT_READY_REQ;
 					break;
 				case 3000:
-					cmdCode = Command.MessageCommandCode.COMMAND_200_TRADE_INFO;
+					cmdCode = Command.MessageCommandCode.GS2C_GAME_START_NOTIFY;
 					break;
 				case 3001:
-					cmdCode = Command.MessageCommandCode.COMMAND_201_BUY_TRADE_ITEM;
+					cmdCode = Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY;
 					break;
 				case 3002:
-					cmdCode = Command.MessageCommandCode.COMMAND_202_SERVER_TRADE_RESPONSE;
+					cmdCode = Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY;
 					break;
 				case 3003:
-					cmdCode = Command.MessageCommandCode.COMMAND_203_SERVER_TRADE_RECEIVE_LETTER_LOG;
+					cmdCode = Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY;
 					break;
 				case 3004:
-					cmdCode = Command.MessageCommandCode.COMMAND_204_SET_ITEM_SEND_LETTER_ONE_DAY;
+					cmdCode = Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY;
 					break;
 				case 3010:
-					cmdCode = Command.MessageCommandCode.COMMAND_210_MARKET_TRADE_ITEM;
+					cmdCode = Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ;
 					break;
 				case 3011:
-					cmdCode = Command.MessageCommandCode.COMMAND_211_REPURCHASE_MARKET_TRADE_ITEM;
+					cmdCode = Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
 					break;
 				case 3020:
-					cmdCode = Command.MessageCommandCode.COMMAND_220_TRADE_UPDATE;
+					cmdCode = Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
 					break;
 				case 3021:
-					cmdCode = Command.MessageCommandCode.COMMAND_221_SET_TRADE_STATUS;
+					cmdCode = Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP;
 					break;
 				case 3022:
-					cmdCode = Command.MessageCommandCode.COMMAND_222_UPDATE_TRADE_STATUS;
+					cmdCode = Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ;
 					break;
 				case 3023:
-					cmdCode = Command.MessageCommandCode.COMMAND_223_UPDATE_REPLY_TRADE_STATUS;
+					cmdCode = Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
 					break;
 				case 3030:
-					cmdCode = Command.MessageCommandCode.COMMAND_230_TRADE_ADD_ITEM;
+					cmdCode = Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
 					break;
 				case 3031:
-					cmdCode = Command.MessageCommandCode.COMMAND_231_TRADE_REMOVE_ITEM;
+					cmdCode = Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY;
 					break;
 				case 3032:
-					cmdCode = Command.MessageCommandCode.COMMAND_232_REPLY_TRADE_ADD_ITEM;
+					cmdCode = Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY;
 					break;
 				case 3033:
-					cmdCode = Command.MessageCommandCode.COMMAND_233_REPLY_TRADE_REMOVE_ITEM;
+					cmdCode = Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY;
 					break;
 				case 3034:
-					cmdCode = Command.MessageCommandCode.COMMAND_234_REFRESH_TRADE_ADD_ITEM;
+					cmdCode = Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY;
 					break;
 				case 3035:
-					cmdCode = Command.MessageCommandCode.COMMAND_235_TRADE_ADD_GARY;
+					cmdCode = Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY;
 					break;
 				case 3036:
-					cmdCode = Command.MessageCommandCode.COMMAND_236_REPLY_TRADE_ADD_GARY;
+					cmdCode = Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY;
 					break;
 				case 3037:
-					cmdCode = Command.MessageCommandCode.COMMAND_237_TRADE_ADD_GARY_LOCK_STATUS;
+					cmdCode = Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY;
 					break;
 				case 3038:
-					cmdCode = Command.MessageCommandCode.COMMAND_238_ADD_GARY_LOCK_STATUS;
+					cmdCode = Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY;
 					break;
 				case 3039:
-					cmdCode = Command.MessageCommandCode.COMMAND_239_TRADE_ADD_GARY_CONFIRM;
+					cmdCode = Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
 					break;
 				case 3100:
-					cmdCode = Command.MessageCommandCode.COMMAND_300_BUY_FROM_SHOP;
+					cmdCode = Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
 					break;
 				case 3101:
-					cmdCode = Command.MessageCommandCode.COMMAND_301_SELL_ITEM;
+					cmdCode = Command.MessageCommandCode.C2GS_SYNC_DATA_REQ;
 					break;
 				case 3200:
-					cmdCode = Command.MessageCommandCode.COMMAND_320_GET_MAIL_LIST;
+					cmdCode = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
 					break;
 				case 3201:
-					cmdCode = Command.MessageCommandCode.COMMAND_321_READ_MAIL;
+					cmdCode = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
 					break;
 				case 3300:
-					cmdCode = Command.MessageCommandCode.COMMAND_330_GET_STORE_ITEMS;
+					cmdCode = Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
 					break;
 				case 3301:
-					cmdCode = Command.MessageCommandCode.COMMAND_331_SET_STORE_ITEMS;
+					cmdCode = Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK;
 					break;
 				case 3302:
-					cmdCode = Command.MessageCommandCode.COMMAND_332_STORE_OPEN;
+					cmdCode = Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH;
 					break;
 				case 3303:
-					cmdCode = Command.MessageCommandCode.COMMAND_333_STORE_CLOSE;
+					cmdCode = Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ;
 					break;
 				case 3304:
-					cmdCode = Command.MessageCommandCode.COMMAND_334_STORE_ITEM_CONTROL;
+					cmdCode = Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP;
 					break;
 				case 3305:
-					cmdCode = Command.MessageCommandCode.COMMAND_335_STORE_TAKE_ITEM;
+					cmdCode = Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ;
 					break;
 				case 3306:
-					cmdCode = Command.MessageCommandCode.COMMAND_336_STORE_PUT_ITEM;
+					cmdCode = Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
 					break;
 				case 3310:
-					cmdCode = Command.MessageCommandCode.COMMAND_330_GET_HERO_STORE_ITEMS;
+					cmdCode = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
 					break;
 				case 3311:
-					cmdCode = Command.MessageCommandCode.COMMAND_331_SET_HERO_STORE_ITEMS;
+					cmdCode = Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK;
 					break;
 				case 3312:
-					cmdCode = Command.MessageCommandCode.COMMAND_332_HERO_STORE_OPEN;
+					cmdCode = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
 					break;
 				case 3320:
-					cmdCode = Command.MessageCommandCode.COMMAND_340_UN_LOCK_CELL;
+					cmdCode = Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ;
 					break;
 				case 3321:
-					cmdCode = Command.MessageCommandCode.COMMAND_341_UN_LOCK_CELL_BYGOLD;
+					cmdCode = Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP;
 					break;
 				case 3322:
-					cmdCode = Command.MessageCommandCode.COMMAND_342_EXTEND_STORE_COLLOM;
+					cmdCode = Command.MessageCommandCode.C2GS_GiveupMission_Req;
 					break;
 				case 3323:
-					cmdCode = Command.MessageCommandCode.COMMAND_343_STORE_QUICK_MOVE;
+					cmdCode = Command.MessageCommandCode.GS2C_GiveupMission_Resp;
 					break;
 				case 3324:
-					cmdCode = Command.MessageCommandCode.COMMAND_344_STORE_SORT_ITEM;
+					cmdCode = Command.MessageCommandCode.GS2C_NextMission_Notify;
 					break;
 				case 3325:
-					cmdCode = Command.MessageCommandCode.COMMAND_345_STORE_FIX_ITEM;
+					cmdCode = Command.MessageCommandCode.C2GS_LeaveMission_Req;
 					break;
 				case 3326:
-					cmdCode = Command.MessageCommandCode.COMMAND_334_FIX_ALL_ITEM;
+					cmdCode = Command.MessageCommandCode.GS2C_LeaveMission_Resp;
 					break;
 				case 3327:
-					cmdCode = Command.MessageCommandCode.COMMAND_347_DEL_ITEM;
+					cmdCode = Command.MessageCommandCode.GS2C_RewardMission_Notify;
 					break;
 				case 3328:
-					cmdCode = Command.MessageCommandCode.COMMAND_348_SEAL_ITEM;
+					cmdCode = Command.MessageCommandCode.GS2C_MissionState_Notify;
 					break;
 				case 3329:
-					cmdCode = Command.MessageCommandCode.COMMAND_349_SEAL_ALL_ITEM;
+					cmdCode = Command.MessageCommandCode.C2GS_MissionRelive_Req;
 					break;
 				// The value 3330 has no named member available here, so it is cast from the
 				// number. It is still accepted as a valid code.
@@ -385,7 +385,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		// Field 1 is unconditional here as well, and an unlisted code throws after its header is
 		// already written.
-		Command.MessageCommandCode cmdCode = a.cmdCode;		ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Varint, b);
+		Command.MessageCommandCode cmdCode = a.cmdCode;		ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, b);
 		switch (((int) (cmdCode))) {
 		default:
 			ProtoBuf.ProtoWriter.ThrowEnumException (b, cmdCode);
@@ -569,148 +569,148 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
 					b.ThrowEnumException (typeof(Command.MessageCommandCode), value);
 					break;
 				case 2900:
-					cmdCode = Command.MessageCommandCode.COMMAND_111_GET_ENERGY_CARD;
+					cmdCode = Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
 					break;
 				case 2901:
-					cmdCode = Command.MessageCommandCode.COMMAND_112_GET_ENERGY_CARD_FINISH;
+					cmdCode = Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
 					break;
 				case 2904:
-					cmdCode = Command.MessageCommandCode.COMMAND_116_EXCHANGE_HERO_CARD;
+					cmdCode = Command.MessageCommandCode.C2GS_CLIENT_READY_REQ;
 					break;
 				case 3000:
-					cmdCode = Command.MessageCommandCode.COMMAND_200_TRADE_INFO;
+					cmdCode = Command.MessageCommandCode.GS2C_GAME_START_NOTIFY;
 					break;
 				case 3001:
-					cmdCode = Command.MessageCommandCode.COMMAND_201_BUY_TRADE_ITEM;
+					cmdCode = Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY;
 					break;
 				case 3002:
-					cmdCode = Command.MessageCommandCode.COMMAND_202_SERVER_TRADE_RESPONSE;
+					cmdCode = Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY;
 					break;
 				case 3003:
-					cmdCode = Command.MessageCommandCode.COMMAND_203_SERVER_TRADE_RECEIVE_LETTER_LOG;
+					cmdCode = Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY;
 					break;
 				case 3004:
-					cmdCode = Command.MessageCommandCode.COMMAND_204_SET_ITEM_SEND_LETTER_ONE_DAY;
+					cmdCode = Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY;
 					break;
 				case 3010:
-					cmdCode = Command.MessageCommandCode.COMMAND_210_MARKET_TRADE_ITEM;
+					cmdCode = Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ;
 					break;
 				case 3011:
-					cmdCode = Command.MessageCommandCode.COMMAND_211_REPURCHASE_MARKET_TRADE_ITEM;
+					cmdCode = Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
 					break;
 				case 3020:
-					cmdCode = Command.MessageCommandCode.COMMAND_220_TRADE_UPDATE;
+					cmdCode = Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
 					break;
 				case 3021:
-					cmdCode = Command.MessageCommandCode.COMMAND_221_SET_TRADE_STATUS;
+					cmdCode = Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP;
 					break;
 				case 3022:
-					cmdCode = Command.MessageCommandCode.COMMAND_222_UPDATE_TRADE_STATUS;
+					cmdCode = Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ;
 					break;
 				case 3023:
-					cmdCode = Command.MessageCommandCode.COMMAND_223_UPDATE_REPLY_TRADE_STATUS;
+					cmdCode = Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
 					break;
 				case 3030:
-					cmdCode = Command.MessageCommandCode.COMMAND_230_TRADE_ADD_ITEM;
+					cmdCode = Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
 					break;
 				case 3031:
-					cmdCode = Command.MessageCommandCode.COMMAND_231_TRADE_REMOVE_ITEM;
+					cmdCode = Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY;
 					break;
 				case 3032:
-					cmdCode = Command.MessageCommandCode.COMMAND_232_REPLY_TRADE_ADD_ITEM;
+					cmdCode = Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY;
 					break;
 				case 3033:
-					cmdCode = Command.MessageCommandCode.COMMAND_233_REPLY_TRADE_REMOVE_ITEM;
+					cmdCode = Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY;
 					break;
 				case 3034:
-					cmdCode = Command.MessageCommandCode.COMMAND_234_REFRESH_TRADE_ADD_ITEM;
+					cmdCode = Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY;
 					break;
 				case 3035:
-					cmdCode = Command.MessageCommandCode.COMMAND_235_TRADE_ADD_GARY;
+					cmdCode = Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY;
 					break;
 				case 3036:
-					cmdCode = Command.MessageCommandCode.COMMAND_236_REPLY_TRADE_ADD_GARY;
+					cmdCode = Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY;
 					break;
 				case 3037:
-					cmdCode = Command.MessageCommandCode.COMMAND_237_TRADE_ADD_GARY_LOCK_STATUS;
+					cmdCode = Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY;
 					break;
 				case 3038:
-					cmdCode = Command.MessageCommandCode.COMMAND_238_ADD_GARY_LOCK_STATUS;
+					cmdCode = Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY;
 					break;
 				case 3039:
-					cmdCode = Command.MessageCommandCode.COMMAND_239_TRADE_ADD_GARY_CONFIRM;
+					cmdCode = Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
 					break;
 				case 3100:
-					cmdCode = Command.MessageCommandCode.COMMAND_300_BUY_FROM_SHOP;
+					cmdCode = Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
 					break;
 				case 3101:
-					cmdCode = Command.MessageCommandCode.COMMAND_301_SELL_ITEM;
+					cmdCode = Command.MessageCommandCode.C2GS_SYNC_DATA_REQ;
 					break;
 				case 3200:
-					cmdCode = Command.MessageCommandCode.COMMAND_320_GET_MAIL_LIST;
+					cmdCode = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
 					break;
 				case 3201:
-					cmdCode = Command.MessageCommandCode.COMMAND_321_READ_MAIL;
+					cmdCode = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
 					break;
 				case 3300:
-					cmdCode = Command.MessageCommandCode.COMMAND_330_GET_STORE_ITEMS;
+					cmdCode = Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
 					break;
 				case 3301:
-					cmdCode = Command.MessageCommandCode.COMMAND_331_SET_STORE_ITEMS;
+					cmdCode = Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK;
 					break;
 				case 3302:
-					cmdCode = Command.MessageCommandCode.COMMAND_332_STORE_OPEN;
+					cmdCode = Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH;
 					break;
 				case 3303:
-					cmdCode = Command.MessageCommandCode.COMMAND_333_STORE_CLOSE;
+					cmdCode = Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ;
 					break;
 				case 3304:
-					cmdCode = Command.MessageCommandCode.COMMAND_334_STORE_ITEM_CONTROL;
+					cmdCode = Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP;
 					break;
 				case 3305:
-					cmdCode = Command.MessageCommandCode.COMMAND_335_STORE_TAKE_ITEM;
+					cmdCode = Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ;
 					break;
 				case 3306:
-					cmdCode = Command.MessageCommandCode.COMMAND_336_STORE_PUT_ITEM;
+					cmdCode = Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
 					break;
 				case 3310:
-					cmdCode = Command.MessageCommandCode.COMMAND_330_GET_HERO_STORE_ITEMS;
+					cmdCode = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
 					break;
 				case 3311:
-					cmdCode = Command.MessageCommandCode.COMMAND_331_SET_HERO_STORE_ITEMS;
+					cmdCode = Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK;
 					break;
 				case 3312:
-					cmdCode = Command.MessageCommandCode.COMMAND_332_HERO_STORE_OPEN;
+					cmdCode = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
 					break;
 				case 3320:
-					cmdCode = Command.MessageCommandCode.COMMAND_340_UN_LOCK_CELL;
+					cmdCode = Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ;
 					break;
 				case 3321:
-					cmdCode = Command.MessageCommandCode.COMMAND_341_UN_LOCK_CELL_BYGOLD;
+					cmdCode = Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP;
 					break;
 				case 3322:
-					cmdCode = Command.MessageCommandCode.COMMAND_342_EXTEND_STORE_COLLOM;
+					cmdCode = Command.MessageCommandCode.C2GS_GiveupMission_Req;
 					break;
 				case 3323:
-					cmdCode = Command.MessageCommandCode.COMMAND_343_STORE_QUICK_MOVE;
+					cmdCode = Command.MessageCommandCode.GS2C_GiveupMission_Resp;
 					break;
 				case 3324:
-					cmdCode = Command.MessageCommandCode.COMMAND_344_STORE_SORT_ITEM;
+					cmdCode = Command.MessageCommandCode.GS2C_NextMission_Notify;
 					break;
 				case 3325:
-					cmdCode = Command.MessageCommandCode.COMMAND_345_STORE_FIX_ITEM;
+					cmdCode = Command.MessageCommandCode.C2GS_LeaveMission_Req;
 					break;
 				case 3326:
-					cmdCode = Command.MessageCommandCode.COMMAND_334_FIX_ALL_ITEM;
+					cmdCode = Command.MessageCommandCode.GS2C_LeaveMission_Resp;
 					break;
 				case 3327:
-					cmdCode = Command.MessageCommandCode.COMMAND_347_DEL_ITEM;
+					cmdCode = Command.MessageCommandCode.GS2C_RewardMission_Notify;
 					break;
 				case 3328:
-					cmdCode = Command.MessageCommandCode.COMMAND_348_SEAL_ITEM;
+					cmdCode = Command.MessageCommandCode.GS2C_MissionState_Notify;
 					break;
 				case 3329:
-					cmdCode = Command.MessageCommandCode.COMMAND_349_SEAL_ALL_ITEM;
+					cmdCode = Command.MessageCommandCode.C2GS_MissionRelive_Req;
 					break;
 				case 3330:
 					cmdCode = (Command.MessageCommandCode) 3330;

@@ -15,154 +15,154 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 			global::Command.MessageCommandCode cmdCode = obj.cmdCode;
 			// Field 1 is always emitted, even for the enum's default value. A reader therefore
 			// always sees a command code from this writer.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (cmdCode)
 			{
-			case global::Command.MessageCommandCode.MSG_MIC_ASK:
+			case global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2900, writer);
 				break;
-			case global::Command.MessageCommandCode.MSG_SEND_MIC_INFO:
+			case global::Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2901, writer);
 				break;
-			case global::Command.MessageCommandCode.MSC_OPPOSE_CLOSE_MIC:
+			case global::Command.MessageCommandCode.C2GS_CLIENT_READY_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2904, writer);
 				break;
-			case global::Command.MessageCommandCode.MSG_PING_REQUEST:
+			case global::Command.MessageCommandCode.GS2C_GAME_START_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3000, writer);
 				break;
-			case global::Command.MessageCommandCode.MSG_PING_RESPONSE:
+			case global::Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3001, writer);
 				break;
-			case global::Command.MessageCommandCode.MSG_PING_NOTIFY:
+			case global::Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3002, writer);
 				break;
-			case global::Command.MessageCommandCode.COMMAND_INTERVAL:
+			case global::Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3003, writer);
 				break;
-			case global::Command.MessageCommandCode.MSG_PLAYER_STATE:
+			case global::Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3004, writer);
 				break;
-			case global::Command.MessageCommandCode.APPLY_TEAM_DATA_ACK:
+			case global::Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3010, writer);
 				break;
-			case global::Command.MessageCommandCode.CHANGE_PLAYER_CONNECT_STATE_ACK:
+			case global::Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3011, writer);
 				break;
-			case global::Command.MessageCommandCode.SYNC_ROLE_STATE_REQUEST:
+			case global::Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3020, writer);
 				break;
-			case global::Command.MessageCommandCode.SYNC_ROLE_STATE_ACK:
+			case global::Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3021, writer);
 				break;
-			case global::Command.MessageCommandCode.GS2C_NEXT_MISSION_NOTIFY:
+			case global::Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3022, writer);
 				break;
-			case global::Command.MessageCommandCode.MSG_SCS_OPERATION:
+			case global::Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3023, writer);
 				break;
-			case global::Command.MessageCommandCode.CHANGE_GRID_VALUE_NOTICE:
+			case global::Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3030, writer);
 				break;
-			case global::Command.MessageCommandCode.SHARE_GRID_VALUE_REQ:
+			case global::Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3031, writer);
 				break;
-			case global::Command.MessageCommandCode.SHARE_GRID_VALUE_RSP:
+			case global::Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3032, writer);
 				break;
-			case global::Command.MessageCommandCode.C2G_CHANGE_GRID_VALUE_REQ:
+			case global::Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3033, writer);
 				break;
-			case global::Command.MessageCommandCode.G2C_CHANGE_GRID_VALUE_RSP:
+			case global::Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3034, writer);
 				break;
-			case global::Command.MessageCommandCode.SHARE_BALL_PASS_REQUEST:
+			case global::Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3035, writer);
 				break;
-			case global::Command.MessageCommandCode.SHARE_BALL_PASS_RESPONSE:
+			case global::Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3036, writer);
 				break;
-			case global::Command.MessageCommandCode.CHANGE_GRID_VALUE_BATTCH_NOTICE:
+			case global::Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3037, writer);
 				break;
-			case global::Command.MessageCommandCode.C2G_CHANGE_GRID_VALUE_BATCH_REQ:
+			case global::Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3038, writer);
 				break;
-			case global::Command.MessageCommandCode.G2C_CHANGE_GRID_VALUE_BATCH_RSP:
+			case global::Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3039, writer);
 				break;
-			case global::Command.MessageCommandCode.REQUEST_SKILL_COOLDOWN_RECOVER:
+			case global::Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3100, writer);
 				break;
-			case global::Command.MessageCommandCode.NOTICE_SKILL_COOLDOWN_RECOVER:
+			case global::Command.MessageCommandCode.C2GS_SYNC_DATA_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3101, writer);
 				break;
-			case global::Command.MessageCommandCode.QIU_SHI_UPDATE_NOTIFY:
+			case global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3200, writer);
 				break;
-			case global::Command.MessageCommandCode.GS2C_QIU_SHI_UPDATE_NOTIFY_ACK:
+			case global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3201, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_REQING:
+			case global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3300, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_RSPING:
+			case global::Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3301, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_NTFING:
+			case global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3302, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_REQING:
+			case global::Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3303, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_RSPING:
+			case global::Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3304, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_NTFING:
+			case global::Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3305, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_CHANGE_LINEUP_NTFING:
+			case global::Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3306, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_REQ:
+			case global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3310, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_RSP:
+			case global::Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3311, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_NTF:
+			case global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3312, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_REQ:
+			case global::Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3320, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_RSP:
+			case global::Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3321, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_NTF:
+			case global::Command.MessageCommandCode.C2GS_GiveupMission_Req:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3322, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_CHANGE_LINEUP_NOTIFY:
+			case global::Command.MessageCommandCode.GS2C_GiveupMission_Resp:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3323, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_CHANGE_ACT_ERROR_NOTIFY:
+			case global::Command.MessageCommandCode.GS2C_NextMission_Notify:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3324, writer);
 				break;
-			case global::Command.MessageCommandCode.MSG_MISSION_STATE_NOTIFY:
+			case global::Command.MessageCommandCode.C2GS_LeaveMission_Req:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3325, writer);
 				break;
-			case global::Command.MessageCommandCode.MSG_B2RF_NOBALL_NOTIFY:
+			case global::Command.MessageCommandCode.GS2C_LeaveMission_Resp:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3326, writer);
 				break;
-			case global::Command.MessageCommandCode.MSG_RF2B_SCS_NOTIFY:
+			case global::Command.MessageCommandCode.GS2C_RewardMission_Notify:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3327, writer);
 				break;
-			case global::Command.MessageCommandCode.MSG_B2R_UPDATE_STATE_NOTIFY:
+			case global::Command.MessageCommandCode.GS2C_MissionState_Notify:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3328, writer);
 				break;
-			case global::Command.MessageCommandCode.MSG_B2R_SCRAMBLE_CLOSE_NOTIFY:
+			case global::Command.MessageCommandCode.C2GS_MissionRelive_Req:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3329, writer);
 				break;
-			case global::Command.MessageCommandCode.MSC_STATE_ROLE_BEHAVIOR:
+			case global::Command.MessageCommandCode.GS2C_MissionRelive_Resp:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3330, writer);
 				break;
 			// A value with no wire number throws after the field header has already gone out, so
@@ -174,7 +174,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 			// Field 2 is written even when false. Its presence on the wire does not signal that
 			// the unit died.
 			bool isDead = obj.isDead;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(isDead, writer);
 			global::Command.MissionStateInfoPb missionStateInfoPb = obj.missionStateInfoPb;
 			// Field 3 is optional. When it is null, nothing is written for it, and a reader keeps
@@ -272,175 +272,175 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 					switch (num2)
 					{
 					case 2900:
-						cmdCode = global::Command.MessageCommandCode.MSG_MIC_ASK;
+						cmdCode = global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
 						break;
 					case 2901:
-						cmdCode = global::Command.MessageCommandCode.MSG_SEND_MIC_INFO;
+						cmdCode = global::Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
 						break;
 					case 2904:
-						cmdCode = global::Command.MessageCommandCode.MSC_OPPOSE_CLOSE_MIC;
+						cmdCode = global::Command.MessageCommandCode.C2GS_CLIENT_READY_REQ;
 						break;
 					default:
 						switch (num2)
 						{
 						case 3000:
-							cmdCode = global::Command.MessageCommandCode.MSG_PING_REQUEST;
+							cmdCode = global::Command.MessageCommandCode.GS2C_GAME_START_NOTIFY;
 							break;
 						case 3001:
-							cmdCode = global::Command.MessageCommandCode.MSG_PING_RESPONSE;
+							cmdCode = global::Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY;
 							break;
 						case 3002:
-							cmdCode = global::Command.MessageCommandCode.MSG_PING_NOTIFY;
+							cmdCode = global::Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY;
 							break;
 						case 3003:
-							cmdCode = global::Command.MessageCommandCode.COMMAND_INTERVAL;
+							cmdCode = global::Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY;
 							break;
 						case 3004:
-							cmdCode = global::Command.MessageCommandCode.MSG_PLAYER_STATE;
+							cmdCode = global::Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY;
 							break;
 						case 3010:
-							cmdCode = global::Command.MessageCommandCode.APPLY_TEAM_DATA_ACK;
+							cmdCode = global::Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ;
 							break;
 						case 3011:
-							cmdCode = global::Command.MessageCommandCode.CHANGE_PLAYER_CONNECT_STATE_ACK;
+							cmdCode = global::Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
 							break;
 						default:
 							switch (num2)
 							{
 							case 3020:
-								cmdCode = global::Command.MessageCommandCode.SYNC_ROLE_STATE_REQUEST;
+								cmdCode = global::Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
 								break;
 							case 3021:
-								cmdCode = global::Command.MessageCommandCode.SYNC_ROLE_STATE_ACK;
+								cmdCode = global::Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP;
 								break;
 							case 3022:
-								cmdCode = global::Command.MessageCommandCode.GS2C_NEXT_MISSION_NOTIFY;
+								cmdCode = global::Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ;
 								break;
 							case 3023:
-								cmdCode = global::Command.MessageCommandCode.MSG_SCS_OPERATION;
+								cmdCode = global::Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
 								break;
 							default:
 								switch (num2)
 								{
 								case 3030:
-									cmdCode = global::Command.MessageCommandCode.CHANGE_GRID_VALUE_NOTICE;
+									cmdCode = global::Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
 									break;
 								case 3031:
-									cmdCode = global::Command.MessageCommandCode.SHARE_GRID_VALUE_REQ;
+									cmdCode = global::Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY;
 									break;
 								case 3032:
-									cmdCode = global::Command.MessageCommandCode.SHARE_GRID_VALUE_RSP;
+									cmdCode = global::Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY;
 									break;
 								case 3033:
-									cmdCode = global::Command.MessageCommandCode.C2G_CHANGE_GRID_VALUE_REQ;
+									cmdCode = global::Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY;
 									break;
 								case 3034:
-									cmdCode = global::Command.MessageCommandCode.G2C_CHANGE_GRID_VALUE_RSP;
+									cmdCode = global::Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY;
 									break;
 								case 3035:
-									cmdCode = global::Command.MessageCommandCode.SHARE_BALL_PASS_REQUEST;
+									cmdCode = global::Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY;
 									break;
 								case 3036:
-									cmdCode = global::Command.MessageCommandCode.SHARE_BALL_PASS_RESPONSE;
+									cmdCode = global::Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY;
 									break;
 								case 3037:
-									cmdCode = global::Command.MessageCommandCode.CHANGE_GRID_VALUE_BATTCH_NOTICE;
+									cmdCode = global::Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY;
 									break;
 								case 3038:
-									cmdCode = global::Command.MessageCommandCode.C2G_CHANGE_GRID_VALUE_BATCH_REQ;
+									cmdCode = global::Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY;
 									break;
 								case 3039:
-									cmdCode = global::Command.MessageCommandCode.G2C_CHANGE_GRID_VALUE_BATCH_RSP;
+									cmdCode = global::Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
 									break;
 								default:
 									switch (num2)
 									{
 									case 3100:
-										cmdCode = global::Command.MessageCommandCode.REQUEST_SKILL_COOLDOWN_RECOVER;
+										cmdCode = global::Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
 										break;
 									case 3101:
-										cmdCode = global::Command.MessageCommandCode.NOTICE_SKILL_COOLDOWN_RECOVER;
+										cmdCode = global::Command.MessageCommandCode.C2GS_SYNC_DATA_REQ;
 										break;
 									default:
 										switch (num2)
 										{
 										case 3200:
-											cmdCode = global::Command.MessageCommandCode.QIU_SHI_UPDATE_NOTIFY;
+											cmdCode = global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
 											break;
 										case 3201:
-											cmdCode = global::Command.MessageCommandCode.GS2C_QIU_SHI_UPDATE_NOTIFY_ACK;
+											cmdCode = global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
 											break;
 										default:
 											switch (num2)
 											{
 											case 3300:
-												cmdCode = global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_REQING;
+												cmdCode = global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
 												break;
 											case 3301:
-												cmdCode = global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_RSPING;
+												cmdCode = global::Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK;
 												break;
 											case 3302:
-												cmdCode = global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_NTFING;
+												cmdCode = global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH;
 												break;
 											case 3303:
-												cmdCode = global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_REQING;
+												cmdCode = global::Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ;
 												break;
 											case 3304:
-												cmdCode = global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_RSPING;
+												cmdCode = global::Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP;
 												break;
 											case 3305:
-												cmdCode = global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_NTFING;
+												cmdCode = global::Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ;
 												break;
 											case 3306:
-												cmdCode = global::Command.MessageCommandCode.PLAYER_CHANGE_LINEUP_NTFING;
+												cmdCode = global::Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
 												break;
 											default:
 												switch (num2)
 												{
 												case 3310:
-													cmdCode = global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_REQ;
+													cmdCode = global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
 													break;
 												case 3311:
-													cmdCode = global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_RSP;
+													cmdCode = global::Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK;
 													break;
 												case 3312:
-													cmdCode = global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_NTF;
+													cmdCode = global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
 													break;
 												default:
 													switch (num2)
 													{
 													case 3320:
-														cmdCode = global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_REQ;
+														cmdCode = global::Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ;
 														break;
 													case 3321:
-														cmdCode = global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_RSP;
+														cmdCode = global::Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP;
 														break;
 													case 3322:
-														cmdCode = global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_NTF;
+														cmdCode = global::Command.MessageCommandCode.C2GS_GiveupMission_Req;
 														break;
 													case 3323:
-														cmdCode = global::Command.MessageCommandCode.PLAYER_CHANGE_LINEUP_NOTIFY;
+														cmdCode = global::Command.MessageCommandCode.GS2C_GiveupMission_Resp;
 														break;
 													case 3324:
-														cmdCode = global::Command.MessageCommandCode.PLAYER_CHANGE_ACT_ERROR_NOTIFY;
+														cmdCode = global::Command.MessageCommandCode.GS2C_NextMission_Notify;
 														break;
 													case 3325:
-														cmdCode = global::Command.MessageCommandCode.MSG_MISSION_STATE_NOTIFY;
+														cmdCode = global::Command.MessageCommandCode.C2GS_LeaveMission_Req;
 														break;
 													case 3326:
-														cmdCode = global::Command.MessageCommandCode.MSG_B2RF_NOBALL_NOTIFY;
+														cmdCode = global::Command.MessageCommandCode.GS2C_LeaveMission_Resp;
 														break;
 													case 3327:
-														cmdCode = global::Command.MessageCommandCode.MSG_RF2B_SCS_NOTIFY;
+														cmdCode = global::Command.MessageCommandCode.GS2C_RewardMission_Notify;
 														break;
 													case 3328:
-														cmdCode = global::Command.MessageCommandCode.MSG_B2R_UPDATE_STATE_NOTIFY;
+														cmdCode = global::Command.MessageCommandCode.GS2C_MissionState_Notify;
 														break;
 													case 3329:
-														cmdCode = global::Command.MessageCommandCode.MSG_B2R_SCRAMBLE_CLOSE_NOTIFY;
+														cmdCode = global::Command.MessageCommandCode.C2GS_MissionRelive_Req;
 														break;
 													case 3330:
-														cmdCode = global::Command.MessageCommandCode.MSC_STATE_ROLE_BEHAVIOR;
+														cmdCode = global::Command.MessageCommandCode.GS2C_MissionRelive_Resp;
 														break;
 													default:
 														// An unknown number aborts the whole decode. It is
@@ -492,154 +492,154 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 			// These wire numbers must match the Read below and the table in the mission-state
 			// writer, since both use the same enum.
 			global::Command.MessageCommandCode cmdCode = obj.cmdCode;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (cmdCode)
 			{
-			case global::Command.MessageCommandCode.MSG_MIC_ASK:
+			case global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2900, writer);
 				break;
-			case global::Command.MessageCommandCode.MSG_SEND_MIC_INFO:
+			case global::Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2901, writer);
 				break;
-			case global::Command.MessageCommandCode.MSC_OPPOSE_CLOSE_MIC:
+			case global::Command.MessageCommandCode.C2GS_CLIENT_READY_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2904, writer);
 				break;
-			case global::Command.MessageCommandCode.MSG_PING_REQUEST:
+			case global::Command.MessageCommandCode.GS2C_GAME_START_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3000, writer);
 				break;
-			case global::Command.MessageCommandCode.MSG_PING_RESPONSE:
+			case global::Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3001, writer);
 				break;
-			case global::Command.MessageCommandCode.MSG_PING_NOTIFY:
+			case global::Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3002, writer);
 				break;
-			case global::Command.MessageCommandCode.COMMAND_INTERVAL:
+			case global::Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3003, writer);
 				break;
-			case global::Command.MessageCommandCode.MSG_PLAYER_STATE:
+			case global::Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3004, writer);
 				break;
-			case global::Command.MessageCommandCode.APPLY_TEAM_DATA_ACK:
+			case global::Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3010, writer);
 				break;
-			case global::Command.MessageCommandCode.CHANGE_PLAYER_CONNECT_STATE_ACK:
+			case global::Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3011, writer);
 				break;
-			case global::Command.MessageCommandCode.SYNC_ROLE_STATE_REQUEST:
+			case global::Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3020, writer);
 				break;
-			case global::Command.MessageCommandCode.SYNC_ROLE_STATE_ACK:
+			case global::Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3021, writer);
 				break;
-			case global::Command.MessageCommandCode.GS2C_NEXT_MISSION_NOTIFY:
+			case global::Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3022, writer);
 				break;
-			case global::Command.MessageCommandCode.MSG_SCS_OPERATION:
+			case global::Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3023, writer);
 				break;
-			case global::Command.MessageCommandCode.CHANGE_GRID_VALUE_NOTICE:
+			case global::Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3030, writer);
 				break;
-			case global::Command.MessageCommandCode.SHARE_GRID_VALUE_REQ:
+			case global::Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3031, writer);
 				break;
-			case global::Command.MessageCommandCode.SHARE_GRID_VALUE_RSP:
+			case global::Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3032, writer);
 				break;
-			case global::Command.MessageCommandCode.C2G_CHANGE_GRID_VALUE_REQ:
+			case global::Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3033, writer);
 				break;
-			case global::Command.MessageCommandCode.G2C_CHANGE_GRID_VALUE_RSP:
+			case global::Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3034, writer);
 				break;
-			case global::Command.MessageCommandCode.SHARE_BALL_PASS_REQUEST:
+			case global::Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3035, writer);
 				break;
-			case global::Command.MessageCommandCode.SHARE_BALL_PASS_RESPONSE:
+			case global::Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3036, writer);
 				break;
-			case global::Command.MessageCommandCode.CHANGE_GRID_VALUE_BATTCH_NOTICE:
+			case global::Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3037, writer);
 				break;
-			case global::Command.MessageCommandCode.C2G_CHANGE_GRID_VALUE_BATCH_REQ:
+			case global::Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3038, writer);
 				break;
-			case global::Command.MessageCommandCode.G2C_CHANGE_GRID_VALUE_BATCH_RSP:
+			case global::Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3039, writer);
 				break;
-			case global::Command.MessageCommandCode.REQUEST_SKILL_COOLDOWN_RECOVER:
+			case global::Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3100, writer);
 				break;
-			case global::Command.MessageCommandCode.NOTICE_SKILL_COOLDOWN_RECOVER:
+			case global::Command.MessageCommandCode.C2GS_SYNC_DATA_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3101, writer);
 				break;
-			case global::Command.MessageCommandCode.QIU_SHI_UPDATE_NOTIFY:
+			case global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3200, writer);
 				break;
-			case global::Command.MessageCommandCode.GS2C_QIU_SHI_UPDATE_NOTIFY_ACK:
+			case global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3201, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_REQING:
+			case global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3300, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_RSPING:
+			case global::Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3301, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_NTFING:
+			case global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3302, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_REQING:
+			case global::Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3303, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_RSPING:
+			case global::Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3304, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_NTFING:
+			case global::Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3305, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_CHANGE_LINEUP_NTFING:
+			case global::Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3306, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_REQ:
+			case global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3310, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_RSP:
+			case global::Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3311, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_NTF:
+			case global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3312, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_REQ:
+			case global::Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3320, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_RSP:
+			case global::Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3321, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_NTF:
+			case global::Command.MessageCommandCode.C2GS_GiveupMission_Req:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3322, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_CHANGE_LINEUP_NOTIFY:
+			case global::Command.MessageCommandCode.GS2C_GiveupMission_Resp:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3323, writer);
 				break;
-			case global::Command.MessageCommandCode.PLAYER_CHANGE_ACT_ERROR_NOTIFY:
+			case global::Command.MessageCommandCode.GS2C_NextMission_Notify:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3324, writer);
 				break;
-			case global::Command.MessageCommandCode.MSG_MISSION_STATE_NOTIFY:
+			case global::Command.MessageCommandCode.C2GS_LeaveMission_Req:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3325, writer);
 				break;
-			case global::Command.MessageCommandCode.MSG_B2RF_NOBALL_NOTIFY:
+			case global::Command.MessageCommandCode.GS2C_LeaveMission_Resp:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3326, writer);
 				break;
-			case global::Command.MessageCommandCode.MSG_RF2B_SCS_NOTIFY:
+			case global::Command.MessageCommandCode.GS2C_RewardMission_Notify:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3327, writer);
 				break;
-			case global::Command.MessageCommandCode.MSG_B2R_UPDATE_STATE_NOTIFY:
+			case global::Command.MessageCommandCode.GS2C_MissionState_Notify:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3328, writer);
 				break;
-			case global::Command.MessageCommandCode.MSG_B2R_SCRAMBLE_CLOSE_NOTIFY:
+			case global::Command.MessageCommandCode.C2GS_MissionRelive_Req:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3329, writer);
 				break;
-			case global::Command.MessageCommandCode.MSC_STATE_ROLE_BEHAVIOR:
+			case global::Command.MessageCommandCode.GS2C_MissionRelive_Resp:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3330, writer);
 				break;
 			// An unmapped value throws after the field 1 header has been written, which leaves the
@@ -650,7 +650,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 			}
 			// Always written, so false is sent explicitly rather than left out.
 			bool lastMission = obj.lastMission;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(lastMission, writer);
 			// Unknown fields captured on read are written last, so they survive a round trip.
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -704,175 +704,175 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 					switch (num2)
 					{
 					case 2900:
-						cmdCode = global::Command.MessageCommandCode.MSG_MIC_ASK;
+						cmdCode = global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
 						break;
 					case 2901:
-						cmdCode = global::Command.MessageCommandCode.MSG_SEND_MIC_INFO;
+						cmdCode = global::Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
 						break;
 					case 2904:
-						cmdCode = global::Command.MessageCommandCode.MSC_OPPOSE_CLOSE_MIC;
+						cmdCode = global::Command.MessageCommandCode.C2GS_CLIENT_READY_REQ;
 						break;
 					default:
 						switch (num2)
 						{
 						case 3000:
-							cmdCode = global::Command.MessageCommandCode.MSG_PING_REQUEST;
+							cmdCode = global::Command.MessageCommandCode.GS2C_GAME_START_NOTIFY;
 							break;
 						case 3001:
-							cmdCode = global::Command.MessageCommandCode.MSG_PING_RESPONSE;
+							cmdCode = global::Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY;
 							break;
 						case 3002:
-							cmdCode = global::Command.MessageCommandCode.MSG_PING_NOTIFY;
+							cmdCode = global::Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY;
 							break;
 						case 3003:
-							cmdCode = global::Command.MessageCommandCode.COMMAND_INTERVAL;
+							cmdCode = global::Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY;
 							break;
 						case 3004:
-							cmdCode = global::Command.MessageCommandCode.MSG_PLAYER_STATE;
+							cmdCode = global::Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY;
 							break;
 						case 3010:
-							cmdCode = global::Command.MessageCommandCode.APPLY_TEAM_DATA_ACK;
+							cmdCode = global::Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ;
 							break;
 						case 3011:
-							cmdCode = global::Command.MessageCommandCode.CHANGE_PLAYER_CONNECT_STATE_ACK;
+							cmdCode = global::Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
 							break;
 						default:
 							switch (num2)
 							{
 							case 3020:
-								cmdCode = global::Command.MessageCommandCode.SYNC_ROLE_STATE_REQUEST;
+								cmdCode = global::Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
 								break;
 							case 3021:
-								cmdCode = global::Command.MessageCommandCode.SYNC_ROLE_STATE_ACK;
+								cmdCode = global::Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP;
 								break;
 							case 3022:
-								cmdCode = global::Command.MessageCommandCode.GS2C_NEXT_MISSION_NOTIFY;
+								cmdCode = global::Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ;
 								break;
 							case 3023:
-								cmdCode = global::Command.MessageCommandCode.MSG_SCS_OPERATION;
+								cmdCode = global::Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
 								break;
 							default:
 								switch (num2)
 								{
 								case 3030:
-									cmdCode = global::Command.MessageCommandCode.CHANGE_GRID_VALUE_NOTICE;
+									cmdCode = global::Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
 									break;
 								case 3031:
-									cmdCode = global::Command.MessageCommandCode.SHARE_GRID_VALUE_REQ;
+									cmdCode = global::Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY;
 									break;
 								case 3032:
-									cmdCode = global::Command.MessageCommandCode.SHARE_GRID_VALUE_RSP;
+									cmdCode = global::Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY;
 									break;
 								case 3033:
-									cmdCode = global::Command.MessageCommandCode.C2G_CHANGE_GRID_VALUE_REQ;
+									cmdCode = global::Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY;
 									break;
 								case 3034:
-									cmdCode = global::Command.MessageCommandCode.G2C_CHANGE_GRID_VALUE_RSP;
+									cmdCode = global::Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY;
 									break;
 								case 3035:
-									cmdCode = global::Command.MessageCommandCode.SHARE_BALL_PASS_REQUEST;
+									cmdCode = global::Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY;
 									break;
 								case 3036:
-									cmdCode = global::Command.MessageCommandCode.SHARE_BALL_PASS_RESPONSE;
+									cmdCode = global::Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY;
 									break;
 								case 3037:
-									cmdCode = global::Command.MessageCommandCode.CHANGE_GRID_VALUE_BATTCH_NOTICE;
+									cmdCode = global::Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY;
 									break;
 								case 3038:
-									cmdCode = global::Command.MessageCommandCode.C2G_CHANGE_GRID_VALUE_BATCH_REQ;
+									cmdCode = global::Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY;
 									break;
 								case 3039:
-									cmdCode = global::Command.MessageCommandCode.G2C_CHANGE_GRID_VALUE_BATCH_RSP;
+									cmdCode = global::Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
 									break;
 								default:
 									switch (num2)
 									{
 									case 3100:
-										cmdCode = global::Command.MessageCommandCode.REQUEST_SKILL_COOLDOWN_RECOVER;
+										cmdCode = global::Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
 										break;
 									case 3101:
-										cmdCode = global::Command.MessageCommandCode.NOTICE_SKILL_COOLDOWN_RECOVER;
+										cmdCode = global::Command.MessageCommandCode.C2GS_SYNC_DATA_REQ;
 										break;
 									default:
 										switch (num2)
 										{
 										case 3200:
-											cmdCode = global::Command.MessageCommandCode.QIU_SHI_UPDATE_NOTIFY;
+											cmdCode = global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
 											break;
 										case 3201:
-											cmdCode = global::Command.MessageCommandCode.GS2C_QIU_SHI_UPDATE_NOTIFY_ACK;
+											cmdCode = global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
 											break;
 										default:
 											switch (num2)
 											{
 											case 3300:
-												cmdCode = global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_REQING;
+												cmdCode = global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
 												break;
 											case 3301:
-												cmdCode = global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_RSPING;
+												cmdCode = global::Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK;
 												break;
 											case 3302:
-												cmdCode = global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_NTFING;
+												cmdCode = global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH;
 												break;
 											case 3303:
-												cmdCode = global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_REQING;
+												cmdCode = global::Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ;
 												break;
 											case 3304:
-												cmdCode = global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_RSPING;
+												cmdCode = global::Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP;
 												break;
 											case 3305:
-												cmdCode = global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_NTFING;
+												cmdCode = global::Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ;
 												break;
 											case 3306:
-												cmdCode = global::Command.MessageCommandCode.PLAYER_CHANGE_LINEUP_NTFING;
+												cmdCode = global::Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
 												break;
 											default:
 												switch (num2)
 												{
 												case 3310:
-													cmdCode = global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_REQ;
+													cmdCode = global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
 													break;
 												case 3311:
-													cmdCode = global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_RSP;
+													cmdCode = global::Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK;
 													break;
 												case 3312:
-													cmdCode = global::Command.MessageCommandCode.PLAYER_ADD_LINEUP_NTF;
+													cmdCode = global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
 													break;
 												default:
 													switch (num2)
 													{
 													case 3320:
-														cmdCode = global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_REQ;
+														cmdCode = global::Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ;
 														break;
 													case 3321:
-														cmdCode = global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_RSP;
+														cmdCode = global::Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP;
 														break;
 													case 3322:
-														cmdCode = global::Command.MessageCommandCode.PLAYER_DOWN_LINEUP_NTF;
+														cmdCode = global::Command.MessageCommandCode.C2GS_GiveupMission_Req;
 														break;
 													case 3323:
-														cmdCode = global::Command.MessageCommandCode.PLAYER_CHANGE_LINEUP_NOTIFY;
+														cmdCode = global::Command.MessageCommandCode.GS2C_GiveupMission_Resp;
 														break;
 													case 3324:
-														cmdCode = global::Command.MessageCommandCode.PLAYER_CHANGE_ACT_ERROR_NOTIFY;
+														cmdCode = global::Command.MessageCommandCode.GS2C_NextMission_Notify;
 														break;
 													case 3325:
-														cmdCode = global::Command.MessageCommandCode.MSG_MISSION_STATE_NOTIFY;
+														cmdCode = global::Command.MessageCommandCode.C2GS_LeaveMission_Req;
 														break;
 													case 3326:
-														cmdCode = global::Command.MessageCommandCode.MSG_B2RF_NOBALL_NOTIFY;
+														cmdCode = global::Command.MessageCommandCode.GS2C_LeaveMission_Resp;
 														break;
 													case 3327:
-														cmdCode = global::Command.MessageCommandCode.MSG_RF2B_SCS_NOTIFY;
+														cmdCode = global::Command.MessageCommandCode.GS2C_RewardMission_Notify;
 														break;
 													case 3328:
-														cmdCode = global::Command.MessageCommandCode.MSG_B2R_UPDATE_STATE_NOTIFY;
+														cmdCode = global::Command.MessageCommandCode.GS2C_MissionState_Notify;
 														break;
 													case 3329:
-														cmdCode = global::Command.MessageCommandCode.MSG_B2R_SCRAMBLE_CLOSE_NOTIFY;
+														cmdCode = global::Command.MessageCommandCode.C2GS_MissionRelive_Req;
 														break;
 													case 3330:
-														cmdCode = global::Command.MessageCommandCode.MSC_STATE_ROLE_BEHAVIOR;
+														cmdCode = global::Command.MessageCommandCode.GS2C_MissionRelive_Resp;
 														break;
 													default:
 														// An unknown command code fails the decode instead

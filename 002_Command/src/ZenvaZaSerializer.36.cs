@@ -16,151 +16,151 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 		// added here, in the matching reader switch, and in the same two switches for the mission
 		// notice, or it will be rejected in one direction.
 		switch((int)propVal2) {
-			case (int)Command.MessageCommandCode.MSG_LOGIN_CHECK:
+			case (int)Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2900, dest);
 			break;
-			case (int)Command.MessageCommandCode.MSG_LOGIN:
+			case (int)Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2901, dest);
 			break;
-			case (int)Command.MessageCommandCode.MSG_HEARTBEAT:
+			case (int)Command.MessageCommandCode.C2GS_CLIENT_READY_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2904, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_ENTERMAP_ACK:
+			case (int)Command.MessageCommandCode.GS2C_GAME_START_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3000, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_HUNGUP_ACK:
+			case (int)Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3001, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_PUSHTIMETOSERVER_ACK:
+			case (int)Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3002, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_STRENGTHCARD_ACK:
+			case (int)Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3003, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_CARD_ACTIVE_ACK:
+			case (int)Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3004, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_EQ_INLAY_ACK:
+			case (int)Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3010, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_EQ_UNLOAD_ACK:
+			case (int)Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3011, dest);
 			break;
-			case (int)Command.MessageCommandCode.G2C_DATAUPDATE_PNT:
+			case (int)Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3020, dest);
 			break;
-			case (int)Command.MessageCommandCode.G2C_PAGEUPDATE_NTF:
+			case (int)Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3021, dest);
 			break;
-			case (int)Command.MessageCommandCode.G2C_REWARD_CARD_NTF:
+			case (int)Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3022, dest);
 			break;
-			case (int)Command.MessageCommandCode.G2C_REWARD_MISSION_NTF:
+			case (int)Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3023, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_SIGNIN_ACK:
+			case (int)Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3030, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_PICK_ACK:
+			case (int)Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3031, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_UPSTAR_ACK:
+			case (int)Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3032, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_UPLV_ACK:
+			case (int)Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3033, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_MISSION_GET_REWARD_ACK:
+			case (int)Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3034, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_MISSION_GET_ALL_REWARD_ACK:
+			case (int)Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3035, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_GET_CARDLIST_ACK:
+			case (int)Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3036, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_EQLIST_ACK:
+			case (int)Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3037, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_SHARE_ACK:
+			case (int)Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3038, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_MONTH_CARD_ACK:
+			case (int)Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3039, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_GET_WEEK_CARD_ACK:
+			case (int)Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3100, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_GET_FLOP_CARD_ACK:
+			case (int)Command.MessageCommandCode.C2GS_SYNC_DATA_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3101, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_VIP_CARD_PROPERTY_ACK:
+			case (int)Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3200, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_GET_VIP_GIFT_BAG_ACK:
+			case (int)Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3201, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_ZODIAC_UP_ADD_RED_ACK:
+			case (int)Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3300, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_ZODIAC_UP_COST_RED_ACK:
+			case (int)Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3301, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_ZODIAC_UP_STAR_ACK:
+			case (int)Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3302, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_ZODIAC_ASSIST_UP_STAR_ACK:
+			case (int)Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3303, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_ZODIAC_EQUIP_ACK:
+			case (int)Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3304, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_ZODIAC_ALTAR_SETTINGS_ACK:
+			case (int)Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3305, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_ZODIAC_REMOVE_ALTAR_ACK:
+			case (int)Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3306, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_REFRESH_ITEM_SHOP_ACK:
+			case (int)Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3310, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_PURCHASE_ITEM_ACK:
+			case (int)Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3311, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_RESET_ITEM_SHOP_TIMES_ACK:
+			case (int)Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3312, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_EQ_MASTERY_LVUP_ACK:
+			case (int)Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3320, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_EQPOT_TALENT_REPLACE_ACK:
+			case (int)Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3321, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_EQPOT_TALENT_BASECARD_ACK:
+			case (int)Command.MessageCommandCode.C2GS_GiveupMission_Req:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3322, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_EQPOT_TALENT_OVERRIDE_ACK:
+			case (int)Command.MessageCommandCode.GS2C_GiveupMission_Resp:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3323, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_PICK_EQUIP_L_ACK:
+			case (int)Command.MessageCommandCode.GS2C_NextMission_Notify:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3324, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_EQPOT_TALENT_DECOMPOSE_ACK:
+			case (int)Command.MessageCommandCode.C2GS_LeaveMission_Req:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3325, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_EQUIP_INFO_BY_ID_ACK:
+			case (int)Command.MessageCommandCode.GS2C_LeaveMission_Resp:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3326, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_MOUNT_GETLIST_ACK:
+			case (int)Command.MessageCommandCode.GS2C_RewardMission_Notify:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3327, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_MOUNT_SKILL_LVUP_ACK:
+			case (int)Command.MessageCommandCode.GS2C_MissionState_Notify:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3328, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_MOUNT_EPOCHAL_LVUP_ACK:
+			case (int)Command.MessageCommandCode.C2GS_MissionRelive_Req:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3329, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_MOUNT_MART_BUY_ACK:
+			case (int)Command.MessageCommandCode.GS2C_MissionRelive_Resp:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3330, dest);
 			break;
 			// Any code not listed, including a cast integer that names no member here, ends
@@ -457,151 +457,151 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 		// code throws after partial output.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, (global::ProtoBuf.WireType)0, dest);
 		switch((int)propVal2) {
-			case (int)Command.MessageCommandCode.MSG_LOGIN_CHECK:
+			case (int)Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2900, dest);
 			break;
-			case (int)Command.MessageCommandCode.MSG_LOGIN:
+			case (int)Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2901, dest);
 			break;
-			case (int)Command.MessageCommandCode.MSG_HEARTBEAT:
+			case (int)Command.MessageCommandCode.C2GS_CLIENT_READY_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2904, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_ENTERMAP_ACK:
+			case (int)Command.MessageCommandCode.GS2C_GAME_START_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3000, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_HUNGUP_ACK:
+			case (int)Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3001, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_PUSHTIMETOSERVER_ACK:
+			case (int)Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3002, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_STRENGTHCARD_ACK:
+			case (int)Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3003, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_CARD_ACTIVE_ACK:
+			case (int)Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3004, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_EQ_INLAY_ACK:
+			case (int)Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3010, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_EQ_UNLOAD_ACK:
+			case (int)Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3011, dest);
 			break;
-			case (int)Command.MessageCommandCode.G2C_DATAUPDATE_PNT:
+			case (int)Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3020, dest);
 			break;
-			case (int)Command.MessageCommandCode.G2C_PAGEUPDATE_NTF:
+			case (int)Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3021, dest);
 			break;
-			case (int)Command.MessageCommandCode.G2C_REWARD_CARD_NTF:
+			case (int)Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3022, dest);
 			break;
-			case (int)Command.MessageCommandCode.G2C_REWARD_MISSION_NTF:
+			case (int)Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3023, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_SIGNIN_ACK:
+			case (int)Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3030, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_PICK_ACK:
+			case (int)Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3031, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_UPSTAR_ACK:
+			case (int)Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3032, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_UPLV_ACK:
+			case (int)Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3033, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_MISSION_GET_REWARD_ACK:
+			case (int)Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3034, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_MISSION_GET_ALL_REWARD_ACK:
+			case (int)Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3035, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_GET_CARDLIST_ACK:
+			case (int)Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3036, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_EQLIST_ACK:
+			case (int)Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3037, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_SHARE_ACK:
+			case (int)Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3038, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_MONTH_CARD_ACK:
+			case (int)Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3039, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_GET_WEEK_CARD_ACK:
+			case (int)Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3100, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_GET_FLOP_CARD_ACK:
+			case (int)Command.MessageCommandCode.C2GS_SYNC_DATA_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3101, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_VIP_CARD_PROPERTY_ACK:
+			case (int)Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3200, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_GET_VIP_GIFT_BAG_ACK:
+			case (int)Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3201, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_ZODIAC_UP_ADD_RED_ACK:
+			case (int)Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3300, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_ZODIAC_UP_COST_RED_ACK:
+			case (int)Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3301, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_ZODIAC_UP_STAR_ACK:
+			case (int)Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3302, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_ZODIAC_ASSIST_UP_STAR_ACK:
+			case (int)Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3303, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_ZODIAC_EQUIP_ACK:
+			case (int)Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3304, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_ZODIAC_ALTAR_SETTINGS_ACK:
+			case (int)Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3305, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_ZODIAC_REMOVE_ALTAR_ACK:
+			case (int)Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3306, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_REFRESH_ITEM_SHOP_ACK:
+			case (int)Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3310, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_PURCHASE_ITEM_ACK:
+			case (int)Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3311, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_RESET_ITEM_SHOP_TIMES_ACK:
+			case (int)Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3312, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_EQ_MASTERY_LVUP_ACK:
+			case (int)Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3320, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_EQPOT_TALENT_REPLACE_ACK:
+			case (int)Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3321, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_EQPOT_TALENT_BASECARD_ACK:
+			case (int)Command.MessageCommandCode.C2GS_GiveupMission_Req:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3322, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_EQPOT_TALENT_OVERRIDE_ACK:
+			case (int)Command.MessageCommandCode.GS2C_GiveupMission_Resp:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3323, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_PICK_EQUIP_L_ACK:
+			case (int)Command.MessageCommandCode.GS2C_NextMission_Notify:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3324, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_EQPOT_TALENT_DECOMPOSE_ACK:
+			case (int)Command.MessageCommandCode.C2GS_LeaveMission_Req:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3325, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_EQUIP_INFO_BY_ID_ACK:
+			case (int)Command.MessageCommandCode.GS2C_LeaveMission_Resp:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3326, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_MOUNT_GETLIST_ACK:
+			case (int)Command.MessageCommandCode.GS2C_RewardMission_Notify:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3327, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_MOUNT_SKILL_LVUP_ACK:
+			case (int)Command.MessageCommandCode.GS2C_MissionState_Notify:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3328, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_MOUNT_EPOCHAL_LVUP_ACK:
+			case (int)Command.MessageCommandCode.C2GS_MissionRelive_Req:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3329, dest);
 			break;
-			case (int)Command.MessageCommandCode.C2G_MOUNT_MART_BUY_ACK:
+			case (int)Command.MessageCommandCode.GS2C_MissionRelive_Resp:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3330, dest);
 			break;
 			// Codes not listed throw here in the same way as for the card notice.

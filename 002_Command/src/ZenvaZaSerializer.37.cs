@@ -20,158 +20,158 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // The field 1 header goes out before the code is checked. An unknown cmdCode therefore
         // throws after the header is already in the buffer, and that partial output must not be
         // used.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // The number on the wire is the command code listed here, not the enum's position. For
         // example, GS2C_SELECT_MISSION_RESP is written as varint 3010. This table must match the
         // one in Read and the one in the GS2CSyncDataNotify writer, or messages will decode to the
         // wrong code.
         switch (cmdCode)
         {
-        case MessageCommandCode.COMMON_SUCCESS:
+        case MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
             ProtoWriter.WriteInt32(2900, b);
             break;
-        case MessageCommandCode.COMMON_ERROR_AUTH_FAIL:
+        case MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
             ProtoWriter.WriteInt32(2901, b);
             break;
-        case MessageCommandCode.COMMON_ERROR_INVALID_REQ:
+        case MessageCommandCode.C2GS_CLIENT_READY_REQ:
             ProtoWriter.WriteInt32(2904, b);
             break;
-        case MessageCommandCode.GS2C_HAPPY_ALIVE_PUSH:
+        case MessageCommandCode.GS2C_GAME_START_NOTIFY:
             ProtoWriter.WriteInt32(3000, b);
             break;
-        case MessageCommandCode.GS2C_COMMON_ERRORCODE:
+        case MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
             ProtoWriter.WriteInt32(3001, b);
             break;
-        case MessageCommandCode.GS2C_TIME_OUT_PUSH:
+        case MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
             ProtoWriter.WriteInt32(3002, b);
             break;
-        case MessageCommandCode.GS2C_RECONN_SYNG_DATA_RESP:
+        case MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
             ProtoWriter.WriteInt32(3003, b);
             break;
-        case MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
+        case MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
             ProtoWriter.WriteInt32(3004, b);
             break;
-        case MessageCommandCode.GS2C_SELECT_MISSION_RESP:
+        case MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
             ProtoWriter.WriteInt32(3010, b);
             break;
-        case MessageCommandCode.GS2C_SELECT_MISSION_NOTIFY:
+        case MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
             ProtoWriter.WriteInt32(3011, b);
             break;
-        case MessageCommandCode.GS2C_ENTER_MISSION_RESP:
+        case MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
             ProtoWriter.WriteInt32(3020, b);
             break;
-        case MessageCommandCode.GS2C_ENTER_MISSION_NOTIFY:
+        case MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
             ProtoWriter.WriteInt32(3021, b);
             break;
-        case MessageCommandCode.GS2C_INITIAL_REPLACE_CARD_NOTIFY:
+        case MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
             ProtoWriter.WriteInt32(3022, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_RESOURCE_LOAD_COMPLETE_RESP:
+        case MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
             ProtoWriter.WriteInt32(3023, b);
             break;
-        case MessageCommandCode.GS2C_HAND_TURN_START_NOTIFY:
+        case MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3030, b);
             break;
-        case MessageCommandCode.GS2C_HAND_CARD_DRAW_NOTIFY:
+        case MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3031, b);
             break;
-        case MessageCommandCode.GS2C_HAND_CARD_UPDATE_NOTIFY:
+        case MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3032, b);
             break;
-        case MessageCommandCode.GS2C_HAND_CARD_DISCARD_NOTIFY:
+        case MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3033, b);
             break;
-        case MessageCommandCode.GS2C_HAND_CARD_ADD_NOTIFY:
+        case MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3034, b);
             break;
-        case MessageCommandCode.GS2C_HAND_CARD_PLAY_RESP:
+        case MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3035, b);
             break;
-        case MessageCommandCode.GS2C_HAND_CARD_PLAY_PLUS_RESP:
+        case MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3036, b);
             break;
-        case MessageCommandCode.GS2C_HAND_CARD_PLAY_PLUS_NOTIFY:
+        case MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3037, b);
             break;
-        case MessageCommandCode.GS2C_HAND_CARD_PLAY_NOTIFY:
+        case MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3038, b);
             break;
-        case MessageCommandCode.GS2C_HAND_CARD_REMOVE_NOTIFY:
+        case MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3039, b);
             break;
-        case MessageCommandCode.GS2C_HAND_END_TURN_RESP:
+        case MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
             ProtoWriter.WriteInt32(3100, b);
             break;
-        case MessageCommandCode.GS2C_HAND_END_TURN_NOTIFY:
+        case MessageCommandCode.C2GS_SYNC_DATA_REQ:
             ProtoWriter.WriteInt32(3101, b);
             break;
-        case MessageCommandCode.GS2C_CREATURE_SKILL_CAST_RESP:
+        case MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
             ProtoWriter.WriteInt32(3200, b);
             break;
-        case MessageCommandCode.GS2C_CREATURE_SKILL_CAST_NOTIFY:
+        case MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
             ProtoWriter.WriteInt32(3201, b);
             break;
-        case MessageCommandCode.GS2C_CREATURE_ATTR_GROW_UP_NOTIFY:
+        case MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
             ProtoWriter.WriteInt32(3300, b);
             break;
-        case MessageCommandCode.GS2C_CREATURE_BUFF_ADD_NOTIFY:
+        case MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
             ProtoWriter.WriteInt32(3301, b);
             break;
-        case MessageCommandCode.GS2C_CREATURE_BUFF_REMOVE_NOTIFY:
+        case MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
             ProtoWriter.WriteInt32(3302, b);
             break;
-        case MessageCommandCode.GS2C_CREATURE_DEATH_NOTIFY:
+        case MessageCommandCode.C2GS_COMPARE_HERO_REQ:
             ProtoWriter.WriteInt32(3303, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_ITEM_APPEAR_NOTIFY:
+        case MessageCommandCode.GS2C_COMPARE_HERO_RESP:
             ProtoWriter.WriteInt32(3304, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_ITEM_USE_RESP:
+        case MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
             ProtoWriter.WriteInt32(3305, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_ITEM_USE_NOTIFY:
+        case MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
             ProtoWriter.WriteInt32(3306, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_ITEM_TRIGGER_NOTIFY:
+        case MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
             ProtoWriter.WriteInt32(3310, b);
             break;
-        case MessageCommandCode.GS2C_BANNED_SKILL_NOTIFY:
+        case MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
             ProtoWriter.WriteInt32(3311, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_ITEM_RECOVER_NOTIFY:
+        case MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
             ProtoWriter.WriteInt32(3312, b);
             break;
-        case MessageCommandCode.GS2C_NORMAL_SHOP_LOAD_NOTIFY:
+        case MessageCommandCode.C2GS_SELECT_MISSION_REQ:
             ProtoWriter.WriteInt32(3320, b);
             break;
-        case MessageCommandCode.GS2C_NORMAL_SHOP_BUY_RESP:
+        case MessageCommandCode.GS2C_SELECT_MISSION_RESP:
             ProtoWriter.WriteInt32(3321, b);
             break;
-        case MessageCommandCode.GS2C_NORMAL_SHOP_BUY_NOTIFY:
+        case MessageCommandCode.C2GS_GiveupMission_Req:
             ProtoWriter.WriteInt32(3322, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_DROP_ITEM_LIST_RESP:
+        case MessageCommandCode.GS2C_GiveupMission_Resp:
             ProtoWriter.WriteInt32(3323, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_DROP_NOTIFY:
+        case MessageCommandCode.GS2C_NextMission_Notify:
             ProtoWriter.WriteInt32(3324, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_DROP_TAKEN_RESP:
+        case MessageCommandCode.C2GS_LeaveMission_Req:
             ProtoWriter.WriteInt32(3325, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_DROP_TAKEN_NOTIFY:
+        case MessageCommandCode.GS2C_LeaveMission_Resp:
             ProtoWriter.WriteInt32(3326, b);
             break;
-        case MessageCommandCode.GS2C_INIT_ITEM_BAG_NOTIFY:
+        case MessageCommandCode.GS2C_RewardMission_Notify:
             ProtoWriter.WriteInt32(3327, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_ITEM_BAG_LIST_NOTIFY:
+        case MessageCommandCode.GS2C_MissionState_Notify:
             ProtoWriter.WriteInt32(3328, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_ITEM_BAG_UPDATE_NOTIFY:
+        case MessageCommandCode.C2GS_MissionRelive_Req:
             ProtoWriter.WriteInt32(3329, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_COMPLETE_NOTIFY:
+        case MessageCommandCode.GS2C_MissionRelive_Resp:
             ProtoWriter.WriteInt32(3330, b);
             break;
         // Any value outside the listed codes ends serialization with an error. Adding an enum
@@ -198,7 +198,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         if (a.missionIdSpecified && a.missionId != null)
         {
             int fieldValueOrDefault = a.missionId.GetValueOrDefault();
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt32(fieldValueOrDefault, b);
         }
         // The rule for rewardCount is the same as for missionId. The flag alone, or the value
@@ -206,7 +206,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         if (a.rewardCountSpecified && a.rewardCount != null)
         {
             int fieldValueOrDefault2 = a.rewardCount.GetValueOrDefault();
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt32(fieldValueOrDefault2, b);
         }
         CreatureInfoPb playerInfoPbs = a.playerInfoPbs;
@@ -292,151 +292,151 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 switch (value)
                 {
                 case 2900:
-                    messageCommandCode = MessageCommandCode.COMMON_SUCCESS;
+                    messageCommandCode = MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
                     break;
                 case 2901:
-                    messageCommandCode = MessageCommandCode.COMMON_ERROR_AUTH_FAIL;
+                    messageCommandCode = MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
                     break;
                 case 2904:
-                    messageCommandCode = MessageCommandCode.COMMON_ERROR_INVALID_REQ;
+                    messageCommandCode = MessageCommandCode.C2GS_CLIENT_READY_REQ;
                     break;
                 case 3000:
-                    messageCommandCode = MessageCommandCode.GS2C_HAPPY_ALIVE_PUSH;
+                    messageCommandCode = MessageCommandCode.GS2C_GAME_START_NOTIFY;
                     break;
                 case 3001:
-                    messageCommandCode = MessageCommandCode.GS2C_COMMON_ERRORCODE;
+                    messageCommandCode = MessageCommandCode.GS2C_REWARD_CARD_NOTIFY;
                     break;
                 case 3002:
-                    messageCommandCode = MessageCommandCode.GS2C_TIME_OUT_PUSH;
+                    messageCommandCode = MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY;
                     break;
                 case 3003:
-                    messageCommandCode = MessageCommandCode.GS2C_RECONN_SYNG_DATA_RESP;
+                    messageCommandCode = MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY;
                     break;
                 case 3004:
-                    messageCommandCode = MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
+                    messageCommandCode = MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY;
                     break;
                 case 3010:
-                    messageCommandCode = MessageCommandCode.GS2C_SELECT_MISSION_RESP;
+                    messageCommandCode = MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ;
                     break;
                 case 3011:
-                    messageCommandCode = MessageCommandCode.GS2C_SELECT_MISSION_NOTIFY;
+                    messageCommandCode = MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
                     break;
                 case 3020:
-                    messageCommandCode = MessageCommandCode.GS2C_ENTER_MISSION_RESP;
+                    messageCommandCode = MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
                     break;
                 case 3021:
-                    messageCommandCode = MessageCommandCode.GS2C_ENTER_MISSION_NOTIFY;
+                    messageCommandCode = MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP;
                     break;
                 case 3022:
-                    messageCommandCode = MessageCommandCode.GS2C_INITIAL_REPLACE_CARD_NOTIFY;
+                    messageCommandCode = MessageCommandCode.C2GS_EVENT_GIVEUP_REQ;
                     break;
                 case 3023:
-                    messageCommandCode = MessageCommandCode.GS2C_MISSION_RESOURCE_LOAD_COMPLETE_RESP;
+                    messageCommandCode = MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
                     break;
                 case 3030:
-                    messageCommandCode = MessageCommandCode.GS2C_HAND_TURN_START_NOTIFY;
+                    messageCommandCode = MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
                     break;
                 case 3031:
-                    messageCommandCode = MessageCommandCode.GS2C_HAND_CARD_DRAW_NOTIFY;
+                    messageCommandCode = MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY;
                     break;
                 case 3032:
-                    messageCommandCode = MessageCommandCode.GS2C_HAND_CARD_UPDATE_NOTIFY;
+                    messageCommandCode = MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY;
                     break;
                 case 3033:
-                    messageCommandCode = MessageCommandCode.GS2C_HAND_CARD_DISCARD_NOTIFY;
+                    messageCommandCode = MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY;
                     break;
                 case 3034:
-                    messageCommandCode = MessageCommandCode.GS2C_HAND_CARD_ADD_NOTIFY;
+                    messageCommandCode = MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY;
                     break;
                 case 3035:
-                    messageCommandCode = MessageCommandCode.GS2C_HAND_CARD_PLAY_RESP;
+                    messageCommandCode = MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY;
                     break;
                 case 3036:
-                    messageCommandCode = MessageCommandCode.GS2C_HAND_CARD_PLAY_PLUS_RESP;
+                    messageCommandCode = MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY;
                     break;
                 case 3037:
-                    messageCommandCode = MessageCommandCode.GS2C_HAND_CARD_PLAY_PLUS_NOTIFY;
+                    messageCommandCode = MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY;
                     break;
                 case 3038:
-                    messageCommandCode = MessageCommandCode.GS2C_HAND_CARD_PLAY_NOTIFY;
+                    messageCommandCode = MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY;
                     break;
                 case 3039:
-                    messageCommandCode = MessageCommandCode.GS2C_HAND_CARD_REMOVE_NOTIFY;
+                    messageCommandCode = MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
                     break;
                 case 3100:
-                    messageCommandCode = MessageCommandCode.GS2C_HAND_END_TURN_RESP;
+                    messageCommandCode = MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
                     break;
                 case 3101:
-                    messageCommandCode = MessageCommandCode.GS2C_HAND_END_TURN_NOTIFY;
+                    messageCommandCode = MessageCommandCode.C2GS_SYNC_DATA_REQ;
                     break;
                 case 3200:
-                    messageCommandCode = MessageCommandCode.GS2C_CREATURE_SKILL_CAST_RESP;
+                    messageCommandCode = MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
                     break;
                 case 3201:
-                    messageCommandCode = MessageCommandCode.GS2C_CREATURE_SKILL_CAST_NOTIFY;
+                    messageCommandCode = MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
                     break;
                 case 3300:
-                    messageCommandCode = MessageCommandCode.GS2C_CREATURE_ATTR_GROW_UP_NOTIFY;
+                    messageCommandCode = MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
                     break;
                 case 3301:
-                    messageCommandCode = MessageCommandCode.GS2C_CREATURE_BUFF_ADD_NOTIFY;
+                    messageCommandCode = MessageCommandCode.C2GS_GET_HERO_CARD_ACK;
                     break;
                 case 3302:
-                    messageCommandCode = MessageCommandCode.GS2C_CREATURE_BUFF_REMOVE_NOTIFY;
+                    messageCommandCode = MessageCommandCode.GS2C_GET_HERO_CARD_FINISH;
                     break;
                 case 3303:
-                    messageCommandCode = MessageCommandCode.GS2C_CREATURE_DEATH_NOTIFY;
+                    messageCommandCode = MessageCommandCode.C2GS_COMPARE_HERO_REQ;
                     break;
                 case 3304:
-                    messageCommandCode = MessageCommandCode.GS2C_MISSION_ITEM_APPEAR_NOTIFY;
+                    messageCommandCode = MessageCommandCode.GS2C_COMPARE_HERO_RESP;
                     break;
                 case 3305:
-                    messageCommandCode = MessageCommandCode.GS2C_MISSION_ITEM_USE_RESP;
+                    messageCommandCode = MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ;
                     break;
                 case 3306:
-                    messageCommandCode = MessageCommandCode.GS2C_MISSION_ITEM_USE_NOTIFY;
+                    messageCommandCode = MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
                     break;
                 case 3310:
-                    messageCommandCode = MessageCommandCode.GS2C_MISSION_ITEM_TRIGGER_NOTIFY;
+                    messageCommandCode = MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
                     break;
                 case 3311:
-                    messageCommandCode = MessageCommandCode.GS2C_BANNED_SKILL_NOTIFY;
+                    messageCommandCode = MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK;
                     break;
                 case 3312:
-                    messageCommandCode = MessageCommandCode.GS2C_MISSION_ITEM_RECOVER_NOTIFY;
+                    messageCommandCode = MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
                     break;
                 case 3320:
-                    messageCommandCode = MessageCommandCode.GS2C_NORMAL_SHOP_LOAD_NOTIFY;
+                    messageCommandCode = MessageCommandCode.C2GS_SELECT_MISSION_REQ;
                     break;
                 case 3321:
-                    messageCommandCode = MessageCommandCode.GS2C_NORMAL_SHOP_BUY_RESP;
+                    messageCommandCode = MessageCommandCode.GS2C_SELECT_MISSION_RESP;
                     break;
                 case 3322:
-                    messageCommandCode = MessageCommandCode.GS2C_NORMAL_SHOP_BUY_NOTIFY;
+                    messageCommandCode = MessageCommandCode.C2GS_GiveupMission_Req;
                     break;
                 case 3323:
-                    messageCommandCode = MessageCommandCode.GS2C_MISSION_DROP_ITEM_LIST_RESP;
+                    messageCommandCode = MessageCommandCode.GS2C_GiveupMission_Resp;
                     break;
                 case 3324:
-                    messageCommandCode = MessageCommandCode.GS2C_MISSION_DROP_NOTIFY;
+                    messageCommandCode = MessageCommandCode.GS2C_NextMission_Notify;
                     break;
                 case 3325:
-                    messageCommandCode = MessageCommandCode.GS2C_MISSION_DROP_TAKEN_RESP;
+                    messageCommandCode = MessageCommandCode.C2GS_LeaveMission_Req;
                     break;
                 case 3326:
-                    messageCommandCode = MessageCommandCode.GS2C_MISSION_DROP_TAKEN_NOTIFY;
+                    messageCommandCode = MessageCommandCode.GS2C_LeaveMission_Resp;
                     break;
                 case 3327:
-                    messageCommandCode = MessageCommandCode.GS2C_INIT_ITEM_BAG_NOTIFY;
+                    messageCommandCode = MessageCommandCode.GS2C_RewardMission_Notify;
                     break;
                 case 3328:
-                    messageCommandCode = MessageCommandCode.GS2C_MISSION_ITEM_BAG_LIST_NOTIFY;
+                    messageCommandCode = MessageCommandCode.GS2C_MissionState_Notify;
                     break;
                 case 3329:
-                    messageCommandCode = MessageCommandCode.GS2C_MISSION_ITEM_BAG_UPDATE_NOTIFY;
+                    messageCommandCode = MessageCommandCode.C2GS_MissionRelive_Req;
                     break;
                 case 3330:
-                    messageCommandCode = MessageCommandCode.GS2C_MISSION_COMPLETE_NOTIFY;
+                    messageCommandCode = MessageCommandCode.GS2C_MissionRelive_Resp;
                     break;
                 // An unrecognized wire value throws, and a.cmdCode keeps whatever it held before.
                 // Codes added by a peer that this table lacks cannot be read.
@@ -622,156 +622,156 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         MessageCommandCode cmdCode = a.cmdCode;
         // The header is written before validation here as well. An unknown cmdCode throws with
         // field 1's header already in the buffer.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // This is the same code table as in the GS2CSelectMissionResp writer. Both copies and the
         // matching readers must change together.
         switch (cmdCode)
         {
-        case MessageCommandCode.COMMON_SUCCESS:
+        case MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
             ProtoWriter.WriteInt32(2900, b);
             break;
-        case MessageCommandCode.COMMON_ERROR_AUTH_FAIL:
+        case MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
             ProtoWriter.WriteInt32(2901, b);
             break;
-        case MessageCommandCode.COMMON_ERROR_INVALID_REQ:
+        case MessageCommandCode.C2GS_CLIENT_READY_REQ:
             ProtoWriter.WriteInt32(2904, b);
             break;
-        case MessageCommandCode.GS2C_HAPPY_ALIVE_PUSH:
+        case MessageCommandCode.GS2C_GAME_START_NOTIFY:
             ProtoWriter.WriteInt32(3000, b);
             break;
-        case MessageCommandCode.GS2C_COMMON_ERRORCODE:
+        case MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
             ProtoWriter.WriteInt32(3001, b);
             break;
-        case MessageCommandCode.GS2C_TIME_OUT_PUSH:
+        case MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
             ProtoWriter.WriteInt32(3002, b);
             break;
-        case MessageCommandCode.GS2C_RECONN_SYNG_DATA_RESP:
+        case MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
             ProtoWriter.WriteInt32(3003, b);
             break;
-        case MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
+        case MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
             ProtoWriter.WriteInt32(3004, b);
             break;
-        case MessageCommandCode.GS2C_SELECT_MISSION_RESP:
+        case MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
             ProtoWriter.WriteInt32(3010, b);
             break;
-        case MessageCommandCode.GS2C_SELECT_MISSION_NOTIFY:
+        case MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
             ProtoWriter.WriteInt32(3011, b);
             break;
-        case MessageCommandCode.GS2C_ENTER_MISSION_RESP:
+        case MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
             ProtoWriter.WriteInt32(3020, b);
             break;
-        case MessageCommandCode.GS2C_ENTER_MISSION_NOTIFY:
+        case MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
             ProtoWriter.WriteInt32(3021, b);
             break;
-        case MessageCommandCode.GS2C_INITIAL_REPLACE_CARD_NOTIFY:
+        case MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
             ProtoWriter.WriteInt32(3022, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_RESOURCE_LOAD_COMPLETE_RESP:
+        case MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
             ProtoWriter.WriteInt32(3023, b);
             break;
-        case MessageCommandCode.GS2C_HAND_TURN_START_NOTIFY:
+        case MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3030, b);
             break;
-        case MessageCommandCode.GS2C_HAND_CARD_DRAW_NOTIFY:
+        case MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3031, b);
             break;
-        case MessageCommandCode.GS2C_HAND_CARD_UPDATE_NOTIFY:
+        case MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3032, b);
             break;
-        case MessageCommandCode.GS2C_HAND_CARD_DISCARD_NOTIFY:
+        case MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3033, b);
             break;
-        case MessageCommandCode.GS2C_HAND_CARD_ADD_NOTIFY:
+        case MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3034, b);
             break;
-        case MessageCommandCode.GS2C_HAND_CARD_PLAY_RESP:
+        case MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3035, b);
             break;
-        case MessageCommandCode.GS2C_HAND_CARD_PLAY_PLUS_RESP:
+        case MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3036, b);
             break;
-        case MessageCommandCode.GS2C_HAND_CARD_PLAY_PLUS_NOTIFY:
+        case MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3037, b);
             break;
-        case MessageCommandCode.GS2C_HAND_CARD_PLAY_NOTIFY:
+        case MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3038, b);
             break;
-        case MessageCommandCode.GS2C_HAND_CARD_REMOVE_NOTIFY:
+        case MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
             ProtoWriter.WriteInt32(3039, b);
             break;
-        case MessageCommandCode.GS2C_HAND_END_TURN_RESP:
+        case MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
             ProtoWriter.WriteInt32(3100, b);
             break;
-        case MessageCommandCode.GS2C_HAND_END_TURN_NOTIFY:
+        case MessageCommandCode.C2GS_SYNC_DATA_REQ:
             ProtoWriter.WriteInt32(3101, b);
             break;
-        case MessageCommandCode.GS2C_CREATURE_SKILL_CAST_RESP:
+        case MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
             ProtoWriter.WriteInt32(3200, b);
             break;
-        case MessageCommandCode.GS2C_CREATURE_SKILL_CAST_NOTIFY:
+        case MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
             ProtoWriter.WriteInt32(3201, b);
             break;
-        case MessageCommandCode.GS2C_CREATURE_ATTR_GROW_UP_NOTIFY:
+        case MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
             ProtoWriter.WriteInt32(3300, b);
             break;
-        case MessageCommandCode.GS2C_CREATURE_BUFF_ADD_NOTIFY:
+        case MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
             ProtoWriter.WriteInt32(3301, b);
             break;
-        case MessageCommandCode.GS2C_CREATURE_BUFF_REMOVE_NOTIFY:
+        case MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
             ProtoWriter.WriteInt32(3302, b);
             break;
-        case MessageCommandCode.GS2C_CREATURE_DEATH_NOTIFY:
+        case MessageCommandCode.C2GS_COMPARE_HERO_REQ:
             ProtoWriter.WriteInt32(3303, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_ITEM_APPEAR_NOTIFY:
+        case MessageCommandCode.GS2C_COMPARE_HERO_RESP:
             ProtoWriter.WriteInt32(3304, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_ITEM_USE_RESP:
+        case MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
             ProtoWriter.WriteInt32(3305, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_ITEM_USE_NOTIFY:
+        case MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
             ProtoWriter.WriteInt32(3306, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_ITEM_TRIGGER_NOTIFY:
+        case MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
             ProtoWriter.WriteInt32(3310, b);
             break;
-        case MessageCommandCode.GS2C_BANNED_SKILL_NOTIFY:
+        case MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
             ProtoWriter.WriteInt32(3311, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_ITEM_RECOVER_NOTIFY:
+        case MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
             ProtoWriter.WriteInt32(3312, b);
             break;
-        case MessageCommandCode.GS2C_NORMAL_SHOP_LOAD_NOTIFY:
+        case MessageCommandCode.C2GS_SELECT_MISSION_REQ:
             ProtoWriter.WriteInt32(3320, b);
             break;
-        case MessageCommandCode.GS2C_NORMAL_SHOP_BUY_RESP:
+        case MessageCommandCode.GS2C_SELECT_MISSION_RESP:
             ProtoWriter.WriteInt32(3321, b);
             break;
-        case MessageCommandCode.GS2C_NORMAL_SHOP_BUY_NOTIFY:
+        case MessageCommandCode.C2GS_GiveupMission_Req:
             ProtoWriter.WriteInt32(3322, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_DROP_ITEM_LIST_RESP:
+        case MessageCommandCode.GS2C_GiveupMission_Resp:
             ProtoWriter.WriteInt32(3323, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_DROP_NOTIFY:
+        case MessageCommandCode.GS2C_NextMission_Notify:
             ProtoWriter.WriteInt32(3324, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_DROP_TAKEN_RESP:
+        case MessageCommandCode.C2GS_LeaveMission_Req:
             ProtoWriter.WriteInt32(3325, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_DROP_TAKEN_NOTIFY:
+        case MessageCommandCode.GS2C_LeaveMission_Resp:
             ProtoWriter.WriteInt32(3326, b);
             break;
-        case MessageCommandCode.GS2C_INIT_ITEM_BAG_NOTIFY:
+        case MessageCommandCode.GS2C_RewardMission_Notify:
             ProtoWriter.WriteInt32(3327, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_ITEM_BAG_LIST_NOTIFY:
+        case MessageCommandCode.GS2C_MissionState_Notify:
             ProtoWriter.WriteInt32(3328, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_ITEM_BAG_UPDATE_NOTIFY:
+        case MessageCommandCode.C2GS_MissionRelive_Req:
             ProtoWriter.WriteInt32(3329, b);
             break;
-        case MessageCommandCode.GS2C_MISSION_COMPLETE_NOTIFY:
+        case MessageCommandCode.GS2C_MissionRelive_Resp:
             ProtoWriter.WriteInt32(3330, b);
             break;
         default:

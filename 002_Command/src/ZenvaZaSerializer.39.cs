@@ -19,28 +19,28 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
     // members throws here instead of being omitted.
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch (cmdCode) {
-      case Command.Login.MessageCommandCode.MSG_C2LS_LOGIN_REQ_eCode:
+      case Command.Login.MessageCommandCode.C2LS_REGIST_REQ:
         ProtoWriter.WriteInt32(1, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_LS2C_LOGIN_RESP_eCode:
+      case Command.Login.MessageCommandCode.LS2C_REGIST_RESP:
         ProtoWriter.WriteInt32(2, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_C2LS_REGIST_REQ_eCode:
+      case Command.Login.MessageCommandCode.C2LS_LOGIN_REQ:
         ProtoWriter.WriteInt32(3, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_LS2C_REGIST_RESP_eCode:
+      case Command.Login.MessageCommandCode.LS2C_LOGIN_RESP:
         ProtoWriter.WriteInt32(4, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_C2LS_PORTRAIT_REQ_eCode:
+      case Command.Login.MessageCommandCode.C2LS_CHANGE_NICKNAME_REQ:
         ProtoWriter.WriteInt32(5, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_LS2C_PORTRAIT_RESP_eCode:
+      case Command.Login.MessageCommandCode.LS2C_CHANGE_NICKNAME_RESP:
         ProtoWriter.WriteInt32(6, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_LS2C_CHANGENICKNAME_RESP_eCode:
+      case Command.Login.MessageCommandCode.C2LS_SAVE_PORTRAIT_REQ:
         ProtoWriter.WriteInt32(7, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_C2LS_SAVEPORTRAIT_REQ_eCode:
+      case Command.Login.MessageCommandCode.LS2C_SAVE_PORTRAIT_RESP:
         ProtoWriter.WriteInt32(8, writer);
         break;
       default:
@@ -82,28 +82,28 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
           int value = reader.ReadInt32();
           switch (value) {
             case 1:
-              cmdCode = Command.Login.MessageCommandCode.MSG_C2LS_LOGIN_REQ_eCode;
+              cmdCode = Command.Login.MessageCommandCode.C2LS_REGIST_REQ;
               break;
             case 2:
-              cmdCode = Command.Login.MessageCommandCode.MSG_LS2C_LOGIN_RESP_eCode;
+              cmdCode = Command.Login.MessageCommandCode.LS2C_REGIST_RESP;
               break;
             case 3:
-              cmdCode = Command.Login.MessageCommandCode.MSG_C2LS_REGIST_REQ_eCode;
+              cmdCode = Command.Login.MessageCommandCode.C2LS_LOGIN_REQ;
               break;
             case 4:
-              cmdCode = Command.Login.MessageCommandCode.MSG_LS2C_REGIST_RESP_eCode;
+              cmdCode = Command.Login.MessageCommandCode.LS2C_LOGIN_RESP;
               break;
             case 5:
-              cmdCode = Command.Login.MessageCommandCode.MSG_C2LS_PORTRAIT_REQ_eCode;
+              cmdCode = Command.Login.MessageCommandCode.C2LS_CHANGE_NICKNAME_REQ;
               break;
             case 6:
-              cmdCode = Command.Login.MessageCommandCode.MSG_LS2C_PORTRAIT_RESP_eCode;
+              cmdCode = Command.Login.MessageCommandCode.LS2C_CHANGE_NICKNAME_RESP;
               break;
             case 7:
-              cmdCode = Command.Login.MessageCommandCode.MSG_LS2C_CHANGENICKNAME_RESP_eCode;
+              cmdCode = Command.Login.MessageCommandCode.C2LS_SAVE_PORTRAIT_REQ;
               break;
             case 8:
-              cmdCode = Command.Login.MessageCommandCode.MSG_C2LS_SAVEPORTRAIT_REQ_eCode;
+              cmdCode = Command.Login.MessageCommandCode.LS2C_SAVE_PORTRAIT_RESP;
               break;
             default:
               // Wire numbers other than 1 to 8 throw instead of being stored as an undefined enum
@@ -158,28 +158,28 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
     Command.Login.MessageCommandCode cmdCode = obj.cmdCode;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch (cmdCode) {
-      case Command.Login.MessageCommandCode.MSG_C2LS_LOGIN_REQ_eCode:
+      case Command.Login.MessageCommandCode.C2LS_REGIST_REQ:
         ProtoWriter.WriteInt32(1, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_LS2C_LOGIN_RESP_eCode:
+      case Command.Login.MessageCommandCode.LS2C_REGIST_RESP:
         ProtoWriter.WriteInt32(2, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_C2LS_REGIST_REQ_eCode:
+      case Command.Login.MessageCommandCode.C2LS_LOGIN_REQ:
         ProtoWriter.WriteInt32(3, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_LS2C_REGIST_RESP_eCode:
+      case Command.Login.MessageCommandCode.LS2C_LOGIN_RESP:
         ProtoWriter.WriteInt32(4, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_C2LS_PORTRAIT_REQ_eCode:
+      case Command.Login.MessageCommandCode.C2LS_CHANGE_NICKNAME_REQ:
         ProtoWriter.WriteInt32(5, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_LS2C_PORTRAIT_RESP_eCode:
+      case Command.Login.MessageCommandCode.LS2C_CHANGE_NICKNAME_RESP:
         ProtoWriter.WriteInt32(6, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_LS2C_CHANGENICKNAME_RESP_eCode:
+      case Command.Login.MessageCommandCode.C2LS_SAVE_PORTRAIT_REQ:
         ProtoWriter.WriteInt32(7, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_C2LS_SAVEPORTRAIT_REQ_eCode:
+      case Command.Login.MessageCommandCode.LS2C_SAVE_PORTRAIT_RESP:
         ProtoWriter.WriteInt32(8, writer);
         break;
       default:
@@ -212,28 +212,28 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
           int value = reader.ReadInt32();
           switch (value) {
             case 1:
-              cmdCode = Command.Login.MessageCommandCode.MSG_C2LS_LOGIN_REQ_eCode;
+              cmdCode = Command.Login.MessageCommandCode.C2LS_REGIST_REQ;
               break;
             case 2:
-              cmdCode = Command.Login.MessageCommandCode.MSG_LS2C_LOGIN_RESP_eCode;
+              cmdCode = Command.Login.MessageCommandCode.LS2C_REGIST_RESP;
               break;
             case 3:
-              cmdCode = Command.Login.MessageCommandCode.MSG_C2LS_REGIST_REQ_eCode;
+              cmdCode = Command.Login.MessageCommandCode.C2LS_LOGIN_REQ;
               break;
             case 4:
-              cmdCode = Command.Login.MessageCommandCode.MSG_LS2C_REGIST_RESP_eCode;
+              cmdCode = Command.Login.MessageCommandCode.LS2C_LOGIN_RESP;
               break;
             case 5:
-              cmdCode = Command.Login.MessageCommandCode.MSG_C2LS_PORTRAIT_REQ_eCode;
+              cmdCode = Command.Login.MessageCommandCode.C2LS_CHANGE_NICKNAME_REQ;
               break;
             case 6:
-              cmdCode = Command.Login.MessageCommandCode.MSG_LS2C_PORTRAIT_RESP_eCode;
+              cmdCode = Command.Login.MessageCommandCode.LS2C_CHANGE_NICKNAME_RESP;
               break;
             case 7:
-              cmdCode = Command.Login.MessageCommandCode.MSG_LS2C_CHANGENICKNAME_RESP_eCode;
+              cmdCode = Command.Login.MessageCommandCode.C2LS_SAVE_PORTRAIT_REQ;
               break;
             case 8:
-              cmdCode = Command.Login.MessageCommandCode.MSG_C2LS_SAVEPORTRAIT_REQ_eCode;
+              cmdCode = Command.Login.MessageCommandCode.LS2C_SAVE_PORTRAIT_RESP;
               break;
             default:
               reader.ThrowEnumException(typeof (Command.Login.MessageCommandCode), value);
@@ -279,28 +279,28 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
     Command.Login.MessageCommandCode cmdCode = obj.cmdCode;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch (cmdCode) {
-      case Command.Login.MessageCommandCode.MSG_C2LS_LOGIN_REQ_eCode:
+      case Command.Login.MessageCommandCode.C2LS_REGIST_REQ:
         ProtoWriter.WriteInt32(1, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_LS2C_LOGIN_RESP_eCode:
+      case Command.Login.MessageCommandCode.LS2C_REGIST_RESP:
         ProtoWriter.WriteInt32(2, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_C2LS_REGIST_REQ_eCode:
+      case Command.Login.MessageCommandCode.C2LS_LOGIN_REQ:
         ProtoWriter.WriteInt32(3, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_LS2C_REGIST_RESP_eCode:
+      case Command.Login.MessageCommandCode.LS2C_LOGIN_RESP:
         ProtoWriter.WriteInt32(4, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_C2LS_PORTRAIT_REQ_eCode:
+      case Command.Login.MessageCommandCode.C2LS_CHANGE_NICKNAME_REQ:
         ProtoWriter.WriteInt32(5, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_LS2C_PORTRAIT_RESP_eCode:
+      case Command.Login.MessageCommandCode.LS2C_CHANGE_NICKNAME_RESP:
         ProtoWriter.WriteInt32(6, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_LS2C_CHANGENICKNAME_RESP_eCode:
+      case Command.Login.MessageCommandCode.C2LS_SAVE_PORTRAIT_REQ:
         ProtoWriter.WriteInt32(7, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_C2LS_SAVEPORTRAIT_REQ_eCode:
+      case Command.Login.MessageCommandCode.LS2C_SAVE_PORTRAIT_RESP:
         ProtoWriter.WriteInt32(8, writer);
         break;
       default:
@@ -332,28 +332,28 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
           int value = reader.ReadInt32();
           switch (value) {
             case 1:
-              cmdCode = Command.Login.MessageCommandCode.MSG_C2LS_LOGIN_REQ_eCode;
+              cmdCode = Command.Login.MessageCommandCode.C2LS_REGIST_REQ;
               break;
             case 2:
-              cmdCode = Command.Login.MessageCommandCode.MSG_LS2C_LOGIN_RESP_eCode;
+              cmdCode = Command.Login.MessageCommandCode.LS2C_REGIST_RESP;
               break;
             case 3:
-              cmdCode = Command.Login.MessageCommandCode.MSG_C2LS_REGIST_REQ_eCode;
+              cmdCode = Command.Login.MessageCommandCode.C2LS_LOGIN_REQ;
               break;
             case 4:
-              cmdCode = Command.Login.MessageCommandCode.MSG_LS2C_REGIST_RESP_eCode;
+              cmdCode = Command.Login.MessageCommandCode.LS2C_LOGIN_RESP;
               break;
             case 5:
-              cmdCode = Command.Login.MessageCommandCode.MSG_C2LS_PORTRAIT_REQ_eCode;
+              cmdCode = Command.Login.MessageCommandCode.C2LS_CHANGE_NICKNAME_REQ;
               break;
             case 6:
-              cmdCode = Command.Login.MessageCommandCode.MSG_LS2C_PORTRAIT_RESP_eCode;
+              cmdCode = Command.Login.MessageCommandCode.LS2C_CHANGE_NICKNAME_RESP;
               break;
             case 7:
-              cmdCode = Command.Login.MessageCommandCode.MSG_LS2C_CHANGENICKNAME_RESP_eCode;
+              cmdCode = Command.Login.MessageCommandCode.C2LS_SAVE_PORTRAIT_REQ;
               break;
             case 8:
-              cmdCode = Command.Login.MessageCommandCode.MSG_C2LS_SAVEPORTRAIT_REQ_eCode;
+              cmdCode = Command.Login.MessageCommandCode.LS2C_SAVE_PORTRAIT_RESP;
               break;
             default:
               reader.ThrowEnumException(typeof (Command.Login.MessageCommandCode), value);
@@ -399,28 +399,28 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
     Command.Login.MessageCommandCode cmdCode = obj.cmdCode;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch (cmdCode) {
-      case Command.Login.MessageCommandCode.MSG_C2LS_LOGIN_REQ_eCode:
+      case Command.Login.MessageCommandCode.C2LS_REGIST_REQ:
         ProtoWriter.WriteInt32(1, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_LS2C_LOGIN_RESP_eCode:
+      case Command.Login.MessageCommandCode.LS2C_REGIST_RESP:
         ProtoWriter.WriteInt32(2, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_C2LS_REGIST_REQ_eCode:
+      case Command.Login.MessageCommandCode.C2LS_LOGIN_REQ:
         ProtoWriter.WriteInt32(3, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_LS2C_REGIST_RESP_eCode:
+      case Command.Login.MessageCommandCode.LS2C_LOGIN_RESP:
         ProtoWriter.WriteInt32(4, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_C2LS_PORTRAIT_REQ_eCode:
+      case Command.Login.MessageCommandCode.C2LS_CHANGE_NICKNAME_REQ:
         ProtoWriter.WriteInt32(5, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_LS2C_PORTRAIT_RESP_eCode:
+      case Command.Login.MessageCommandCode.LS2C_CHANGE_NICKNAME_RESP:
         ProtoWriter.WriteInt32(6, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_LS2C_CHANGENICKNAME_RESP_eCode:
+      case Command.Login.MessageCommandCode.C2LS_SAVE_PORTRAIT_REQ:
         ProtoWriter.WriteInt32(7, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_C2LS_SAVEPORTRAIT_REQ_eCode:
+      case Command.Login.MessageCommandCode.LS2C_SAVE_PORTRAIT_RESP:
         ProtoWriter.WriteInt32(8, writer);
         break;
       default:
@@ -452,28 +452,28 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
           int value = reader.ReadInt32();
           switch (value) {
             case 1:
-              cmdCode = Command.Login.MessageCommandCode.MSG_C2LS_LOGIN_REQ_eCode;
+              cmdCode = Command.Login.MessageCommandCode.C2LS_REGIST_REQ;
               break;
             case 2:
-              cmdCode = Command.Login.MessageCommandCode.MSG_LS2C_LOGIN_RESP_eCode;
+              cmdCode = Command.Login.MessageCommandCode.LS2C_REGIST_RESP;
               break;
             case 3:
-              cmdCode = Command.Login.MessageCommandCode.MSG_C2LS_REGIST_REQ_eCode;
+              cmdCode = Command.Login.MessageCommandCode.C2LS_LOGIN_REQ;
               break;
             case 4:
-              cmdCode = Command.Login.MessageCommandCode.MSG_LS2C_REGIST_RESP_eCode;
+              cmdCode = Command.Login.MessageCommandCode.LS2C_LOGIN_RESP;
               break;
             case 5:
-              cmdCode = Command.Login.MessageCommandCode.MSG_C2LS_PORTRAIT_REQ_eCode;
+              cmdCode = Command.Login.MessageCommandCode.C2LS_CHANGE_NICKNAME_REQ;
               break;
             case 6:
-              cmdCode = Command.Login.MessageCommandCode.MSG_LS2C_PORTRAIT_RESP_eCode;
+              cmdCode = Command.Login.MessageCommandCode.LS2C_CHANGE_NICKNAME_RESP;
               break;
             case 7:
-              cmdCode = Command.Login.MessageCommandCode.MSG_LS2C_CHANGENICKNAME_RESP_eCode;
+              cmdCode = Command.Login.MessageCommandCode.C2LS_SAVE_PORTRAIT_REQ;
               break;
             case 8:
-              cmdCode = Command.Login.MessageCommandCode.MSG_C2LS_SAVEPORTRAIT_REQ_eCode;
+              cmdCode = Command.Login.MessageCommandCode.LS2C_SAVE_PORTRAIT_RESP;
               break;
             default:
               reader.ThrowEnumException(typeof (Command.Login.MessageCommandCode), value);
@@ -519,28 +519,28 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
     Command.Login.MessageCommandCode cmdCode = obj.cmdCode;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch (cmdCode) {
-      case Command.Login.MessageCommandCode.MSG_C2LS_LOGIN_REQ_eCode:
+      case Command.Login.MessageCommandCode.C2LS_REGIST_REQ:
         ProtoWriter.WriteInt32(1, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_LS2C_LOGIN_RESP_eCode:
+      case Command.Login.MessageCommandCode.LS2C_REGIST_RESP:
         ProtoWriter.WriteInt32(2, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_C2LS_REGIST_REQ_eCode:
+      case Command.Login.MessageCommandCode.C2LS_LOGIN_REQ:
         ProtoWriter.WriteInt32(3, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_LS2C_REGIST_RESP_eCode:
+      case Command.Login.MessageCommandCode.LS2C_LOGIN_RESP:
         ProtoWriter.WriteInt32(4, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_C2LS_PORTRAIT_REQ_eCode:
+      case Command.Login.MessageCommandCode.C2LS_CHANGE_NICKNAME_REQ:
         ProtoWriter.WriteInt32(5, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_LS2C_PORTRAIT_RESP_eCode:
+      case Command.Login.MessageCommandCode.LS2C_CHANGE_NICKNAME_RESP:
         ProtoWriter.WriteInt32(6, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_LS2C_CHANGENICKNAME_RESP_eCode:
+      case Command.Login.MessageCommandCode.C2LS_SAVE_PORTRAIT_REQ:
         ProtoWriter.WriteInt32(7, writer);
         break;
-      case Command.Login.MessageCommandCode.MSG_C2LS_SAVEPORTRAIT_REQ_eCode:
+      case Command.Login.MessageCommandCode.LS2C_SAVE_PORTRAIT_RESP:
         ProtoWriter.WriteInt32(8, writer);
         break;
       default:

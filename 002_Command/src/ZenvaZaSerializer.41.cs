@@ -19,13 +19,13 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch(val)
       {
-        case Command.Item.BagType.Bag:
+        case Command.Item.BagType.Gem_Bag:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer);
           break;
-        case Command.Item.BagType.Reserve:
+        case Command.Item.BagType.Box_Bag:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer);
           break;
-        case Command.Item.BagType.BoxBag:
+        case Command.Item.BagType.Hero_Bag:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer);
           break;
         default:
@@ -54,9 +54,9 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
             int num0 = reader.ReadInt32();;
             switch(num0)
             {
-              case 0: val = Command.Item.BagType.Bag; break;
-              case 1: val = Command.Item.BagType.Reserve; break;
-              case 2: val = Command.Item.BagType.BoxBag; break;
+              case 0: val = Command.Item.BagType.Gem_Bag; break;
+              case 1: val = Command.Item.BagType.Box_Bag; break;
+              case 2: val = Command.Item.BagType.Hero_Bag; break;
               default:
                 reader.ThrowEnumException(typeof(Command.Item.BagType), num0);
                 val = default;
@@ -104,22 +104,22 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
       switch(val3)
       {
-        case Command.Item.ItemType.Invalid:
+        case Command.Item.ItemType.Gem:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer);
           break;
-        case Command.Item.ItemType.Role:
+        case Command.Item.ItemType.Enermy:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer);
           break;
-        case Command.Item.ItemType.Monster:
+        case Command.Item.ItemType.Box:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer);
           break;
-        case Command.Item.ItemType.Equip:
+        case Command.Item.ItemType.Box_Gold:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer);
           break;
-        case Command.Item.ItemType.Material:
+        case Command.Item.ItemType.Box_Money:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(4), writer);
           break;
-        case Command.Item.ItemType.Currency:
+        case Command.Item.ItemType.Hero:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(5), writer);
           break;
         default:
@@ -130,13 +130,13 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
       switch(val4)
       {
-        case Command.Item.BagType.Bag:
+        case Command.Item.BagType.Gem_Bag:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer);
           break;
-        case Command.Item.BagType.Reserve:
+        case Command.Item.BagType.Box_Bag:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer);
           break;
-        case Command.Item.BagType.BoxBag:
+        case Command.Item.BagType.Hero_Bag:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer);
           break;
         default:
@@ -194,12 +194,12 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
             int num0 = reader.ReadInt32();;
             switch(num0)
             {
-              case 0: itemTypeVal = Command.Item.ItemType.Invalid; break;
-              case 1: itemTypeVal = Command.Item.ItemType.Role; break;
-              case 2: itemTypeVal = Command.Item.ItemType.Monster; break;
-              case 3: itemTypeVal = Command.Item.ItemType.Equip; break;
-              case 4: itemTypeVal = Command.Item.ItemType.Material; break;
-              case 5: itemTypeVal = Command.Item.ItemType.Currency; break;
+              case 0: itemTypeVal = Command.Item.ItemType.Gem; break;
+              case 1: itemTypeVal = Command.Item.ItemType.Enermy; break;
+              case 2: itemTypeVal = Command.Item.ItemType.Box; break;
+              case 3: itemTypeVal = Command.Item.ItemType.Box_Gold; break;
+              case 4: itemTypeVal = Command.Item.ItemType.Box_Money; break;
+              case 5: itemTypeVal = Command.Item.ItemType.Hero; break;
               default:
                 reader.ThrowEnumException(typeof(Command.Item.ItemType), num0);
                 itemTypeVal = default;
@@ -213,9 +213,9 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
             int num1 = reader.ReadInt32();;
             switch(num1)
             {
-              case 0: bagTypeVal = Command.Item.BagType.Bag; break;
-              case 1: bagTypeVal = Command.Item.BagType.Reserve; break;
-              case 2: bagTypeVal = Command.Item.BagType.BoxBag; break;
+              case 0: bagTypeVal = Command.Item.BagType.Gem_Bag; break;
+              case 1: bagTypeVal = Command.Item.BagType.Box_Bag; break;
+              case 2: bagTypeVal = Command.Item.BagType.Hero_Bag; break;
               default:
                 reader.ThrowEnumException(typeof(Command.Item.BagType), num1);
                 bagTypeVal = default;
@@ -291,151 +291,151 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch(val)
       {
-        case Command.Main.MessageCommandCode.MSG_RANGE_TEAMINSTANCE:
+        case Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(100), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_TEAMINSTANCE_CREATE:
+        case Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(101), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_TEAMINSTANCE_LIST:
+        case Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(102), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_TEAMINSTANCE_JOIN:
+        case Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(103), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_TEAMINSTANCE_JOIN_CONFIRM:
+        case Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(104), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_TEAMINSTANCE_TEAM_PROGRESS:
+        case Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(200), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_TEAMINSTANCE_TEAM_INSTANCE_START:
+        case Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(201), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_TEAMINSTANCE_TEAM_LIST:
+        case Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(202), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_TEAMINSTANCE_TEAM_INSTANCE_END:
+        case Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(203), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_TEAMINSTANCE_TEAM_KICK:
+        case Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(204), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_TEAMINSTANCE_TEAM_CREATE:
+        case Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(205), writer);
           break;
-        case Command.Main.MessageCommandCode.MSG_RANGE_GUILD:
+        case Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(400), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_LIST:
+        case Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(401), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_DETAIL:
+        case Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(402), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_CREATE:
+        case Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(403), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_DISBAND:
+        case Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(404), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_APPLY_JOIN:
+        case Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(405), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_INVITE_JOIN:
+        case Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(420), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_JOIN_CONFIRM:
+        case Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(421), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_JOIN_APPROVAL:
+        case Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(422), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_JOIN_REJECT:
+        case Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(423), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_APPLY_CANCEL:
+        case Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(424), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_MAIN_INFO:
+        case Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(430), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_MEMBER_GET:
+        case Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(431), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_MEMBER_OPERATE:
+        case Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(432), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_MEMBER_OPTOTHER:
+        case Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(433), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_INFO_UPDATE:
+        case Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(434), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_JOINAUTO_UPDATE:
+        case Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(435), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_LEVEL_RANK:
+        case Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(436), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_EXP_RANK:
+        case Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(437), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_LEGEND_RANK:
+        case Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(438), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_DONATE:
+        case Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(439), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_DAILYREWARD:
+        case Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(440), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_DAILYREWARD_GET:
+        case Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(441), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_DONATE_GET:
+        case Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(442), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_UPGRADE:
+        case Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(443), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_MODIFYICON:
+        case Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(444), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_MODIFYBOARD:
+        case Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(445), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_SUBSTATION_UPGRADE:
+        case Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(446), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_GUILD_SUBSTATION_LIST:
+        case Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(447), writer);
           break;
-        case Command.Main.MessageCommandCode.MSG_RANGE_CHEAT:
+        case Command.Main.MessageCommandCode.C2GS_PAY_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(980), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_CHEAT_CHOICE:
+        case Command.Main.MessageCommandCode.GS2C_PAY_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(981), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_CHEAT_CONFIRM:
+        case Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(982), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_COMMON_HEARTBEAT:
+        case Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(998), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_COMMON_LOGIN:
+        case Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(999), writer);
           break;
-        case Command.Main.MessageCommandCode.MSG_RANGE_EQUIP:
+        case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(300), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_EQUIP_OPERATE:
+        case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(301), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_EQUIP_STRENG:
+        case Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(302), writer);
           break;
-        case Command.Main.MessageCommandCode.CS_CMD_EQUIP_REFOR:
+        case Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)(303), writer);
           break;
         default:

@@ -36,19 +36,19 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                     int enumValue = source.ReadInt32();
                     switch (enumValue) {
                         case 100:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_Ping;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                             break;
                         case 101:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_Ping;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
                             break;
                         case 102:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_Beat;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
                             break;
                         case 103:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_Beat;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
                             break;
                         case 104:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_DelaySessionEnd;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                             break;
                         // Wire numbers 200 to 205 and 300 to 303 are accepted and cast straight to
                         // the enum, with no named member. The Write method emits the same numbers,
@@ -72,106 +72,106 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                             commandCode = (global::Command.Main.MessageCommandCode)205;
                             break;
                         case 400:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_QueryPVPWeekScore;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
                             break;
                         case 401:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_QueryPVPWeekScore;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
                             break;
                         case 402:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_QueryPVPWeekRank;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
                             break;
                         case 403:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_QueryPVPWeekRank;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
                             break;
                         case 404:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_QueryPVPWeekAward;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
                             break;
                         case 405:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_QueryPVPWeekAward;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
                             break;
                         case 420:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_BuyPVPWeekCost;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
                             break;
                         case 421:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_BuyPVPWeekCost;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
                             break;
                         case 422:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_BuyPVPWeekCoin;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
                             break;
                         case 423:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_BuyPVPWeekCoin;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
                             break;
                         case 424:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_BroadCastPvpWeekSweepInfo;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
                             break;
                         case 430:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPCupInfo;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
                             break;
                         case 431:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPCupInfo;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
                             break;
                         case 432:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_QueryCupScoreRank;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
                             break;
                         case 433:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_QueryCupScoreRank;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
                             break;
                         case 434:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPHeroDefence;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
                             break;
                         case 435:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPHeroDefence;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
                             break;
                         case 436:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_UpdatePVPHeroDefence;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
                             break;
                         case 437:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_UpdatePVPHeroDefence;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
                             break;
                         case 438:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_BroadCastPVPHeroInfo;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
                             break;
                         case 439:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPCupWinStreakBestList;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
                             break;
                         case 440:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPCupWinStreakBestList;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
                             break;
                         case 441:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPCupWinStreakWeekList;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
                             break;
                         case 442:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPCupWinStreakWeekList;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
                             break;
                         case 443:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPWinCountList;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
                             break;
                         case 444:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPWinCountList;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
                             break;
                         case 445:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPPlayerTags;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
                             break;
                         case 446:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPPlayerTags;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
                             break;
                         case 447:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_BroadCastPvpCupRankInfo;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
                             break;
                         case 980:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_Wordtest;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_PAY_REQ;
                             break;
                         case 981:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_Wordtest;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_PAY_RESP;
                             break;
                         case 982:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_BroadCastTest;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
                             break;
                         case 998:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetNoBinaryTestLog;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
                             break;
                         case 999:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetNoBinaryTestLog;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                             break;
                         case 300:
                             commandCode = (global::Command.Main.MessageCommandCode)300;
@@ -271,21 +271,21 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
             // The header is written before the switch. An unknown code therefore makes the
             // exception fire after a header has already been written without a value. The output
             // in dest must not be used once that exception is thrown.
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch ((global::Command.Main.MessageCommandCode)instance.cmdCode) {
-                case global::Command.Main.MessageCommandCode.MSG_C2GS_Ping:
+                case global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
                     ProtoWriter.WriteInt32(100, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_GS2C_Ping:
+                case global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
                     ProtoWriter.WriteInt32(101, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_C2GS_Beat:
+                case global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
                     ProtoWriter.WriteInt32(102, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_GS2C_Beat:
+                case global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
                     ProtoWriter.WriteInt32(103, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_GS2C_DelaySessionEnd:
+                case global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
                     ProtoWriter.WriteInt32(104, dest);
                     break;
                 // These numeric cases mirror the casts in Read, so codes with no named member,
@@ -308,106 +308,106 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                 case (global::Command.Main.MessageCommandCode)205:
                     ProtoWriter.WriteInt32(205, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_C2GS_QueryPVPWeekScore:
+                case global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
                     ProtoWriter.WriteInt32(400, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_GS2C_QueryPVPWeekScore:
+                case global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
                     ProtoWriter.WriteInt32(401, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_C2GS_QueryPVPWeekRank:
+                case global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
                     ProtoWriter.WriteInt32(402, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_GS2C_QueryPVPWeekRank:
+                case global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
                     ProtoWriter.WriteInt32(403, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_C2GS_QueryPVPWeekAward:
+                case global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
                     ProtoWriter.WriteInt32(404, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_GS2C_QueryPVPWeekAward:
+                case global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
                     ProtoWriter.WriteInt32(405, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_C2GS_BuyPVPWeekCost:
+                case global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
                     ProtoWriter.WriteInt32(420, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_GS2C_BuyPVPWeekCost:
+                case global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
                     ProtoWriter.WriteInt32(421, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_C2GS_BuyPVPWeekCoin:
+                case global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
                     ProtoWriter.WriteInt32(422, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_GS2C_BuyPVPWeekCoin:
+                case global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
                     ProtoWriter.WriteInt32(423, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_GS2C_BroadCastPvpWeekSweepInfo:
+                case global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
                     ProtoWriter.WriteInt32(424, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPCupInfo:
+                case global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
                     ProtoWriter.WriteInt32(430, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPCupInfo:
+                case global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
                     ProtoWriter.WriteInt32(431, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_C2GS_QueryCupScoreRank:
+                case global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
                     ProtoWriter.WriteInt32(432, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_GS2C_QueryCupScoreRank:
+                case global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
                     ProtoWriter.WriteInt32(433, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPHeroDefence:
+                case global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
                     ProtoWriter.WriteInt32(434, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPHeroDefence:
+                case global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
                     ProtoWriter.WriteInt32(435, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_C2GS_UpdatePVPHeroDefence:
+                case global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
                     ProtoWriter.WriteInt32(436, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_GS2C_UpdatePVPHeroDefence:
+                case global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
                     ProtoWriter.WriteInt32(437, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_GS2C_BroadCastPVPHeroInfo:
+                case global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
                     ProtoWriter.WriteInt32(438, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPCupWinStreakBestList:
+                case global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
                     ProtoWriter.WriteInt32(439, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPCupWinStreakBestList:
+                case global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
                     ProtoWriter.WriteInt32(440, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPCupWinStreakWeekList:
+                case global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
                     ProtoWriter.WriteInt32(441, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPCupWinStreakWeekList:
+                case global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
                     ProtoWriter.WriteInt32(442, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPWinCountList:
+                case global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
                     ProtoWriter.WriteInt32(443, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPWinCountList:
+                case global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
                     ProtoWriter.WriteInt32(444, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPPlayerTags:
+                case global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
                     ProtoWriter.WriteInt32(445, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPPlayerTags:
+                case global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
                     ProtoWriter.WriteInt32(446, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_GS2C_BroadCastPvpCupRankInfo:
+                case global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
                     ProtoWriter.WriteInt32(447, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_C2GS_Wordtest:
+                case global::Command.Main.MessageCommandCode.C2GS_PAY_REQ:
                     ProtoWriter.WriteInt32(980, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_GS2C_Wordtest:
+                case global::Command.Main.MessageCommandCode.GS2C_PAY_RESP:
                     ProtoWriter.WriteInt32(981, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_GS2C_BroadCastTest:
+                case global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
                     ProtoWriter.WriteInt32(982, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_C2GS_GetNoBinaryTestLog:
+                case global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
                     ProtoWriter.WriteInt32(998, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.MSG_GS2C_GetNoBinaryTestLog:
+                case global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
                     ProtoWriter.WriteInt32(999, dest);
                     break;
                 case (global::Command.Main.MessageCommandCode)300:
@@ -433,9 +433,9 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
         // groupIndex and gemIndex are always written, even when they are zero. The reader
         // therefore always sees fields 2 and 3 from this writer. A zero takes one byte as a
         // varint, but a negative int32 varint takes ten bytes.
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(instance.groupIndex, dest);
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(instance.gemIndex, dest);
         // Extension data is written last. Unknown fields captured by Read are re-emitted after the
         // known fields.
@@ -462,19 +462,19 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                     int enumValue = source.ReadInt32();
                     switch (enumValue) {
                         case 100:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_Ping;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                             break;
                         case 101:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_Ping;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
                             break;
                         case 102:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_Beat;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
                             break;
                         case 103:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_Beat;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
                             break;
                         case 104:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_DelaySessionEnd;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                             break;
                         case 200:
                             commandCode = (global::Command.Main.MessageCommandCode)200;
@@ -495,106 +495,106 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                             commandCode = (global::Command.Main.MessageCommandCode)205;
                             break;
                         case 400:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_QueryPVPWeekScore;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
                             break;
                         case 401:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_QueryPVPWeekScore;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
                             break;
                         case 402:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_QueryPVPWeekRank;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
                             break;
                         case 403:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_QueryPVPWeekRank;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
                             break;
                         case 404:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_QueryPVPWeekAward;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
                             break;
                         case 405:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_QueryPVPWeekAward;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
                             break;
                         case 420:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_BuyPVPWeekCost;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
                             break;
                         case 421:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_BuyPVPWeekCost;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
                             break;
                         case 422:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_BuyPVPWeekCoin;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
                             break;
                         case 423:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_BuyPVPWeekCoin;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
                             break;
                         case 424:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_BroadCastPvpWeekSweepInfo;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
                             break;
                         case 430:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPCupInfo;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
                             break;
                         case 431:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPCupInfo;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
                             break;
                         case 432:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_QueryCupScoreRank;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
                             break;
                         case 433:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_QueryCupScoreRank;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
                             break;
                         case 434:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPHeroDefence;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
                             break;
                         case 435:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPHeroDefence;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
                             break;
                         case 436:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_UpdatePVPHeroDefence;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
                             break;
                         case 437:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_UpdatePVPHeroDefence;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
                             break;
                         case 438:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_BroadCastPVPHeroInfo;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
                             break;
                         case 439:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPCupWinStreakBestList;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
                             break;
                         case 440:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPCupWinStreakBestList;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
                             break;
                         case 441:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPCupWinStreakWeekList;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
                             break;
                         case 442:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPCupWinStreakWeekList;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
                             break;
                         case 443:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPWinCountList;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
                             break;
                         case 444:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPWinCountList;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
                             break;
                         case 445:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetPVPPlayerTags;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
                             break;
                         case 446:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetPVPPlayerTags;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
                             break;
                         case 447:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_BroadCastPvpCupRankInfo;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
                             break;
                         case 980:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_Wordtest;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_PAY_REQ;
                             break;
                         case 981:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_Wordtest;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_PAY_RESP;
                             break;
                         case 982:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_BroadCastTest;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
                             break;
                         case 998:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_C2GS_GetNoBinaryTestLog;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
                             break;
                         case 999:
-                            commandCode = global::Command.Main.MessageCommandCode.MSG_GS2C_GetNoBinaryTestLog;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                             break;
                         case 300:
                             commandCode = (global::Command.Main.MessageCommandCode)300;

@@ -28,162 +28,162 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				// The header is written before the value is checked. An unknown code therefore
 				// throws after the header is already in the output, so the writer's buffer must
 				// not be used after that exception.
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				switch (value)
 				{
 					// Each case writes a literal wire number, while Read matches on the enum
 					// member's own int value. A code round-trips only while the member's value
 					// equals the number written here, so change both tables together with the
 					// enum.
-					case (int) Command.Main.MessageCommandCode.CG_GATE_CONNECT:
+					case (int) Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
 						// Tag 1 with varint wire type gives the header byte 0x08. 100 fits in one
 						// varint byte, while 200 and above take two, e.g. 200 becomes 0xC8 0x01.
 						ProtoWriter.WriteInt32(100, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.CG_GATE_TICK:
+					case (int) Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
 						ProtoWriter.WriteInt32(101, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_GATE_TICK_RET:
+					case (int) Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
 						ProtoWriter.WriteInt32(102, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_RELOGIN_BY_OTHER:
+					case (int) Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
 						ProtoWriter.WriteInt32(103, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_ENTITY_RESYNC:
+					case (int) Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
 						ProtoWriter.WriteInt32(104, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.CG_LOGIN:
+					case (int) Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
 						ProtoWriter.WriteInt32(200, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_LOGIN_RET:
+					case (int) Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
 						ProtoWriter.WriteInt32(201, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.CG_ENTER_WORLD:
+					case (int) Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
 						ProtoWriter.WriteInt32(202, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_ENTER_WORLD_RET:
+					case (int) Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
 						ProtoWriter.WriteInt32(203, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.CG_ENTITY_MOVE:
+					case (int) Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
 						ProtoWriter.WriteInt32(204, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_ENTITY_MOVE:
+					case (int) Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
 						ProtoWriter.WriteInt32(205, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.CG_CHAR_DEBUG:
+					case (int) Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
 						ProtoWriter.WriteInt32(400, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_CHAT:
+					case (int) Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
 						ProtoWriter.WriteInt32(401, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.CG_CHAR_CREATE:
+					case (int) Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
 						ProtoWriter.WriteInt32(402, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_CHAR_CREATE_RET:
+					case (int) Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
 						ProtoWriter.WriteInt32(403, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.CG_CHAR_INPUT_KEY:
+					case (int) Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
 						ProtoWriter.WriteInt32(404, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_LOGIC_WORLD_ACK_PLAN_RIGHT:
+					case (int) Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
 						ProtoWriter.WriteInt32(405, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.CG_PING_REQ:
+					case (int) Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
 						ProtoWriter.WriteInt32(420, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_PING_RSP:
+					case (int) Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
 						ProtoWriter.WriteInt32(421, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.CG_CHAT_REQ:
+					case (int) Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
 						ProtoWriter.WriteInt32(422, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_CHAT_RSP:
+					case (int) Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
 						ProtoWriter.WriteInt32(423, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_CHAT_PUSH_RSP:
+					case (int) Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
 						ProtoWriter.WriteInt32(424, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.CG_AOI_ASYNC_REQ:
+					case (int) Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
 						ProtoWriter.WriteInt32(430, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_AOI_ASYNC_RSP:
+					case (int) Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
 						ProtoWriter.WriteInt32(431, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.CG_MOVE_REQ:
+					case (int) Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
 						ProtoWriter.WriteInt32(432, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_MOVE_RSP:
+					case (int) Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
 						ProtoWriter.WriteInt32(433, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_MOVE_PUSH_RSP:
+					case (int) Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
 						ProtoWriter.WriteInt32(434, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.CG_SPELL_CAST_REQ:
+					case (int) Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
 						ProtoWriter.WriteInt32(435, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_SPELL_CAST_RSP:
+					case (int) Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
 						ProtoWriter.WriteInt32(436, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_SPELL_CAST_PUSH_RSP:
+					case (int) Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
 						ProtoWriter.WriteInt32(437, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.CG_SPELL_INTERRUPT_REQ:
+					case (int) Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
 						ProtoWriter.WriteInt32(438, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_SPELL_INTERRUPT_RSP:
+					case (int) Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
 						ProtoWriter.WriteInt32(439, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_SPELL_INTERRUPT_PUSH_RSP:
+					case (int) Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
 						ProtoWriter.WriteInt32(440, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_EFFECT_PUSH_RSP:
+					case (int) Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
 						ProtoWriter.WriteInt32(441, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_EFFECT_EXPOSE_PUSH_RSP:
+					case (int) Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
 						ProtoWriter.WriteInt32(442, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.CG_SPLINE_END_REQ:
+					case (int) Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
 						ProtoWriter.WriteInt32(443, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_FSM_ACTIVE_STATE_RSP:
+					case (int) Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
 						ProtoWriter.WriteInt32(444, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_FOLLOW_EFFECT_RSP:
+					case (int) Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
 						ProtoWriter.WriteInt32(445, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_FOLLOW_EFFECT_PUSH_RSP:
+					case (int) Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
 						ProtoWriter.WriteInt32(446, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_PROP_IMMUNITY_RSP:
+					case (int) Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
 						ProtoWriter.WriteInt32(447, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.CG_SYNDATA_SERVICE_PROP:
+					case (int) Command.Main.MessageCommandCode.C2GS_PAY_REQ:
 						ProtoWriter.WriteInt32(980, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.CG_SYNDATA_CHAR_PROP:
+					case (int) Command.Main.MessageCommandCode.GS2C_PAY_RESP:
 						ProtoWriter.WriteInt32(981, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.CG_SYNDATA_FIGHT_UNIT_PROP:
+					case (int) Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
 						ProtoWriter.WriteInt32(982, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.CG_GMTOOL_CMD_REQ:
+					case (int) Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
 						ProtoWriter.WriteInt32(998, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_GMTOOL_CMD_RSP:
+					case (int) Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
 						ProtoWriter.WriteInt32(999, writer);
 						break;
 					// These cases sit after 999 but carry smaller wire numbers. Case order does
 					// not matter, since each case matches a single value.
-					case (int) Command.Main.MessageCommandCode.CG_CREATURE_INFO_REQ:
+					case (int) Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
 						ProtoWriter.WriteInt32(300, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_CREATURE_INFO_RSP:
+					case (int) Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
 						ProtoWriter.WriteInt32(301, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.CG_CREATURE_ATTRI_REQ:
+					case (int) Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
 						ProtoWriter.WriteInt32(302, writer);
 						break;
-					case (int) Command.Main.MessageCommandCode.GC_CREATURE_ATTRI_RSP:
+					case (int) Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
 						ProtoWriter.WriteInt32(303, writer);
 						break;
 					// Any value without a case throws, including a value cast into the enum from
@@ -206,7 +206,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				int num = val2.GetValueOrDefault();
 				// Field numbers 1 to 4 must match Read's switch cases exactly. Renumbering one
 				// side alone moves the value into extension data on the other side.
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num, writer);
 			}
 		}
@@ -217,7 +217,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			if (val3.HasValue)
 			{
 				int num = val3.GetValueOrDefault();
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num, writer);
 			}
 		}
@@ -228,7 +228,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			if (val4.HasValue)
 			{
 				int num = val4.GetValueOrDefault();
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num, writer);
 			}
 		}
@@ -268,152 +268,152 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					int enumValue = reader.ReadInt32();
 					switch (enumValue)
 					{
-						case (int) Command.Main.MessageCommandCode.CG_GATE_CONNECT:
-							val1 = Command.Main.MessageCommandCode.CG_GATE_CONNECT;
+						case (int) Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
+							val1 = Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
 							break;
-						case (int) Command.Main.MessageCommandCode.CG_GATE_TICK:
-							val1 = Command.Main.MessageCommandCode.CG_GATE_TICK;
+						case (int) Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
+							val1 = Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_GATE_TICK_RET:
-							val1 = Command.Main.MessageCommandCode.GC_GATE_TICK_RET;
+						case (int) Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
+							val1 = Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_RELOGIN_BY_OTHER:
-							val1 = Command.Main.MessageCommandCode.GC_RELOGIN_BY_OTHER;
+						case (int) Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
+							val1 = Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_ENTITY_RESYNC:
-							val1 = Command.Main.MessageCommandCode.GC_ENTITY_RESYNC;
+						case (int) Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
+							val1 = Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
 							break;
-						case (int) Command.Main.MessageCommandCode.CG_LOGIN:
-							val1 = Command.Main.MessageCommandCode.CG_LOGIN;
+						case (int) Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
+							val1 = Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_LOGIN_RET:
-							val1 = Command.Main.MessageCommandCode.GC_LOGIN_RET;
+						case (int) Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
+							val1 = Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
 							break;
-						case (int) Command.Main.MessageCommandCode.CG_ENTER_WORLD:
-							val1 = Command.Main.MessageCommandCode.CG_ENTER_WORLD;
+						case (int) Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
+							val1 = Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_ENTER_WORLD_RET:
-							val1 = Command.Main.MessageCommandCode.GC_ENTER_WORLD_RET;
+						case (int) Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
+							val1 = Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
 							break;
-						case (int) Command.Main.MessageCommandCode.CG_ENTITY_MOVE:
-							val1 = Command.Main.MessageCommandCode.CG_ENTITY_MOVE;
+						case (int) Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
+							val1 = Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_ENTITY_MOVE:
-							val1 = Command.Main.MessageCommandCode.GC_ENTITY_MOVE;
+						case (int) Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
+							val1 = Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
 							break;
-						case (int) Command.Main.MessageCommandCode.CG_CHAR_DEBUG:
-							val1 = Command.Main.MessageCommandCode.CG_CHAR_DEBUG;
+						case (int) Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
+							val1 = Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_CHAT:
-							val1 = Command.Main.MessageCommandCode.GC_CHAT;
+						case (int) Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
+							val1 = Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
 							break;
-						case (int) Command.Main.MessageCommandCode.CG_CHAR_CREATE:
-							val1 = Command.Main.MessageCommandCode.CG_CHAR_CREATE;
+						case (int) Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
+							val1 = Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_CHAR_CREATE_RET:
-							val1 = Command.Main.MessageCommandCode.GC_CHAR_CREATE_RET;
+						case (int) Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
+							val1 = Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
 							break;
-						case (int) Command.Main.MessageCommandCode.CG_CHAR_INPUT_KEY:
-							val1 = Command.Main.MessageCommandCode.CG_CHAR_INPUT_KEY;
+						case (int) Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
+							val1 = Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_LOGIC_WORLD_ACK_PLAN_RIGHT:
-							val1 = Command.Main.MessageCommandCode.GC_LOGIC_WORLD_ACK_PLAN_RIGHT;
+						case (int) Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
+							val1 = Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
 							break;
-						case (int) Command.Main.MessageCommandCode.CG_PING_REQ:
-							val1 = Command.Main.MessageCommandCode.CG_PING_REQ;
+						case (int) Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
+							val1 = Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_PING_RSP:
-							val1 = Command.Main.MessageCommandCode.GC_PING_RSP;
+						case (int) Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
+							val1 = Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
 							break;
-						case (int) Command.Main.MessageCommandCode.CG_CHAT_REQ:
-							val1 = Command.Main.MessageCommandCode.CG_CHAT_REQ;
+						case (int) Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
+							val1 = Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_CHAT_RSP:
-							val1 = Command.Main.MessageCommandCode.GC_CHAT_RSP;
+						case (int) Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
+							val1 = Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_CHAT_PUSH_RSP:
-							val1 = Command.Main.MessageCommandCode.GC_CHAT_PUSH_RSP;
+						case (int) Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
+							val1 = Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
 							break;
-						case (int) Command.Main.MessageCommandCode.CG_AOI_ASYNC_REQ:
-							val1 = Command.Main.MessageCommandCode.CG_AOI_ASYNC_REQ;
+						case (int) Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
+							val1 = Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_AOI_ASYNC_RSP:
-							val1 = Command.Main.MessageCommandCode.GC_AOI_ASYNC_RSP;
+						case (int) Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
+							val1 = Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
 							break;
-						case (int) Command.Main.MessageCommandCode.CG_MOVE_REQ:
-							val1 = Command.Main.MessageCommandCode.CG_MOVE_REQ;
+						case (int) Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
+							val1 = Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_MOVE_RSP:
-							val1 = Command.Main.MessageCommandCode.GC_MOVE_RSP;
+						case (int) Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
+							val1 = Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_MOVE_PUSH_RSP:
-							val1 = Command.Main.MessageCommandCode.GC_MOVE_PUSH_RSP;
+						case (int) Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
+							val1 = Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
 							break;
-						case (int) Command.Main.MessageCommandCode.CG_SPELL_CAST_REQ:
-							val1 = Command.Main.MessageCommandCode.CG_SPELL_CAST_REQ;
+						case (int) Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
+							val1 = Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_SPELL_CAST_RSP:
-							val1 = Command.Main.MessageCommandCode.GC_SPELL_CAST_RSP;
+						case (int) Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
+							val1 = Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_SPELL_CAST_PUSH_RSP:
-							val1 = Command.Main.MessageCommandCode.GC_SPELL_CAST_PUSH_RSP;
+						case (int) Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
+							val1 = Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
 							break;
-						case (int) Command.Main.MessageCommandCode.CG_SPELL_INTERRUPT_REQ:
-							val1 = Command.Main.MessageCommandCode.CG_SPELL_INTERRUPT_REQ;
+						case (int) Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
+							val1 = Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_SPELL_INTERRUPT_RSP:
-							val1 = Command.Main.MessageCommandCode.GC_SPELL_INTERRUPT_RSP;
+						case (int) Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
+							val1 = Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_SPELL_INTERRUPT_PUSH_RSP:
-							val1 = Command.Main.MessageCommandCode.GC_SPELL_INTERRUPT_PUSH_RSP;
+						case (int) Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
+							val1 = Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_EFFECT_PUSH_RSP:
-							val1 = Command.Main.MessageCommandCode.GC_EFFECT_PUSH_RSP;
+						case (int) Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
+							val1 = Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_EFFECT_EXPOSE_PUSH_RSP:
-							val1 = Command.Main.MessageCommandCode.GC_EFFECT_EXPOSE_PUSH_RSP;
+						case (int) Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
+							val1 = Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
 							break;
-						case (int) Command.Main.MessageCommandCode.CG_SPLINE_END_REQ:
-							val1 = Command.Main.MessageCommandCode.CG_SPLINE_END_REQ;
+						case (int) Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
+							val1 = Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_FSM_ACTIVE_STATE_RSP:
-							val1 = Command.Main.MessageCommandCode.GC_FSM_ACTIVE_STATE_RSP;
+						case (int) Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
+							val1 = Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_FOLLOW_EFFECT_RSP:
-							val1 = Command.Main.MessageCommandCode.GC_FOLLOW_EFFECT_RSP;
+						case (int) Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
+							val1 = Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_FOLLOW_EFFECT_PUSH_RSP:
-							val1 = Command.Main.MessageCommandCode.GC_FOLLOW_EFFECT_PUSH_RSP;
+						case (int) Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
+							val1 = Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_PROP_IMMUNITY_RSP:
-							val1 = Command.Main.MessageCommandCode.GC_PROP_IMMUNITY_RSP;
+						case (int) Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
+							val1 = Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
 							break;
-						case (int) Command.Main.MessageCommandCode.CG_SYNDATA_SERVICE_PROP:
-							val1 = Command.Main.MessageCommandCode.CG_SYNDATA_SERVICE_PROP;
+						case (int) Command.Main.MessageCommandCode.C2GS_PAY_REQ:
+							val1 = Command.Main.MessageCommandCode.C2GS_PAY_REQ;
 							break;
-						case (int) Command.Main.MessageCommandCode.CG_SYNDATA_CHAR_PROP:
-							val1 = Command.Main.MessageCommandCode.CG_SYNDATA_CHAR_PROP;
+						case (int) Command.Main.MessageCommandCode.GS2C_PAY_RESP:
+							val1 = Command.Main.MessageCommandCode.GS2C_PAY_RESP;
 							break;
-						case (int) Command.Main.MessageCommandCode.CG_SYNDATA_FIGHT_UNIT_PROP:
-							val1 = Command.Main.MessageCommandCode.CG_SYNDATA_FIGHT_UNIT_PROP;
+						case (int) Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
+							val1 = Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
 							break;
-						case (int) Command.Main.MessageCommandCode.CG_GMTOOL_CMD_REQ:
-							val1 = Command.Main.MessageCommandCode.CG_GMTOOL_CMD_REQ;
+						case (int) Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
+							val1 = Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_GMTOOL_CMD_RSP:
-							val1 = Command.Main.MessageCommandCode.GC_GMTOOL_CMD_RSP;
+						case (int) Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
+							val1 = Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
 							break;
-						case (int) Command.Main.MessageCommandCode.CG_CREATURE_INFO_REQ:
-							val1 = Command.Main.MessageCommandCode.CG_CREATURE_INFO_REQ;
+						case (int) Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
+							val1 = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_CREATURE_INFO_RSP:
-							val1 = Command.Main.MessageCommandCode.GC_CREATURE_INFO_RSP;
+						case (int) Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
+							val1 = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
 							break;
-						case (int) Command.Main.MessageCommandCode.CG_CREATURE_ATTRI_REQ:
-							val1 = Command.Main.MessageCommandCode.CG_CREATURE_ATTRI_REQ;
+						case (int) Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
+							val1 = Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
 							break;
-						case (int) Command.Main.MessageCommandCode.GC_CREATURE_ATTRI_RSP:
-							val1 = Command.Main.MessageCommandCode.GC_CREATURE_ATTRI_RSP;
+						case (int) Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
+							val1 = Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
 							break;
 						default:
 							// The exception reports the unknown number. The default assignment
@@ -497,156 +497,156 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			// it was never set it holds the enum's default, and that default throws unless it
 			// equals one of the listed codes.
 			Command.Main.MessageCommandCode val = obj.cmdCode;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// This table is a copy of the one in the gem request's Write. The two must stay
 			// identical to the enum and to each other.
 			switch ((int) val)
 			{
-				case (int) Command.Main.MessageCommandCode.CG_GATE_CONNECT:
+				case (int) Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
 					ProtoWriter.WriteInt32(100, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.CG_GATE_TICK:
+				case (int) Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
 					ProtoWriter.WriteInt32(101, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_GATE_TICK_RET:
+				case (int) Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
 					ProtoWriter.WriteInt32(102, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_RELOGIN_BY_OTHER:
+				case (int) Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
 					ProtoWriter.WriteInt32(103, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_ENTITY_RESYNC:
+				case (int) Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
 					ProtoWriter.WriteInt32(104, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.CG_LOGIN:
+				case (int) Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
 					ProtoWriter.WriteInt32(200, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_LOGIN_RET:
+				case (int) Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
 					ProtoWriter.WriteInt32(201, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.CG_ENTER_WORLD:
+				case (int) Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
 					ProtoWriter.WriteInt32(202, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_ENTER_WORLD_RET:
+				case (int) Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
 					ProtoWriter.WriteInt32(203, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.CG_ENTITY_MOVE:
+				case (int) Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
 					ProtoWriter.WriteInt32(204, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_ENTITY_MOVE:
+				case (int) Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
 					ProtoWriter.WriteInt32(205, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.CG_CHAR_DEBUG:
+				case (int) Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
 					ProtoWriter.WriteInt32(400, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_CHAT:
+				case (int) Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
 					ProtoWriter.WriteInt32(401, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.CG_CHAR_CREATE:
+				case (int) Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
 					ProtoWriter.WriteInt32(402, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_CHAR_CREATE_RET:
+				case (int) Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
 					ProtoWriter.WriteInt32(403, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.CG_CHAR_INPUT_KEY:
+				case (int) Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
 					ProtoWriter.WriteInt32(404, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_LOGIC_WORLD_ACK_PLAN_RIGHT:
+				case (int) Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
 					ProtoWriter.WriteInt32(405, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.CG_PING_REQ:
+				case (int) Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
 					ProtoWriter.WriteInt32(420, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_PING_RSP:
+				case (int) Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
 					ProtoWriter.WriteInt32(421, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.CG_CHAT_REQ:
+				case (int) Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
 					ProtoWriter.WriteInt32(422, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_CHAT_RSP:
+				case (int) Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
 					ProtoWriter.WriteInt32(423, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_CHAT_PUSH_RSP:
+				case (int) Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
 					ProtoWriter.WriteInt32(424, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.CG_AOI_ASYNC_REQ:
+				case (int) Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
 					ProtoWriter.WriteInt32(430, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_AOI_ASYNC_RSP:
+				case (int) Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
 					ProtoWriter.WriteInt32(431, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.CG_MOVE_REQ:
+				case (int) Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
 					ProtoWriter.WriteInt32(432, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_MOVE_RSP:
+				case (int) Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
 					ProtoWriter.WriteInt32(433, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_MOVE_PUSH_RSP:
+				case (int) Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
 					ProtoWriter.WriteInt32(434, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.CG_SPELL_CAST_REQ:
+				case (int) Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
 					ProtoWriter.WriteInt32(435, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_SPELL_CAST_RSP:
+				case (int) Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
 					ProtoWriter.WriteInt32(436, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_SPELL_CAST_PUSH_RSP:
+				case (int) Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
 					ProtoWriter.WriteInt32(437, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.CG_SPELL_INTERRUPT_REQ:
+				case (int) Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
 					ProtoWriter.WriteInt32(438, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_SPELL_INTERRUPT_RSP:
+				case (int) Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
 					ProtoWriter.WriteInt32(439, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_SPELL_INTERRUPT_PUSH_RSP:
+				case (int) Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
 					ProtoWriter.WriteInt32(440, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_EFFECT_PUSH_RSP:
+				case (int) Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
 					ProtoWriter.WriteInt32(441, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_EFFECT_EXPOSE_PUSH_RSP:
+				case (int) Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
 					ProtoWriter.WriteInt32(442, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.CG_SPLINE_END_REQ:
+				case (int) Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
 					ProtoWriter.WriteInt32(443, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_FSM_ACTIVE_STATE_RSP:
+				case (int) Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
 					ProtoWriter.WriteInt32(444, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_FOLLOW_EFFECT_RSP:
+				case (int) Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
 					ProtoWriter.WriteInt32(445, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_FOLLOW_EFFECT_PUSH_RSP:
+				case (int) Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
 					ProtoWriter.WriteInt32(446, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_PROP_IMMUNITY_RSP:
+				case (int) Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
 					ProtoWriter.WriteInt32(447, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.CG_SYNDATA_SERVICE_PROP:
+				case (int) Command.Main.MessageCommandCode.C2GS_PAY_REQ:
 					ProtoWriter.WriteInt32(980, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.CG_SYNDATA_CHAR_PROP:
+				case (int) Command.Main.MessageCommandCode.GS2C_PAY_RESP:
 					ProtoWriter.WriteInt32(981, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.CG_SYNDATA_FIGHT_UNIT_PROP:
+				case (int) Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
 					ProtoWriter.WriteInt32(982, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.CG_GMTOOL_CMD_REQ:
+				case (int) Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
 					ProtoWriter.WriteInt32(998, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_GMTOOL_CMD_RSP:
+				case (int) Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
 					ProtoWriter.WriteInt32(999, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.CG_CREATURE_INFO_REQ:
+				case (int) Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
 					ProtoWriter.WriteInt32(300, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_CREATURE_INFO_RSP:
+				case (int) Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
 					ProtoWriter.WriteInt32(301, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.CG_CREATURE_ATTRI_REQ:
+				case (int) Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
 					ProtoWriter.WriteInt32(302, writer);
 					break;
-				case (int) Command.Main.MessageCommandCode.GC_CREATURE_ATTRI_RSP:
+				case (int) Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
 					ProtoWriter.WriteInt32(303, writer);
 					break;
 				// Unknown codes throw here after the field header has been written, just as in the

@@ -116,11 +116,11 @@ public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel {
 		// any other value throws.
 		pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
 		switch (((global::Command.Main.C2GSMailUpdateReq)obj).mailMacroType) {
-			case global::Command.MailMacroType.ALL_MAIL:
-				pb::ProtoWriter.WriteInt32((int)global::Command.MailMacroType.ALL_MAIL, dest);
+			case global::Command.MailMacroType.Read:
+				pb::ProtoWriter.WriteInt32((int)global::Command.MailMacroType.Read, dest);
 				break;
-			case global::Command.MailMacroType.SELECT_MAIL:
-				pb::ProtoWriter.WriteInt32((int)global::Command.MailMacroType.SELECT_MAIL, dest);
+			case global::Command.MailMacroType.Reward:
+				pb::ProtoWriter.WriteInt32((int)global::Command.MailMacroType.Reward, dest);
 				break;
 			default:
 				pb::ProtoWriter.ThrowEnumException(dest, ((global::Command.Main.C2GSMailUpdateReq)obj).mailMacroType);

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// switch in this class must list the same codes. A code added in one place and not the others is
 /// rejected on read or throws on write.
 /// </summary>
-public sealed class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel {
+public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel {
     #pragma warning disable CS00126
     #pragma warning disable CS00109
     /// <summary>

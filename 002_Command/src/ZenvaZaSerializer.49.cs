@@ -80,7 +80,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             if (cmdCode.HasValue)
             {
                 global::Command.Main.MessageCommandCode valueOrDefault = cmdCode.GetValueOrDefault();
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // An undefined command code fails the write, matching the check on read, so a
                 // message written here is never rejected when read back.
                 if (global::System.Enum.IsDefined(typeof(global::Command.Main.MessageCommandCode), valueOrDefault))
@@ -99,7 +99,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             if (isOver.HasValue)
             {
                 bool valueOrDefault2 = isOver.GetValueOrDefault();
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(valueOrDefault2, writer);
             }
         }

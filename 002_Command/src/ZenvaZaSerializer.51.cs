@@ -24,151 +24,151 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 			// in Read, or a value will not round-trip. Case order does not matter; the 300 range
 			// sits at the end and still works.
 			switch (message.cmdCode.GetValueOrDefault()) {
-				case Command.Main.MessageCommandCode.MC_HERO_BAG_SYNC:
+				case Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
 					ProtoWriter.WriteInt32 (100, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_BAG_ADD:
+				case Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
 					ProtoWriter.WriteInt32 (101, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_BAG_REMOVE:
+				case Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
 					ProtoWriter.WriteInt32 (102, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_BAG_REMOVE_AND_INFORM:
+				case Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
 					ProtoWriter.WriteInt32 (103, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_BAG_CAPACITY_INFORM:
+				case Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
 					ProtoWriter.WriteInt32 (104, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_GEM_GROUP_SYNC_REQ:
+				case Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
 					ProtoWriter.WriteInt32 (200, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_GEM_GROUP_SYNC_REPS:
+				case Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
 					ProtoWriter.WriteInt32 (201, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_GEM_GROUP_EQUIP_REQ:
+				case Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
 					ProtoWriter.WriteInt32 (202, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_GEM_GROUP_EQUIP_REPS:
+				case Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
 					ProtoWriter.WriteInt32 (203, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_GEM_GROUP_UNEQUIP_REQ:
+				case Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
 					ProtoWriter.WriteInt32 (204, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_GEM_GROUP_UNEQUIP_REPS:
+				case Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
 					ProtoWriter.WriteInt32 (205, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_AWAKEN_ROOT_SYNC_REQ:
+				case Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
 					ProtoWriter.WriteInt32 (400, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_AWAKEN_ROOT_SYNC_REPS:
+				case Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
 					ProtoWriter.WriteInt32 (401, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_AWAKEN_ROOT_COST_ITEM_REQ:
+				case Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
 					ProtoWriter.WriteInt32 (402, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_AWAKEN_ROOT_COST_ITEM_REPS:
+				case Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
 					ProtoWriter.WriteInt32 (403, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_AWAKEN_REVOKE_REQ:
+				case Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
 					ProtoWriter.WriteInt32 (404, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_AWAKEN_REVOKE_REPS:
+				case Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
 					ProtoWriter.WriteInt32 (405, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_RELATED_CLASSES_SYNC_REQ:
+				case Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
 					ProtoWriter.WriteInt32 (420, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_RELATED_CLASSES_SYNC_REPS:
+				case Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
 					ProtoWriter.WriteInt32 (421, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_VIP_BUY_REQ:
+				case Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
 					ProtoWriter.WriteInt32 (422, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_VIP_BUY_REPS:
+				case Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
 					ProtoWriter.WriteInt32 (423, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_VIP_BUY_ALL_REQ:
+				case Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
 					ProtoWriter.WriteInt32 (424, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_FATE_SYNC_REQ:
+				case Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
 					ProtoWriter.WriteInt32 (430, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_FATE_SYNC_REPS:
+				case Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
 					ProtoWriter.WriteInt32 (431, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_FATE_UPLV_REQ:
+				case Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
 					ProtoWriter.WriteInt32 (432, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_FATE_UPLV_REPS:
+				case Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
 					ProtoWriter.WriteInt32 (433, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_FATE_UPSTAR_REQ:
+				case Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
 					ProtoWriter.WriteInt32 (434, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_FATE_UPSTAR_REPS:
+				case Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
 					ProtoWriter.WriteInt32 (435, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_FATE_LEARNSKILL_REQ:
+				case Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
 					ProtoWriter.WriteInt32 (436, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_FATE_LEARNSKILL_REPS:
+				case Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
 					ProtoWriter.WriteInt32 (437, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_FATE_SWITCHSKILL_REQ:
+				case Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
 					ProtoWriter.WriteInt32 (438, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_FATE_SWITCHSKILL_REPS:
+				case Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
 					ProtoWriter.WriteInt32 (439, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_FATE_RESETSKILL_REQ:
+				case Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
 					ProtoWriter.WriteInt32 (440, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_FATE_RESETSKILL_REPS:
+				case Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
 					ProtoWriter.WriteInt32 (441, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_FATE_LEVELUP_SKILL_REQ:
+				case Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
 					ProtoWriter.WriteInt32 (442, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_FATE_PRACTICE_EXCHANGE_REQ:
+				case Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
 					ProtoWriter.WriteInt32 (443, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_FATE_PRACTICE_EXCHANGE_REPS:
+				case Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
 					ProtoWriter.WriteInt32 (444, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_PLAYER_FATE_REDPOINT_REQ:
+				case Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
 					ProtoWriter.WriteInt32 (445, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_PLAYER_FATE_REDPOINT_REPS:
+				case Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
 					ProtoWriter.WriteInt32 (446, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_FATE_USE_PETDRAG_REQ:
+				case Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
 					ProtoWriter.WriteInt32 (447, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_POTENTIAL_SYNC_REP:
+				case Command.Main.MessageCommandCode.C2GS_PAY_REQ:
 					ProtoWriter.WriteInt32 (980, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_POTENTIAL_SYNC_REQ:
+				case Command.Main.MessageCommandCode.GS2C_PAY_RESP:
 					ProtoWriter.WriteInt32 (981, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_POTENTIAL_UPGRADE_REQ:
+				case Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
 					ProtoWriter.WriteInt32 (982, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_PORTRAIT_REDPOINT_REQ:
+				case Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
 					ProtoWriter.WriteInt32 (998, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_PORTRAIT_REDPOINT_REPS:
+				case Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
 					ProtoWriter.WriteInt32 (999, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_RUNE_SYNC_REQ:
+				case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
 					ProtoWriter.WriteInt32 (300, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_RUNE_SYNC_REPS:
+				case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
 					ProtoWriter.WriteInt32 (301, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_RUNE_SAVE_EFFECT_REQ:
+				case Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
 					ProtoWriter.WriteInt32 (302, writer);
 					break;
-				case Command.Main.MessageCommandCode.MC_HERO_RUNE_SAVE_EFFECT_REPS:
+				case Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
 					ProtoWriter.WriteInt32 (303, writer);
 					break;
 				// Any enum value not in this list, including one cast from an arbitrary int,
@@ -218,151 +218,151 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 					// This is the reverse of the table in Write; the two must list the same pairs.
 					switch (number) {
 						case 100:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_BAG_SYNC);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ);
 							break;
 						case 101:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_BAG_ADD);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP);
 							break;
 						case 102:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_BAG_REMOVE);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ);
 							break;
 						case 103:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_BAG_REMOVE_AND_INFORM);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP);
 							break;
 						case 104:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_BAG_CAPACITY_INFORM);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY);
 							break;
 						case 200:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_GEM_GROUP_SYNC_REQ);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_BagInfos_Notify);
 							break;
 						case 201:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_GEM_GROUP_SYNC_REPS);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify);
 							break;
 						case 202:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_GEM_GROUP_EQUIP_REQ);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify);
 							break;
 						case 203:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_GEM_GROUP_EQUIP_REPS);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify);
 							break;
 						case 204:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_GEM_GROUP_UNEQUIP_REQ);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.C2GS_OpenBox_Req);
 							break;
 						case 205:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_GEM_GROUP_UNEQUIP_REPS);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_OpenBox_Resp);
 							break;
 						case 400:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_AWAKEN_ROOT_SYNC_REQ);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_MailInfos_Notify);
 							break;
 						case 401:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_AWAKEN_ROOT_SYNC_REPS);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify);
 							break;
 						case 402:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_AWAKEN_ROOT_COST_ITEM_REQ);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req);
 							break;
 						case 403:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_AWAKEN_ROOT_COST_ITEM_REPS);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp);
 							break;
 						case 404:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_AWAKEN_REVOKE_REQ);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.C2GS_Mail_Update_Req);
 							break;
 						case 405:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_AWAKEN_REVOKE_REPS);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp);
 							break;
 						case 420:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_RELATED_CLASSES_SYNC_REQ);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.C2GS_SWEEP_REQ);
 							break;
 						case 421:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_RELATED_CLASSES_SYNC_REPS);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_SWEEP_RESP);
 							break;
 						case 422:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_VIP_BUY_REQ);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY);
 							break;
 						case 423:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_VIP_BUY_REPS);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.C2GS_SIGN_REQ);
 							break;
 						case 424:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_VIP_BUY_ALL_REQ);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_SIGN_RESP);
 							break;
 						case 430:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_FATE_SYNC_REQ);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY);
 							break;
 						case 431:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_FATE_SYNC_REPS);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ);
 							break;
 						case 432:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_FATE_UPLV_REQ);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP);
 							break;
 						case 433:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_FATE_UPLV_REPS);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ);
 							break;
 						case 434:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_FATE_UPSTAR_REQ);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP);
 							break;
 						case 435:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_FATE_UPSTAR_REPS);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY);
 							break;
 						case 436:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_FATE_LEARNSKILL_REQ);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.C2GS_SPROG_REQ);
 							break;
 						case 437:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_FATE_LEARNSKILL_REPS);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_SPROG_RESP);
 							break;
 						case 438:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_FATE_SWITCHSKILL_REQ);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY);
 							break;
 						case 439:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_FATE_SWITCHSKILL_REPS);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ);
 							break;
 						case 440:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_FATE_RESETSKILL_REQ);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP);
 							break;
 						case 441:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_FATE_RESETSKILL_REPS);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ);
 							break;
 						case 442:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_FATE_LEVELUP_SKILL_REQ);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP);
 							break;
 						case 443:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_FATE_PRACTICE_EXCHANGE_REQ);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ);
 							break;
 						case 444:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_FATE_PRACTICE_EXCHANGE_REPS);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP);
 							break;
 						case 445:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_PLAYER_FATE_REDPOINT_REQ);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY);
 							break;
 						case 446:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_PLAYER_FATE_REDPOINT_REPS);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ);
 							break;
 						case 447:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_FATE_USE_PETDRAG_REQ);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP);
 							break;
 						case 980:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_POTENTIAL_SYNC_REP);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.C2GS_PAY_REQ);
 							break;
 						case 981:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_POTENTIAL_SYNC_REQ);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_PAY_RESP);
 							break;
 						case 982:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_POTENTIAL_UPGRADE_REQ);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY);
 							break;
 						case 998:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_PORTRAIT_REDPOINT_REQ);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ);
 							break;
 						case 999:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_PORTRAIT_REDPOINT_REPS);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP);
 							break;
 						case 300:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_RUNE_SYNC_REQ);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY);
 							break;
 						case 301:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_RUNE_SYNC_REPS);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY);
 							break;
 						case 302:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_RUNE_SAVE_EFFECT_REQ);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY);
 							break;
 						case 303:
-							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.MC_HERO_RUNE_SAVE_EFFECT_REPS);
+							cmdCode = new Command.Main.MessageCommandCode? (Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY);
 							break;
 						// An unknown number throws here, so the assignment below only ever stores
 						// one of the listed codes.

@@ -30,151 +30,151 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			// ordinary cases.
 			switch (cmdCode)
 			{
-			case MessageCommandCode.MSG_GS2C_ASSIGN_ACHIEVEMENT_REWARD_NOTICE:
+			case MessageCommandCode.C2GS_TIME_SYN_REQ:
 				ProtoWriter.WriteInt32(100, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_ASSIGN_ACHIEVEMENT_REWARD_WARNING:
+			case MessageCommandCode.GS2C_TIME_SYN_RESP:
 				ProtoWriter.WriteInt32(101, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_SIGNED_ACHIEVEMENT_REWARD:
+			case MessageCommandCode.C2GS_LOGICENTER_REQ:
 				ProtoWriter.WriteInt32(102, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_DAILY_LOGIN_REWARD:
+			case MessageCommandCode.GS2C_LOGICENTER_RESP:
 				ProtoWriter.WriteInt32(103, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_TOGGLE_DAILYLOGIN_STATE:
+			case MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
 				ProtoWriter.WriteInt32(104, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_ADD_BAG_ITEM_NOTIFY:
+			case MessageCommandCode.GS2C_BagInfos_Notify:
 				ProtoWriter.WriteInt32(200, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_MODIFY_BAG_ITEM_NOTIFY:
+			case MessageCommandCode.GS2C_AddBagItem_Notify:
 				ProtoWriter.WriteInt32(201, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_EN_BAG_ITEM_NOTIFY:
+			case MessageCommandCode.GS2C_RemoveBagItem_Notify:
 				ProtoWriter.WriteInt32(202, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_BAG_INFOS_NOTIFY:
+			case MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
 				ProtoWriter.WriteInt32(203, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_EQUIP_LIST_NOTIFY:
+			case MessageCommandCode.C2GS_OpenBox_Req:
 				ProtoWriter.WriteInt32(204, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_DEL_BAG_ITEM_NOTIFY:
+			case MessageCommandCode.GS2C_OpenBox_Resp:
 				ProtoWriter.WriteInt32(205, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_BAG_SORT_NOTIFY:
+			case MessageCommandCode.GS2C_MailInfos_Notify:
 				ProtoWriter.WriteInt32(400, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_BAG_DISCARD_NOTIFY:
+			case MessageCommandCode.GS2C_Mail_Add_Notify:
 				ProtoWriter.WriteInt32(401, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_OPEN_BAG_NOTIFY:
+			case MessageCommandCode.C2GS_Mail_Delete_Req:
 				ProtoWriter.WriteInt32(402, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_BAG_BUY_ITEM_NOTIFY:
+			case MessageCommandCode.GS2C_Mail_Delete_Resp:
 				ProtoWriter.WriteInt32(403, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_BAG_SET_EXPLODE_EQUIP_NOTIFY:
+			case MessageCommandCode.C2GS_Mail_Update_Req:
 				ProtoWriter.WriteInt32(404, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_BAG_AUTO_EXPLODE_EQUIP_NOTIFY:
+			case MessageCommandCode.GS2C_Mail_Update_Resp:
 				ProtoWriter.WriteInt32(405, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_BAG_SORT_REQ:
+			case MessageCommandCode.C2GS_SWEEP_REQ:
 				ProtoWriter.WriteInt32(420, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_BAG_DISCARD_REQ:
+			case MessageCommandCode.GS2C_SWEEP_RESP:
 				ProtoWriter.WriteInt32(421, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_BAG_EXPLODE_EQUIP_REQ:
+			case MessageCommandCode.GS2C_SIGN_NOTIFY:
 				ProtoWriter.WriteInt32(422, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_OPEN_BAG_REQ:
+			case MessageCommandCode.C2GS_SIGN_REQ:
 				ProtoWriter.WriteInt32(423, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_BAG_BUY_ITEM_REQ:
+			case MessageCommandCode.GS2C_SIGN_RESP:
 				ProtoWriter.WriteInt32(424, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_BAG_SET_EXPLODE_EQUIP_REQ:
+			case MessageCommandCode.GS2C_SHOP_NOTIFY:
 				ProtoWriter.WriteInt32(430, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_BAG_AUTO_EXPLODE_EQUIP_REQ:
+			case MessageCommandCode.C2GS_SHOP_BUY_REQ:
 				ProtoWriter.WriteInt32(431, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_BAG_REQ:
+			case MessageCommandCode.GS2C_SHOP_BUY_RESP:
 				ProtoWriter.WriteInt32(432, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_EQUIP_LIST_REQ:
+			case MessageCommandCode.C2GS_SHOP_REF_REQ:
 				ProtoWriter.WriteInt32(433, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_SET_PLAYER_INFORMATION_REQ:
+			case MessageCommandCode.GS2C_SHOP_REF_RESP:
 				ProtoWriter.WriteInt32(434, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_WEAR_EQUIP_REQ:
+			case MessageCommandCode.GS2C_SPROG_NOTIFY:
 				ProtoWriter.WriteInt32(435, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_UNLOAD_EQUIP_REQ:
+			case MessageCommandCode.C2GS_SPROG_REQ:
 				ProtoWriter.WriteInt32(436, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_BAG_GENERATE_EQUIP_REQ:
+			case MessageCommandCode.GS2C_SPROG_RESP:
 				ProtoWriter.WriteInt32(437, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_USE_ITEM_REQ:
+			case MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
 				ProtoWriter.WriteInt32(438, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_BAG_LOCK_REQ:
+			case MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
 				ProtoWriter.WriteInt32(439, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_SELL_ITEM_REQ:
+			case MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
 				ProtoWriter.WriteInt32(440, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_SHOW_EQUIP_REQ:
+			case MessageCommandCode.C2GS_GEM_EQUIP_REQ:
 				ProtoWriter.WriteInt32(441, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_ACHIEVEMENT_CHANGE_STACTIC_REQ:
+			case MessageCommandCode.GS2C_GEM_EQUIP_RESP:
 				ProtoWriter.WriteInt32(442, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_BAG_DISCARD_ITEM_REQ:
+			case MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
 				ProtoWriter.WriteInt32(443, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_BAG_DISCARD_ITEM_NOTIFY:
+			case MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
 				ProtoWriter.WriteInt32(444, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_BAG_GET_EMPTY_GRID_NOTIFY:
+			case MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
 				ProtoWriter.WriteInt32(445, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_SHOW_EQUIP_NOTICE:
+			case MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
 				ProtoWriter.WriteInt32(446, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_SHOW_EQUIP_NOTICE:
+			case MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
 				ProtoWriter.WriteInt32(447, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_LOGINGIFT_OPEN_NOTICE:
+			case MessageCommandCode.C2GS_PAY_REQ:
 				ProtoWriter.WriteInt32(980, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_CAN_GET_LOGIN_REWARD_REQ:
+			case MessageCommandCode.GS2C_PAY_RESP:
 				ProtoWriter.WriteInt32(981, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_GET_LOGIN_REWARD_REQ:
+			case MessageCommandCode.GS2C_PAY_NOTIFY:
 				ProtoWriter.WriteInt32(982, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_ACHIEVEMENT_CHANGE_STACTIC:
+			case MessageCommandCode.C2GS_GM_MESSAGE_REQ:
 				ProtoWriter.WriteInt32(998, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_ACHIEVEMENT_TIME_ID_CHANGE:
+			case MessageCommandCode.GS2C_GM_MESSAGE_RESP:
 				ProtoWriter.WriteInt32(999, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_AUCTIONHOUSE_ADD_ITEM_REQ:
+			case MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
 				ProtoWriter.WriteInt32(300, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_AUCTIONHOUSE_BUY_ITEM_REQ:
+			case MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
 				ProtoWriter.WriteInt32(301, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_AUCTIONHOUSE_CANCEL_REQ:
+			case MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
 				ProtoWriter.WriteInt32(302, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_AUCTION_LIST_ITEM_REQ:
+			case MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
 				ProtoWriter.WriteInt32(303, b);
 				break;
 			// A value with no case, such as a cast integer, throws instead of writing a number the
@@ -238,151 +238,151 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					switch (enumValue)
 					{
 					case 100:
-						cmdCode = MessageCommandCode.MSG_GS2C_ASSIGN_ACHIEVEMENT_REWARD_NOTICE;
+						cmdCode = MessageCommandCode.C2GS_TIME_SYN_REQ;
 						break;
 					case 101:
-						cmdCode = MessageCommandCode.MSG_GS2C_ASSIGN_ACHIEVEMENT_REWARD_WARNING;
+						cmdCode = MessageCommandCode.GS2C_TIME_SYN_RESP;
 						break;
 					case 102:
-						cmdCode = MessageCommandCode.MSG_GS2C_SIGNED_ACHIEVEMENT_REWARD;
+						cmdCode = MessageCommandCode.C2GS_LOGICENTER_REQ;
 						break;
 					case 103:
-						cmdCode = MessageCommandCode.MSG_GS2C_DAILY_LOGIN_REWARD;
+						cmdCode = MessageCommandCode.GS2C_LOGICENTER_RESP;
 						break;
 					case 104:
-						cmdCode = MessageCommandCode.MSG_GS2C_TOGGLE_DAILYLOGIN_STATE;
+						cmdCode = MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
 						break;
 					case 200:
-						cmdCode = MessageCommandCode.MSG_GS2C_ADD_BAG_ITEM_NOTIFY;
+						cmdCode = MessageCommandCode.GS2C_BagInfos_Notify;
 						break;
 					case 201:
-						cmdCode = MessageCommandCode.MSG_GS2C_MODIFY_BAG_ITEM_NOTIFY;
+						cmdCode = MessageCommandCode.GS2C_AddBagItem_Notify;
 						break;
 					case 202:
-						cmdCode = MessageCommandCode.MSG_GS2C_EN_BAG_ITEM_NOTIFY;
+						cmdCode = MessageCommandCode.GS2C_RemoveBagItem_Notify;
 						break;
 					case 203:
-						cmdCode = MessageCommandCode.MSG_GS2C_BAG_INFOS_NOTIFY;
+						cmdCode = MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
 						break;
 					case 204:
-						cmdCode = MessageCommandCode.MSG_GS2C_EQUIP_LIST_NOTIFY;
+						cmdCode = MessageCommandCode.C2GS_OpenBox_Req;
 						break;
 					case 205:
-						cmdCode = MessageCommandCode.MSG_GS2C_DEL_BAG_ITEM_NOTIFY;
+						cmdCode = MessageCommandCode.GS2C_OpenBox_Resp;
 						break;
 					case 400:
-						cmdCode = MessageCommandCode.MSG_GS2C_BAG_SORT_NOTIFY;
+						cmdCode = MessageCommandCode.GS2C_MailInfos_Notify;
 						break;
 					case 401:
-						cmdCode = MessageCommandCode.MSG_GS2C_BAG_DISCARD_NOTIFY;
+						cmdCode = MessageCommandCode.GS2C_Mail_Add_Notify;
 						break;
 					case 402:
-						cmdCode = MessageCommandCode.MSG_GS2C_OPEN_BAG_NOTIFY;
+						cmdCode = MessageCommandCode.C2GS_Mail_Delete_Req;
 						break;
 					case 403:
-						cmdCode = MessageCommandCode.MSG_GS2C_BAG_BUY_ITEM_NOTIFY;
+						cmdCode = MessageCommandCode.GS2C_Mail_Delete_Resp;
 						break;
 					case 404:
-						cmdCode = MessageCommandCode.MSG_GS2C_BAG_SET_EXPLODE_EQUIP_NOTIFY;
+						cmdCode = MessageCommandCode.C2GS_Mail_Update_Req;
 						break;
 					case 405:
-						cmdCode = MessageCommandCode.MSG_GS2C_BAG_AUTO_EXPLODE_EQUIP_NOTIFY;
+						cmdCode = MessageCommandCode.GS2C_Mail_Update_Resp;
 						break;
 					case 420:
-						cmdCode = MessageCommandCode.MSG_C2GS_BAG_SORT_REQ;
+						cmdCode = MessageCommandCode.C2GS_SWEEP_REQ;
 						break;
 					case 421:
-						cmdCode = MessageCommandCode.MSG_C2GS_BAG_DISCARD_REQ;
+						cmdCode = MessageCommandCode.GS2C_SWEEP_RESP;
 						break;
 					case 422:
-						cmdCode = MessageCommandCode.MSG_C2GS_BAG_EXPLODE_EQUIP_REQ;
+						cmdCode = MessageCommandCode.GS2C_SIGN_NOTIFY;
 						break;
 					case 423:
-						cmdCode = MessageCommandCode.MSG_C2GS_OPEN_BAG_REQ;
+						cmdCode = MessageCommandCode.C2GS_SIGN_REQ;
 						break;
 					case 424:
-						cmdCode = MessageCommandCode.MSG_C2GS_BAG_BUY_ITEM_REQ;
+						cmdCode = MessageCommandCode.GS2C_SIGN_RESP;
 						break;
 					case 430:
-						cmdCode = MessageCommandCode.MSG_C2GS_BAG_SET_EXPLODE_EQUIP_REQ;
+						cmdCode = MessageCommandCode.GS2C_SHOP_NOTIFY;
 						break;
 					case 431:
-						cmdCode = MessageCommandCode.MSG_C2GS_BAG_AUTO_EXPLODE_EQUIP_REQ;
+						cmdCode = MessageCommandCode.C2GS_SHOP_BUY_REQ;
 						break;
 					case 432:
-						cmdCode = MessageCommandCode.MSG_C2GS_BAG_REQ;
+						cmdCode = MessageCommandCode.GS2C_SHOP_BUY_RESP;
 						break;
 					case 433:
-						cmdCode = MessageCommandCode.MSG_C2GS_EQUIP_LIST_REQ;
+						cmdCode = MessageCommandCode.C2GS_SHOP_REF_REQ;
 						break;
 					case 434:
-						cmdCode = MessageCommandCode.MSG_C2GS_SET_PLAYER_INFORMATION_REQ;
+						cmdCode = MessageCommandCode.GS2C_SHOP_REF_RESP;
 						break;
 					case 435:
-						cmdCode = MessageCommandCode.MSG_C2GS_WEAR_EQUIP_REQ;
+						cmdCode = MessageCommandCode.GS2C_SPROG_NOTIFY;
 						break;
 					case 436:
-						cmdCode = MessageCommandCode.MSG_C2GS_UNLOAD_EQUIP_REQ;
+						cmdCode = MessageCommandCode.C2GS_SPROG_REQ;
 						break;
 					case 437:
-						cmdCode = MessageCommandCode.MSG_C2GS_BAG_GENERATE_EQUIP_REQ;
+						cmdCode = MessageCommandCode.GS2C_SPROG_RESP;
 						break;
 					case 438:
-						cmdCode = MessageCommandCode.MSG_C2GS_USE_ITEM_REQ;
+						cmdCode = MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
 						break;
 					case 439:
-						cmdCode = MessageCommandCode.MSG_C2GS_BAG_LOCK_REQ;
+						cmdCode = MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
 						break;
 					case 440:
-						cmdCode = MessageCommandCode.MSG_C2GS_SELL_ITEM_REQ;
+						cmdCode = MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
 						break;
 					case 441:
-						cmdCode = MessageCommandCode.MSG_C2GS_SHOW_EQUIP_REQ;
+						cmdCode = MessageCommandCode.C2GS_GEM_EQUIP_REQ;
 						break;
 					case 442:
-						cmdCode = MessageCommandCode.MSG_C2GS_ACHIEVEMENT_CHANGE_STACTIC_REQ;
+						cmdCode = MessageCommandCode.GS2C_GEM_EQUIP_RESP;
 						break;
 					case 443:
-						cmdCode = MessageCommandCode.MSG_C2GS_BAG_DISCARD_ITEM_REQ;
+						cmdCode = MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
 						break;
 					case 444:
-						cmdCode = MessageCommandCode.MSG_GS2C_BAG_DISCARD_ITEM_NOTIFY;
+						cmdCode = MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
 						break;
 					case 445:
-						cmdCode = MessageCommandCode.MSG_GS2C_BAG_GET_EMPTY_GRID_NOTIFY;
+						cmdCode = MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
 						break;
 					case 446:
-						cmdCode = MessageCommandCode.MSG_C2GS_SHOW_EQUIP_NOTICE;
+						cmdCode = MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
 						break;
 					case 447:
-						cmdCode = MessageCommandCode.MSG_GS2C_SHOW_EQUIP_NOTICE;
+						cmdCode = MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
 						break;
 					case 980:
-						cmdCode = MessageCommandCode.MSG_GS2C_LOGINGIFT_OPEN_NOTICE;
+						cmdCode = MessageCommandCode.C2GS_PAY_REQ;
 						break;
 					case 981:
-						cmdCode = MessageCommandCode.MSG_C2GS_CAN_GET_LOGIN_REWARD_REQ;
+						cmdCode = MessageCommandCode.GS2C_PAY_RESP;
 						break;
 					case 982:
-						cmdCode = MessageCommandCode.MSG_C2GS_GET_LOGIN_REWARD_REQ;
+						cmdCode = MessageCommandCode.GS2C_PAY_NOTIFY;
 						break;
 					case 998:
-						cmdCode = MessageCommandCode.MSG_GS2C_ACHIEVEMENT_CHANGE_STACTIC;
+						cmdCode = MessageCommandCode.C2GS_GM_MESSAGE_REQ;
 						break;
 					case 999:
-						cmdCode = MessageCommandCode.MSG_GS2C_ACHIEVEMENT_TIME_ID_CHANGE;
+						cmdCode = MessageCommandCode.GS2C_GM_MESSAGE_RESP;
 						break;
 					case 300:
-						cmdCode = MessageCommandCode.MSG_C2GS_AUCTIONHOUSE_ADD_ITEM_REQ;
+						cmdCode = MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
 						break;
 					case 301:
-						cmdCode = MessageCommandCode.MSG_C2GS_AUCTIONHOUSE_BUY_ITEM_REQ;
+						cmdCode = MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
 						break;
 					case 302:
-						cmdCode = MessageCommandCode.MSG_C2GS_AUCTIONHOUSE_CANCEL_REQ;
+						cmdCode = MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
 						break;
 					case 303:
-						cmdCode = MessageCommandCode.MSG_C2GS_AUCTION_LIST_ITEM_REQ;
+						cmdCode = MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
 						break;
 					default:
 						b.ThrowEnumException(typeof(MessageCommandCode), enumValue);
@@ -428,7 +428,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 						SubItemToken token = ProtoReader.StartSubItem(b);
 						// Each record is read into a fresh BagItemPb because null is passed, never
 						// into an existing instance.
-						BagItemPb value = Read(null, b);
+						BagItemPb value = Read((BagItemPb)null, b);
 						ProtoReader.EndSubItem(token, b);
 						obj.Add(value);
 					}
@@ -464,151 +464,151 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			// methods. Wire numbers are part of the format and must not be renumbered.
 			switch (cmdCode)
 			{
-			case MessageCommandCode.MSG_GS2C_ASSIGN_ACHIEVEMENT_REWARD_NOTICE:
+			case MessageCommandCode.C2GS_TIME_SYN_REQ:
 				ProtoWriter.WriteInt32(100, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_ASSIGN_ACHIEVEMENT_REWARD_WARNING:
+			case MessageCommandCode.GS2C_TIME_SYN_RESP:
 				ProtoWriter.WriteInt32(101, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_SIGNED_ACHIEVEMENT_REWARD:
+			case MessageCommandCode.C2GS_LOGICENTER_REQ:
 				ProtoWriter.WriteInt32(102, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_DAILY_LOGIN_REWARD:
+			case MessageCommandCode.GS2C_LOGICENTER_RESP:
 				ProtoWriter.WriteInt32(103, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_TOGGLE_DAILYLOGIN_STATE:
+			case MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
 				ProtoWriter.WriteInt32(104, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_ADD_BAG_ITEM_NOTIFY:
+			case MessageCommandCode.GS2C_BagInfos_Notify:
 				ProtoWriter.WriteInt32(200, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_MODIFY_BAG_ITEM_NOTIFY:
+			case MessageCommandCode.GS2C_AddBagItem_Notify:
 				ProtoWriter.WriteInt32(201, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_EN_BAG_ITEM_NOTIFY:
+			case MessageCommandCode.GS2C_RemoveBagItem_Notify:
 				ProtoWriter.WriteInt32(202, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_BAG_INFOS_NOTIFY:
+			case MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
 				ProtoWriter.WriteInt32(203, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_EQUIP_LIST_NOTIFY:
+			case MessageCommandCode.C2GS_OpenBox_Req:
 				ProtoWriter.WriteInt32(204, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_DEL_BAG_ITEM_NOTIFY:
+			case MessageCommandCode.GS2C_OpenBox_Resp:
 				ProtoWriter.WriteInt32(205, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_BAG_SORT_NOTIFY:
+			case MessageCommandCode.GS2C_MailInfos_Notify:
 				ProtoWriter.WriteInt32(400, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_BAG_DISCARD_NOTIFY:
+			case MessageCommandCode.GS2C_Mail_Add_Notify:
 				ProtoWriter.WriteInt32(401, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_OPEN_BAG_NOTIFY:
+			case MessageCommandCode.C2GS_Mail_Delete_Req:
 				ProtoWriter.WriteInt32(402, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_BAG_BUY_ITEM_NOTIFY:
+			case MessageCommandCode.GS2C_Mail_Delete_Resp:
 				ProtoWriter.WriteInt32(403, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_BAG_SET_EXPLODE_EQUIP_NOTIFY:
+			case MessageCommandCode.C2GS_Mail_Update_Req:
 				ProtoWriter.WriteInt32(404, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_BAG_AUTO_EXPLODE_EQUIP_NOTIFY:
+			case MessageCommandCode.GS2C_Mail_Update_Resp:
 				ProtoWriter.WriteInt32(405, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_BAG_SORT_REQ:
+			case MessageCommandCode.C2GS_SWEEP_REQ:
 				ProtoWriter.WriteInt32(420, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_BAG_DISCARD_REQ:
+			case MessageCommandCode.GS2C_SWEEP_RESP:
 				ProtoWriter.WriteInt32(421, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_BAG_EXPLODE_EQUIP_REQ:
+			case MessageCommandCode.GS2C_SIGN_NOTIFY:
 				ProtoWriter.WriteInt32(422, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_OPEN_BAG_REQ:
+			case MessageCommandCode.C2GS_SIGN_REQ:
 				ProtoWriter.WriteInt32(423, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_BAG_BUY_ITEM_REQ:
+			case MessageCommandCode.GS2C_SIGN_RESP:
 				ProtoWriter.WriteInt32(424, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_BAG_SET_EXPLODE_EQUIP_REQ:
+			case MessageCommandCode.GS2C_SHOP_NOTIFY:
 				ProtoWriter.WriteInt32(430, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_BAG_AUTO_EXPLODE_EQUIP_REQ:
+			case MessageCommandCode.C2GS_SHOP_BUY_REQ:
 				ProtoWriter.WriteInt32(431, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_BAG_REQ:
+			case MessageCommandCode.GS2C_SHOP_BUY_RESP:
 				ProtoWriter.WriteInt32(432, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_EQUIP_LIST_REQ:
+			case MessageCommandCode.C2GS_SHOP_REF_REQ:
 				ProtoWriter.WriteInt32(433, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_SET_PLAYER_INFORMATION_REQ:
+			case MessageCommandCode.GS2C_SHOP_REF_RESP:
 				ProtoWriter.WriteInt32(434, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_WEAR_EQUIP_REQ:
+			case MessageCommandCode.GS2C_SPROG_NOTIFY:
 				ProtoWriter.WriteInt32(435, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_UNLOAD_EQUIP_REQ:
+			case MessageCommandCode.C2GS_SPROG_REQ:
 				ProtoWriter.WriteInt32(436, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_BAG_GENERATE_EQUIP_REQ:
+			case MessageCommandCode.GS2C_SPROG_RESP:
 				ProtoWriter.WriteInt32(437, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_USE_ITEM_REQ:
+			case MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
 				ProtoWriter.WriteInt32(438, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_BAG_LOCK_REQ:
+			case MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
 				ProtoWriter.WriteInt32(439, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_SELL_ITEM_REQ:
+			case MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
 				ProtoWriter.WriteInt32(440, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_SHOW_EQUIP_REQ:
+			case MessageCommandCode.C2GS_GEM_EQUIP_REQ:
 				ProtoWriter.WriteInt32(441, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_ACHIEVEMENT_CHANGE_STACTIC_REQ:
+			case MessageCommandCode.GS2C_GEM_EQUIP_RESP:
 				ProtoWriter.WriteInt32(442, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_BAG_DISCARD_ITEM_REQ:
+			case MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
 				ProtoWriter.WriteInt32(443, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_BAG_DISCARD_ITEM_NOTIFY:
+			case MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
 				ProtoWriter.WriteInt32(444, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_BAG_GET_EMPTY_GRID_NOTIFY:
+			case MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
 				ProtoWriter.WriteInt32(445, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_SHOW_EQUIP_NOTICE:
+			case MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
 				ProtoWriter.WriteInt32(446, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_SHOW_EQUIP_NOTICE:
+			case MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
 				ProtoWriter.WriteInt32(447, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_LOGINGIFT_OPEN_NOTICE:
+			case MessageCommandCode.C2GS_PAY_REQ:
 				ProtoWriter.WriteInt32(980, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_CAN_GET_LOGIN_REWARD_REQ:
+			case MessageCommandCode.GS2C_PAY_RESP:
 				ProtoWriter.WriteInt32(981, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_GET_LOGIN_REWARD_REQ:
+			case MessageCommandCode.GS2C_PAY_NOTIFY:
 				ProtoWriter.WriteInt32(982, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_ACHIEVEMENT_CHANGE_STACTIC:
+			case MessageCommandCode.C2GS_GM_MESSAGE_REQ:
 				ProtoWriter.WriteInt32(998, b);
 				break;
-			case MessageCommandCode.MSG_GS2C_ACHIEVEMENT_TIME_ID_CHANGE:
+			case MessageCommandCode.GS2C_GM_MESSAGE_RESP:
 				ProtoWriter.WriteInt32(999, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_AUCTIONHOUSE_ADD_ITEM_REQ:
+			case MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
 				ProtoWriter.WriteInt32(300, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_AUCTIONHOUSE_BUY_ITEM_REQ:
+			case MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
 				ProtoWriter.WriteInt32(301, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_AUCTIONHOUSE_CANCEL_REQ:
+			case MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
 				ProtoWriter.WriteInt32(302, b);
 				break;
-			case MessageCommandCode.MSG_C2GS_AUCTION_LIST_ITEM_REQ:
+			case MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
 				ProtoWriter.WriteInt32(303, b);
 				break;
 			default:

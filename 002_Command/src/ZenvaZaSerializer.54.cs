@@ -18,7 +18,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         global::Command.Main.MessageCommandCode cmdCode = obj.cmdCode;
         // Field 1 is written every time, even when the code holds the enum's default value. A
         // reader therefore always receives a command code.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Enum members map to fixed wire numbers, not to their ordinal positions. The numbers come
         // in blocks (100-104, 200-205, 300-303, 400-405, 420-447, 980-999), and the 300 block is
         // listed last. Because each case is matched by name, the order of the cases has no effect
@@ -27,151 +27,151 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         {
             // Every pairing in this switch must match the reverse switch in Read. For example,
             // RESP_CODE goes out as 100 and 100 must come back as RESP_CODE.
-            case global::Command.Main.MessageCommandCode.RESP_CODE:
+            case global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.HEART_BEAT_COMMAND:
+            case global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CONNECT_TO_CELL_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.HEART_RSP_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CONNECT_TO_GAME_RESULT_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.PING_REQ_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
                 ProtoBuf.ProtoWriter.WriteInt32(200, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.PING_RSP_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
                 ProtoBuf.ProtoWriter.WriteInt32(201, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.LOGIN_CHECK_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
                 ProtoBuf.ProtoWriter.WriteInt32(202, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.C2S_CHECK_REQ_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
                 ProtoBuf.ProtoWriter.WriteInt32(203, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.S2C_CHECK_RSP_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
                 ProtoBuf.ProtoWriter.WriteInt32(204, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.LOGIN_RES_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
                 ProtoBuf.ProtoWriter.WriteInt32(205, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.WRITE_LOG_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
                 ProtoBuf.ProtoWriter.WriteInt32(400, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.EXEC_ORDER_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
                 ProtoBuf.ProtoWriter.WriteInt32(401, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.STAT_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
                 ProtoBuf.ProtoWriter.WriteInt32(402, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.SERVER_CONF_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
                 ProtoBuf.ProtoWriter.WriteInt32(403, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.RELOAD_CONF_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
                 ProtoBuf.ProtoWriter.WriteInt32(404, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CELL_STOP_COMMAND:
+            case global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
                 ProtoBuf.ProtoWriter.WriteInt32(405, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.LOGIN_MSG_PART_RES_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(420, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.C2G_CREATURE_MOVE_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(421, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.G2C_CREATURE_MOVE_RESP_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(422, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.G2C_CREATURE_MOVE_NOTIFY_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(423, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CREATURE_ENTER_MAP_NOTIFY_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(424, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.C2G_CREATURE_ATTACK_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(430, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.G2C_CREATURE_ATTACK_RESP_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(431, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.C2G_SELECT_ENEMY_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(432, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.G2C_SELECT_ENEMY_RESP_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(433, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.G2C_ATTACK_NOTIFY_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(434, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.G2C_BUFF_CHANGE_NOTIFY_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(435, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.G2C_CREATURE_STAT_CHANGE_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(436, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CREATURE_USE_SKILL_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(437, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CREATURE_USE_SKILL_OVER_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(438, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.BEREMOVE_OBJ_NOTIFY_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(439, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.REST_REQ_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(440, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.REST_RSP_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(441, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.REST_NOTIFY_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(442, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.STOP_ACTION_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(443, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CHANGE_MAP_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(444, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.PLAYER_DEAD_NOTIFY_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(445, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CREATURE_REVIVE_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(446, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.GS2C_MOVE_NOTIFY_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(447, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.UPDATE_POS_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_PAY_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(980, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.SET_GROUP_ID_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_PAY_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(981, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CREATURE_VAR_NOTIFY_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(982, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.SYNC_CACHE_LIST_RESP_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(998, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.SERVER_COMMON_CMD_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(999, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.HC_ADD_ITEM_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(300, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CELL_DIE_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(301, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.LS_NEW_USER_REQ_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(302, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.SELECT_OTHER_ATTACK_EVENT_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(303, dest);
                 break;
             // A value with no wire number, such as an integer cast to the enum, throws here. By
@@ -278,151 +278,151 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     switch (val)
                     {
                         case 100:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.RESP_CODE;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                             break;
                         case 101:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.HEART_BEAT_COMMAND;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
                             break;
                         case 102:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.CONNECT_TO_CELL_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
                             break;
                         case 103:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.HEART_RSP_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
                             break;
                         case 104:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.CONNECT_TO_GAME_RESULT_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                             break;
                         case 200:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.PING_REQ_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
                             break;
                         case 201:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.PING_RSP_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
                             break;
                         case 202:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.LOGIN_CHECK_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
                             break;
                         case 203:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.C2S_CHECK_REQ_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
                             break;
                         case 204:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.S2C_CHECK_RSP_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
                             break;
                         case 205:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.LOGIN_RES_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
                             break;
                         case 400:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.WRITE_LOG_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
                             break;
                         case 401:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.EXEC_ORDER_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
                             break;
                         case 402:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.STAT_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
                             break;
                         case 403:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.SERVER_CONF_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
                             break;
                         case 404:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.RELOAD_CONF_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
                             break;
                         case 405:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.CELL_STOP_COMMAND;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
                             break;
                         case 420:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.LOGIN_MSG_PART_RES_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
                             break;
                         case 421:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.C2G_CREATURE_MOVE_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
                             break;
                         case 422:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.G2C_CREATURE_MOVE_RESP_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
                             break;
                         case 423:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.G2C_CREATURE_MOVE_NOTIFY_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
                             break;
                         case 424:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.CREATURE_ENTER_MAP_NOTIFY_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
                             break;
                         case 430:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.C2G_CREATURE_ATTACK_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
                             break;
                         case 431:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.G2C_CREATURE_ATTACK_RESP_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
                             break;
                         case 432:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.C2G_SELECT_ENEMY_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
                             break;
                         case 433:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.G2C_SELECT_ENEMY_RESP_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
                             break;
                         case 434:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.G2C_ATTACK_NOTIFY_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
                             break;
                         case 435:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.G2C_BUFF_CHANGE_NOTIFY_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
                             break;
                         case 436:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.G2C_CREATURE_STAT_CHANGE_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
                             break;
                         case 437:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.CREATURE_USE_SKILL_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
                             break;
                         case 438:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.CREATURE_USE_SKILL_OVER_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
                             break;
                         case 439:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.BEREMOVE_OBJ_NOTIFY_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
                             break;
                         case 440:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.REST_REQ_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
                             break;
                         case 441:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.REST_RSP_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
                             break;
                         case 442:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.REST_NOTIFY_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
                             break;
                         case 443:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.STOP_ACTION_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
                             break;
                         case 444:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.CHANGE_MAP_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
                             break;
                         case 445:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.PLAYER_DEAD_NOTIFY_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
                             break;
                         case 446:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.CREATURE_REVIVE_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
                             break;
                         case 447:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_MOVE_NOTIFY_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
                             break;
                         case 980:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.UPDATE_POS_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.C2GS_PAY_REQ;
                             break;
                         case 981:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.SET_GROUP_ID_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_PAY_RESP;
                             break;
                         case 982:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.CREATURE_VAR_NOTIFY_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
                             break;
                         case 998:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.SYNC_CACHE_LIST_RESP_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
                             break;
                         case 999:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.SERVER_COMMON_CMD_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                             break;
                         case 300:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.HC_ADD_ITEM_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
                             break;
                         case 301:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.CELL_DIE_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
                             break;
                         case 302:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.LS_NEW_USER_REQ_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
                             break;
                         case 303:
-                            obj.cmdCode = global::Command.Main.MessageCommandCode.SELECT_OTHER_ATTACK_EVENT_CMD;
+                            obj.cmdCode = global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
                             break;
                         // An unknown command number throws instead of storing an undefined enum
                         // value, so the whole message fails to deserialize.
@@ -572,156 +572,156 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         }
         // As in the clear notification, field 1 is written even for the default enum value.
         global::Command.Main.MessageCommandCode cmdCode = obj.cmdCode;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // The wire numbers must be the same table used for the clear notification. A change to one
         // switch means changing every copy of the mapping.
         switch (cmdCode)
         {
-            case global::Command.Main.MessageCommandCode.RESP_CODE:
+            case global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.HEART_BEAT_COMMAND:
+            case global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CONNECT_TO_CELL_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.HEART_RSP_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CONNECT_TO_GAME_RESULT_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.PING_REQ_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
                 ProtoBuf.ProtoWriter.WriteInt32(200, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.PING_RSP_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
                 ProtoBuf.ProtoWriter.WriteInt32(201, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.LOGIN_CHECK_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
                 ProtoBuf.ProtoWriter.WriteInt32(202, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.C2S_CHECK_REQ_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
                 ProtoBuf.ProtoWriter.WriteInt32(203, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.S2C_CHECK_RSP_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
                 ProtoBuf.ProtoWriter.WriteInt32(204, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.LOGIN_RES_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
                 ProtoBuf.ProtoWriter.WriteInt32(205, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.WRITE_LOG_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
                 ProtoBuf.ProtoWriter.WriteInt32(400, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.EXEC_ORDER_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
                 ProtoBuf.ProtoWriter.WriteInt32(401, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.STAT_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
                 ProtoBuf.ProtoWriter.WriteInt32(402, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.SERVER_CONF_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
                 ProtoBuf.ProtoWriter.WriteInt32(403, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.RELOAD_CONF_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
                 ProtoBuf.ProtoWriter.WriteInt32(404, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CELL_STOP_COMMAND:
+            case global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
                 ProtoBuf.ProtoWriter.WriteInt32(405, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.LOGIN_MSG_PART_RES_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(420, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.C2G_CREATURE_MOVE_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(421, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.G2C_CREATURE_MOVE_RESP_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(422, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.G2C_CREATURE_MOVE_NOTIFY_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(423, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CREATURE_ENTER_MAP_NOTIFY_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(424, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.C2G_CREATURE_ATTACK_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(430, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.G2C_CREATURE_ATTACK_RESP_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(431, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.C2G_SELECT_ENEMY_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(432, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.G2C_SELECT_ENEMY_RESP_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(433, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.G2C_ATTACK_NOTIFY_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(434, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.G2C_BUFF_CHANGE_NOTIFY_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(435, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.G2C_CREATURE_STAT_CHANGE_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(436, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CREATURE_USE_SKILL_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(437, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CREATURE_USE_SKILL_OVER_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(438, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.BEREMOVE_OBJ_NOTIFY_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(439, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.REST_REQ_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(440, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.REST_RSP_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(441, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.REST_NOTIFY_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(442, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.STOP_ACTION_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(443, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CHANGE_MAP_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(444, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.PLAYER_DEAD_NOTIFY_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(445, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CREATURE_REVIVE_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(446, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.GS2C_MOVE_NOTIFY_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(447, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.UPDATE_POS_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_PAY_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(980, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.SET_GROUP_ID_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_PAY_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(981, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CREATURE_VAR_NOTIFY_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(982, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.SYNC_CACHE_LIST_RESP_CMD:
+            case global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(998, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.SERVER_COMMON_CMD_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(999, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.HC_ADD_ITEM_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(300, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CELL_DIE_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(301, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.LS_NEW_USER_REQ_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(302, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.SELECT_OTHER_ATTACK_EVENT_CMD:
+            case global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(303, dest);
                 break;
             // An enum value that is not listed throws after the field 1 header has already been

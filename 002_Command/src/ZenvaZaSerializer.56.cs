@@ -26,151 +26,151 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // the Read method's switch, or a message will not survive a round trip.
         switch (cmdCode)
         {
-            case Command.Main.MessageCommandCode.MSG_LOGIN_REQ:
+            case Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
                 ProtoWriter.WriteInt32(100, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_LOGIN_RESP:
+            case Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
                 ProtoWriter.WriteInt32(101, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_EXIT_REQ:
+            case Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
                 ProtoWriter.WriteInt32(102, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_EXIT_RESP:
+            case Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
                 ProtoWriter.WriteInt32(103, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_LOGIN_DUP_NOTIFY:
+            case Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
                 ProtoWriter.WriteInt32(104, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_LOGIC_SERVER_REQ:
+            case Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
                 ProtoWriter.WriteInt32(200, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_LOGIC_SERVER_RESP:
+            case Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
                 ProtoWriter.WriteInt32(201, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_MIGRATE_REQ:
+            case Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
                 ProtoWriter.WriteInt32(202, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_MIGRATE_RESP:
+            case Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
                 ProtoWriter.WriteInt32(203, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_ENTER_SCENE_NOTIFY:
+            case Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
                 ProtoWriter.WriteInt32(204, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_SCENE_PLAYER_EXIT_NOTIFY:
+            case Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
                 ProtoWriter.WriteInt32(205, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_CREATE_PLAYER_REQ:
+            case Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
                 ProtoWriter.WriteInt32(400, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_CREATE_PLAYER_RESP:
+            case Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
                 ProtoWriter.WriteInt32(401, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_ENTER_GAME_REQ:
+            case Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
                 ProtoWriter.WriteInt32(402, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_ENTER_GAME_RESP:
+            case Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
                 ProtoWriter.WriteInt32(403, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_RANDOM_NAME_REQ:
+            case Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
                 ProtoWriter.WriteInt32(404, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_RANDOM_NAME_RESP:
+            case Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
                 ProtoWriter.WriteInt32(405, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_CHARACTER_DETAIL_REQ:
+            case Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
                 ProtoWriter.WriteInt32(420, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_CHARACTER_DETAIL_RESP:
+            case Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
                 ProtoWriter.WriteInt32(421, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_CHARACTER_ALLOCATION_REQ:
+            case Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
                 ProtoWriter.WriteInt32(422, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_CHARACTER_ALLOCATION_RESP:
+            case Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
                 ProtoWriter.WriteInt32(423, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_CHARACTER_ALLOCATION_CANCEL_REQ:
+            case Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
                 ProtoWriter.WriteInt32(424, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_ITEM_LIST_REQ:
+            case Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
                 ProtoWriter.WriteInt32(430, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_ITEM_LIST_RESP:
+            case Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
                 ProtoWriter.WriteInt32(431, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_ITEM_ADD_NOTIFY:
+            case Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
                 ProtoWriter.WriteInt32(432, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_USE_ITEM_REQ:
+            case Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
                 ProtoWriter.WriteInt32(433, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_USE_ITEM_RESP:
+            case Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
                 ProtoWriter.WriteInt32(434, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_UNLOCK_ITEM_REQ:
+            case Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
                 ProtoWriter.WriteInt32(435, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_UNLOCK_ITEM_RESP:
+            case Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
                 ProtoWriter.WriteInt32(436, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_DELETE_ITEM_REQ:
+            case Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
                 ProtoWriter.WriteInt32(437, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_DELETE_ITEM_RESP:
+            case Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
                 ProtoWriter.WriteInt32(438, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_SELL_ITEM_REQ:
+            case Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
                 ProtoWriter.WriteInt32(439, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_SELL_ITEM_RESP:
+            case Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
                 ProtoWriter.WriteInt32(440, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_DISCARD_ITEM_REQ:
+            case Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
                 ProtoWriter.WriteInt32(441, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_DISCARD_ITEM_RESP:
+            case Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
                 ProtoWriter.WriteInt32(442, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_PICK_ITEM_REQ:
+            case Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
                 ProtoWriter.WriteInt32(443, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_PICK_ITEM_RESP:
+            case Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
                 ProtoWriter.WriteInt32(444, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_SELL_ALL_ITEM_REQ:
+            case Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
                 ProtoWriter.WriteInt32(445, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_SELL_ALL_ITEM_RESP:
+            case Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
                 ProtoWriter.WriteInt32(446, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_SELL_ITEM_LIST_REQ:
+            case Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
                 ProtoWriter.WriteInt32(447, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_START_FIGHT_REQ:
+            case Command.Main.MessageCommandCode.C2GS_PAY_REQ:
                 ProtoWriter.WriteInt32(980, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_START_FIGHT_RESP:
+            case Command.Main.MessageCommandCode.GS2C_PAY_RESP:
                 ProtoWriter.WriteInt32(981, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_FIGHT_RESULT_NOTIFY:
+            case Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
                 ProtoWriter.WriteInt32(982, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_UPDATE_SCENE_REQ:
+            case Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
                 ProtoWriter.WriteInt32(998, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_UPDATE_SCENE_RESP:
+            case Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
                 ProtoWriter.WriteInt32(999, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_GM:
+            case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
                 ProtoWriter.WriteInt32(300, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_SD_DEBUG_OPEN_FLAGS_SET:
+            case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
                 ProtoWriter.WriteInt32(301, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_DRAGON_PAY_SIGN:
+            case Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
                 ProtoWriter.WriteInt32(302, writer);
                 break;
-            case Command.Main.MessageCommandCode.MSG_FACEBOOK_POST_REQ:
+            case Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
                 ProtoWriter.WriteInt32(303, writer);
                 break;
             default:
@@ -230,151 +230,151 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     switch (rawCode)
                     {
                         case 100:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_LOGIN_REQ;
+                            messageCommandCode = Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                             break;
                         case 101:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_LOGIN_RESP;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
                             break;
                         case 102:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_EXIT_REQ;
+                            messageCommandCode = Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
                             break;
                         case 103:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_EXIT_RESP;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
                             break;
                         case 104:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_LOGIN_DUP_NOTIFY;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                             break;
                         case 200:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_LOGIC_SERVER_REQ;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
                             break;
                         case 201:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_LOGIC_SERVER_RESP;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
                             break;
                         case 202:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_MIGRATE_REQ;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
                             break;
                         case 203:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_MIGRATE_RESP;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
                             break;
                         case 204:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_ENTER_SCENE_NOTIFY;
+                            messageCommandCode = Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
                             break;
                         case 205:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_SCENE_PLAYER_EXIT_NOTIFY;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
                             break;
                         case 400:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_CREATE_PLAYER_REQ;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
                             break;
                         case 401:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_CREATE_PLAYER_RESP;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
                             break;
                         case 402:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_ENTER_GAME_REQ;
+                            messageCommandCode = Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
                             break;
                         case 403:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_ENTER_GAME_RESP;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
                             break;
                         case 404:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_RANDOM_NAME_REQ;
+                            messageCommandCode = Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
                             break;
                         case 405:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_RANDOM_NAME_RESP;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
                             break;
                         case 420:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_CHARACTER_DETAIL_REQ;
+                            messageCommandCode = Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
                             break;
                         case 421:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_CHARACTER_DETAIL_RESP;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
                             break;
                         case 422:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_CHARACTER_ALLOCATION_REQ;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
                             break;
                         case 423:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_CHARACTER_ALLOCATION_RESP;
+                            messageCommandCode = Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
                             break;
                         case 424:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_CHARACTER_ALLOCATION_CANCEL_REQ;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
                             break;
                         case 430:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_ITEM_LIST_REQ;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
                             break;
                         case 431:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_ITEM_LIST_RESP;
+                            messageCommandCode = Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
                             break;
                         case 432:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_ITEM_ADD_NOTIFY;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
                             break;
                         case 433:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_USE_ITEM_REQ;
+                            messageCommandCode = Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
                             break;
                         case 434:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_USE_ITEM_RESP;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
                             break;
                         case 435:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_UNLOCK_ITEM_REQ;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
                             break;
                         case 436:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_UNLOCK_ITEM_RESP;
+                            messageCommandCode = Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
                             break;
                         case 437:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_DELETE_ITEM_REQ;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
                             break;
                         case 438:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_DELETE_ITEM_RESP;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
                             break;
                         case 439:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_SELL_ITEM_REQ;
+                            messageCommandCode = Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
                             break;
                         case 440:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_SELL_ITEM_RESP;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
                             break;
                         case 441:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_DISCARD_ITEM_REQ;
+                            messageCommandCode = Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
                             break;
                         case 442:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_DISCARD_ITEM_RESP;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
                             break;
                         case 443:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_PICK_ITEM_REQ;
+                            messageCommandCode = Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
                             break;
                         case 444:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_PICK_ITEM_RESP;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
                             break;
                         case 445:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_SELL_ALL_ITEM_REQ;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
                             break;
                         case 446:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_SELL_ALL_ITEM_RESP;
+                            messageCommandCode = Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
                             break;
                         case 447:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_SELL_ITEM_LIST_REQ;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
                             break;
                         case 980:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_START_FIGHT_REQ;
+                            messageCommandCode = Command.Main.MessageCommandCode.C2GS_PAY_REQ;
                             break;
                         case 981:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_START_FIGHT_RESP;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_PAY_RESP;
                             break;
                         case 982:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_FIGHT_RESULT_NOTIFY;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
                             break;
                         case 998:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_UPDATE_SCENE_REQ;
+                            messageCommandCode = Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
                             break;
                         case 999:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_UPDATE_SCENE_RESP;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                             break;
                         case 300:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_GM;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
                             break;
                         case 301:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_SD_DEBUG_OPEN_FLAGS_SET;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
                             break;
                         case 302:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_DRAGON_PAY_SIGN;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
                             break;
                         case 303:
-                            messageCommandCode = Command.Main.MessageCommandCode.MSG_FACEBOOK_POST_REQ;
+                            messageCommandCode = Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
                             break;
                         default:
                             // ThrowEnumException throws, so any wire value missing from this
@@ -463,151 +463,151 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 // and in the Read methods.
                 switch (valueOrDefault)
                 {
-                    case Command.Main.MessageCommandCode.MSG_LOGIN_REQ:
+                    case Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
                         ProtoWriter.WriteInt32(100, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_LOGIN_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
                         ProtoWriter.WriteInt32(101, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_EXIT_REQ:
+                    case Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
                         ProtoWriter.WriteInt32(102, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_EXIT_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
                         ProtoWriter.WriteInt32(103, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_LOGIN_DUP_NOTIFY:
+                    case Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
                         ProtoWriter.WriteInt32(104, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_LOGIC_SERVER_REQ:
+                    case Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
                         ProtoWriter.WriteInt32(200, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_LOGIC_SERVER_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
                         ProtoWriter.WriteInt32(201, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_MIGRATE_REQ:
+                    case Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
                         ProtoWriter.WriteInt32(202, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_MIGRATE_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
                         ProtoWriter.WriteInt32(203, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_ENTER_SCENE_NOTIFY:
+                    case Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
                         ProtoWriter.WriteInt32(204, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_SCENE_PLAYER_EXIT_NOTIFY:
+                    case Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
                         ProtoWriter.WriteInt32(205, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_CREATE_PLAYER_REQ:
+                    case Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
                         ProtoWriter.WriteInt32(400, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_CREATE_PLAYER_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
                         ProtoWriter.WriteInt32(401, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_ENTER_GAME_REQ:
+                    case Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
                         ProtoWriter.WriteInt32(402, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_ENTER_GAME_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
                         ProtoWriter.WriteInt32(403, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_RANDOM_NAME_REQ:
+                    case Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
                         ProtoWriter.WriteInt32(404, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_RANDOM_NAME_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
                         ProtoWriter.WriteInt32(405, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_CHARACTER_DETAIL_REQ:
+                    case Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
                         ProtoWriter.WriteInt32(420, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_CHARACTER_DETAIL_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
                         ProtoWriter.WriteInt32(421, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_CHARACTER_ALLOCATION_REQ:
+                    case Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
                         ProtoWriter.WriteInt32(422, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_CHARACTER_ALLOCATION_RESP:
+                    case Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
                         ProtoWriter.WriteInt32(423, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_CHARACTER_ALLOCATION_CANCEL_REQ:
+                    case Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
                         ProtoWriter.WriteInt32(424, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_ITEM_LIST_REQ:
+                    case Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
                         ProtoWriter.WriteInt32(430, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_ITEM_LIST_RESP:
+                    case Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
                         ProtoWriter.WriteInt32(431, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_ITEM_ADD_NOTIFY:
+                    case Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
                         ProtoWriter.WriteInt32(432, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_USE_ITEM_REQ:
+                    case Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
                         ProtoWriter.WriteInt32(433, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_USE_ITEM_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
                         ProtoWriter.WriteInt32(434, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_UNLOCK_ITEM_REQ:
+                    case Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
                         ProtoWriter.WriteInt32(435, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_UNLOCK_ITEM_RESP:
+                    case Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
                         ProtoWriter.WriteInt32(436, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_DELETE_ITEM_REQ:
+                    case Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
                         ProtoWriter.WriteInt32(437, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_DELETE_ITEM_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
                         ProtoWriter.WriteInt32(438, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_SELL_ITEM_REQ:
+                    case Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
                         ProtoWriter.WriteInt32(439, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_SELL_ITEM_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
                         ProtoWriter.WriteInt32(440, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_DISCARD_ITEM_REQ:
+                    case Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
                         ProtoWriter.WriteInt32(441, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_DISCARD_ITEM_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
                         ProtoWriter.WriteInt32(442, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_PICK_ITEM_REQ:
+                    case Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
                         ProtoWriter.WriteInt32(443, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_PICK_ITEM_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
                         ProtoWriter.WriteInt32(444, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_SELL_ALL_ITEM_REQ:
+                    case Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
                         ProtoWriter.WriteInt32(445, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_SELL_ALL_ITEM_RESP:
+                    case Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
                         ProtoWriter.WriteInt32(446, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_SELL_ITEM_LIST_REQ:
+                    case Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
                         ProtoWriter.WriteInt32(447, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_START_FIGHT_REQ:
+                    case Command.Main.MessageCommandCode.C2GS_PAY_REQ:
                         ProtoWriter.WriteInt32(980, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_START_FIGHT_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_PAY_RESP:
                         ProtoWriter.WriteInt32(981, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_FIGHT_RESULT_NOTIFY:
+                    case Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
                         ProtoWriter.WriteInt32(982, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_UPDATE_SCENE_REQ:
+                    case Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
                         ProtoWriter.WriteInt32(998, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_UPDATE_SCENE_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
                         ProtoWriter.WriteInt32(999, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_GM:
+                    case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
                         ProtoWriter.WriteInt32(300, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_SD_DEBUG_OPEN_FLAGS_SET:
+                    case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
                         ProtoWriter.WriteInt32(301, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_DRAGON_PAY_SIGN:
+                    case Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
                         ProtoWriter.WriteInt32(302, writer);
                         break;
-                    case Command.Main.MessageCommandCode.MSG_FACEBOOK_POST_REQ:
+                    case Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
                         ProtoWriter.WriteInt32(303, writer);
                         break;
                     default:

@@ -39,55 +39,55 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     // here is rejected when read.
                     switch (raw_cmdCode)
                     {
-                        case (int) MessageCommandCode.HoF_2900: val_cmdCode = MessageCommandCode.HoF_2900; break;
-                        case (int) MessageCommandCode.HoF_2901: val_cmdCode = MessageCommandCode.HoF_2901; break;
-                        case (int) MessageCommandCode.HoF_2904: val_cmdCode = MessageCommandCode.HoF_2904; break;
-                        case (int) MessageCommandCode.HoF_3000: val_cmdCode = MessageCommandCode.HoF_3000; break;
-                        case (int) MessageCommandCode.HoF_3001: val_cmdCode = MessageCommandCode.HoF_3001; break;
-                        case (int) MessageCommandCode.HoF_3002: val_cmdCode = MessageCommandCode.HoF_3002; break;
-                        case (int) MessageCommandCode.HoF_3003: val_cmdCode = MessageCommandCode.HoF_3003; break;
-                        case (int) MessageCommandCode.HoF_3004: val_cmdCode = MessageCommandCode.HoF_3004; break;
-                        case (int) MessageCommandCode.HoF_3010: val_cmdCode = MessageCommandCode.HoF_3010; break;
-                        case (int) MessageCommandCode.HoF_3011: val_cmdCode = MessageCommandCode.HoF_3011; break;
-                        case (int) MessageCommandCode.HoF_3020: val_cmdCode = MessageCommandCode.HoF_3020; break;
-                        case (int) MessageCommandCode.HoF_3021: val_cmdCode = MessageCommandCode.HoF_3021; break;
-                        case (int) MessageCommandCode.HoF_3022: val_cmdCode = MessageCommandCode.HoF_3022; break;
-                        case (int) MessageCommandCode.HoF_3023: val_cmdCode = MessageCommandCode.HoF_3023; break;
-                        case (int) MessageCommandCode.HoF_3030: val_cmdCode = MessageCommandCode.HoF_3030; break;
-                        case (int) MessageCommandCode.HoF_3031: val_cmdCode = MessageCommandCode.HoF_3031; break;
-                        case (int) MessageCommandCode.HoF_3032: val_cmdCode = MessageCommandCode.HoF_3032; break;
-                        case (int) MessageCommandCode.HoF_3033: val_cmdCode = MessageCommandCode.HoF_3033; break;
-                        case (int) MessageCommandCode.HoF_3034: val_cmdCode = MessageCommandCode.HoF_3034; break;
-                        case (int) MessageCommandCode.HoF_3035: val_cmdCode = MessageCommandCode.HoF_3035; break;
-                        case (int) MessageCommandCode.HoF_3036: val_cmdCode = MessageCommandCode.HoF_3036; break;
-                        case (int) MessageCommandCode.HoF_3037: val_cmdCode = MessageCommandCode.HoF_3037; break;
-                        case (int) MessageCommandCode.HoF_3038: val_cmdCode = MessageCommandCode.HoF_3038; break;
-                        case (int) MessageCommandCode.HoF_3039: val_cmdCode = MessageCommandCode.HoF_3039; break;
-                        case (int) MessageCommandCode.HoF_3100: val_cmdCode = MessageCommandCode.HoF_3100; break;
-                        case (int) MessageCommandCode.HoF_3101: val_cmdCode = MessageCommandCode.HoF_3101; break;
-                        case (int) MessageCommandCode.HoF_3200: val_cmdCode = MessageCommandCode.HoF_3200; break;
-                        case (int) MessageCommandCode.HoF_3201: val_cmdCode = MessageCommandCode.HoF_3201; break;
-                        case (int) MessageCommandCode.HoF_3300: val_cmdCode = MessageCommandCode.HoF_3300; break;
-                        case (int) MessageCommandCode.HoF_3301: val_cmdCode = MessageCommandCode.HoF_3301; break;
-                        case (int) MessageCommandCode.HoF_3302: val_cmdCode = MessageCommandCode.HoF_3302; break;
-                        case (int) MessageCommandCode.HoF_3303: val_cmdCode = MessageCommandCode.HoF_3303; break;
-                        case (int) MessageCommandCode.HoF_3304: val_cmdCode = MessageCommandCode.HoF_3304; break;
-                        case (int) MessageCommandCode.HoF_3305: val_cmdCode = MessageCommandCode.HoF_3305; break;
-                        case (int) MessageCommandCode.HoF_3306: val_cmdCode = MessageCommandCode.HoF_3306; break;
-                        case (int) MessageCommandCode.HoF_3310: val_cmdCode = MessageCommandCode.HoF_3310; break;
-                        case (int) MessageCommandCode.HoF_3311: val_cmdCode = MessageCommandCode.HoF_3311; break;
-                        case (int) MessageCommandCode.HoF_3312: val_cmdCode = MessageCommandCode.HoF_3312; break;
-                        case (int) MessageCommandCode.HoF_3320: val_cmdCode = MessageCommandCode.HoF_3320; break;
-                        case (int) MessageCommandCode.HoF_3321: val_cmdCode = MessageCommandCode.HoF_3321; break;
-                        case (int) MessageCommandCode.HoF_3322: val_cmdCode = MessageCommandCode.HoF_3322; break;
-                        case (int) MessageCommandCode.HoF_3323: val_cmdCode = MessageCommandCode.HoF_3323; break;
-                        case (int) MessageCommandCode.HoF_3324: val_cmdCode = MessageCommandCode.HoF_3324; break;
-                        case (int) MessageCommandCode.HoF_3325: val_cmdCode = MessageCommandCode.HoF_3325; break;
-                        case (int) MessageCommandCode.HoF_3326: val_cmdCode = MessageCommandCode.HoF_3326; break;
-                        case (int) MessageCommandCode.HoF_3327: val_cmdCode = MessageCommandCode.HoF_3327; break;
-                        case (int) MessageCommandCode.HoF_3328: val_cmdCode = MessageCommandCode.HoF_3328; break;
-                        case (int) MessageCommandCode.HoF_3329: val_cmdCode = MessageCommandCode.HoF_3329; break;
-                        case (int) MessageCommandCode.HoF_3330: val_cmdCode = MessageCommandCode.HoF_3330; break;
+                        case (int) MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ: val_cmdCode = MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ; break;
+                        case (int) MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP: val_cmdCode = MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP; break;
+                        case (int) MessageCommandCode.C2GS_CLIENT_READY_REQ: val_cmdCode = MessageCommandCode.C2GS_CLIENT_READY_REQ; break;
+                        case (int) MessageCommandCode.GS2C_GAME_START_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_GAME_START_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_REWARD_CARD_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_REWARD_CARD_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY; break;
+                        case (int) MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ: val_cmdCode = MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ; break;
+                        case (int) MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP: val_cmdCode = MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP; break;
+                        case (int) MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ: val_cmdCode = MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ; break;
+                        case (int) MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP: val_cmdCode = MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP; break;
+                        case (int) MessageCommandCode.C2GS_EVENT_GIVEUP_REQ: val_cmdCode = MessageCommandCode.C2GS_EVENT_GIVEUP_REQ; break;
+                        case (int) MessageCommandCode.GS2C_EVENT_GIVEUP_RESP: val_cmdCode = MessageCommandCode.GS2C_EVENT_GIVEUP_RESP; break;
+                        case (int) MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_SYNC_DATA_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_SYNC_DATA_NOTIFY; break;
+                        case (int) MessageCommandCode.C2GS_SYNC_DATA_REQ: val_cmdCode = MessageCommandCode.C2GS_SYNC_DATA_REQ; break;
+                        case (int) MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_GET_COMBO_CARD_ACK: val_cmdCode = MessageCommandCode.GS2C_GET_COMBO_CARD_ACK; break;
+                        case (int) MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY; break;
+                        case (int) MessageCommandCode.C2GS_GET_HERO_CARD_ACK: val_cmdCode = MessageCommandCode.C2GS_GET_HERO_CARD_ACK; break;
+                        case (int) MessageCommandCode.GS2C_GET_HERO_CARD_FINISH: val_cmdCode = MessageCommandCode.GS2C_GET_HERO_CARD_FINISH; break;
+                        case (int) MessageCommandCode.C2GS_COMPARE_HERO_REQ: val_cmdCode = MessageCommandCode.C2GS_COMPARE_HERO_REQ; break;
+                        case (int) MessageCommandCode.GS2C_COMPARE_HERO_RESP: val_cmdCode = MessageCommandCode.GS2C_COMPARE_HERO_RESP; break;
+                        case (int) MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ: val_cmdCode = MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ; break;
+                        case (int) MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP: val_cmdCode = MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP; break;
+                        case (int) MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY; break;
+                        case (int) MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK: val_cmdCode = MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK; break;
+                        case (int) MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH: val_cmdCode = MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH; break;
+                        case (int) MessageCommandCode.C2GS_SELECT_MISSION_REQ: val_cmdCode = MessageCommandCode.C2GS_SELECT_MISSION_REQ; break;
+                        case (int) MessageCommandCode.GS2C_SELECT_MISSION_RESP: val_cmdCode = MessageCommandCode.GS2C_SELECT_MISSION_RESP; break;
+                        case (int) MessageCommandCode.C2GS_GiveupMission_Req: val_cmdCode = MessageCommandCode.C2GS_GiveupMission_Req; break;
+                        case (int) MessageCommandCode.GS2C_GiveupMission_Resp: val_cmdCode = MessageCommandCode.GS2C_GiveupMission_Resp; break;
+                        case (int) MessageCommandCode.GS2C_NextMission_Notify: val_cmdCode = MessageCommandCode.GS2C_NextMission_Notify; break;
+                        case (int) MessageCommandCode.C2GS_LeaveMission_Req: val_cmdCode = MessageCommandCode.C2GS_LeaveMission_Req; break;
+                        case (int) MessageCommandCode.GS2C_LeaveMission_Resp: val_cmdCode = MessageCommandCode.GS2C_LeaveMission_Resp; break;
+                        case (int) MessageCommandCode.GS2C_RewardMission_Notify: val_cmdCode = MessageCommandCode.GS2C_RewardMission_Notify; break;
+                        case (int) MessageCommandCode.GS2C_MissionState_Notify: val_cmdCode = MessageCommandCode.GS2C_MissionState_Notify; break;
+                        case (int) MessageCommandCode.C2GS_MissionRelive_Req: val_cmdCode = MessageCommandCode.C2GS_MissionRelive_Req; break;
+                        case (int) MessageCommandCode.GS2C_MissionRelive_Resp: val_cmdCode = MessageCommandCode.GS2C_MissionRelive_Resp; break;
                         // Any value not in the list, including a value the enum does not define,
                         // aborts the read with an exception. No partially valid code is stored.
                         default: source.ThrowEnumException(typeof(MessageCommandCode), raw_cmdCode); break;
@@ -126,157 +126,157 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 
         // The header for field 1 is written unconditionally, so the command code always goes on
         // the wire, even when it holds the enum's default. The header byte is (1 << 3) | 0 = 0x08.
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Each accepted code is written as its own numeric value. This list must stay identical to
         // the one in the matching Read so that anything written can be read back.
         switch (val_cmdCode)
         {
-            case MessageCommandCode.HoF_2900:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_2900, dest);
+            case MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ, dest);
                 break;
-            case MessageCommandCode.HoF_2901:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_2901, dest);
+            case MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP, dest);
                 break;
-            case MessageCommandCode.HoF_2904:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_2904, dest);
+            case MessageCommandCode.C2GS_CLIENT_READY_REQ:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_CLIENT_READY_REQ, dest);
                 break;
-            case MessageCommandCode.HoF_3000:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3000, dest);
+            case MessageCommandCode.GS2C_GAME_START_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GAME_START_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3001:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3001, dest);
+            case MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_REWARD_CARD_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3002:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3002, dest);
+            case MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3003:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3003, dest);
+            case MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3004:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3004, dest);
+            case MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3010:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3010, dest);
+            case MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ, dest);
                 break;
-            case MessageCommandCode.HoF_3011:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3011, dest);
+            case MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP, dest);
                 break;
-            case MessageCommandCode.HoF_3020:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3020, dest);
+            case MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ, dest);
                 break;
-            case MessageCommandCode.HoF_3021:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3021, dest);
+            case MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP, dest);
                 break;
-            case MessageCommandCode.HoF_3022:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3022, dest);
+            case MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_EVENT_GIVEUP_REQ, dest);
                 break;
-            case MessageCommandCode.HoF_3023:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3023, dest);
+            case MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_EVENT_GIVEUP_RESP, dest);
                 break;
-            case MessageCommandCode.HoF_3030:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3030, dest);
+            case MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3031:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3031, dest);
+            case MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3032:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3032, dest);
+            case MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3033:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3033, dest);
+            case MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3034:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3034, dest);
+            case MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3035:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3035, dest);
+            case MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3036:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3036, dest);
+            case MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3037:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3037, dest);
+            case MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3038:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3038, dest);
+            case MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3039:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3039, dest);
+            case MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3100:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3100, dest);
+            case MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_SYNC_DATA_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3101:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3101, dest);
+            case MessageCommandCode.C2GS_SYNC_DATA_REQ:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_SYNC_DATA_REQ, dest);
                 break;
-            case MessageCommandCode.HoF_3200:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3200, dest);
+            case MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3201:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3201, dest);
+            case MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_COMBO_CARD_ACK, dest);
                 break;
-            case MessageCommandCode.HoF_3300:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3300, dest);
+            case MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3301:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3301, dest);
+            case MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_GET_HERO_CARD_ACK, dest);
                 break;
-            case MessageCommandCode.HoF_3302:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3302, dest);
+            case MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_HERO_CARD_FINISH, dest);
                 break;
-            case MessageCommandCode.HoF_3303:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3303, dest);
+            case MessageCommandCode.C2GS_COMPARE_HERO_REQ:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_COMPARE_HERO_REQ, dest);
                 break;
-            case MessageCommandCode.HoF_3304:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3304, dest);
+            case MessageCommandCode.GS2C_COMPARE_HERO_RESP:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_COMPARE_HERO_RESP, dest);
                 break;
-            case MessageCommandCode.HoF_3305:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3305, dest);
+            case MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ, dest);
                 break;
-            case MessageCommandCode.HoF_3306:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3306, dest);
+            case MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP, dest);
                 break;
-            case MessageCommandCode.HoF_3310:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3310, dest);
+            case MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3311:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3311, dest);
+            case MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK, dest);
                 break;
-            case MessageCommandCode.HoF_3312:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3312, dest);
+            case MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH, dest);
                 break;
-            case MessageCommandCode.HoF_3320:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3320, dest);
+            case MessageCommandCode.C2GS_SELECT_MISSION_REQ:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_SELECT_MISSION_REQ, dest);
                 break;
-            case MessageCommandCode.HoF_3321:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3321, dest);
+            case MessageCommandCode.GS2C_SELECT_MISSION_RESP:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_SELECT_MISSION_RESP, dest);
                 break;
-            case MessageCommandCode.HoF_3322:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3322, dest);
+            case MessageCommandCode.C2GS_GiveupMission_Req:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_GiveupMission_Req, dest);
                 break;
-            case MessageCommandCode.HoF_3323:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3323, dest);
+            case MessageCommandCode.GS2C_GiveupMission_Resp:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GiveupMission_Resp, dest);
                 break;
-            case MessageCommandCode.HoF_3324:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3324, dest);
+            case MessageCommandCode.GS2C_NextMission_Notify:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_NextMission_Notify, dest);
                 break;
-            case MessageCommandCode.HoF_3325:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3325, dest);
+            case MessageCommandCode.C2GS_LeaveMission_Req:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_LeaveMission_Req, dest);
                 break;
-            case MessageCommandCode.HoF_3326:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3326, dest);
+            case MessageCommandCode.GS2C_LeaveMission_Resp:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_LeaveMission_Resp, dest);
                 break;
-            case MessageCommandCode.HoF_3327:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3327, dest);
+            case MessageCommandCode.GS2C_RewardMission_Notify:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_RewardMission_Notify, dest);
                 break;
-            case MessageCommandCode.HoF_3328:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3328, dest);
+            case MessageCommandCode.GS2C_MissionState_Notify:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_MissionState_Notify, dest);
                 break;
-            case MessageCommandCode.HoF_3329:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3329, dest);
+            case MessageCommandCode.C2GS_MissionRelive_Req:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_MissionRelive_Req, dest);
                 break;
-            case MessageCommandCode.HoF_3330:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3330, dest);
+            case MessageCommandCode.GS2C_MissionRelive_Resp:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_MissionRelive_Resp, dest);
                 break;
             default:
                 // A value outside the accepted list ends the write with an exception instead of
@@ -313,55 +313,55 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     // be added here and in each writer, or messages using it fail on read.
                     switch (raw_cmdCode)
                     {
-                        case (int) MessageCommandCode.HoF_2900: val_cmdCode = MessageCommandCode.HoF_2900; break;
-                        case (int) MessageCommandCode.HoF_2901: val_cmdCode = MessageCommandCode.HoF_2901; break;
-                        case (int) MessageCommandCode.HoF_2904: val_cmdCode = MessageCommandCode.HoF_2904; break;
-                        case (int) MessageCommandCode.HoF_3000: val_cmdCode = MessageCommandCode.HoF_3000; break;
-                        case (int) MessageCommandCode.HoF_3001: val_cmdCode = MessageCommandCode.HoF_3001; break;
-                        case (int) MessageCommandCode.HoF_3002: val_cmdCode = MessageCommandCode.HoF_3002; break;
-                        case (int) MessageCommandCode.HoF_3003: val_cmdCode = MessageCommandCode.HoF_3003; break;
-                        case (int) MessageCommandCode.HoF_3004: val_cmdCode = MessageCommandCode.HoF_3004; break;
-                        case (int) MessageCommandCode.HoF_3010: val_cmdCode = MessageCommandCode.HoF_3010; break;
-                        case (int) MessageCommandCode.HoF_3011: val_cmdCode = MessageCommandCode.HoF_3011; break;
-                        case (int) MessageCommandCode.HoF_3020: val_cmdCode = MessageCommandCode.HoF_3020; break;
-                        case (int) MessageCommandCode.HoF_3021: val_cmdCode = MessageCommandCode.HoF_3021; break;
-                        case (int) MessageCommandCode.HoF_3022: val_cmdCode = MessageCommandCode.HoF_3022; break;
-                        case (int) MessageCommandCode.HoF_3023: val_cmdCode = MessageCommandCode.HoF_3023; break;
-                        case (int) MessageCommandCode.HoF_3030: val_cmdCode = MessageCommandCode.HoF_3030; break;
-                        case (int) MessageCommandCode.HoF_3031: val_cmdCode = MessageCommandCode.HoF_3031; break;
-                        case (int) MessageCommandCode.HoF_3032: val_cmdCode = MessageCommandCode.HoF_3032; break;
-                        case (int) MessageCommandCode.HoF_3033: val_cmdCode = MessageCommandCode.HoF_3033; break;
-                        case (int) MessageCommandCode.HoF_3034: val_cmdCode = MessageCommandCode.HoF_3034; break;
-                        case (int) MessageCommandCode.HoF_3035: val_cmdCode = MessageCommandCode.HoF_3035; break;
-                        case (int) MessageCommandCode.HoF_3036: val_cmdCode = MessageCommandCode.HoF_3036; break;
-                        case (int) MessageCommandCode.HoF_3037: val_cmdCode = MessageCommandCode.HoF_3037; break;
-                        case (int) MessageCommandCode.HoF_3038: val_cmdCode = MessageCommandCode.HoF_3038; break;
-                        case (int) MessageCommandCode.HoF_3039: val_cmdCode = MessageCommandCode.HoF_3039; break;
-                        case (int) MessageCommandCode.HoF_3100: val_cmdCode = MessageCommandCode.HoF_3100; break;
-                        case (int) MessageCommandCode.HoF_3101: val_cmdCode = MessageCommandCode.HoF_3101; break;
-                        case (int) MessageCommandCode.HoF_3200: val_cmdCode = MessageCommandCode.HoF_3200; break;
-                        case (int) MessageCommandCode.HoF_3201: val_cmdCode = MessageCommandCode.HoF_3201; break;
-                        case (int) MessageCommandCode.HoF_3300: val_cmdCode = MessageCommandCode.HoF_3300; break;
-                        case (int) MessageCommandCode.HoF_3301: val_cmdCode = MessageCommandCode.HoF_3301; break;
-                        case (int) MessageCommandCode.HoF_3302: val_cmdCode = MessageCommandCode.HoF_3302; break;
-                        case (int) MessageCommandCode.HoF_3303: val_cmdCode = MessageCommandCode.HoF_3303; break;
-                        case (int) MessageCommandCode.HoF_3304: val_cmdCode = MessageCommandCode.HoF_3304; break;
-                        case (int) MessageCommandCode.HoF_3305: val_cmdCode = MessageCommandCode.HoF_3305; break;
-                        case (int) MessageCommandCode.HoF_3306: val_cmdCode = MessageCommandCode.HoF_3306; break;
-                        case (int) MessageCommandCode.HoF_3310: val_cmdCode = MessageCommandCode.HoF_3310; break;
-                        case (int) MessageCommandCode.HoF_3311: val_cmdCode = MessageCommandCode.HoF_3311; break;
-                        case (int) MessageCommandCode.HoF_3312: val_cmdCode = MessageCommandCode.HoF_3312; break;
-                        case (int) MessageCommandCode.HoF_3320: val_cmdCode = MessageCommandCode.HoF_3320; break;
-                        case (int) MessageCommandCode.HoF_3321: val_cmdCode = MessageCommandCode.HoF_3321; break;
-                        case (int) MessageCommandCode.HoF_3322: val_cmdCode = MessageCommandCode.HoF_3322; break;
-                        case (int) MessageCommandCode.HoF_3323: val_cmdCode = MessageCommandCode.HoF_3323; break;
-                        case (int) MessageCommandCode.HoF_3324: val_cmdCode = MessageCommandCode.HoF_3324; break;
-                        case (int) MessageCommandCode.HoF_3325: val_cmdCode = MessageCommandCode.HoF_3325; break;
-                        case (int) MessageCommandCode.HoF_3326: val_cmdCode = MessageCommandCode.HoF_3326; break;
-                        case (int) MessageCommandCode.HoF_3327: val_cmdCode = MessageCommandCode.HoF_3327; break;
-                        case (int) MessageCommandCode.HoF_3328: val_cmdCode = MessageCommandCode.HoF_3328; break;
-                        case (int) MessageCommandCode.HoF_3329: val_cmdCode = MessageCommandCode.HoF_3329; break;
-                        case (int) MessageCommandCode.HoF_3330: val_cmdCode = MessageCommandCode.HoF_3330; break;
+                        case (int) MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ: val_cmdCode = MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ; break;
+                        case (int) MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP: val_cmdCode = MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP; break;
+                        case (int) MessageCommandCode.C2GS_CLIENT_READY_REQ: val_cmdCode = MessageCommandCode.C2GS_CLIENT_READY_REQ; break;
+                        case (int) MessageCommandCode.GS2C_GAME_START_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_GAME_START_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_REWARD_CARD_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_REWARD_CARD_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY; break;
+                        case (int) MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ: val_cmdCode = MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ; break;
+                        case (int) MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP: val_cmdCode = MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP; break;
+                        case (int) MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ: val_cmdCode = MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ; break;
+                        case (int) MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP: val_cmdCode = MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP; break;
+                        case (int) MessageCommandCode.C2GS_EVENT_GIVEUP_REQ: val_cmdCode = MessageCommandCode.C2GS_EVENT_GIVEUP_REQ; break;
+                        case (int) MessageCommandCode.GS2C_EVENT_GIVEUP_RESP: val_cmdCode = MessageCommandCode.GS2C_EVENT_GIVEUP_RESP; break;
+                        case (int) MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_SYNC_DATA_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_SYNC_DATA_NOTIFY; break;
+                        case (int) MessageCommandCode.C2GS_SYNC_DATA_REQ: val_cmdCode = MessageCommandCode.C2GS_SYNC_DATA_REQ; break;
+                        case (int) MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_GET_COMBO_CARD_ACK: val_cmdCode = MessageCommandCode.GS2C_GET_COMBO_CARD_ACK; break;
+                        case (int) MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY; break;
+                        case (int) MessageCommandCode.C2GS_GET_HERO_CARD_ACK: val_cmdCode = MessageCommandCode.C2GS_GET_HERO_CARD_ACK; break;
+                        case (int) MessageCommandCode.GS2C_GET_HERO_CARD_FINISH: val_cmdCode = MessageCommandCode.GS2C_GET_HERO_CARD_FINISH; break;
+                        case (int) MessageCommandCode.C2GS_COMPARE_HERO_REQ: val_cmdCode = MessageCommandCode.C2GS_COMPARE_HERO_REQ; break;
+                        case (int) MessageCommandCode.GS2C_COMPARE_HERO_RESP: val_cmdCode = MessageCommandCode.GS2C_COMPARE_HERO_RESP; break;
+                        case (int) MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ: val_cmdCode = MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ; break;
+                        case (int) MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP: val_cmdCode = MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP; break;
+                        case (int) MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY; break;
+                        case (int) MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK: val_cmdCode = MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK; break;
+                        case (int) MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH: val_cmdCode = MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH; break;
+                        case (int) MessageCommandCode.C2GS_SELECT_MISSION_REQ: val_cmdCode = MessageCommandCode.C2GS_SELECT_MISSION_REQ; break;
+                        case (int) MessageCommandCode.GS2C_SELECT_MISSION_RESP: val_cmdCode = MessageCommandCode.GS2C_SELECT_MISSION_RESP; break;
+                        case (int) MessageCommandCode.C2GS_GiveupMission_Req: val_cmdCode = MessageCommandCode.C2GS_GiveupMission_Req; break;
+                        case (int) MessageCommandCode.GS2C_GiveupMission_Resp: val_cmdCode = MessageCommandCode.GS2C_GiveupMission_Resp; break;
+                        case (int) MessageCommandCode.GS2C_NextMission_Notify: val_cmdCode = MessageCommandCode.GS2C_NextMission_Notify; break;
+                        case (int) MessageCommandCode.C2GS_LeaveMission_Req: val_cmdCode = MessageCommandCode.C2GS_LeaveMission_Req; break;
+                        case (int) MessageCommandCode.GS2C_LeaveMission_Resp: val_cmdCode = MessageCommandCode.GS2C_LeaveMission_Resp; break;
+                        case (int) MessageCommandCode.GS2C_RewardMission_Notify: val_cmdCode = MessageCommandCode.GS2C_RewardMission_Notify; break;
+                        case (int) MessageCommandCode.GS2C_MissionState_Notify: val_cmdCode = MessageCommandCode.GS2C_MissionState_Notify; break;
+                        case (int) MessageCommandCode.C2GS_MissionRelive_Req: val_cmdCode = MessageCommandCode.C2GS_MissionRelive_Req; break;
+                        case (int) MessageCommandCode.GS2C_MissionRelive_Resp: val_cmdCode = MessageCommandCode.GS2C_MissionRelive_Resp; break;
                         // An unrecognised code throws, so cmdCode is assigned only with a listed
                         // value.
                         default: source.ThrowEnumException(typeof(MessageCommandCode), raw_cmdCode); break;
@@ -395,157 +395,157 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         MessageCommandCode val_cmdCode = instance.cmdCode;
 
         // Field 1 is always written, whatever the value of cmdCode. Its header byte is 0x08.
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // The accepted codes must match the list in the readers. A value written here that a
         // reader does not list would fail on the other side.
         switch (val_cmdCode)
         {
-            case MessageCommandCode.HoF_2900:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_2900, dest);
+            case MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ, dest);
                 break;
-            case MessageCommandCode.HoF_2901:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_2901, dest);
+            case MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP, dest);
                 break;
-            case MessageCommandCode.HoF_2904:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_2904, dest);
+            case MessageCommandCode.C2GS_CLIENT_READY_REQ:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_CLIENT_READY_REQ, dest);
                 break;
-            case MessageCommandCode.HoF_3000:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3000, dest);
+            case MessageCommandCode.GS2C_GAME_START_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GAME_START_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3001:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3001, dest);
+            case MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_REWARD_CARD_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3002:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3002, dest);
+            case MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3003:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3003, dest);
+            case MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3004:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3004, dest);
+            case MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3010:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3010, dest);
+            case MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ, dest);
                 break;
-            case MessageCommandCode.HoF_3011:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3011, dest);
+            case MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP, dest);
                 break;
-            case MessageCommandCode.HoF_3020:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3020, dest);
+            case MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ, dest);
                 break;
-            case MessageCommandCode.HoF_3021:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3021, dest);
+            case MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP, dest);
                 break;
-            case MessageCommandCode.HoF_3022:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3022, dest);
+            case MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_EVENT_GIVEUP_REQ, dest);
                 break;
-            case MessageCommandCode.HoF_3023:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3023, dest);
+            case MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_EVENT_GIVEUP_RESP, dest);
                 break;
-            case MessageCommandCode.HoF_3030:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3030, dest);
+            case MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3031:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3031, dest);
+            case MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3032:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3032, dest);
+            case MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3033:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3033, dest);
+            case MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3034:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3034, dest);
+            case MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3035:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3035, dest);
+            case MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3036:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3036, dest);
+            case MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3037:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3037, dest);
+            case MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3038:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3038, dest);
+            case MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3039:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3039, dest);
+            case MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3100:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3100, dest);
+            case MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_SYNC_DATA_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3101:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3101, dest);
+            case MessageCommandCode.C2GS_SYNC_DATA_REQ:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_SYNC_DATA_REQ, dest);
                 break;
-            case MessageCommandCode.HoF_3200:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3200, dest);
+            case MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3201:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3201, dest);
+            case MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_COMBO_CARD_ACK, dest);
                 break;
-            case MessageCommandCode.HoF_3300:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3300, dest);
+            case MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3301:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3301, dest);
+            case MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_GET_HERO_CARD_ACK, dest);
                 break;
-            case MessageCommandCode.HoF_3302:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3302, dest);
+            case MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_HERO_CARD_FINISH, dest);
                 break;
-            case MessageCommandCode.HoF_3303:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3303, dest);
+            case MessageCommandCode.C2GS_COMPARE_HERO_REQ:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_COMPARE_HERO_REQ, dest);
                 break;
-            case MessageCommandCode.HoF_3304:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3304, dest);
+            case MessageCommandCode.GS2C_COMPARE_HERO_RESP:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_COMPARE_HERO_RESP, dest);
                 break;
-            case MessageCommandCode.HoF_3305:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3305, dest);
+            case MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ, dest);
                 break;
-            case MessageCommandCode.HoF_3306:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3306, dest);
+            case MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP, dest);
                 break;
-            case MessageCommandCode.HoF_3310:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3310, dest);
+            case MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY, dest);
                 break;
-            case MessageCommandCode.HoF_3311:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3311, dest);
+            case MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK, dest);
                 break;
-            case MessageCommandCode.HoF_3312:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3312, dest);
+            case MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH, dest);
                 break;
-            case MessageCommandCode.HoF_3320:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3320, dest);
+            case MessageCommandCode.C2GS_SELECT_MISSION_REQ:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_SELECT_MISSION_REQ, dest);
                 break;
-            case MessageCommandCode.HoF_3321:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3321, dest);
+            case MessageCommandCode.GS2C_SELECT_MISSION_RESP:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_SELECT_MISSION_RESP, dest);
                 break;
-            case MessageCommandCode.HoF_3322:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3322, dest);
+            case MessageCommandCode.C2GS_GiveupMission_Req:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_GiveupMission_Req, dest);
                 break;
-            case MessageCommandCode.HoF_3323:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3323, dest);
+            case MessageCommandCode.GS2C_GiveupMission_Resp:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_GiveupMission_Resp, dest);
                 break;
-            case MessageCommandCode.HoF_3324:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3324, dest);
+            case MessageCommandCode.GS2C_NextMission_Notify:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_NextMission_Notify, dest);
                 break;
-            case MessageCommandCode.HoF_3325:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3325, dest);
+            case MessageCommandCode.C2GS_LeaveMission_Req:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_LeaveMission_Req, dest);
                 break;
-            case MessageCommandCode.HoF_3326:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3326, dest);
+            case MessageCommandCode.GS2C_LeaveMission_Resp:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_LeaveMission_Resp, dest);
                 break;
-            case MessageCommandCode.HoF_3327:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3327, dest);
+            case MessageCommandCode.GS2C_RewardMission_Notify:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_RewardMission_Notify, dest);
                 break;
-            case MessageCommandCode.HoF_3328:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3328, dest);
+            case MessageCommandCode.GS2C_MissionState_Notify:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_MissionState_Notify, dest);
                 break;
-            case MessageCommandCode.HoF_3329:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3329, dest);
+            case MessageCommandCode.C2GS_MissionRelive_Req:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_MissionRelive_Req, dest);
                 break;
-            case MessageCommandCode.HoF_3330:
-                ProtoWriter.WriteInt32((int)MessageCommandCode.HoF_3330, dest);
+            case MessageCommandCode.GS2C_MissionRelive_Resp:
+                ProtoWriter.WriteInt32((int)MessageCommandCode.GS2C_MissionRelive_Resp, dest);
                 break;
             default:
                 // An unlisted enum value stops serialisation with an exception.
@@ -557,7 +557,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         int val_userId = instance.userId;
         // The header for field 2 as a varint is (2 << 3) | 0 = 0x10. For example, userId 150 is
         // written as 0x10 0x96 0x01.
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // Written as a signed 32-bit varint. A negative userId is sign-extended and takes ten
         // bytes on the wire, while small positive ids take one or two bytes.
         ProtoWriter.WriteInt32(val_userId, dest);

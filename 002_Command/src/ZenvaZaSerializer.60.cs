@@ -42,153 +42,153 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         switch (num)
                         {
                             case 100:
-                                value = global::Command.Main.MessageCommandCode.CgLoginReq;
+                                value = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                                 break;
                             case 101:
-                                value = global::Command.Main.MessageCommandCode.GsLoginResp;
+                                value = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
                                 break;
                             case 102:
-                                value = global::Command.Main.MessageCommandCode.CgHearBeatReq;
+                                value = global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
                                 break;
                             case 103:
-                                value = global::Command.Main.MessageCommandCode.GsHearBeatResp;
+                                value = global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
                                 break;
                             case 104:
-                                value = global::Command.Main.MessageCommandCode.GsDisconnectNotify;
+                                value = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                                 break;
                             case 200:
-                                value = global::Command.Main.MessageCommandCode.CgEnterGame;
+                                value = global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
                                 break;
                             case 201:
-                                value = global::Command.Main.MessageCommandCode.GsLogin;
+                                value = global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
                                 break;
                             case 202:
-                                value = global::Command.Main.MessageCommandCode.CgLogin;
+                                value = global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
                                 break;
                             case 203:
-                                value = global::Command.Main.MessageCommandCode.GsKick;
+                                value = global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
                                 break;
                             case 204:
-                                value = global::Command.Main.MessageCommandCode.CgLogout;
+                                value = global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
                                 break;
                             case 205:
-                                value = global::Command.Main.MessageCommandCode.GsLogout;
+                                value = global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
                                 break;
                             case 400:
-                                value = global::Command.Main.MessageCommandCode.CgPlayerInfo;
+                                value = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
                                 break;
                             case 401:
-                                value = global::Command.Main.MessageCommandCode.GsPlayerInfo;
+                                value = global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
                                 break;
                             case 402:
-                                value = global::Command.Main.MessageCommandCode.GsPlayerInfoModify;
+                                value = global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
                                 break;
                             case 403:
-                                value = global::Command.Main.MessageCommandCode.CgItemInfo;
+                                value = global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
                                 break;
                             case 404:
-                                value = global::Command.Main.MessageCommandCode.GsItemInfo;
+                                value = global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
                                 break;
                             case 405:
-                                value = global::Command.Main.MessageCommandCode.GsItemModify;
+                                value = global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
                                 break;
                             case 420:
-                                value = global::Command.Main.MessageCommandCode.CgBagInfo;
+                                value = global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
                                 break;
                             case 421:
-                                value = global::Command.Main.MessageCommandCode.GsBagInfo;
+                                value = global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
                                 break;
                             case 422:
-                                value = global::Command.Main.MessageCommandCode.CgMoveBagItem;
+                                value = global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
                                 break;
                             case 423:
-                                value = global::Command.Main.MessageCommandCode.GsMoveBagItem;
+                                value = global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
                                 break;
                             case 424:
-                                value = global::Command.Main.MessageCommandCode.GsBagModify;
+                                value = global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
                                 break;
                             case 430:
-                                value = global::Command.Main.MessageCommandCode.CgSwitchLoadout;
+                                value = global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
                                 break;
                             case 431:
-                                value = global::Command.Main.MessageCommandCode.GsNowLoadoutIdNotify;
+                                value = global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
                                 break;
                             case 432:
-                                value = global::Command.Main.MessageCommandCode.CgLoadoutInfo;
+                                value = global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
                                 break;
                             case 433:
-                                value = global::Command.Main.MessageCommandCode.GsLoadoutInfo;
+                                value = global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
                                 break;
                             case 434:
-                                value = global::Command.Main.MessageCommandCode.CgEquipItem;
+                                value = global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
                                 break;
                             case 435:
-                                value = global::Command.Main.MessageCommandCode.GsEquipItem;
+                                value = global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
                                 break;
                             case 436:
-                                value = global::Command.Main.MessageCommandCode.CgLoadoutModifyReq;
+                                value = global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
                                 break;
                             case 437:
-                                value = global::Command.Main.MessageCommandCode.GsLoadoutModifyResp;
+                                value = global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
                                 break;
                             case 438:
-                                value = global::Command.Main.MessageCommandCode.CgHeroLoadoutReq;
+                                value = global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
                                 break;
                             case 439:
-                                value = global::Command.Main.MessageCommandCode.GsHeroLoadoutResp;
+                                value = global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
                                 break;
                             case 440:
-                                value = global::Command.Main.MessageCommandCode.GsHeroLoadoutModify;
+                                value = global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
                                 break;
                             case 441:
-                                value = global::Command.Main.MessageCommandCode.CgShowLoadoutReq;
+                                value = global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
                                 break;
                             case 442:
-                                value = global::Command.Main.MessageCommandCode.GsShowLoadoutResp;
+                                value = global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
                                 break;
                             case 443:
-                                value = global::Command.Main.MessageCommandCode.CgFavoriteItem;
+                                value = global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
                                 break;
                             case 444:
-                                value = global::Command.Main.MessageCommandCode.GsFavoriteItemResp;
+                                value = global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
                                 break;
                             case 445:
-                                value = global::Command.Main.MessageCommandCode.GsFavoriteItemNotify;
+                                value = global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
                                 break;
                             case 446:
-                                value = global::Command.Main.MessageCommandCode.CgClearBagReq;
+                                value = global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
                                 break;
                             case 447:
-                                value = global::Command.Main.MessageCommandCode.GsClearBagResp;
+                                value = global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
                                 break;
                             case 980:
-                                value = global::Command.Main.MessageCommandCode.CgCommand;
+                                value = global::Command.Main.MessageCommandCode.C2GS_PAY_REQ;
                                 break;
                             case 981:
-                                value = global::Command.Main.MessageCommandCode.GsCommandRet;
+                                value = global::Command.Main.MessageCommandCode.GS2C_PAY_RESP;
                                 break;
                             case 982:
-                                value = global::Command.Main.MessageCommandCode.GsCommandNotify;
+                                value = global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
                                 break;
                             case 998:
-                                value = global::Command.Main.MessageCommandCode.CgPing;
+                                value = global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
                                 break;
                             case 999:
-                                value = global::Command.Main.MessageCommandCode.GsPong;
+                                value = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                                 break;
                             // The mail codes 300 to 303 come after the 900s in this table, but
                             // switch order does not affect which case matches.
                             case 300:
-                                value = global::Command.Main.MessageCommandCode.CgMailList;
+                                value = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
                                 break;
                             case 301:
-                                value = global::Command.Main.MessageCommandCode.GsMailList;
+                                value = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
                                 break;
                             case 302:
-                                value = global::Command.Main.MessageCommandCode.CgMailRead;
+                                value = global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
                                 break;
                             case 303:
-                                value = global::Command.Main.MessageCommandCode.GsMailRead;
+                                value = global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
                                 break;
                             default:
                                 // An unknown command number raises an enum exception from the
@@ -299,151 +299,151 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 // written as 100 and read back from 100.
                 switch (value)
                 {
-                    case global::Command.Main.MessageCommandCode.CgLoginReq:
+                    case global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsLoginResp:
+                    case global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.CgHearBeatReq:
+                    case global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsHearBeatResp:
+                    case global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsDisconnectNotify:
+                    case global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.CgEnterGame:
+                    case global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
                         global::ProtoBuf.ProtoWriter.WriteInt32(200, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsLogin:
+                    case global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
                         global::ProtoBuf.ProtoWriter.WriteInt32(201, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.CgLogin:
+                    case global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
                         global::ProtoBuf.ProtoWriter.WriteInt32(202, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsKick:
+                    case global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
                         global::ProtoBuf.ProtoWriter.WriteInt32(203, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.CgLogout:
+                    case global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
                         global::ProtoBuf.ProtoWriter.WriteInt32(204, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsLogout:
+                    case global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
                         global::ProtoBuf.ProtoWriter.WriteInt32(205, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.CgPlayerInfo:
+                    case global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
                         global::ProtoBuf.ProtoWriter.WriteInt32(400, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsPlayerInfo:
+                    case global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
                         global::ProtoBuf.ProtoWriter.WriteInt32(401, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsPlayerInfoModify:
+                    case global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
                         global::ProtoBuf.ProtoWriter.WriteInt32(402, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.CgItemInfo:
+                    case global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
                         global::ProtoBuf.ProtoWriter.WriteInt32(403, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsItemInfo:
+                    case global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
                         global::ProtoBuf.ProtoWriter.WriteInt32(404, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsItemModify:
+                    case global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
                         global::ProtoBuf.ProtoWriter.WriteInt32(405, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.CgBagInfo:
+                    case global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(420, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsBagInfo:
+                    case global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(421, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.CgMoveBagItem:
+                    case global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(422, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsMoveBagItem:
+                    case global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(423, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsBagModify:
+                    case global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(424, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.CgSwitchLoadout:
+                    case global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(430, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsNowLoadoutIdNotify:
+                    case global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(431, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.CgLoadoutInfo:
+                    case global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(432, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsLoadoutInfo:
+                    case global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(433, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.CgEquipItem:
+                    case global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(434, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsEquipItem:
+                    case global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(435, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.CgLoadoutModifyReq:
+                    case global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(436, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsLoadoutModifyResp:
+                    case global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(437, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.CgHeroLoadoutReq:
+                    case global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(438, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsHeroLoadoutResp:
+                    case global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(439, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsHeroLoadoutModify:
+                    case global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(440, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.CgShowLoadoutReq:
+                    case global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(441, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsShowLoadoutResp:
+                    case global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(442, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.CgFavoriteItem:
+                    case global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(443, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsFavoriteItemResp:
+                    case global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(444, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsFavoriteItemNotify:
+                    case global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(445, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.CgClearBagReq:
+                    case global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(446, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsClearBagResp:
+                    case global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(447, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.CgCommand:
+                    case global::Command.Main.MessageCommandCode.C2GS_PAY_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(980, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsCommandRet:
+                    case global::Command.Main.MessageCommandCode.GS2C_PAY_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(981, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsCommandNotify:
+                    case global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(982, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.CgPing:
+                    case global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(998, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsPong:
+                    case global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(999, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.CgMailList:
+                    case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(300, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsMailList:
+                    case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(301, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.CgMailRead:
+                    case global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(302, dest);
                         break;
-                    case global::Command.Main.MessageCommandCode.GsMailRead:
+                    case global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(303, dest);
                         break;
                     default:
@@ -505,151 +505,151 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         switch (num)
                         {
                             case 100:
-                                value = global::Command.Main.MessageCommandCode.CgLoginReq;
+                                value = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                                 break;
                             case 101:
-                                value = global::Command.Main.MessageCommandCode.GsLoginResp;
+                                value = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
                                 break;
                             case 102:
-                                value = global::Command.Main.MessageCommandCode.CgHearBeatReq;
+                                value = global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
                                 break;
                             case 103:
-                                value = global::Command.Main.MessageCommandCode.GsHearBeatResp;
+                                value = global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
                                 break;
                             case 104:
-                                value = global::Command.Main.MessageCommandCode.GsDisconnectNotify;
+                                value = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                                 break;
                             case 200:
-                                value = global::Command.Main.MessageCommandCode.CgEnterGame;
+                                value = global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
                                 break;
                             case 201:
-                                value = global::Command.Main.MessageCommandCode.GsLogin;
+                                value = global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
                                 break;
                             case 202:
-                                value = global::Command.Main.MessageCommandCode.CgLogin;
+                                value = global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
                                 break;
                             case 203:
-                                value = global::Command.Main.MessageCommandCode.GsKick;
+                                value = global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
                                 break;
                             case 204:
-                                value = global::Command.Main.MessageCommandCode.CgLogout;
+                                value = global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
                                 break;
                             case 205:
-                                value = global::Command.Main.MessageCommandCode.GsLogout;
+                                value = global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
                                 break;
                             case 400:
-                                value = global::Command.Main.MessageCommandCode.CgPlayerInfo;
+                                value = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
                                 break;
                             case 401:
-                                value = global::Command.Main.MessageCommandCode.GsPlayerInfo;
+                                value = global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
                                 break;
                             case 402:
-                                value = global::Command.Main.MessageCommandCode.GsPlayerInfoModify;
+                                value = global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
                                 break;
                             case 403:
-                                value = global::Command.Main.MessageCommandCode.CgItemInfo;
+                                value = global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
                                 break;
                             case 404:
-                                value = global::Command.Main.MessageCommandCode.GsItemInfo;
+                                value = global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
                                 break;
                             case 405:
-                                value = global::Command.Main.MessageCommandCode.GsItemModify;
+                                value = global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
                                 break;
                             case 420:
-                                value = global::Command.Main.MessageCommandCode.CgBagInfo;
+                                value = global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
                                 break;
                             case 421:
-                                value = global::Command.Main.MessageCommandCode.GsBagInfo;
+                                value = global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
                                 break;
                             case 422:
-                                value = global::Command.Main.MessageCommandCode.CgMoveBagItem;
+                                value = global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
                                 break;
                             case 423:
-                                value = global::Command.Main.MessageCommandCode.GsMoveBagItem;
+                                value = global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
                                 break;
                             case 424:
-                                value = global::Command.Main.MessageCommandCode.GsBagModify;
+                                value = global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
                                 break;
                             case 430:
-                                value = global::Command.Main.MessageCommandCode.CgSwitchLoadout;
+                                value = global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
                                 break;
                             case 431:
-                                value = global::Command.Main.MessageCommandCode.GsNowLoadoutIdNotify;
+                                value = global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
                                 break;
                             case 432:
-                                value = global::Command.Main.MessageCommandCode.CgLoadoutInfo;
+                                value = global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
                                 break;
                             case 433:
-                                value = global::Command.Main.MessageCommandCode.GsLoadoutInfo;
+                                value = global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
                                 break;
                             case 434:
-                                value = global::Command.Main.MessageCommandCode.CgEquipItem;
+                                value = global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
                                 break;
                             case 435:
-                                value = global::Command.Main.MessageCommandCode.GsEquipItem;
+                                value = global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
                                 break;
                             case 436:
-                                value = global::Command.Main.MessageCommandCode.CgLoadoutModifyReq;
+                                value = global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
                                 break;
                             case 437:
-                                value = global::Command.Main.MessageCommandCode.GsLoadoutModifyResp;
+                                value = global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
                                 break;
                             case 438:
-                                value = global::Command.Main.MessageCommandCode.CgHeroLoadoutReq;
+                                value = global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
                                 break;
                             case 439:
-                                value = global::Command.Main.MessageCommandCode.GsHeroLoadoutResp;
+                                value = global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
                                 break;
                             case 440:
-                                value = global::Command.Main.MessageCommandCode.GsHeroLoadoutModify;
+                                value = global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
                                 break;
                             case 441:
-                                value = global::Command.Main.MessageCommandCode.CgShowLoadoutReq;
+                                value = global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
                                 break;
                             case 442:
-                                value = global::Command.Main.MessageCommandCode.GsShowLoadoutResp;
+                                value = global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
                                 break;
                             case 443:
-                                value = global::Command.Main.MessageCommandCode.CgFavoriteItem;
+                                value = global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
                                 break;
                             case 444:
-                                value = global::Command.Main.MessageCommandCode.GsFavoriteItemResp;
+                                value = global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
                                 break;
                             case 445:
-                                value = global::Command.Main.MessageCommandCode.GsFavoriteItemNotify;
+                                value = global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
                                 break;
                             case 446:
-                                value = global::Command.Main.MessageCommandCode.CgClearBagReq;
+                                value = global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
                                 break;
                             case 447:
-                                value = global::Command.Main.MessageCommandCode.GsClearBagResp;
+                                value = global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
                                 break;
                             case 980:
-                                value = global::Command.Main.MessageCommandCode.CgCommand;
+                                value = global::Command.Main.MessageCommandCode.C2GS_PAY_REQ;
                                 break;
                             case 981:
-                                value = global::Command.Main.MessageCommandCode.GsCommandRet;
+                                value = global::Command.Main.MessageCommandCode.GS2C_PAY_RESP;
                                 break;
                             case 982:
-                                value = global::Command.Main.MessageCommandCode.GsCommandNotify;
+                                value = global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
                                 break;
                             case 998:
-                                value = global::Command.Main.MessageCommandCode.CgPing;
+                                value = global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
                                 break;
                             case 999:
-                                value = global::Command.Main.MessageCommandCode.GsPong;
+                                value = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                                 break;
                             case 300:
-                                value = global::Command.Main.MessageCommandCode.CgMailList;
+                                value = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
                                 break;
                             case 301:
-                                value = global::Command.Main.MessageCommandCode.GsMailList;
+                                value = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
                                 break;
                             case 302:
-                                value = global::Command.Main.MessageCommandCode.CgMailRead;
+                                value = global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
                                 break;
                             case 303:
-                                value = global::Command.Main.MessageCommandCode.GsMailRead;
+                                value = global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
                                 break;
                             default:
                                 // An unknown command number raises an enum exception from the

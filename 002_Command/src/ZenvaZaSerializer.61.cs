@@ -24,16 +24,16 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
                 Command.Main.MessageCommandCode tmp4 = tmp;
                 // The accepted values here must stay identical to the list in Read. A value added
                 // to only one side would write messages that cannot be read back, or the reverse.
-                if ((tmp4 == Command.Main.MessageCommandCode.MSG_S2C_MAIL_UPDATE))
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_UPDATE), b);
-                else if ((tmp4 == Command.Main.MessageCommandCode.MSG_S2C_MAIL_DETAIL_INFO))
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_DETAIL_INFO), b);
-                else if ((tmp4 == Command.Main.MessageCommandCode.MSG_S2C_MAIL_DELETE))
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_DELETE), b);
-                else if ((tmp4 == Command.Main.MessageCommandCode.MSG_S2C_MAIL_PASTE))
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_PASTE), b);
-                else if ((tmp4 == Command.Main.MessageCommandCode.MSG_S2C_MAIL_COUNT))
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_COUNT), b);
+                if ((tmp4 == Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ))
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ), b);
+                else if ((tmp4 == Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP))
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP), b);
+                else if ((tmp4 == Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ))
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ), b);
+                else if ((tmp4 == Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP))
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP), b);
+                else if ((tmp4 == Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY))
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY), b);
                 else if ((int)tmp4 == 200)
                     ProtoBuf.ProtoWriter.WriteInt32(200, b);
                 else if ((int)tmp4 == 201)
@@ -151,10 +151,10 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
         {
             Command.MailMacroType tmp6 = type;
-            if ((tmp6 == Command.MailMacroType.MAIL_MACRO_TYPE_COMMON))
-                ProtoBuf.ProtoWriter.WriteInt32(((int)Command.MailMacroType.MAIL_MACRO_TYPE_COMMON), b);
-            else if ((tmp6 == Command.MailMacroType.MAIL_MACRO_TYPE_ACTIVET))
-                ProtoBuf.ProtoWriter.WriteInt32(((int)Command.MailMacroType.MAIL_MACRO_TYPE_ACTIVET), b);
+            if ((tmp6 == Command.MailMacroType.Read))
+                ProtoBuf.ProtoWriter.WriteInt32(((int)Command.MailMacroType.Read), b);
+            else if ((tmp6 == Command.MailMacroType.Reward))
+                ProtoBuf.ProtoWriter.WriteInt32(((int)Command.MailMacroType.Reward), b);
             else
                 ProtoBuf.ProtoWriter.ThrowEnumException(b, tmp6);
             // Unknown fields kept from an earlier read are appended after the known ones. This
@@ -187,16 +187,16 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
                 num5 = b.ReadInt32();
                 // This list must match the one in Write. Any number outside it throws instead of
                 // producing an undeclared enum value.
-                if((num5 == ((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_UPDATE)))
-                    _cmdCode = Command.Main.MessageCommandCode.MSG_S2C_MAIL_UPDATE;
-                else if ((num5 == ((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_DETAIL_INFO)))
-                    _cmdCode = Command.Main.MessageCommandCode.MSG_S2C_MAIL_DETAIL_INFO;
-                else if ((num5 == ((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_DELETE)))
-                    _cmdCode = Command.Main.MessageCommandCode.MSG_S2C_MAIL_DELETE;
-                else if ((num5 == ((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_PASTE)))
-                    _cmdCode = Command.Main.MessageCommandCode.MSG_S2C_MAIL_PASTE;
-                else if ((num5 == ((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_COUNT)))
-                    _cmdCode = Command.Main.MessageCommandCode.MSG_S2C_MAIL_COUNT;
+                if((num5 == ((int)Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ)))
+                    _cmdCode = Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
+                else if ((num5 == ((int)Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP)))
+                    _cmdCode = Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
+                else if ((num5 == ((int)Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ)))
+                    _cmdCode = Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
+                else if ((num5 == ((int)Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP)))
+                    _cmdCode = Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
+                else if ((num5 == ((int)Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY)))
+                    _cmdCode = Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                 else if ((num5 == 200))
                     _cmdCode = ((Command.Main.MessageCommandCode)(200));
                 else if ((num5 == 201))
@@ -325,9 +325,9 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
                 // Only 0 and 1 are accepted. Any other number throws.
                 num5 = b.ReadInt32();
                 if((num5 == 0))
-                    _mailMacroType = Command.MailMacroType.MAIL_MACRO_TYPE_COMMON;
+                    _mailMacroType = Command.MailMacroType.Read;
                 else if ((num5 == 1))
-                    _mailMacroType = Command.MailMacroType.MAIL_MACRO_TYPE_ACTIVET;
+                    _mailMacroType = Command.MailMacroType.Reward;
                 else
                     b.ThrowEnumException(typeof(Command.MailMacroType), num5);
                 // A repeated field 3 overwrites the earlier value.
@@ -369,16 +369,16 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
                 Command.Main.MessageCommandCode tmp4 = tmp;
                 // This accepted set repeats the one used for the mail response. Both writers and
                 // the reader must be kept in step.
-                if ((tmp4 == Command.Main.MessageCommandCode.MSG_S2C_MAIL_UPDATE))
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_UPDATE), b);
-                else if ((tmp4 == Command.Main.MessageCommandCode.MSG_S2C_MAIL_DETAIL_INFO))
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_DETAIL_INFO), b);
-                else if ((tmp4 == Command.Main.MessageCommandCode.MSG_S2C_MAIL_DELETE))
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_DELETE), b);
-                else if ((tmp4 == Command.Main.MessageCommandCode.MSG_S2C_MAIL_PASTE))
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_PASTE), b);
-                else if ((tmp4 == Command.Main.MessageCommandCode.MSG_S2C_MAIL_COUNT))
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.MSG_S2C_MAIL_COUNT), b);
+                if ((tmp4 == Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ))
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ), b);
+                else if ((tmp4 == Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP))
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP), b);
+                else if ((tmp4 == Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ))
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ), b);
+                else if ((tmp4 == Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP))
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP), b);
+                else if ((tmp4 == Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY))
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY), b);
                 else if ((int)tmp4 == 200)
                     ProtoBuf.ProtoWriter.WriteInt32(200, b);
                 else if ((int)tmp4 == 201)

@@ -27,152 +27,152 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
         // reaches the default case and throws, so adding a member to the enum also needs a case
         // here and in the reader.
         switch (__pbn__cmdCode) {
-        case (Command.Main.MessageCommandCode.GSPING):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GSPING), writer);
+        case (Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GSPONG):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GSPONG), writer);
+        case (Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP), writer);
           break;
-        case (Command.Main.MessageCommandCode.GSLUAPIPE_CMD):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GSLUAPIPE_CMD), writer);
+        case (Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GSLUAPIPE_CMD_RESP):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GSLUAPIPE_CMD_RESP), writer);
+        case (Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP), writer);
           break;
-        case (Command.Main.MessageCommandCode.SYNC_BASE_DATAS_NOTICE):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.SYNC_BASE_DATAS_NOTICE), writer);
+        case (Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_LOGIC_PING):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_LOGIC_PING), writer);
+        case (Command.Main.MessageCommandCode.GS2C_BagInfos_Notify):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_BagInfos_Notify), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_LOGIC_PONG):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_LOGIC_PONG), writer);
+        case (Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_LOGIC_KICK_USER):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_LOGIC_KICK_USER), writer);
+        case (Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_MODIFY_USER_DATA_RESP):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_MODIFY_USER_DATA_RESP), writer);
+        case (Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_FUNC_LOGIC_RESP):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_FUNC_LOGIC_RESP), writer);
+        case (Command.Main.MessageCommandCode.C2GS_OpenBox_Req):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_OpenBox_Req), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS_CONNECT_CROSS_NODE):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS_CONNECT_CROSS_NODE), writer);
+        case (Command.Main.MessageCommandCode.GS2C_OpenBox_Resp):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_OpenBox_Resp), writer);
           break;
-        case (Command.Main.MessageCommandCode.C2GS_LOGIN):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_LOGIN), writer);
+        case (Command.Main.MessageCommandCode.GS2C_MailInfos_Notify):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_MailInfos_Notify), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_LOGIN_RESP):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_LOGIN_RESP), writer);
+        case (Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify), writer);
           break;
-        case (Command.Main.MessageCommandCode.C2GS_ENTER_GAME):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_ENTER_GAME), writer);
+        case (Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_ENTER_GAME_RESP):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_ENTER_GAME_RESP), writer);
+        case (Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_SYNC_PROPERTY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SYNC_PROPERTY), writer);
+        case (Command.Main.MessageCommandCode.C2GS_Mail_Update_Req):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_Mail_Update_Req), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_SYNC_TOWER_PROGRESS_TIME):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SYNC_TOWER_PROGRESS_TIME), writer);
+        case (Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_DO_ACTION_RESP):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_DO_ACTION_RESP), writer);
+        case (Command.Main.MessageCommandCode.C2GS_SWEEP_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_SWEEP_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_SYNC_ACTION_BEFORE):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SYNC_ACTION_BEFORE), writer);
+        case (Command.Main.MessageCommandCode.GS2C_SWEEP_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SWEEP_RESP), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_SYNC_ACTION_COST):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SYNC_ACTION_COST), writer);
+        case (Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_SYNC_ACTION_EFFECT):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SYNC_ACTION_EFFECT), writer);
+        case (Command.Main.MessageCommandCode.C2GS_SIGN_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_SIGN_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_SYNC_ACTION_AFTER):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SYNC_ACTION_AFTER), writer);
+        case (Command.Main.MessageCommandCode.GS2C_SIGN_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SIGN_RESP), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_OWN_DATA_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_OWN_DATA_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_WAREHOUSE_ITEMS_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_WAREHOUSE_ITEMS_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_ROLE_BAGS_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_ROLE_BAGS_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_BATTLE_USERS_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_BATTLE_USERS_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_TASK_INFO_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_TASK_INFO_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_FRIENDS_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_FRIENDS_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_TOWER_PROGRESS_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_TOWER_PROGRESS_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.C2GS_SPROG_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_SPROG_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_UNION_DATA_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_UNION_DATA_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_SPROG_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SPROG_RESP), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_ACHIEVEMENT_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_ACHIEVEMENT_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_INSCRIBE_DATA_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_INSCRIBE_DATA_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_SMELT_INFO_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SMELT_INFO_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_GEM_INFO_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_GEM_INFO_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_PHANTOM_INFO_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_PHANTOM_INFO_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_ACTIVITY_INFO_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_ACTIVITY_INFO_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_MIX_BIG_INFO_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_MIX_BIG_INFO_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_HELLFIRE_INFO_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_HELLFIRE_INFO_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_PVP_INFO_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_PVP_INFO_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_BOSS_TRIALS_INFO_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_BOSS_TRIALS_INFO_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_OWN_DATA_RESP):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_OWN_DATA_RESP), writer);
+        case (Command.Main.MessageCommandCode.C2GS_PAY_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_PAY_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_OWN_DATA_PROCESS_RESP):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_OWN_DATA_PROCESS_RESP), writer);
-          break;
-        case (Command.Main.MessageCommandCode.GS2C_PROP_CHANGE_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_PROP_CHANGE_NOTIFY), writer);
-          break;
-        case (Command.Main.MessageCommandCode.C2GS_LOGOUT):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_LOGOUT), writer);
-          break;
-        case (Command.Main.MessageCommandCode.C2GS_REQ_PAY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_REQ_PAY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_PAY_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_PAY_RESP), writer);
           break;
         case (Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY):
           ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY), writer);
           break;
-        case (Command.Main.MessageCommandCode.C2GS_REQ_PAY_EFFECT):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_REQ_PAY_EFFECT), writer);
+        case (Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_PAY_EFFECT_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_PAY_EFFECT_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_PAY_RESP):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_PAY_RESP), writer);
+        case (Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY), writer);
+          break;
+        case (Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY), writer);
+          break;
+        case (Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY), writer);
+          break;
+        case (Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY), writer);
           break;
         default:
           ProtoWriter.ThrowEnumException(writer, __pbn__cmdCode);
@@ -220,152 +220,152 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
         // fails the whole read instead of producing an unnamed enum value.
         int __pbn__enumValue = reader.ReadInt32();
         switch (__pbn__enumValue) {
-        case ((int)Command.Main.MessageCommandCode.GSPING):
-          cmdCode = Command.Main.MessageCommandCode.GSPING;
+        case ((int)Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ):
+          cmdCode = Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
           break;
-        case ((int)Command.Main.MessageCommandCode.GSPONG):
-          cmdCode = Command.Main.MessageCommandCode.GSPONG;
+        case ((int)Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
           break;
-        case ((int)Command.Main.MessageCommandCode.GSLUAPIPE_CMD):
-          cmdCode = Command.Main.MessageCommandCode.GSLUAPIPE_CMD;
+        case ((int)Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ):
+          cmdCode = Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
           break;
-        case ((int)Command.Main.MessageCommandCode.GSLUAPIPE_CMD_RESP):
-          cmdCode = Command.Main.MessageCommandCode.GSLUAPIPE_CMD_RESP;
+        case ((int)Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
           break;
-        case ((int)Command.Main.MessageCommandCode.SYNC_BASE_DATAS_NOTICE):
-          cmdCode = Command.Main.MessageCommandCode.SYNC_BASE_DATAS_NOTICE;
+        case ((int)Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_LOGIC_PING):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_LOGIC_PING;
+        case ((int)Command.Main.MessageCommandCode.GS2C_BagInfos_Notify):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_LOGIC_PONG):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_LOGIC_PONG;
+        case ((int)Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_LOGIC_KICK_USER):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_LOGIC_KICK_USER;
+        case ((int)Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_MODIFY_USER_DATA_RESP):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_MODIFY_USER_DATA_RESP;
+        case ((int)Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_FUNC_LOGIC_RESP):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_FUNC_LOGIC_RESP;
+        case ((int)Command.Main.MessageCommandCode.C2GS_OpenBox_Req):
+          cmdCode = Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS_CONNECT_CROSS_NODE):
-          cmdCode = Command.Main.MessageCommandCode.GS_CONNECT_CROSS_NODE;
+        case ((int)Command.Main.MessageCommandCode.GS2C_OpenBox_Resp):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
           break;
-        case ((int)Command.Main.MessageCommandCode.C2GS_LOGIN):
-          cmdCode = Command.Main.MessageCommandCode.C2GS_LOGIN;
+        case ((int)Command.Main.MessageCommandCode.GS2C_MailInfos_Notify):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_LOGIN_RESP):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_LOGIN_RESP;
+        case ((int)Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
           break;
-        case ((int)Command.Main.MessageCommandCode.C2GS_ENTER_GAME):
-          cmdCode = Command.Main.MessageCommandCode.C2GS_ENTER_GAME;
+        case ((int)Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req):
+          cmdCode = Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_ENTER_GAME_RESP):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_ENTER_GAME_RESP;
+        case ((int)Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_SYNC_PROPERTY):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_SYNC_PROPERTY;
+        case ((int)Command.Main.MessageCommandCode.C2GS_Mail_Update_Req):
+          cmdCode = Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_SYNC_TOWER_PROGRESS_TIME):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_SYNC_TOWER_PROGRESS_TIME;
+        case ((int)Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_DO_ACTION_RESP):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_DO_ACTION_RESP;
+        case ((int)Command.Main.MessageCommandCode.C2GS_SWEEP_REQ):
+          cmdCode = Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_SYNC_ACTION_BEFORE):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_SYNC_ACTION_BEFORE;
+        case ((int)Command.Main.MessageCommandCode.GS2C_SWEEP_RESP):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_SYNC_ACTION_COST):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_SYNC_ACTION_COST;
+        case ((int)Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_SYNC_ACTION_EFFECT):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_SYNC_ACTION_EFFECT;
+        case ((int)Command.Main.MessageCommandCode.C2GS_SIGN_REQ):
+          cmdCode = Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_SYNC_ACTION_AFTER):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_SYNC_ACTION_AFTER;
+        case ((int)Command.Main.MessageCommandCode.GS2C_SIGN_RESP):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_OWN_DATA_NOTIFY):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_OWN_DATA_NOTIFY;
+        case ((int)Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_WAREHOUSE_ITEMS_NOTIFY):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_WAREHOUSE_ITEMS_NOTIFY;
+        case ((int)Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ):
+          cmdCode = Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_ROLE_BAGS_NOTIFY):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_ROLE_BAGS_NOTIFY;
+        case ((int)Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_BATTLE_USERS_NOTIFY):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_BATTLE_USERS_NOTIFY;
+        case ((int)Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ):
+          cmdCode = Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_TASK_INFO_NOTIFY):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_TASK_INFO_NOTIFY;
+        case ((int)Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_FRIENDS_NOTIFY):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_FRIENDS_NOTIFY;
+        case ((int)Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_TOWER_PROGRESS_NOTIFY):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_TOWER_PROGRESS_NOTIFY;
+        case ((int)Command.Main.MessageCommandCode.C2GS_SPROG_REQ):
+          cmdCode = Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_UNION_DATA_NOTIFY):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_UNION_DATA_NOTIFY;
+        case ((int)Command.Main.MessageCommandCode.GS2C_SPROG_RESP):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_ACHIEVEMENT_NOTIFY):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_ACHIEVEMENT_NOTIFY;
+        case ((int)Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_INSCRIBE_DATA_NOTIFY):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_INSCRIBE_DATA_NOTIFY;
+        case ((int)Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ):
+          cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_SMELT_INFO_NOTIFY):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_SMELT_INFO_NOTIFY;
+        case ((int)Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_GEM_INFO_NOTIFY):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_INFO_NOTIFY;
+        case ((int)Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ):
+          cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_PHANTOM_INFO_NOTIFY):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_PHANTOM_INFO_NOTIFY;
+        case ((int)Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_ACTIVITY_INFO_NOTIFY):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_ACTIVITY_INFO_NOTIFY;
+        case ((int)Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ):
+          cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_MIX_BIG_INFO_NOTIFY):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_MIX_BIG_INFO_NOTIFY;
+        case ((int)Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_HELLFIRE_INFO_NOTIFY):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_HELLFIRE_INFO_NOTIFY;
+        case ((int)Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_PVP_INFO_NOTIFY):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_PVP_INFO_NOTIFY;
+        case ((int)Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ):
+          cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_BOSS_TRIALS_INFO_NOTIFY):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_BOSS_TRIALS_INFO_NOTIFY;
+        case ((int)Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_OWN_DATA_RESP):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_OWN_DATA_RESP;
+        case ((int)Command.Main.MessageCommandCode.C2GS_PAY_REQ):
+          cmdCode = Command.Main.MessageCommandCode.C2GS_PAY_REQ;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_OWN_DATA_PROCESS_RESP):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_OWN_DATA_PROCESS_RESP;
-          break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_PROP_CHANGE_NOTIFY):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_PROP_CHANGE_NOTIFY;
-          break;
-        case ((int)Command.Main.MessageCommandCode.C2GS_LOGOUT):
-          cmdCode = Command.Main.MessageCommandCode.C2GS_LOGOUT;
-          break;
-        case ((int)Command.Main.MessageCommandCode.C2GS_REQ_PAY):
-          cmdCode = Command.Main.MessageCommandCode.C2GS_REQ_PAY;
+        case ((int)Command.Main.MessageCommandCode.GS2C_PAY_RESP):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_PAY_RESP;
           break;
         case ((int)Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY):
           cmdCode = Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
           break;
-        case ((int)Command.Main.MessageCommandCode.C2GS_REQ_PAY_EFFECT):
-          cmdCode = Command.Main.MessageCommandCode.C2GS_REQ_PAY_EFFECT;
+        case ((int)Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ):
+          cmdCode = Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_PAY_EFFECT_NOTIFY):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_PAY_EFFECT_NOTIFY;
+        case ((int)Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
           break;
-        case ((int)Command.Main.MessageCommandCode.GS2C_PAY_RESP):
-          cmdCode = Command.Main.MessageCommandCode.GS2C_PAY_RESP;
+        case ((int)Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
+          break;
+        case ((int)Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
+          break;
+        case ((int)Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
+          break;
+        case ((int)Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY):
+          cmdCode = Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
           break;
         default:
           reader.ThrowEnumException(typeof(Command.Main.MessageCommandCode), __pbn__enumValue);
@@ -440,152 +440,152 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
         // This switch accepts the same members as the one in the notice writer. The two must be
         // kept in step when codes are added.
         switch (__pbn__cmdCode) {
-        case (Command.Main.MessageCommandCode.GSPING):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GSPING), writer);
+        case (Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GSPONG):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GSPONG), writer);
+        case (Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP), writer);
           break;
-        case (Command.Main.MessageCommandCode.GSLUAPIPE_CMD):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GSLUAPIPE_CMD), writer);
+        case (Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GSLUAPIPE_CMD_RESP):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GSLUAPIPE_CMD_RESP), writer);
+        case (Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP), writer);
           break;
-        case (Command.Main.MessageCommandCode.SYNC_BASE_DATAS_NOTICE):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.SYNC_BASE_DATAS_NOTICE), writer);
+        case (Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_LOGIC_PING):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_LOGIC_PING), writer);
+        case (Command.Main.MessageCommandCode.GS2C_BagInfos_Notify):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_BagInfos_Notify), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_LOGIC_PONG):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_LOGIC_PONG), writer);
+        case (Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_LOGIC_KICK_USER):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_LOGIC_KICK_USER), writer);
+        case (Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_MODIFY_USER_DATA_RESP):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_MODIFY_USER_DATA_RESP), writer);
+        case (Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_FUNC_LOGIC_RESP):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_FUNC_LOGIC_RESP), writer);
+        case (Command.Main.MessageCommandCode.C2GS_OpenBox_Req):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_OpenBox_Req), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS_CONNECT_CROSS_NODE):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS_CONNECT_CROSS_NODE), writer);
+        case (Command.Main.MessageCommandCode.GS2C_OpenBox_Resp):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_OpenBox_Resp), writer);
           break;
-        case (Command.Main.MessageCommandCode.C2GS_LOGIN):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_LOGIN), writer);
+        case (Command.Main.MessageCommandCode.GS2C_MailInfos_Notify):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_MailInfos_Notify), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_LOGIN_RESP):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_LOGIN_RESP), writer);
+        case (Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify), writer);
           break;
-        case (Command.Main.MessageCommandCode.C2GS_ENTER_GAME):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_ENTER_GAME), writer);
+        case (Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_ENTER_GAME_RESP):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_ENTER_GAME_RESP), writer);
+        case (Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_SYNC_PROPERTY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SYNC_PROPERTY), writer);
+        case (Command.Main.MessageCommandCode.C2GS_Mail_Update_Req):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_Mail_Update_Req), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_SYNC_TOWER_PROGRESS_TIME):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SYNC_TOWER_PROGRESS_TIME), writer);
+        case (Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_DO_ACTION_RESP):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_DO_ACTION_RESP), writer);
+        case (Command.Main.MessageCommandCode.C2GS_SWEEP_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_SWEEP_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_SYNC_ACTION_BEFORE):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SYNC_ACTION_BEFORE), writer);
+        case (Command.Main.MessageCommandCode.GS2C_SWEEP_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SWEEP_RESP), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_SYNC_ACTION_COST):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SYNC_ACTION_COST), writer);
+        case (Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_SYNC_ACTION_EFFECT):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SYNC_ACTION_EFFECT), writer);
+        case (Command.Main.MessageCommandCode.C2GS_SIGN_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_SIGN_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_SYNC_ACTION_AFTER):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SYNC_ACTION_AFTER), writer);
+        case (Command.Main.MessageCommandCode.GS2C_SIGN_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SIGN_RESP), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_OWN_DATA_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_OWN_DATA_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_WAREHOUSE_ITEMS_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_WAREHOUSE_ITEMS_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_ROLE_BAGS_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_ROLE_BAGS_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_BATTLE_USERS_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_BATTLE_USERS_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_TASK_INFO_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_TASK_INFO_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_FRIENDS_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_FRIENDS_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_TOWER_PROGRESS_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_TOWER_PROGRESS_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.C2GS_SPROG_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_SPROG_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_UNION_DATA_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_UNION_DATA_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_SPROG_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SPROG_RESP), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_ACHIEVEMENT_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_ACHIEVEMENT_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_INSCRIBE_DATA_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_INSCRIBE_DATA_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_SMELT_INFO_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_SMELT_INFO_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_GEM_INFO_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_GEM_INFO_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_PHANTOM_INFO_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_PHANTOM_INFO_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_ACTIVITY_INFO_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_ACTIVITY_INFO_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_MIX_BIG_INFO_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_MIX_BIG_INFO_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_HELLFIRE_INFO_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_HELLFIRE_INFO_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_PVP_INFO_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_PVP_INFO_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_BOSS_TRIALS_INFO_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_BOSS_TRIALS_INFO_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_OWN_DATA_RESP):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_OWN_DATA_RESP), writer);
+        case (Command.Main.MessageCommandCode.C2GS_PAY_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_PAY_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_OWN_DATA_PROCESS_RESP):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_OWN_DATA_PROCESS_RESP), writer);
-          break;
-        case (Command.Main.MessageCommandCode.GS2C_PROP_CHANGE_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_PROP_CHANGE_NOTIFY), writer);
-          break;
-        case (Command.Main.MessageCommandCode.C2GS_LOGOUT):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_LOGOUT), writer);
-          break;
-        case (Command.Main.MessageCommandCode.C2GS_REQ_PAY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_REQ_PAY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_PAY_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_PAY_RESP), writer);
           break;
         case (Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY):
           ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY), writer);
           break;
-        case (Command.Main.MessageCommandCode.C2GS_REQ_PAY_EFFECT):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_REQ_PAY_EFFECT), writer);
+        case (Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_PAY_EFFECT_NOTIFY):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_PAY_EFFECT_NOTIFY), writer);
+        case (Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP), writer);
           break;
-        case (Command.Main.MessageCommandCode.GS2C_PAY_RESP):
-          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_PAY_RESP), writer);
+        case (Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY), writer);
+          break;
+        case (Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY), writer);
+          break;
+        case (Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY), writer);
+          break;
+        case (Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY):
+          ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY), writer);
           break;
         default:
           ProtoWriter.ThrowEnumException(writer, __pbn__cmdCode);

@@ -34,151 +34,151 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
           switch (num1)
           {
             case 100:
-              num = global::Command.Main.MessageCommandCode.CMD_LINK_RESP;
+              num = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
               break;
             case 101:
-              num = global::Command.Main.MessageCommandCode.CMD_AUTH_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
               break;
             case 102:
-              num = global::Command.Main.MessageCommandCode.CMD_USER_CANNOT_LOGIN_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
               break;
             case 103:
-              num = global::Command.Main.MessageCommandCode.CMD_KICK_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
               break;
             case 104:
-              num = global::Command.Main.MessageCommandCode.CMD_PING_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
               break;
             case 200:
-              num = global::Command.Main.MessageCommandCode.CMD_HERO_BORN_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
               break;
             case 201:
-              num = global::Command.Main.MessageCommandCode.CMD_HERO_REFRESH_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
               break;
             case 202:
-              num = global::Command.Main.MessageCommandCode.CMD_HERO_MOVE_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
               break;
             case 203:
-              num = global::Command.Main.MessageCommandCode.CMD_HERO_MOVE_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
               break;
             case 204:
-              num = global::Command.Main.MessageCommandCode.CMD_ME_ENTITY_ATTR_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
               break;
             case 205:
-              num = global::Command.Main.MessageCommandCode.CMD_HERO_ENTITY_ATTR_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
               break;
             case 400:
-              num = global::Command.Main.MessageCommandCode.CMD_GET_BAG_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
               break;
             case 401:
-              num = global::Command.Main.MessageCommandCode.CMD_GET_BAG_ITEM_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
               break;
             case 402:
-              num = global::Command.Main.MessageCommandCode.CMD_REMOVE_BAG_ITEM_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
               break;
             case 403:
-              num = global::Command.Main.MessageCommandCode.CMD_UPDATE_BAG_ITEM_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
               break;
             case 404:
-              num = global::Command.Main.MessageCommandCode.CMD_SORT_BAG_RESP;
+              num = global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
               break;
             case 405:
-              num = global::Command.Main.MessageCommandCode.CMD_USE_ITEM_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
               break;
             case 420:
-              num = global::Command.Main.MessageCommandCode.CMD_ADD_EQUIP_RESP;
+              num = global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
               break;
             case 421:
-              num = global::Command.Main.MessageCommandCode.CMD_GET_EQUIP_BAG_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
               break;
             case 422:
-              num = global::Command.Main.MessageCommandCode.CMD_GET_EQUIP_BAG_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
               break;
             case 423:
-              num = global::Command.Main.MessageCommandCode.CMD_REMOVE_EQUIP_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
               break;
             case 424:
-              num = global::Command.Main.MessageCommandCode.CMD_SORT_EQUIP_BAG_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
               break;
             case 430:
-              num = global::Command.Main.MessageCommandCode.CMD_GET_EQUIP_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
               break;
             case 431:
-              num = global::Command.Main.MessageCommandCode.CMD_GET_EQUIP_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
               break;
             case 432:
-              num = global::Command.Main.MessageCommandCode.CMD_OFF_EQUIP_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
               break;
             case 433:
-              num = global::Command.Main.MessageCommandCode.CMD_TAKEON_EQUIP_RESP;
+              num = global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
               break;
             case 434:
-              num = global::Command.Main.MessageCommandCode.CMD_TAKEON_EQUIP_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
               break;
             case 435:
-              num = global::Command.Main.MessageCommandCode.CMD_TAKEOFF_EQUIP_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
               break;
             case 436:
-              num = global::Command.Main.MessageCommandCode.CMD_TAKEOFF_EQUIP_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
               break;
             case 437:
-              num = global::Command.Main.MessageCommandCode.CMD_EXCHANGE_EQUIP_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
               break;
             case 438:
-              num = global::Command.Main.MessageCommandCode.CMD_ADD_EQUIP_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
               break;
             case 439:
-              num = global::Command.Main.MessageCommandCode.CMD_UPGRADE_EQUIP_RESP;
+              num = global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
               break;
             case 440:
-              num = global::Command.Main.MessageCommandCode.CMD_UPGRADE_EQUIP_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
               break;
             case 441:
-              num = global::Command.Main.MessageCommandCode.CMD_CHANGE_STARLEVEL_RESP;
+              num = global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
               break;
             case 442:
-              num = global::Command.Main.MessageCommandCode.CMD_CHANGE_EQUIP_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
               break;
             case 443:
-              num = global::Command.Main.MessageCommandCode.CMD_CHANGE_EQUIP_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
               break;
             case 444:
-              num = global::Command.Main.MessageCommandCode.CMD_ADD_RANDSKILL_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
               break;
             case 445:
-              num = global::Command.Main.MessageCommandCode.CMD_PRE_CHANGE_EQUIP_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
               break;
             case 446:
-              num = global::Command.Main.MessageCommandCode.CMD_STARLEVELUP_RESP;
+              num = global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
               break;
             case 447:
-              num = global::Command.Main.MessageCommandCode.CMD_STARLEVELUP_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
               break;
             case 980:
-              num = global::Command.Main.MessageCommandCode.CMD_START_FIGHT_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.C2GS_PAY_REQ;
               break;
             case 981:
-              num = global::Command.Main.MessageCommandCode.CMD_END_FIGHT_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_PAY_RESP;
               break;
             case 982:
-              num = global::Command.Main.MessageCommandCode.CMD_FIGHT_EXEC_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
               break;
             case 998:
-              num = global::Command.Main.MessageCommandCode.CMD_DEBUG_RESP;
+              num = global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
               break;
             case 999:
-              num = global::Command.Main.MessageCommandCode.CMD_ERROR_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
               break;
             case 300:
-              num = global::Command.Main.MessageCommandCode.CMD_PAY_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
               break;
             case 301:
-              num = global::Command.Main.MessageCommandCode.CMD_SET_PAY_RESULT_NOTICE;
+              num = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
               break;
             case 302:
-              num = global::Command.Main.MessageCommandCode.CMD_PLAT_FORM_AUTHENTICATION_NOTICE_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
               break;
             case 303:
-              num = global::Command.Main.MessageCommandCode.CMD_PAY_RESP_NOTICE;
+              num = global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
               break;
             default:
               global::System.Type enumType = typeof(global::Command.Main.MessageCommandCode);
@@ -252,156 +252,156 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     // The command code is always written, even when it holds the enum default. It is not optional
     // on this message, unlike the pay response. The header goes out before the value is checked,
     // so an unmapped value throws with a partial field already in dest.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     // Each enum member maps to a fixed wire number. These must stay identical to the Read tables
     // on both messages, or a round trip changes the code or throws.
     switch (cmdCode)
     {
-      case global::Command.Main.MessageCommandCode.CMD_LINK_RESP:
+      case global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
         global::ProtoBuf.ProtoWriter.WriteInt32(100, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_AUTH_RESP:
+      case global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
         global::ProtoBuf.ProtoWriter.WriteInt32(101, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_USER_CANNOT_LOGIN_NOTIFY:
+      case global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
         global::ProtoBuf.ProtoWriter.WriteInt32(102, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_KICK_NOTIFY:
+      case global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
         global::ProtoBuf.ProtoWriter.WriteInt32(103, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_PING_RESP:
+      case global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
         global::ProtoBuf.ProtoWriter.WriteInt32(104, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_HERO_BORN_NOTIFY:
+      case global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
         global::ProtoBuf.ProtoWriter.WriteInt32(200, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_HERO_REFRESH_NOTIFY:
+      case global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
         global::ProtoBuf.ProtoWriter.WriteInt32(201, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_HERO_MOVE_RESP:
+      case global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
         global::ProtoBuf.ProtoWriter.WriteInt32(202, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_HERO_MOVE_NOTIFY:
+      case global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
         global::ProtoBuf.ProtoWriter.WriteInt32(203, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_ME_ENTITY_ATTR_NOTIFY:
+      case global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
         global::ProtoBuf.ProtoWriter.WriteInt32(204, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_HERO_ENTITY_ATTR_NOTIFY:
+      case global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
         global::ProtoBuf.ProtoWriter.WriteInt32(205, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_GET_BAG_RESP:
+      case global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
         global::ProtoBuf.ProtoWriter.WriteInt32(400, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_GET_BAG_ITEM_NOTIFY:
+      case global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
         global::ProtoBuf.ProtoWriter.WriteInt32(401, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_REMOVE_BAG_ITEM_NOTIFY:
+      case global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
         global::ProtoBuf.ProtoWriter.WriteInt32(402, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_UPDATE_BAG_ITEM_NOTIFY:
+      case global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
         global::ProtoBuf.ProtoWriter.WriteInt32(403, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_SORT_BAG_RESP:
+      case global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
         global::ProtoBuf.ProtoWriter.WriteInt32(404, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_USE_ITEM_RESP:
+      case global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
         global::ProtoBuf.ProtoWriter.WriteInt32(405, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_ADD_EQUIP_RESP:
+      case global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
         global::ProtoBuf.ProtoWriter.WriteInt32(420, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_GET_EQUIP_BAG_RESP:
+      case global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
         global::ProtoBuf.ProtoWriter.WriteInt32(421, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_GET_EQUIP_BAG_NOTIFY:
+      case global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
         global::ProtoBuf.ProtoWriter.WriteInt32(422, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_REMOVE_EQUIP_NOTIFY:
+      case global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
         global::ProtoBuf.ProtoWriter.WriteInt32(423, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_SORT_EQUIP_BAG_RESP:
+      case global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
         global::ProtoBuf.ProtoWriter.WriteInt32(424, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_GET_EQUIP_RESP:
+      case global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
         global::ProtoBuf.ProtoWriter.WriteInt32(430, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_GET_EQUIP_NOTIFY:
+      case global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
         global::ProtoBuf.ProtoWriter.WriteInt32(431, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_OFF_EQUIP_NOTIFY:
+      case global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
         global::ProtoBuf.ProtoWriter.WriteInt32(432, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_TAKEON_EQUIP_RESP:
+      case global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
         global::ProtoBuf.ProtoWriter.WriteInt32(433, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_TAKEON_EQUIP_NOTIFY:
+      case global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
         global::ProtoBuf.ProtoWriter.WriteInt32(434, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_TAKEOFF_EQUIP_RESP:
+      case global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
         global::ProtoBuf.ProtoWriter.WriteInt32(435, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_TAKEOFF_EQUIP_NOTIFY:
+      case global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
         global::ProtoBuf.ProtoWriter.WriteInt32(436, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_EXCHANGE_EQUIP_NOTIFY:
+      case global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
         global::ProtoBuf.ProtoWriter.WriteInt32(437, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_ADD_EQUIP_NOTIFY:
+      case global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
         global::ProtoBuf.ProtoWriter.WriteInt32(438, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_UPGRADE_EQUIP_RESP:
+      case global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
         global::ProtoBuf.ProtoWriter.WriteInt32(439, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_UPGRADE_EQUIP_NOTIFY:
+      case global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
         global::ProtoBuf.ProtoWriter.WriteInt32(440, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_CHANGE_STARLEVEL_RESP:
+      case global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
         global::ProtoBuf.ProtoWriter.WriteInt32(441, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_CHANGE_EQUIP_RESP:
+      case global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
         global::ProtoBuf.ProtoWriter.WriteInt32(442, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_CHANGE_EQUIP_NOTIFY:
+      case global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
         global::ProtoBuf.ProtoWriter.WriteInt32(443, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_ADD_RANDSKILL_RESP:
+      case global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
         global::ProtoBuf.ProtoWriter.WriteInt32(444, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_PRE_CHANGE_EQUIP_RESP:
+      case global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
         global::ProtoBuf.ProtoWriter.WriteInt32(445, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_STARLEVELUP_RESP:
+      case global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
         global::ProtoBuf.ProtoWriter.WriteInt32(446, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_STARLEVELUP_NOTIFY:
+      case global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
         global::ProtoBuf.ProtoWriter.WriteInt32(447, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_START_FIGHT_NOTIFY:
+      case global::Command.Main.MessageCommandCode.C2GS_PAY_REQ:
         global::ProtoBuf.ProtoWriter.WriteInt32(980, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_END_FIGHT_NOTIFY:
+      case global::Command.Main.MessageCommandCode.GS2C_PAY_RESP:
         global::ProtoBuf.ProtoWriter.WriteInt32(981, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_FIGHT_EXEC_NOTIFY:
+      case global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
         global::ProtoBuf.ProtoWriter.WriteInt32(982, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_DEBUG_RESP:
+      case global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
         global::ProtoBuf.ProtoWriter.WriteInt32(998, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_ERROR_NOTIFY:
+      case global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
         global::ProtoBuf.ProtoWriter.WriteInt32(999, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_PAY_RESP:
+      case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
         global::ProtoBuf.ProtoWriter.WriteInt32(300, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_SET_PAY_RESULT_NOTICE:
+      case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
         global::ProtoBuf.ProtoWriter.WriteInt32(301, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_PLAT_FORM_AUTHENTICATION_NOTICE_RESP:
+      case global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
         global::ProtoBuf.ProtoWriter.WriteInt32(302, dest);
         break;
-      case global::Command.Main.MessageCommandCode.CMD_PAY_RESP_NOTICE:
+      case global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
         global::ProtoBuf.ProtoWriter.WriteInt32(303, dest);
         break;
       default:
@@ -419,7 +419,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
       {
         // Positions are written unpacked, with one header per element. Order and duplicates are
         // kept. For example, [3, 3, 7] produces three field-2 entries in that order.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // Each value is written as a plain int32 varint, not zigzag, so a negative position costs
         // ten bytes.
         global::ProtoBuf.ProtoWriter.WriteInt32(enumerator.Current, dest);
@@ -428,16 +428,16 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     global::Command.Item.BagType bagType = instance.bagType;
     // Bag type is always written, including DEFAULT, which goes out as 0 rather than being
     // omitted.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
     switch (bagType)
     {
-      case global::Command.Item.BagType.DEFAULT:
+      case global::Command.Item.BagType.Gem_Bag:
         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         break;
-      case global::Command.Item.BagType.EQUIP:
+      case global::Command.Item.BagType.Box_Bag:
         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
-      case global::Command.Item.BagType.WARE:
+      case global::Command.Item.BagType.Hero_Bag:
         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         break;
       default:
@@ -459,7 +459,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     global::Command.Main.MessageCommandCode num = default(global::Command.Main.MessageCommandCode);
     // The bag type starts at DEFAULT, which matches wire value 0. Because the field-3 case always
     // assigns before use, this local only matters as a starting value.
-    global::Command.Item.BagType bagType = global::Command.Item.BagType.DEFAULT;
+    global::Command.Item.BagType bagType = global::Command.Item.BagType.Gem_Bag;
     int key;
     while ((key = source.ReadFieldHeader()) > 0)
     {
@@ -475,151 +475,151 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
           switch (num1)
           {
             case 100:
-              num = global::Command.Main.MessageCommandCode.CMD_LINK_RESP;
+              num = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
               break;
             case 101:
-              num = global::Command.Main.MessageCommandCode.CMD_AUTH_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
               break;
             case 102:
-              num = global::Command.Main.MessageCommandCode.CMD_USER_CANNOT_LOGIN_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
               break;
             case 103:
-              num = global::Command.Main.MessageCommandCode.CMD_KICK_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
               break;
             case 104:
-              num = global::Command.Main.MessageCommandCode.CMD_PING_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
               break;
             case 200:
-              num = global::Command.Main.MessageCommandCode.CMD_HERO_BORN_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
               break;
             case 201:
-              num = global::Command.Main.MessageCommandCode.CMD_HERO_REFRESH_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
               break;
             case 202:
-              num = global::Command.Main.MessageCommandCode.CMD_HERO_MOVE_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
               break;
             case 203:
-              num = global::Command.Main.MessageCommandCode.CMD_HERO_MOVE_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
               break;
             case 204:
-              num = global::Command.Main.MessageCommandCode.CMD_ME_ENTITY_ATTR_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
               break;
             case 205:
-              num = global::Command.Main.MessageCommandCode.CMD_HERO_ENTITY_ATTR_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
               break;
             case 400:
-              num = global::Command.Main.MessageCommandCode.CMD_GET_BAG_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
               break;
             case 401:
-              num = global::Command.Main.MessageCommandCode.CMD_GET_BAG_ITEM_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
               break;
             case 402:
-              num = global::Command.Main.MessageCommandCode.CMD_REMOVE_BAG_ITEM_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
               break;
             case 403:
-              num = global::Command.Main.MessageCommandCode.CMD_UPDATE_BAG_ITEM_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
               break;
             case 404:
-              num = global::Command.Main.MessageCommandCode.CMD_SORT_BAG_RESP;
+              num = global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
               break;
             case 405:
-              num = global::Command.Main.MessageCommandCode.CMD_USE_ITEM_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
               break;
             case 420:
-              num = global::Command.Main.MessageCommandCode.CMD_ADD_EQUIP_RESP;
+              num = global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
               break;
             case 421:
-              num = global::Command.Main.MessageCommandCode.CMD_GET_EQUIP_BAG_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
               break;
             case 422:
-              num = global::Command.Main.MessageCommandCode.CMD_GET_EQUIP_BAG_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
               break;
             case 423:
-              num = global::Command.Main.MessageCommandCode.CMD_REMOVE_EQUIP_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
               break;
             case 424:
-              num = global::Command.Main.MessageCommandCode.CMD_SORT_EQUIP_BAG_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
               break;
             case 430:
-              num = global::Command.Main.MessageCommandCode.CMD_GET_EQUIP_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
               break;
             case 431:
-              num = global::Command.Main.MessageCommandCode.CMD_GET_EQUIP_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
               break;
             case 432:
-              num = global::Command.Main.MessageCommandCode.CMD_OFF_EQUIP_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
               break;
             case 433:
-              num = global::Command.Main.MessageCommandCode.CMD_TAKEON_EQUIP_RESP;
+              num = global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
               break;
             case 434:
-              num = global::Command.Main.MessageCommandCode.CMD_TAKEON_EQUIP_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
               break;
             case 435:
-              num = global::Command.Main.MessageCommandCode.CMD_TAKEOFF_EQUIP_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
               break;
             case 436:
-              num = global::Command.Main.MessageCommandCode.CMD_TAKEOFF_EQUIP_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
               break;
             case 437:
-              num = global::Command.Main.MessageCommandCode.CMD_EXCHANGE_EQUIP_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
               break;
             case 438:
-              num = global::Command.Main.MessageCommandCode.CMD_ADD_EQUIP_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
               break;
             case 439:
-              num = global::Command.Main.MessageCommandCode.CMD_UPGRADE_EQUIP_RESP;
+              num = global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
               break;
             case 440:
-              num = global::Command.Main.MessageCommandCode.CMD_UPGRADE_EQUIP_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
               break;
             case 441:
-              num = global::Command.Main.MessageCommandCode.CMD_CHANGE_STARLEVEL_RESP;
+              num = global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
               break;
             case 442:
-              num = global::Command.Main.MessageCommandCode.CMD_CHANGE_EQUIP_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
               break;
             case 443:
-              num = global::Command.Main.MessageCommandCode.CMD_CHANGE_EQUIP_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
               break;
             case 444:
-              num = global::Command.Main.MessageCommandCode.CMD_ADD_RANDSKILL_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
               break;
             case 445:
-              num = global::Command.Main.MessageCommandCode.CMD_PRE_CHANGE_EQUIP_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
               break;
             case 446:
-              num = global::Command.Main.MessageCommandCode.CMD_STARLEVELUP_RESP;
+              num = global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
               break;
             case 447:
-              num = global::Command.Main.MessageCommandCode.CMD_STARLEVELUP_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
               break;
             case 980:
-              num = global::Command.Main.MessageCommandCode.CMD_START_FIGHT_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.C2GS_PAY_REQ;
               break;
             case 981:
-              num = global::Command.Main.MessageCommandCode.CMD_END_FIGHT_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_PAY_RESP;
               break;
             case 982:
-              num = global::Command.Main.MessageCommandCode.CMD_FIGHT_EXEC_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
               break;
             case 998:
-              num = global::Command.Main.MessageCommandCode.CMD_DEBUG_RESP;
+              num = global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
               break;
             case 999:
-              num = global::Command.Main.MessageCommandCode.CMD_ERROR_NOTIFY;
+              num = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
               break;
             case 300:
-              num = global::Command.Main.MessageCommandCode.CMD_PAY_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
               break;
             case 301:
-              num = global::Command.Main.MessageCommandCode.CMD_SET_PAY_RESULT_NOTICE;
+              num = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
               break;
             case 302:
-              num = global::Command.Main.MessageCommandCode.CMD_PLAT_FORM_AUTHENTICATION_NOTICE_RESP;
+              num = global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
               break;
             case 303:
-              num = global::Command.Main.MessageCommandCode.CMD_PAY_RESP_NOTICE;
+              num = global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
               break;
             default:
               global::System.Type enumType = typeof (global::Command.Main.MessageCommandCode);
@@ -660,7 +660,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
           // at its end. EndSubItem must be called with the same token to restore the outer
           // position, or the following fields would be misread.
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+          while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
             positions.Add(source.ReadInt32());
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           continue;
@@ -676,13 +676,13 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
           switch (num2)
           {
             case 0:
-              bagType = global::Command.Item.BagType.DEFAULT;
+              bagType = global::Command.Item.BagType.Gem_Bag;
               break;
             case 1:
-              bagType = global::Command.Item.BagType.EQUIP;
+              bagType = global::Command.Item.BagType.Box_Bag;
               break;
             case 2:
-              bagType = global::Command.Item.BagType.WARE;
+              bagType = global::Command.Item.BagType.Hero_Bag;
               break;
             default:
               global::System.Type enumType = typeof (global::Command.Item.BagType);

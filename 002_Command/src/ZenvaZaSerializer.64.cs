@@ -13,7 +13,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             // The header is written before the switch, so an unmapped enum value throws after the
             // header is already in the stream; the writer output is then incomplete and must be
             // thrown away rather than sent.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // The wire value is a fixed number per enum member, not the member's own numeric
             // value, so renumbering the enum never changes the wire format, but adding a member
             // without a case here makes it throw.
@@ -22,106 +22,106 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 // Null maps to 100, not 0, so a missing field 1 and an explicit Null are different
                 // things on the wire.
-                case global::Command.Main.MessageCommandCode.Null:
+                case global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(100, writer); break;
-                case global::Command.Main.MessageCommandCode.MC2gsHeartBeatReq:
+                case global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(101, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cHeartBeatResp:
+                case global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(102, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cError:
+                case global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(103, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cKickOutClient:
+                case global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(104, writer); break;
-                case global::Command.Main.MessageCommandCode.C2vsLoginReq:
+                case global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
                     global::ProtoBuf.ProtoWriter.WriteInt32(200, writer); break;
-                case global::Command.Main.MessageCommandCode.C2vsRebackLoginReq:
+                case global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
                     global::ProtoBuf.ProtoWriter.WriteInt32(201, writer); break;
-                case global::Command.Main.MessageCommandCode.Vs2cLoginResp:
+                case global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
                     global::ProtoBuf.ProtoWriter.WriteInt32(202, writer); break;
-                case global::Command.Main.MessageCommandCode.C2vsEnterWorldReq:
+                case global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
                     global::ProtoBuf.ProtoWriter.WriteInt32(203, writer); break;
-                case global::Command.Main.MessageCommandCode.Vs2cLoginNoticeMakingRoleNtf:
+                case global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
                     global::ProtoBuf.ProtoWriter.WriteInt32(204, writer); break;
-                case global::Command.Main.MessageCommandCode.C2vsVersionCheckReqcode:
+                case global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
                     global::ProtoBuf.ProtoWriter.WriteInt32(205, writer); break;
-                case global::Command.Main.MessageCommandCode.C2gsCreateMainPlayerReq:
+                case global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
                     global::ProtoBuf.ProtoWriter.WriteInt32(400, writer); break;
-                case global::Command.Main.MessageCommandCode.C2gsLoginReq:
+                case global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
                     global::ProtoBuf.ProtoWriter.WriteInt32(401, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cCreateMainPlayerResp:
+                case global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
                     global::ProtoBuf.ProtoWriter.WriteInt32(402, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cLoginResp:
+                case global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
                     global::ProtoBuf.ProtoWriter.WriteInt32(403, writer); break;
-                case global::Command.Main.MessageCommandCode.Fr2cLogoutReq:
+                case global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
                     global::ProtoBuf.ProtoWriter.WriteInt32(404, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2fLogoutReq:
+                case global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
                     global::ProtoBuf.ProtoWriter.WriteInt32(405, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cSpacePlayerId:
+                case global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(420, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cSpaceSyncPlayerList:
+                case global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(421, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cSpaceJoinPlayer:
+                case global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(422, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cSpaceExitPlayer:
+                case global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(423, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cSpaceEnterSpace:
+                case global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(424, writer); break;
-                case global::Command.Main.MessageCommandCode.C2gsEnterSpaceReq:
+                case global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(430, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cEnterSpaceResp:
+                case global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(431, writer); break;
-                case global::Command.Main.MessageCommandCode.C2gsRebackSpaceReq:
+                case global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(432, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cRebackSpaceResp:
+                case global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(433, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cUpdatePlayerDatas:
+                case global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(434, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cPopupDialogChat:
+                case global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(435, writer); break;
-                case global::Command.Main.MessageCommandCode.C2gsMoveReq:
+                case global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(436, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cMoveNtf:
+                case global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(437, writer); break;
-                case global::Command.Main.MessageCommandCode.C2gsGetPlayerInfoReq:
+                case global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(438, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cGetPlayerInfoResp:
+                case global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(439, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cUpdatePlayerDatasByGmCommand:
+                case global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(440, writer); break;
-                case global::Command.Main.MessageCommandCode.C2gsGainActivityRewardReq:
+                case global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(441, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cGainActivityRewardResp:
+                case global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(442, writer); break;
-                case global::Command.Main.MessageCommandCode.C2gsArchiveReq:
+                case global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(443, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cArchiveNtf:
+                case global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(444, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cConfigurationNtf:
+                case global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(445, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cNtf:
+                case global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(446, writer); break;
-                case global::Command.Main.MessageCommandCode.C2gsUpdateNodeReq:
+                case global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(447, writer); break;
-                case global::Command.Main.MessageCommandCode.C2gsChangePersonalitystyleReq:
+                case global::Command.Main.MessageCommandCode.C2GS_PAY_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(980, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cChangePersonalitystyleResp:
+                case global::Command.Main.MessageCommandCode.GS2C_PAY_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(981, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cChangePersonalitystyleNtf:
+                case global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(982, writer); break;
-                case global::Command.Main.MessageCommandCode.C2gsModifyPortraitReq:
+                case global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(998, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cModifyPortraitResp:
+                case global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(999, writer); break;
                 // The heartbeat codes 300 to 303 come after the 900s in this list, but the order
                 // of cases has no effect on the output; only the number paired with each member
                 // matters.
-                case global::Command.Main.MessageCommandCode.Fs2cHeartBeatReq:
+                case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(300, writer); break;
-                case global::Command.Main.MessageCommandCode.Rs2cHeartBeatReq:
+                case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(301, writer); break;
-                case global::Command.Main.MessageCommandCode.Vc2cHeartBeatReq:
+                case global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(302, writer); break;
-                case global::Command.Main.MessageCommandCode.VcGs2cHeartBeatReq:
+                case global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(303, writer); break;
                 default:
                     // Every command code that can be sent must have a case here and a matching
@@ -132,10 +132,10 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 
         // shopId and index are always written, including when they are zero, so a reader always
         // receives fields 2 and 3 from this writer.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(obj.shopId, writer);
 
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(obj.index, writer);
 
         // result and bonus are optional nested messages; a null reference writes nothing, and a
@@ -189,55 +189,55 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     // or a value that can be written will fail to read.
                     switch (tmp)
                     {
-                        case 100: cmdCode = global::Command.Main.MessageCommandCode.Null; break;
-                        case 101: cmdCode = global::Command.Main.MessageCommandCode.MC2gsHeartBeatReq; break;
-                        case 102: cmdCode = global::Command.Main.MessageCommandCode.Gs2cHeartBeatResp; break;
-                        case 103: cmdCode = global::Command.Main.MessageCommandCode.Gs2cError; break;
-                        case 104: cmdCode = global::Command.Main.MessageCommandCode.Gs2cKickOutClient; break;
-                        case 200: cmdCode = global::Command.Main.MessageCommandCode.C2vsLoginReq; break;
-                        case 201: cmdCode = global::Command.Main.MessageCommandCode.C2vsRebackLoginReq; break;
-                        case 202: cmdCode = global::Command.Main.MessageCommandCode.Vs2cLoginResp; break;
-                        case 203: cmdCode = global::Command.Main.MessageCommandCode.C2vsEnterWorldReq; break;
-                        case 204: cmdCode = global::Command.Main.MessageCommandCode.Vs2cLoginNoticeMakingRoleNtf; break;
-                        case 205: cmdCode = global::Command.Main.MessageCommandCode.C2vsVersionCheckReqcode; break;
-                        case 400: cmdCode = global::Command.Main.MessageCommandCode.C2gsCreateMainPlayerReq; break;
-                        case 401: cmdCode = global::Command.Main.MessageCommandCode.C2gsLoginReq; break;
-                        case 402: cmdCode = global::Command.Main.MessageCommandCode.Gs2cCreateMainPlayerResp; break;
-                        case 403: cmdCode = global::Command.Main.MessageCommandCode.Gs2cLoginResp; break;
-                        case 404: cmdCode = global::Command.Main.MessageCommandCode.Fr2cLogoutReq; break;
-                        case 405: cmdCode = global::Command.Main.MessageCommandCode.Gs2fLogoutReq; break;
-                        case 420: cmdCode = global::Command.Main.MessageCommandCode.Gs2cSpacePlayerId; break;
-                        case 421: cmdCode = global::Command.Main.MessageCommandCode.Gs2cSpaceSyncPlayerList; break;
-                        case 422: cmdCode = global::Command.Main.MessageCommandCode.Gs2cSpaceJoinPlayer; break;
-                        case 423: cmdCode = global::Command.Main.MessageCommandCode.Gs2cSpaceExitPlayer; break;
-                        case 424: cmdCode = global::Command.Main.MessageCommandCode.Gs2cSpaceEnterSpace; break;
-                        case 430: cmdCode = global::Command.Main.MessageCommandCode.C2gsEnterSpaceReq; break;
-                        case 431: cmdCode = global::Command.Main.MessageCommandCode.Gs2cEnterSpaceResp; break;
-                        case 432: cmdCode = global::Command.Main.MessageCommandCode.C2gsRebackSpaceReq; break;
-                        case 433: cmdCode = global::Command.Main.MessageCommandCode.Gs2cRebackSpaceResp; break;
-                        case 434: cmdCode = global::Command.Main.MessageCommandCode.Gs2cUpdatePlayerDatas; break;
-                        case 435: cmdCode = global::Command.Main.MessageCommandCode.Gs2cPopupDialogChat; break;
-                        case 436: cmdCode = global::Command.Main.MessageCommandCode.C2gsMoveReq; break;
-                        case 437: cmdCode = global::Command.Main.MessageCommandCode.Gs2cMoveNtf; break;
-                        case 438: cmdCode = global::Command.Main.MessageCommandCode.C2gsGetPlayerInfoReq; break;
-                        case 439: cmdCode = global::Command.Main.MessageCommandCode.Gs2cGetPlayerInfoResp; break;
-                        case 440: cmdCode = global::Command.Main.MessageCommandCode.Gs2cUpdatePlayerDatasByGmCommand; break;
-                        case 441: cmdCode = global::Command.Main.MessageCommandCode.C2gsGainActivityRewardReq; break;
-                        case 442: cmdCode = global::Command.Main.MessageCommandCode.Gs2cGainActivityRewardResp; break;
-                        case 443: cmdCode = global::Command.Main.MessageCommandCode.C2gsArchiveReq; break;
-                        case 444: cmdCode = global::Command.Main.MessageCommandCode.Gs2cArchiveNtf; break;
-                        case 445: cmdCode = global::Command.Main.MessageCommandCode.Gs2cConfigurationNtf; break;
-                        case 446: cmdCode = global::Command.Main.MessageCommandCode.Gs2cNtf; break;
-                        case 447: cmdCode = global::Command.Main.MessageCommandCode.C2gsUpdateNodeReq; break;
-                        case 980: cmdCode = global::Command.Main.MessageCommandCode.C2gsChangePersonalitystyleReq; break;
-                        case 981: cmdCode = global::Command.Main.MessageCommandCode.Gs2cChangePersonalitystyleResp; break;
-                        case 982: cmdCode = global::Command.Main.MessageCommandCode.Gs2cChangePersonalitystyleNtf; break;
-                        case 998: cmdCode = global::Command.Main.MessageCommandCode.C2gsModifyPortraitReq; break;
-                        case 999: cmdCode = global::Command.Main.MessageCommandCode.Gs2cModifyPortraitResp; break;
-                        case 300: cmdCode = global::Command.Main.MessageCommandCode.Fs2cHeartBeatReq; break;
-                        case 301: cmdCode = global::Command.Main.MessageCommandCode.Rs2cHeartBeatReq; break;
-                        case 302: cmdCode = global::Command.Main.MessageCommandCode.Vc2cHeartBeatReq; break;
-                        case 303: cmdCode = global::Command.Main.MessageCommandCode.VcGs2cHeartBeatReq; break;
+                        case 100: cmdCode = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ; break;
+                        case 101: cmdCode = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP; break;
+                        case 102: cmdCode = global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ; break;
+                        case 103: cmdCode = global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP; break;
+                        case 104: cmdCode = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY; break;
+                        case 200: cmdCode = global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify; break;
+                        case 201: cmdCode = global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify; break;
+                        case 202: cmdCode = global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify; break;
+                        case 203: cmdCode = global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify; break;
+                        case 204: cmdCode = global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req; break;
+                        case 205: cmdCode = global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp; break;
+                        case 400: cmdCode = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify; break;
+                        case 401: cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify; break;
+                        case 402: cmdCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req; break;
+                        case 403: cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp; break;
+                        case 404: cmdCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req; break;
+                        case 405: cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp; break;
+                        case 420: cmdCode = global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ; break;
+                        case 421: cmdCode = global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP; break;
+                        case 422: cmdCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY; break;
+                        case 423: cmdCode = global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ; break;
+                        case 424: cmdCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP; break;
+                        case 430: cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY; break;
+                        case 431: cmdCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ; break;
+                        case 432: cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP; break;
+                        case 433: cmdCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ; break;
+                        case 434: cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP; break;
+                        case 435: cmdCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY; break;
+                        case 436: cmdCode = global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ; break;
+                        case 437: cmdCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP; break;
+                        case 438: cmdCode = global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY; break;
+                        case 439: cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ; break;
+                        case 440: cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP; break;
+                        case 441: cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ; break;
+                        case 442: cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP; break;
+                        case 443: cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ; break;
+                        case 444: cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP; break;
+                        case 445: cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY; break;
+                        case 446: cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ; break;
+                        case 447: cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP; break;
+                        case 980: cmdCode = global::Command.Main.MessageCommandCode.C2GS_PAY_REQ; break;
+                        case 981: cmdCode = global::Command.Main.MessageCommandCode.GS2C_PAY_RESP; break;
+                        case 982: cmdCode = global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY; break;
+                        case 998: cmdCode = global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ; break;
+                        case 999: cmdCode = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP; break;
+                        case 300: cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY; break;
+                        case 301: cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY; break;
+                        case 302: cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY; break;
+                        case 303: cmdCode = global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY; break;
                         default:
                             // An unknown command number throws instead of being kept as extension
                             // data, so a peer that sends a newer code makes the whole message fail
@@ -306,107 +306,107 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // the one above.
         if (obj.cmdCodeSpecified && obj.cmdCode != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             var tmp = (global::Command.Main.MessageCommandCode)obj.cmdCode;
             switch (tmp)
             {
-                case global::Command.Main.MessageCommandCode.Null:
+                case global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(100, writer); break;
-                case global::Command.Main.MessageCommandCode.MC2gsHeartBeatReq:
+                case global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(101, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cHeartBeatResp:
+                case global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(102, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cError:
+                case global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(103, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cKickOutClient:
+                case global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(104, writer); break;
-                case global::Command.Main.MessageCommandCode.C2vsLoginReq:
+                case global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
                     global::ProtoBuf.ProtoWriter.WriteInt32(200, writer); break;
-                case global::Command.Main.MessageCommandCode.C2vsRebackLoginReq:
+                case global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
                     global::ProtoBuf.ProtoWriter.WriteInt32(201, writer); break;
-                case global::Command.Main.MessageCommandCode.Vs2cLoginResp:
+                case global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
                     global::ProtoBuf.ProtoWriter.WriteInt32(202, writer); break;
-                case global::Command.Main.MessageCommandCode.C2vsEnterWorldReq:
+                case global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
                     global::ProtoBuf.ProtoWriter.WriteInt32(203, writer); break;
-                case global::Command.Main.MessageCommandCode.Vs2cLoginNoticeMakingRoleNtf:
+                case global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
                     global::ProtoBuf.ProtoWriter.WriteInt32(204, writer); break;
-                case global::Command.Main.MessageCommandCode.C2vsVersionCheckReqcode:
+                case global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
                     global::ProtoBuf.ProtoWriter.WriteInt32(205, writer); break;
-                case global::Command.Main.MessageCommandCode.C2gsCreateMainPlayerReq:
+                case global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
                     global::ProtoBuf.ProtoWriter.WriteInt32(400, writer); break;
-                case global::Command.Main.MessageCommandCode.C2gsLoginReq:
+                case global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
                     global::ProtoBuf.ProtoWriter.WriteInt32(401, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cCreateMainPlayerResp:
+                case global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
                     global::ProtoBuf.ProtoWriter.WriteInt32(402, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cLoginResp:
+                case global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
                     global::ProtoBuf.ProtoWriter.WriteInt32(403, writer); break;
-                case global::Command.Main.MessageCommandCode.Fr2cLogoutReq:
+                case global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
                     global::ProtoBuf.ProtoWriter.WriteInt32(404, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2fLogoutReq:
+                case global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
                     global::ProtoBuf.ProtoWriter.WriteInt32(405, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cSpacePlayerId:
+                case global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(420, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cSpaceSyncPlayerList:
+                case global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(421, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cSpaceJoinPlayer:
+                case global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(422, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cSpaceExitPlayer:
+                case global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(423, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cSpaceEnterSpace:
+                case global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(424, writer); break;
-                case global::Command.Main.MessageCommandCode.C2gsEnterSpaceReq:
+                case global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(430, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cEnterSpaceResp:
+                case global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(431, writer); break;
-                case global::Command.Main.MessageCommandCode.C2gsRebackSpaceReq:
+                case global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(432, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cRebackSpaceResp:
+                case global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(433, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cUpdatePlayerDatas:
+                case global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(434, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cPopupDialogChat:
+                case global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(435, writer); break;
-                case global::Command.Main.MessageCommandCode.C2gsMoveReq:
+                case global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(436, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cMoveNtf:
+                case global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(437, writer); break;
-                case global::Command.Main.MessageCommandCode.C2gsGetPlayerInfoReq:
+                case global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(438, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cGetPlayerInfoResp:
+                case global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(439, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cUpdatePlayerDatasByGmCommand:
+                case global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(440, writer); break;
-                case global::Command.Main.MessageCommandCode.C2gsGainActivityRewardReq:
+                case global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(441, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cGainActivityRewardResp:
+                case global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(442, writer); break;
-                case global::Command.Main.MessageCommandCode.C2gsArchiveReq:
+                case global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(443, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cArchiveNtf:
+                case global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(444, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cConfigurationNtf:
+                case global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(445, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cNtf:
+                case global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(446, writer); break;
-                case global::Command.Main.MessageCommandCode.C2gsUpdateNodeReq:
+                case global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(447, writer); break;
-                case global::Command.Main.MessageCommandCode.C2gsChangePersonalitystyleReq:
+                case global::Command.Main.MessageCommandCode.C2GS_PAY_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(980, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cChangePersonalitystyleResp:
+                case global::Command.Main.MessageCommandCode.GS2C_PAY_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(981, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cChangePersonalitystyleNtf:
+                case global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(982, writer); break;
-                case global::Command.Main.MessageCommandCode.C2gsModifyPortraitReq:
+                case global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(998, writer); break;
-                case global::Command.Main.MessageCommandCode.Gs2cModifyPortraitResp:
+                case global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(999, writer); break;
-                case global::Command.Main.MessageCommandCode.Fs2cHeartBeatReq:
+                case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(300, writer); break;
-                case global::Command.Main.MessageCommandCode.Rs2cHeartBeatReq:
+                case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(301, writer); break;
-                case global::Command.Main.MessageCommandCode.Vc2cHeartBeatReq:
+                case global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(302, writer); break;
-                case global::Command.Main.MessageCommandCode.VcGs2cHeartBeatReq:
+                case global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(303, writer); break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)tmp); break;

@@ -97,7 +97,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 Command.Main.MessageCommandCode valueOrDefault = cmdCode.GetValueOrDefault();
                 // The field header is already written when the check below throws, so the output
                 // is left incomplete.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 // This list must match the one in the Read methods, or a value written here could
                 // be rejected when read back.
                 switch ((int)valueOrDefault)
@@ -119,7 +119,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         {
             // shopId is always written, even when it is 0, so the reader always sees field 2.
             var vType = a.shopId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(vType, b);
         }
         // A null result is left out entirely instead of being written as an empty sub-message.

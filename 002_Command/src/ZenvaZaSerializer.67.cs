@@ -33,151 +33,151 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 // needs an explicit case in both tables.
                 switch (val)
                 {
-                    case Command.Main.MessageCommandCode.GAME_LOGIN_C:
+                    case Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
                         ProtoWriter.WriteInt32(100, b);
                         break;
-                    case Command.Main.MessageCommandCode.GAME_AUTH_C:
+                    case Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
                         ProtoWriter.WriteInt32(101, b);
                         break;
-                    case Command.Main.MessageCommandCode.GAME_LOGOUT_C:
+                    case Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
                         ProtoWriter.WriteInt32(102, b);
                         break;
-                    case Command.Main.MessageCommandCode.GAME_CREATE_USER_C:
+                    case Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
                         ProtoWriter.WriteInt32(103, b);
                         break;
-                    case Command.Main.MessageCommandCode.GAME_UPDATE_USER_INFO_C:
+                    case Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
                         ProtoWriter.WriteInt32(104, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_SPROG_REQ:
+                    case Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
                         ProtoWriter.WriteInt32(200, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_SPROG_START:
+                    case Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
                         ProtoWriter.WriteInt32(201, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_SPROG_RUN:
+                    case Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
                         ProtoWriter.WriteInt32(202, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_SPROG_END:
+                    case Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
                         ProtoWriter.WriteInt32(203, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_SPROG_PLAY_ON:
+                    case Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
                         ProtoWriter.WriteInt32(204, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_SPROG_MESSAGE_LIST:
+                    case Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
                         ProtoWriter.WriteInt32(205, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_SPROG_REQ_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
                         ProtoWriter.WriteInt32(400, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_SPROG_START_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
                         ProtoWriter.WriteInt32(401, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_SPROG_RUN_RESP:
+                    case Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
                         ProtoWriter.WriteInt32(402, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_SPROG_END_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
                         ProtoWriter.WriteInt32(403, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_SPROG_PLAY_ON_RESP:
+                    case Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
                         ProtoWriter.WriteInt32(404, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_SPROG_MESSAGE_LIST_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
                         ProtoWriter.WriteInt32(405, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_CAMP_REQ:
+                    case Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
                         ProtoWriter.WriteInt32(420, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_CAMP_UPDATE:
+                    case Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
                         ProtoWriter.WriteInt32(421, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_CAMP_CHALLENGE:
+                    case Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
                         ProtoWriter.WriteInt32(422, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_CAMP_RANK:
+                    case Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
                         ProtoWriter.WriteInt32(423, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_CAMP_RAID:
+                    case Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
                         ProtoWriter.WriteInt32(424, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_CAMP_REQ_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
                         ProtoWriter.WriteInt32(430, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_CAMP_UPDATE_RESP:
+                    case Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
                         ProtoWriter.WriteInt32(431, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_CAMP_CHALLENGE_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
                         ProtoWriter.WriteInt32(432, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_CAMP_RANK_RESP:
+                    case Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
                         ProtoWriter.WriteInt32(433, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_CAMP_RAID_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
                         ProtoWriter.WriteInt32(434, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_BATTLE_REQ:
+                    case Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
                         ProtoWriter.WriteInt32(435, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_BATTLE_END:
+                    case Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
                         ProtoWriter.WriteInt32(436, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_BATTLE_PVP_ARENA_REQ:
+                    case Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
                         ProtoWriter.WriteInt32(437, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_BATTLE_PVP_ARENA_END:
+                    case Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
                         ProtoWriter.WriteInt32(438, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_RAID_QUICK:
+                    case Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
                         ProtoWriter.WriteInt32(439, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_BATTLE_REQ_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
                         ProtoWriter.WriteInt32(440, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_BATTLE_END_RESP:
+                    case Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
                         ProtoWriter.WriteInt32(441, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_BATTLE_PVP_ARENA_REQ_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
                         ProtoWriter.WriteInt32(442, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_BATTLE_PVP_ARENA_END_RESP:
+                    case Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
                         ProtoWriter.WriteInt32(443, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_RAID_QUICK_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
                         ProtoWriter.WriteInt32(444, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_RAID_BEAT_REQ:
+                    case Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
                         ProtoWriter.WriteInt32(445, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_RAID_BEAT_RESP:
+                    case Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
                         ProtoWriter.WriteInt32(446, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_RAID_ACTION_ENTER:
+                    case Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
                         ProtoWriter.WriteInt32(447, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_NPC_WEBSOCKET_REQ:
+                    case Command.Main.MessageCommandCode.C2GS_PAY_REQ:
                         ProtoWriter.WriteInt32(980, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_NPC_REQ:
+                    case Command.Main.MessageCommandCode.GS2C_PAY_RESP:
                         ProtoWriter.WriteInt32(981, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_NPC_MESSAGE_REQ:
+                    case Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
                         ProtoWriter.WriteInt32(982, b);
                         break;
-                    case Command.Main.MessageCommandCode.PUSH_SYSTEM_TIP:
+                    case Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
                         ProtoWriter.WriteInt32(998, b);
                         break;
-                    case Command.Main.MessageCommandCode.PUSH_SCENE:
+                    case Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
                         ProtoWriter.WriteInt32(999, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_NPC_WEBSOCKET_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
                         ProtoWriter.WriteInt32(300, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_NPC_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
                         ProtoWriter.WriteInt32(301, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_NPC_MESSAGE_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
                         ProtoWriter.WriteInt32(302, b);
                         break;
-                    case Command.Main.MessageCommandCode.PUSH_COMMON:
+                    case Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
                         ProtoWriter.WriteInt32(303, b);
                         break;
                     default:
@@ -264,151 +264,151 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     switch (num1)
                     {
                         case 100:
-                            code = MessageCommandCode.GAME_LOGIN_C;
+                            code = MessageCommandCode.C2GS_TIME_SYN_REQ;
                             break;
                         case 101:
-                            code = MessageCommandCode.GAME_AUTH_C;
+                            code = MessageCommandCode.GS2C_TIME_SYN_RESP;
                             break;
                         case 102:
-                            code = MessageCommandCode.GAME_LOGOUT_C;
+                            code = MessageCommandCode.C2GS_LOGICENTER_REQ;
                             break;
                         case 103:
-                            code = MessageCommandCode.GAME_CREATE_USER_C;
+                            code = MessageCommandCode.GS2C_LOGICENTER_RESP;
                             break;
                         case 104:
-                            code = MessageCommandCode.GAME_UPDATE_USER_INFO_C;
+                            code = MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                             break;
                         case 200:
-                            code = MessageCommandCode.GC2S_SPROG_REQ;
+                            code = MessageCommandCode.GS2C_BagInfos_Notify;
                             break;
                         case 201:
-                            code = MessageCommandCode.GC2S_SPROG_START;
+                            code = MessageCommandCode.GS2C_AddBagItem_Notify;
                             break;
                         case 202:
-                            code = MessageCommandCode.GC2S_SPROG_RUN;
+                            code = MessageCommandCode.GS2C_RemoveBagItem_Notify;
                             break;
                         case 203:
-                            code = MessageCommandCode.GC2S_SPROG_END;
+                            code = MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
                             break;
                         case 204:
-                            code = MessageCommandCode.GC2S_SPROG_PLAY_ON;
+                            code = MessageCommandCode.C2GS_OpenBox_Req;
                             break;
                         case 205:
-                            code = MessageCommandCode.GC2S_SPROG_MESSAGE_LIST;
+                            code = MessageCommandCode.GS2C_OpenBox_Resp;
                             break;
                         case 400:
-                            code = MessageCommandCode.GS2C_SPROG_REQ_RESP;
+                            code = MessageCommandCode.GS2C_MailInfos_Notify;
                             break;
                         case 401:
-                            code = MessageCommandCode.GS2C_SPROG_START_RESP;
+                            code = MessageCommandCode.GS2C_Mail_Add_Notify;
                             break;
                         case 402:
-                            code = MessageCommandCode.GS2C_SPROG_RUN_RESP;
+                            code = MessageCommandCode.C2GS_Mail_Delete_Req;
                             break;
                         case 403:
-                            code = MessageCommandCode.GS2C_SPROG_END_RESP;
+                            code = MessageCommandCode.GS2C_Mail_Delete_Resp;
                             break;
                         case 404:
-                            code = MessageCommandCode.GS2C_SPROG_PLAY_ON_RESP;
+                            code = MessageCommandCode.C2GS_Mail_Update_Req;
                             break;
                         case 405:
-                            code = MessageCommandCode.GS2C_SPROG_MESSAGE_LIST_RESP;
+                            code = MessageCommandCode.GS2C_Mail_Update_Resp;
                             break;
                         case 420:
-                            code = MessageCommandCode.GC2S_CAMP_REQ;
+                            code = MessageCommandCode.C2GS_SWEEP_REQ;
                             break;
                         case 421:
-                            code = MessageCommandCode.GC2S_CAMP_UPDATE;
+                            code = MessageCommandCode.GS2C_SWEEP_RESP;
                             break;
                         case 422:
-                            code = MessageCommandCode.GC2S_CAMP_CHALLENGE;
+                            code = MessageCommandCode.GS2C_SIGN_NOTIFY;
                             break;
                         case 423:
-                            code = MessageCommandCode.GC2S_CAMP_RANK;
+                            code = MessageCommandCode.C2GS_SIGN_REQ;
                             break;
                         case 424:
-                            code = MessageCommandCode.GC2S_CAMP_RAID;
+                            code = MessageCommandCode.GS2C_SIGN_RESP;
                             break;
                         case 430:
-                            code = MessageCommandCode.GS2C_CAMP_REQ_RESP;
+                            code = MessageCommandCode.GS2C_SHOP_NOTIFY;
                             break;
                         case 431:
-                            code = MessageCommandCode.GS2C_CAMP_UPDATE_RESP;
+                            code = MessageCommandCode.C2GS_SHOP_BUY_REQ;
                             break;
                         case 432:
-                            code = MessageCommandCode.GS2C_CAMP_CHALLENGE_RESP;
+                            code = MessageCommandCode.GS2C_SHOP_BUY_RESP;
                             break;
                         case 433:
-                            code = MessageCommandCode.GS2C_CAMP_RANK_RESP;
+                            code = MessageCommandCode.C2GS_SHOP_REF_REQ;
                             break;
                         case 434:
-                            code = MessageCommandCode.GS2C_CAMP_RAID_RESP;
+                            code = MessageCommandCode.GS2C_SHOP_REF_RESP;
                             break;
                         case 435:
-                            code = MessageCommandCode.GC2S_BATTLE_REQ;
+                            code = MessageCommandCode.GS2C_SPROG_NOTIFY;
                             break;
                         case 436:
-                            code = MessageCommandCode.GC2S_BATTLE_END;
+                            code = MessageCommandCode.C2GS_SPROG_REQ;
                             break;
                         case 437:
-                            code = MessageCommandCode.GC2S_BATTLE_PVP_ARENA_REQ;
+                            code = MessageCommandCode.GS2C_SPROG_RESP;
                             break;
                         case 438:
-                            code = MessageCommandCode.GC2S_BATTLE_PVP_ARENA_END;
+                            code = MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
                             break;
                         case 439:
-                            code = MessageCommandCode.GC2S_RAID_QUICK;
+                            code = MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
                             break;
                         case 440:
-                            code = MessageCommandCode.GS2C_BATTLE_REQ_RESP;
+                            code = MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
                             break;
                         case 441:
-                            code = MessageCommandCode.GS2C_BATTLE_END_RESP;
+                            code = MessageCommandCode.C2GS_GEM_EQUIP_REQ;
                             break;
                         case 442:
-                            code = MessageCommandCode.GS2C_BATTLE_PVP_ARENA_REQ_RESP;
+                            code = MessageCommandCode.GS2C_GEM_EQUIP_RESP;
                             break;
                         case 443:
-                            code = MessageCommandCode.GS2C_BATTLE_PVP_ARENA_END_RESP;
+                            code = MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
                             break;
                         case 444:
-                            code = MessageCommandCode.GS2C_RAID_QUICK_RESP;
+                            code = MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
                             break;
                         case 445:
-                            code = MessageCommandCode.GC2S_RAID_BEAT_REQ;
+                            code = MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
                             break;
                         case 446:
-                            code = MessageCommandCode.GS2C_RAID_BEAT_RESP;
+                            code = MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
                             break;
                         case 447:
-                            code = MessageCommandCode.GC2S_RAID_ACTION_ENTER;
+                            code = MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
                             break;
                         case 980:
-                            code = MessageCommandCode.GC2S_NPC_WEBSOCKET_REQ;
+                            code = MessageCommandCode.C2GS_PAY_REQ;
                             break;
                         case 981:
-                            code = MessageCommandCode.GC2S_NPC_REQ;
+                            code = MessageCommandCode.GS2C_PAY_RESP;
                             break;
                         case 982:
-                            code = MessageCommandCode.GC2S_NPC_MESSAGE_REQ;
+                            code = MessageCommandCode.GS2C_PAY_NOTIFY;
                             break;
                         case 998:
-                            code = MessageCommandCode.PUSH_SYSTEM_TIP;
+                            code = MessageCommandCode.C2GS_GM_MESSAGE_REQ;
                             break;
                         case 999:
-                            code = MessageCommandCode.PUSH_SCENE;
+                            code = MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                             break;
                         case 300:
-                            code = MessageCommandCode.GS2C_NPC_WEBSOCKET_RESP;
+                            code = MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
                             break;
                         case 301:
-                            code = MessageCommandCode.GS2C_NPC_RESP;
+                            code = MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
                             break;
                         case 302:
-                            code = MessageCommandCode.GS2C_NPC_MESSAGE_RESP;
+                            code = MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
                             break;
                         case 303:
-                            code = MessageCommandCode.PUSH_COMMON;
+                            code = MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
                             break;
                         default:
                             // An unknown command number throws rather than being kept as extension
@@ -524,151 +524,151 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 // the Read table. A change to the command enum needs the same case in every copy.
                 switch (val)
                 {
-                    case Command.Main.MessageCommandCode.GAME_LOGIN_C:
+                    case Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
                         ProtoWriter.WriteInt32(100, b);
                         break;
-                    case Command.Main.MessageCommandCode.GAME_AUTH_C:
+                    case Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
                         ProtoWriter.WriteInt32(101, b);
                         break;
-                    case Command.Main.MessageCommandCode.GAME_LOGOUT_C:
+                    case Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
                         ProtoWriter.WriteInt32(102, b);
                         break;
-                    case Command.Main.MessageCommandCode.GAME_CREATE_USER_C:
+                    case Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
                         ProtoWriter.WriteInt32(103, b);
                         break;
-                    case Command.Main.MessageCommandCode.GAME_UPDATE_USER_INFO_C:
+                    case Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
                         ProtoWriter.WriteInt32(104, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_SPROG_REQ:
+                    case Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
                         ProtoWriter.WriteInt32(200, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_SPROG_START:
+                    case Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
                         ProtoWriter.WriteInt32(201, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_SPROG_RUN:
+                    case Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
                         ProtoWriter.WriteInt32(202, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_SPROG_END:
+                    case Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
                         ProtoWriter.WriteInt32(203, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_SPROG_PLAY_ON:
+                    case Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
                         ProtoWriter.WriteInt32(204, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_SPROG_MESSAGE_LIST:
+                    case Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
                         ProtoWriter.WriteInt32(205, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_SPROG_REQ_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
                         ProtoWriter.WriteInt32(400, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_SPROG_START_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
                         ProtoWriter.WriteInt32(401, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_SPROG_RUN_RESP:
+                    case Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
                         ProtoWriter.WriteInt32(402, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_SPROG_END_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
                         ProtoWriter.WriteInt32(403, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_SPROG_PLAY_ON_RESP:
+                    case Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
                         ProtoWriter.WriteInt32(404, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_SPROG_MESSAGE_LIST_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
                         ProtoWriter.WriteInt32(405, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_CAMP_REQ:
+                    case Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
                         ProtoWriter.WriteInt32(420, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_CAMP_UPDATE:
+                    case Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
                         ProtoWriter.WriteInt32(421, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_CAMP_CHALLENGE:
+                    case Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
                         ProtoWriter.WriteInt32(422, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_CAMP_RANK:
+                    case Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
                         ProtoWriter.WriteInt32(423, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_CAMP_RAID:
+                    case Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
                         ProtoWriter.WriteInt32(424, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_CAMP_REQ_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
                         ProtoWriter.WriteInt32(430, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_CAMP_UPDATE_RESP:
+                    case Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
                         ProtoWriter.WriteInt32(431, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_CAMP_CHALLENGE_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
                         ProtoWriter.WriteInt32(432, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_CAMP_RANK_RESP:
+                    case Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
                         ProtoWriter.WriteInt32(433, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_CAMP_RAID_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
                         ProtoWriter.WriteInt32(434, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_BATTLE_REQ:
+                    case Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
                         ProtoWriter.WriteInt32(435, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_BATTLE_END:
+                    case Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
                         ProtoWriter.WriteInt32(436, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_BATTLE_PVP_ARENA_REQ:
+                    case Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
                         ProtoWriter.WriteInt32(437, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_BATTLE_PVP_ARENA_END:
+                    case Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
                         ProtoWriter.WriteInt32(438, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_RAID_QUICK:
+                    case Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
                         ProtoWriter.WriteInt32(439, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_BATTLE_REQ_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
                         ProtoWriter.WriteInt32(440, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_BATTLE_END_RESP:
+                    case Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
                         ProtoWriter.WriteInt32(441, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_BATTLE_PVP_ARENA_REQ_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
                         ProtoWriter.WriteInt32(442, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_BATTLE_PVP_ARENA_END_RESP:
+                    case Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
                         ProtoWriter.WriteInt32(443, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_RAID_QUICK_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
                         ProtoWriter.WriteInt32(444, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_RAID_BEAT_REQ:
+                    case Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
                         ProtoWriter.WriteInt32(445, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_RAID_BEAT_RESP:
+                    case Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
                         ProtoWriter.WriteInt32(446, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_RAID_ACTION_ENTER:
+                    case Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
                         ProtoWriter.WriteInt32(447, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_NPC_WEBSOCKET_REQ:
+                    case Command.Main.MessageCommandCode.C2GS_PAY_REQ:
                         ProtoWriter.WriteInt32(980, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_NPC_REQ:
+                    case Command.Main.MessageCommandCode.GS2C_PAY_RESP:
                         ProtoWriter.WriteInt32(981, b);
                         break;
-                    case Command.Main.MessageCommandCode.GC2S_NPC_MESSAGE_REQ:
+                    case Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
                         ProtoWriter.WriteInt32(982, b);
                         break;
-                    case Command.Main.MessageCommandCode.PUSH_SYSTEM_TIP:
+                    case Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
                         ProtoWriter.WriteInt32(998, b);
                         break;
-                    case Command.Main.MessageCommandCode.PUSH_SCENE:
+                    case Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
                         ProtoWriter.WriteInt32(999, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_NPC_WEBSOCKET_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
                         ProtoWriter.WriteInt32(300, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_NPC_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
                         ProtoWriter.WriteInt32(301, b);
                         break;
-                    case Command.Main.MessageCommandCode.GS2C_NPC_MESSAGE_RESP:
+                    case Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
                         ProtoWriter.WriteInt32(302, b);
                         break;
-                    case Command.Main.MessageCommandCode.PUSH_COMMON:
+                    case Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
                         ProtoWriter.WriteInt32(303, b);
                         break;
                     default:

@@ -99,199 +99,199 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 num1 = source.ReadInt32();
                 if (num1 == 100)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.SeqMin;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                 }
                 else if (num1 == 101)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.Echo;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
                 }
                 else if (num1 == 102)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.Heartbeat;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
                 }
                 else if (num1 == 103)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.StartGame;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
                 }
                 else if (num1 == 104)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.RequestCombat;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                 }
                 else if (num1 == 200)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.Login;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
                 }
                 else if (num1 == 201)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.Register;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
                 }
                 else if (num1 == 202)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.LoadPlayer;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
                 }
                 else if (num1 == 203)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.RebornHero;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
                 }
                 else if (num1 == 204)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.ChangeName;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
                 }
                 else if (num1 == 205)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.RefreshPower;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
                 }
                 else if (num1 == 400)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.GetMapList;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
                 }
                 else if (num1 == 401)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.SetMap;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
                 }
                 else if (num1 == 402)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.GetMissionList;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
                 }
                 else if (num1 == 403)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.SetMission;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
                 }
                 else if (num1 == 404)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.GetMissionTaskList;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
                 }
                 else if (num1 == 405)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.GetMissionBonus;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
                 }
                 else if (num1 == 420)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.LoadBag;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
                 }
                 else if (num1 == 421)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.UseGoods;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
                 }
                 else if (num1 == 422)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.SellGoods;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
                 }
                 else if (num1 == 423)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.BatchSellGoods;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
                 }
                 else if (num1 == 424)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.GetIdols;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
                 }
                 else if (num1 == 430)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.LoadEquip;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
                 }
                 else if (num1 == 431)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.PutOnEquip;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
                 }
                 else if (num1 == 432)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.PutOffEquip;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
                 }
                 else if (num1 == 433)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.SellEquip;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
                 }
                 else if (num1 == 434)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.SuitBreak;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
                 }
                 else if (num1 == 435)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.SuitSign;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
                 }
                 else if (num1 == 436)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.ReforgeEquip;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
                 }
                 else if (num1 == 437)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.CalcReforgePrice;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
                 }
                 else if (num1 == 438)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.InlayGem;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
                 }
                 else if (num1 == 439)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.CalcInlayCost;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
                 }
                 else if (num1 == 440)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.BatchSellEquip;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
                 }
                 else if (num1 == 441)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.CalcSellPrice;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
                 }
                 else if (num1 == 442)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.CalcBatchSellPrice;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
                 }
                 else if (num1 == 443)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.RemoveGem;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
                 }
                 else if (num1 == 444)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.CalcRemoveCost;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
                 }
                 else if (num1 == 445)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.ForgeEquip;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
                 }
                 else if (num1 == 446)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.CalcForgePrice;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
                 }
                 else if (num1 == 447)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.UnsealPack;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
                 }
                 else if (num1 == 980)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.AuditShow;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_PAY_REQ;
                 }
                 else if (num1 == 981)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.AuditCommit;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_PAY_RESP;
                 }
                 else if (num1 == 982)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.AuditGetId;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
                 }
                 else if (num1 == 998)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.TestCode;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
                 }
                 else if (num1 == 999)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.MaxId;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                 }
                 else if (num1 == 300)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.SetFirstFormation;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
                 }
                 else if (num1 == 301)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.GsNotifyCombat;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
                 }
                 else if (num1 == 302)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.GsStopCombat;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
                 }
                 else if (num1 == 303)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.TsLeaveCombat;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
                 }
                 else
                 {
@@ -341,151 +341,151 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // example, Login is written as 200 and read back from 200.
         switch (value)
         {
-            case global::Command.Main.MessageCommandCode.SeqMin:
+            case global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.Echo:
+            case global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.Heartbeat:
+            case global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.StartGame:
+            case global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.RequestCombat:
+            case global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.Login:
+            case global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
                 ProtoBuf.ProtoWriter.WriteInt32(200, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.Register:
+            case global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
                 ProtoBuf.ProtoWriter.WriteInt32(201, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.LoadPlayer:
+            case global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
                 ProtoBuf.ProtoWriter.WriteInt32(202, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.RebornHero:
+            case global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
                 ProtoBuf.ProtoWriter.WriteInt32(203, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.ChangeName:
+            case global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
                 ProtoBuf.ProtoWriter.WriteInt32(204, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.RefreshPower:
+            case global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
                 ProtoBuf.ProtoWriter.WriteInt32(205, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.GetMapList:
+            case global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
                 ProtoBuf.ProtoWriter.WriteInt32(400, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.SetMap:
+            case global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
                 ProtoBuf.ProtoWriter.WriteInt32(401, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.GetMissionList:
+            case global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
                 ProtoBuf.ProtoWriter.WriteInt32(402, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.SetMission:
+            case global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
                 ProtoBuf.ProtoWriter.WriteInt32(403, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.GetMissionTaskList:
+            case global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
                 ProtoBuf.ProtoWriter.WriteInt32(404, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.GetMissionBonus:
+            case global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
                 ProtoBuf.ProtoWriter.WriteInt32(405, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.LoadBag:
+            case global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(420, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.UseGoods:
+            case global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(421, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.SellGoods:
+            case global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(422, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.BatchSellGoods:
+            case global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(423, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.GetIdols:
+            case global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(424, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.LoadEquip:
+            case global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(430, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.PutOnEquip:
+            case global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(431, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.PutOffEquip:
+            case global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(432, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.SellEquip:
+            case global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(433, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.SuitBreak:
+            case global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(434, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.SuitSign:
+            case global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(435, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.ReforgeEquip:
+            case global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(436, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CalcReforgePrice:
+            case global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(437, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.InlayGem:
+            case global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(438, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CalcInlayCost:
+            case global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(439, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.BatchSellEquip:
+            case global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(440, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CalcSellPrice:
+            case global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(441, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CalcBatchSellPrice:
+            case global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(442, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.RemoveGem:
+            case global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(443, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CalcRemoveCost:
+            case global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(444, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.ForgeEquip:
+            case global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(445, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.CalcForgePrice:
+            case global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(446, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.UnsealPack:
+            case global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(447, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.AuditShow:
+            case global::Command.Main.MessageCommandCode.C2GS_PAY_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(980, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.AuditCommit:
+            case global::Command.Main.MessageCommandCode.GS2C_PAY_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(981, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.AuditGetId:
+            case global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(982, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.TestCode:
+            case global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(998, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.MaxId:
+            case global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(999, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.SetFirstFormation:
+            case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(300, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.GsNotifyCombat:
+            case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(301, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.GsStopCombat:
+            case global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(302, dest);
                 break;
-            case global::Command.Main.MessageCommandCode.TsLeaveCombat:
+            case global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(303, dest);
                 break;
             // A MessageCommandCode value with no case, such as a cast integer, is rejected instead
@@ -558,199 +558,199 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 num1 = source.ReadInt32();
                 if (num1 == 100)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.SeqMin;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                 }
                 else if (num1 == 101)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.Echo;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
                 }
                 else if (num1 == 102)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.Heartbeat;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
                 }
                 else if (num1 == 103)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.StartGame;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
                 }
                 else if (num1 == 104)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.RequestCombat;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                 }
                 else if (num1 == 200)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.Login;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
                 }
                 else if (num1 == 201)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.Register;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
                 }
                 else if (num1 == 202)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.LoadPlayer;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
                 }
                 else if (num1 == 203)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.RebornHero;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
                 }
                 else if (num1 == 204)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.ChangeName;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
                 }
                 else if (num1 == 205)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.RefreshPower;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
                 }
                 else if (num1 == 400)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.GetMapList;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
                 }
                 else if (num1 == 401)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.SetMap;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
                 }
                 else if (num1 == 402)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.GetMissionList;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
                 }
                 else if (num1 == 403)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.SetMission;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
                 }
                 else if (num1 == 404)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.GetMissionTaskList;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
                 }
                 else if (num1 == 405)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.GetMissionBonus;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
                 }
                 else if (num1 == 420)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.LoadBag;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
                 }
                 else if (num1 == 421)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.UseGoods;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
                 }
                 else if (num1 == 422)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.SellGoods;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
                 }
                 else if (num1 == 423)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.BatchSellGoods;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
                 }
                 else if (num1 == 424)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.GetIdols;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
                 }
                 else if (num1 == 430)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.LoadEquip;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
                 }
                 else if (num1 == 431)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.PutOnEquip;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
                 }
                 else if (num1 == 432)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.PutOffEquip;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
                 }
                 else if (num1 == 433)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.SellEquip;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
                 }
                 else if (num1 == 434)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.SuitBreak;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
                 }
                 else if (num1 == 435)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.SuitSign;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
                 }
                 else if (num1 == 436)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.ReforgeEquip;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
                 }
                 else if (num1 == 437)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.CalcReforgePrice;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
                 }
                 else if (num1 == 438)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.InlayGem;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
                 }
                 else if (num1 == 439)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.CalcInlayCost;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
                 }
                 else if (num1 == 440)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.BatchSellEquip;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
                 }
                 else if (num1 == 441)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.CalcSellPrice;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
                 }
                 else if (num1 == 442)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.CalcBatchSellPrice;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
                 }
                 else if (num1 == 443)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.RemoveGem;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
                 }
                 else if (num1 == 444)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.CalcRemoveCost;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
                 }
                 else if (num1 == 445)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.ForgeEquip;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
                 }
                 else if (num1 == 446)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.CalcForgePrice;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
                 }
                 else if (num1 == 447)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.UnsealPack;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
                 }
                 else if (num1 == 980)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.AuditShow;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_PAY_REQ;
                 }
                 else if (num1 == 981)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.AuditCommit;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_PAY_RESP;
                 }
                 else if (num1 == 982)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.AuditGetId;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
                 }
                 else if (num1 == 998)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.TestCode;
+                    cmdCode = global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
                 }
                 else if (num1 == 999)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.MaxId;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                 }
                 else if (num1 == 300)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.SetFirstFormation;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
                 }
                 else if (num1 == 301)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.GsNotifyCombat;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
                 }
                 else if (num1 == 302)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.GsStopCombat;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
                 }
                 else if (num1 == 303)
                 {
-                    cmdCode = global::Command.Main.MessageCommandCode.TsLeaveCombat;
+                    cmdCode = global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
                 }
                 else
                 {

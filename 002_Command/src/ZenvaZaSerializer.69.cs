@@ -27,104 +27,104 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
         // fail in one direction.
         switch (val)
         {
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_UN_EQUIP_GEM_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_UN_EQUIP_GEM_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_EQUIP_INFO_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_EQUIP_INFO_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_CALC_EQUIP_POINT_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_CALC_EQUIP_POINT_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_BEST_EQUIP_INFO_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_BEST_EQUIP_INFO_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_ZHAN_JI_DIAN_SHU_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_ZHAN_JI_DIAN_SHU_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_ZHAN_JI_DIAN_SHU_RESP:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_ZHAN_JI_DIAN_SHU_RESP, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_ATTACH_CONSIGN_ITEM_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_ATTACH_CONSIGN_ITEM_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_ATTACH_CONSIGN_ITEM_RESP:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_ATTACH_CONSIGN_ITEM_RESP, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_UN_ATTACH_CONSIGN_ITEM_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_UN_ATTACH_CONSIGN_ITEM_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_UN_ATTACH_CONSIGN_ITEM_RESP:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_UN_ATTACH_CONSIGN_ITEM_RESP, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_ATTACH_CONSIGN_ITEM_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_ATTACH_CONSIGN_ITEM_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_ATTACH_CONSIGN_ITEM_RESP:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_ATTACH_CONSIGN_ITEM_RESP, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_CALC_ATTACH_CONSIGN_ITEM_RANK_CHANGE_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_CALC_ATTACH_CONSIGN_ITEM_RANK_CHANGE_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_CALC_ATTACH_CONSIGN_ITEM_RANK_CHANGE_RESP:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_CALC_ATTACH_CONSIGN_ITEM_RANK_CHANGE_RESP, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_XIANGQIAN_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_XIANGQIAN_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_CHAIXIE_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_CHAIXIE_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_DIEJIA_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_DIEJIA_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_DIEJIA_CHAIXIE_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_DIEJIA_CHAIXIE_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_XIANGQIAN_MONEY_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_XIANGQIAN_MONEY_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_XC_DJ_CX_MONEY_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_XC_DJ_CX_MONEY_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_DJ_CX_MONEY_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_DJ_CX_MONEY_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_CHAIXIE_MONEY_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_CHAIXIE_MONEY_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_EQUIP_UPORDER_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_EQUIP_UPORDER_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_EQUIP_UPORDER_RESP:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_EQUIP_UPORDER_RESP, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_USE_MEDICAL_KIT_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_USE_MEDICAL_KIT_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_USE_MEDICAL_KIT_RESP:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_USE_MEDICAL_KIT_RESP, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_STRENGTHEN_INFO_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_STRENGTHEN_INFO_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_STRENGTHEN_INFO_RESP:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_STRENGTHEN_INFO_RESP, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_SELECT_SHUXING_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_SELECT_SHUXING_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_RET_SHUXING_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_RET_SHUXING_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_QH_JINGLIAN_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_QH_JINGLIAN_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_QH_SHIJIAN_INFO_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_QH_SHIJIAN_INFO_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_QH_SHIJIAN_INFO_RESP:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_QH_SHIJIAN_INFO_RESP, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_SELECT_QIANGHUA_SHUXING_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_SELECT_QIANGHUA_SHUXING_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_YONGJIU_XUQIU_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_YONGJIU_XUQIU_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_SHENGJIE_XUQIU_RESP:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_SHENGJIE_XUQIU_RESP, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_EQUIP_WEAR_POINT_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_EQUIP_WEAR_POINT_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_EQUIP_WEAR_POINT_RESP:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_EQUIP_WEAR_POINT_RESP, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_BUY_CLEAN_SJ_POINT_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_BUY_CLEAN_SJ_POINT_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_BUY_CLEAN_SJ_POINT_RESP:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_BUY_CLEAN_SJ_POINT_RESP, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_FOR_POINT_SJ_POINT_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FOR_POINT_SJ_POINT_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_FOR_POINT_SJ_POINT_RESP:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FOR_POINT_SJ_POINT_RESP, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_FASHION_CONFIG_UPDATE_NOTIFY:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FASHION_CONFIG_UPDATE_NOTIFY, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_BUY_EQUIP_STRENGTHEN_EXP_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_BUY_EQUIP_STRENGTHEN_EXP_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_BUY_EQUIP_JINGLIAN_EXP_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_BUY_EQUIP_JINGLIAN_EXP_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_QIANGHUA_INFO_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_QIANGHUA_INFO_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_QIANGHUA_INFO_RESP:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_QIANGHUA_INFO_RESP, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_QIANGHUA_MONEY_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_QIANGHUA_MONEY_REQ, writer); break;
-          case global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_JINGLIAN_INFO_REQ:
-            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_JINGLIAN_INFO_REQ, writer); break;
+          case global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP, writer); break;
+          case global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify, writer); break;
+          case global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify, writer); break;
+          case global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp, writer); break;
+          case global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp, writer); break;
+          case global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY, writer); break;
+          case global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY, writer); break;
+          case global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP, writer); break;
+          case global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY, writer); break;
+          case global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY, writer); break;
+          case global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP, writer); break;
+          case global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP, writer); break;
+          case global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY, writer); break;
+          case global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP, writer); break;
+          case global::Command.Main.MessageCommandCode.C2GS_PAY_REQ:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_PAY_REQ, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_PAY_RESP:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_PAY_RESP, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY, writer); break;
+          case global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY, writer); break;
+          case global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
+            global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY, writer); break;
           default:
             global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
         }
@@ -177,104 +177,104 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
           // needed once this case is selected.
           switch (num = reader.ReadInt32())
           {
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_UN_EQUIP_GEM_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_UN_EQUIP_GEM_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_EQUIP_INFO_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_EQUIP_INFO_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_CALC_EQUIP_POINT_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_CALC_EQUIP_POINT_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_BEST_EQUIP_INFO_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_BEST_EQUIP_INFO_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_ZHAN_JI_DIAN_SHU_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_ZHAN_JI_DIAN_SHU_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_ZHAN_JI_DIAN_SHU_RESP:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_ZHAN_JI_DIAN_SHU_RESP; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_ATTACH_CONSIGN_ITEM_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_ATTACH_CONSIGN_ITEM_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_ATTACH_CONSIGN_ITEM_RESP:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_ATTACH_CONSIGN_ITEM_RESP; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_UN_ATTACH_CONSIGN_ITEM_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_UN_ATTACH_CONSIGN_ITEM_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_UN_ATTACH_CONSIGN_ITEM_RESP:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_UN_ATTACH_CONSIGN_ITEM_RESP; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_ATTACH_CONSIGN_ITEM_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_ATTACH_CONSIGN_ITEM_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_ATTACH_CONSIGN_ITEM_RESP:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_ATTACH_CONSIGN_ITEM_RESP; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_CALC_ATTACH_CONSIGN_ITEM_RANK_CHANGE_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_CALC_ATTACH_CONSIGN_ITEM_RANK_CHANGE_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_CALC_ATTACH_CONSIGN_ITEM_RANK_CHANGE_RESP:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_CALC_ATTACH_CONSIGN_ITEM_RANK_CHANGE_RESP; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_XIANGQIAN_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_XIANGQIAN_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_CHAIXIE_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_CHAIXIE_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_DIEJIA_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_DIEJIA_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_DIEJIA_CHAIXIE_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_DIEJIA_CHAIXIE_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_XIANGQIAN_MONEY_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_XIANGQIAN_MONEY_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_XC_DJ_CX_MONEY_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_XC_DJ_CX_MONEY_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_DJ_CX_MONEY_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_DJ_CX_MONEY_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_CHAIXIE_MONEY_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_CHAIXIE_MONEY_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_EQUIP_UPORDER_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_EQUIP_UPORDER_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_EQUIP_UPORDER_RESP:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_EQUIP_UPORDER_RESP; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_USE_MEDICAL_KIT_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_USE_MEDICAL_KIT_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_USE_MEDICAL_KIT_RESP:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_USE_MEDICAL_KIT_RESP; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_STRENGTHEN_INFO_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_STRENGTHEN_INFO_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_STRENGTHEN_INFO_RESP:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_STRENGTHEN_INFO_RESP; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_SELECT_SHUXING_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_SELECT_SHUXING_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_RET_SHUXING_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_RET_SHUXING_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_QH_JINGLIAN_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_QH_JINGLIAN_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_QH_SHIJIAN_INFO_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_QH_SHIJIAN_INFO_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_QH_SHIJIAN_INFO_RESP:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_QH_SHIJIAN_INFO_RESP; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_SELECT_QIANGHUA_SHUXING_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_SELECT_QIANGHUA_SHUXING_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_YONGJIU_XUQIU_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_YONGJIU_XUQIU_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_SHENGJIE_XUQIU_RESP:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_SHENGJIE_XUQIU_RESP; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_EQUIP_WEAR_POINT_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_EQUIP_WEAR_POINT_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_EQUIP_WEAR_POINT_RESP:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_EQUIP_WEAR_POINT_RESP; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_BUY_CLEAN_SJ_POINT_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_BUY_CLEAN_SJ_POINT_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_BUY_CLEAN_SJ_POINT_RESP:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_BUY_CLEAN_SJ_POINT_RESP; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FOR_POINT_SJ_POINT_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_FOR_POINT_SJ_POINT_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FOR_POINT_SJ_POINT_RESP:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_FOR_POINT_SJ_POINT_RESP; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FASHION_CONFIG_UPDATE_NOTIFY:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_FASHION_CONFIG_UPDATE_NOTIFY; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_BUY_EQUIP_STRENGTHEN_EXP_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_BUY_EQUIP_STRENGTHEN_EXP_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_BUY_EQUIP_JINGLIAN_EXP_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_BUY_EQUIP_JINGLIAN_EXP_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_QIANGHUA_INFO_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_QIANGHUA_INFO_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_QIANGHUA_INFO_RESP:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_QIANGHUA_INFO_RESP; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_QIANGHUA_MONEY_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_QIANGHUA_MONEY_REQ; break;
-            case (int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_JINGLIAN_INFO_REQ:
-              cmdCode = global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_JINGLIAN_INFO_REQ; break;
+            case (int) global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP; break;
+            case (int) global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify; break;
+            case (int) global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify; break;
+            case (int) global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp; break;
+            case (int) global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp; break;
+            case (int) global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY; break;
+            case (int) global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY; break;
+            case (int) global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP; break;
+            case (int) global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY; break;
+            case (int) global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY; break;
+            case (int) global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP; break;
+            case (int) global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP; break;
+            case (int) global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY; break;
+            case (int) global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP; break;
+            case (int) global::Command.Main.MessageCommandCode.C2GS_PAY_REQ:
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_PAY_REQ; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_PAY_RESP:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_PAY_RESP; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY; break;
+            case (int) global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY; break;
+            case (int) global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY; break;
             default:
               // An unknown command code throws. It is not kept as extension data, so a newer
               // sender using an unlisted code cannot be read by this method.
@@ -338,104 +338,104 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
     // field header has already been written.
     switch (val)
     {
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_UN_EQUIP_GEM_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_UN_EQUIP_GEM_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_EQUIP_INFO_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_EQUIP_INFO_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_CALC_EQUIP_POINT_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_CALC_EQUIP_POINT_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_BEST_EQUIP_INFO_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_BEST_EQUIP_INFO_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_ZHAN_JI_DIAN_SHU_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_ZHAN_JI_DIAN_SHU_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_ZHAN_JI_DIAN_SHU_RESP:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_ZHAN_JI_DIAN_SHU_RESP, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_ATTACH_CONSIGN_ITEM_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_ATTACH_CONSIGN_ITEM_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_ATTACH_CONSIGN_ITEM_RESP:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_ATTACH_CONSIGN_ITEM_RESP, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_UN_ATTACH_CONSIGN_ITEM_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_UN_ATTACH_CONSIGN_ITEM_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_UN_ATTACH_CONSIGN_ITEM_RESP:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_UN_ATTACH_CONSIGN_ITEM_RESP, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_ATTACH_CONSIGN_ITEM_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_ATTACH_CONSIGN_ITEM_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_ATTACH_CONSIGN_ITEM_RESP:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_ATTACH_CONSIGN_ITEM_RESP, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_CALC_ATTACH_CONSIGN_ITEM_RANK_CHANGE_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_CALC_ATTACH_CONSIGN_ITEM_RANK_CHANGE_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_CALC_ATTACH_CONSIGN_ITEM_RANK_CHANGE_RESP:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_CALC_ATTACH_CONSIGN_ITEM_RANK_CHANGE_RESP, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_XIANGQIAN_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_XIANGQIAN_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_CHAIXIE_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_CHAIXIE_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_DIEJIA_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_DIEJIA_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_DIEJIA_CHAIXIE_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_DIEJIA_CHAIXIE_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_XIANGQIAN_MONEY_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_XIANGQIAN_MONEY_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_XC_DJ_CX_MONEY_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_XC_DJ_CX_MONEY_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_DJ_CX_MONEY_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_DJ_CX_MONEY_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_CHAIXIE_MONEY_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FUSHI_CHAIXIE_MONEY_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_EQUIP_UPORDER_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_EQUIP_UPORDER_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_EQUIP_UPORDER_RESP:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_EQUIP_UPORDER_RESP, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_USE_MEDICAL_KIT_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_USE_MEDICAL_KIT_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_USE_MEDICAL_KIT_RESP:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_USE_MEDICAL_KIT_RESP, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_STRENGTHEN_INFO_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_STRENGTHEN_INFO_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_STRENGTHEN_INFO_RESP:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_STRENGTHEN_INFO_RESP, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_SELECT_SHUXING_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_SELECT_SHUXING_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_RET_SHUXING_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_RET_SHUXING_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_QH_JINGLIAN_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_QH_JINGLIAN_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_QH_SHIJIAN_INFO_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_QH_SHIJIAN_INFO_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_QH_SHIJIAN_INFO_RESP:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_QH_SHIJIAN_INFO_RESP, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_SELECT_QIANGHUA_SHUXING_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_SELECT_QIANGHUA_SHUXING_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_YONGJIU_XUQIU_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_YONGJIU_XUQIU_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_SHENGJIE_XUQIU_RESP:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_SHENGJIE_XUQIU_RESP, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_EQUIP_WEAR_POINT_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_EQUIP_WEAR_POINT_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_EQUIP_WEAR_POINT_RESP:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_EQUIP_WEAR_POINT_RESP, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_BUY_CLEAN_SJ_POINT_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_BUY_CLEAN_SJ_POINT_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_BUY_CLEAN_SJ_POINT_RESP:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_BUY_CLEAN_SJ_POINT_RESP, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_FOR_POINT_SJ_POINT_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FOR_POINT_SJ_POINT_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_FOR_POINT_SJ_POINT_RESP:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FOR_POINT_SJ_POINT_RESP, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_FASHION_CONFIG_UPDATE_NOTIFY:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_FASHION_CONFIG_UPDATE_NOTIFY, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_BUY_EQUIP_STRENGTHEN_EXP_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_BUY_EQUIP_STRENGTHEN_EXP_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_BUY_EQUIP_JINGLIAN_EXP_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_BUY_EQUIP_JINGLIAN_EXP_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_QIANGHUA_INFO_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_QIANGHUA_INFO_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_QIANGHUA_INFO_RESP:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_QIANGHUA_INFO_RESP, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_QIANGHUA_MONEY_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_QIANGHUA_MONEY_REQ, writer); break;
-      case global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_JINGLIAN_INFO_REQ:
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.SC2G_C2GS_GET_JINGLIAN_INFO_REQ, writer); break;
+      case global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP, writer); break;
+      case global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify, writer); break;
+      case global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify, writer); break;
+      case global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp, writer); break;
+      case global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp, writer); break;
+      case global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY, writer); break;
+      case global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY, writer); break;
+      case global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP, writer); break;
+      case global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY, writer); break;
+      case global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY, writer); break;
+      case global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP, writer); break;
+      case global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP, writer); break;
+      case global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY, writer); break;
+      case global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP, writer); break;
+      case global::Command.Main.MessageCommandCode.C2GS_PAY_REQ:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_PAY_REQ, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_PAY_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_PAY_RESP, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY, writer); break;
+      case global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY, writer); break;
+      case global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
+        global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY, writer); break;
       default:
         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
     }

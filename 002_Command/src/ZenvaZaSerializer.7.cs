@@ -39,249 +39,249 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 // this switch and to each Write switch, or it will be rejected or unwritable.
                 switch (cmdCode)
                 {
-                    case Command.MessageCommandCode.MSG_LOGIN_GAME_SERVER_REQ:
+                    case Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_LOGIN_GAME_SERVER_REQ;
+                        cmdCode = Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_START_REQ:
+                    case Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_START_REQ;
+                        cmdCode = Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_SELECT_MISSION_REQ:
+                    case Command.MessageCommandCode.C2GS_CLIENT_READY_REQ:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_SELECT_MISSION_REQ;
+                        cmdCode = Command.MessageCommandCode.C2GS_CLIENT_READY_REQ;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_RELIVE_REQ:
+                    case Command.MessageCommandCode.GS2C_GAME_START_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_RELIVE_REQ;
+                        cmdCode = Command.MessageCommandCode.GS2C_GAME_START_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_END_REQ:
+                    case Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_END_REQ;
+                        cmdCode = Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_PAUSE_REQ:
+                    case Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_PAUSE_REQ;
+                        cmdCode = Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_RESUME_REQ:
+                    case Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_RESUME_REQ;
+                        cmdCode = Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_QUIT_REQ:
+                    case Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_QUIT_REQ;
+                        cmdCode = Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_ROLE_PICK_CARD_REQ:
+                    case Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_ROLE_PICK_CARD_REQ;
+                        cmdCode = Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_ROLE_UPGRADE_CARD_REQ:
+                    case Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_ROLE_UPGRADE_CARD_REQ;
+                        cmdCode = Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_Pet_PICK_CARD_REQ:
+                    case Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_Pet_PICK_CARD_REQ;
+                        cmdCode = Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_Pet_UPGRADE_CARD_REQ:
+                    case Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_Pet_UPGRADE_CARD_REQ;
+                        cmdCode = Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_Pet_SWITCH_REQ:
+                    case Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_Pet_SWITCH_REQ;
+                        cmdCode = Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_Pet_RELEASE_REQ:
+                    case Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_Pet_RELEASE_REQ;
+                        cmdCode = Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
                         break;
                     }
-                    case Command.MessageCommandCode.ROLE_DEAD_EVENT:
+                    case Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.ROLE_DEAD_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.ROLE_RELIVE_EVENT:
+                    case Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.ROLE_RELIVE_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_GET_SCENE_BOX_APPLY:
+                    case Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_GET_SCENE_BOX_APPLY;
+                        cmdCode = Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MONSTER_SEG_CREATE_EVENT:
+                    case Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MONSTER_SEG_CREATE_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MONSTER_ALARM_EVENT:
+                    case Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MONSTER_ALARM_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_USE_FIRERING_EVENT:
+                    case Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_USE_FIRERING_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_USE_REVIVE_BALL_EVENT:
+                    case Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_USE_REVIVE_BALL_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_USE_SHIELD_EVENT:
+                    case Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_USE_SHIELD_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_USE_MAGNET_EVENT:
+                    case Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_USE_MAGNET_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_USE_TIME_STOP_EVENT:
+                    case Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_USE_TIME_STOP_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_MSG_CLEAR_OVER:
+                    case Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_MSG_CLEAR_OVER;
+                        cmdCode = Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_MSG_CLEAR_START:
+                    case Command.MessageCommandCode.C2GS_SYNC_DATA_REQ:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_MSG_CLEAR_START;
+                        cmdCode = Command.MessageCommandCode.C2GS_SYNC_DATA_REQ;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_HEART_BEAT_REQ:
+                    case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_HEART_BEAT_REQ;
+                        cmdCode = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_HEART_BEAT_RES:
+                    case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_HEART_BEAT_RES;
+                        cmdCode = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_PAUSE_GAME_EVENT:
+                    case Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_PAUSE_GAME_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_RESUME_GAME_EVENT:
+                    case Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_RESUME_GAME_EVENT;
+                        cmdCode = Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_READY_SETTLEMENT_EVENT:
+                    case Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_READY_SETTLEMENT_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_SETTLEMENT_EVENT:
+                    case Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_SETTLEMENT_EVENT;
+                        cmdCode = Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_SHOW_RANK_DATE_EVENT:
+                    case Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_SHOW_RANK_DATE_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_END_EVENT:
+                    case Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_END_EVENT;
+                        cmdCode = Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_FAIL_EVENT:
+                    case Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_FAIL_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_INJURY_MSG_UI:
+                    case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_INJURY_MSG_UI;
+                        cmdCode = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.ROLE_INFO_UPDATE_EVENT:
+                    case Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
                     {
-                        cmdCode = Command.MessageCommandCode.ROLE_INFO_UPDATE_EVENT;
+                        cmdCode = Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK;
                         break;
                     }
-                    case Command.MessageCommandCode.PET_INFO_UPDATE_EVENT:
+                    case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
                     {
-                        cmdCode = Command.MessageCommandCode.PET_INFO_UPDATE_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_WAVE_BEGIN_EVENT:
+                    case Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_WAVE_BEGIN_EVENT;
+                        cmdCode = Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_WAVE_STATE_UPDATE_EVENT:
+                    case Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_WAVE_STATE_UPDATE_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_CLEAR_LEVEL_DATA_EVENT:
+                    case Command.MessageCommandCode.C2GS_GiveupMission_Req:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_CLEAR_LEVEL_DATA_EVENT;
+                        cmdCode = Command.MessageCommandCode.C2GS_GiveupMission_Req;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_CLEAR_WAVE_DELAY_EVENT:
+                    case Command.MessageCommandCode.GS2C_GiveupMission_Resp:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_CLEAR_WAVE_DELAY_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_GiveupMission_Resp;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_GET_SCENE_BOX_EVENT:
+                    case Command.MessageCommandCode.GS2C_NextMission_Notify:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_GET_SCENE_BOX_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_NextMission_Notify;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MONSTER_DIE_EVENT:
+                    case Command.MessageCommandCode.C2GS_LeaveMission_Req:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MONSTER_DIE_EVENT;
+                        cmdCode = Command.MessageCommandCode.C2GS_LeaveMission_Req;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_RECALL_MONSTER_EVENT:
+                    case Command.MessageCommandCode.GS2C_LeaveMission_Resp:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_RECALL_MONSTER_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_LeaveMission_Resp;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MONSTER_BIORADAR_POINT_EVENT:
+                    case Command.MessageCommandCode.GS2C_RewardMission_Notify:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MONSTER_BIORADAR_POINT_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_RewardMission_Notify;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MONSTER_BIORADAR_REMOVE_EVENT:
+                    case Command.MessageCommandCode.GS2C_MissionState_Notify:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MONSTER_BIORADAR_REMOVE_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_MissionState_Notify;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_PLAYER_ID_LIST_EVENT:
+                    case Command.MessageCommandCode.C2GS_MissionRelive_Req:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_PLAYER_ID_LIST_EVENT;
+                        cmdCode = Command.MessageCommandCode.C2GS_MissionRelive_Req;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_WAVE_END_EVENT:
+                    case Command.MessageCommandCode.GS2C_MissionRelive_Resp:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_WAVE_END_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_MissionRelive_Resp;
                         break;
                     }
                     default:
@@ -346,254 +346,254 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         Command.MessageCommandCode cmdCode = value.cmdCode;
         // The header is written before the code is checked. If the code is rejected, the writer
         // has already emitted this header.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
         // Maps each enum member to a fixed wire number. The number written does not have to match
         // the message type, so a relive request may carry any listed code. For example,
         // MSG_LOGIN_GAME_SERVER_REQ gives tag 0x08 followed by the varint bytes 0xD4 0x16 (2900 =
         // 22*128 + 84), which is 3 bytes in total.
         switch (cmdCode)
         {
-            case Command.MessageCommandCode.MSG_LOGIN_GAME_SERVER_REQ:
+            case Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
             {
                 ProtoWriter.WriteInt32(2900, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_START_REQ:
+            case Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
             {
                 ProtoWriter.WriteInt32(2901, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_SELECT_MISSION_REQ:
+            case Command.MessageCommandCode.C2GS_CLIENT_READY_REQ:
             {
                 ProtoWriter.WriteInt32(2904, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_RELIVE_REQ:
+            case Command.MessageCommandCode.GS2C_GAME_START_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3000, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_END_REQ:
+            case Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3001, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_PAUSE_REQ:
+            case Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3002, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_RESUME_REQ:
+            case Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3003, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_QUIT_REQ:
+            case Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3004, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_ROLE_PICK_CARD_REQ:
+            case Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
             {
                 ProtoWriter.WriteInt32(3010, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_ROLE_UPGRADE_CARD_REQ:
+            case Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
             {
                 ProtoWriter.WriteInt32(3011, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_Pet_PICK_CARD_REQ:
+            case Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
             {
                 ProtoWriter.WriteInt32(3020, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_Pet_UPGRADE_CARD_REQ:
+            case Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
             {
                 ProtoWriter.WriteInt32(3021, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_Pet_SWITCH_REQ:
+            case Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
             {
                 ProtoWriter.WriteInt32(3022, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_Pet_RELEASE_REQ:
+            case Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
             {
                 ProtoWriter.WriteInt32(3023, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.ROLE_DEAD_EVENT:
+            case Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3030, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.ROLE_RELIVE_EVENT:
+            case Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3031, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_GET_SCENE_BOX_APPLY:
+            case Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3032, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MONSTER_SEG_CREATE_EVENT:
+            case Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3033, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MONSTER_ALARM_EVENT:
+            case Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3034, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_USE_FIRERING_EVENT:
+            case Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3035, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_USE_REVIVE_BALL_EVENT:
+            case Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3036, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_USE_SHIELD_EVENT:
+            case Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3037, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_USE_MAGNET_EVENT:
+            case Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3038, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_USE_TIME_STOP_EVENT:
+            case Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3039, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_MSG_CLEAR_OVER:
+            case Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3100, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_MSG_CLEAR_START:
+            case Command.MessageCommandCode.C2GS_SYNC_DATA_REQ:
             {
                 ProtoWriter.WriteInt32(3101, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_HEART_BEAT_REQ:
+            case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3200, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_HEART_BEAT_RES:
+            case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
             {
                 ProtoWriter.WriteInt32(3201, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_PAUSE_GAME_EVENT:
+            case Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3300, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_RESUME_GAME_EVENT:
+            case Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
             {
                 ProtoWriter.WriteInt32(3301, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_READY_SETTLEMENT_EVENT:
+            case Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
             {
                 ProtoWriter.WriteInt32(3302, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_SETTLEMENT_EVENT:
+            case Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ:
             {
                 ProtoWriter.WriteInt32(3303, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_SHOW_RANK_DATE_EVENT:
+            case Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP:
             {
                 ProtoWriter.WriteInt32(3304, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_END_EVENT:
+            case Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
             {
                 ProtoWriter.WriteInt32(3305, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_FAIL_EVENT:
+            case Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
             {
                 ProtoWriter.WriteInt32(3306, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_INJURY_MSG_UI:
+            case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3310, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.ROLE_INFO_UPDATE_EVENT:
+            case Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
             {
                 ProtoWriter.WriteInt32(3311, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.PET_INFO_UPDATE_EVENT:
+            case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
             {
                 ProtoWriter.WriteInt32(3312, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_WAVE_BEGIN_EVENT:
+            case Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ:
             {
                 ProtoWriter.WriteInt32(3320, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_WAVE_STATE_UPDATE_EVENT:
+            case Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP:
             {
                 ProtoWriter.WriteInt32(3321, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_CLEAR_LEVEL_DATA_EVENT:
+            case Command.MessageCommandCode.C2GS_GiveupMission_Req:
             {
                 ProtoWriter.WriteInt32(3322, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_CLEAR_WAVE_DELAY_EVENT:
+            case Command.MessageCommandCode.GS2C_GiveupMission_Resp:
             {
                 ProtoWriter.WriteInt32(3323, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_GET_SCENE_BOX_EVENT:
+            case Command.MessageCommandCode.GS2C_NextMission_Notify:
             {
                 ProtoWriter.WriteInt32(3324, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MONSTER_DIE_EVENT:
+            case Command.MessageCommandCode.C2GS_LeaveMission_Req:
             {
                 ProtoWriter.WriteInt32(3325, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_RECALL_MONSTER_EVENT:
+            case Command.MessageCommandCode.GS2C_LeaveMission_Resp:
             {
                 ProtoWriter.WriteInt32(3326, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MONSTER_BIORADAR_POINT_EVENT:
+            case Command.MessageCommandCode.GS2C_RewardMission_Notify:
             {
                 ProtoWriter.WriteInt32(3327, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MONSTER_BIORADAR_REMOVE_EVENT:
+            case Command.MessageCommandCode.GS2C_MissionState_Notify:
             {
                 ProtoWriter.WriteInt32(3328, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_PLAYER_ID_LIST_EVENT:
+            case Command.MessageCommandCode.C2GS_MissionRelive_Req:
             {
                 ProtoWriter.WriteInt32(3329, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_WAVE_END_EVENT:
+            case Command.MessageCommandCode.GS2C_MissionRelive_Resp:
             {
                 ProtoWriter.WriteInt32(3330, protoWriter);
                 break;
@@ -609,7 +609,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // isGold is always written. A value of true encodes as 0x10 0x01 and false as 0x10 0x00,
         // so the field is present even when false.
         bool isGold = value.isGold;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
         ProtoWriter.WriteBoolean(isGold, protoWriter);
         // Appended after the known fields, so any unknown fields kept by Read come back in the
         // output unchanged.
@@ -641,249 +641,249 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 // throws in default.
                 switch (cmdCode)
                 {
-                    case Command.MessageCommandCode.MSG_LOGIN_GAME_SERVER_REQ:
+                    case Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_LOGIN_GAME_SERVER_REQ;
+                        cmdCode = Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_START_REQ:
+                    case Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_START_REQ;
+                        cmdCode = Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_SELECT_MISSION_REQ:
+                    case Command.MessageCommandCode.C2GS_CLIENT_READY_REQ:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_SELECT_MISSION_REQ;
+                        cmdCode = Command.MessageCommandCode.C2GS_CLIENT_READY_REQ;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_RELIVE_REQ:
+                    case Command.MessageCommandCode.GS2C_GAME_START_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_RELIVE_REQ;
+                        cmdCode = Command.MessageCommandCode.GS2C_GAME_START_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_END_REQ:
+                    case Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_END_REQ;
+                        cmdCode = Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_PAUSE_REQ:
+                    case Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_PAUSE_REQ;
+                        cmdCode = Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_RESUME_REQ:
+                    case Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_RESUME_REQ;
+                        cmdCode = Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_QUIT_REQ:
+                    case Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_QUIT_REQ;
+                        cmdCode = Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_ROLE_PICK_CARD_REQ:
+                    case Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_ROLE_PICK_CARD_REQ;
+                        cmdCode = Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_ROLE_UPGRADE_CARD_REQ:
+                    case Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_ROLE_UPGRADE_CARD_REQ;
+                        cmdCode = Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_Pet_PICK_CARD_REQ:
+                    case Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_Pet_PICK_CARD_REQ;
+                        cmdCode = Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_Pet_UPGRADE_CARD_REQ:
+                    case Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_Pet_UPGRADE_CARD_REQ;
+                        cmdCode = Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_Pet_SWITCH_REQ:
+                    case Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_Pet_SWITCH_REQ;
+                        cmdCode = Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_Pet_RELEASE_REQ:
+                    case Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_Pet_RELEASE_REQ;
+                        cmdCode = Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
                         break;
                     }
-                    case Command.MessageCommandCode.ROLE_DEAD_EVENT:
+                    case Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.ROLE_DEAD_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.ROLE_RELIVE_EVENT:
+                    case Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.ROLE_RELIVE_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_GET_SCENE_BOX_APPLY:
+                    case Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_GET_SCENE_BOX_APPLY;
+                        cmdCode = Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MONSTER_SEG_CREATE_EVENT:
+                    case Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MONSTER_SEG_CREATE_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MONSTER_ALARM_EVENT:
+                    case Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MONSTER_ALARM_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_USE_FIRERING_EVENT:
+                    case Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_USE_FIRERING_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_USE_REVIVE_BALL_EVENT:
+                    case Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_USE_REVIVE_BALL_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_USE_SHIELD_EVENT:
+                    case Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_USE_SHIELD_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_USE_MAGNET_EVENT:
+                    case Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_USE_MAGNET_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_USE_TIME_STOP_EVENT:
+                    case Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_USE_TIME_STOP_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_MSG_CLEAR_OVER:
+                    case Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_MSG_CLEAR_OVER;
+                        cmdCode = Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_MSG_CLEAR_START:
+                    case Command.MessageCommandCode.C2GS_SYNC_DATA_REQ:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_MSG_CLEAR_START;
+                        cmdCode = Command.MessageCommandCode.C2GS_SYNC_DATA_REQ;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_HEART_BEAT_REQ:
+                    case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_HEART_BEAT_REQ;
+                        cmdCode = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_HEART_BEAT_RES:
+                    case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_HEART_BEAT_RES;
+                        cmdCode = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_PAUSE_GAME_EVENT:
+                    case Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_PAUSE_GAME_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_RESUME_GAME_EVENT:
+                    case Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_RESUME_GAME_EVENT;
+                        cmdCode = Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_READY_SETTLEMENT_EVENT:
+                    case Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_READY_SETTLEMENT_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_SETTLEMENT_EVENT:
+                    case Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_SETTLEMENT_EVENT;
+                        cmdCode = Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_SHOW_RANK_DATE_EVENT:
+                    case Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_SHOW_RANK_DATE_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_END_EVENT:
+                    case Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_END_EVENT;
+                        cmdCode = Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MISSION_FAIL_EVENT:
+                    case Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MISSION_FAIL_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_INJURY_MSG_UI:
+                    case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_INJURY_MSG_UI;
+                        cmdCode = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
                         break;
                     }
-                    case Command.MessageCommandCode.ROLE_INFO_UPDATE_EVENT:
+                    case Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
                     {
-                        cmdCode = Command.MessageCommandCode.ROLE_INFO_UPDATE_EVENT;
+                        cmdCode = Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK;
                         break;
                     }
-                    case Command.MessageCommandCode.PET_INFO_UPDATE_EVENT:
+                    case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
                     {
-                        cmdCode = Command.MessageCommandCode.PET_INFO_UPDATE_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_WAVE_BEGIN_EVENT:
+                    case Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_WAVE_BEGIN_EVENT;
+                        cmdCode = Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_WAVE_STATE_UPDATE_EVENT:
+                    case Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_WAVE_STATE_UPDATE_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_CLEAR_LEVEL_DATA_EVENT:
+                    case Command.MessageCommandCode.C2GS_GiveupMission_Req:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_CLEAR_LEVEL_DATA_EVENT;
+                        cmdCode = Command.MessageCommandCode.C2GS_GiveupMission_Req;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_CLEAR_WAVE_DELAY_EVENT:
+                    case Command.MessageCommandCode.GS2C_GiveupMission_Resp:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_CLEAR_WAVE_DELAY_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_GiveupMission_Resp;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_GET_SCENE_BOX_EVENT:
+                    case Command.MessageCommandCode.GS2C_NextMission_Notify:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_GET_SCENE_BOX_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_NextMission_Notify;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MONSTER_DIE_EVENT:
+                    case Command.MessageCommandCode.C2GS_LeaveMission_Req:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MONSTER_DIE_EVENT;
+                        cmdCode = Command.MessageCommandCode.C2GS_LeaveMission_Req;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_RECALL_MONSTER_EVENT:
+                    case Command.MessageCommandCode.GS2C_LeaveMission_Resp:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_RECALL_MONSTER_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_LeaveMission_Resp;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MONSTER_BIORADAR_POINT_EVENT:
+                    case Command.MessageCommandCode.GS2C_RewardMission_Notify:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MONSTER_BIORADAR_POINT_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_RewardMission_Notify;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_MONSTER_BIORADAR_REMOVE_EVENT:
+                    case Command.MessageCommandCode.GS2C_MissionState_Notify:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_MONSTER_BIORADAR_REMOVE_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_MissionState_Notify;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_PLAYER_ID_LIST_EVENT:
+                    case Command.MessageCommandCode.C2GS_MissionRelive_Req:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_PLAYER_ID_LIST_EVENT;
+                        cmdCode = Command.MessageCommandCode.C2GS_MissionRelive_Req;
                         break;
                     }
-                    case Command.MessageCommandCode.MSG_WAVE_END_EVENT:
+                    case Command.MessageCommandCode.GS2C_MissionRelive_Resp:
                     {
-                        cmdCode = Command.MessageCommandCode.MSG_WAVE_END_EVENT;
+                        cmdCode = Command.MessageCommandCode.GS2C_MissionRelive_Resp;
                         break;
                     }
                     default:
@@ -939,252 +939,252 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         }
         Command.MessageCommandCode cmdCode = value.cmdCode;
         // This header is already written when an invalid code throws below.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
         // Must use the same number for each member as the other Write switches and the enum values
         // that Read casts to. Changing one table alone breaks round trips.
         switch (cmdCode)
         {
-            case Command.MessageCommandCode.MSG_LOGIN_GAME_SERVER_REQ:
+            case Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
             {
                 ProtoWriter.WriteInt32(2900, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_START_REQ:
+            case Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
             {
                 ProtoWriter.WriteInt32(2901, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_SELECT_MISSION_REQ:
+            case Command.MessageCommandCode.C2GS_CLIENT_READY_REQ:
             {
                 ProtoWriter.WriteInt32(2904, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_RELIVE_REQ:
+            case Command.MessageCommandCode.GS2C_GAME_START_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3000, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_END_REQ:
+            case Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3001, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_PAUSE_REQ:
+            case Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3002, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_RESUME_REQ:
+            case Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3003, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_QUIT_REQ:
+            case Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3004, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_ROLE_PICK_CARD_REQ:
+            case Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
             {
                 ProtoWriter.WriteInt32(3010, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_ROLE_UPGRADE_CARD_REQ:
+            case Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
             {
                 ProtoWriter.WriteInt32(3011, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_Pet_PICK_CARD_REQ:
+            case Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
             {
                 ProtoWriter.WriteInt32(3020, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_Pet_UPGRADE_CARD_REQ:
+            case Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
             {
                 ProtoWriter.WriteInt32(3021, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_Pet_SWITCH_REQ:
+            case Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
             {
                 ProtoWriter.WriteInt32(3022, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_Pet_RELEASE_REQ:
+            case Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
             {
                 ProtoWriter.WriteInt32(3023, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.ROLE_DEAD_EVENT:
+            case Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3030, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.ROLE_RELIVE_EVENT:
+            case Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3031, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_GET_SCENE_BOX_APPLY:
+            case Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3032, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MONSTER_SEG_CREATE_EVENT:
+            case Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3033, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MONSTER_ALARM_EVENT:
+            case Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3034, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_USE_FIRERING_EVENT:
+            case Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3035, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_USE_REVIVE_BALL_EVENT:
+            case Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3036, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_USE_SHIELD_EVENT:
+            case Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3037, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_USE_MAGNET_EVENT:
+            case Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3038, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_USE_TIME_STOP_EVENT:
+            case Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3039, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_MSG_CLEAR_OVER:
+            case Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3100, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_MSG_CLEAR_START:
+            case Command.MessageCommandCode.C2GS_SYNC_DATA_REQ:
             {
                 ProtoWriter.WriteInt32(3101, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_HEART_BEAT_REQ:
+            case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3200, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_HEART_BEAT_RES:
+            case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
             {
                 ProtoWriter.WriteInt32(3201, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_PAUSE_GAME_EVENT:
+            case Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3300, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_RESUME_GAME_EVENT:
+            case Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
             {
                 ProtoWriter.WriteInt32(3301, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_READY_SETTLEMENT_EVENT:
+            case Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
             {
                 ProtoWriter.WriteInt32(3302, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_SETTLEMENT_EVENT:
+            case Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ:
             {
                 ProtoWriter.WriteInt32(3303, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_SHOW_RANK_DATE_EVENT:
+            case Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP:
             {
                 ProtoWriter.WriteInt32(3304, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_END_EVENT:
+            case Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
             {
                 ProtoWriter.WriteInt32(3305, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MISSION_FAIL_EVENT:
+            case Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
             {
                 ProtoWriter.WriteInt32(3306, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_INJURY_MSG_UI:
+            case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
             {
                 ProtoWriter.WriteInt32(3310, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.ROLE_INFO_UPDATE_EVENT:
+            case Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
             {
                 ProtoWriter.WriteInt32(3311, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.PET_INFO_UPDATE_EVENT:
+            case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
             {
                 ProtoWriter.WriteInt32(3312, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_WAVE_BEGIN_EVENT:
+            case Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ:
             {
                 ProtoWriter.WriteInt32(3320, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_WAVE_STATE_UPDATE_EVENT:
+            case Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP:
             {
                 ProtoWriter.WriteInt32(3321, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_CLEAR_LEVEL_DATA_EVENT:
+            case Command.MessageCommandCode.C2GS_GiveupMission_Req:
             {
                 ProtoWriter.WriteInt32(3322, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_CLEAR_WAVE_DELAY_EVENT:
+            case Command.MessageCommandCode.GS2C_GiveupMission_Resp:
             {
                 ProtoWriter.WriteInt32(3323, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_GET_SCENE_BOX_EVENT:
+            case Command.MessageCommandCode.GS2C_NextMission_Notify:
             {
                 ProtoWriter.WriteInt32(3324, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MONSTER_DIE_EVENT:
+            case Command.MessageCommandCode.C2GS_LeaveMission_Req:
             {
                 ProtoWriter.WriteInt32(3325, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_RECALL_MONSTER_EVENT:
+            case Command.MessageCommandCode.GS2C_LeaveMission_Resp:
             {
                 ProtoWriter.WriteInt32(3326, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MONSTER_BIORADAR_POINT_EVENT:
+            case Command.MessageCommandCode.GS2C_RewardMission_Notify:
             {
                 ProtoWriter.WriteInt32(3327, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_MONSTER_BIORADAR_REMOVE_EVENT:
+            case Command.MessageCommandCode.GS2C_MissionState_Notify:
             {
                 ProtoWriter.WriteInt32(3328, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_PLAYER_ID_LIST_EVENT:
+            case Command.MessageCommandCode.C2GS_MissionRelive_Req:
             {
                 ProtoWriter.WriteInt32(3329, protoWriter);
                 break;
             }
-            case Command.MessageCommandCode.MSG_WAVE_END_EVENT:
+            case Command.MessageCommandCode.GS2C_MissionRelive_Resp:
             {
                 ProtoWriter.WriteInt32(3330, protoWriter);
                 break;
@@ -1199,7 +1199,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // missionId is written as a plain varint int32. Zero is still emitted, as the two bytes
         // 0x10 0x00, and a negative id takes 10 bytes.
         int missionId = value.missionId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
         ProtoWriter.WriteInt32(missionId, protoWriter);
         // Reproduces unknown fields stored by an earlier Read, after the known fields.
         ProtoWriter.AppendExtensionData(value, protoWriter);

@@ -4,7 +4,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using Command.Main;
 using Command;
-using Command.Shop;
+using static Command.Shop;
 public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
@@ -529,10 +529,10 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // their numeric values in the enum. Read must keep the same mapping or round trips break.
         switch (type)
         {
-            case Command.UpdateType.kPower:
+            case Command.UpdateType.MissionSp:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case Command.UpdateType.kMax:
+            case Command.UpdateType.RankSp:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
@@ -605,10 +605,10 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                         // the protobuf default for a missing enum, so a sender must always write
                         // field 1 explicitly.
                         case 1:
-                            updateType = Command.UpdateType.kPower;
+                            updateType = Command.UpdateType.MissionSp;
                             break;
                         case 2:
-                            updateType = Command.UpdateType.kMax;
+                            updateType = Command.UpdateType.RankSp;
                             break;
                         default:
                             source.ThrowEnumException(typeof(Command.UpdateType), num2);

@@ -16,94 +16,94 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         var local0 = obj.attrType;
         // The attribute type is always written, even when it is the enum's zero or default value.
         // There is no skipping of default values here, so every record carries both fields.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (local0)
         {
             // Each attribute type is written as its literal protocol number rather than a cast of
             // the enum. Renumbering a member therefore means changing both this switch and the
             // matching case in Read.
-            case AttrTypePb.NumScore:
+            case AttrTypePb.None:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1,writer);
             break;
-            case AttrTypePb.Exp:
+            case AttrTypePb.Default:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2,writer);
             break;
             case AttrTypePb.Hp:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3,writer);
             break;
-            case AttrTypePb.Energy:
+            case AttrTypePb.MaxHp:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)4,writer);
             break;
-            case AttrTypePb.Enthrallment:
+            case AttrTypePb.Food:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)5,writer);
             break;
-            case AttrTypePb.AbyssScore:
+            case AttrTypePb.Gold:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)6,writer);
             break;
-            case AttrTypePb.MaxAbyssScore:
+            case AttrTypePb.PhysicAttack:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)7,writer);
             break;
-            case AttrTypePb.AbyssCurrencyPoint:
+            case AttrTypePb.PhysicDefense:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)8,writer);
             break;
-            case AttrTypePb.TotalAbyssCurrencyPoint:
+            case AttrTypePb.MagicAttack:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)9,writer);
             break;
-            case AttrTypePb.AbyssProfitMultiple:
+            case AttrTypePb.MagicDefense:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)10,writer);
             break;
-            case AttrTypePb.AbyssProfitExtraMultiple:
+            case AttrTypePb.ActionPoint:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)11,writer);
             break;
-            case AttrTypePb.MaxEnthrallment:
+            case AttrTypePb.MaxActionPoint:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)12,writer);
             break;
-            case AttrTypePb.AbyssFrenzyValue:
+            case AttrTypePb.ExtraRound:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)13,writer);
             break;
-            case AttrTypePb.MaxAbyssFrenzyValue:
+            case AttrTypePb.Nightmare:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)14,writer);
             break;
-            case AttrTypePb.AbyssNumScore:
+            case AttrTypePb.Attack:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)15,writer);
             break;
-            case AttrTypePb.TotalAbyssNumScore:
+            case AttrTypePb.Defense:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)16,writer);
             break;
-            case AttrTypePb.MaxHp:
+            case AttrTypePb.Critical:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)27,writer);
             break;
-            case AttrTypePb.SurplusTimes:
+            case AttrTypePb.CriticalPer:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)28,writer);
             break;
-            case AttrTypePb.CurStreakTimes:
+            case AttrTypePb.Dodge:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)29,writer);
             break;
-            case AttrTypePb.AtkTim:
+            case AttrTypePb.Suckblood:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)30,writer);
             break;
-            case AttrTypePb.AtkIntvl:
+            case AttrTypePb.NextAttack:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)31,writer);
             break;
-            case AttrTypePb.JsonState:
+            case AttrTypePb.NextAttackPer:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)32,writer);
             break;
-            case AttrTypePb.Cd:
+            case AttrTypePb.LostHpToAttack:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)33,writer);
             break;
-            case AttrTypePb.Skill:
+            case AttrTypePb.SkillPer:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)34,writer);
             break;
-            case AttrTypePb.DirectionOptional:
+            case AttrTypePb.Void:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)35,writer);
             break;
-            case AttrTypePb.Stage:
+            case AttrTypePb.HitMiss:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)36,writer);
             break;
-            case AttrTypePb.SpinSkillChange:
+            case AttrTypePb.HpToAttack:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)37,writer);
             break;
-            case AttrTypePb.ChoosedSkill:
+            case AttrTypePb.LostHpToSpeed:
                 // The wire numbers in this switch do not follow declaration order or a contiguous
                 // range: 52 to 55 come before 39, and 17 to 26, 38, 42 and 44 to 49 are never
                 // written. Each literal must equal the enum's underlying value, because Read
@@ -111,31 +111,31 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 // a number that Read rejects or maps to a different member.
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)52,writer);
             break;
-            case AttrTypePb.FreezeCoolDown:
+            case AttrTypePb.HpToSpeed:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)53,writer);
             break;
-            case AttrTypePb.BallSkill:
+            case AttrTypePb.Rebound:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)54,writer);
             break;
-            case AttrTypePb.DropChangeNature:
+            case AttrTypePb.Baoji:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)55,writer);
             break;
-            case AttrTypePb.SuckUpSkill:
+            case AttrTypePb.Level:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)39,writer);
             break;
-            case AttrTypePb.ThrowLvl:
+            case AttrTypePb.Exp:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)40,writer);
             break;
-            case AttrTypePb.ThrowOutTimes:
+            case AttrTypePb.TotalExp:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)41,writer);
             break;
-            case AttrTypePb.MaxThrowLvl:
+            case AttrTypePb.EnergyMax:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)43,writer);
             break;
-            case AttrTypePb.GoldType:
+            case AttrTypePb.Money:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)50,writer);
             break;
-            case AttrTypePb.GemStoneCachedScore:
+            case AttrTypePb.Diamond:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)51,writer);
             break;
             // Any value not listed, including an undefined cast integer, throws instead of being
@@ -178,116 +178,116 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     // numbers for a round trip to succeed.
                     switch (enumValue)
                     {
-                        case (int)AttrTypePb.NumScore:
-                            obj.attrType = AttrTypePb.NumScore;
+                        case (int)AttrTypePb.None:
+                            obj.attrType = AttrTypePb.None;
                         break;
-                        case (int)AttrTypePb.Exp:
-                            obj.attrType = AttrTypePb.Exp;
+                        case (int)AttrTypePb.Default:
+                            obj.attrType = AttrTypePb.Default;
                         break;
                         case (int)AttrTypePb.Hp:
                             obj.attrType = AttrTypePb.Hp;
                         break;
-                        case (int)AttrTypePb.Energy:
-                            obj.attrType = AttrTypePb.Energy;
-                        break;
-                        case (int)AttrTypePb.Enthrallment:
-                            obj.attrType = AttrTypePb.Enthrallment;
-                        break;
-                        case (int)AttrTypePb.AbyssScore:
-                            obj.attrType = AttrTypePb.AbyssScore;
-                        break;
-                        case (int)AttrTypePb.MaxAbyssScore:
-                            obj.attrType = AttrTypePb.MaxAbyssScore;
-                        break;
-                        case (int)AttrTypePb.AbyssCurrencyPoint:
-                            obj.attrType = AttrTypePb.AbyssCurrencyPoint;
-                        break;
-                        case (int)AttrTypePb.TotalAbyssCurrencyPoint:
-                            obj.attrType = AttrTypePb.TotalAbyssCurrencyPoint;
-                        break;
-                        case (int)AttrTypePb.AbyssProfitMultiple:
-                            obj.attrType = AttrTypePb.AbyssProfitMultiple;
-                        break;
-                        case (int)AttrTypePb.AbyssProfitExtraMultiple:
-                            obj.attrType = AttrTypePb.AbyssProfitExtraMultiple;
-                        break;
-                        case (int)AttrTypePb.MaxEnthrallment:
-                            obj.attrType = AttrTypePb.MaxEnthrallment;
-                        break;
-                        case (int)AttrTypePb.AbyssFrenzyValue:
-                            obj.attrType = AttrTypePb.AbyssFrenzyValue;
-                        break;
-                        case (int)AttrTypePb.MaxAbyssFrenzyValue:
-                            obj.attrType = AttrTypePb.MaxAbyssFrenzyValue;
-                        break;
-                        case (int)AttrTypePb.AbyssNumScore:
-                            obj.attrType = AttrTypePb.AbyssNumScore;
-                        break;
-                        case (int)AttrTypePb.TotalAbyssNumScore:
-                            obj.attrType = AttrTypePb.TotalAbyssNumScore;
-                        break;
                         case (int)AttrTypePb.MaxHp:
                             obj.attrType = AttrTypePb.MaxHp;
                         break;
-                        case (int)AttrTypePb.SurplusTimes:
-                            obj.attrType = AttrTypePb.SurplusTimes;
+                        case (int)AttrTypePb.Food:
+                            obj.attrType = AttrTypePb.Food;
                         break;
-                        case (int)AttrTypePb.CurStreakTimes:
-                            obj.attrType = AttrTypePb.CurStreakTimes;
+                        case (int)AttrTypePb.Gold:
+                            obj.attrType = AttrTypePb.Gold;
                         break;
-                        case (int)AttrTypePb.AtkTim:
-                            obj.attrType = AttrTypePb.AtkTim;
+                        case (int)AttrTypePb.PhysicAttack:
+                            obj.attrType = AttrTypePb.PhysicAttack;
                         break;
-                        case (int)AttrTypePb.AtkIntvl:
-                            obj.attrType = AttrTypePb.AtkIntvl;
+                        case (int)AttrTypePb.PhysicDefense:
+                            obj.attrType = AttrTypePb.PhysicDefense;
                         break;
-                        case (int)AttrTypePb.JsonState:
-                            obj.attrType = AttrTypePb.JsonState;
+                        case (int)AttrTypePb.MagicAttack:
+                            obj.attrType = AttrTypePb.MagicAttack;
                         break;
-                        case (int)AttrTypePb.Cd:
-                            obj.attrType = AttrTypePb.Cd;
+                        case (int)AttrTypePb.MagicDefense:
+                            obj.attrType = AttrTypePb.MagicDefense;
                         break;
-                        case (int)AttrTypePb.Skill:
-                            obj.attrType = AttrTypePb.Skill;
+                        case (int)AttrTypePb.ActionPoint:
+                            obj.attrType = AttrTypePb.ActionPoint;
                         break;
-                        case (int)AttrTypePb.DirectionOptional:
-                            obj.attrType = AttrTypePb.DirectionOptional;
+                        case (int)AttrTypePb.MaxActionPoint:
+                            obj.attrType = AttrTypePb.MaxActionPoint;
                         break;
-                        case (int)AttrTypePb.Stage:
-                            obj.attrType = AttrTypePb.Stage;
+                        case (int)AttrTypePb.ExtraRound:
+                            obj.attrType = AttrTypePb.ExtraRound;
                         break;
-                        case (int)AttrTypePb.SpinSkillChange:
-                            obj.attrType = AttrTypePb.SpinSkillChange;
+                        case (int)AttrTypePb.Nightmare:
+                            obj.attrType = AttrTypePb.Nightmare;
                         break;
-                        case (int)AttrTypePb.ChoosedSkill:
-                            obj.attrType = AttrTypePb.ChoosedSkill;
+                        case (int)AttrTypePb.Attack:
+                            obj.attrType = AttrTypePb.Attack;
                         break;
-                        case (int)AttrTypePb.FreezeCoolDown:
-                            obj.attrType = AttrTypePb.FreezeCoolDown;
+                        case (int)AttrTypePb.Defense:
+                            obj.attrType = AttrTypePb.Defense;
                         break;
-                        case (int)AttrTypePb.BallSkill:
-                            obj.attrType = AttrTypePb.BallSkill;
+                        case (int)AttrTypePb.Critical:
+                            obj.attrType = AttrTypePb.Critical;
                         break;
-                        case (int)AttrTypePb.DropChangeNature:
-                            obj.attrType = AttrTypePb.DropChangeNature;
+                        case (int)AttrTypePb.CriticalPer:
+                            obj.attrType = AttrTypePb.CriticalPer;
                         break;
-                        case (int)AttrTypePb.SuckUpSkill:
-                            obj.attrType = AttrTypePb.SuckUpSkill;
+                        case (int)AttrTypePb.Dodge:
+                            obj.attrType = AttrTypePb.Dodge;
                         break;
-                        case (int)AttrTypePb.ThrowLvl:
-                            obj.attrType = AttrTypePb.ThrowLvl;
+                        case (int)AttrTypePb.Suckblood:
+                            obj.attrType = AttrTypePb.Suckblood;
                         break;
-                        case (int)AttrTypePb.ThrowOutTimes:
-                            obj.attrType = AttrTypePb.ThrowOutTimes;
+                        case (int)AttrTypePb.NextAttack:
+                            obj.attrType = AttrTypePb.NextAttack;
                         break;
-                        case (int)AttrTypePb.MaxThrowLvl:
-                            obj.attrType = AttrTypePb.MaxThrowLvl;
+                        case (int)AttrTypePb.NextAttackPer:
+                            obj.attrType = AttrTypePb.NextAttackPer;
                         break;
-                        case (int)AttrTypePb.GoldType:
-                            obj.attrType = AttrTypePb.GoldType;
+                        case (int)AttrTypePb.LostHpToAttack:
+                            obj.attrType = AttrTypePb.LostHpToAttack;
                         break;
-                        case (int)AttrTypePb.GemStoneCachedScore:
-                            obj.attrType = AttrTypePb.GemStoneCachedScore;
+                        case (int)AttrTypePb.SkillPer:
+                            obj.attrType = AttrTypePb.SkillPer;
+                        break;
+                        case (int)AttrTypePb.Void:
+                            obj.attrType = AttrTypePb.Void;
+                        break;
+                        case (int)AttrTypePb.HitMiss:
+                            obj.attrType = AttrTypePb.HitMiss;
+                        break;
+                        case (int)AttrTypePb.HpToAttack:
+                            obj.attrType = AttrTypePb.HpToAttack;
+                        break;
+                        case (int)AttrTypePb.LostHpToSpeed:
+                            obj.attrType = AttrTypePb.LostHpToSpeed;
+                        break;
+                        case (int)AttrTypePb.HpToSpeed:
+                            obj.attrType = AttrTypePb.HpToSpeed;
+                        break;
+                        case (int)AttrTypePb.Rebound:
+                            obj.attrType = AttrTypePb.Rebound;
+                        break;
+                        case (int)AttrTypePb.Baoji:
+                            obj.attrType = AttrTypePb.Baoji;
+                        break;
+                        case (int)AttrTypePb.Level:
+                            obj.attrType = AttrTypePb.Level;
+                        break;
+                        case (int)AttrTypePb.Exp:
+                            obj.attrType = AttrTypePb.Exp;
+                        break;
+                        case (int)AttrTypePb.TotalExp:
+                            obj.attrType = AttrTypePb.TotalExp;
+                        break;
+                        case (int)AttrTypePb.EnergyMax:
+                            obj.attrType = AttrTypePb.EnergyMax;
+                        break;
+                        case (int)AttrTypePb.Money:
+                            obj.attrType = AttrTypePb.Money;
+                        break;
+                        case (int)AttrTypePb.Diamond:
+                            obj.attrType = AttrTypePb.Diamond;
                         break;
                         // An unknown attribute number throws rather than being kept as unknown
                         // data. A sender using a newer numbering fails the whole read instead of
@@ -327,7 +327,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // Key and value are plain int32 varints, so a negative number takes 10 bytes on the wire.
         // For example, -1 encodes as ten bytes, while 1 takes one byte.
         var local0 = obj.key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(local0,writer);
         var local1 = obj.value;
         // The double value always takes 8 bytes and is written even when it is zero.
@@ -374,10 +374,10 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // Both fields are always written, including zeros, so the decoded pair never depends on
         // defaults on the receiving side.
         var local0 = obj.key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(local0,writer);
         var local1 = obj.value;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(local1,writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -428,7 +428,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 
         var local1 = obj.value;
         // The flag is always written, including false, as a one-byte varint.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(local1,writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -481,7 +481,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 
         var local1 = obj.value;
         // The int value is always written. A negative value costs 10 bytes as a varint.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(local1,writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -581,157 +581,157 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(MessageCommandCode obj, global::ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
-            case MessageCommandCode.CmdMsgPing:
+            case MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
                 // Codes are grouped in blocks, for example 2900s for ping, 3000s for input, 3020s
                 // for login, 3030s for join, and 3300s for room. Each literal must match the value
                 // the reading side expects for the same member.
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2900,writer);
             break;
-            case MessageCommandCode.CmdMsgPong:
+            case MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2901,writer);
             break;
-            case MessageCommandCode.CmdMsgPingTimeout:
+            case MessageCommandCode.C2GS_CLIENT_READY_REQ:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2904,writer);
             break;
-            case MessageCommandCode.CmdMsgInput:
+            case MessageCommandCode.GS2C_GAME_START_NOTIFY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3000,writer);
             break;
-            case MessageCommandCode.CmdMsgInputReq:
+            case MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3001,writer);
             break;
-            case MessageCommandCode.CmdMsgInputRes:
+            case MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3002,writer);
             break;
-            case MessageCommandCode.CmdMsgData:
+            case MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3003,writer);
             break;
-            case MessageCommandCode.CmdMsgInputDebug:
+            case MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3004,writer);
             break;
-            case MessageCommandCode.CmdMsgNotifyInputs:
+            case MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3010,writer);
             break;
-            case MessageCommandCode.CmdMsgRequestResync:
+            case MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3011,writer);
             break;
-            case MessageCommandCode.CmdMsgLoginer:
+            case MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3020,writer);
             break;
-            case MessageCommandCode.CmdMsgLoginerReq:
+            case MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3021,writer);
             break;
-            case MessageCommandCode.CmdMsgLoginerRes:
+            case MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3022,writer);
             break;
-            case MessageCommandCode.CmdMsgHeartbeat:
+            case MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3023,writer);
             break;
-            case MessageCommandCode.CmdMsgJoin:
+            case MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3030,writer);
             break;
-            case MessageCommandCode.CmdMsgJoinReq:
+            case MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3031,writer);
             break;
-            case MessageCommandCode.CmdMsgJoinRes:
+            case MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3032,writer);
             break;
-            case MessageCommandCode.CmdMsgJoinWait:
+            case MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3033,writer);
             break;
-            case MessageCommandCode.CmdMsgJoinCancel:
+            case MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3034,writer);
             break;
-            case MessageCommandCode.CmdMsgJoinNotify:
+            case MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3035,writer);
             break;
-            case MessageCommandCode.CmdMsgJoinStart:
+            case MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3036,writer);
             break;
-            case MessageCommandCode.CmdMsgJoinStop:
+            case MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3037,writer);
             break;
-            case MessageCommandCode.CmdMsgJoinReconnect:
+            case MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3038,writer);
             break;
-            case MessageCommandCode.CmdMsgJoinTimeout:
+            case MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3039,writer);
             break;
-            case MessageCommandCode.CmdMsgPlayer:
+            case MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3100,writer);
             break;
-            case MessageCommandCode.CmdMsgPlayerReq:
+            case MessageCommandCode.C2GS_SYNC_DATA_REQ:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3101,writer);
             break;
-            case MessageCommandCode.CmdMsgSender:
+            case MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3200,writer);
             break;
-            case MessageCommandCode.CmdMsgSenderReq:
+            case MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3201,writer);
             break;
-            case MessageCommandCode.CmdMsgRoom:
+            case MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3300,writer);
             break;
-            case MessageCommandCode.CmdMsgRoomReq:
+            case MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3301,writer);
             break;
-            case MessageCommandCode.CmdMsgRoomRes:
+            case MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3302,writer);
             break;
-            case MessageCommandCode.CmdMsgRoomNotify:
+            case MessageCommandCode.C2GS_COMPARE_HERO_REQ:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3303,writer);
             break;
-            case MessageCommandCode.CmdMsgRoomSnapshot:
+            case MessageCommandCode.GS2C_COMPARE_HERO_RESP:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3304,writer);
             break;
-            case MessageCommandCode.CmdMsgRoomList:
+            case MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3305,writer);
             break;
-            case MessageCommandCode.CmdMsgRoomEnd:
+            case MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3306,writer);
             break;
-            case MessageCommandCode.CmdMsgRoomPrepare:
+            case MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3310,writer);
             break;
-            case MessageCommandCode.CmdMsgRoomPrepareReq:
+            case MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3311,writer);
             break;
-            case MessageCommandCode.CmdMsgRoomPrepareRes:
+            case MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3312,writer);
             break;
-            case MessageCommandCode.CmdMsgRoomIsReady:
+            case MessageCommandCode.C2GS_SELECT_MISSION_REQ:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3320,writer);
             break;
-            case MessageCommandCode.CmdMsgRoomIsReadyReq:
+            case MessageCommandCode.GS2C_SELECT_MISSION_RESP:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3321,writer);
             break;
-            case MessageCommandCode.CmdMsgRoomIsReadyRes:
+            case MessageCommandCode.C2GS_GiveupMission_Req:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3322,writer);
             break;
-            case MessageCommandCode.CmdMsgRoomIsReadyNotify:
+            case MessageCommandCode.GS2C_GiveupMission_Resp:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3323,writer);
             break;
-            case MessageCommandCode.CmdMsgRoomIsReadyNotifyReq:
+            case MessageCommandCode.GS2C_NextMission_Notify:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3324,writer);
             break;
-            case MessageCommandCode.CmdMsgRoomIsReadyNotifyRes:
+            case MessageCommandCode.C2GS_LeaveMission_Req:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3325,writer);
             break;
-            case MessageCommandCode.CmdMsgRoomInput:
+            case MessageCommandCode.GS2C_LeaveMission_Resp:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3326,writer);
             break;
-            case MessageCommandCode.CmdMsgRoomInputReq:
+            case MessageCommandCode.GS2C_RewardMission_Notify:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3327,writer);
             break;
-            case MessageCommandCode.CmdMsgRoomInputRes:
+            case MessageCommandCode.GS2C_MissionState_Notify:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3328,writer);
             break;
-            case MessageCommandCode.CmdMsgRoomSnapshotAck:
+            case MessageCommandCode.C2GS_MissionRelive_Req:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3329,writer);
             break;
-            case MessageCommandCode.CmdMsgRoomChangeFrameScreenRecord:
+            case MessageCommandCode.GS2C_MissionRelive_Resp:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3330,writer);
             break;
             // An undefined command value throws instead of writing a bare header, although field

@@ -17,55 +17,55 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         int value = source.ReadInt32();
         switch (value)
         {
-            case 2900: result = global::Command.MessageCommandCode.C2GSRankPanel; break;
-            case 2901: result = global::Command.MessageCommandCode.GS2CRankPanel; break;
-            case 2904: result = global::Command.MessageCommandCode.S2CNotice; break;
-            case 3000: result = global::Command.MessageCommandCode.C2GSCanStartRound; break;
-            case 3001: result = global::Command.MessageCommandCode.C2GSInitBattle; break;
-            case 3002: result = global::Command.MessageCommandCode.C2GSPveBattleVerification; break;
-            case 3003: result = global::Command.MessageCommandCode.C2GSBattle; break;
-            case 3004: result = global::Command.MessageCommandCode.C2GSPush_Battle_Estimate; break;
-            case 3010: result = global::Command.MessageCommandCode.S2CGmBattle; break;
-            case 3011: result = global::Command.MessageCommandCode.GS2CCanStartRound; break;
-            case 3020: result = global::Command.MessageCommandCode.C2GSChangeStrategy; break;
-            case 3021: result = global::Command.MessageCommandCode.GS2CChangeStrategy; break;
-            case 3022: result = global::Command.MessageCommandCode.C2GSMoveNextGridID; break;
-            case 3023: result = global::Command.MessageCommandCode.GS2CSelfMoveNextGrid; break;
-            case 3030: result = global::Command.MessageCommandCode.GS2CBeginRound; break;
-            case 3031: result = global::Command.MessageCommandCode.GS2CEndRound; break;
-            case 3032: result = global::Command.MessageCommandCode.GS2CRoundResult; break;
-            case 3033: result = global::Command.MessageCommandCode.GS2CBeginStrategy; break;
-            case 3034: result = global::Command.MessageCommandCode.GS2CEndStrategy; break;
-            case 3035: result = global::Command.MessageCommandCode.GS2CBeginResolution; break;
-            case 3036: result = global::Command.MessageCommandCode.GS2CEndResolution; break;
-            case 3037: result = global::Command.MessageCommandCode.GS2CStartMove; break;
-            case 3038: result = global::Command.MessageCommandCode.GS2CHPUpdate; break;
-            case 3039: result = global::Command.MessageCommandCode.GS2CGiveUpMark; break;
-            case 3100: result = global::Command.MessageCommandCode.C2GSReady; break;
-            case 3101: result = global::Command.MessageCommandCode.C2GSUpdateHP; break;
-            case 3200: result = global::Command.MessageCommandCode.C2GSBeginStrategy; break;
-            case 3201: result = global::Command.MessageCommandCode.C2GSEndStrategy; break;
-            case 3300: result = global::Command.MessageCommandCode.GS2CGameResult; break;
-            case 3301: result = global::Command.MessageCommandCode.GS2CPartnerQuitNotify; break;
-            case 3302: result = global::Command.MessageCommandCode.C2GSBoss3QuestTeam; break;
-            case 3303: result = global::Command.MessageCommandCode.GS2CBoss3QuestItemNum; break;
-            case 3304: result = global::Command.MessageCommandCode.GS2CBoss3QuestHealthChange; break;
-            case 3305: result = global::Command.MessageCommandCode.C2GSContinueBattle; break;
-            case 3306: result = global::Command.MessageCommandCode.GS2CContinueBattle; break;
-            case 3310: result = global::Command.MessageCommandCode.C2GSEndPvpBattle; break;
-            case 3311: result = global::Command.MessageCommandCode.C2GSPvpBCSApplyForCard; break;
-            case 3312: result = global::Command.MessageCommandCode.GS2CPvpBCSNotity; break;
-            case 3320: result = global::Command.MessageCommandCode.C2GS_EliteApplyResultCardNum; break;
-            case 3321: result = global::Command.MessageCommandCode.C2GS_ContinueRoundBattle; break;
-            case 3322: result = global::Command.MessageCommandCode.C2GS_InitRoundBattle; break;
-            case 3323: result = global::Command.MessageCommandCode.C2GS_ChooseCard; break;
-            case 3324: result = global::Command.MessageCommandCode.C2GS_SkipRound; break;
-            case 3325: result = global::Command.MessageCommandCode.C2GS_SkipAction; break;
-            case 3326: result = global::Command.MessageCommandCode.C2GS_EndRoundBattle; break;
-            case 3327: result = global::Command.MessageCommandCode.GS2C_EliteApplyResultCardNum; break;
-            case 3328: result = global::Command.MessageCommandCode.GS2C_ChooseCard; break;
-            case 3329: result = global::Command.MessageCommandCode.GS2C_RoundInfo; break;
-            case 3330: result = global::Command.MessageCommandCode.GS2C_RoundBattleResult; break;
+            case 2900: result = global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ; break;
+            case 2901: result = global::Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP; break;
+            case 2904: result = global::Command.MessageCommandCode.C2GS_CLIENT_READY_REQ; break;
+            case 3000: result = global::Command.MessageCommandCode.GS2C_GAME_START_NOTIFY; break;
+            case 3001: result = global::Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY; break;
+            case 3002: result = global::Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY; break;
+            case 3003: result = global::Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY; break;
+            case 3004: result = global::Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY; break;
+            case 3010: result = global::Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ; break;
+            case 3011: result = global::Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP; break;
+            case 3020: result = global::Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ; break;
+            case 3021: result = global::Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP; break;
+            case 3022: result = global::Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ; break;
+            case 3023: result = global::Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP; break;
+            case 3030: result = global::Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY; break;
+            case 3031: result = global::Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY; break;
+            case 3032: result = global::Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY; break;
+            case 3033: result = global::Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY; break;
+            case 3034: result = global::Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY; break;
+            case 3035: result = global::Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY; break;
+            case 3036: result = global::Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY; break;
+            case 3037: result = global::Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY; break;
+            case 3038: result = global::Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY; break;
+            case 3039: result = global::Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY; break;
+            case 3100: result = global::Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY; break;
+            case 3101: result = global::Command.MessageCommandCode.C2GS_SYNC_DATA_REQ; break;
+            case 3200: result = global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY; break;
+            case 3201: result = global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK; break;
+            case 3300: result = global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY; break;
+            case 3301: result = global::Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK; break;
+            case 3302: result = global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH; break;
+            case 3303: result = global::Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ; break;
+            case 3304: result = global::Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP; break;
+            case 3305: result = global::Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ; break;
+            case 3306: result = global::Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP; break;
+            case 3310: result = global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY; break;
+            case 3311: result = global::Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK; break;
+            case 3312: result = global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH; break;
+            case 3320: result = global::Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ; break;
+            case 3321: result = global::Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP; break;
+            case 3322: result = global::Command.MessageCommandCode.C2GS_GiveupMission_Req; break;
+            case 3323: result = global::Command.MessageCommandCode.GS2C_GiveupMission_Resp; break;
+            case 3324: result = global::Command.MessageCommandCode.GS2C_NextMission_Notify; break;
+            case 3325: result = global::Command.MessageCommandCode.C2GS_LeaveMission_Req; break;
+            case 3326: result = global::Command.MessageCommandCode.GS2C_LeaveMission_Resp; break;
+            case 3327: result = global::Command.MessageCommandCode.GS2C_RewardMission_Notify; break;
+            case 3328: result = global::Command.MessageCommandCode.GS2C_MissionState_Notify; break;
+            case 3329: result = global::Command.MessageCommandCode.C2GS_MissionRelive_Req; break;
+            case 3330: result = global::Command.MessageCommandCode.GS2C_MissionRelive_Resp; break;
             // The result stays at its default only on this path, and ThrowEnumException is
             // expected to throw, so the default value is never returned for unknown input.
             default: source.ThrowEnumException(typeof(global::Command.MessageCommandCode), value); break;
@@ -90,56 +90,56 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // The header is written before the enum value is checked. If ThrowEnumException fires,
         // dest already holds a header for field 1 with no value after it, so the output must be
         // thrown away.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (val)
         {
             // Enum members are mapped to explicit wire numbers and not cast. The wire value is the
             // number listed here whatever the enum member's underlying value is, so reordering the
             // enum does not change the protocol. For example, C2GSChallenge is always sent as
             // 4531.
-            case global::Command.Mission.MessageCommandCode.C2GSBossMissionOpen: ProtoBuf.ProtoWriter.WriteInt32(4401, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CBossMissionOpen: ProtoBuf.ProtoWriter.WriteInt32(4402, dest); break;
-            case global::Command.Mission.MessageCommandCode.C2GSBossMissionClose: ProtoBuf.ProtoWriter.WriteInt32(4403, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CBossMissionClose: ProtoBuf.ProtoWriter.WriteInt32(4404, dest); break;
-            case global::Command.Mission.MessageCommandCode.C2GSChallengeBossReq: ProtoBuf.ProtoWriter.WriteInt32(4411, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CChallengeBossResp: ProtoBuf.ProtoWriter.WriteInt32(4412, dest); break;
-            case global::Command.Mission.MessageCommandCode.C2GSBossStart: ProtoBuf.ProtoWriter.WriteInt32(4413, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CBossStart: ProtoBuf.ProtoWriter.WriteInt32(4414, dest); break;
-            case global::Command.Mission.MessageCommandCode.C2GSEndBossBattle: ProtoBuf.ProtoWriter.WriteInt32(4421, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CBossHpDirty: ProtoBuf.ProtoWriter.WriteInt32(4422, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CBossBattleResult: ProtoBuf.ProtoWriter.WriteInt32(4423, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CBossMissionPlayerDirty: ProtoBuf.ProtoWriter.WriteInt32(4424, dest); break;
-            case global::Command.Mission.MessageCommandCode.C2GSBossMissionRefresh: ProtoBuf.ProtoWriter.WriteInt32(4431, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CBossMissionRefresh: ProtoBuf.ProtoWriter.WriteInt32(4432, dest); break;
-            case global::Command.Mission.MessageCommandCode.C2GSBossMissionInspireHp: ProtoBuf.ProtoWriter.WriteInt32(4433, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CBossMissionInspireHpDirty: ProtoBuf.ProtoWriter.WriteInt32(4434, dest); break;
-            case global::Command.Mission.MessageCommandCode._CBossMissionRequestResult: ProtoBuf.ProtoWriter.WriteInt32(4441, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2C_BossMissionStateDirty: ProtoBuf.ProtoWriter.WriteInt32(4442, dest); break;
-            case global::Command.Mission.MessageCommandCode.C2GS_BossMapAstrolabe: ProtoBuf.ProtoWriter.WriteInt32(4443, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2C_BossMapAstrolabeResult: ProtoBuf.ProtoWriter.WriteInt32(4444, dest); break;
-            case global::Command.Mission.MessageCommandCode.C2GS_BossAstrolabeUpdate: ProtoBuf.ProtoWriter.WriteInt32(4451, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2C_BossAstrolabeUpdate: ProtoBuf.ProtoWriter.WriteInt32(4452, dest); break;
-            case global::Command.Mission.MessageCommandCode.C2GSBossDailyRewardRefresh: ProtoBuf.ProtoWriter.WriteInt32(4453, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CBossDailyRewardRefresh: ProtoBuf.ProtoWriter.WriteInt32(4454, dest); break;
-            case global::Command.Mission.MessageCommandCode.C2GSBossDailyRewardReceive: ProtoBuf.ProtoWriter.WriteInt32(4455, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CBossDailyRewardReceive: ProtoBuf.ProtoWriter.WriteInt32(4456, dest); break;
-            case global::Command.Mission.MessageCommandCode.C2GSBossClearCd: ProtoBuf.ProtoWriter.WriteInt32(4457, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CBossClearCd: ProtoBuf.ProtoWriter.WriteInt32(4458, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2C_BossMissionChestDirty: ProtoBuf.ProtoWriter.WriteInt32(4459, dest); break;
-            case global::Command.Mission.MessageCommandCode.C2GSChallenge: ProtoBuf.ProtoWriter.WriteInt32(4531, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CChallenge: ProtoBuf.ProtoWriter.WriteInt32(4532, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req: ProtoBuf.ProtoWriter.WriteInt32(4401, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp: ProtoBuf.ProtoWriter.WriteInt32(4402, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req: ProtoBuf.ProtoWriter.WriteInt32(4403, dest); break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp: ProtoBuf.ProtoWriter.WriteInt32(4404, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req: ProtoBuf.ProtoWriter.WriteInt32(4411, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp: ProtoBuf.ProtoWriter.WriteInt32(4412, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req: ProtoBuf.ProtoWriter.WriteInt32(4413, dest); break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp: ProtoBuf.ProtoWriter.WriteInt32(4414, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req: ProtoBuf.ProtoWriter.WriteInt32(4421, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp: ProtoBuf.ProtoWriter.WriteInt32(4422, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req: ProtoBuf.ProtoWriter.WriteInt32(4423, dest); break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp: ProtoBuf.ProtoWriter.WriteInt32(4424, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req: ProtoBuf.ProtoWriter.WriteInt32(4431, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp: ProtoBuf.ProtoWriter.WriteInt32(4432, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req: ProtoBuf.ProtoWriter.WriteInt32(4433, dest); break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp: ProtoBuf.ProtoWriter.WriteInt32(4434, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req: ProtoBuf.ProtoWriter.WriteInt32(4441, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp: ProtoBuf.ProtoWriter.WriteInt32(4442, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req: ProtoBuf.ProtoWriter.WriteInt32(4443, dest); break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp: ProtoBuf.ProtoWriter.WriteInt32(4444, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req: ProtoBuf.ProtoWriter.WriteInt32(4451, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp: ProtoBuf.ProtoWriter.WriteInt32(4452, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req: ProtoBuf.ProtoWriter.WriteInt32(4453, dest); break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp: ProtoBuf.ProtoWriter.WriteInt32(4454, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req: ProtoBuf.ProtoWriter.WriteInt32(4455, dest); break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp: ProtoBuf.ProtoWriter.WriteInt32(4456, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify: ProtoBuf.ProtoWriter.WriteInt32(4457, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req: ProtoBuf.ProtoWriter.WriteInt32(4458, dest); break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp: ProtoBuf.ProtoWriter.WriteInt32(4459, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ: ProtoBuf.ProtoWriter.WriteInt32(4531, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP: ProtoBuf.ProtoWriter.WriteInt32(4532, dest); break;
             // Any cmdCode outside the listed members, including an unassigned zero if zero is not
             // one of them, makes the write throw instead of sending a number the peer cannot map.
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
         }
         var oinstance = instance.missionConfigId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // WriteInt32 on a varint field means a negative id is encoded in ten bytes, not as a
         // zigzag value. Changing this to a signed (zigzag) encoding would break peers that still
         // read plain int32.
         ProtoBuf.ProtoWriter.WriteInt32(oinstance, dest);
         var oinstance0 = instance.enemyUserId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(oinstance0, dest);
         // The preserved unknown fields go last, after the known fields. A reader that accepts
         // fields in any order reads them back the same way.
@@ -175,37 +175,37 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         // fine will fail when it is written back, and the reverse.
                         switch (value)
                         {
-                            case 4401: tmp = global::Command.Mission.MessageCommandCode.C2GSBossMissionOpen; break;
-                            case 4402: tmp = global::Command.Mission.MessageCommandCode.GS2CBossMissionOpen; break;
-                            case 4403: tmp = global::Command.Mission.MessageCommandCode.C2GSBossMissionClose; break;
-                            case 4404: tmp = global::Command.Mission.MessageCommandCode.GS2CBossMissionClose; break;
-                            case 4411: tmp = global::Command.Mission.MessageCommandCode.C2GSChallengeBossReq; break;
-                            case 4412: tmp = global::Command.Mission.MessageCommandCode.GS2CChallengeBossResp; break;
-                            case 4413: tmp = global::Command.Mission.MessageCommandCode.C2GSBossStart; break;
-                            case 4414: tmp = global::Command.Mission.MessageCommandCode.GS2CBossStart; break;
-                            case 4421: tmp = global::Command.Mission.MessageCommandCode.C2GSEndBossBattle; break;
-                            case 4422: tmp = global::Command.Mission.MessageCommandCode.GS2CBossHpDirty; break;
-                            case 4423: tmp = global::Command.Mission.MessageCommandCode.GS2CBossBattleResult; break;
-                            case 4424: tmp = global::Command.Mission.MessageCommandCode.GS2CBossMissionPlayerDirty; break;
-                            case 4431: tmp = global::Command.Mission.MessageCommandCode.C2GSBossMissionRefresh; break;
-                            case 4432: tmp = global::Command.Mission.MessageCommandCode.GS2CBossMissionRefresh; break;
-                            case 4433: tmp = global::Command.Mission.MessageCommandCode.C2GSBossMissionInspireHp; break;
-                            case 4434: tmp = global::Command.Mission.MessageCommandCode.GS2CBossMissionInspireHpDirty; break;
-                            case 4441: tmp = global::Command.Mission.MessageCommandCode._CBossMissionRequestResult; break;
-                            case 4442: tmp = global::Command.Mission.MessageCommandCode.GS2C_BossMissionStateDirty; break;
-                            case 4443: tmp = global::Command.Mission.MessageCommandCode.C2GS_BossMapAstrolabe; break;
-                            case 4444: tmp = global::Command.Mission.MessageCommandCode.GS2C_BossMapAstrolabeResult; break;
-                            case 4451: tmp = global::Command.Mission.MessageCommandCode.C2GS_BossAstrolabeUpdate; break;
-                            case 4452: tmp = global::Command.Mission.MessageCommandCode.GS2C_BossAstrolabeUpdate; break;
-                            case 4453: tmp = global::Command.Mission.MessageCommandCode.C2GSBossDailyRewardRefresh; break;
-                            case 4454: tmp = global::Command.Mission.MessageCommandCode.GS2CBossDailyRewardRefresh; break;
-                            case 4455: tmp = global::Command.Mission.MessageCommandCode.C2GSBossDailyRewardReceive; break;
-                            case 4456: tmp = global::Command.Mission.MessageCommandCode.GS2CBossDailyRewardReceive; break;
-                            case 4457: tmp = global::Command.Mission.MessageCommandCode.C2GSBossClearCd; break;
-                            case 4458: tmp = global::Command.Mission.MessageCommandCode.GS2CBossClearCd; break;
-                            case 4459: tmp = global::Command.Mission.MessageCommandCode.GS2C_BossMissionChestDirty; break;
-                            case 4531: tmp = global::Command.Mission.MessageCommandCode.C2GSChallenge; break;
-                            case 4532: tmp = global::Command.Mission.MessageCommandCode.GS2CChallenge; break;
+                            case 4401: tmp = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;
+                            case 4402: tmp = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp; break;
+                            case 4403: tmp = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req; break;
+                            case 4404: tmp = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp; break;
+                            case 4411: tmp = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req; break;
+                            case 4412: tmp = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp; break;
+                            case 4413: tmp = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req; break;
+                            case 4414: tmp = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp; break;
+                            case 4421: tmp = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req; break;
+                            case 4422: tmp = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp; break;
+                            case 4423: tmp = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req; break;
+                            case 4424: tmp = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp; break;
+                            case 4431: tmp = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req; break;
+                            case 4432: tmp = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp; break;
+                            case 4433: tmp = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req; break;
+                            case 4434: tmp = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp; break;
+                            case 4441: tmp = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req; break;
+                            case 4442: tmp = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp; break;
+                            case 4443: tmp = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req; break;
+                            case 4444: tmp = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp; break;
+                            case 4451: tmp = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req; break;
+                            case 4452: tmp = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp; break;
+                            case 4453: tmp = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req; break;
+                            case 4454: tmp = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp; break;
+                            case 4455: tmp = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req; break;
+                            case 4456: tmp = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp; break;
+                            case 4457: tmp = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify; break;
+                            case 4458: tmp = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req; break;
+                            case 4459: tmp = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp; break;
+                            case 4531: tmp = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ; break;
+                            case 4532: tmp = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP; break;
                             // An unknown command code throws rather than being stored as a raw
                             // number. The assignment of tmp = default is never reached at run
                             // time; it only satisfies definite assignment for the compiler.
@@ -273,46 +273,46 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // does not know about would be lost.
         if(instance.GetType() != typeof(global::Command.Mission.C2GSOpenChallengePanelReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Mission.C2GSOpenChallengePanelReq), instance.GetType());
         var val = instance.cmdCode;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (val)
         {
-            case global::Command.Mission.MessageCommandCode.C2GSBossMissionOpen: ProtoBuf.ProtoWriter.WriteInt32(4401, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CBossMissionOpen: ProtoBuf.ProtoWriter.WriteInt32(4402, dest); break;
-            case global::Command.Mission.MessageCommandCode.C2GSBossMissionClose: ProtoBuf.ProtoWriter.WriteInt32(4403, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CBossMissionClose: ProtoBuf.ProtoWriter.WriteInt32(4404, dest); break;
-            case global::Command.Mission.MessageCommandCode.C2GSChallengeBossReq: ProtoBuf.ProtoWriter.WriteInt32(4411, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CChallengeBossResp: ProtoBuf.ProtoWriter.WriteInt32(4412, dest); break;
-            case global::Command.Mission.MessageCommandCode.C2GSBossStart: ProtoBuf.ProtoWriter.WriteInt32(4413, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CBossStart: ProtoBuf.ProtoWriter.WriteInt32(4414, dest); break;
-            case global::Command.Mission.MessageCommandCode.C2GSEndBossBattle: ProtoBuf.ProtoWriter.WriteInt32(4421, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CBossHpDirty: ProtoBuf.ProtoWriter.WriteInt32(4422, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CBossBattleResult: ProtoBuf.ProtoWriter.WriteInt32(4423, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CBossMissionPlayerDirty: ProtoBuf.ProtoWriter.WriteInt32(4424, dest); break;
-            case global::Command.Mission.MessageCommandCode.C2GSBossMissionRefresh: ProtoBuf.ProtoWriter.WriteInt32(4431, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CBossMissionRefresh: ProtoBuf.ProtoWriter.WriteInt32(4432, dest); break;
-            case global::Command.Mission.MessageCommandCode.C2GSBossMissionInspireHp: ProtoBuf.ProtoWriter.WriteInt32(4433, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CBossMissionInspireHpDirty: ProtoBuf.ProtoWriter.WriteInt32(4434, dest); break;
-            case global::Command.Mission.MessageCommandCode._CBossMissionRequestResult: ProtoBuf.ProtoWriter.WriteInt32(4441, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2C_BossMissionStateDirty: ProtoBuf.ProtoWriter.WriteInt32(4442, dest); break;
-            case global::Command.Mission.MessageCommandCode.C2GS_BossMapAstrolabe: ProtoBuf.ProtoWriter.WriteInt32(4443, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2C_BossMapAstrolabeResult: ProtoBuf.ProtoWriter.WriteInt32(4444, dest); break;
-            case global::Command.Mission.MessageCommandCode.C2GS_BossAstrolabeUpdate: ProtoBuf.ProtoWriter.WriteInt32(4451, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2C_BossAstrolabeUpdate: ProtoBuf.ProtoWriter.WriteInt32(4452, dest); break;
-            case global::Command.Mission.MessageCommandCode.C2GSBossDailyRewardRefresh: ProtoBuf.ProtoWriter.WriteInt32(4453, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CBossDailyRewardRefresh: ProtoBuf.ProtoWriter.WriteInt32(4454, dest); break;
-            case global::Command.Mission.MessageCommandCode.C2GSBossDailyRewardReceive: ProtoBuf.ProtoWriter.WriteInt32(4455, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CBossDailyRewardReceive: ProtoBuf.ProtoWriter.WriteInt32(4456, dest); break;
-            case global::Command.Mission.MessageCommandCode.C2GSBossClearCd: ProtoBuf.ProtoWriter.WriteInt32(4457, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CBossClearCd: ProtoBuf.ProtoWriter.WriteInt32(4458, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2C_BossMissionChestDirty: ProtoBuf.ProtoWriter.WriteInt32(4459, dest); break;
-            case global::Command.Mission.MessageCommandCode.C2GSChallenge: ProtoBuf.ProtoWriter.WriteInt32(4531, dest); break;
-            case global::Command.Mission.MessageCommandCode.GS2CChallenge: ProtoBuf.ProtoWriter.WriteInt32(4532, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req: ProtoBuf.ProtoWriter.WriteInt32(4401, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp: ProtoBuf.ProtoWriter.WriteInt32(4402, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req: ProtoBuf.ProtoWriter.WriteInt32(4403, dest); break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp: ProtoBuf.ProtoWriter.WriteInt32(4404, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req: ProtoBuf.ProtoWriter.WriteInt32(4411, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp: ProtoBuf.ProtoWriter.WriteInt32(4412, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req: ProtoBuf.ProtoWriter.WriteInt32(4413, dest); break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp: ProtoBuf.ProtoWriter.WriteInt32(4414, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req: ProtoBuf.ProtoWriter.WriteInt32(4421, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp: ProtoBuf.ProtoWriter.WriteInt32(4422, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req: ProtoBuf.ProtoWriter.WriteInt32(4423, dest); break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp: ProtoBuf.ProtoWriter.WriteInt32(4424, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req: ProtoBuf.ProtoWriter.WriteInt32(4431, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp: ProtoBuf.ProtoWriter.WriteInt32(4432, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req: ProtoBuf.ProtoWriter.WriteInt32(4433, dest); break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp: ProtoBuf.ProtoWriter.WriteInt32(4434, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req: ProtoBuf.ProtoWriter.WriteInt32(4441, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp: ProtoBuf.ProtoWriter.WriteInt32(4442, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req: ProtoBuf.ProtoWriter.WriteInt32(4443, dest); break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp: ProtoBuf.ProtoWriter.WriteInt32(4444, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req: ProtoBuf.ProtoWriter.WriteInt32(4451, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp: ProtoBuf.ProtoWriter.WriteInt32(4452, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req: ProtoBuf.ProtoWriter.WriteInt32(4453, dest); break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp: ProtoBuf.ProtoWriter.WriteInt32(4454, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req: ProtoBuf.ProtoWriter.WriteInt32(4455, dest); break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp: ProtoBuf.ProtoWriter.WriteInt32(4456, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify: ProtoBuf.ProtoWriter.WriteInt32(4457, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req: ProtoBuf.ProtoWriter.WriteInt32(4458, dest); break;
+            case global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp: ProtoBuf.ProtoWriter.WriteInt32(4459, dest); break;
+            case global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ: ProtoBuf.ProtoWriter.WriteInt32(4531, dest); break;
+            case global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP: ProtoBuf.ProtoWriter.WriteInt32(4532, dest); break;
             // An enum value with no wire mapping throws after the field-1 header has already been
             // written, so dest is left partial.
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
         }
         var oinstance = instance.missionConfigId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(oinstance, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -342,37 +342,37 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         // must be kept in step with it.
                         switch (value)
                         {
-                            case 4401: tmp = global::Command.Mission.MessageCommandCode.C2GSBossMissionOpen; break;
-                            case 4402: tmp = global::Command.Mission.MessageCommandCode.GS2CBossMissionOpen; break;
-                            case 4403: tmp = global::Command.Mission.MessageCommandCode.C2GSBossMissionClose; break;
-                            case 4404: tmp = global::Command.Mission.MessageCommandCode.GS2CBossMissionClose; break;
-                            case 4411: tmp = global::Command.Mission.MessageCommandCode.C2GSChallengeBossReq; break;
-                            case 4412: tmp = global::Command.Mission.MessageCommandCode.GS2CChallengeBossResp; break;
-                            case 4413: tmp = global::Command.Mission.MessageCommandCode.C2GSBossStart; break;
-                            case 4414: tmp = global::Command.Mission.MessageCommandCode.GS2CBossStart; break;
-                            case 4421: tmp = global::Command.Mission.MessageCommandCode.C2GSEndBossBattle; break;
-                            case 4422: tmp = global::Command.Mission.MessageCommandCode.GS2CBossHpDirty; break;
-                            case 4423: tmp = global::Command.Mission.MessageCommandCode.GS2CBossBattleResult; break;
-                            case 4424: tmp = global::Command.Mission.MessageCommandCode.GS2CBossMissionPlayerDirty; break;
-                            case 4431: tmp = global::Command.Mission.MessageCommandCode.C2GSBossMissionRefresh; break;
-                            case 4432: tmp = global::Command.Mission.MessageCommandCode.GS2CBossMissionRefresh; break;
-                            case 4433: tmp = global::Command.Mission.MessageCommandCode.C2GSBossMissionInspireHp; break;
-                            case 4434: tmp = global::Command.Mission.MessageCommandCode.GS2CBossMissionInspireHpDirty; break;
-                            case 4441: tmp = global::Command.Mission.MessageCommandCode._CBossMissionRequestResult; break;
-                            case 4442: tmp = global::Command.Mission.MessageCommandCode.GS2C_BossMissionStateDirty; break;
-                            case 4443: tmp = global::Command.Mission.MessageCommandCode.C2GS_BossMapAstrolabe; break;
-                            case 4444: tmp = global::Command.Mission.MessageCommandCode.GS2C_BossMapAstrolabeResult; break;
-                            case 4451: tmp = global::Command.Mission.MessageCommandCode.C2GS_BossAstrolabeUpdate; break;
-                            case 4452: tmp = global::Command.Mission.MessageCommandCode.GS2C_BossAstrolabeUpdate; break;
-                            case 4453: tmp = global::Command.Mission.MessageCommandCode.C2GSBossDailyRewardRefresh; break;
-                            case 4454: tmp = global::Command.Mission.MessageCommandCode.GS2CBossDailyRewardRefresh; break;
-                            case 4455: tmp = global::Command.Mission.MessageCommandCode.C2GSBossDailyRewardReceive; break;
-                            case 4456: tmp = global::Command.Mission.MessageCommandCode.GS2CBossDailyRewardReceive; break;
-                            case 4457: tmp = global::Command.Mission.MessageCommandCode.C2GSBossClearCd; break;
-                            case 4458: tmp = global::Command.Mission.MessageCommandCode.GS2CBossClearCd; break;
-                            case 4459: tmp = global::Command.Mission.MessageCommandCode.GS2C_BossMissionChestDirty; break;
-                            case 4531: tmp = global::Command.Mission.MessageCommandCode.C2GSChallenge; break;
-                            case 4532: tmp = global::Command.Mission.MessageCommandCode.GS2CChallenge; break;
+                            case 4401: tmp = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;
+                            case 4402: tmp = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp; break;
+                            case 4403: tmp = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req; break;
+                            case 4404: tmp = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp; break;
+                            case 4411: tmp = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req; break;
+                            case 4412: tmp = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp; break;
+                            case 4413: tmp = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req; break;
+                            case 4414: tmp = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp; break;
+                            case 4421: tmp = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req; break;
+                            case 4422: tmp = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp; break;
+                            case 4423: tmp = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req; break;
+                            case 4424: tmp = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp; break;
+                            case 4431: tmp = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req; break;
+                            case 4432: tmp = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp; break;
+                            case 4433: tmp = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req; break;
+                            case 4434: tmp = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp; break;
+                            case 4441: tmp = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req; break;
+                            case 4442: tmp = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp; break;
+                            case 4443: tmp = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req; break;
+                            case 4444: tmp = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp; break;
+                            case 4451: tmp = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req; break;
+                            case 4452: tmp = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp; break;
+                            case 4453: tmp = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req; break;
+                            case 4454: tmp = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp; break;
+                            case 4455: tmp = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req; break;
+                            case 4456: tmp = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp; break;
+                            case 4457: tmp = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify; break;
+                            case 4458: tmp = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req; break;
+                            case 4459: tmp = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp; break;
+                            case 4531: tmp = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ; break;
+                            case 4532: tmp = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP; break;
                             default: source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), value); tmp = default; break;
                         }
                         instance.cmdCode = tmp;

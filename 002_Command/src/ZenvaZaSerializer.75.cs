@@ -22,104 +22,104 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		// The header is written before the switch. An unknown enum value throws after this header
 		// is already in the output, so the writer must be treated as unusable after that
 		// exception.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		// The enum is written as its explicit wire number, not its numeric value as declared in
 		// C#. Adding a member to MessageCommandCode needs a case here, in the matching Read switch
 		// and in the other message's pair. Otherwise writing it throws, and reading it from a peer
 		// throws. For example, GS2C_CHALLENGE_RESP goes out as 4454 and comes back from 4454.
 		switch (cmdCode)
 		{
-		case global::Command.Mission.MessageCommandCode.P2S_REQ_QUERY_POINT_RANK:
+		case global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req:
 			ProtoWriter.WriteInt32(4401, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.S2P_RESP_QUERY_POINT_RANK:
+		case global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp:
 			ProtoWriter.WriteInt32(4402, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.P2S_REQ_CHALLENGE_PEOPLE:
+		case global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req:
 			ProtoWriter.WriteInt32(4403, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.S2P_RESP_CHALLENGE_PEOPLE:
+		case global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp:
 			ProtoWriter.WriteInt32(4404, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.P2S_REQ_TIMEOUT:
+		case global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req:
 			ProtoWriter.WriteInt32(4411, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.S2P_RESP_TIMEOUT:
+		case global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp:
 			ProtoWriter.WriteInt32(4412, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.P2S_REQ_FINISH_VALUE:
+		case global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req:
 			ProtoWriter.WriteInt32(4413, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.S2P_RESP_FINISH_VALUE:
+		case global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp:
 			ProtoWriter.WriteInt32(4414, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.P2S_REQ_INVITE:
+		case global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req:
 			ProtoWriter.WriteInt32(4421, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.S2P_RESP_INVITE:
+		case global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp:
 			ProtoWriter.WriteInt32(4422, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.P2S_REQ_ACCEPT_INVITE:
+		case global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req:
 			ProtoWriter.WriteInt32(4423, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.S2P_RESP_ACCEPT_INVITE:
+		case global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp:
 			ProtoWriter.WriteInt32(4424, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.P2S_REQ_CANCEL_INVITE:
+		case global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req:
 			ProtoWriter.WriteInt32(4431, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.S2P_RESP_CANCEL_INVITE:
+		case global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp:
 			ProtoWriter.WriteInt32(4432, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.P2S_REQ_REJECT_INVITE:
+		case global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req:
 			ProtoWriter.WriteInt32(4433, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.S2P_RESP_REJECT_INVITE:
+		case global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp:
 			ProtoWriter.WriteInt32(4434, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.P2S_REQ_START_INVITE:
+		case global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req:
 			ProtoWriter.WriteInt32(4441, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.S2P_RESP_START_INVITE:
+		case global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp:
 			ProtoWriter.WriteInt32(4442, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.S2P_REQ_TIMEOUT_INVITE_0:
+		case global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req:
 			ProtoWriter.WriteInt32(4443, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.P2S_RESP_TIMEOUT_INVITE_0:
+		case global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp:
 			ProtoWriter.WriteInt32(4444, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.OPEN_CHALLENGE_PANEL:
+		case global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req:
 			ProtoWriter.WriteInt32(4451, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_INFO:
+		case global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp:
 			ProtoWriter.WriteInt32(4452, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.GC2S_CHALLENGE_REQ:
+		case global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req:
 			ProtoWriter.WriteInt32(4453, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_RESP:
+		case global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp:
 			ProtoWriter.WriteInt32(4454, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.GC2S_GET_LEADER_BOARD:
+		case global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req:
 			ProtoWriter.WriteInt32(4455, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.GS2C_GET_LEADER_BOARD:
+		case global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp:
 			ProtoWriter.WriteInt32(4456, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.GC2S_CHALLENGE_REFRESH:
+		case global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify:
 			ProtoWriter.WriteInt32(4457, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_REFRESH:
+		case global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req:
 			ProtoWriter.WriteInt32(4458, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_END:
+		case global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp:
 			ProtoWriter.WriteInt32(4459, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.GC2S_CHALLENGE_GIVE_UP:
+		case global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ:
 			ProtoWriter.WriteInt32(4531, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_GIVE_UP:
+		case global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP:
 			ProtoWriter.WriteInt32(4532, b);
 			break;
 		default:
@@ -144,7 +144,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			if (num != null)
 			{
 				int value = num.GetValueOrDefault();
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 				ProtoWriter.WriteInt32(value, b);
 			}
 		}
@@ -154,7 +154,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			if (num != null)
 			{
 				int value2 = num.GetValueOrDefault();
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 				ProtoWriter.WriteInt32(value2, b);
 			}
 		}
@@ -164,7 +164,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			if (win != null)
 			{
 				bool value3 = win.GetValueOrDefault();
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
 				ProtoWriter.WriteBoolean(value3, b);
 			}
 		}
@@ -202,97 +202,97 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				switch (enumValue)
 				{
 				case 4401:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_QUERY_POINT_RANK;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
 					break;
 				case 4402:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_QUERY_POINT_RANK;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp;
 					break;
 				case 4403:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_CHALLENGE_PEOPLE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req;
 					break;
 				case 4404:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_CHALLENGE_PEOPLE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp;
 					break;
 				case 4411:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_TIMEOUT;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req;
 					break;
 				case 4412:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_TIMEOUT;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp;
 					break;
 				case 4413:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_FINISH_VALUE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req;
 					break;
 				case 4414:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_FINISH_VALUE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp;
 					break;
 				case 4421:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_INVITE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req;
 					break;
 				case 4422:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_INVITE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp;
 					break;
 				case 4423:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_ACCEPT_INVITE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req;
 					break;
 				case 4424:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_ACCEPT_INVITE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp;
 					break;
 				case 4431:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_CANCEL_INVITE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req;
 					break;
 				case 4432:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_CANCEL_INVITE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp;
 					break;
 				case 4433:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_REJECT_INVITE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req;
 					break;
 				case 4434:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_REJECT_INVITE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp;
 					break;
 				case 4441:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_START_INVITE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req;
 					break;
 				case 4442:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_START_INVITE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp;
 					break;
 				case 4443:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_REQ_TIMEOUT_INVITE_0;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req;
 					break;
 				case 4444:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_RESP_TIMEOUT_INVITE_0;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp;
 					break;
 				case 4451:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.OPEN_CHALLENGE_PANEL;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req;
 					break;
 				case 4452:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_INFO;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp;
 					break;
 				case 4453:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GC2S_CHALLENGE_REQ;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req;
 					break;
 				case 4454:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_RESP;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp;
 					break;
 				case 4455:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GC2S_GET_LEADER_BOARD;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req;
 					break;
 				case 4456:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_GET_LEADER_BOARD;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp;
 					break;
 				case 4457:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GC2S_CHALLENGE_REFRESH;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify;
 					break;
 				case 4458:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_REFRESH;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req;
 					break;
 				case 4459:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_END;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp;
 					break;
 				case 4531:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GC2S_CHALLENGE_GIVE_UP;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ;
 					break;
 				case 4532:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_GIVE_UP;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP;
 					break;
 				default:
 					b.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), enumValue);
@@ -387,100 +387,100 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Mission.GS2COpenChallengePanelResp), a.GetType());
 		}
 		global::Command.Mission.MessageCommandCode cmdCode = a.cmdCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		switch (cmdCode)
 		{
-		case global::Command.Mission.MessageCommandCode.P2S_REQ_QUERY_POINT_RANK:
+		case global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req:
 			ProtoWriter.WriteInt32(4401, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.S2P_RESP_QUERY_POINT_RANK:
+		case global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp:
 			ProtoWriter.WriteInt32(4402, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.P2S_REQ_CHALLENGE_PEOPLE:
+		case global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req:
 			ProtoWriter.WriteInt32(4403, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.S2P_RESP_CHALLENGE_PEOPLE:
+		case global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp:
 			ProtoWriter.WriteInt32(4404, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.P2S_REQ_TIMEOUT:
+		case global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req:
 			ProtoWriter.WriteInt32(4411, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.S2P_RESP_TIMEOUT:
+		case global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp:
 			ProtoWriter.WriteInt32(4412, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.P2S_REQ_FINISH_VALUE:
+		case global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req:
 			ProtoWriter.WriteInt32(4413, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.S2P_RESP_FINISH_VALUE:
+		case global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp:
 			ProtoWriter.WriteInt32(4414, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.P2S_REQ_INVITE:
+		case global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req:
 			ProtoWriter.WriteInt32(4421, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.S2P_RESP_INVITE:
+		case global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp:
 			ProtoWriter.WriteInt32(4422, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.P2S_REQ_ACCEPT_INVITE:
+		case global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req:
 			ProtoWriter.WriteInt32(4423, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.S2P_RESP_ACCEPT_INVITE:
+		case global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp:
 			ProtoWriter.WriteInt32(4424, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.P2S_REQ_CANCEL_INVITE:
+		case global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req:
 			ProtoWriter.WriteInt32(4431, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.S2P_RESP_CANCEL_INVITE:
+		case global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp:
 			ProtoWriter.WriteInt32(4432, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.P2S_REQ_REJECT_INVITE:
+		case global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req:
 			ProtoWriter.WriteInt32(4433, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.S2P_RESP_REJECT_INVITE:
+		case global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp:
 			ProtoWriter.WriteInt32(4434, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.P2S_REQ_START_INVITE:
+		case global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req:
 			ProtoWriter.WriteInt32(4441, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.S2P_RESP_START_INVITE:
+		case global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp:
 			ProtoWriter.WriteInt32(4442, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.S2P_REQ_TIMEOUT_INVITE_0:
+		case global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req:
 			ProtoWriter.WriteInt32(4443, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.P2S_RESP_TIMEOUT_INVITE_0:
+		case global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp:
 			ProtoWriter.WriteInt32(4444, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.OPEN_CHALLENGE_PANEL:
+		case global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req:
 			ProtoWriter.WriteInt32(4451, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_INFO:
+		case global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp:
 			ProtoWriter.WriteInt32(4452, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.GC2S_CHALLENGE_REQ:
+		case global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req:
 			ProtoWriter.WriteInt32(4453, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_RESP:
+		case global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp:
 			ProtoWriter.WriteInt32(4454, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.GC2S_GET_LEADER_BOARD:
+		case global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req:
 			ProtoWriter.WriteInt32(4455, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.GS2C_GET_LEADER_BOARD:
+		case global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp:
 			ProtoWriter.WriteInt32(4456, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.GC2S_CHALLENGE_REFRESH:
+		case global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify:
 			ProtoWriter.WriteInt32(4457, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_REFRESH:
+		case global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req:
 			ProtoWriter.WriteInt32(4458, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_END:
+		case global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp:
 			ProtoWriter.WriteInt32(4459, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.GC2S_CHALLENGE_GIVE_UP:
+		case global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ:
 			ProtoWriter.WriteInt32(4531, b);
 			break;
-		case global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_GIVE_UP:
+		case global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP:
 			ProtoWriter.WriteInt32(4532, b);
 			break;
 		default:
@@ -556,97 +556,97 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				switch (enumValue)
 				{
 				case 4401:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_QUERY_POINT_RANK;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
 					break;
 				case 4402:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_QUERY_POINT_RANK;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp;
 					break;
 				case 4403:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_CHALLENGE_PEOPLE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req;
 					break;
 				case 4404:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_CHALLENGE_PEOPLE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp;
 					break;
 				case 4411:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_TIMEOUT;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req;
 					break;
 				case 4412:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_TIMEOUT;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp;
 					break;
 				case 4413:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_FINISH_VALUE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req;
 					break;
 				case 4414:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_FINISH_VALUE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp;
 					break;
 				case 4421:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_INVITE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req;
 					break;
 				case 4422:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_INVITE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp;
 					break;
 				case 4423:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_ACCEPT_INVITE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req;
 					break;
 				case 4424:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_ACCEPT_INVITE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp;
 					break;
 				case 4431:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_CANCEL_INVITE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req;
 					break;
 				case 4432:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_CANCEL_INVITE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp;
 					break;
 				case 4433:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_REJECT_INVITE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req;
 					break;
 				case 4434:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_REJECT_INVITE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp;
 					break;
 				case 4441:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_REQ_START_INVITE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req;
 					break;
 				case 4442:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_RESP_START_INVITE;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp;
 					break;
 				case 4443:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.S2P_REQ_TIMEOUT_INVITE_0;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req;
 					break;
 				case 4444:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.P2S_RESP_TIMEOUT_INVITE_0;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp;
 					break;
 				case 4451:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.OPEN_CHALLENGE_PANEL;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req;
 					break;
 				case 4452:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_INFO;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp;
 					break;
 				case 4453:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GC2S_CHALLENGE_REQ;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req;
 					break;
 				case 4454:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_RESP;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp;
 					break;
 				case 4455:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GC2S_GET_LEADER_BOARD;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req;
 					break;
 				case 4456:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_GET_LEADER_BOARD;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp;
 					break;
 				case 4457:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GC2S_CHALLENGE_REFRESH;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify;
 					break;
 				case 4458:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_REFRESH;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req;
 					break;
 				case 4459:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_END;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp;
 					break;
 				case 4531:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GC2S_CHALLENGE_GIVE_UP;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ;
 					break;
 				case 4532:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_CHALLENGE_GIVE_UP;
+					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP;
 					break;
 				default:
 					b.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), enumValue);

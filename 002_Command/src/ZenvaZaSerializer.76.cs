@@ -29,131 +29,131 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			// message without field 1.
 			ProtoWriter.ThrowEnumException(b, a.cmdCode);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_LOGIN_RESP:
+		case Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req:
 			// Field 1 is a varint. For example, 4401 is written as the bytes 08 B1 22: the header
 			// (1 << 3 | 0) = 0x08, then 4401 split into the 7-bit groups 49 and 34, low group
 			// first with the continuation bit set.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4401, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_REFRESH_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4402, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_OPEN_REWARD_PANEL:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4403, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_GET_REWARD:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4404, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_SKIN_STATE_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4411, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_ACTIVE_SKIN_EVENT_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4412, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_RANK_ITEM_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4413, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_TRIAL_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4414, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_SYNC_ADV_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4421, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_SYNC_SKIN_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4422, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_SYNC_RANK_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4423, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_SYNC_CLIP_REWARD_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4424, b);
 			break;
-		case MessageCommandCode.GAME_ADV_SEASONPLAY_UPGRADE_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.C2GS_Challenge_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4431, b);
 			break;
-		case MessageCommandCode.GAME_ADV_SEASONPLAY_GETREWARD_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2C_Challenge_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4432, b);
 			break;
-		case MessageCommandCode.GAME_ADV_SEASONPLAY_TOKENEXPIRED_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2RS_Challenge_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4433, b);
 			break;
-		case MessageCommandCode.GAME_ADV_SP_SYNCHANCELIMIT_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4434, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_FIGHT_REQ:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4441, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_FIGHT_QUIT_REQ:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4442, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_STEP_STATE_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4443, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_FASTGROW_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4444, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_MATCH_LVUP_EVENT_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4451, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_MATCH_RANK_NOMAL_REWARD_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4452, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_MATCH_STAR_NOMAL_REWARD_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4453, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_TRIAL_PLAY_BTN_NTF:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4454, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_MATCH_CONTRIBUTIONVALUE_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4455, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_MATCH_HISTORY_RANKTYPE_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4456, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_MATCH_DAILY_TASK_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4457, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_MATCH_DAILY_TASK_REWARD_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4458, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_MATCH_UPGRADE_UID_EVENT_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4459, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_GET_CLIP_REWARD_LIST_REQ:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4531, b);
 			break;
-		case MessageCommandCode.GAME_ADV_SP_GET_TASK_REWARD_LIST_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4532, b);
 			break;
 		}
@@ -216,100 +216,100 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				switch (value)
 				{
 				default:
-					b.ThrowEnumException(typeof(MessageCommandCode), value);
+					b.ThrowEnumException(typeof(Command.Mission.MessageCommandCode), value);
 					break;
 				case 4401:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_LOGIN_RESP;
+					a.cmdCode = Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
 					break;
 				case 4402:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_REFRESH_RESP;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp;
 					break;
 				case 4403:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_OPEN_REWARD_PANEL;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req;
 					break;
 				case 4404:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_GET_REWARD;
+					a.cmdCode = Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp;
 					break;
 				case 4411:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_SKIN_STATE_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req;
 					break;
 				case 4412:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_ACTIVE_SKIN_EVENT_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp;
 					break;
 				case 4413:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_RANK_ITEM_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req;
 					break;
 				case 4414:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_TRIAL_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp;
 					break;
 				case 4421:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_SYNC_ADV_RESP;
+					a.cmdCode = Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req;
 					break;
 				case 4422:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_SYNC_SKIN_RESP;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp;
 					break;
 				case 4423:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_SYNC_RANK_RESP;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req;
 					break;
 				case 4424:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_SYNC_CLIP_REWARD_RESP;
+					a.cmdCode = Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp;
 					break;
 				case 4431:
-					a.cmdCode = MessageCommandCode.GAME_ADV_SEASONPLAY_UPGRADE_RESP;
+					a.cmdCode = Command.Mission.MessageCommandCode.C2GS_Challenge_Req;
 					break;
 				case 4432:
-					a.cmdCode = MessageCommandCode.GAME_ADV_SEASONPLAY_GETREWARD_RESP;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2C_Challenge_Resp;
 					break;
 				case 4433:
-					a.cmdCode = MessageCommandCode.GAME_ADV_SEASONPLAY_TOKENEXPIRED_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2RS_Challenge_Req;
 					break;
 				case 4434:
-					a.cmdCode = MessageCommandCode.GAME_ADV_SP_SYNCHANCELIMIT_RESP;
+					a.cmdCode = Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp;
 					break;
 				case 4441:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_FIGHT_REQ;
+					a.cmdCode = Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req;
 					break;
 				case 4442:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_FIGHT_QUIT_REQ;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp;
 					break;
 				case 4443:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_STEP_STATE_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req;
 					break;
 				case 4444:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_FASTGROW_RESP;
+					a.cmdCode = Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp;
 					break;
 				case 4451:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_MATCH_LVUP_EVENT_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req;
 					break;
 				case 4452:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_MATCH_RANK_NOMAL_REWARD_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp;
 					break;
 				case 4453:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_MATCH_STAR_NOMAL_REWARD_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req;
 					break;
 				case 4454:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_TRIAL_PLAY_BTN_NTF;
+					a.cmdCode = Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp;
 					break;
 				case 4455:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_MATCH_CONTRIBUTIONVALUE_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req;
 					break;
 				case 4456:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_MATCH_HISTORY_RANKTYPE_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp;
 					break;
 				case 4457:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_MATCH_DAILY_TASK_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify;
 					break;
 				case 4458:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_MATCH_DAILY_TASK_REWARD_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req;
 					break;
 				case 4459:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_MATCH_UPGRADE_UID_EVENT_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp;
 					break;
 				case 4531:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_GET_CLIP_REWARD_LIST_REQ;
+					a.cmdCode = Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ;
 					break;
 				case 4532:
-					a.cmdCode = MessageCommandCode.GAME_ADV_SP_GET_TASK_REWARD_LIST_RESP;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP;
 					break;
 				}
 			}
@@ -404,128 +404,128 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		default:
 			ProtoWriter.ThrowEnumException(b, a.cmdCode);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_LOGIN_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4401, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_REFRESH_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4402, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_OPEN_REWARD_PANEL:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4403, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_GET_REWARD:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4404, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_SKIN_STATE_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4411, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_ACTIVE_SKIN_EVENT_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4412, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_RANK_ITEM_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4413, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_TRIAL_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4414, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_SYNC_ADV_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4421, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_SYNC_SKIN_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4422, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_SYNC_RANK_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4423, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_SYNC_CLIP_REWARD_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4424, b);
 			break;
-		case MessageCommandCode.GAME_ADV_SEASONPLAY_UPGRADE_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.C2GS_Challenge_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4431, b);
 			break;
-		case MessageCommandCode.GAME_ADV_SEASONPLAY_GETREWARD_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2C_Challenge_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4432, b);
 			break;
-		case MessageCommandCode.GAME_ADV_SEASONPLAY_TOKENEXPIRED_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2RS_Challenge_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4433, b);
 			break;
-		case MessageCommandCode.GAME_ADV_SP_SYNCHANCELIMIT_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4434, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_FIGHT_REQ:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4441, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_FIGHT_QUIT_REQ:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4442, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_STEP_STATE_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4443, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_FASTGROW_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4444, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_MATCH_LVUP_EVENT_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4451, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_MATCH_RANK_NOMAL_REWARD_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4452, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_MATCH_STAR_NOMAL_REWARD_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4453, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_TRIAL_PLAY_BTN_NTF:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4454, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_MATCH_CONTRIBUTIONVALUE_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4455, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_MATCH_HISTORY_RANKTYPE_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4456, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_MATCH_DAILY_TASK_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4457, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_MATCH_DAILY_TASK_REWARD_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4458, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_MATCH_UPGRADE_UID_EVENT_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4459, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_GET_CLIP_REWARD_LIST_REQ:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4531, b);
 			break;
-		case MessageCommandCode.GAME_ADV_SP_GET_TASK_REWARD_LIST_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4532, b);
 			break;
 		}
@@ -568,100 +568,100 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				switch (value)
 				{
 				default:
-					b.ThrowEnumException(typeof(MessageCommandCode), value);
+					b.ThrowEnumException(typeof(Command.Mission.MessageCommandCode), value);
 					break;
 				case 4401:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_LOGIN_RESP;
+					a.cmdCode = Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
 					break;
 				case 4402:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_REFRESH_RESP;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp;
 					break;
 				case 4403:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_OPEN_REWARD_PANEL;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req;
 					break;
 				case 4404:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_GET_REWARD;
+					a.cmdCode = Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp;
 					break;
 				case 4411:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_SKIN_STATE_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req;
 					break;
 				case 4412:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_ACTIVE_SKIN_EVENT_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp;
 					break;
 				case 4413:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_RANK_ITEM_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req;
 					break;
 				case 4414:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_TRIAL_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp;
 					break;
 				case 4421:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_SYNC_ADV_RESP;
+					a.cmdCode = Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req;
 					break;
 				case 4422:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_SYNC_SKIN_RESP;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp;
 					break;
 				case 4423:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_SYNC_RANK_RESP;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req;
 					break;
 				case 4424:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_SYNC_CLIP_REWARD_RESP;
+					a.cmdCode = Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp;
 					break;
 				case 4431:
-					a.cmdCode = MessageCommandCode.GAME_ADV_SEASONPLAY_UPGRADE_RESP;
+					a.cmdCode = Command.Mission.MessageCommandCode.C2GS_Challenge_Req;
 					break;
 				case 4432:
-					a.cmdCode = MessageCommandCode.GAME_ADV_SEASONPLAY_GETREWARD_RESP;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2C_Challenge_Resp;
 					break;
 				case 4433:
-					a.cmdCode = MessageCommandCode.GAME_ADV_SEASONPLAY_TOKENEXPIRED_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2RS_Challenge_Req;
 					break;
 				case 4434:
-					a.cmdCode = MessageCommandCode.GAME_ADV_SP_SYNCHANCELIMIT_RESP;
+					a.cmdCode = Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp;
 					break;
 				case 4441:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_FIGHT_REQ;
+					a.cmdCode = Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req;
 					break;
 				case 4442:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_FIGHT_QUIT_REQ;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp;
 					break;
 				case 4443:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_STEP_STATE_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req;
 					break;
 				case 4444:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_FASTGROW_RESP;
+					a.cmdCode = Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp;
 					break;
 				case 4451:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_MATCH_LVUP_EVENT_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req;
 					break;
 				case 4452:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_MATCH_RANK_NOMAL_REWARD_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp;
 					break;
 				case 4453:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_MATCH_STAR_NOMAL_REWARD_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req;
 					break;
 				case 4454:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_TRIAL_PLAY_BTN_NTF;
+					a.cmdCode = Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp;
 					break;
 				case 4455:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_MATCH_CONTRIBUTIONVALUE_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req;
 					break;
 				case 4456:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_MATCH_HISTORY_RANKTYPE_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp;
 					break;
 				case 4457:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_MATCH_DAILY_TASK_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify;
 					break;
 				case 4458:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_MATCH_DAILY_TASK_REWARD_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req;
 					break;
 				case 4459:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_MATCH_UPGRADE_UID_EVENT_NOTIFY;
+					a.cmdCode = Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp;
 					break;
 				case 4531:
-					a.cmdCode = MessageCommandCode.GAME_ADV_HOF_GET_CLIP_REWARD_LIST_REQ;
+					a.cmdCode = Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ;
 					break;
 				case 4532:
-					a.cmdCode = MessageCommandCode.GAME_ADV_SP_GET_TASK_REWARD_LIST_RESP;
+					a.cmdCode = Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP;
 					break;
 				}
 			}
@@ -731,128 +731,128 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		default:
 			ProtoWriter.ThrowEnumException(b, a.cmdCode);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_LOGIN_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4401, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_REFRESH_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4402, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_OPEN_REWARD_PANEL:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4403, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_GET_REWARD:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4404, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_SKIN_STATE_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4411, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_ACTIVE_SKIN_EVENT_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4412, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_RANK_ITEM_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4413, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_TRIAL_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4414, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_SYNC_ADV_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4421, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_SYNC_SKIN_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4422, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_SYNC_RANK_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4423, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_SYNC_CLIP_REWARD_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4424, b);
 			break;
-		case MessageCommandCode.GAME_ADV_SEASONPLAY_UPGRADE_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.C2GS_Challenge_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4431, b);
 			break;
-		case MessageCommandCode.GAME_ADV_SEASONPLAY_GETREWARD_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2C_Challenge_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4432, b);
 			break;
-		case MessageCommandCode.GAME_ADV_SEASONPLAY_TOKENEXPIRED_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2RS_Challenge_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4433, b);
 			break;
-		case MessageCommandCode.GAME_ADV_SP_SYNCHANCELIMIT_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4434, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_FIGHT_REQ:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4441, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_FIGHT_QUIT_REQ:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4442, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_STEP_STATE_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4443, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_FASTGROW_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4444, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_MATCH_LVUP_EVENT_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4451, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_MATCH_RANK_NOMAL_REWARD_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4452, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_MATCH_STAR_NOMAL_REWARD_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4453, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_TRIAL_PLAY_BTN_NTF:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4454, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_MATCH_CONTRIBUTIONVALUE_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4455, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_MATCH_HISTORY_RANKTYPE_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4456, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_MATCH_DAILY_TASK_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4457, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_MATCH_DAILY_TASK_REWARD_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4458, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_MATCH_UPGRADE_UID_EVENT_NOTIFY:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4459, b);
 			break;
-		case MessageCommandCode.GAME_ADV_HOF_GET_CLIP_REWARD_LIST_REQ:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4531, b);
 			break;
-		case MessageCommandCode.GAME_ADV_SP_GET_TASK_REWARD_LIST_RESP:
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		case Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP:
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(4532, b);
 			break;
 		}

@@ -36,157 +36,157 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         case 4401:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.CS2S_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
                             break;
                         }
                         case 4402:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_SAVE_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp;
                             break;
                         }
                         case 4403:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.S2CS_SAVE_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req;
                             break;
                         }
                         case 4404:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.CS2S_ROLE_INFO_SAVE;
+                            cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp;
                             break;
                         }
                         case 4411:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req;
                             break;
                         }
                         case 4412:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp;
                             break;
                         }
                         case 4413:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.S2C_SAVE_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req;
                             break;
                         }
                         case 4414:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.GS2CS_ROLE_INFO_SAVE;
+                            cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp;
                             break;
                         }
                         case 4421:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.CS2GS_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req;
                             break;
                         }
                         case 4422:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_SAVE_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp;
                             break;
                         }
                         case 4423:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.C2S_SAVE_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req;
                             break;
                         }
                         case 4424:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.CS2GS_ROLE_INFO_SAVE;
+                            cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp;
                             break;
                         }
                         case 4431:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.S2CS_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req;
                             break;
                         }
                         case 4432:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_ROLE_INFO_SAVE;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp;
                             break;
                         }
                         case 4433:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_ROLE_INFO_SAVE;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req;
                             break;
                         }
                         case 4434:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.S2CS_ROLE_INFO_SAVE;
+                            cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp;
                             break;
                         }
                         case 4441:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.C2S_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req;
                             break;
                         }
                         case 4442:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.S2C_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp;
                             break;
                         }
                         case 4443:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.GS2CS_SAVE_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req;
                             break;
                         }
                         case 4444:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.CS2GS_SAVE_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp;
                             break;
                         }
                         case 4451:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.C2S_REFRESH_TARGET;
+                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req;
                             break;
                         }
                         case 4452:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.S2C_REFRESH_TARGET;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp;
                             break;
                         }
                         case 4453:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.GS2MS_REFRESH_TARGET;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req;
                             break;
                         }
                         case 4454:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.MS2GS_REFRESH_TARGET;
+                            cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp;
                             break;
                         }
                         case 4455:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_REFRESH_TARGET;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req;
                             break;
                         }
                         case 4456:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.MS2C_REFRESH_TARGET;
+                            cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp;
                             break;
                         }
                         case 4457:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.C2M_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify;
                             break;
                         }
                         case 4458:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.M2C_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req;
                             break;
                         }
                         case 4459:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.GS2CM_ROLE_INFO_SAVE;
+                            cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp;
                             break;
                         }
                         case 4531:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.CS2S_ROLE_DIE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ;
                             break;
                         }
                         case 4532:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.CS2S_ROLE_DIE_INFO_SAVE;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP;
                             break;
                         }
                         // An unlisted number throws. The assignment after the throw only satisfies
@@ -301,157 +301,157 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // Read methods.
         switch (instance.cmdCode)
         {
-            case global::Command.Mission.MessageCommandCode.CS2S_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4401, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.C2GS_SAVE_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4402, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.S2CS_SAVE_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4403, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.CS2S_ROLE_INFO_SAVE:
+            case global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4404, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.GS2C_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4411, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.C2GS_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4412, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.S2C_SAVE_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4413, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.GS2CS_ROLE_INFO_SAVE:
+            case global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4414, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.CS2GS_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4421, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.GS2C_SAVE_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4422, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.C2S_SAVE_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4423, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.CS2GS_ROLE_INFO_SAVE:
+            case global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4424, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.S2CS_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4431, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.GS2C_ROLE_INFO_SAVE:
+            case global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4432, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.C2GS_ROLE_INFO_SAVE:
+            case global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4433, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.S2CS_ROLE_INFO_SAVE:
+            case global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4434, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.C2S_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4441, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.S2C_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4442, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.GS2CS_SAVE_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4443, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.CS2GS_SAVE_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4444, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.C2S_REFRESH_TARGET:
+            case global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4451, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.S2C_REFRESH_TARGET:
+            case global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4452, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.GS2MS_REFRESH_TARGET:
+            case global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4453, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.MS2GS_REFRESH_TARGET:
+            case global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4454, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.GS2C_REFRESH_TARGET:
+            case global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4455, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.MS2C_REFRESH_TARGET:
+            case global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4456, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.C2M_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4457, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.M2C_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4458, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.GS2CM_ROLE_INFO_SAVE:
+            case global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4459, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.CS2S_ROLE_DIE_INFO:
+            case global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4531, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.CS2S_ROLE_DIE_INFO_SAVE:
+            case global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4532, dest);
                 break;
@@ -513,157 +513,157 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         case 4401:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.CS2S_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
                             break;
                         }
                         case 4402:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_SAVE_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp;
                             break;
                         }
                         case 4403:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.S2CS_SAVE_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req;
                             break;
                         }
                         case 4404:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.CS2S_ROLE_INFO_SAVE;
+                            cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp;
                             break;
                         }
                         case 4411:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req;
                             break;
                         }
                         case 4412:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp;
                             break;
                         }
                         case 4413:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.S2C_SAVE_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req;
                             break;
                         }
                         case 4414:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.GS2CS_ROLE_INFO_SAVE;
+                            cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp;
                             break;
                         }
                         case 4421:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.CS2GS_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req;
                             break;
                         }
                         case 4422:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_SAVE_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp;
                             break;
                         }
                         case 4423:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.C2S_SAVE_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req;
                             break;
                         }
                         case 4424:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.CS2GS_ROLE_INFO_SAVE;
+                            cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp;
                             break;
                         }
                         case 4431:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.S2CS_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req;
                             break;
                         }
                         case 4432:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_ROLE_INFO_SAVE;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp;
                             break;
                         }
                         case 4433:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_ROLE_INFO_SAVE;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req;
                             break;
                         }
                         case 4434:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.S2CS_ROLE_INFO_SAVE;
+                            cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp;
                             break;
                         }
                         case 4441:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.C2S_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req;
                             break;
                         }
                         case 4442:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.S2C_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp;
                             break;
                         }
                         case 4443:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.GS2CS_SAVE_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req;
                             break;
                         }
                         case 4444:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.CS2GS_SAVE_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp;
                             break;
                         }
                         case 4451:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.C2S_REFRESH_TARGET;
+                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req;
                             break;
                         }
                         case 4452:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.S2C_REFRESH_TARGET;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp;
                             break;
                         }
                         case 4453:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.GS2MS_REFRESH_TARGET;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req;
                             break;
                         }
                         case 4454:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.MS2GS_REFRESH_TARGET;
+                            cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp;
                             break;
                         }
                         case 4455:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_REFRESH_TARGET;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req;
                             break;
                         }
                         case 4456:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.MS2C_REFRESH_TARGET;
+                            cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp;
                             break;
                         }
                         case 4457:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.C2M_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify;
                             break;
                         }
                         case 4458:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.M2C_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req;
                             break;
                         }
                         case 4459:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.GS2CM_ROLE_INFO_SAVE;
+                            cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp;
                             break;
                         }
                         case 4531:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.CS2S_ROLE_DIE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ;
                             break;
                         }
                         case 4532:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.CS2S_ROLE_DIE_INFO_SAVE;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP;
                             break;
                         }
                         default:
@@ -764,157 +764,157 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (instance.cmdCode)
         {
-            case global::Command.Mission.MessageCommandCode.CS2S_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4401, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.C2GS_SAVE_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4402, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.S2CS_SAVE_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4403, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.CS2S_ROLE_INFO_SAVE:
+            case global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4404, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.GS2C_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4411, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.C2GS_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4412, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.S2C_SAVE_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4413, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.GS2CS_ROLE_INFO_SAVE:
+            case global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4414, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.CS2GS_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4421, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.GS2C_SAVE_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4422, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.C2S_SAVE_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4423, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.CS2GS_ROLE_INFO_SAVE:
+            case global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4424, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.S2CS_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4431, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.GS2C_ROLE_INFO_SAVE:
+            case global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4432, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.C2GS_ROLE_INFO_SAVE:
+            case global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4433, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.S2CS_ROLE_INFO_SAVE:
+            case global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4434, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.C2S_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4441, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.S2C_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4442, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.GS2CS_SAVE_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4443, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.CS2GS_SAVE_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4444, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.C2S_REFRESH_TARGET:
+            case global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4451, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.S2C_REFRESH_TARGET:
+            case global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4452, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.GS2MS_REFRESH_TARGET:
+            case global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4453, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.MS2GS_REFRESH_TARGET:
+            case global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4454, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.GS2C_REFRESH_TARGET:
+            case global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4455, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.MS2C_REFRESH_TARGET:
+            case global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4456, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.C2M_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4457, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.M2C_ROLE_INFO:
+            case global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4458, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.GS2CM_ROLE_INFO_SAVE:
+            case global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4459, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.CS2S_ROLE_DIE_INFO:
+            case global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4531, dest);
                 break;
             }
-            case global::Command.Mission.MessageCommandCode.CS2S_ROLE_DIE_INFO_SAVE:
+            case global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(4532, dest);
                 break;
@@ -965,157 +965,157 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         case 4401:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.CS2S_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
                             break;
                         }
                         case 4402:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_SAVE_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp;
                             break;
                         }
                         case 4403:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.S2CS_SAVE_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req;
                             break;
                         }
                         case 4404:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.CS2S_ROLE_INFO_SAVE;
+                            cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp;
                             break;
                         }
                         case 4411:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req;
                             break;
                         }
                         case 4412:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp;
                             break;
                         }
                         case 4413:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.S2C_SAVE_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req;
                             break;
                         }
                         case 4414:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.GS2CS_ROLE_INFO_SAVE;
+                            cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp;
                             break;
                         }
                         case 4421:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.CS2GS_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req;
                             break;
                         }
                         case 4422:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_SAVE_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp;
                             break;
                         }
                         case 4423:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.C2S_SAVE_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req;
                             break;
                         }
                         case 4424:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.CS2GS_ROLE_INFO_SAVE;
+                            cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp;
                             break;
                         }
                         case 4431:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.S2CS_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req;
                             break;
                         }
                         case 4432:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_ROLE_INFO_SAVE;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp;
                             break;
                         }
                         case 4433:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_ROLE_INFO_SAVE;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req;
                             break;
                         }
                         case 4434:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.S2CS_ROLE_INFO_SAVE;
+                            cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp;
                             break;
                         }
                         case 4441:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.C2S_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req;
                             break;
                         }
                         case 4442:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.S2C_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp;
                             break;
                         }
                         case 4443:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.GS2CS_SAVE_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req;
                             break;
                         }
                         case 4444:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.CS2GS_SAVE_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp;
                             break;
                         }
                         case 4451:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.C2S_REFRESH_TARGET;
+                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req;
                             break;
                         }
                         case 4452:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.S2C_REFRESH_TARGET;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp;
                             break;
                         }
                         case 4453:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.GS2MS_REFRESH_TARGET;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req;
                             break;
                         }
                         case 4454:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.MS2GS_REFRESH_TARGET;
+                            cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp;
                             break;
                         }
                         case 4455:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_REFRESH_TARGET;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req;
                             break;
                         }
                         case 4456:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.MS2C_REFRESH_TARGET;
+                            cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp;
                             break;
                         }
                         case 4457:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.C2M_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify;
                             break;
                         }
                         case 4458:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.M2C_ROLE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req;
                             break;
                         }
                         case 4459:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.GS2CM_ROLE_INFO_SAVE;
+                            cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp;
                             break;
                         }
                         case 4531:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.CS2S_ROLE_DIE_INFO;
+                            cmdCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ;
                             break;
                         }
                         case 4532:
                         {
-                            cmdCode = global::Command.Mission.MessageCommandCode.CS2S_ROLE_DIE_INFO_SAVE;
+                            cmdCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP;
                             break;
                         }
                         default:

@@ -28,98 +28,98 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
                 // cast directly. Casting would accept any integer, and this switch makes
                 // out-of-range codes fail instead.
                 switch (field = source.ReadInt32()) {
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinAdd:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinAdd;
+                case (int) global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondAdd:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondAdd;
+                case (int) global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_ExpAdd:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_ExpAdd;
+                case (int) global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_DevelopCurrencyAdd:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_DevelopCurrencyAdd;
+                case (int) global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenLevel:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenLevel;
+                case (int) global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_LeadLevel:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_LeadLevel;
+                case (int) global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_MatchLevel:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_MatchLevel;
+                case (int) global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_ExitRestore:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_ExitRestore;
+                case (int) global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_FinishLine:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_FinishLine;
+                case (int) global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolMallHaveBuy:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolMallHaveBuy;
+                case (int) global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolBatchMallHaveBuy:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolBatchMallHaveBuy;
+                case (int) global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_SetHandbook:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_SetHandbook;
+                case (int) global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_GoodsAdd:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_GoodsAdd;
+                case (int) global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickAdd:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickAdd;
+                case (int) global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickAdd:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickAdd;
+                case (int) global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickGM:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickGM;
+                case (int) global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickGM:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickGM;
+                case (int) global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_RefreshDistribute:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_RefreshDistribute;
+                case (int) global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_FreeCardPutback:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_FreeCardPutback;
+                case (int) global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_OrderMission:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_OrderMission;
+                case (int) global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropAttr:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropAttr;
+                case (int) global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchAttr:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchAttr;
+                case (int) global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBait:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBait;
+                case (int) global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchBait:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchBait;
+                case (int) global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropDepletion:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropDepletion;
+                case (int) global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchDepletion:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchDepletion;
+                case (int) global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenChallengeDice:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenChallengeDice;
+                case (int) global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropUpdatePoolByPath:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropUpdatePoolByPath;
+                case (int) global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropRefreshByPath:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropRefreshByPath;
+                case (int) global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_RouletteDevelopCurrencyAdd:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_RouletteDevelopCurrencyAdd;
+                case (int) global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ:
+                    cmdCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_SkillPower:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_SkillPower;
+                case (int) global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP;
                     break;
                 // A code with no matching member throws here, and the rest of the message is not
                 // read. Adding a member to MessageCommandCode therefore needs a matching case in
@@ -191,102 +191,102 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
         // The header for field 1 is written before the code is validated. If the code is unknown,
         // dest already holds this header when the exception is thrown, and the caller should treat
         // the output as unusable.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Each known member is written as its own int32 value. The switch exists to reject values
         // outside the enum, which C# lets an enum variable hold.
         switch (cmdCode) {
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinAdd:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinAdd, dest);
+        case global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondAdd:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondAdd, dest);
+        case global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_ExpAdd:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_ExpAdd, dest);
+        case global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_DevelopCurrencyAdd:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_DevelopCurrencyAdd, dest);
+        case global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenLevel:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenLevel, dest);
+        case global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_LeadLevel:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_LeadLevel, dest);
+        case global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_MatchLevel:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_MatchLevel, dest);
+        case global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_ExitRestore:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_ExitRestore, dest);
+        case global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_FinishLine:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_FinishLine, dest);
+        case global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolMallHaveBuy:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolMallHaveBuy, dest);
+        case global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolBatchMallHaveBuy:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolBatchMallHaveBuy, dest);
+        case global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_SetHandbook:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_SetHandbook, dest);
+        case global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_GoodsAdd:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_GoodsAdd, dest);
+        case global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickAdd:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickAdd, dest);
+        case global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickAdd:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickAdd, dest);
+        case global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickGM:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickGM, dest);
+        case global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickGM:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickGM, dest);
+        case global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_RefreshDistribute:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_RefreshDistribute, dest);
+        case global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_FreeCardPutback:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_FreeCardPutback, dest);
+        case global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_OrderMission:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_OrderMission, dest);
+        case global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropAttr:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropAttr, dest);
+        case global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchAttr:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchAttr, dest);
+        case global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBait:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBait, dest);
+        case global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchBait:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchBait, dest);
+        case global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropDepletion:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropDepletion, dest);
+        case global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchDepletion:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchDepletion, dest);
+        case global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenChallengeDice:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenChallengeDice, dest);
+        case global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropUpdatePoolByPath:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropUpdatePoolByPath, dest);
+        case global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropRefreshByPath:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropRefreshByPath, dest);
+        case global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_RouletteDevelopCurrencyAdd:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_RouletteDevelopCurrencyAdd, dest);
+        case global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_SkillPower:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_SkillPower, dest);
+        case global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP, dest);
             break;
         // An unknown code throws here, so it can never reach the wire. This mirrors the check in
         // Read, which keeps the round trip consistent.
@@ -298,14 +298,14 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
         // ten bytes, while 300 takes two: 300 splits into the 7-bit groups 44 and 2, written as
         // 0xAC 0x02.
         int missionConfigId = for_.missionConfigId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(missionConfigId, dest);
         int userId = for_.userId;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(userId, dest);
         bool isRefChallengeTarget = for_.isRefChallengeTarget;
         // The bool is written as a varint holding 0 or 1.
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(isRefChallengeTarget, dest);
         // Extension data goes last, after the known fields. Unknown fields kept by Read are
         // therefore emitted again, and the message keeps what it did not understand.
@@ -328,98 +328,98 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
             case 1:
                 if (own == null) { own = new global::Command.Mission.GS2RSOpenChallengePanelReq (); ProtoReader.NoteObject(own, source); }
                 switch (field = source.ReadInt32()) {
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinAdd:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinAdd;
+                case (int) global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondAdd:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondAdd;
+                case (int) global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_ExpAdd:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_ExpAdd;
+                case (int) global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_DevelopCurrencyAdd:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_DevelopCurrencyAdd;
+                case (int) global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenLevel:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenLevel;
+                case (int) global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_LeadLevel:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_LeadLevel;
+                case (int) global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_MatchLevel:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_MatchLevel;
+                case (int) global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_ExitRestore:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_ExitRestore;
+                case (int) global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_FinishLine:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_FinishLine;
+                case (int) global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolMallHaveBuy:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolMallHaveBuy;
+                case (int) global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolBatchMallHaveBuy:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolBatchMallHaveBuy;
+                case (int) global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_SetHandbook:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_SetHandbook;
+                case (int) global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_GoodsAdd:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_GoodsAdd;
+                case (int) global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickAdd:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickAdd;
+                case (int) global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickAdd:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickAdd;
+                case (int) global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickGM:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickGM;
+                case (int) global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickGM:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickGM;
+                case (int) global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_RefreshDistribute:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_RefreshDistribute;
+                case (int) global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_FreeCardPutback:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_FreeCardPutback;
+                case (int) global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_OrderMission:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_OrderMission;
+                case (int) global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropAttr:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropAttr;
+                case (int) global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchAttr:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchAttr;
+                case (int) global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBait:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBait;
+                case (int) global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchBait:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchBait;
+                case (int) global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropDepletion:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropDepletion;
+                case (int) global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchDepletion:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchDepletion;
+                case (int) global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenChallengeDice:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenChallengeDice;
+                case (int) global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropUpdatePoolByPath:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropUpdatePoolByPath;
+                case (int) global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropRefreshByPath:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropRefreshByPath;
+                case (int) global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_RouletteDevelopCurrencyAdd:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_RouletteDevelopCurrencyAdd;
+                case (int) global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ:
+                    cmdCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_SkillPower:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_SkillPower;
+                case (int) global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP;
                     break;
                 // An unknown code throws, and the remaining fields of this message are not read.
                 default:
@@ -472,102 +472,102 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
         global::Command.Mission.MessageCommandCode cmdCode = for_.cmdCode;
         // The field 1 header precedes validation, so an invalid code leaves a header in dest
         // before the exception.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // This switch rejects enum values that are not declared members. The members here must
         // stay in step with the Read switches in this file.
         switch (cmdCode) {
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinAdd:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinAdd, dest);
+        case global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondAdd:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondAdd, dest);
+        case global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_ExpAdd:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_ExpAdd, dest);
+        case global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_DevelopCurrencyAdd:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_DevelopCurrencyAdd, dest);
+        case global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenLevel:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenLevel, dest);
+        case global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_LeadLevel:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_LeadLevel, dest);
+        case global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_MatchLevel:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_MatchLevel, dest);
+        case global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_ExitRestore:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_ExitRestore, dest);
+        case global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_FinishLine:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_FinishLine, dest);
+        case global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolMallHaveBuy:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolMallHaveBuy, dest);
+        case global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolBatchMallHaveBuy:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolBatchMallHaveBuy, dest);
+        case global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_SetHandbook:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_SetHandbook, dest);
+        case global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_GoodsAdd:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_GoodsAdd, dest);
+        case global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickAdd:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickAdd, dest);
+        case global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickAdd:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickAdd, dest);
+        case global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickGM:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickGM, dest);
+        case global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickGM:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickGM, dest);
+        case global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_RefreshDistribute:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_RefreshDistribute, dest);
+        case global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_FreeCardPutback:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_FreeCardPutback, dest);
+        case global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_OrderMission:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_OrderMission, dest);
+        case global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropAttr:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropAttr, dest);
+        case global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchAttr:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchAttr, dest);
+        case global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBait:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBait, dest);
+        case global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchBait:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchBait, dest);
+        case global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropDepletion:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropDepletion, dest);
+        case global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchDepletion:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchDepletion, dest);
+        case global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenChallengeDice:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenChallengeDice, dest);
+        case global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropUpdatePoolByPath:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropUpdatePoolByPath, dest);
+        case global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_CropRefreshByPath:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_CropRefreshByPath, dest);
+        case global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_RouletteDevelopCurrencyAdd:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_RouletteDevelopCurrencyAdd, dest);
+        case global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ, dest);
             break;
-        case global::Command.Mission.MessageCommandCode.MsgCodeGm_SkillPower:
-            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.MsgCodeGm_SkillPower, dest);
+        case global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP:
+            ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP, dest);
             break;
         // An undeclared code throws here and never reaches the wire.
         default:
@@ -576,12 +576,12 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
         }
         int missionConfigId = for_.missionConfigId;
         // Field 2 is always written, even when missionConfigId is 0.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(missionConfigId, dest);
         int userId = for_.userId;
         // Field 3 is always written, even when userId is 0. A negative userId costs ten bytes on
         // the wire.
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(userId, dest);
         // Kept unknown fields follow the known ones. This includes a field 4 received from a
         // challenge-panel sender, which is passed on unchanged.
@@ -603,98 +603,98 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
                 // reference tracking sees the object being filled.
                 if (own == null) { own = new global::Command.Mission.GS2RSOpenRankPanelReq (); ProtoReader.NoteObject(own, source); }
                 switch (field = source.ReadInt32()) {
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinAdd:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinAdd;
+                case (int) global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondAdd:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondAdd;
+                case (int) global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_ExpAdd:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_ExpAdd;
+                case (int) global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_DevelopCurrencyAdd:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_DevelopCurrencyAdd;
+                case (int) global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenLevel:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenLevel;
+                case (int) global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_LeadLevel:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_LeadLevel;
+                case (int) global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_MatchLevel:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_MatchLevel;
+                case (int) global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_ExitRestore:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_ExitRestore;
+                case (int) global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_FinishLine:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_FinishLine;
+                case (int) global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolMallHaveBuy:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolMallHaveBuy;
+                case (int) global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolBatchMallHaveBuy:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_ToolBatchMallHaveBuy;
+                case (int) global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_SetHandbook:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_SetHandbook;
+                case (int) global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_GoodsAdd:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_GoodsAdd;
+                case (int) global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickAdd:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickAdd;
+                case (int) global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickAdd:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickAdd;
+                case (int) global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickGM:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CoinNickGM;
+                case (int) global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickGM:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_DiamondNickGM;
+                case (int) global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_RefreshDistribute:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_RefreshDistribute;
+                case (int) global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_FreeCardPutback:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_FreeCardPutback;
+                case (int) global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_OrderMission:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_OrderMission;
+                case (int) global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropAttr:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropAttr;
+                case (int) global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchAttr:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchAttr;
+                case (int) global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBait:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBait;
+                case (int) global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchBait:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchBait;
+                case (int) global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropDepletion:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropDepletion;
+                case (int) global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchDepletion:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropBatchDepletion;
+                case (int) global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenChallengeDice:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_OpenChallengeDice;
+                case (int) global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropUpdatePoolByPath:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropUpdatePoolByPath;
+                case (int) global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_CropRefreshByPath:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_CropRefreshByPath;
+                case (int) global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp:
+                    cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_RouletteDevelopCurrencyAdd:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_RouletteDevelopCurrencyAdd;
+                case (int) global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ:
+                    cmdCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ;
                     break;
-                case (int) global::Command.Mission.MessageCommandCode.MsgCodeGm_SkillPower:
-                    cmdCode = global::Command.Mission.MessageCommandCode.MsgCodeGm_SkillPower;
+                case (int) global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP:
+                    cmdCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP;
                     break;
                 // A command code that matches no member throws, and the rest of the message is not
                 // read.

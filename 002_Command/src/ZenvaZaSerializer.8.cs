@@ -123,7 +123,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         global::Command.MessageCommandCode val = obj.cmdCode;
         // The header is written before the value is validated, so an invalid code throws partway
         // through a field. The writer's output should then be thrown away rather than sent.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // The cases mirror the accepted codes in the Read methods. A code written here but not
         // accepted there would serialize fine and then fail on the receiving side.
         switch ((int)val)

@@ -14,43 +14,43 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Command.Mission.GS2RSQueryRewardReq), obj.GetType());
         }
         Command.Mission.MessageCommandCode type = obj.cmdCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // The wire carries explicit command numbers, not the enum's ordinal values. For example,
         // RoleInfoReq is sent as 4441, which is a two-byte varint. This table must stay identical
         // to the one in every Read method, or a value that writes cleanly will fail to read back.
         switch (type)
         {
-            case Command.Mission.MessageCommandCode.MissionS2R: ProtoWriter.WriteInt32((int)4401, writer); break;
-            case Command.Mission.MessageCommandCode.MissionR2S: ProtoWriter.WriteInt32((int)4402, writer); break;
-            case Command.Mission.MessageCommandCode.QueryMissionReq: ProtoWriter.WriteInt32((int)4403, writer); break;
-            case Command.Mission.MessageCommandCode.QueryMissionRsp: ProtoWriter.WriteInt32((int)4404, writer); break;
-            case Command.Mission.MessageCommandCode.RefreshTargetReq: ProtoWriter.WriteInt32((int)4411, writer); break;
-            case Command.Mission.MessageCommandCode.RefreshTargetRsp: ProtoWriter.WriteInt32((int)4412, writer); break;
-            case Command.Mission.MessageCommandCode.InternalMissionRefresh: ProtoWriter.WriteInt32((int)4413, writer); break;
-            case Command.Mission.MessageCommandCode.InternalMissionRefreshCompleted: ProtoWriter.WriteInt32((int)4414, writer); break;
-            case Command.Mission.MessageCommandCode.RankRefreshReq: ProtoWriter.WriteInt32((int)4421, writer); break;
-            case Command.Mission.MessageCommandCode.RankRefreshRsp: ProtoWriter.WriteInt32((int)4422, writer); break;
-            case Command.Mission.MessageCommandCode.RankRefreshInner: ProtoWriter.WriteInt32((int)4423, writer); break;
-            case Command.Mission.MessageCommandCode.RankRefreshCompleted: ProtoWriter.WriteInt32((int)4424, writer); break;
-            case Command.Mission.MessageCommandCode.QueryRankRewardReq: ProtoWriter.WriteInt32((int)4431, writer); break;
-            case Command.Mission.MessageCommandCode.QueryRankRewardRsp: ProtoWriter.WriteInt32((int)4432, writer); break;
-            case Command.Mission.MessageCommandCode.QueryRankRewardS2R: ProtoWriter.WriteInt32((int)4433, writer); break;
-            case Command.Mission.MessageCommandCode.QueryRankRewardR2S: ProtoWriter.WriteInt32((int)4434, writer); break;
-            case Command.Mission.MessageCommandCode.RoleInfoReq: ProtoWriter.WriteInt32((int)4441, writer); break;
-            case Command.Mission.MessageCommandCode.RoleInfoRsp: ProtoWriter.WriteInt32((int)4442, writer); break;
-            case Command.Mission.MessageCommandCode.RoleInfoS2R: ProtoWriter.WriteInt32((int)4443, writer); break;
-            case Command.Mission.MessageCommandCode.RoleInfoR2S: ProtoWriter.WriteInt32((int)4444, writer); break;
-            case Command.Mission.MessageCommandCode.TargetInfoReq: ProtoWriter.WriteInt32((int)4451, writer); break;
-            case Command.Mission.MessageCommandCode.TargetInfoRsp: ProtoWriter.WriteInt32((int)4452, writer); break;
-            case Command.Mission.MessageCommandCode.TargetInfoS2R: ProtoWriter.WriteInt32((int)4453, writer); break;
-            case Command.Mission.MessageCommandCode.TargetInfoR2S: ProtoWriter.WriteInt32((int)4454, writer); break;
-            case Command.Mission.MessageCommandCode.FinishMissionReq: ProtoWriter.WriteInt32((int)4455, writer); break;
-            case Command.Mission.MessageCommandCode.FinishMissionRsp: ProtoWriter.WriteInt32((int)4456, writer); break;
-            case Command.Mission.MessageCommandCode.FinishMissionS2R: ProtoWriter.WriteInt32((int)4457, writer); break;
-            case Command.Mission.MessageCommandCode.FinishMissionR2S: ProtoWriter.WriteInt32((int)4458, writer); break;
-            case Command.Mission.MessageCommandCode.NoticeMissionReward: ProtoWriter.WriteInt32((int)4459, writer); break;
-            case Command.Mission.MessageCommandCode.InternalAchievementRollRewardS2R: ProtoWriter.WriteInt32((int)4531, writer); break;
-            case Command.Mission.MessageCommandCode.InternalAchievementRollRewardR2S: ProtoWriter.WriteInt32((int)4532, writer); break;
+            case Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req: ProtoWriter.WriteInt32((int)4401, writer); break;
+            case Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp: ProtoWriter.WriteInt32((int)4402, writer); break;
+            case Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req: ProtoWriter.WriteInt32((int)4403, writer); break;
+            case Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp: ProtoWriter.WriteInt32((int)4404, writer); break;
+            case Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req: ProtoWriter.WriteInt32((int)4411, writer); break;
+            case Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp: ProtoWriter.WriteInt32((int)4412, writer); break;
+            case Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req: ProtoWriter.WriteInt32((int)4413, writer); break;
+            case Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp: ProtoWriter.WriteInt32((int)4414, writer); break;
+            case Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req: ProtoWriter.WriteInt32((int)4421, writer); break;
+            case Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp: ProtoWriter.WriteInt32((int)4422, writer); break;
+            case Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req: ProtoWriter.WriteInt32((int)4423, writer); break;
+            case Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp: ProtoWriter.WriteInt32((int)4424, writer); break;
+            case Command.Mission.MessageCommandCode.C2GS_Challenge_Req: ProtoWriter.WriteInt32((int)4431, writer); break;
+            case Command.Mission.MessageCommandCode.GS2C_Challenge_Resp: ProtoWriter.WriteInt32((int)4432, writer); break;
+            case Command.Mission.MessageCommandCode.GS2RS_Challenge_Req: ProtoWriter.WriteInt32((int)4433, writer); break;
+            case Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp: ProtoWriter.WriteInt32((int)4434, writer); break;
+            case Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req: ProtoWriter.WriteInt32((int)4441, writer); break;
+            case Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp: ProtoWriter.WriteInt32((int)4442, writer); break;
+            case Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req: ProtoWriter.WriteInt32((int)4443, writer); break;
+            case Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp: ProtoWriter.WriteInt32((int)4444, writer); break;
+            case Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req: ProtoWriter.WriteInt32((int)4451, writer); break;
+            case Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp: ProtoWriter.WriteInt32((int)4452, writer); break;
+            case Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req: ProtoWriter.WriteInt32((int)4453, writer); break;
+            case Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp: ProtoWriter.WriteInt32((int)4454, writer); break;
+            case Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req: ProtoWriter.WriteInt32((int)4455, writer); break;
+            case Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp: ProtoWriter.WriteInt32((int)4456, writer); break;
+            case Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify: ProtoWriter.WriteInt32((int)4457, writer); break;
+            case Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req: ProtoWriter.WriteInt32((int)4458, writer); break;
+            case Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp: ProtoWriter.WriteInt32((int)4459, writer); break;
+            case Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ: ProtoWriter.WriteInt32((int)4531, writer); break;
+            case Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP: ProtoWriter.WriteInt32((int)4532, writer); break;
             // Any enum value without an entry here throws, so a command added to the enum cannot
             // be sent until it is mapped in every Write and Read.
             default: ProtoWriter.ThrowEnumException(writer, type); break;    
@@ -73,7 +73,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // userId is written even when it is zero. No field is skipped for a default value, so the
         // output length depends only on the list contents and the size of each varint.
         int val2 = obj.userId;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val2, writer);
         // Unknown fields captured on read are appended after the known ones. This lets a message
         // pass through unchanged even when it carries fields this build does not define.
@@ -111,37 +111,37 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     // cmdCode.
                     switch (fieldNumber)
                     {
-                        case (int)4401: type = Command.Mission.MessageCommandCode.MissionS2R; break;
-                       case (int)4402: type = Command.Mission.MessageCommandCode.MissionR2S; break;
-                       case (int)4403: type = Command.Mission.MessageCommandCode.QueryMissionReq; break;
-                       case (int)4404: type = Command.Mission.MessageCommandCode.QueryMissionRsp; break;
-                       case (int)4411: type = Command.Mission.MessageCommandCode.RefreshTargetReq; break;
-                       case (int)4412: type = Command.Mission.MessageCommandCode.RefreshTargetRsp; break;
-                       case (int)4413: type = Command.Mission.MessageCommandCode.InternalMissionRefresh; break;
-                       case (int)4414: type = Command.Mission.MessageCommandCode.InternalMissionRefreshCompleted; break;
-                       case (int)4421: type = Command.Mission.MessageCommandCode.RankRefreshReq; break;
-                       case (int)4422: type = Command.Mission.MessageCommandCode.RankRefreshRsp; break;
-                       case (int)4423: type = Command.Mission.MessageCommandCode.RankRefreshInner; break;
-                       case (int)4424: type = Command.Mission.MessageCommandCode.RankRefreshCompleted; break;
-                       case (int)4431: type = Command.Mission.MessageCommandCode.QueryRankRewardReq; break;
-                       case (int)4432: type = Command.Mission.MessageCommandCode.QueryRankRewardRsp; break;
-                       case (int)4433: type = Command.Mission.MessageCommandCode.QueryRankRewardS2R; break;
-                       case (int)4434: type = Command.Mission.MessageCommandCode.QueryRankRewardR2S; break;
-                       case (int)4441: type = Command.Mission.MessageCommandCode.RoleInfoReq; break;
-                       case (int)4442: type = Command.Mission.MessageCommandCode.RoleInfoRsp; break;
-                       case (int)4443: type = Command.Mission.MessageCommandCode.RoleInfoS2R; break;
-                       case (int)4444: type = Command.Mission.MessageCommandCode.RoleInfoR2S; break;
-                       case (int)4451: type = Command.Mission.MessageCommandCode.TargetInfoReq; break;
-                       case (int)4452: type = Command.Mission.MessageCommandCode.TargetInfoRsp; break;
-                       case (int)4453: type = Command.Mission.MessageCommandCode.TargetInfoS2R; break;
-                       case (int)4454: type = Command.Mission.MessageCommandCode.TargetInfoR2S; break;
-                       case (int)4455: type = Command.Mission.MessageCommandCode.FinishMissionReq; break;
-                       case (int)4456: type = Command.Mission.MessageCommandCode.FinishMissionRsp; break;
-                       case (int)4457: type = Command.Mission.MessageCommandCode.FinishMissionS2R; break;
-                       case (int)4458: type = Command.Mission.MessageCommandCode.FinishMissionR2S; break;
-                       case (int)4459: type = Command.Mission.MessageCommandCode.NoticeMissionReward; break;
-                       case (int)4531: type = Command.Mission.MessageCommandCode.InternalAchievementRollRewardS2R; break;
-                       case (int)4532: type = Command.Mission.MessageCommandCode.InternalAchievementRollRewardR2S; break;
+                        case (int)4401: type = Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;
+                       case (int)4402: type = Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp; break;
+                       case (int)4403: type = Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req; break;
+                       case (int)4404: type = Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp; break;
+                       case (int)4411: type = Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req; break;
+                       case (int)4412: type = Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp; break;
+                       case (int)4413: type = Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req; break;
+                       case (int)4414: type = Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp; break;
+                       case (int)4421: type = Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req; break;
+                       case (int)4422: type = Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp; break;
+                       case (int)4423: type = Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req; break;
+                       case (int)4424: type = Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp; break;
+                       case (int)4431: type = Command.Mission.MessageCommandCode.C2GS_Challenge_Req; break;
+                       case (int)4432: type = Command.Mission.MessageCommandCode.GS2C_Challenge_Resp; break;
+                       case (int)4433: type = Command.Mission.MessageCommandCode.GS2RS_Challenge_Req; break;
+                       case (int)4434: type = Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp; break;
+                       case (int)4441: type = Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req; break;
+                       case (int)4442: type = Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp; break;
+                       case (int)4443: type = Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req; break;
+                       case (int)4444: type = Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp; break;
+                       case (int)4451: type = Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req; break;
+                       case (int)4452: type = Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp; break;
+                       case (int)4453: type = Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req; break;
+                       case (int)4454: type = Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp; break;
+                       case (int)4455: type = Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req; break;
+                       case (int)4456: type = Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp; break;
+                       case (int)4457: type = Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify; break;
+                       case (int)4458: type = Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req; break;
+                       case (int)4459: type = Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp; break;
+                       case (int)4531: type = Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ; break;
+                       case (int)4532: type = Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP; break;
                         default:
                             reader.ThrowEnumException(typeof(Command.Mission.MessageCommandCode), fieldNumber); break;
                     }
@@ -211,49 +211,49 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Command.Mission.GS2RSRefreshTargetReq), obj.GetType());
         }
         Command.Mission.MessageCommandCode type = obj.cmdCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (type)
         {
-            case Command.Mission.MessageCommandCode.MissionS2R: ProtoWriter.WriteInt32((int)4401, writer); break;
-            case Command.Mission.MessageCommandCode.MissionR2S: ProtoWriter.WriteInt32((int)4402, writer); break;
-            case Command.Mission.MessageCommandCode.QueryMissionReq: ProtoWriter.WriteInt32((int)4403, writer); break;
-            case Command.Mission.MessageCommandCode.QueryMissionRsp: ProtoWriter.WriteInt32((int)4404, writer); break;
-            case Command.Mission.MessageCommandCode.RefreshTargetReq: ProtoWriter.WriteInt32((int)4411, writer); break;
-            case Command.Mission.MessageCommandCode.RefreshTargetRsp: ProtoWriter.WriteInt32((int)4412, writer); break;
-            case Command.Mission.MessageCommandCode.InternalMissionRefresh: ProtoWriter.WriteInt32((int)4413, writer); break;
-            case Command.Mission.MessageCommandCode.InternalMissionRefreshCompleted: ProtoWriter.WriteInt32((int)4414, writer); break;
-            case Command.Mission.MessageCommandCode.RankRefreshReq: ProtoWriter.WriteInt32((int)4421, writer); break;
-            case Command.Mission.MessageCommandCode.RankRefreshRsp: ProtoWriter.WriteInt32((int)4422, writer); break;
-            case Command.Mission.MessageCommandCode.RankRefreshInner: ProtoWriter.WriteInt32((int)4423, writer); break;
-            case Command.Mission.MessageCommandCode.RankRefreshCompleted: ProtoWriter.WriteInt32((int)4424, writer); break;
-            case Command.Mission.MessageCommandCode.QueryRankRewardReq: ProtoWriter.WriteInt32((int)4431, writer); break;
-            case Command.Mission.MessageCommandCode.QueryRankRewardRsp: ProtoWriter.WriteInt32((int)4432, writer); break;
-            case Command.Mission.MessageCommandCode.QueryRankRewardS2R: ProtoWriter.WriteInt32((int)4433, writer); break;
-            case Command.Mission.MessageCommandCode.QueryRankRewardR2S: ProtoWriter.WriteInt32((int)4434, writer); break;
-            case Command.Mission.MessageCommandCode.RoleInfoReq: ProtoWriter.WriteInt32((int)4441, writer); break;
-            case Command.Mission.MessageCommandCode.RoleInfoRsp: ProtoWriter.WriteInt32((int)4442, writer); break;
-            case Command.Mission.MessageCommandCode.RoleInfoS2R: ProtoWriter.WriteInt32((int)4443, writer); break;
-            case Command.Mission.MessageCommandCode.RoleInfoR2S: ProtoWriter.WriteInt32((int)4444, writer); break;
-            case Command.Mission.MessageCommandCode.TargetInfoReq: ProtoWriter.WriteInt32((int)4451, writer); break;
-            case Command.Mission.MessageCommandCode.TargetInfoRsp: ProtoWriter.WriteInt32((int)4452, writer); break;
-            case Command.Mission.MessageCommandCode.TargetInfoS2R: ProtoWriter.WriteInt32((int)4453, writer); break;
-            case Command.Mission.MessageCommandCode.TargetInfoR2S: ProtoWriter.WriteInt32((int)4454, writer); break;
-            case Command.Mission.MessageCommandCode.FinishMissionReq: ProtoWriter.WriteInt32((int)4455, writer); break;
-            case Command.Mission.MessageCommandCode.FinishMissionRsp: ProtoWriter.WriteInt32((int)4456, writer); break;
-            case Command.Mission.MessageCommandCode.FinishMissionS2R: ProtoWriter.WriteInt32((int)4457, writer); break;
-            case Command.Mission.MessageCommandCode.FinishMissionR2S: ProtoWriter.WriteInt32((int)4458, writer); break;
-            case Command.Mission.MessageCommandCode.NoticeMissionReward: ProtoWriter.WriteInt32((int)4459, writer); break;
-            case Command.Mission.MessageCommandCode.InternalAchievementRollRewardS2R: ProtoWriter.WriteInt32((int)4531, writer); break;
-            case Command.Mission.MessageCommandCode.InternalAchievementRollRewardR2S: ProtoWriter.WriteInt32((int)4532, writer); break;
+            case Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req: ProtoWriter.WriteInt32((int)4401, writer); break;
+            case Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp: ProtoWriter.WriteInt32((int)4402, writer); break;
+            case Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req: ProtoWriter.WriteInt32((int)4403, writer); break;
+            case Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp: ProtoWriter.WriteInt32((int)4404, writer); break;
+            case Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req: ProtoWriter.WriteInt32((int)4411, writer); break;
+            case Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp: ProtoWriter.WriteInt32((int)4412, writer); break;
+            case Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req: ProtoWriter.WriteInt32((int)4413, writer); break;
+            case Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp: ProtoWriter.WriteInt32((int)4414, writer); break;
+            case Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req: ProtoWriter.WriteInt32((int)4421, writer); break;
+            case Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp: ProtoWriter.WriteInt32((int)4422, writer); break;
+            case Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req: ProtoWriter.WriteInt32((int)4423, writer); break;
+            case Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp: ProtoWriter.WriteInt32((int)4424, writer); break;
+            case Command.Mission.MessageCommandCode.C2GS_Challenge_Req: ProtoWriter.WriteInt32((int)4431, writer); break;
+            case Command.Mission.MessageCommandCode.GS2C_Challenge_Resp: ProtoWriter.WriteInt32((int)4432, writer); break;
+            case Command.Mission.MessageCommandCode.GS2RS_Challenge_Req: ProtoWriter.WriteInt32((int)4433, writer); break;
+            case Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp: ProtoWriter.WriteInt32((int)4434, writer); break;
+            case Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req: ProtoWriter.WriteInt32((int)4441, writer); break;
+            case Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp: ProtoWriter.WriteInt32((int)4442, writer); break;
+            case Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req: ProtoWriter.WriteInt32((int)4443, writer); break;
+            case Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp: ProtoWriter.WriteInt32((int)4444, writer); break;
+            case Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req: ProtoWriter.WriteInt32((int)4451, writer); break;
+            case Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp: ProtoWriter.WriteInt32((int)4452, writer); break;
+            case Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req: ProtoWriter.WriteInt32((int)4453, writer); break;
+            case Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp: ProtoWriter.WriteInt32((int)4454, writer); break;
+            case Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req: ProtoWriter.WriteInt32((int)4455, writer); break;
+            case Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp: ProtoWriter.WriteInt32((int)4456, writer); break;
+            case Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify: ProtoWriter.WriteInt32((int)4457, writer); break;
+            case Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req: ProtoWriter.WriteInt32((int)4458, writer); break;
+            case Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp: ProtoWriter.WriteInt32((int)4459, writer); break;
+            case Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ: ProtoWriter.WriteInt32((int)4531, writer); break;
+            case Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP: ProtoWriter.WriteInt32((int)4532, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, type); break;    
         }
         // missionConfigId is field 2 and userId is field 3 here, the reverse of GS2RSRoleInfoReq.
         // Renumbering either one breaks decoding of messages already in flight or stored.
         int val2 = obj.missionConfigId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val2, writer);
         int val3 = obj.userId;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val3, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -277,37 +277,37 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     // Same command table as the other Read methods. Unlisted numbers throw.
                     switch (fieldNumber)
                     {
-                        case (int)4401: type = Command.Mission.MessageCommandCode.MissionS2R; break;
-                       case (int)4402: type = Command.Mission.MessageCommandCode.MissionR2S; break;
-                       case (int)4403: type = Command.Mission.MessageCommandCode.QueryMissionReq; break;
-                       case (int)4404: type = Command.Mission.MessageCommandCode.QueryMissionRsp; break;
-                       case (int)4411: type = Command.Mission.MessageCommandCode.RefreshTargetReq; break;
-                       case (int)4412: type = Command.Mission.MessageCommandCode.RefreshTargetRsp; break;
-                       case (int)4413: type = Command.Mission.MessageCommandCode.InternalMissionRefresh; break;
-                       case (int)4414: type = Command.Mission.MessageCommandCode.InternalMissionRefreshCompleted; break;
-                       case (int)4421: type = Command.Mission.MessageCommandCode.RankRefreshReq; break;
-                       case (int)4422: type = Command.Mission.MessageCommandCode.RankRefreshRsp; break;
-                       case (int)4423: type = Command.Mission.MessageCommandCode.RankRefreshInner; break;
-                       case (int)4424: type = Command.Mission.MessageCommandCode.RankRefreshCompleted; break;
-                       case (int)4431: type = Command.Mission.MessageCommandCode.QueryRankRewardReq; break;
-                       case (int)4432: type = Command.Mission.MessageCommandCode.QueryRankRewardRsp; break;
-                       case (int)4433: type = Command.Mission.MessageCommandCode.QueryRankRewardS2R; break;
-                       case (int)4434: type = Command.Mission.MessageCommandCode.QueryRankRewardR2S; break;
-                       case (int)4441: type = Command.Mission.MessageCommandCode.RoleInfoReq; break;
-                       case (int)4442: type = Command.Mission.MessageCommandCode.RoleInfoRsp; break;
-                       case (int)4443: type = Command.Mission.MessageCommandCode.RoleInfoS2R; break;
-                       case (int)4444: type = Command.Mission.MessageCommandCode.RoleInfoR2S; break;
-                       case (int)4451: type = Command.Mission.MessageCommandCode.TargetInfoReq; break;
-                       case (int)4452: type = Command.Mission.MessageCommandCode.TargetInfoRsp; break;
-                       case (int)4453: type = Command.Mission.MessageCommandCode.TargetInfoS2R; break;
-                       case (int)4454: type = Command.Mission.MessageCommandCode.TargetInfoR2S; break;
-                       case (int)4455: type = Command.Mission.MessageCommandCode.FinishMissionReq; break;
-                       case (int)4456: type = Command.Mission.MessageCommandCode.FinishMissionRsp; break;
-                       case (int)4457: type = Command.Mission.MessageCommandCode.FinishMissionS2R; break;
-                       case (int)4458: type = Command.Mission.MessageCommandCode.FinishMissionR2S; break;
-                       case (int)4459: type = Command.Mission.MessageCommandCode.NoticeMissionReward; break;
-                       case (int)4531: type = Command.Mission.MessageCommandCode.InternalAchievementRollRewardS2R; break;
-                       case (int)4532: type = Command.Mission.MessageCommandCode.InternalAchievementRollRewardR2S; break;
+                        case (int)4401: type = Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;
+                       case (int)4402: type = Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp; break;
+                       case (int)4403: type = Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req; break;
+                       case (int)4404: type = Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp; break;
+                       case (int)4411: type = Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req; break;
+                       case (int)4412: type = Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp; break;
+                       case (int)4413: type = Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req; break;
+                       case (int)4414: type = Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp; break;
+                       case (int)4421: type = Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req; break;
+                       case (int)4422: type = Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp; break;
+                       case (int)4423: type = Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req; break;
+                       case (int)4424: type = Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp; break;
+                       case (int)4431: type = Command.Mission.MessageCommandCode.C2GS_Challenge_Req; break;
+                       case (int)4432: type = Command.Mission.MessageCommandCode.GS2C_Challenge_Resp; break;
+                       case (int)4433: type = Command.Mission.MessageCommandCode.GS2RS_Challenge_Req; break;
+                       case (int)4434: type = Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp; break;
+                       case (int)4441: type = Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req; break;
+                       case (int)4442: type = Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp; break;
+                       case (int)4443: type = Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req; break;
+                       case (int)4444: type = Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp; break;
+                       case (int)4451: type = Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req; break;
+                       case (int)4452: type = Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp; break;
+                       case (int)4453: type = Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req; break;
+                       case (int)4454: type = Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp; break;
+                       case (int)4455: type = Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req; break;
+                       case (int)4456: type = Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp; break;
+                       case (int)4457: type = Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify; break;
+                       case (int)4458: type = Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req; break;
+                       case (int)4459: type = Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp; break;
+                       case (int)4531: type = Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ; break;
+                       case (int)4532: type = Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP; break;
                         default:
                             reader.ThrowEnumException(typeof(Command.Mission.MessageCommandCode), fieldNumber); break;
                     }
@@ -358,54 +358,54 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Command.Mission.GS2RSRoleInfoReq), obj.GetType());
         }
         Command.Mission.MessageCommandCode type = obj.cmdCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (type)
         {
-            case Command.Mission.MessageCommandCode.MissionS2R: ProtoWriter.WriteInt32((int)4401, writer); break;
-            case Command.Mission.MessageCommandCode.MissionR2S: ProtoWriter.WriteInt32((int)4402, writer); break;
-            case Command.Mission.MessageCommandCode.QueryMissionReq: ProtoWriter.WriteInt32((int)4403, writer); break;
-            case Command.Mission.MessageCommandCode.QueryMissionRsp: ProtoWriter.WriteInt32((int)4404, writer); break;
-            case Command.Mission.MessageCommandCode.RefreshTargetReq: ProtoWriter.WriteInt32((int)4411, writer); break;
-            case Command.Mission.MessageCommandCode.RefreshTargetRsp: ProtoWriter.WriteInt32((int)4412, writer); break;
-            case Command.Mission.MessageCommandCode.InternalMissionRefresh: ProtoWriter.WriteInt32((int)4413, writer); break;
-            case Command.Mission.MessageCommandCode.InternalMissionRefreshCompleted: ProtoWriter.WriteInt32((int)4414, writer); break;
-            case Command.Mission.MessageCommandCode.RankRefreshReq: ProtoWriter.WriteInt32((int)4421, writer); break;
-            case Command.Mission.MessageCommandCode.RankRefreshRsp: ProtoWriter.WriteInt32((int)4422, writer); break;
-            case Command.Mission.MessageCommandCode.RankRefreshInner: ProtoWriter.WriteInt32((int)4423, writer); break;
-            case Command.Mission.MessageCommandCode.RankRefreshCompleted: ProtoWriter.WriteInt32((int)4424, writer); break;
-            case Command.Mission.MessageCommandCode.QueryRankRewardReq: ProtoWriter.WriteInt32((int)4431, writer); break;
-            case Command.Mission.MessageCommandCode.QueryRankRewardRsp: ProtoWriter.WriteInt32((int)4432, writer); break;
-            case Command.Mission.MessageCommandCode.QueryRankRewardS2R: ProtoWriter.WriteInt32((int)4433, writer); break;
-            case Command.Mission.MessageCommandCode.QueryRankRewardR2S: ProtoWriter.WriteInt32((int)4434, writer); break;
-            case Command.Mission.MessageCommandCode.RoleInfoReq: ProtoWriter.WriteInt32((int)4441, writer); break;
-            case Command.Mission.MessageCommandCode.RoleInfoRsp: ProtoWriter.WriteInt32((int)4442, writer); break;
-            case Command.Mission.MessageCommandCode.RoleInfoS2R: ProtoWriter.WriteInt32((int)4443, writer); break;
-            case Command.Mission.MessageCommandCode.RoleInfoR2S: ProtoWriter.WriteInt32((int)4444, writer); break;
-            case Command.Mission.MessageCommandCode.TargetInfoReq: ProtoWriter.WriteInt32((int)4451, writer); break;
-            case Command.Mission.MessageCommandCode.TargetInfoRsp: ProtoWriter.WriteInt32((int)4452, writer); break;
-            case Command.Mission.MessageCommandCode.TargetInfoS2R: ProtoWriter.WriteInt32((int)4453, writer); break;
-            case Command.Mission.MessageCommandCode.TargetInfoR2S: ProtoWriter.WriteInt32((int)4454, writer); break;
-            case Command.Mission.MessageCommandCode.FinishMissionReq: ProtoWriter.WriteInt32((int)4455, writer); break;
-            case Command.Mission.MessageCommandCode.FinishMissionRsp: ProtoWriter.WriteInt32((int)4456, writer); break;
-            case Command.Mission.MessageCommandCode.FinishMissionS2R: ProtoWriter.WriteInt32((int)4457, writer); break;
-            case Command.Mission.MessageCommandCode.FinishMissionR2S: ProtoWriter.WriteInt32((int)4458, writer); break;
-            case Command.Mission.MessageCommandCode.NoticeMissionReward: ProtoWriter.WriteInt32((int)4459, writer); break;
-            case Command.Mission.MessageCommandCode.InternalAchievementRollRewardS2R: ProtoWriter.WriteInt32((int)4531, writer); break;
-            case Command.Mission.MessageCommandCode.InternalAchievementRollRewardR2S: ProtoWriter.WriteInt32((int)4532, writer); break;
+            case Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req: ProtoWriter.WriteInt32((int)4401, writer); break;
+            case Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp: ProtoWriter.WriteInt32((int)4402, writer); break;
+            case Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req: ProtoWriter.WriteInt32((int)4403, writer); break;
+            case Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp: ProtoWriter.WriteInt32((int)4404, writer); break;
+            case Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req: ProtoWriter.WriteInt32((int)4411, writer); break;
+            case Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp: ProtoWriter.WriteInt32((int)4412, writer); break;
+            case Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req: ProtoWriter.WriteInt32((int)4413, writer); break;
+            case Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp: ProtoWriter.WriteInt32((int)4414, writer); break;
+            case Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req: ProtoWriter.WriteInt32((int)4421, writer); break;
+            case Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp: ProtoWriter.WriteInt32((int)4422, writer); break;
+            case Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req: ProtoWriter.WriteInt32((int)4423, writer); break;
+            case Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp: ProtoWriter.WriteInt32((int)4424, writer); break;
+            case Command.Mission.MessageCommandCode.C2GS_Challenge_Req: ProtoWriter.WriteInt32((int)4431, writer); break;
+            case Command.Mission.MessageCommandCode.GS2C_Challenge_Resp: ProtoWriter.WriteInt32((int)4432, writer); break;
+            case Command.Mission.MessageCommandCode.GS2RS_Challenge_Req: ProtoWriter.WriteInt32((int)4433, writer); break;
+            case Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp: ProtoWriter.WriteInt32((int)4434, writer); break;
+            case Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req: ProtoWriter.WriteInt32((int)4441, writer); break;
+            case Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp: ProtoWriter.WriteInt32((int)4442, writer); break;
+            case Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req: ProtoWriter.WriteInt32((int)4443, writer); break;
+            case Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp: ProtoWriter.WriteInt32((int)4444, writer); break;
+            case Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req: ProtoWriter.WriteInt32((int)4451, writer); break;
+            case Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp: ProtoWriter.WriteInt32((int)4452, writer); break;
+            case Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req: ProtoWriter.WriteInt32((int)4453, writer); break;
+            case Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp: ProtoWriter.WriteInt32((int)4454, writer); break;
+            case Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req: ProtoWriter.WriteInt32((int)4455, writer); break;
+            case Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp: ProtoWriter.WriteInt32((int)4456, writer); break;
+            case Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify: ProtoWriter.WriteInt32((int)4457, writer); break;
+            case Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req: ProtoWriter.WriteInt32((int)4458, writer); break;
+            case Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp: ProtoWriter.WriteInt32((int)4459, writer); break;
+            case Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ: ProtoWriter.WriteInt32((int)4531, writer); break;
+            case Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP: ProtoWriter.WriteInt32((int)4532, writer); break;
             default: ProtoWriter.ThrowEnumException(writer, type); break;    
         }
         // In this message userId is field 2 and missionConfigId is field 3. GS2RSRefreshTargetReq
         // uses the opposite numbers. The numbers are set per message and must match the peer's
         // definition, so do not align them across types.
         int val2 = obj.userId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val2, writer);
         int val3 = obj.missionConfigId;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val3, writer);
         // sendUserId is field 4 and is always written, even when zero.
         int val4 = obj.sendUserId;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val4, writer);
         // Extension data goes last, after the three known fields, as in the other Write methods.
         ProtoWriter.AppendExtensionData(obj, writer);

@@ -30,7 +30,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
   {
     // The fallback value is the enum's zero. It is only stored after a successful read, because
     // unknown codes throw before the assignment.
-    MessageCommandCode messageCommandCode = new MessageCommandCode();
+    Command.Mission.MessageCommandCode messageCommandCode = new Command.Mission.MessageCommandCode();
     int field;
     while ((field = source.ReadFieldHeader()) > 0)
     {
@@ -52,9 +52,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
           // This is a linear scan of a 31-entry table for each cmdCode. A value outside the table
           // throws instead of being cast to an undefined enum member.
           if (Array.IndexOf(KnownMessageCommandCodes, commandCode) >= 0)
-            messageCommandCode = (MessageCommandCode) commandCode;
+            messageCommandCode = (Command.Mission.MessageCommandCode) commandCode;
           else
-            source.ThrowEnumException(typeof (MessageCommandCode), commandCode);
+            source.ThrowEnumException(typeof (Command.Mission.MessageCommandCode), commandCode);
           instance.cmdCode = messageCommandCode;
           break;
         case 2:
@@ -117,21 +117,21 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     // data.
     if (instance.GetType() != typeof (GS2RSSaveRoleInfoReq))
       TypeModel.ThrowUnexpectedSubtype(typeof (GS2RSSaveRoleInfoReq), instance.GetType());
-    MessageCommandCode cmdCode = instance.cmdCode;
+    Command.Mission.MessageCommandCode cmdCode = instance.cmdCode;
     // The header is written before the value is checked. An unlisted cmdCode therefore throws with
     // part of the message already in dest.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     if (Array.IndexOf(KnownMessageCommandCodes, (int) cmdCode) >= 0)
       ProtoWriter.WriteInt32((int) cmdCode, dest);
     else
       ProtoWriter.ThrowEnumException(dest, cmdCode);
     int userId = instance.userId;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     // Int32 values go out as plain varints, so a negative number takes 10 bytes. For example, -1
     // takes 10 bytes and 300 takes 2.
     ProtoWriter.WriteInt32(userId, dest);
     int missionConfigId = instance.missionConfigId;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteInt32(missionConfigId, dest);
     MCRoleInfoPb roleInfo = instance.roleInfo;
     if (roleInfo != null)
@@ -154,7 +154,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     GS2RSSaveRoleInfoReq instance,
     ProtoReader source)
   {
-    MessageCommandCode messageCommandCode = new MessageCommandCode();
+    Command.Mission.MessageCommandCode messageCommandCode = new Command.Mission.MessageCommandCode();
     int field;
     while ((field = source.ReadFieldHeader()) > 0)
     {
@@ -169,9 +169,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
           }
           int commandCode = source.ReadInt32();
           if (Array.IndexOf(KnownMessageCommandCodes, commandCode) >= 0)
-            messageCommandCode = (MessageCommandCode) commandCode;
+            messageCommandCode = (Command.Mission.MessageCommandCode) commandCode;
           else
-            source.ThrowEnumException(typeof (MessageCommandCode), commandCode);
+            source.ThrowEnumException(typeof (Command.Mission.MessageCommandCode), commandCode);
           instance.cmdCode = messageCommandCode;
           break;
         case 2:
@@ -241,12 +241,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     if (instance.GetType() != typeof (MCRoleBaseInfoPb))
       TypeModel.ThrowUnexpectedSubtype(typeof (MCRoleBaseInfoPb), instance.GetType());
     Job job = instance.job;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     // JOB_NONE, written as 0, is the only job value accepted here. Any other job throws, matching
     // the reader, which accepts only 0.
     switch (job)
     {
-      case Job.JOB_NONE:
+      case Job.Job_Normal:
         ProtoWriter.WriteInt32(0, dest);
         break;
       default:
@@ -260,19 +260,19 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       ProtoWriter.WriteString(name, dest);
     }
     int score = instance.score;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteInt32(score, dest);
     int rank = instance.rank;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
     ProtoWriter.WriteInt32(rank, dest);
     int missionConfigId = instance.missionConfigId;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
     ProtoWriter.WriteInt32(missionConfigId, dest);
     int userId = instance.userId;
-    ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
     ProtoWriter.WriteInt32(userId, dest);
     int level = instance.level;
-    ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
     ProtoWriter.WriteInt32(level, dest);
     // battleTeamJson is written only when the specified flag is set and the string is non-null.
     // Setting the flag alone does not emit field 8.
@@ -302,7 +302,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       ProtoWriter.EndSubItem(subItemToken, dest);
     }
     int fightValue = instance.fightValue;
-    ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
     ProtoWriter.WriteInt32(fightValue, dest);
     string portrait = instance.portrait;
     if (portrait != null)
@@ -335,7 +335,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
           // Any job number other than 0 is rejected, so a newer job value in the stream fails the
           // whole read.
           if (jobValue == 0)
-            job = Job.JOB_NONE;
+            job = Job.Job_Normal;
           else
             source.ThrowEnumException(typeof (Job), jobValue);
           instance.job = job;
@@ -525,13 +525,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     // The counts and maxRank are always written, even when zero, unlike the list and sub-message
     // fields.
     int winCount = instance.winCount;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
     ProtoWriter.WriteInt32(winCount, dest);
     int loseCount = instance.loseCount;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
     ProtoWriter.WriteInt32(loseCount, dest);
     int maxRank = instance.maxRank;
-    ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
     ProtoWriter.WriteInt32(maxRank, dest);
     List<SkillCardPb> skills = instance.skills;
     if (skills != null)

@@ -153,98 +153,98 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 // the wire set equal to the set Read accepts.
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                 break;
-            case global::Command.Mission.MessageCommandCode.RS2GS_LOAD_NFT_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_LOAD_NFT_RESP, dest);
+            case global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.RS2GS_LOAD_ROLE_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_LOAD_ROLE_RESP, dest);
+            case global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.RS2GS_SAVE_ROLE_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_SAVE_ROLE_RESP, dest);
+            case global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.RS2GS_RELEASE_ROLE_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_RELEASE_ROLE_RESP, dest);
+            case global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_RESP, dest);
+            case global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_PLUS_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_PLUS_RESP, dest);
+            case global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_SETTLE_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_SETTLE_RESP, dest);
+            case global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.GS2RS_GAME_OVER_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_GAME_OVER_RESP, dest);
+            case global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_REQ, dest);
+            case global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_PLUS_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_PLUS_REQ, dest);
+            case global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_SETTLE_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_SETTLE_REQ, dest);
+            case global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.RS2GS_GAME_OVER_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_GAME_OVER_REQ, dest);
+            case global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.RS2GS_OPT_UPDATE_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_OPT_UPDATE_REQ, dest);
+            case global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.GS2RS_OPT_UPDATE_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_OPT_UPDATE_RESP, dest);
+            case global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.RS2GS_NOTIFY_UPDATE_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_NOTIFY_UPDATE_RESP, dest);
+            case global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.GS2RS_NOTIFY_UPDATE_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_NOTIFY_UPDATE_RESP, dest);
+            case global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.GS2RS_LOAD_NFT_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_LOAD_NFT_REQ, dest);
+            case global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.GS2RS_LOAD_ROLE_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_LOAD_ROLE_REQ, dest);
+            case global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.GS2RS_SAVE_ROLE_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_SAVE_ROLE_REQ, dest);
+            case global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.GS2RS_RELEASE_ROLE_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_RELEASE_ROLE_REQ, dest);
+            case global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.GS2RS_MISSION_INFO_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_MISSION_INFO_REQ, dest);
+            case global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.RS2GS_MISSION_INFO_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_MISSION_INFO_RESP, dest);
+            case global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.GS2RS_RANK_LIST_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_RANK_LIST_REQ, dest);
+            case global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.RS2GS_RANK_LIST_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_RANK_LIST_RESP, dest);
+            case global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.GS2RS_RANK_REWARD_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_RANK_REWARD_REQ, dest);
+            case global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.RS2GS_RANK_REWARD_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_RANK_REWARD_RESP, dest);
+            case global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.GS2RS_ROLE_INFO_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_ROLE_INFO_REQ, dest);
+            case global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.RS2GS_ROLE_INFO_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_ROLE_INFO_RESP, dest);
+            case global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.RS2GS_ROLE_UPDATE_NOTIFY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_ROLE_UPDATE_NOTIFY, dest);
+            case global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.GS2RS_HEARTBEAT_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_HEARTBEAT_REQ, dest);
+            case global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ, dest);
                 break;
-            case global::Command.Mission.MessageCommandCode.RS2GS_HEARTBEAT_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_HEARTBEAT_RESP, dest);
+            case global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP, dest);
                 break;
         }
     }
@@ -271,98 +271,98 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             // Example: a varint of 4411 on the wire becomes GS2RS_CHALLENGE_RESP, and Write turns
             // that member back into 4411. Keep the two switches in sync when adding a code.
             case 4401:
-                result = global::Command.Mission.MessageCommandCode.RS2GS_LOAD_NFT_RESP;
+                result = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
                 break;
             case 4402:
-                result = global::Command.Mission.MessageCommandCode.RS2GS_LOAD_ROLE_RESP;
+                result = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp;
                 break;
             case 4403:
-                result = global::Command.Mission.MessageCommandCode.RS2GS_SAVE_ROLE_RESP;
+                result = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req;
                 break;
             case 4404:
-                result = global::Command.Mission.MessageCommandCode.RS2GS_RELEASE_ROLE_RESP;
+                result = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp;
                 break;
             case 4411:
-                result = global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_RESP;
+                result = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req;
                 break;
             case 4412:
-                result = global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_PLUS_RESP;
+                result = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp;
                 break;
             case 4413:
-                result = global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_SETTLE_RESP;
+                result = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req;
                 break;
             case 4414:
-                result = global::Command.Mission.MessageCommandCode.GS2RS_GAME_OVER_RESP;
+                result = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp;
                 break;
             case 4421:
-                result = global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_REQ;
+                result = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req;
                 break;
             case 4422:
-                result = global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_PLUS_REQ;
+                result = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp;
                 break;
             case 4423:
-                result = global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_SETTLE_REQ;
+                result = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req;
                 break;
             case 4424:
-                result = global::Command.Mission.MessageCommandCode.RS2GS_GAME_OVER_REQ;
+                result = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp;
                 break;
             case 4431:
-                result = global::Command.Mission.MessageCommandCode.RS2GS_OPT_UPDATE_REQ;
+                result = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req;
                 break;
             case 4432:
-                result = global::Command.Mission.MessageCommandCode.GS2RS_OPT_UPDATE_RESP;
+                result = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp;
                 break;
             case 4433:
-                result = global::Command.Mission.MessageCommandCode.RS2GS_NOTIFY_UPDATE_RESP;
+                result = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req;
                 break;
             case 4434:
-                result = global::Command.Mission.MessageCommandCode.GS2RS_NOTIFY_UPDATE_RESP;
+                result = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp;
                 break;
             case 4441:
-                result = global::Command.Mission.MessageCommandCode.GS2RS_LOAD_NFT_REQ;
+                result = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req;
                 break;
             case 4442:
-                result = global::Command.Mission.MessageCommandCode.GS2RS_LOAD_ROLE_REQ;
+                result = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp;
                 break;
             case 4443:
-                result = global::Command.Mission.MessageCommandCode.GS2RS_SAVE_ROLE_REQ;
+                result = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req;
                 break;
             case 4444:
-                result = global::Command.Mission.MessageCommandCode.GS2RS_RELEASE_ROLE_REQ;
+                result = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp;
                 break;
             case 4451:
-                result = global::Command.Mission.MessageCommandCode.GS2RS_MISSION_INFO_REQ;
+                result = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req;
                 break;
             case 4452:
-                result = global::Command.Mission.MessageCommandCode.RS2GS_MISSION_INFO_RESP;
+                result = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp;
                 break;
             case 4453:
-                result = global::Command.Mission.MessageCommandCode.GS2RS_RANK_LIST_REQ;
+                result = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req;
                 break;
             case 4454:
-                result = global::Command.Mission.MessageCommandCode.RS2GS_RANK_LIST_RESP;
+                result = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp;
                 break;
             case 4455:
-                result = global::Command.Mission.MessageCommandCode.GS2RS_RANK_REWARD_REQ;
+                result = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req;
                 break;
             case 4456:
-                result = global::Command.Mission.MessageCommandCode.RS2GS_RANK_REWARD_RESP;
+                result = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp;
                 break;
             case 4457:
-                result = global::Command.Mission.MessageCommandCode.GS2RS_ROLE_INFO_REQ;
+                result = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify;
                 break;
             case 4458:
-                result = global::Command.Mission.MessageCommandCode.RS2GS_ROLE_INFO_RESP;
+                result = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req;
                 break;
             case 4459:
-                result = global::Command.Mission.MessageCommandCode.RS2GS_ROLE_UPDATE_NOTIFY;
+                result = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp;
                 break;
             // The heartbeat codes sit apart from the mission ranges, at 4531 and 4532.
             case 4531:
-                result = global::Command.Mission.MessageCommandCode.GS2RS_HEARTBEAT_REQ;
+                result = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ;
                 break;
             case 4532:
-                result = global::Command.Mission.MessageCommandCode.RS2GS_HEARTBEAT_RESP;
+                result = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP;
                 break;
         }
         return result;
@@ -500,11 +500,11 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, typeValue);
                     break;
-                case global::Command.RankRewardType.CREDIT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.RankRewardType.CREDIT, dest);
+                case global::Command.RankRewardType.WeekReward:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.RankRewardType.WeekReward, dest);
                     break;
-                case global::Command.RankRewardType.FREEDOM:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.RankRewardType.FREEDOM, dest);
+                case global::Command.RankRewardType.DayReward:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.RankRewardType.DayReward, dest);
                     break;
             }
             // Always written, even when it is 0.
@@ -553,10 +553,10 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                                 source.ThrowEnumException(typeof(global::Command.RankRewardType), enumRawValue);
                                 break;
                             case 0:
-                                typeValue = global::Command.RankRewardType.CREDIT;
+                                typeValue = global::Command.RankRewardType.WeekReward;
                                 break;
                             case 1:
-                                typeValue = global::Command.RankRewardType.FREEDOM;
+                                typeValue = global::Command.RankRewardType.DayReward;
                                 break;
                         }
                         instance.type = typeValue;
@@ -600,98 +600,98 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCodeValue);
                     break;
-                case global::Command.Mission.MessageCommandCode.RS2GS_LOAD_NFT_RESP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_LOAD_NFT_RESP, dest);
+                case global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.RS2GS_LOAD_ROLE_RESP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_LOAD_ROLE_RESP, dest);
+                case global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.RS2GS_SAVE_ROLE_RESP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_SAVE_ROLE_RESP, dest);
+                case global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.RS2GS_RELEASE_ROLE_RESP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_RELEASE_ROLE_RESP, dest);
+                case global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_RESP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_RESP, dest);
+                case global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_PLUS_RESP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_PLUS_RESP, dest);
+                case global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_SETTLE_RESP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_CHALLENGE_SETTLE_RESP, dest);
+                case global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.GS2RS_GAME_OVER_RESP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_GAME_OVER_RESP, dest);
+                case global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_REQ:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_REQ, dest);
+                case global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_PLUS_REQ:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_PLUS_REQ, dest);
+                case global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_SETTLE_REQ:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_CHALLENGE_SETTLE_REQ, dest);
+                case global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.RS2GS_GAME_OVER_REQ:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_GAME_OVER_REQ, dest);
+                case global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.RS2GS_OPT_UPDATE_REQ:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_OPT_UPDATE_REQ, dest);
+                case global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.GS2RS_OPT_UPDATE_RESP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_OPT_UPDATE_RESP, dest);
+                case global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.RS2GS_NOTIFY_UPDATE_RESP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_NOTIFY_UPDATE_RESP, dest);
+                case global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.GS2RS_NOTIFY_UPDATE_RESP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_NOTIFY_UPDATE_RESP, dest);
+                case global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.GS2RS_LOAD_NFT_REQ:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_LOAD_NFT_REQ, dest);
+                case global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.GS2RS_LOAD_ROLE_REQ:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_LOAD_ROLE_REQ, dest);
+                case global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.GS2RS_SAVE_ROLE_REQ:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_SAVE_ROLE_REQ, dest);
+                case global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.GS2RS_RELEASE_ROLE_REQ:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_RELEASE_ROLE_REQ, dest);
+                case global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.GS2RS_MISSION_INFO_REQ:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_MISSION_INFO_REQ, dest);
+                case global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.RS2GS_MISSION_INFO_RESP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_MISSION_INFO_RESP, dest);
+                case global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.GS2RS_RANK_LIST_REQ:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_RANK_LIST_REQ, dest);
+                case global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.RS2GS_RANK_LIST_RESP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_RANK_LIST_RESP, dest);
+                case global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.GS2RS_RANK_REWARD_REQ:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_RANK_REWARD_REQ, dest);
+                case global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.RS2GS_RANK_REWARD_RESP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_RANK_REWARD_RESP, dest);
+                case global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.GS2RS_ROLE_INFO_REQ:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_ROLE_INFO_REQ, dest);
+                case global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.RS2GS_ROLE_INFO_RESP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_ROLE_INFO_RESP, dest);
+                case global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.RS2GS_ROLE_UPDATE_NOTIFY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_ROLE_UPDATE_NOTIFY, dest);
+                case global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.GS2RS_HEARTBEAT_REQ:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2RS_HEARTBEAT_REQ, dest);
+                case global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ, dest);
                     break;
-                case global::Command.Mission.MessageCommandCode.RS2GS_HEARTBEAT_RESP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.RS2GS_HEARTBEAT_RESP, dest);
+                case global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP, dest);
                     break;
             }
             // result is an embedded message: it has a String (length-delimited) header, and

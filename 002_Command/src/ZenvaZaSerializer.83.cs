@@ -42,7 +42,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					// example, 4401 is read back as NM_RS2GS_HealResp. This mapping must stay in
 					// step with the switch in every Write method.
 					num = reader.ReadInt32();
-					MessageCommandCode cmdCode = default(MessageCommandCode);
+					Command.Mission.MessageCommandCode cmdCode = default(Command.Mission.MessageCommandCode);
 					if (num != 4401)
 					{
 						if (num != 4402)
@@ -109,161 +109,161 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 																																				// than stored. Adding a new command therefore needs
 																																				// a new branch here as well as a new case in each
 																																				// writer.
-																																				reader.ThrowEnumException(typeof(MessageCommandCode), num);
+																																				reader.ThrowEnumException(typeof(Command.Mission.MessageCommandCode), num);
 																																			}
 																																			else
 																																			{
-																																				cmdCode = MessageCommandCode.NM_RS2GS_ExitChallengeResp;
+																																				cmdCode = Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP;
 																																			}
 																																		}
 																																		else
 																																		{
-																																			cmdCode = MessageCommandCode.NM_RS2GS_ChallengeSuccess;
+																																			cmdCode = Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ;
 																																		}
 																																	}
 																																	else
 																																	{
-																																		cmdCode = MessageCommandCode.NM_GS2RS_SendEndScoreResp;
+																																		cmdCode = Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp;
 																																	}
 																																}
 																																else
 																																{
-																																	cmdCode = MessageCommandCode.NM_GS2RS_SendCloseChallengeReq;
+																																	cmdCode = Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req;
 																																}
 																															}
 																															else
 																															{
-																																cmdCode = MessageCommandCode.NM_GS2RS_SendEndStatuReq;
+																																cmdCode = Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify;
 																															}
 																														}
 																														else
 																														{
-																															cmdCode = MessageCommandCode.NM_GS2RS_IsWatcherReq;
+																															cmdCode = Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp;
 																														}
 																													}
 																													else
 																													{
-																														cmdCode = MessageCommandCode.NM_GS2RS_SendMsgReq;
+																														cmdCode = Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req;
 																													}
 																												}
 																												else
 																												{
-																													cmdCode = MessageCommandCode.NM_GS2RS_SendAttackReq;
+																													cmdCode = Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp;
 																												}
 																											}
 																											else
 																											{
-																												cmdCode = MessageCommandCode.NM_GS2RS_SendEnergyReq;
+																												cmdCode = Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req;
 																											}
 																										}
 																										else
 																										{
-																											cmdCode = MessageCommandCode.NM_GS2RS_SendHealBottleReq;
+																											cmdCode = Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp;
 																										}
 																									}
 																									else
 																									{
-																										cmdCode = MessageCommandCode.NM_GS2RS_SendHealReq;
+																										cmdCode = Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req;
 																									}
 																								}
 																								else
 																								{
-																									cmdCode = MessageCommandCode.NM_RS2GS_SendEndScoreNotify;
+																									cmdCode = Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp;
 																								}
 																							}
 																							else
 																							{
-																								cmdCode = MessageCommandCode.NM_RS2GS_SendWatcherNumResp;
+																								cmdCode = Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req;
 																							}
 																						}
 																						else
 																						{
-																							cmdCode = MessageCommandCode.NM_RS2GS_SendMemberActionResp;
+																							cmdCode = Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp;
 																						}
 																					}
 																					else
 																					{
-																						cmdCode = MessageCommandCode.NM_RS2GS_ChallengeResult;
+																						cmdCode = Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req;
 																					}
 																				}
 																				else
 																				{
-																					cmdCode = MessageCommandCode.NM_RS2GS_GetLeftTimeResp;
+																					cmdCode = Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp;
 																				}
 																			}
 																			else
 																			{
-																				cmdCode = MessageCommandCode.NM_RS2GS_ChallengeStartNotify;
+																				cmdCode = Command.Mission.MessageCommandCode.GS2RS_Challenge_Req;
 																			}
 																		}
 																		else
 																		{
-																			cmdCode = MessageCommandCode.NM_RS2GS_SendAddMemberResp;
+																			cmdCode = Command.Mission.MessageCommandCode.GS2C_Challenge_Resp;
 																		}
 																	}
 																	else
 																	{
-																		cmdCode = MessageCommandCode.NM_RS2GS_BuySupportResp;
+																		cmdCode = Command.Mission.MessageCommandCode.C2GS_Challenge_Req;
 																	}
 																}
 																else
 																{
-																	cmdCode = MessageCommandCode.NM_RS2GS_ChallengeStatusResp;
+																	cmdCode = Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp;
 																}
 															}
 															else
 															{
-																cmdCode = MessageCommandCode.NM_RS2GS_SpeedUpEventResp;
+																cmdCode = Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req;
 															}
 														}
 														else
 														{
-															cmdCode = MessageCommandCode.NM_RS2GS_BuyResResp;
+															cmdCode = Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp;
 														}
 													}
 													else
 													{
-														cmdCode = MessageCommandCode.NM_RS2GS_GetDropItemResp;
+														cmdCode = Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req;
 													}
 												}
 												else
 												{
-													cmdCode = MessageCommandCode.NM_RS2GS_RaiseMonsterPoint;
+													cmdCode = Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp;
 												}
 											}
 											else
 											{
-												cmdCode = MessageCommandCode.NM_RS2GS_KillMonsterReq;
+												cmdCode = Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req;
 											}
 										}
 										else
 										{
-											cmdCode = MessageCommandCode.NM_RS2GS_HealBottleResp;
+											cmdCode = Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp;
 										}
 									}
 									else
 									{
-										cmdCode = MessageCommandCode.NM_RS2GS_AddBuffResp;
+										cmdCode = Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req;
 									}
 								}
 								else
 								{
-									cmdCode = MessageCommandCode.NM_RS2GS_ChallengeFail;
+									cmdCode = Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp;
 								}
 							}
 							else
 							{
-								cmdCode = MessageCommandCode.NM_RS2GS_KillMonsterResp;
+								cmdCode = Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req;
 							}
 						}
 						else
 						{
-							cmdCode = MessageCommandCode.NM_RS2GS_AddEnergyResp;
+							cmdCode = Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp;
 						}
 					}
 					else
 					{
-						cmdCode = MessageCommandCode.NM_RS2GS_HealResp;
+						cmdCode = Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
 					}
 					// The field is overwritten, so if field 1 appears more than once the last
 					// value on the wire wins.
@@ -381,105 +381,105 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(RS2GSGMCommandResp), message.GetType());
 		}
-		MessageCommandCode cmdCode = message.cmdCode;
+		Command.Mission.MessageCommandCode cmdCode = message.cmdCode;
 		// cmdCode is always written, even when it holds the enum default. An enum value without a
 		// wire code makes the write throw instead of producing a message the readers would reject.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (cmdCode)
 		{
 		// Each case writes the protocol number that the readers map back to the same enum member.
 		// For example, NM_RS2GS_ChallengeSuccess is written as 4531.
-		case MessageCommandCode.NM_RS2GS_HealResp:
+		case Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req:
 			ProtoWriter.WriteInt32(4401, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_AddEnergyResp:
+		case Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp:
 			ProtoWriter.WriteInt32(4402, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_KillMonsterResp:
+		case Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req:
 			ProtoWriter.WriteInt32(4403, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_ChallengeFail:
+		case Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp:
 			ProtoWriter.WriteInt32(4404, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_AddBuffResp:
+		case Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req:
 			ProtoWriter.WriteInt32(4411, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_HealBottleResp:
+		case Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp:
 			ProtoWriter.WriteInt32(4412, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_KillMonsterReq:
+		case Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req:
 			ProtoWriter.WriteInt32(4413, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_RaiseMonsterPoint:
+		case Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp:
 			ProtoWriter.WriteInt32(4414, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_GetDropItemResp:
+		case Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req:
 			ProtoWriter.WriteInt32(4421, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_BuyResResp:
+		case Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp:
 			ProtoWriter.WriteInt32(4422, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_SpeedUpEventResp:
+		case Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req:
 			ProtoWriter.WriteInt32(4423, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_ChallengeStatusResp:
+		case Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp:
 			ProtoWriter.WriteInt32(4424, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_BuySupportResp:
+		case Command.Mission.MessageCommandCode.C2GS_Challenge_Req:
 			ProtoWriter.WriteInt32(4431, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_SendAddMemberResp:
+		case Command.Mission.MessageCommandCode.GS2C_Challenge_Resp:
 			ProtoWriter.WriteInt32(4432, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_ChallengeStartNotify:
+		case Command.Mission.MessageCommandCode.GS2RS_Challenge_Req:
 			ProtoWriter.WriteInt32(4433, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_GetLeftTimeResp:
+		case Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp:
 			ProtoWriter.WriteInt32(4434, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_ChallengeResult:
+		case Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req:
 			ProtoWriter.WriteInt32(4441, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_SendMemberActionResp:
+		case Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp:
 			ProtoWriter.WriteInt32(4442, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_SendWatcherNumResp:
+		case Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req:
 			ProtoWriter.WriteInt32(4443, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_SendEndScoreNotify:
+		case Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp:
 			ProtoWriter.WriteInt32(4444, writer);
 			break;
-		case MessageCommandCode.NM_GS2RS_SendHealReq:
+		case Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req:
 			ProtoWriter.WriteInt32(4451, writer);
 			break;
-		case MessageCommandCode.NM_GS2RS_SendHealBottleReq:
+		case Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp:
 			ProtoWriter.WriteInt32(4452, writer);
 			break;
-		case MessageCommandCode.NM_GS2RS_SendEnergyReq:
+		case Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req:
 			ProtoWriter.WriteInt32(4453, writer);
 			break;
-		case MessageCommandCode.NM_GS2RS_SendAttackReq:
+		case Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp:
 			ProtoWriter.WriteInt32(4454, writer);
 			break;
-		case MessageCommandCode.NM_GS2RS_SendMsgReq:
+		case Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req:
 			ProtoWriter.WriteInt32(4455, writer);
 			break;
-		case MessageCommandCode.NM_GS2RS_IsWatcherReq:
+		case Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp:
 			ProtoWriter.WriteInt32(4456, writer);
 			break;
-		case MessageCommandCode.NM_GS2RS_SendEndStatuReq:
+		case Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify:
 			ProtoWriter.WriteInt32(4457, writer);
 			break;
-		case MessageCommandCode.NM_GS2RS_SendCloseChallengeReq:
+		case Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req:
 			ProtoWriter.WriteInt32(4458, writer);
 			break;
-		case MessageCommandCode.NM_GS2RS_SendEndScoreResp:
+		case Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp:
 			ProtoWriter.WriteInt32(4459, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_ChallengeSuccess:
+		case Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ:
 			ProtoWriter.WriteInt32(4531, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_ExitChallengeResp:
+		case Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP:
 			ProtoWriter.WriteInt32(4532, writer);
 			break;
 		default:
@@ -517,7 +517,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		}
 		int userId = message.userId;
 		// userId is always emitted, including a value of 0.
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(userId, writer);
 		// Any unknown fields retained by an earlier Read are written last, after all the known
 		// fields.
@@ -549,7 +549,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					// Uses the same code table as the other readers. An unknown number throws
 					// through ThrowEnumException.
 					int num = reader.ReadInt32();
-					MessageCommandCode cmdCode = default(MessageCommandCode);
+					Command.Mission.MessageCommandCode cmdCode = default(Command.Mission.MessageCommandCode);
 					if (num != 4401)
 					{
 						if (num != 4402)
@@ -612,161 +612,161 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 																																		{
 																																			if (num != 4532)
 																																			{
-																																				reader.ThrowEnumException(typeof(MessageCommandCode), num);
+																																				reader.ThrowEnumException(typeof(Command.Mission.MessageCommandCode), num);
 																																			}
 																																			else
 																																			{
-																																				cmdCode = MessageCommandCode.NM_RS2GS_ExitChallengeResp;
+																																				cmdCode = Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP;
 																																			}
 																																		}
 																																		else
 																																		{
-																																			cmdCode = MessageCommandCode.NM_RS2GS_ChallengeSuccess;
+																																			cmdCode = Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ;
 																																		}
 																																	}
 																																	else
 																																	{
-																																		cmdCode = MessageCommandCode.NM_GS2RS_SendEndScoreResp;
+																																		cmdCode = Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp;
 																																	}
 																																}
 																																else
 																																{
-																																	cmdCode = MessageCommandCode.NM_GS2RS_SendCloseChallengeReq;
+																																	cmdCode = Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req;
 																																}
 																															}
 																															else
 																															{
-																																cmdCode = MessageCommandCode.NM_GS2RS_SendEndStatuReq;
+																																cmdCode = Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify;
 																															}
 																														}
 																														else
 																														{
-																															cmdCode = MessageCommandCode.NM_GS2RS_IsWatcherReq;
+																															cmdCode = Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp;
 																														}
 																													}
 																													else
 																													{
-																														cmdCode = MessageCommandCode.NM_GS2RS_SendMsgReq;
+																														cmdCode = Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req;
 																													}
 																												}
 																												else
 																												{
-																													cmdCode = MessageCommandCode.NM_GS2RS_SendAttackReq;
+																													cmdCode = Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp;
 																												}
 																											}
 																											else
 																											{
-																												cmdCode = MessageCommandCode.NM_GS2RS_SendEnergyReq;
+																												cmdCode = Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req;
 																											}
 																										}
 																										else
 																										{
-																											cmdCode = MessageCommandCode.NM_GS2RS_SendHealBottleReq;
+																											cmdCode = Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp;
 																										}
 																									}
 																									else
 																									{
-																										cmdCode = MessageCommandCode.NM_GS2RS_SendHealReq;
+																										cmdCode = Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req;
 																									}
 																								}
 																								else
 																								{
-																									cmdCode = MessageCommandCode.NM_RS2GS_SendEndScoreNotify;
+																									cmdCode = Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp;
 																								}
 																							}
 																							else
 																							{
-																								cmdCode = MessageCommandCode.NM_RS2GS_SendWatcherNumResp;
+																								cmdCode = Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req;
 																							}
 																						}
 																						else
 																						{
-																							cmdCode = MessageCommandCode.NM_RS2GS_SendMemberActionResp;
+																							cmdCode = Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp;
 																						}
 																					}
 																					else
 																					{
-																						cmdCode = MessageCommandCode.NM_RS2GS_ChallengeResult;
+																						cmdCode = Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req;
 																					}
 																				}
 																				else
 																				{
-																					cmdCode = MessageCommandCode.NM_RS2GS_GetLeftTimeResp;
+																					cmdCode = Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp;
 																				}
 																			}
 																			else
 																			{
-																				cmdCode = MessageCommandCode.NM_RS2GS_ChallengeStartNotify;
+																				cmdCode = Command.Mission.MessageCommandCode.GS2RS_Challenge_Req;
 																			}
 																		}
 																		else
 																		{
-																			cmdCode = MessageCommandCode.NM_RS2GS_SendAddMemberResp;
+																			cmdCode = Command.Mission.MessageCommandCode.GS2C_Challenge_Resp;
 																		}
 																	}
 																	else
 																	{
-																		cmdCode = MessageCommandCode.NM_RS2GS_BuySupportResp;
+																		cmdCode = Command.Mission.MessageCommandCode.C2GS_Challenge_Req;
 																	}
 																}
 																else
 																{
-																	cmdCode = MessageCommandCode.NM_RS2GS_ChallengeStatusResp;
+																	cmdCode = Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp;
 																}
 															}
 															else
 															{
-																cmdCode = MessageCommandCode.NM_RS2GS_SpeedUpEventResp;
+																cmdCode = Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req;
 															}
 														}
 														else
 														{
-															cmdCode = MessageCommandCode.NM_RS2GS_BuyResResp;
+															cmdCode = Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp;
 														}
 													}
 													else
 													{
-														cmdCode = MessageCommandCode.NM_RS2GS_GetDropItemResp;
+														cmdCode = Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req;
 													}
 												}
 												else
 												{
-													cmdCode = MessageCommandCode.NM_RS2GS_RaiseMonsterPoint;
+													cmdCode = Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp;
 												}
 											}
 											else
 											{
-												cmdCode = MessageCommandCode.NM_RS2GS_KillMonsterReq;
+												cmdCode = Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req;
 											}
 										}
 										else
 										{
-											cmdCode = MessageCommandCode.NM_RS2GS_HealBottleResp;
+											cmdCode = Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp;
 										}
 									}
 									else
 									{
-										cmdCode = MessageCommandCode.NM_RS2GS_AddBuffResp;
+										cmdCode = Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req;
 									}
 								}
 								else
 								{
-									cmdCode = MessageCommandCode.NM_RS2GS_ChallengeFail;
+									cmdCode = Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp;
 								}
 							}
 							else
 							{
-								cmdCode = MessageCommandCode.NM_RS2GS_KillMonsterResp;
+								cmdCode = Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req;
 							}
 						}
 						else
 						{
-							cmdCode = MessageCommandCode.NM_RS2GS_AddEnergyResp;
+							cmdCode = Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp;
 						}
 					}
 					else
 					{
-						cmdCode = MessageCommandCode.NM_RS2GS_HealResp;
+						cmdCode = Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
 					}
 					result.cmdCode = cmdCode;
 				}
@@ -881,102 +881,102 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(RS2GSOpenChallengePanelResp), message.GetType());
 		}
-		MessageCommandCode cmdCode = message.cmdCode;
+		Command.Mission.MessageCommandCode cmdCode = message.cmdCode;
 		// cmdCode is always written. The code table here must match the readers exactly.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (cmdCode)
 		{
-		case MessageCommandCode.NM_RS2GS_HealResp:
+		case Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req:
 			ProtoWriter.WriteInt32(4401, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_AddEnergyResp:
+		case Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp:
 			ProtoWriter.WriteInt32(4402, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_KillMonsterResp:
+		case Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req:
 			ProtoWriter.WriteInt32(4403, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_ChallengeFail:
+		case Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp:
 			ProtoWriter.WriteInt32(4404, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_AddBuffResp:
+		case Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req:
 			ProtoWriter.WriteInt32(4411, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_HealBottleResp:
+		case Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp:
 			ProtoWriter.WriteInt32(4412, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_KillMonsterReq:
+		case Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req:
 			ProtoWriter.WriteInt32(4413, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_RaiseMonsterPoint:
+		case Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp:
 			ProtoWriter.WriteInt32(4414, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_GetDropItemResp:
+		case Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req:
 			ProtoWriter.WriteInt32(4421, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_BuyResResp:
+		case Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp:
 			ProtoWriter.WriteInt32(4422, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_SpeedUpEventResp:
+		case Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req:
 			ProtoWriter.WriteInt32(4423, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_ChallengeStatusResp:
+		case Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp:
 			ProtoWriter.WriteInt32(4424, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_BuySupportResp:
+		case Command.Mission.MessageCommandCode.C2GS_Challenge_Req:
 			ProtoWriter.WriteInt32(4431, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_SendAddMemberResp:
+		case Command.Mission.MessageCommandCode.GS2C_Challenge_Resp:
 			ProtoWriter.WriteInt32(4432, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_ChallengeStartNotify:
+		case Command.Mission.MessageCommandCode.GS2RS_Challenge_Req:
 			ProtoWriter.WriteInt32(4433, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_GetLeftTimeResp:
+		case Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp:
 			ProtoWriter.WriteInt32(4434, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_ChallengeResult:
+		case Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req:
 			ProtoWriter.WriteInt32(4441, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_SendMemberActionResp:
+		case Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp:
 			ProtoWriter.WriteInt32(4442, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_SendWatcherNumResp:
+		case Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req:
 			ProtoWriter.WriteInt32(4443, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_SendEndScoreNotify:
+		case Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp:
 			ProtoWriter.WriteInt32(4444, writer);
 			break;
-		case MessageCommandCode.NM_GS2RS_SendHealReq:
+		case Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req:
 			ProtoWriter.WriteInt32(4451, writer);
 			break;
-		case MessageCommandCode.NM_GS2RS_SendHealBottleReq:
+		case Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp:
 			ProtoWriter.WriteInt32(4452, writer);
 			break;
-		case MessageCommandCode.NM_GS2RS_SendEnergyReq:
+		case Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req:
 			ProtoWriter.WriteInt32(4453, writer);
 			break;
-		case MessageCommandCode.NM_GS2RS_SendAttackReq:
+		case Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp:
 			ProtoWriter.WriteInt32(4454, writer);
 			break;
-		case MessageCommandCode.NM_GS2RS_SendMsgReq:
+		case Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req:
 			ProtoWriter.WriteInt32(4455, writer);
 			break;
-		case MessageCommandCode.NM_GS2RS_IsWatcherReq:
+		case Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp:
 			ProtoWriter.WriteInt32(4456, writer);
 			break;
-		case MessageCommandCode.NM_GS2RS_SendEndStatuReq:
+		case Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify:
 			ProtoWriter.WriteInt32(4457, writer);
 			break;
-		case MessageCommandCode.NM_GS2RS_SendCloseChallengeReq:
+		case Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req:
 			ProtoWriter.WriteInt32(4458, writer);
 			break;
-		case MessageCommandCode.NM_GS2RS_SendEndScoreResp:
+		case Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp:
 			ProtoWriter.WriteInt32(4459, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_ChallengeSuccess:
+		case Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ:
 			ProtoWriter.WriteInt32(4531, writer);
 			break;
-		case MessageCommandCode.NM_RS2GS_ExitChallengeResp:
+		case Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP:
 			ProtoWriter.WriteInt32(4532, writer);
 			break;
 		default:
@@ -1024,10 +1024,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		int userId = message.userId;
 		// userId and isRefChallengeTarget are written unconditionally, including a value of 0 and
 		// false, so their fields are present even when the values are defaults.
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(userId, writer);
 		bool isRefChallengeTarget = message.isRefChallengeTarget;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(isRefChallengeTarget, writer);
 		// Retained extension data is appended after all the known fields.
 		ProtoWriter.AppendExtensionData(message, writer);

@@ -186,157 +186,157 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 																																		}
 																																		else
 																																		{
-																																			code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_SET_AREA_PASS_RESP;
+																																			code = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP;
 																																		}
 																																	}
 																																	else
 																																	{
-																																		code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_CANCEL_AREA_PASS_RESP;
+																																		code = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ;
 																																	}
 																																}
 																																else
 																																{
-																																	code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_REWARD_UN_DROP_CARD_ACK;
+																																	code = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp;
 																																}
 																															}
 																															else
 																															{
-																																code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_REWARD_STORE_CARD_ACK;
+																																code = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req;
 																															}
 																														}
 																														else
 																														{
-																															code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_REWARD_ABANDON_CARD_ACK;
+																															code = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify;
 																														}
 																													}
 																													else
 																													{
-																														code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_REWARD_DISPLAY_CARD_ACK;
+																														code = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp;
 																													}
 																												}
 																												else
 																												{
-																													code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_SECRET_SPELL_ACK;
+																													code = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req;
 																												}
 																											}
 																											else
 																											{
-																												code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_FITS_SPELL_ACK;
+																												code = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp;
 																											}
 																										}
 																										else
 																										{
-																											code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_ACTIVE_SPELL_ACK;
+																											code = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req;
 																										}
 																									}
 																									else
 																									{
-																										code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_GET_CARD_UPGRADE_RESULT_RESP;
+																										code = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp;
 																									}
 																								}
 																								else
 																								{
-																									code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_GET_CARD_RANK_UP_RESULT_RESP;
+																									code = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req;
 																								}
 																							}
 																							else
 																							{
-																								code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_EXP_KIND_MATERIAL_RESP;
+																								code = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp;
 																							}
 																						}
 																						else
 																						{
-																							code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_EXP_MATERIAL_RESP;
+																							code = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req;
 																						}
 																					}
 																					else
 																					{
-																						code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_UPGRADE_MATERIAL_RESP;
+																						code = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp;
 																					}
 																				}
 																				else
 																				{
-																					code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_RANK_UP_MATERIAL_RESP;
+																					code = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req;
 																				}
 																			}
 																			else
 																			{
-																				code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_EXCHANGE_MATERIAL_RESP;
+																				code = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp;
 																			}
 																		}
 																		else
 																		{
-																			code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_REMAKE_RESP;
+																			code = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req;
 																		}
 																	}
 																	else
 																	{
-																		code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_ADD_PROGRESS_RESP;
+																		code = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp;
 																	}
 																}
 																else
 																{
-																	code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_CLEAR_PROGRESS_RESP;
+																	code = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req;
 																}
 															}
 															else
 															{
-																code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_RANKUP_RESP;
+																code = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp;
 															}
 														}
 														else
 														{
-															code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_EXP_RESP;
+															code = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req;
 														}
 													}
 													else
 													{
-														code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_LVLUP_RESP;
+														code = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp;
 													}
 												}
 												else
 												{
-													code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_SPELL_RESP;
+													code = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req;
 												}
 											}
 											else
 											{
-												code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_BUY_CARD_BY_TAKE_COST_RESP;
+												code = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp;
 											}
 										}
 										else
 										{
-											code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_DESIRE_CARD_REMOVE_RESP;
+											code = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req;
 										}
 									}
 									else
 									{
-										code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_DESIRE_CARD_ADD_RESP;
+										code = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp;
 									}
 								}
 								else
 								{
-									code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_GIVE_UP_CARD_RESP;
+									code = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req;
 								}
 							}
 							else
 							{
-								code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_END_MISSION_GOD_SEKILL_RESULT_RESP;
+								code = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp;
 							}
 						}
 						else
 						{
-							code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_END_MISSION_ENEMY_TEAM_RESULT_RESP;
+							code = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req;
 						}
 					}
 					else
 					{
-						code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_END_MISSION_SYNC_USER_GOODS_RESP;
+						code = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp;
 					}
 				}
 				else
 				{
-					code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_END_MISSION_REWARD_RESULT_NTF;
+					code = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
 				}
 				// This line is reached only when one of the listed codes matched, because the enum
 				// exception does not return.
@@ -370,73 +370,73 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		global::Command.Mission.MessageCommandCode messageCommandCode = obj.cmdCode;
 		// The command code is always written, even when it equals the enum's default value. A
 		// reader therefore always sees field 1.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		global::Command.Mission.MessageCommandCode messageCommandCode2 = messageCommandCode;
 		// Each enum member is written as its fixed wire number, in the same table the readers use.
 		// For example, CODE_RS2GS_END_MISSION_REWARD_RESULT_NTF is written as 4401 and
 		// CODE_RS2GS_SET_AREA_PASS_RESP as 4532. Adding a member needs a matching branch here and
 		// in both readers.
-		if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_END_MISSION_REWARD_RESULT_NTF)
+		if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req)
 		{
-			if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_END_MISSION_SYNC_USER_GOODS_RESP)
+			if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp)
 			{
-				if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_END_MISSION_ENEMY_TEAM_RESULT_RESP)
+				if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req)
 				{
-					if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_END_MISSION_GOD_SEKILL_RESULT_RESP)
+					if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp)
 					{
-						if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_GIVE_UP_CARD_RESP)
+						if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req)
 						{
-							if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_DESIRE_CARD_ADD_RESP)
+							if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp)
 							{
-								if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_DESIRE_CARD_REMOVE_RESP)
+								if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req)
 								{
-									if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_BUY_CARD_BY_TAKE_COST_RESP)
+									if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp)
 									{
-										if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_SPELL_RESP)
+										if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req)
 										{
-											if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_LVLUP_RESP)
+											if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp)
 											{
-												if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_EXP_RESP)
+												if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req)
 												{
-													if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_RANKUP_RESP)
+													if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp)
 													{
-														if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_CLEAR_PROGRESS_RESP)
+														if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req)
 														{
-															if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_ADD_PROGRESS_RESP)
+															if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp)
 															{
-																if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_REMAKE_RESP)
+																if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req)
 																{
-																	if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_EXCHANGE_MATERIAL_RESP)
+																	if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp)
 																	{
-																		if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_RANK_UP_MATERIAL_RESP)
+																		if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req)
 																		{
-																			if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_UPGRADE_MATERIAL_RESP)
+																			if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp)
 																			{
-																				if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_EXP_MATERIAL_RESP)
+																				if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req)
 																				{
-																					if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_EXP_KIND_MATERIAL_RESP)
+																					if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp)
 																					{
-																						if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_GET_CARD_RANK_UP_RESULT_RESP)
+																						if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req)
 																						{
-																							if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_GET_CARD_UPGRADE_RESULT_RESP)
+																							if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp)
 																							{
-																								if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_ACTIVE_SPELL_ACK)
+																								if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req)
 																								{
-																									if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_FITS_SPELL_ACK)
+																									if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp)
 																									{
-																										if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_SECRET_SPELL_ACK)
+																										if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req)
 																										{
-																											if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_REWARD_DISPLAY_CARD_ACK)
+																											if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp)
 																											{
-																												if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_REWARD_ABANDON_CARD_ACK)
+																												if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify)
 																												{
-																													if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_REWARD_STORE_CARD_ACK)
+																													if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req)
 																													{
-																														if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_REWARD_UN_DROP_CARD_ACK)
+																														if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp)
 																														{
-																															if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_CANCEL_AREA_PASS_RESP)
+																															if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ)
 																															{
-																																if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.CODE_RS2GS_SET_AREA_PASS_RESP)
+																																if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP)
 																																{
 																																	// An enum value outside the table raises an error
 																																	// instead of writing an unmapped number. The header
@@ -611,7 +611,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		}
 		// The user id is written unconditionally, so zero still appears on the wire as field 3.
 		int num = obj.userId;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		// Extension data goes last so that unknown fields captured on read travel after the known
 		// ones.
@@ -754,157 +754,157 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 																																		}
 																																		else
 																																		{
-																																			code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_SET_AREA_PASS_RESP;
+																																			code = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP;
 																																		}
 																																	}
 																																	else
 																																	{
-																																		code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_CANCEL_AREA_PASS_RESP;
+																																		code = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ;
 																																	}
 																																}
 																																else
 																																{
-																																	code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_REWARD_UN_DROP_CARD_ACK;
+																																	code = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp;
 																																}
 																															}
 																															else
 																															{
-																																code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_REWARD_STORE_CARD_ACK;
+																																code = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req;
 																															}
 																														}
 																														else
 																														{
-																															code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_REWARD_ABANDON_CARD_ACK;
+																															code = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify;
 																														}
 																													}
 																													else
 																													{
-																														code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_REWARD_DISPLAY_CARD_ACK;
+																														code = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp;
 																													}
 																												}
 																												else
 																												{
-																													code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_SECRET_SPELL_ACK;
+																													code = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req;
 																												}
 																											}
 																											else
 																											{
-																												code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_FITS_SPELL_ACK;
+																												code = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp;
 																											}
 																										}
 																										else
 																										{
-																											code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_ACTIVE_SPELL_ACK;
+																											code = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req;
 																										}
 																									}
 																									else
 																									{
-																										code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_GET_CARD_UPGRADE_RESULT_RESP;
+																										code = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp;
 																									}
 																								}
 																								else
 																								{
-																									code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_GET_CARD_RANK_UP_RESULT_RESP;
+																									code = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req;
 																								}
 																							}
 																							else
 																							{
-																								code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_EXP_KIND_MATERIAL_RESP;
+																								code = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp;
 																							}
 																						}
 																						else
 																						{
-																							code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_EXP_MATERIAL_RESP;
+																							code = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req;
 																						}
 																					}
 																					else
 																					{
-																						code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_UPGRADE_MATERIAL_RESP;
+																						code = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp;
 																					}
 																				}
 																				else
 																				{
-																					code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_RANK_UP_MATERIAL_RESP;
+																					code = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req;
 																				}
 																			}
 																			else
 																			{
-																				code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_EXCHANGE_MATERIAL_RESP;
+																				code = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp;
 																			}
 																		}
 																		else
 																		{
-																			code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_REMAKE_RESP;
+																			code = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req;
 																		}
 																	}
 																	else
 																	{
-																		code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_ADD_PROGRESS_RESP;
+																		code = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp;
 																	}
 																}
 																else
 																{
-																	code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_CLEAR_PROGRESS_RESP;
+																	code = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req;
 																}
 															}
 															else
 															{
-																code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_RANKUP_RESP;
+																code = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp;
 															}
 														}
 														else
 														{
-															code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_EXP_RESP;
+															code = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req;
 														}
 													}
 													else
 													{
-														code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_LVLUP_RESP;
+														code = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp;
 													}
 												}
 												else
 												{
-													code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_USE_CARD_SPELL_RESP;
+													code = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req;
 												}
 											}
 											else
 											{
-												code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_BUY_CARD_BY_TAKE_COST_RESP;
+												code = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp;
 											}
 										}
 										else
 										{
-											code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_DESIRE_CARD_REMOVE_RESP;
+											code = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req;
 										}
 									}
 									else
 									{
-										code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_DESIRE_CARD_ADD_RESP;
+										code = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp;
 									}
 								}
 								else
 								{
-									code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_GIVE_UP_CARD_RESP;
+									code = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req;
 								}
 							}
 							else
 							{
-								code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_END_MISSION_GOD_SEKILL_RESULT_RESP;
+								code = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp;
 							}
 						}
 						else
 						{
-							code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_END_MISSION_ENEMY_TEAM_RESULT_RESP;
+							code = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req;
 						}
 					}
 					else
 					{
-						code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_END_MISSION_SYNC_USER_GOODS_RESP;
+						code = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp;
 					}
 				}
 				else
 				{
-					code = global::Command.Mission.MessageCommandCode.CODE_RS2GS_END_MISSION_REWARD_RESULT_NTF;
+					code = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
 				}
 				global::Command.Mission.MessageCommandCode messageCommandCode = code;
 				obj.cmdCode = messageCommandCode;
@@ -931,7 +931,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(MissionPb), obj.GetType());
 		}
 		int num = obj.missionId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -995,7 +995,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			if (num != null)
 			{
 				int num2 = num.GetValueOrDefault();
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num2, writer);
 			}
 		}
@@ -1005,7 +1005,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			if (num != null)
 			{
 				int num2 = num.GetValueOrDefault();
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num2, writer);
 			}
 		}
@@ -1080,10 +1080,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	{
 		// The field header comes first, so a rejected value fails after the header has already
 		// been written.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-		if (value != global::Command.MissionType.Mission)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		if (value != global::Command.MissionType.FixedMission)
 		{
-			if (value != global::Command.MissionType.Tower)
+			if (value != global::Command.MissionType.RankMission)
 			{
 				ProtoWriter.ThrowEnumException(writer, value);
 			}
@@ -1114,12 +1114,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			}
 			else
 			{
-				result = global::Command.MissionType.Tower;
+				result = global::Command.MissionType.RankMission;
 			}
 		}
 		else
 		{
-			result = global::Command.MissionType.Mission;
+			result = global::Command.MissionType.FixedMission;
 		}
 		return result;
 	}
@@ -1129,10 +1129,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	/// </summary>
 	private static void Write(RankRewardType value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-		if (value != global::Command.RankRewardType.Card)
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		if (value != global::Command.RankRewardType.WeekReward)
 		{
-			if (value != global::Command.RankRewardType.Human)
+			if (value != global::Command.RankRewardType.DayReward)
 			{
 				ProtoWriter.ThrowEnumException(writer, value);
 			}
@@ -1163,12 +1163,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			}
 			else
 			{
-				result = global::Command.RankRewardType.Human;
+				result = global::Command.RankRewardType.DayReward;
 			}
 		}
 		else
 		{
-			result = global::Command.RankRewardType.Card;
+			result = global::Command.RankRewardType.WeekReward;
 		}
 		return result;
 	}
@@ -1191,7 +1191,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			if (num != null)
 			{
 				int num2 = num.GetValueOrDefault();
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num2, writer);
 			}
 		}
@@ -1201,7 +1201,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			if (num != null)
 			{
 				int num2 = num.GetValueOrDefault();
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num2, writer);
 			}
 		}

@@ -12,13 +12,13 @@ public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel
         switch(value)
         {
         case 0:
-            returnValue = global::Command.UIEventPanelPb.INBAG;
+            returnValue = global::Command.UIEventPanelPb.Single;
             break;
         case 1:
-            returnValue = global::Command.UIEventPanelPb.REGISTER_BIND;
+            returnValue = global::Command.UIEventPanelPb.CheckBox;
             break;
         case 2:
-            returnValue = global::Command.UIEventPanelPb.VOICE_CHAT;
+            returnValue = global::Command.UIEventPanelPb.Forget;
             break;
         default:
             source.ThrowEnumException(typeof(global::Command.UIEventPanelPb), value);
@@ -30,15 +30,15 @@ public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel
     {
         // The field header goes out before the value is checked, so an unmapped UpdateType fails
         // after field 1 is already started.
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         switch(x)
         {
         // CREATE goes on the wire as 1 and DELETE as 2, with no 0; Read below must use the same
         // numbers.
-        case global::Command.UpdateType.CREATE:
+        case global::Command.UpdateType.MissionSp:
             pb::ProtoWriter.WriteInt32((int)1, dest);
             break;
-        case global::Command.UpdateType.DELETE:
+        case global::Command.UpdateType.RankSp:
             pb::ProtoWriter.WriteInt32((int)2, dest);
             break;
         default:
@@ -53,10 +53,10 @@ public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel
         switch(value)
         {
         case 1:
-            returnValue = global::Command.UpdateType.CREATE;
+            returnValue = global::Command.UpdateType.MissionSp;
             break;
         case 2:
-            returnValue = global::Command.UpdateType.DELETE;
+            returnValue = global::Command.UpdateType.RankSp;
             break;
         default:
             source.ThrowEnumException(typeof(global::Command.UpdateType), value);

@@ -12,69 +12,69 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(global::Command.CardActionPb))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.CardActionPb), obj.GetType());
         global::Command.CardTypePb valueEnum = obj.cardType;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // Each enum member maps to its own numeric value, so the number on the wire is the enum's
         // underlying integer. A value outside the listed members throws rather than writing an
         // integer that Read would reject.
         switch (valueEnum)
         {
-            case global::Command.CardTypePb.CardTypePb_Attr:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_Attr, writer);
+            case global::Command.CardTypePb.AttrType:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.AttrType, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_Effect:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_Effect, writer);
+            case global::Command.CardTypePb.HpCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.HpCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EffectCOPY_FRIEND_BUFF:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EffectCOPY_FRIEND_BUFF, writer);
+            case global::Command.CardTypePb.MaxHpCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.MaxHpCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EffectCOPY_ENEMY_BUFF:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EffectCOPY_ENEMY_BUFF, writer);
+            case global::Command.CardTypePb.FoodCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.FoodCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_SimpleBuff:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_SimpleBuff, writer);
+            case global::Command.CardTypePb.GoldCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.GoldCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EFFECT_ATTACK:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EFFECT_ATTACK, writer);
+            case global::Command.CardTypePb.EventCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.EventCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EFFECT_SKILL:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EFFECT_SKILL, writer);
+            case global::Command.CardTypePb.BuffCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.BuffCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EFFECT_RAGE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EFFECT_RAGE, writer);
+            case global::Command.CardTypePb.BlessCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.BlessCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EFFECT_READY_SKILL:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EFFECT_READY_SKILL, writer);
+            case global::Command.CardTypePb.CurseCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CurseCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EFFECT_SHALLOW_PIERCE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EFFECT_SHALLOW_PIERCE, writer);
+            case global::Command.CardTypePb.SkillCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.SkillCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EFFECT_THIRD_ATTACK:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EFFECT_THIRD_ATTACK, writer);
+            case global::Command.CardTypePb.EquipCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.EquipCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EFFECT_DEAD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EFFECT_DEAD, writer);
+            case global::Command.CardTypePb.HeroCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.HeroCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EFFECT_COMBO:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EFFECT_COMBO, writer);
+            case global::Command.CardTypePb.ItemCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.ItemCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EFFECT_COMBO_CHAIN:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EFFECT_COMBO_CHAIN, writer);
+            case global::Command.CardTypePb.EnergyCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.EnergyCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EFFECT_COMBO_DAMAGE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EFFECT_COMBO_DAMAGE, writer);
+            case global::Command.CardTypePb.Pill:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.Pill, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EFFECT_REBIRTH:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EFFECT_REBIRTH, writer);
+            case global::Command.CardTypePb.FightCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.FightCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EFFECT_MAX_HP_INCREASE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EFFECT_MAX_HP_INCREASE, writer);
+            case global::Command.CardTypePb.BoxCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.BoxCard, writer);
                 break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, valueEnum);
                 break;
         }
         int value = obj.cardId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
         // An optional field goes out only when its Specified flag is true and the nullable also
         // holds a value. If either check fails, the field is left off the wire. Read then leaves
@@ -85,7 +85,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             if (nullable != null)
             {
                 bool isGain = nullable.GetValueOrDefault();
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(isGain, writer);
             }
         }
@@ -95,7 +95,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             if (nullable != null)
             {
                 int number = nullable.GetValueOrDefault();
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(number, writer);
             }
         }
@@ -105,122 +105,122 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             if (nullable != null)
             {
                 global::Command.AttrTypePb attrType = nullable.GetValueOrDefault();
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 // Field 5 uses the same checked mapping as the card type. Any AttrTypePb value
                 // outside these cases throws after the field header has already been written, so
                 // the writer should be discarded on failure.
                 switch (attrType)
                 {
-                    case global::Command.AttrTypePb.AttrTypePb_HP:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_HP, writer);
+                    case global::Command.AttrTypePb.None:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.None, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_ATTACK:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_ATTACK, writer);
+                    case global::Command.AttrTypePb.Default:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Default, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_DEF:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_DEF, writer);
+                    case global::Command.AttrTypePb.Hp:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Hp, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_CRIT:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_CRIT, writer);
+                    case global::Command.AttrTypePb.MaxHp:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.MaxHp, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_CRITDAMAGE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_CRITDAMAGE, writer);
+                    case global::Command.AttrTypePb.Food:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Food, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_HIT:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_HIT, writer);
+                    case global::Command.AttrTypePb.Gold:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Gold, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_DODGE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_DODGE, writer);
+                    case global::Command.AttrTypePb.PhysicAttack:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.PhysicAttack, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_CRITRESIST:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_CRITRESIST, writer);
+                    case global::Command.AttrTypePb.PhysicDefense:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.PhysicDefense, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_ATTACKBYHPRATE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_ATTACKBYHPRATE, writer);
+                    case global::Command.AttrTypePb.MagicAttack:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.MagicAttack, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_BLOCK:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_BLOCK, writer);
+                    case global::Command.AttrTypePb.MagicDefense:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.MagicDefense, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_BLOCKBREAK:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_BLOCKBREAK, writer);
+                    case global::Command.AttrTypePb.ActionPoint:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.ActionPoint, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_FREEZERESIST:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_FREEZERESIST, writer);
+                    case global::Command.AttrTypePb.MaxActionPoint:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.MaxActionPoint, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_DIZZYRESIST:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_DIZZYRESIST, writer);
+                    case global::Command.AttrTypePb.ExtraRound:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.ExtraRound, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_SILENCERESIST:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_SILENCERESIST, writer);
+                    case global::Command.AttrTypePb.Nightmare:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Nightmare, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_AIBEHEAVIOR:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_AIBEHEAVIOR, writer);
+                    case global::Command.AttrTypePb.Attack:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Attack, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_HEROELEMENTTYPE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_HEROELEMENTTYPE, writer);
+                    case global::Command.AttrTypePb.Defense:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Defense, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_HEROATTACKTYPE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_HEROATTACKTYPE, writer);
+                    case global::Command.AttrTypePb.Critical:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Critical, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_CARRERINCREASE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_CARRERINCREASE, writer);
+                    case global::Command.AttrTypePb.CriticalPer:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.CriticalPer, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_CRITINCREASE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_CRITINCREASE, writer);
+                    case global::Command.AttrTypePb.Dodge:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Dodge, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_SPELLPOWERINCREASE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_SPELLPOWERINCREASE, writer);
+                    case global::Command.AttrTypePb.Suckblood:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Suckblood, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_COL:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_COL, writer);
+                    case global::Command.AttrTypePb.NextAttack:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.NextAttack, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_ROW:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_ROW, writer);
+                    case global::Command.AttrTypePb.NextAttackPer:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.NextAttackPer, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_GRID:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_GRID, writer);
+                    case global::Command.AttrTypePb.LostHpToAttack:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.LostHpToAttack, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_FREEZE_RATE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_FREEZE_RATE, writer);
+                    case global::Command.AttrTypePb.SkillPer:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.SkillPer, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_NOT_ADD_SP:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_NOT_ADD_SP, writer);
+                    case global::Command.AttrTypePb.Void:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Void, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_EXPreset:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_EXPreset, writer);
+                    case global::Command.AttrTypePb.HitMiss:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.HitMiss, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_AOE_ATTACK:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_AOE_ATTACK, writer);
+                    case global::Command.AttrTypePb.HpToAttack:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.HpToAttack, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_COMBOLEVEL:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_COMBOLEVEL, writer);
+                    case global::Command.AttrTypePb.LostHpToSpeed:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.LostHpToSpeed, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_HIDECARD:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_HIDECARD, writer);
+                    case global::Command.AttrTypePb.HpToSpeed:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.HpToSpeed, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_HIDEDETAIL:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_HIDEDETAIL, writer);
+                    case global::Command.AttrTypePb.Rebound:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Rebound, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_GROUPID:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_GROUPID, writer);
+                    case global::Command.AttrTypePb.Baoji:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Baoji, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_ALLIANCETYPE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_ALLIANCETYPE, writer);
+                    case global::Command.AttrTypePb.Level:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Level, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_ILLUSTRATION:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_ILLUSTRATION, writer);
+                    case global::Command.AttrTypePb.Exp:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Exp, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_FRIENDSHIPPET:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_FRIENDSHIPPET, writer);
+                    case global::Command.AttrTypePb.TotalExp:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.TotalExp, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_TYPE43:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_TYPE43, writer);
+                    case global::Command.AttrTypePb.EnergyMax:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.EnergyMax, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_TYPE50:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_TYPE50, writer);
+                    case global::Command.AttrTypePb.Money:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Money, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_TYPE51:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_TYPE51, writer);
+                    case global::Command.AttrTypePb.Diamond:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Diamond, writer);
                         break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, attrType);
@@ -278,55 +278,55 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     switch (wireValue)
                     {
                         case 100:
-                            valueEnum = global::Command.CardTypePb.CardTypePb_Attr;
+                            valueEnum = global::Command.CardTypePb.AttrType;
                             break;
                         case 101:
-                            valueEnum = global::Command.CardTypePb.CardTypePb_Effect;
+                            valueEnum = global::Command.CardTypePb.HpCard;
                             break;
                         case 102:
-                            valueEnum = global::Command.CardTypePb.CardTypePb_EffectCOPY_FRIEND_BUFF;
+                            valueEnum = global::Command.CardTypePb.MaxHpCard;
                             break;
                         case 103:
-                            valueEnum = global::Command.CardTypePb.CardTypePb_EffectCOPY_ENEMY_BUFF;
+                            valueEnum = global::Command.CardTypePb.FoodCard;
                             break;
                         case 104:
-                            valueEnum = global::Command.CardTypePb.CardTypePb_SimpleBuff;
+                            valueEnum = global::Command.CardTypePb.GoldCard;
                             break;
                         case 201:
-                            valueEnum = global::Command.CardTypePb.CardTypePb_EFFECT_ATTACK;
+                            valueEnum = global::Command.CardTypePb.EventCard;
                             break;
                         case 300:
-                            valueEnum = global::Command.CardTypePb.CardTypePb_EFFECT_SKILL;
+                            valueEnum = global::Command.CardTypePb.BuffCard;
                             break;
                         case 301:
-                            valueEnum = global::Command.CardTypePb.CardTypePb_EFFECT_RAGE;
+                            valueEnum = global::Command.CardTypePb.BlessCard;
                             break;
                         case 302:
-                            valueEnum = global::Command.CardTypePb.CardTypePb_EFFECT_READY_SKILL;
+                            valueEnum = global::Command.CardTypePb.CurseCard;
                             break;
                         case 400:
-                            valueEnum = global::Command.CardTypePb.CardTypePb_EFFECT_SHALLOW_PIERCE;
+                            valueEnum = global::Command.CardTypePb.SkillCard;
                             break;
                         case 401:
-                            valueEnum = global::Command.CardTypePb.CardTypePb_EFFECT_THIRD_ATTACK;
+                            valueEnum = global::Command.CardTypePb.EquipCard;
                             break;
                         case 500:
-                            valueEnum = global::Command.CardTypePb.CardTypePb_EFFECT_DEAD;
+                            valueEnum = global::Command.CardTypePb.HeroCard;
                             break;
                         case 600:
-                            valueEnum = global::Command.CardTypePb.CardTypePb_EFFECT_COMBO;
+                            valueEnum = global::Command.CardTypePb.ItemCard;
                             break;
                         case 601:
-                            valueEnum = global::Command.CardTypePb.CardTypePb_EFFECT_COMBO_CHAIN;
+                            valueEnum = global::Command.CardTypePb.EnergyCard;
                             break;
                         case 602:
-                            valueEnum = global::Command.CardTypePb.CardTypePb_EFFECT_COMBO_DAMAGE;
+                            valueEnum = global::Command.CardTypePb.Pill;
                             break;
                         case 901:
-                            valueEnum = global::Command.CardTypePb.CardTypePb_EFFECT_REBIRTH;
+                            valueEnum = global::Command.CardTypePb.FightCard;
                             break;
                         case 902:
-                            valueEnum = global::Command.CardTypePb.CardTypePb_EFFECT_MAX_HP_INCREASE;
+                            valueEnum = global::Command.CardTypePb.BoxCard;
                             break;
                         default:
                             // ThrowEnumException is expected to throw. The default assignment
@@ -383,115 +383,115 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     switch (wireValue)
                     {
                         case 1:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_HP;
+                            attrTypeEnum = global::Command.AttrTypePb.None;
                             break;
                         case 2:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_ATTACK;
+                            attrTypeEnum = global::Command.AttrTypePb.Default;
                             break;
                         case 3:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_DEF;
+                            attrTypeEnum = global::Command.AttrTypePb.Hp;
                             break;
                         case 4:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_CRIT;
+                            attrTypeEnum = global::Command.AttrTypePb.MaxHp;
                             break;
                         case 5:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_CRITDAMAGE;
+                            attrTypeEnum = global::Command.AttrTypePb.Food;
                             break;
                         case 6:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_HIT;
+                            attrTypeEnum = global::Command.AttrTypePb.Gold;
                             break;
                         case 7:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_DODGE;
+                            attrTypeEnum = global::Command.AttrTypePb.PhysicAttack;
                             break;
                         case 8:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_CRITRESIST;
+                            attrTypeEnum = global::Command.AttrTypePb.PhysicDefense;
                             break;
                         case 9:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_ATTACKBYHPRATE;
+                            attrTypeEnum = global::Command.AttrTypePb.MagicAttack;
                             break;
                         case 10:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_BLOCK;
+                            attrTypeEnum = global::Command.AttrTypePb.MagicDefense;
                             break;
                         case 11:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_BLOCKBREAK;
+                            attrTypeEnum = global::Command.AttrTypePb.ActionPoint;
                             break;
                         case 12:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_FREEZERESIST;
+                            attrTypeEnum = global::Command.AttrTypePb.MaxActionPoint;
                             break;
                         case 13:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_DIZZYRESIST;
+                            attrTypeEnum = global::Command.AttrTypePb.ExtraRound;
                             break;
                         case 14:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_SILENCERESIST;
+                            attrTypeEnum = global::Command.AttrTypePb.Nightmare;
                             break;
                         case 15:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_AIBEHEAVIOR;
+                            attrTypeEnum = global::Command.AttrTypePb.Attack;
                             break;
                         case 16:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_HEROELEMENTTYPE;
+                            attrTypeEnum = global::Command.AttrTypePb.Defense;
                             break;
                         case 27:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_HEROATTACKTYPE;
+                            attrTypeEnum = global::Command.AttrTypePb.Critical;
                             break;
                         case 28:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_CARRERINCREASE;
+                            attrTypeEnum = global::Command.AttrTypePb.CriticalPer;
                             break;
                         case 29:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_CRITINCREASE;
+                            attrTypeEnum = global::Command.AttrTypePb.Dodge;
                             break;
                         case 30:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_SPELLPOWERINCREASE;
+                            attrTypeEnum = global::Command.AttrTypePb.Suckblood;
                             break;
                         case 31:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_COL;
+                            attrTypeEnum = global::Command.AttrTypePb.NextAttack;
                             break;
                         case 32:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_ROW;
+                            attrTypeEnum = global::Command.AttrTypePb.NextAttackPer;
                             break;
                         case 33:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_GRID;
+                            attrTypeEnum = global::Command.AttrTypePb.LostHpToAttack;
                             break;
                         case 34:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_FREEZE_RATE;
+                            attrTypeEnum = global::Command.AttrTypePb.SkillPer;
                             break;
                         case 35:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_NOT_ADD_SP;
+                            attrTypeEnum = global::Command.AttrTypePb.Void;
                             break;
                         case 36:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_EXPreset;
+                            attrTypeEnum = global::Command.AttrTypePb.HitMiss;
                             break;
                         case 37:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_AOE_ATTACK;
+                            attrTypeEnum = global::Command.AttrTypePb.HpToAttack;
                             break;
                         case 52:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_COMBOLEVEL;
+                            attrTypeEnum = global::Command.AttrTypePb.LostHpToSpeed;
                             break;
                         case 53:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_HIDECARD;
+                            attrTypeEnum = global::Command.AttrTypePb.HpToSpeed;
                             break;
                         case 54:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_HIDEDETAIL;
+                            attrTypeEnum = global::Command.AttrTypePb.Rebound;
                             break;
                         case 55:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_GROUPID;
+                            attrTypeEnum = global::Command.AttrTypePb.Baoji;
                             break;
                         case 39:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_ALLIANCETYPE;
+                            attrTypeEnum = global::Command.AttrTypePb.Level;
                             break;
                         case 40:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_ILLUSTRATION;
+                            attrTypeEnum = global::Command.AttrTypePb.Exp;
                             break;
                         case 41:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_FRIENDSHIPPET;
+                            attrTypeEnum = global::Command.AttrTypePb.TotalExp;
                             break;
                         case 43:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_TYPE43;
+                            attrTypeEnum = global::Command.AttrTypePb.EnergyMax;
                             break;
                         case 50:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_TYPE50;
+                            attrTypeEnum = global::Command.AttrTypePb.Money;
                             break;
                         case 51:
-                            attrTypeEnum = global::Command.AttrTypePb.AttrTypePb_TYPE51;
+                            attrTypeEnum = global::Command.AttrTypePb.Diamond;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(global::Command.AttrTypePb), wireValue);
@@ -562,68 +562,68 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(global::Command.CardInfoPb))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.CardInfoPb), obj.GetType());
         global::Command.CardTypePb valueEnum = obj.cardType;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // This switch must list the same CardTypePb members as the CardActionPb writer and the
         // reader's number table, or a value that one accepts will throw in the other.
         switch (valueEnum)
         {
-            case global::Command.CardTypePb.CardTypePb_Attr:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_Attr, writer);
+            case global::Command.CardTypePb.AttrType:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.AttrType, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_Effect:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_Effect, writer);
+            case global::Command.CardTypePb.HpCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.HpCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EffectCOPY_FRIEND_BUFF:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EffectCOPY_FRIEND_BUFF, writer);
+            case global::Command.CardTypePb.MaxHpCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.MaxHpCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EffectCOPY_ENEMY_BUFF:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EffectCOPY_ENEMY_BUFF, writer);
+            case global::Command.CardTypePb.FoodCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.FoodCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_SimpleBuff:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_SimpleBuff, writer);
+            case global::Command.CardTypePb.GoldCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.GoldCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EFFECT_ATTACK:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EFFECT_ATTACK, writer);
+            case global::Command.CardTypePb.EventCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.EventCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EFFECT_SKILL:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EFFECT_SKILL, writer);
+            case global::Command.CardTypePb.BuffCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.BuffCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EFFECT_RAGE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EFFECT_RAGE, writer);
+            case global::Command.CardTypePb.BlessCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.BlessCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EFFECT_READY_SKILL:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EFFECT_READY_SKILL, writer);
+            case global::Command.CardTypePb.CurseCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CurseCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EFFECT_SHALLOW_PIERCE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EFFECT_SHALLOW_PIERCE, writer);
+            case global::Command.CardTypePb.SkillCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.SkillCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EFFECT_THIRD_ATTACK:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EFFECT_THIRD_ATTACK, writer);
+            case global::Command.CardTypePb.EquipCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.EquipCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EFFECT_DEAD:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EFFECT_DEAD, writer);
+            case global::Command.CardTypePb.HeroCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.HeroCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EFFECT_COMBO:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EFFECT_COMBO, writer);
+            case global::Command.CardTypePb.ItemCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.ItemCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EFFECT_COMBO_CHAIN:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EFFECT_COMBO_CHAIN, writer);
+            case global::Command.CardTypePb.EnergyCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.EnergyCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EFFECT_COMBO_DAMAGE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EFFECT_COMBO_DAMAGE, writer);
+            case global::Command.CardTypePb.Pill:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.Pill, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EFFECT_REBIRTH:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EFFECT_REBIRTH, writer);
+            case global::Command.CardTypePb.FightCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.FightCard, writer);
                 break;
-            case global::Command.CardTypePb.CardTypePb_EFFECT_MAX_HP_INCREASE:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.CardTypePb_EFFECT_MAX_HP_INCREASE, writer);
+            case global::Command.CardTypePb.BoxCard:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.BoxCard, writer);
                 break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, valueEnum);
                 break;
         }
         int value = obj.cardId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
         // Each optional field needs both its Specified flag and a value in the nullable. A
         // Specified flag left true on a null value writes nothing and does not throw.
@@ -634,7 +634,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             if (nullable != null)
             {
                 int instanceId = nullable.GetValueOrDefault();
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(instanceId, writer);
             }
         }
@@ -645,7 +645,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             if (nullable != null)
             {
                 bool isGain = nullable.GetValueOrDefault();
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(isGain, writer);
             }
         }
@@ -658,7 +658,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             if (nullable != null)
             {
                 int amount = nullable.GetValueOrDefault();
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(amount, writer);
             }
         }
@@ -669,121 +669,121 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             if (nullable != null)
             {
                 global::Command.AttrTypePb attrType = nullable.GetValueOrDefault();
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 // This list has the same 37 members as the CardActionPb writer. Adding an
                 // attribute means updating both writers and the reader's number table.
                 switch (attrType)
                 {
-                    case global::Command.AttrTypePb.AttrTypePb_HP:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_HP, writer);
+                    case global::Command.AttrTypePb.None:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.None, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_ATTACK:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_ATTACK, writer);
+                    case global::Command.AttrTypePb.Default:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Default, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_DEF:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_DEF, writer);
+                    case global::Command.AttrTypePb.Hp:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Hp, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_CRIT:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_CRIT, writer);
+                    case global::Command.AttrTypePb.MaxHp:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.MaxHp, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_CRITDAMAGE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_CRITDAMAGE, writer);
+                    case global::Command.AttrTypePb.Food:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Food, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_HIT:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_HIT, writer);
+                    case global::Command.AttrTypePb.Gold:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Gold, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_DODGE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_DODGE, writer);
+                    case global::Command.AttrTypePb.PhysicAttack:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.PhysicAttack, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_CRITRESIST:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_CRITRESIST, writer);
+                    case global::Command.AttrTypePb.PhysicDefense:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.PhysicDefense, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_ATTACKBYHPRATE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_ATTACKBYHPRATE, writer);
+                    case global::Command.AttrTypePb.MagicAttack:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.MagicAttack, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_BLOCK:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_BLOCK, writer);
+                    case global::Command.AttrTypePb.MagicDefense:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.MagicDefense, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_BLOCKBREAK:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_BLOCKBREAK, writer);
+                    case global::Command.AttrTypePb.ActionPoint:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.ActionPoint, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_FREEZERESIST:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_FREEZERESIST, writer);
+                    case global::Command.AttrTypePb.MaxActionPoint:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.MaxActionPoint, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_DIZZYRESIST:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_DIZZYRESIST, writer);
+                    case global::Command.AttrTypePb.ExtraRound:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.ExtraRound, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_SILENCERESIST:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_SILENCERESIST, writer);
+                    case global::Command.AttrTypePb.Nightmare:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Nightmare, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_AIBEHEAVIOR:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_AIBEHEAVIOR, writer);
+                    case global::Command.AttrTypePb.Attack:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Attack, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_HEROELEMENTTYPE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_HEROELEMENTTYPE, writer);
+                    case global::Command.AttrTypePb.Defense:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Defense, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_HEROATTACKTYPE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_HEROATTACKTYPE, writer);
+                    case global::Command.AttrTypePb.Critical:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Critical, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_CARRERINCREASE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_CARRERINCREASE, writer);
+                    case global::Command.AttrTypePb.CriticalPer:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.CriticalPer, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_CRITINCREASE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_CRITINCREASE, writer);
+                    case global::Command.AttrTypePb.Dodge:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Dodge, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_SPELLPOWERINCREASE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_SPELLPOWERINCREASE, writer);
+                    case global::Command.AttrTypePb.Suckblood:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Suckblood, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_COL:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_COL, writer);
+                    case global::Command.AttrTypePb.NextAttack:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.NextAttack, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_ROW:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_ROW, writer);
+                    case global::Command.AttrTypePb.NextAttackPer:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.NextAttackPer, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_GRID:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_GRID, writer);
+                    case global::Command.AttrTypePb.LostHpToAttack:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.LostHpToAttack, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_FREEZE_RATE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_FREEZE_RATE, writer);
+                    case global::Command.AttrTypePb.SkillPer:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.SkillPer, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_NOT_ADD_SP:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_NOT_ADD_SP, writer);
+                    case global::Command.AttrTypePb.Void:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Void, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_EXPreset:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_EXPreset, writer);
+                    case global::Command.AttrTypePb.HitMiss:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.HitMiss, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_AOE_ATTACK:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_AOE_ATTACK, writer);
+                    case global::Command.AttrTypePb.HpToAttack:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.HpToAttack, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_COMBOLEVEL:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_COMBOLEVEL, writer);
+                    case global::Command.AttrTypePb.LostHpToSpeed:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.LostHpToSpeed, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_HIDECARD:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_HIDECARD, writer);
+                    case global::Command.AttrTypePb.HpToSpeed:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.HpToSpeed, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_HIDEDETAIL:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_HIDEDETAIL, writer);
+                    case global::Command.AttrTypePb.Rebound:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Rebound, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_GROUPID:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_GROUPID, writer);
+                    case global::Command.AttrTypePb.Baoji:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Baoji, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_ALLIANCETYPE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_ALLIANCETYPE, writer);
+                    case global::Command.AttrTypePb.Level:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Level, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_ILLUSTRATION:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_ILLUSTRATION, writer);
+                    case global::Command.AttrTypePb.Exp:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Exp, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_FRIENDSHIPPET:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_FRIENDSHIPPET, writer);
+                    case global::Command.AttrTypePb.TotalExp:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.TotalExp, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_TYPE43:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_TYPE43, writer);
+                    case global::Command.AttrTypePb.EnergyMax:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.EnergyMax, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_TYPE50:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_TYPE50, writer);
+                    case global::Command.AttrTypePb.Money:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Money, writer);
                         break;
-                    case global::Command.AttrTypePb.AttrTypePb_TYPE51:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.AttrTypePb_TYPE51, writer);
+                    case global::Command.AttrTypePb.Diamond:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.AttrTypePb.Diamond, writer);
                         break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, attrType);

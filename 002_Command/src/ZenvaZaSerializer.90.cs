@@ -9,7 +9,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     /// 270, and any other value, including a negative key, returns null, so callers must treat a
     /// null result as an unknown type rather than an empty message.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
     {
         // Most cases cast value straight to the target type and pass it on, so value must be null
         // or an instance of that exact type. Any other object throws InvalidCastException before

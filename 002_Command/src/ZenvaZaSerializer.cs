@@ -22,79 +22,79 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         Command.AttrTypePb attrTypePb1 = a;
         // The chain is not in numeric order: 52–55 come before 39–51. This does not change the
         // result, because each branch tests one exact value.
-        if (attrTypePb1 == Command.AttrTypePb.aEmptyBottle /* 1 */)
+        if (attrTypePb1 == Command.AttrTypePb.None /* 1 */)
           ProtoBuf.ProtoWriter.WriteInt32(1, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aTreasureChance /* 2 */)
+        else if (attrTypePb1 == Command.AttrTypePb.Default /* 2 */)
           ProtoBuf.ProtoWriter.WriteInt32(2, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aTreasureSpeed /* 3 */)
+        else if (attrTypePb1 == Command.AttrTypePb.Hp /* 3 */)
           ProtoBuf.ProtoWriter.WriteInt32(3, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aAllTroopHP /* 4 */)
+        else if (attrTypePb1 == Command.AttrTypePb.MaxHp /* 4 */)
           ProtoBuf.ProtoWriter.WriteInt32(4, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aMyAddHP /* 5 */)
+        else if (attrTypePb1 == Command.AttrTypePb.Food /* 5 */)
           ProtoBuf.ProtoWriter.WriteInt32(5, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aOtherDecHP /* 6 */)
+        else if (attrTypePb1 == Command.AttrTypePb.Gold /* 6 */)
           ProtoBuf.ProtoWriter.WriteInt32(6, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aMyArmy20Addition /* 7 */)
+        else if (attrTypePb1 == Command.AttrTypePb.PhysicAttack /* 7 */)
           ProtoBuf.ProtoWriter.WriteInt32(7, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aOtherArmy50Decrease /* 8 */)
+        else if (attrTypePb1 == Command.AttrTypePb.PhysicDefense /* 8 */)
           ProtoBuf.ProtoWriter.WriteInt32(8, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aIdolDefense /* 9 */)
+        else if (attrTypePb1 == Command.AttrTypePb.MagicAttack /* 9 */)
           ProtoBuf.ProtoWriter.WriteInt32(9, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aEffect500Percent /* 10 */)
+        else if (attrTypePb1 == Command.AttrTypePb.MagicDefense /* 10 */)
           ProtoBuf.ProtoWriter.WriteInt32(10, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aEffect200Percent /* 11 */)
+        else if (attrTypePb1 == Command.AttrTypePb.ActionPoint /* 11 */)
           ProtoBuf.ProtoWriter.WriteInt32(11, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aHeroSpellPriority /* 12 */)
+        else if (attrTypePb1 == Command.AttrTypePb.MaxActionPoint /* 12 */)
           ProtoBuf.ProtoWriter.WriteInt32(12, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aHeroAttackPriority /* 13 */)
+        else if (attrTypePb1 == Command.AttrTypePb.ExtraRound /* 13 */)
           ProtoBuf.ProtoWriter.WriteInt32(13, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aWaterTroopHP /* 14 */)
+        else if (attrTypePb1 == Command.AttrTypePb.Nightmare /* 14 */)
           ProtoBuf.ProtoWriter.WriteInt32(14, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aWaterTroopAttack /* 15 */)
+        else if (attrTypePb1 == Command.AttrTypePb.Attack /* 15 */)
           ProtoBuf.ProtoWriter.WriteInt32(15, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aWaterTroopDefense /* 16 */)
+        else if (attrTypePb1 == Command.AttrTypePb.Defense /* 16 */)
           ProtoBuf.ProtoWriter.WriteInt32(16, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aWildPlayerSpeedUp /* 27 */)
+        else if (attrTypePb1 == Command.AttrTypePb.Critical /* 27 */)
           ProtoBuf.ProtoWriter.WriteInt32(27, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aWildPlayerDefIncrease /* 28 */)
+        else if (attrTypePb1 == Command.AttrTypePb.CriticalPer /* 28 */)
           ProtoBuf.ProtoWriter.WriteInt32(28, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aWildPlayerDefDropRate /* 29 */)
+        else if (attrTypePb1 == Command.AttrTypePb.Dodge /* 29 */)
           ProtoBuf.ProtoWriter.WriteInt32(29, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aLordGainExRate /* 30 */)
+        else if (attrTypePb1 == Command.AttrTypePb.Suckblood /* 30 */)
           ProtoBuf.ProtoWriter.WriteInt32(30, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aLordGainExRobRate /* 31 */)
+        else if (attrTypePb1 == Command.AttrTypePb.NextAttack /* 31 */)
           ProtoBuf.ProtoWriter.WriteInt32(31, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aLordFoodProduceRate /* 32 */)
+        else if (attrTypePb1 == Command.AttrTypePb.NextAttackPer /* 32 */)
           ProtoBuf.ProtoWriter.WriteInt32(32, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aLordFoodProtectedRate /* 33 */)
+        else if (attrTypePb1 == Command.AttrTypePb.LostHpToAttack /* 33 */)
           ProtoBuf.ProtoWriter.WriteInt32(33, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aCastleResourceProduceRate /* 34 */)
+        else if (attrTypePb1 == Command.AttrTypePb.SkillPer /* 34 */)
           ProtoBuf.ProtoWriter.WriteInt32(34, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aCastleResourceProtectedRate /* 35 */)
+        else if (attrTypePb1 == Command.AttrTypePb.Void /* 35 */)
           ProtoBuf.ProtoWriter.WriteInt32(35, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aColonyFoodProduceRate /* 36 */)
+        else if (attrTypePb1 == Command.AttrTypePb.HitMiss /* 36 */)
           ProtoBuf.ProtoWriter.WriteInt32(36, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aColonyFoodProtectedRate /* 37 */)
+        else if (attrTypePb1 == Command.AttrTypePb.HpToAttack /* 37 */)
           ProtoBuf.ProtoWriter.WriteInt32(37, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aCrossOrgHeroExpRate /* 52 */)
+        else if (attrTypePb1 == Command.AttrTypePb.LostHpToSpeed /* 52 */)
           ProtoBuf.ProtoWriter.WriteInt32(52, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aHeroCritRate /* 53 */)
+        else if (attrTypePb1 == Command.AttrTypePb.HpToSpeed /* 53 */)
           ProtoBuf.ProtoWriter.WriteInt32(53, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aHeroBlockRate /* 54 */)
+        else if (attrTypePb1 == Command.AttrTypePb.Rebound /* 54 */)
           ProtoBuf.ProtoWriter.WriteInt32(54, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aHeroMissRate /* 55 */)
+        else if (attrTypePb1 == Command.AttrTypePb.Baoji /* 55 */)
           ProtoBuf.ProtoWriter.WriteInt32(55, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aLordColonyFoodProduceSpeedUp /* 39 */)
+        else if (attrTypePb1 == Command.AttrTypePb.Level /* 39 */)
           ProtoBuf.ProtoWriter.WriteInt32(39, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aLordFoodSpeedProtectedRate /* 40 */)
+        else if (attrTypePb1 == Command.AttrTypePb.Exp /* 40 */)
           ProtoBuf.ProtoWriter.WriteInt32(40, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aCastleResourceProtectedSpeedRate /* 41 */)
+        else if (attrTypePb1 == Command.AttrTypePb.TotalExp /* 41 */)
           ProtoBuf.ProtoWriter.WriteInt32(41, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aLordColonyFoodProduceProtectedSpeedRate /* 43 */)
+        else if (attrTypePb1 == Command.AttrTypePb.EnergyMax /* 43 */)
           ProtoBuf.ProtoWriter.WriteInt32(43, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aColonyLostFoodReduceRate /* 50 */)
+        else if (attrTypePb1 == Command.AttrTypePb.Money /* 50 */)
           ProtoBuf.ProtoWriter.WriteInt32(50, b);
-        else if (attrTypePb1 == Command.AttrTypePb.aColonyLostCityDefenseDmg /* 51 */)
+        else if (attrTypePb1 == Command.AttrTypePb.Diamond /* 51 */)
           ProtoBuf.ProtoWriter.WriteInt32(51, b);
         else
           ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) a);
@@ -116,115 +116,115 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         switch (value)
         {
             case 1:
-              attrTypePb = Command.AttrTypePb.aEmptyBottle;
+              attrTypePb = Command.AttrTypePb.None;
               break;
             case 2:
-              attrTypePb = Command.AttrTypePb.aTreasureChance;
+              attrTypePb = Command.AttrTypePb.Default;
               break;
             case 3:
-              attrTypePb = Command.AttrTypePb.aTreasureSpeed;
+              attrTypePb = Command.AttrTypePb.Hp;
               break;
             case 4:
-              attrTypePb = Command.AttrTypePb.aAllTroopHP;
+              attrTypePb = Command.AttrTypePb.MaxHp;
               break;
             case 5:
-              attrTypePb = Command.AttrTypePb.aMyAddHP;
+              attrTypePb = Command.AttrTypePb.Food;
               break;
             case 6:
-              attrTypePb = Command.AttrTypePb.aOtherDecHP;
+              attrTypePb = Command.AttrTypePb.Gold;
               break;
             case 7:
-              attrTypePb = Command.AttrTypePb.aMyArmy20Addition;
+              attrTypePb = Command.AttrTypePb.PhysicAttack;
               break;
             case 8:
-              attrTypePb = Command.AttrTypePb.aOtherArmy50Decrease;
+              attrTypePb = Command.AttrTypePb.PhysicDefense;
               break;
             case 9:
-              attrTypePb = Command.AttrTypePb.aIdolDefense;
+              attrTypePb = Command.AttrTypePb.MagicAttack;
               break;
             case 10:
-              attrTypePb = Command.AttrTypePb.aEffect500Percent;
+              attrTypePb = Command.AttrTypePb.MagicDefense;
               break;
             case 11:
-              attrTypePb = Command.AttrTypePb.aEffect200Percent;
+              attrTypePb = Command.AttrTypePb.ActionPoint;
               break;
             case 12:
-              attrTypePb = Command.AttrTypePb.aHeroSpellPriority;
+              attrTypePb = Command.AttrTypePb.MaxActionPoint;
               break;
             case 13:
-              attrTypePb = Command.AttrTypePb.aHeroAttackPriority;
+              attrTypePb = Command.AttrTypePb.ExtraRound;
               break;
             case 14:
-              attrTypePb = Command.AttrTypePb.aWaterTroopHP;
+              attrTypePb = Command.AttrTypePb.Nightmare;
               break;
             case 15:
-              attrTypePb = Command.AttrTypePb.aWaterTroopAttack;
+              attrTypePb = Command.AttrTypePb.Attack;
               break;
             case 16:
-              attrTypePb = Command.AttrTypePb.aWaterTroopDefense;
+              attrTypePb = Command.AttrTypePb.Defense;
               break;
             case 27:
-              attrTypePb = Command.AttrTypePb.aWildPlayerSpeedUp;
+              attrTypePb = Command.AttrTypePb.Critical;
               break;
             case 28:
-              attrTypePb = Command.AttrTypePb.aWildPlayerDefIncrease;
+              attrTypePb = Command.AttrTypePb.CriticalPer;
               break;
             case 29:
-              attrTypePb = Command.AttrTypePb.aWildPlayerDefDropRate;
+              attrTypePb = Command.AttrTypePb.Dodge;
               break;
             case 30:
-              attrTypePb = Command.AttrTypePb.aLordGainExRate;
+              attrTypePb = Command.AttrTypePb.Suckblood;
               break;
             case 31:
-              attrTypePb = Command.AttrTypePb.aLordGainExRobRate;
+              attrTypePb = Command.AttrTypePb.NextAttack;
               break;
             case 32:
-              attrTypePb = Command.AttrTypePb.aLordFoodProduceRate;
+              attrTypePb = Command.AttrTypePb.NextAttackPer;
               break;
             case 33:
-              attrTypePb = Command.AttrTypePb.aLordFoodProtectedRate;
+              attrTypePb = Command.AttrTypePb.LostHpToAttack;
               break;
             case 34:
-              attrTypePb = Command.AttrTypePb.aCastleResourceProduceRate;
+              attrTypePb = Command.AttrTypePb.SkillPer;
               break;
             case 35:
-              attrTypePb = Command.AttrTypePb.aCastleResourceProtectedRate;
+              attrTypePb = Command.AttrTypePb.Void;
               break;
             case 36:
-              attrTypePb = Command.AttrTypePb.aColonyFoodProduceRate;
+              attrTypePb = Command.AttrTypePb.HitMiss;
               break;
             case 37:
-              attrTypePb = Command.AttrTypePb.aColonyFoodProtectedRate;
+              attrTypePb = Command.AttrTypePb.HpToAttack;
               break;
             case 52:
-              attrTypePb = Command.AttrTypePb.aCrossOrgHeroExpRate;
+              attrTypePb = Command.AttrTypePb.LostHpToSpeed;
               break;
             case 53:
-              attrTypePb = Command.AttrTypePb.aHeroCritRate;
+              attrTypePb = Command.AttrTypePb.HpToSpeed;
               break;
             case 54:
-              attrTypePb = Command.AttrTypePb.aHeroBlockRate;
+              attrTypePb = Command.AttrTypePb.Rebound;
               break;
             case 55:
-              attrTypePb = Command.AttrTypePb.aHeroMissRate;
+              attrTypePb = Command.AttrTypePb.Baoji;
               break;
             case 39:
-              attrTypePb = Command.AttrTypePb.aLordColonyFoodProduceSpeedUp;
+              attrTypePb = Command.AttrTypePb.Level;
               break;
             case 40:
-              attrTypePb = Command.AttrTypePb.aLordFoodSpeedProtectedRate;
+              attrTypePb = Command.AttrTypePb.Exp;
               break;
             case 41:
-              attrTypePb = Command.AttrTypePb.aCastleResourceProtectedSpeedRate;
+              attrTypePb = Command.AttrTypePb.TotalExp;
               break;
             case 43:
-              attrTypePb = Command.AttrTypePb.aLordColonyFoodProduceProtectedSpeedRate;
+              attrTypePb = Command.AttrTypePb.EnergyMax;
               break;
             case 50:
-              attrTypePb = Command.AttrTypePb.aColonyLostFoodReduceRate;
+              attrTypePb = Command.AttrTypePb.Money;
               break;
             case 51:
-              attrTypePb = Command.AttrTypePb.aColonyLostCityDefenseDmg;
+              attrTypePb = Command.AttrTypePb.Diamond;
               break;
             default:
               b.ThrowEnumException(typeof (Command.AttrTypePb), value);
@@ -611,13 +611,13 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         Command.BuffType buffType1 = a;
-        if (buffType1 == Command.BuffType.NONE /* 0 */)
+        if (buffType1 == Command.BuffType.Buff_NORMAL /* 0 */)
           ProtoBuf.ProtoWriter.WriteInt32(0, b);
-        else if (buffType1 == Command.BuffType.BUFF /* 1 */)
+        else if (buffType1 == Command.BuffType.Buff_Positive /* 1 */)
           ProtoBuf.ProtoWriter.WriteInt32(1, b);
-        else if (buffType1 == Command.BuffType.SUB_BUFF /* 2 */)
+        else if (buffType1 == Command.BuffType.Buff_Negative /* 2 */)
           ProtoBuf.ProtoWriter.WriteInt32(2, b);
-        else if (buffType1 == Command.BuffType.BUFF_PLUS /* 3 */)
+        else if (buffType1 == Command.BuffType.Buff_Forever /* 3 */)
           ProtoBuf.ProtoWriter.WriteInt32(3, b);
         else
           ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) a);
@@ -636,16 +636,16 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         switch (value)
         {
             case 0:
-              buffType = Command.BuffType.NONE;
+              buffType = Command.BuffType.Buff_NORMAL;
               break;
             case 1:
-              buffType = Command.BuffType.BUFF;
+              buffType = Command.BuffType.Buff_Positive;
               break;
             case 2:
-              buffType = Command.BuffType.SUB_BUFF;
+              buffType = Command.BuffType.Buff_Negative;
               break;
             case 3:
-              buffType = Command.BuffType.BUFF_PLUS;
+              buffType = Command.BuffType.Buff_Forever;
               break;
             default:
               b.ThrowEnumException(typeof (Command.BuffType), value);
@@ -672,151 +672,151 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // separate codes from the similarly named 2901 and 3030.
         switch (cmdCode)
         {
-            case Command.MessageCommandCode.HOF_ACTIVITY_LORD_CARD_INFO_REQ /* 2900 */:
+            case Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ /* 2900 */:
               ProtoBuf.ProtoWriter.WriteInt32(2900, b);
               break;
-            case Command.MessageCommandCode.HOF_ACTIVITY_CAM_RANK_REQ /* 2901 */:
+            case Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP /* 2901 */:
               ProtoBuf.ProtoWriter.WriteInt32(2901, b);
               break;
-            case Command.MessageCommandCode.HOF_ACTIVITY_LORD_POINT_REQ /* 2904 */:
+            case Command.MessageCommandCode.C2GS_CLIENT_READY_REQ /* 2904 */:
               ProtoBuf.ProtoWriter.WriteInt32(2904, b);
               break;
-            case Command.MessageCommandCode.HOF_ACTIVITY_PICTURE_CARD_INFO_REQ /* 3000 */:
+            case Command.MessageCommandCode.GS2C_GAME_START_NOTIFY /* 3000 */:
               ProtoBuf.ProtoWriter.WriteInt32(3000, b);
               break;
-            case Command.MessageCommandCode.HOF_CARD_INFO_RATE_REQ /* 3001 */:
+            case Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY /* 3001 */:
               ProtoBuf.ProtoWriter.WriteInt32(3001, b);
               break;
-            case Command.MessageCommandCode.HOF_ACTIVITY_CAM_RANK_REQ3002 /* 3002 */:
+            case Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY /* 3002 */:
               ProtoBuf.ProtoWriter.WriteInt32(3002, b);
               break;
-            case Command.MessageCommandCode.HOF_MY_ACTIVITY_RANK_REQ /* 3003 */:
+            case Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY /* 3003 */:
               ProtoBuf.ProtoWriter.WriteInt32(3003, b);
               break;
-            case Command.MessageCommandCode.HOF_ACTIVITY_CARD_COLLECT_PAGE_REQ /* 3004 */:
+            case Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY /* 3004 */:
               ProtoBuf.ProtoWriter.WriteInt32(3004, b);
               break;
-            case Command.MessageCommandCode.HOF_ACTIVITY_CARD_EXCHANGE_REQ /* 3010 */:
+            case Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ /* 3010 */:
               ProtoBuf.ProtoWriter.WriteInt32(3010, b);
               break;
-            case Command.MessageCommandCode.HOF_ACTIVITY_CARD_EXCHANGE_LIST_REQ /* 3011 */:
+            case Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP /* 3011 */:
               ProtoBuf.ProtoWriter.WriteInt32(3011, b);
               break;
-            case Command.MessageCommandCode.HOF_ACTIVITY_CARD_EXCHANGE_INFO_REQ /* 3020 */:
+            case Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ /* 3020 */:
               ProtoBuf.ProtoWriter.WriteInt32(3020, b);
               break;
-            case Command.MessageCommandCode.HOF_ACTIVITY_CARD_EXCHANGE_EXCHANGE_REQ /* 3021 */:
+            case Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP /* 3021 */:
               ProtoBuf.ProtoWriter.WriteInt32(3021, b);
               break;
-            case Command.MessageCommandCode.HOF_ACTIVITY_CARD_EXCHANGE_EXCHANGE_PAGE_REQ /* 3022 */:
+            case Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ /* 3022 */:
               ProtoBuf.ProtoWriter.WriteInt32(3022, b);
               break;
-            case Command.MessageCommandCode.HOF_ACTIVITY_CARD_EXCHANGE_SELF_REQ /* 3023 */:
+            case Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP /* 3023 */:
               ProtoBuf.ProtoWriter.WriteInt32(3023, b);
               break;
-            case Command.MessageCommandCode.HOF_ACTIVITY_CARD_UP_LORD_REQ /* 3030 */:
+            case Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY /* 3030 */:
               ProtoBuf.ProtoWriter.WriteInt32(3030, b);
               break;
-            case Command.MessageCommandCode.HOF_ACTIVITY_CARD_UP_LORD_REQ3031 /* 3031 */:
+            case Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY /* 3031 */:
               ProtoBuf.ProtoWriter.WriteInt32(3031, b);
               break;
-            case Command.MessageCommandCode.HOF_ACTIVITY_CARD_UP_LORD_PAGE_REQ /* 3032 */:
+            case Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY /* 3032 */:
               ProtoBuf.ProtoWriter.WriteInt32(3032, b);
               break;
-            case Command.MessageCommandCode.HOF_ACTIVITY_CARD_UP_LORD_LIST_REQ /* 3033 */:
+            case Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY /* 3033 */:
               ProtoBuf.ProtoWriter.WriteInt32(3033, b);
               break;
-            case Command.MessageCommandCode.HOF_ACTIVITY_ZERO_REQ /* 3034 */:
+            case Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY /* 3034 */:
               ProtoBuf.ProtoWriter.WriteInt32(3034, b);
               break;
-            case Command.MessageCommandCode.HOF_ACTIVITY_ZERO_EXCHANGE_REQ /* 3035 */:
+            case Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY /* 3035 */:
               ProtoBuf.ProtoWriter.WriteInt32(3035, b);
               break;
-            case Command.MessageCommandCode.HOF_ACTIVITY_ZERO_OR_ALL_CLICK_REQ /* 3036 */:
+            case Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY /* 3036 */:
               ProtoBuf.ProtoWriter.WriteInt32(3036, b);
               break;
-            case Command.MessageCommandCode.HOF_ACTIVITY_COUNTDOWN_INFO_REQ /* 3037 */:
+            case Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY /* 3037 */:
               ProtoBuf.ProtoWriter.WriteInt32(3037, b);
               break;
-            case Command.MessageCommandCode.HOF_ACTIVITY_CAMPAIGN_CARD_REQ /* 3038 */:
+            case Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY /* 3038 */:
               ProtoBuf.ProtoWriter.WriteInt32(3038, b);
               break;
-            case Command.MessageCommandCode.HOF_ALL_PEOPEL_UP_CARD_REQ /* 3039 */:
+            case Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY /* 3039 */:
               ProtoBuf.ProtoWriter.WriteInt32(3039, b);
               break;
-            case Command.MessageCommandCode.HOF_LUCK_CARD_BEGIN_REQ /* 3100 */:
+            case Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY /* 3100 */:
               ProtoBuf.ProtoWriter.WriteInt32(3100, b);
               break;
-            case Command.MessageCommandCode.HOF_LUCK_CARD_GET_CARD_REQ /* 3101 */:
+            case Command.MessageCommandCode.C2GS_SYNC_DATA_REQ /* 3101 */:
               ProtoBuf.ProtoWriter.WriteInt32(3101, b);
               break;
-            case Command.MessageCommandCode.HOF_CAOCAO_CARD_GETSTART_REQ /* 3200 */:
+            case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY /* 3200 */:
               ProtoBuf.ProtoWriter.WriteInt32(3200, b);
               break;
-            case Command.MessageCommandCode.HOF_CAOCAO_CARD_GETCARDPAGE_REQ /* 3201 */:
+            case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK /* 3201 */:
               ProtoBuf.ProtoWriter.WriteInt32(3201, b);
               break;
-            case Command.MessageCommandCode.HOF_SENDCARD_GETINFO_REQ /* 3300 */:
+            case Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY /* 3300 */:
               ProtoBuf.ProtoWriter.WriteInt32(3300, b);
               break;
-            case Command.MessageCommandCode.HOF_SENDCARD_GETCARD_REQ /* 3301 */:
+            case Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK /* 3301 */:
               ProtoBuf.ProtoWriter.WriteInt32(3301, b);
               break;
-            case Command.MessageCommandCode.HOF_SENDCARD_GIVECARD_REQ /* 3302 */:
+            case Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH /* 3302 */:
               ProtoBuf.ProtoWriter.WriteInt32(3302, b);
               break;
-            case Command.MessageCommandCode.HOF_SENDCARD_SINGLEFRIENDID_REQ /* 3303 */:
+            case Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ /* 3303 */:
               ProtoBuf.ProtoWriter.WriteInt32(3303, b);
               break;
-            case Command.MessageCommandCode.HOF_SENDCARD_ACCEPTVICIT_REQ /* 3304 */:
+            case Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP /* 3304 */:
               ProtoBuf.ProtoWriter.WriteInt32(3304, b);
               break;
-            case Command.MessageCommandCode.HOF_SENDCARD_UPDATEFRIEND_REQ /* 3305 */:
+            case Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ /* 3305 */:
               ProtoBuf.ProtoWriter.WriteInt32(3305, b);
               break;
-            case Command.MessageCommandCode.HOF_SENDCARD_MAXFRIEND_REQ /* 3306 */:
+            case Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP /* 3306 */:
               ProtoBuf.ProtoWriter.WriteInt32(3306, b);
               break;
-            case Command.MessageCommandCode.HOF_ACTIVITY_COUNTDOWN_GAINUP_REQ /* 3310 */:
+            case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY /* 3310 */:
               ProtoBuf.ProtoWriter.WriteInt32(3310, b);
               break;
-            case Command.MessageCommandCode.HOF_ACTIVITY_COUNTDOWN_AUTOSET_REQ /* 3311 */:
+            case Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK /* 3311 */:
               ProtoBuf.ProtoWriter.WriteInt32(3311, b);
               break;
-            case Command.MessageCommandCode.HOF_ACTIVITY_COUNTDOWN_COUNT_REQ /* 3312 */:
+            case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH /* 3312 */:
               ProtoBuf.ProtoWriter.WriteInt32(3312, b);
               break;
-            case Command.MessageCommandCode.HOF_START_LUCKCARD_BLOOM_REQ /* 3320 */:
+            case Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ /* 3320 */:
               ProtoBuf.ProtoWriter.WriteInt32(3320, b);
               break;
-            case Command.MessageCommandCode.HOF_START_LUCKCARD_NEXTDELETE_REQ /* 3321 */:
+            case Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP /* 3321 */:
               ProtoBuf.ProtoWriter.WriteInt32(3321, b);
               break;
-            case Command.MessageCommandCode.HOF_GET_LUCKCARD_BLOOM_TIME_REQ /* 3322 */:
+            case Command.MessageCommandCode.C2GS_GiveupMission_Req /* 3322 */:
               ProtoBuf.ProtoWriter.WriteInt32(3322, b);
               break;
-            case Command.MessageCommandCode.HOF_GET_LUCKCARD_NEXTDELETE_START_REQ /* 3323 */:
+            case Command.MessageCommandCode.GS2C_GiveupMission_Resp /* 3323 */:
               ProtoBuf.ProtoWriter.WriteInt32(3323, b);
               break;
-            case Command.MessageCommandCode.HOF_GET_LUCKCARD_NEXTDELETE_CHECK_REQ /* 3324 */:
+            case Command.MessageCommandCode.GS2C_NextMission_Notify /* 3324 */:
               ProtoBuf.ProtoWriter.WriteInt32(3324, b);
               break;
-            case Command.MessageCommandCode.HOF_GET_LUCKCARD_NEXTDELETE_BUY_REQ /* 3325 */:
+            case Command.MessageCommandCode.C2GS_LeaveMission_Req /* 3325 */:
               ProtoBuf.ProtoWriter.WriteInt32(3325, b);
               break;
-            case Command.MessageCommandCode.HOF_GET_CARD_INFO_REQ /* 3326 */:
+            case Command.MessageCommandCode.GS2C_LeaveMission_Resp /* 3326 */:
               ProtoBuf.ProtoWriter.WriteInt32(3326, b);
               break;
-            case Command.MessageCommandCode.HOF_UPLORD_ACTIVITY_ENTER_REQ /* 3327 */:
+            case Command.MessageCommandCode.GS2C_RewardMission_Notify /* 3327 */:
               ProtoBuf.ProtoWriter.WriteInt32(3327, b);
               break;
-            case Command.MessageCommandCode.HOF_GRID_AWARD_OPTIONI_NFO_REQ /* 3328 */:
+            case Command.MessageCommandCode.GS2C_MissionState_Notify /* 3328 */:
               ProtoBuf.ProtoWriter.WriteInt32(3328, b);
               break;
-            case Command.MessageCommandCode.HOF_GRID_OPTIONI_NFO_REQ /* 3329 */:
+            case Command.MessageCommandCode.C2GS_MissionRelive_Req /* 3329 */:
               ProtoBuf.ProtoWriter.WriteInt32(3329, b);
               break;
-            case Command.MessageCommandCode.HOF_UPLORD_ACTIVITY_STATE_CHANGE_REQ /* 3330 */:
+            case Command.MessageCommandCode.GS2C_MissionRelive_Resp /* 3330 */:
               ProtoBuf.ProtoWriter.WriteInt32(3330, b);
               break;
             default:

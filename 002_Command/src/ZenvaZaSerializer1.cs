@@ -100,12 +100,12 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         case 1:
                         {
-                            key1 = Command.Center.ServerTypePb.GAME;
+                            key1 = Command.Center.ServerTypePb.LoginServer;
                             break;
                         }
                         case 2:
                         {
-                            key1 = Command.Center.ServerTypePb.GLOBAL;
+                            key1 = Command.Center.ServerTypePb.GameServer;
                             break;
                         }
                         default:
@@ -134,112 +134,112 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 {
                     case 5000:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_CG_REQUEST;
+                        key = Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
                         break;
                     }
                     case 5001:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_NTF_LOGIN_CHECK;
+                        key = Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
                         break;
                     }
                     case 5002:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_NTF_PLAYER_LEVEL_CHANGED;
+                        key = Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
                         break;
                     }
                     case 5003:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_NTF_PLAYER_POWER_CHANGED;
+                        key = Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
                         break;
                     }
                     case 5004:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_NTF_PLAYER_LOCATION_CHANGED;
+                        key = Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
                         break;
                     }
                     case 5005:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_NTF_PLAYER_INFO_CHANGED;
+                        key = Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
                         break;
                     }
                     case 5010:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_UPDATE_USER_SERVER;
+                        key = Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
                         break;
                     }
                     case 5011:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_UPDATE_USER_ERROR;
+                        key = Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
                         break;
                     }
                     case 5012:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_UPDATE_USER_PACKAGE;
+                        key = Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
                         break;
                     }
                     case 5013:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_UPDATE_USER_INFO;
+                        key = Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
                         break;
                     }
                     case 5020:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_UPDATE_WORLD_SERVER;
+                        key = Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
                         break;
                     }
                     case 5021:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_UPDATE_WORLD_CONSTRUCTION;
+                        key = Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
                         break;
                     }
                     case 5100:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_CS_REQUEST;
+                        key = Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
                         break;
                     }
                     case 5101:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_SN_SERVER_WAS_REGISTER;
+                        key = Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
                         break;
                     }
                     case 5102:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_CL_USER_GATEWAY;
+                        key = Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
                         break;
                     }
                     case 5103:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_CL_USER_GATEWAY_ACK;
+                        key = Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
                         break;
                     }
                     case 5104:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_REQUEST_LOGIN;
+                        key = Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
                         break;
                     }
                     case 5105:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_ANSWER_LOGIN;
+                        key = Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
                         break;
                     }
                     case 5106:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_REQUEST_CREATE_ROLE;
+                        key = Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
                         break;
                     }
                     case 5107:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_ANSWER_CREATE_ROLE;
+                        key = Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
                         break;
                     }
                     case 5108:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_REQUEST_ENTRY;
+                        key = Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ;
                         break;
                     }
                     case 5109:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_ANSWER_ENTRY;
+                        key = Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
                         break;
                     }
                     default:
@@ -295,112 +295,112 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 // throws through ThrowEnumException.
                 switch (valueOrDefault)
                 {
-                    case Command.Center.MessageCommandCode.MSG_CG_REQUEST:
+                    case Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5000, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_NTF_LOGIN_CHECK:
+                    case Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5001, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_NTF_PLAYER_LEVEL_CHANGED:
+                    case Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5002, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_NTF_PLAYER_POWER_CHANGED:
+                    case Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5003, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_NTF_PLAYER_LOCATION_CHANGED:
+                    case Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5004, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_NTF_PLAYER_INFO_CHANGED:
+                    case Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5005, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_UPDATE_USER_SERVER:
+                    case Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5010, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_UPDATE_USER_ERROR:
+                    case Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5011, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_UPDATE_USER_PACKAGE:
+                    case Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5012, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_UPDATE_USER_INFO:
+                    case Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5013, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_UPDATE_WORLD_SERVER:
+                    case Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5020, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_UPDATE_WORLD_CONSTRUCTION:
+                    case Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5021, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_CS_REQUEST:
+                    case Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5100, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_SN_SERVER_WAS_REGISTER:
+                    case Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5101, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_CL_USER_GATEWAY:
+                    case Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5102, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_CL_USER_GATEWAY_ACK:
+                    case Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5103, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_REQUEST_LOGIN:
+                    case Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5104, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_ANSWER_LOGIN:
+                    case Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5105, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_REQUEST_CREATE_ROLE:
+                    case Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5106, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_ANSWER_CREATE_ROLE:
+                    case Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5107, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_REQUEST_ENTRY:
+                    case Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5108, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_ANSWER_ENTRY:
+                    case Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5109, dest);
                         break;
@@ -517,112 +517,112 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 {
                     case 5000:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_CG_REQUEST;
+                        key = Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
                         break;
                     }
                     case 5001:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_NTF_LOGIN_CHECK;
+                        key = Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
                         break;
                     }
                     case 5002:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_NTF_PLAYER_LEVEL_CHANGED;
+                        key = Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
                         break;
                     }
                     case 5003:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_NTF_PLAYER_POWER_CHANGED;
+                        key = Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
                         break;
                     }
                     case 5004:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_NTF_PLAYER_LOCATION_CHANGED;
+                        key = Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
                         break;
                     }
                     case 5005:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_NTF_PLAYER_INFO_CHANGED;
+                        key = Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
                         break;
                     }
                     case 5010:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_UPDATE_USER_SERVER;
+                        key = Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
                         break;
                     }
                     case 5011:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_UPDATE_USER_ERROR;
+                        key = Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
                         break;
                     }
                     case 5012:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_UPDATE_USER_PACKAGE;
+                        key = Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
                         break;
                     }
                     case 5013:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_UPDATE_USER_INFO;
+                        key = Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
                         break;
                     }
                     case 5020:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_UPDATE_WORLD_SERVER;
+                        key = Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
                         break;
                     }
                     case 5021:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_UPDATE_WORLD_CONSTRUCTION;
+                        key = Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
                         break;
                     }
                     case 5100:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_CS_REQUEST;
+                        key = Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
                         break;
                     }
                     case 5101:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_SN_SERVER_WAS_REGISTER;
+                        key = Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
                         break;
                     }
                     case 5102:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_CL_USER_GATEWAY;
+                        key = Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
                         break;
                     }
                     case 5103:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_CL_USER_GATEWAY_ACK;
+                        key = Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
                         break;
                     }
                     case 5104:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_REQUEST_LOGIN;
+                        key = Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
                         break;
                     }
                     case 5105:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_ANSWER_LOGIN;
+                        key = Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
                         break;
                     }
                     case 5106:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_REQUEST_CREATE_ROLE;
+                        key = Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
                         break;
                     }
                     case 5107:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_ANSWER_CREATE_ROLE;
+                        key = Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
                         break;
                     }
                     case 5108:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_REQUEST_ENTRY;
+                        key = Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ;
                         break;
                     }
                     case 5109:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_ANSWER_ENTRY;
+                        key = Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
                         break;
                     }
                     default:
@@ -670,112 +670,112 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 // fails to decode on the other side.
                 switch (valueOrDefault)
                 {
-                    case Command.Center.MessageCommandCode.MSG_CG_REQUEST:
+                    case Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5000, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_NTF_LOGIN_CHECK:
+                    case Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5001, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_NTF_PLAYER_LEVEL_CHANGED:
+                    case Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5002, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_NTF_PLAYER_POWER_CHANGED:
+                    case Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5003, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_NTF_PLAYER_LOCATION_CHANGED:
+                    case Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5004, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_NTF_PLAYER_INFO_CHANGED:
+                    case Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5005, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_UPDATE_USER_SERVER:
+                    case Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5010, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_UPDATE_USER_ERROR:
+                    case Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5011, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_UPDATE_USER_PACKAGE:
+                    case Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5012, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_UPDATE_USER_INFO:
+                    case Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5013, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_UPDATE_WORLD_SERVER:
+                    case Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5020, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_UPDATE_WORLD_CONSTRUCTION:
+                    case Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5021, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_CS_REQUEST:
+                    case Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5100, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_SN_SERVER_WAS_REGISTER:
+                    case Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5101, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_CL_USER_GATEWAY:
+                    case Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5102, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_CL_USER_GATEWAY_ACK:
+                    case Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5103, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_REQUEST_LOGIN:
+                    case Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5104, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_ANSWER_LOGIN:
+                    case Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5105, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_REQUEST_CREATE_ROLE:
+                    case Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5106, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_ANSWER_CREATE_ROLE:
+                    case Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5107, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_REQUEST_ENTRY:
+                    case Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5108, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_ANSWER_ENTRY:
+                    case Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5109, dest);
                         break;
@@ -866,112 +866,112 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 {
                     case 5000:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_CG_REQUEST;
+                        key = Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
                         break;
                     }
                     case 5001:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_NTF_LOGIN_CHECK;
+                        key = Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
                         break;
                     }
                     case 5002:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_NTF_PLAYER_LEVEL_CHANGED;
+                        key = Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
                         break;
                     }
                     case 5003:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_NTF_PLAYER_POWER_CHANGED;
+                        key = Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
                         break;
                     }
                     case 5004:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_NTF_PLAYER_LOCATION_CHANGED;
+                        key = Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
                         break;
                     }
                     case 5005:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_NTF_PLAYER_INFO_CHANGED;
+                        key = Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
                         break;
                     }
                     case 5010:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_UPDATE_USER_SERVER;
+                        key = Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
                         break;
                     }
                     case 5011:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_UPDATE_USER_ERROR;
+                        key = Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
                         break;
                     }
                     case 5012:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_UPDATE_USER_PACKAGE;
+                        key = Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
                         break;
                     }
                     case 5013:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_UPDATE_USER_INFO;
+                        key = Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
                         break;
                     }
                     case 5020:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_UPDATE_WORLD_SERVER;
+                        key = Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
                         break;
                     }
                     case 5021:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_UPDATE_WORLD_CONSTRUCTION;
+                        key = Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
                         break;
                     }
                     case 5100:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_CS_REQUEST;
+                        key = Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
                         break;
                     }
                     case 5101:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_SN_SERVER_WAS_REGISTER;
+                        key = Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
                         break;
                     }
                     case 5102:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_CL_USER_GATEWAY;
+                        key = Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
                         break;
                     }
                     case 5103:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_CL_USER_GATEWAY_ACK;
+                        key = Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
                         break;
                     }
                     case 5104:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_REQUEST_LOGIN;
+                        key = Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
                         break;
                     }
                     case 5105:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_ANSWER_LOGIN;
+                        key = Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
                         break;
                     }
                     case 5106:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_REQUEST_CREATE_ROLE;
+                        key = Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
                         break;
                     }
                     case 5107:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_ANSWER_CREATE_ROLE;
+                        key = Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
                         break;
                     }
                     case 5108:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_REQUEST_ENTRY;
+                        key = Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ;
                         break;
                     }
                     case 5109:
                     {
-                        key = Command.Center.MessageCommandCode.MSG_ANSWER_ENTRY;
+                        key = Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
                         break;
                     }
                     default:
@@ -1019,112 +1019,112 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 // sent as 5104, and 5104 is decoded back to MSG_REQUEST_LOGIN.
                 switch (valueOrDefault)
                 {
-                    case Command.Center.MessageCommandCode.MSG_CG_REQUEST:
+                    case Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5000, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_NTF_LOGIN_CHECK:
+                    case Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5001, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_NTF_PLAYER_LEVEL_CHANGED:
+                    case Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5002, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_NTF_PLAYER_POWER_CHANGED:
+                    case Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5003, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_NTF_PLAYER_LOCATION_CHANGED:
+                    case Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5004, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_NTF_PLAYER_INFO_CHANGED:
+                    case Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5005, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_UPDATE_USER_SERVER:
+                    case Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5010, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_UPDATE_USER_ERROR:
+                    case Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5011, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_UPDATE_USER_PACKAGE:
+                    case Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5012, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_UPDATE_USER_INFO:
+                    case Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5013, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_UPDATE_WORLD_SERVER:
+                    case Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5020, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_UPDATE_WORLD_CONSTRUCTION:
+                    case Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5021, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_CS_REQUEST:
+                    case Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5100, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_SN_SERVER_WAS_REGISTER:
+                    case Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5101, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_CL_USER_GATEWAY:
+                    case Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5102, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_CL_USER_GATEWAY_ACK:
+                    case Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5103, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_REQUEST_LOGIN:
+                    case Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5104, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_ANSWER_LOGIN:
+                    case Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5105, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_REQUEST_CREATE_ROLE:
+                    case Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5106, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_ANSWER_CREATE_ROLE:
+                    case Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5107, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_REQUEST_ENTRY:
+                    case Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5108, dest);
                         break;
                     }
-                    case Command.Center.MessageCommandCode.MSG_ANSWER_ENTRY:
+                    case Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(5109, dest);
                         break;

@@ -1,5 +1,3 @@
-namespace Command
-{
   public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
   {
     /// <summary>
@@ -420,7 +418,7 @@ namespace Command
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) obj.result, writer);
-          global::Command.ZenvaZaSerializer.Write(obj.result, writer);
+          global::ZenvaZaSerializer.Write(obj.result, writer);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         // Optional scalars need both the Specified flag and a value before they are written. A
@@ -442,7 +440,7 @@ namespace Command
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) obj.reconnSyncData, writer);
-          global::Command.ZenvaZaSerializer.Write(obj.reconnSyncData, writer);
+          global::ZenvaZaSerializer.Write(obj.reconnSyncData, writer);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         // Mission ids are written as plain Int32 varints. A negative id takes ten bytes on the
@@ -653,7 +651,7 @@ namespace Command
             // The nested Result is read inside its own length-bounded sub-item. Passing obj.result
             // lets a repeated field 2 merge into the existing Result instead of replacing it.
             global::ProtoBuf.SubItemToken subItemToken1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::Command.Result Read1 = global::Command.ZenvaZaSerializer.Read(obj.result, reader);
+            global::Command.Result Read1 = global::ZenvaZaSerializer.Read(obj.result, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(subItemToken1, reader);
             global::Command.Result result = Read1;
             // A null result from the nested Read leaves any earlier value in place.
@@ -675,7 +673,7 @@ namespace Command
             // Reconnect data is handled like field 2: read inside a length-bounded sub-item and
             // merged into the existing instance when one is present.
             global::ProtoBuf.SubItemToken subItemToken2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::Command.ReconnSyncDataPb Read2 = global::Command.ZenvaZaSerializer.Read(obj.reconnSyncData, reader);
+            global::Command.ReconnSyncDataPb Read2 = global::ZenvaZaSerializer.Read(obj.reconnSyncData, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(subItemToken2, reader);
             global::Command.ReconnSyncDataPb reconnSyncDataPb = Read2;
             if (reconnSyncDataPb != null)
@@ -710,4 +708,3 @@ namespace Command
       return obj;
     }
   }
-}

@@ -1,7 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021
 
-namespace Command.Main
-{
     public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     {
 
@@ -45,151 +43,151 @@ namespace Command.Main
                         switch (cmdCodeValue = source.ReadInt32())
                         {
                             case 100:
-                                cmdCode = Command.Main.MessageCommandCode.C_CONNECT;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                                 break;
                             case 101:
-                                cmdCode = Command.Main.MessageCommandCode.C_ACK;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
                                 break;
                             case 102:
-                                cmdCode = Command.Main.MessageCommandCode.C_SINGIN;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
                                 break;
                             case 103:
-                                cmdCode = Command.Main.MessageCommandCode.C_VERIFY_SESSION;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
                                 break;
                             case 104:
-                                cmdCode = Command.Main.MessageCommandCode.C_PING;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                                 break;
                             case 200:
-                                cmdCode = Command.Main.MessageCommandCode.GC_BAG_RESIZE;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
                                 break;
                             case 201:
-                                cmdCode = Command.Main.MessageCommandCode.GC_ADD_ITEM;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
                                 break;
                             case 202:
-                                cmdCode = Command.Main.MessageCommandCode.GC_DEL_ITEM;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
                                 break;
                             case 203:
-                                cmdCode = Command.Main.MessageCommandCode.GC_REFRESH_ITEM;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
                                 break;
                             case 204:
-                                cmdCode = Command.Main.MessageCommandCode.GC_GET_BAG_INFO;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
                                 break;
                             case 205:
-                                cmdCode = Command.Main.MessageCommandCode.GC_ACTIVE_BAG_ITEM_LIST;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
                                 break;
                             case 400:
-                                cmdCode = Command.Main.MessageCommandCode.PL_BPDATA_NOTIFY;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
                                 break;
                             case 401:
-                                cmdCode = Command.Main.MessageCommandCode.PL_BPCARDDATA_NOTIFY;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
                                 break;
                             case 402:
-                                cmdCode = Command.Main.MessageCommandCode.PL_BPREWARDINFO_NOTIFY;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
                                 break;
                             case 403:
-                                cmdCode = Command.Main.MessageCommandCode.PL_BPREWARDGETALL_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
                                 break;
                             case 404:
-                                cmdCode = Command.Main.MessageCommandCode.PL_BPREWARDGETALL_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
                                 break;
                             case 405:
-                                cmdCode = Command.Main.MessageCommandCode.PL_BPDILY_TASKPOINT_NOTIFY;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
                                 break;
                             case 420:
-                                cmdCode = Command.Main.MessageCommandCode.PL_PETDATA_LIST_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
                                 break;
                             case 421:
-                                cmdCode = Command.Main.MessageCommandCode.PL_PETDATA_LIST_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
                                 break;
                             case 422:
-                                cmdCode = Command.Main.MessageCommandCode.PL_PET_EVOLVED_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
                                 break;
                             case 423:
-                                cmdCode = Command.Main.MessageCommandCode.PL_PET_EVOLVED_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
                                 break;
                             case 424:
-                                cmdCode = Command.Main.MessageCommandCode.PL_PET_EVOLVED_END_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
                                 break;
                             case 430:
-                                cmdCode = Command.Main.MessageCommandCode.PL_CAPTURE_PET_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
                                 break;
                             case 431:
-                                cmdCode = Command.Main.MessageCommandCode.PL_CAPTURE_PET_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
                                 break;
                             case 432:
-                                cmdCode = Command.Main.MessageCommandCode.PL_CAPTURE_PET_CONFIRM_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
                                 break;
                             case 433:
-                                cmdCode = Command.Main.MessageCommandCode.PL_CAPTURE_PET_CONFIRM_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
                                 break;
                             case 434:
-                                cmdCode = Command.Main.MessageCommandCode.PL_CATCH_PET_SUCCEED_NOTIFY;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
                                 break;
                             case 435:
-                                cmdCode = Command.Main.MessageCommandCode.PL_CATCH_PET_FAILED_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
                                 break;
                             case 436:
-                                cmdCode = Command.Main.MessageCommandCode.PL_CATCH_PET_FAILED_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
                                 break;
                             case 437:
-                                cmdCode = Command.Main.MessageCommandCode.PL_CAPTURE_PET_RESULT_NOTIFY;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
                                 break;
                             case 438:
-                                cmdCode = Command.Main.MessageCommandCode.PL_OUT_BATTLE_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
                                 break;
                             case 439:
-                                cmdCode = Command.Main.MessageCommandCode.PL_OUT_BATTLE_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
                                 break;
                             case 440:
-                                cmdCode = Command.Main.MessageCommandCode.PL_IN_BATTLE_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
                                 break;
                             case 441:
-                                cmdCode = Command.Main.MessageCommandCode.PL_IN_BATTLE_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
                                 break;
                             case 442:
-                                cmdCode = Command.Main.MessageCommandCode.PL_PET_FOLLOW_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
                                 break;
                             case 443:
-                                cmdCode = Command.Main.MessageCommandCode.PL_PET_FOLLOW_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
                                 break;
                             case 444:
-                                cmdCode = Command.Main.MessageCommandCode.PL_PET_DATA_NOTIFY;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
                                 break;
                             case 445:
-                                cmdCode = Command.Main.MessageCommandCode.PL_GET_FIRST_PET_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
                                 break;
                             case 446:
-                                cmdCode = Command.Main.MessageCommandCode.PL_GET_FIRST_PET_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
                                 break;
                             case 447:
-                                cmdCode = Command.Main.MessageCommandCode.PL_RELEASE_PET_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
                                 break;
                             case 980:
-                                cmdCode = Command.Main.MessageCommandCode.TOOL_SERVER_RESET;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_PAY_REQ;
                                 break;
                             case 981:
-                                cmdCode = Command.Main.MessageCommandCode.TOOL_LOG_INFO;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_PAY_RESP;
                                 break;
                             case 982:
-                                cmdCode = Command.Main.MessageCommandCode.TOOL_HEART_BEAT;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
                                 break;
                             case 998:
-                                cmdCode = Command.Main.MessageCommandCode.S_WO_CMCODE_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
                                 break;
                             case 999:
-                                cmdCode = Command.Main.MessageCommandCode.S_NOTIFY;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                                 break;
                             case 300:
-                                cmdCode = Command.Main.MessageCommandCode.ML_MISSION_INFO_NOTIFY;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
                                 break;
                             case 301:
-                                cmdCode = Command.Main.MessageCommandCode.ML_MISSION_INFO_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
                                 break;
                             case 302:
-                                cmdCode = Command.Main.MessageCommandCode.ML_MISSION_INFO_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
                                 break;
                             case 303:
-                                cmdCode = Command.Main.MessageCommandCode.ML_MISSION_FINISHED_NOTICE;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
                                 break;
                             default:
                                 // Any integer not listed above, including 0, makes the reader
@@ -307,151 +305,151 @@ namespace Command.Main
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value16)
             {
-                case Command.Main.MessageCommandCode.C_CONNECT:
+                case Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                     break;
-                case Command.Main.MessageCommandCode.C_ACK:
+                case Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                     break;
-                case Command.Main.MessageCommandCode.C_SINGIN:
+                case Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                     break;
-                case Command.Main.MessageCommandCode.C_VERIFY_SESSION:
+                case Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                     break;
-                case Command.Main.MessageCommandCode.C_PING:
+                case Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                     break;
-                case Command.Main.MessageCommandCode.GC_BAG_RESIZE:
+                case Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
                     global::ProtoBuf.ProtoWriter.WriteInt32(200, dest);
                     break;
-                case Command.Main.MessageCommandCode.GC_ADD_ITEM:
+                case Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
                     global::ProtoBuf.ProtoWriter.WriteInt32(201, dest);
                     break;
-                case Command.Main.MessageCommandCode.GC_DEL_ITEM:
+                case Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
                     global::ProtoBuf.ProtoWriter.WriteInt32(202, dest);
                     break;
-                case Command.Main.MessageCommandCode.GC_REFRESH_ITEM:
+                case Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
                     global::ProtoBuf.ProtoWriter.WriteInt32(203, dest);
                     break;
-                case Command.Main.MessageCommandCode.GC_GET_BAG_INFO:
+                case Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
                     global::ProtoBuf.ProtoWriter.WriteInt32(204, dest);
                     break;
-                case Command.Main.MessageCommandCode.GC_ACTIVE_BAG_ITEM_LIST:
+                case Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
                     global::ProtoBuf.ProtoWriter.WriteInt32(205, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_BPDATA_NOTIFY:
+                case Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
                     global::ProtoBuf.ProtoWriter.WriteInt32(400, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_BPCARDDATA_NOTIFY:
+                case Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
                     global::ProtoBuf.ProtoWriter.WriteInt32(401, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_BPREWARDINFO_NOTIFY:
+                case Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
                     global::ProtoBuf.ProtoWriter.WriteInt32(402, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_BPREWARDGETALL_REQ:
+                case Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
                     global::ProtoBuf.ProtoWriter.WriteInt32(403, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_BPREWARDGETALL_RESP:
+                case Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
                     global::ProtoBuf.ProtoWriter.WriteInt32(404, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_BPDILY_TASKPOINT_NOTIFY:
+                case Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
                     global::ProtoBuf.ProtoWriter.WriteInt32(405, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_PETDATA_LIST_REQ:
+                case Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(420, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_PETDATA_LIST_RESP:
+                case Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(421, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_PET_EVOLVED_REQ:
+                case Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(422, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_PET_EVOLVED_RESP:
+                case Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(423, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_PET_EVOLVED_END_RESP:
+                case Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(424, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_CAPTURE_PET_REQ:
+                case Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(430, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_CAPTURE_PET_RESP:
+                case Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(431, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_CAPTURE_PET_CONFIRM_REQ:
+                case Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(432, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_CAPTURE_PET_CONFIRM_RESP:
+                case Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(433, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_CATCH_PET_SUCCEED_NOTIFY:
+                case Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(434, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_CATCH_PET_FAILED_REQ:
+                case Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(435, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_CATCH_PET_FAILED_RESP:
+                case Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(436, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_CAPTURE_PET_RESULT_NOTIFY:
+                case Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(437, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_OUT_BATTLE_REQ:
+                case Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(438, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_OUT_BATTLE_RESP:
+                case Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(439, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_IN_BATTLE_REQ:
+                case Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(440, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_IN_BATTLE_RESP:
+                case Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(441, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_PET_FOLLOW_REQ:
+                case Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(442, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_PET_FOLLOW_RESP:
+                case Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(443, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_PET_DATA_NOTIFY:
+                case Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(444, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_GET_FIRST_PET_REQ:
+                case Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(445, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_GET_FIRST_PET_RESP:
+                case Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(446, dest);
                     break;
-                case Command.Main.MessageCommandCode.PL_RELEASE_PET_REQ:
+                case Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(447, dest);
                     break;
-                case Command.Main.MessageCommandCode.TOOL_SERVER_RESET:
+                case Command.Main.MessageCommandCode.C2GS_PAY_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(980, dest);
                     break;
-                case Command.Main.MessageCommandCode.TOOL_LOG_INFO:
+                case Command.Main.MessageCommandCode.GS2C_PAY_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(981, dest);
                     break;
-                case Command.Main.MessageCommandCode.TOOL_HEART_BEAT:
+                case Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(982, dest);
                     break;
-                case Command.Main.MessageCommandCode.S_WO_CMCODE_RESP:
+                case Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(998, dest);
                     break;
-                case Command.Main.MessageCommandCode.S_NOTIFY:
+                case Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(999, dest);
                     break;
-                case Command.Main.MessageCommandCode.ML_MISSION_INFO_NOTIFY:
+                case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(300, dest);
                     break;
-                case Command.Main.MessageCommandCode.ML_MISSION_INFO_REQ:
+                case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(301, dest);
                     break;
-                case Command.Main.MessageCommandCode.ML_MISSION_INFO_RESP:
+                case Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(302, dest);
                     break;
-                case Command.Main.MessageCommandCode.ML_MISSION_FINISHED_NOTICE:
+                case Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(303, dest);
                     break;
                 default:
@@ -529,151 +527,151 @@ namespace Command.Main
                         switch (cmdCodeValue = source.ReadInt32())
                         {
                             case 100:
-                                cmdCode = Command.Main.MessageCommandCode.C_CONNECT;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                                 break;
                             case 101:
-                                cmdCode = Command.Main.MessageCommandCode.C_ACK;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
                                 break;
                             case 102:
-                                cmdCode = Command.Main.MessageCommandCode.C_SINGIN;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
                                 break;
                             case 103:
-                                cmdCode = Command.Main.MessageCommandCode.C_VERIFY_SESSION;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
                                 break;
                             case 104:
-                                cmdCode = Command.Main.MessageCommandCode.C_PING;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                                 break;
                             case 200:
-                                cmdCode = Command.Main.MessageCommandCode.GC_BAG_RESIZE;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
                                 break;
                             case 201:
-                                cmdCode = Command.Main.MessageCommandCode.GC_ADD_ITEM;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
                                 break;
                             case 202:
-                                cmdCode = Command.Main.MessageCommandCode.GC_DEL_ITEM;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
                                 break;
                             case 203:
-                                cmdCode = Command.Main.MessageCommandCode.GC_REFRESH_ITEM;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
                                 break;
                             case 204:
-                                cmdCode = Command.Main.MessageCommandCode.GC_GET_BAG_INFO;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
                                 break;
                             case 205:
-                                cmdCode = Command.Main.MessageCommandCode.GC_ACTIVE_BAG_ITEM_LIST;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
                                 break;
                             case 400:
-                                cmdCode = Command.Main.MessageCommandCode.PL_BPDATA_NOTIFY;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
                                 break;
                             case 401:
-                                cmdCode = Command.Main.MessageCommandCode.PL_BPCARDDATA_NOTIFY;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
                                 break;
                             case 402:
-                                cmdCode = Command.Main.MessageCommandCode.PL_BPREWARDINFO_NOTIFY;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
                                 break;
                             case 403:
-                                cmdCode = Command.Main.MessageCommandCode.PL_BPREWARDGETALL_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
                                 break;
                             case 404:
-                                cmdCode = Command.Main.MessageCommandCode.PL_BPREWARDGETALL_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
                                 break;
                             case 405:
-                                cmdCode = Command.Main.MessageCommandCode.PL_BPDILY_TASKPOINT_NOTIFY;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
                                 break;
                             case 420:
-                                cmdCode = Command.Main.MessageCommandCode.PL_PETDATA_LIST_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
                                 break;
                             case 421:
-                                cmdCode = Command.Main.MessageCommandCode.PL_PETDATA_LIST_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
                                 break;
                             case 422:
-                                cmdCode = Command.Main.MessageCommandCode.PL_PET_EVOLVED_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
                                 break;
                             case 423:
-                                cmdCode = Command.Main.MessageCommandCode.PL_PET_EVOLVED_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
                                 break;
                             case 424:
-                                cmdCode = Command.Main.MessageCommandCode.PL_PET_EVOLVED_END_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
                                 break;
                             case 430:
-                                cmdCode = Command.Main.MessageCommandCode.PL_CAPTURE_PET_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
                                 break;
                             case 431:
-                                cmdCode = Command.Main.MessageCommandCode.PL_CAPTURE_PET_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
                                 break;
                             case 432:
-                                cmdCode = Command.Main.MessageCommandCode.PL_CAPTURE_PET_CONFIRM_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
                                 break;
                             case 433:
-                                cmdCode = Command.Main.MessageCommandCode.PL_CAPTURE_PET_CONFIRM_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
                                 break;
                             case 434:
-                                cmdCode = Command.Main.MessageCommandCode.PL_CATCH_PET_SUCCEED_NOTIFY;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
                                 break;
                             case 435:
-                                cmdCode = Command.Main.MessageCommandCode.PL_CATCH_PET_FAILED_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
                                 break;
                             case 436:
-                                cmdCode = Command.Main.MessageCommandCode.PL_CATCH_PET_FAILED_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
                                 break;
                             case 437:
-                                cmdCode = Command.Main.MessageCommandCode.PL_CAPTURE_PET_RESULT_NOTIFY;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
                                 break;
                             case 438:
-                                cmdCode = Command.Main.MessageCommandCode.PL_OUT_BATTLE_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
                                 break;
                             case 439:
-                                cmdCode = Command.Main.MessageCommandCode.PL_OUT_BATTLE_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
                                 break;
                             case 440:
-                                cmdCode = Command.Main.MessageCommandCode.PL_IN_BATTLE_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
                                 break;
                             case 441:
-                                cmdCode = Command.Main.MessageCommandCode.PL_IN_BATTLE_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
                                 break;
                             case 442:
-                                cmdCode = Command.Main.MessageCommandCode.PL_PET_FOLLOW_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
                                 break;
                             case 443:
-                                cmdCode = Command.Main.MessageCommandCode.PL_PET_FOLLOW_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
                                 break;
                             case 444:
-                                cmdCode = Command.Main.MessageCommandCode.PL_PET_DATA_NOTIFY;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
                                 break;
                             case 445:
-                                cmdCode = Command.Main.MessageCommandCode.PL_GET_FIRST_PET_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
                                 break;
                             case 446:
-                                cmdCode = Command.Main.MessageCommandCode.PL_GET_FIRST_PET_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
                                 break;
                             case 447:
-                                cmdCode = Command.Main.MessageCommandCode.PL_RELEASE_PET_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
                                 break;
                             case 980:
-                                cmdCode = Command.Main.MessageCommandCode.TOOL_SERVER_RESET;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_PAY_REQ;
                                 break;
                             case 981:
-                                cmdCode = Command.Main.MessageCommandCode.TOOL_LOG_INFO;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_PAY_RESP;
                                 break;
                             case 982:
-                                cmdCode = Command.Main.MessageCommandCode.TOOL_HEART_BEAT;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
                                 break;
                             case 998:
-                                cmdCode = Command.Main.MessageCommandCode.S_WO_CMCODE_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
                                 break;
                             case 999:
-                                cmdCode = Command.Main.MessageCommandCode.S_NOTIFY;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                                 break;
                             case 300:
-                                cmdCode = Command.Main.MessageCommandCode.ML_MISSION_INFO_NOTIFY;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
                                 break;
                             case 301:
-                                cmdCode = Command.Main.MessageCommandCode.ML_MISSION_INFO_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
                                 break;
                             case 302:
-                                cmdCode = Command.Main.MessageCommandCode.ML_MISSION_INFO_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
                                 break;
                             case 303:
-                                cmdCode = Command.Main.MessageCommandCode.ML_MISSION_FINISHED_NOTICE;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), cmdCodeValue);
@@ -778,5 +776,4 @@ namespace Command.Main
             return instance;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021

@@ -5,8 +5,6 @@ using System;
 using System.Collections.Generic;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace Command.Main
-{
     public sealed partial class ZenvaZaSerializer : TypeModel
     {
         /// <summary>
@@ -14,7 +12,7 @@ namespace Command.Main
         /// added both here and to the writer chain in Write(GS2CSprogNotify), or one side will
         /// reject it. The order does not matter because lookup is a linear search.
         /// </summary>
-        private static readonly int[] KnownMessageCommandCodes =
+        private static readonly int[] KnownMainMessageCommandCodes =
         {
             100, 101, 102, 103, 104,
             200, 201, 202, 203, 204, 205,
@@ -34,7 +32,7 @@ namespace Command.Main
         private static MessageCommandCode ReadMessageCommandCode(ProtoReader reader)
         {
             int value = reader.ReadInt32();
-            if (Array.IndexOf(KnownMessageCommandCodes, value) < 0)
+            if (Array.IndexOf(KnownMainMessageCommandCodes, value) < 0)
             {
                 reader.ThrowEnumException(typeof(MessageCommandCode), value);
             }
@@ -81,7 +79,7 @@ namespace Command.Main
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             // Passing the current result merges a repeated field 2 into the same
                             // object instead of replacing it.
-                            Result value = Read(obj.result, reader);
+                            Command.Result value = Read(obj.result, reader);
                             ProtoReader.EndSubItem(token, reader);
                             if (value != null)
                             {
@@ -126,7 +124,7 @@ namespace Command.Main
                     MessageCommandCode valueOrDefault = cmdCode.GetValueOrDefault();
                     // The header goes out before the value is checked. An unlisted code therefore
                     // throws partway through a field, and the writer output should be discarded.
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     MessageCommandCode num = valueOrDefault;
                     // Each listed code is written as its own number. The first five comparisons go
                     // through the enum and the rest through int, but both compare the same
@@ -335,7 +333,7 @@ namespace Command.Main
             }
             // isOver is always written, even when it is false, so readers always receive field 2.
             bool isOver = obj.isOver;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(isOver, writer);
             List<string> completeSprogs = obj.completeSprogs;
             // A null list writes nothing, just like an empty list.
@@ -426,5 +424,4 @@ namespace Command.Main
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,4 +1,3 @@
-namespace Command.Main {
     using ProtoBuf;
     using System;
     
@@ -36,151 +35,151 @@ namespace Command.Main {
                         // not listed, such as 500, goes to the default case and throws.
                         switch (cmdCodeEnum) {
                             case 100:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_LOGIN_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                                 break;
                             case 101:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_LOGIN_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
                                 break;
                             case 102:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_PLAYER_LIST_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
                                 break;
                             case 103:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_PLAYER_LIST_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
                                 break;
                             case 104:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_PK_ROOM_LIST_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                                 break;
                             case 200:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_LOBBY_INFO_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
                                 break;
                             case 201:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_LOBBY_INFO_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
                                 break;
                             case 202:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_LOBBY_BUY_CLASS_CARD_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
                                 break;
                             case 203:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_LOBBY_BUY_CLASS_CARD_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
                                 break;
                             case 204:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_LOBBY_ACTOR_UPGRADE_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
                                 break;
                             case 205:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_LOBBY_ACTOR_UPGRADE_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
                                 break;
                             case 400:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_INFO_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
                                 break;
                             case 401:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_INFO_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
                                 break;
                             case 402:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_BUY_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
                                 break;
                             case 403:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_BUY_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
                                 break;
                             case 404:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_EQUIP_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
                                 break;
                             case 405:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_EQUIP_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
                                 break;
                             case 420:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_UPGRADE_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
                                 break;
                             case 421:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_UPGRADE_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
                                 break;
                             case 422:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_SIMPLE_INFO_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
                                 break;
                             case 423:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_SIMPLE_INFO_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
                                 break;
                             case 424:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_SELL_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
                                 break;
                             case 430:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_GROUP_INFO_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
                                 break;
                             case 431:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_GROUP_INFO_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
                                 break;
                             case 432:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_GROUP_CHANGE_NAME_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
                                 break;
                             case 433:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_GROUP_CHANGE_NAME_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
                                 break;
                             case 434:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_GROUP_CHANGE_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
                                 break;
                             case 435:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_GROUP_CHANGE_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
                                 break;
                             case 436:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_MULTI_UPGRADE_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
                                 break;
                             case 437:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_MULTI_UPGRADE_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
                                 break;
                             case 438:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_CHANGE_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
                                 break;
                             case 439:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_CHANGE_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
                                 break;
                             case 440:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_CHANGE_WORD_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
                                 break;
                             case 441:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_CHANGE_WORD_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
                                 break;
                             case 442:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_SELECT_WORD_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
                                 break;
                             case 443:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_SELECT_WORD_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
                                 break;
                             case 444:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_CONFIRM_WORD_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
                                 break;
                             case 445:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_CONFIRM_WORD_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
                                 break;
                             case 446:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_FINISH_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
                                 break;
                             case 447:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_FINISH_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
                                 break;
                             case 980:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_SIGN_IN_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_PAY_REQ;
                                 break;
                             case 981:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_SIGN_IN_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_PAY_RESP;
                                 break;
                             case 982:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GAME_COSTS_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
                                 break;
                             case 998:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GUIDE_FINISH_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
                                 break;
                             case 999:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GUIDE_FINISH_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                                 break;
                             case 300:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_SHOP_INFO_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
                                 break;
                             case 301:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_SHOP_INFO_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
                                 break;
                             case 302:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_SHOP_RETRY_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
                                 break;
                             case 303:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_SHOP_RETRY_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
                                 break;
                             default:
                                 // ThrowEnumException throws, so the assignment after this switch
@@ -280,159 +279,159 @@ namespace Command.Main {
             Command.Main.MessageCommandCode typedVal = instance.cmdCode;
             // Field 1 is a varint. The number written is the wire code from the switch below, not
             // the enum's own integer value, so the two must not be confused.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // This table must stay the exact inverse of the one in the GS2CGMMessageResp reader.
             // If one side is changed alone, a message written here is rejected or misread by the
             // peer.
             switch (typedVal) {
-                case global::Command.Main.MessageCommandCode.CMD_LOGIN_REQ:
+                case global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
                     ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_LOGIN_RESP:
+                case global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
                     ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_PLAYER_LIST_REQ:
+                case global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
                     ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_PLAYER_LIST_RESP:
+                case global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
                     ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_PK_ROOM_LIST_REQ:
+                case global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
                     ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_LOBBY_INFO_REQ:
+                case global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
                     ProtoBuf.ProtoWriter.WriteInt32(200, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_LOBBY_INFO_RESP:
+                case global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
                     ProtoBuf.ProtoWriter.WriteInt32(201, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_LOBBY_BUY_CLASS_CARD_REQ:
+                case global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
                     ProtoBuf.ProtoWriter.WriteInt32(202, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_LOBBY_BUY_CLASS_CARD_RESP:
+                case global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
                     ProtoBuf.ProtoWriter.WriteInt32(203, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_LOBBY_ACTOR_UPGRADE_REQ:
+                case global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
                     ProtoBuf.ProtoWriter.WriteInt32(204, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_LOBBY_ACTOR_UPGRADE_RESP:
+                case global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
                     ProtoBuf.ProtoWriter.WriteInt32(205, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_INFO_REQ:
+                case global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
                     ProtoBuf.ProtoWriter.WriteInt32(400, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_INFO_RESP:
+                case global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
                     ProtoBuf.ProtoWriter.WriteInt32(401, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_BUY_REQ:
+                case global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
                     ProtoBuf.ProtoWriter.WriteInt32(402, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_BUY_RESP:
+                case global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
                     ProtoBuf.ProtoWriter.WriteInt32(403, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_EQUIP_REQ:
+                case global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
                     ProtoBuf.ProtoWriter.WriteInt32(404, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_EQUIP_RESP:
+                case global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
                     ProtoBuf.ProtoWriter.WriteInt32(405, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_UPGRADE_REQ:
+                case global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
                     ProtoBuf.ProtoWriter.WriteInt32(420, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_UPGRADE_RESP:
+                case global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
                     ProtoBuf.ProtoWriter.WriteInt32(421, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_SIMPLE_INFO_REQ:
+                case global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
                     ProtoBuf.ProtoWriter.WriteInt32(422, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_SIMPLE_INFO_RESP:
+                case global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
                     ProtoBuf.ProtoWriter.WriteInt32(423, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_SELL_REQ:
+                case global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
                     ProtoBuf.ProtoWriter.WriteInt32(424, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_GROUP_INFO_REQ:
+                case global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
                     ProtoBuf.ProtoWriter.WriteInt32(430, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_GROUP_INFO_RESP:
+                case global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
                     ProtoBuf.ProtoWriter.WriteInt32(431, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_GROUP_CHANGE_NAME_REQ:
+                case global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
                     ProtoBuf.ProtoWriter.WriteInt32(432, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_GROUP_CHANGE_NAME_RESP:
+                case global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
                     ProtoBuf.ProtoWriter.WriteInt32(433, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_GROUP_CHANGE_REQ:
+                case global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
                     ProtoBuf.ProtoWriter.WriteInt32(434, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_GROUP_CHANGE_RESP:
+                case global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
                     ProtoBuf.ProtoWriter.WriteInt32(435, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_MULTI_UPGRADE_REQ:
+                case global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
                     ProtoBuf.ProtoWriter.WriteInt32(436, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_MULTI_UPGRADE_RESP:
+                case global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
                     ProtoBuf.ProtoWriter.WriteInt32(437, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_CHANGE_REQ:
+                case global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
                     ProtoBuf.ProtoWriter.WriteInt32(438, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_CHANGE_RESP:
+                case global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
                     ProtoBuf.ProtoWriter.WriteInt32(439, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_CHANGE_WORD_REQ:
+                case global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
                     ProtoBuf.ProtoWriter.WriteInt32(440, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_CHANGE_WORD_RESP:
+                case global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
                     ProtoBuf.ProtoWriter.WriteInt32(441, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_SELECT_WORD_REQ:
+                case global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
                     ProtoBuf.ProtoWriter.WriteInt32(442, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_SELECT_WORD_RESP:
+                case global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
                     ProtoBuf.ProtoWriter.WriteInt32(443, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_CONFIRM_WORD_REQ:
+                case global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
                     ProtoBuf.ProtoWriter.WriteInt32(444, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_CONFIRM_WORD_RESP:
+                case global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
                     ProtoBuf.ProtoWriter.WriteInt32(445, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_FINISH_REQ:
+                case global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
                     ProtoBuf.ProtoWriter.WriteInt32(446, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GEM_FINISH_RESP:
+                case global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
                     ProtoBuf.ProtoWriter.WriteInt32(447, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_SIGN_IN_REQ:
+                case global::Command.Main.MessageCommandCode.C2GS_PAY_REQ:
                     ProtoBuf.ProtoWriter.WriteInt32(980, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_SIGN_IN_RESP:
+                case global::Command.Main.MessageCommandCode.GS2C_PAY_RESP:
                     ProtoBuf.ProtoWriter.WriteInt32(981, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GAME_COSTS_REQ:
+                case global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
                     ProtoBuf.ProtoWriter.WriteInt32(982, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GUIDE_FINISH_REQ:
+                case global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
                     ProtoBuf.ProtoWriter.WriteInt32(998, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_GUIDE_FINISH_RESP:
+                case global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
                     ProtoBuf.ProtoWriter.WriteInt32(999, dest);
                     break;
                 // The shop codes come after the 900s here and in both readers. Order in a switch
                 // has no effect, so a new code can go anywhere as long as all three tables get the
                 // same pair.
-                case global::Command.Main.MessageCommandCode.CMD_SHOP_INFO_REQ:
+                case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
                     ProtoBuf.ProtoWriter.WriteInt32(300, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_SHOP_INFO_RESP:
+                case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
                     ProtoBuf.ProtoWriter.WriteInt32(301, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_SHOP_RETRY_REQ:
+                case global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
                     ProtoBuf.ProtoWriter.WriteInt32(302, dest);
                     break;
-                case global::Command.Main.MessageCommandCode.CMD_SHOP_RETRY_RESP:
+                case global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
                     ProtoBuf.ProtoWriter.WriteInt32(303, dest);
                     break;
                 // Any enum value missing from this table makes the writer throw, and the partly
@@ -477,151 +476,151 @@ namespace Command.Main {
                         int cmdCodeEnum = source.ReadInt32();
                         switch (cmdCodeEnum) {
                             case 100:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_LOGIN_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                                 break;
                             case 101:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_LOGIN_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
                                 break;
                             case 102:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_PLAYER_LIST_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
                                 break;
                             case 103:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_PLAYER_LIST_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
                                 break;
                             case 104:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_PK_ROOM_LIST_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                                 break;
                             case 200:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_LOBBY_INFO_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
                                 break;
                             case 201:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_LOBBY_INFO_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
                                 break;
                             case 202:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_LOBBY_BUY_CLASS_CARD_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
                                 break;
                             case 203:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_LOBBY_BUY_CLASS_CARD_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
                                 break;
                             case 204:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_LOBBY_ACTOR_UPGRADE_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
                                 break;
                             case 205:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_LOBBY_ACTOR_UPGRADE_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
                                 break;
                             case 400:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_INFO_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
                                 break;
                             case 401:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_INFO_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
                                 break;
                             case 402:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_BUY_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
                                 break;
                             case 403:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_BUY_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
                                 break;
                             case 404:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_EQUIP_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
                                 break;
                             case 405:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_EQUIP_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
                                 break;
                             case 420:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_UPGRADE_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
                                 break;
                             case 421:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_UPGRADE_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
                                 break;
                             case 422:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_SIMPLE_INFO_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
                                 break;
                             case 423:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_SIMPLE_INFO_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
                                 break;
                             case 424:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_SELL_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
                                 break;
                             case 430:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_GROUP_INFO_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
                                 break;
                             case 431:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_GROUP_INFO_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
                                 break;
                             case 432:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_GROUP_CHANGE_NAME_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
                                 break;
                             case 433:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_GROUP_CHANGE_NAME_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
                                 break;
                             case 434:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_GROUP_CHANGE_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
                                 break;
                             case 435:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_GROUP_CHANGE_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
                                 break;
                             case 436:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_MULTI_UPGRADE_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
                                 break;
                             case 437:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_MULTI_UPGRADE_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
                                 break;
                             case 438:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_CHANGE_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
                                 break;
                             case 439:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_CHANGE_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
                                 break;
                             case 440:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_CHANGE_WORD_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
                                 break;
                             case 441:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_CHANGE_WORD_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
                                 break;
                             case 442:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_SELECT_WORD_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
                                 break;
                             case 443:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_SELECT_WORD_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
                                 break;
                             case 444:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_CONFIRM_WORD_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
                                 break;
                             case 445:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_CONFIRM_WORD_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
                                 break;
                             case 446:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_FINISH_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
                                 break;
                             case 447:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GEM_FINISH_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
                                 break;
                             case 980:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_SIGN_IN_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_PAY_REQ;
                                 break;
                             case 981:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_SIGN_IN_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_PAY_RESP;
                                 break;
                             case 982:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GAME_COSTS_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
                                 break;
                             case 998:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GUIDE_FINISH_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
                                 break;
                             case 999:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_GUIDE_FINISH_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                                 break;
                             case 300:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_SHOP_INFO_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
                                 break;
                             case 301:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_SHOP_INFO_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
                                 break;
                             case 302:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_SHOP_RETRY_REQ;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
                                 break;
                             case 303:
-                                cmdCode = Command.Main.MessageCommandCode.CMD_SHOP_RETRY_RESP;
+                                cmdCode = Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
                                 break;
                             default:
                                 // An unknown code throws here, so a message from a peer that knows
@@ -673,4 +672,3 @@ namespace Command.Main {
             return instance;
         }
     }
-}
