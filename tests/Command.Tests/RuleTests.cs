@@ -47,9 +47,9 @@ public class RuleTests
         Assert.Equal(new[] { 30, -2, 7, 7 }, Wire.Read<GS2CMissionInfoNotify>(Wire.Model, Wire.Write(Wire.Model, missions)).passMissionIds);
         var bag = new GS2CRemoveBagItemNotify { cmdCode = Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify, bagType = Item.BagType.Box_Bag };
         bag.positions.AddRange(new[] { 9, 1, 5 });
-        // the attribute model's packed form of the same list reads back in the same order
+        Assert.Equal(new byte[] { 0x08, 0xCA, 0x01, 0x10, 9, 0x10, 1, 0x10, 5, 0x18, 0x01 }, Wire.Write(Wire.Model, bag));
+        // the same list sent packed, as one length-delimited field 2, reads back in the same order
         var packed = new byte[] { 0x08, 0xCA, 0x01, 0x12, 0x03, 9, 1, 5, 0x18, 0x01 };
-        Assert.Equal(Wire.Write(Wire.Model, bag), new byte[] { 0x08, 0xCA, 0x01, 0x10, 9, 0x10, 1, 0x10, 5, 0x18, 0x01 });
         Assert.Equal(new[] { 9, 1, 5 }, Wire.Read<GS2CRemoveBagItemNotify>(Wire.Model, packed).positions);
     }
 
