@@ -33,9 +33,9 @@ static class Wire
     public static object[] RoundTrip(object message, System.Type type)
     {
         var bytes = Write(Model, message);
-        var copies = new[] { Read(Model, bytes, type), Read(Runtime, bytes, type), Read(Model, Write(Runtime, message), type) };
         var expected = Write(Runtime, message);
         Assert.Equal(expected, bytes);
+        var copies = new[] { Read(Model, bytes, type), Read(Runtime, bytes, type), Read(Model, expected, type) };
         foreach (var copy in copies)
             Assert.Equal(expected, Write(Runtime, copy));
         return copies;
