@@ -13,8 +13,9 @@ public class TableTests
         .GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
 
     /// <summary>
-    /// Codes that ZenvaZaSerializer.14.cs, the Center enum's own Write and Read, does not list (it
-    /// lists 20 of the 22; see the README).
+    /// Codes that the Center enum's own Write and Read (in
+    /// ZenvaZaSerializer.Center.LS2CSAssignGameServerReq-Center.MS2CSMailUpdateReq.cs) do not list
+    /// (they list 20 of the 22; see the README).
     /// </summary>
     static readonly object[] NotInModel =
     {
