@@ -1,29 +1,30 @@
 public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 {
   /// <summary>
-  /// Decodes a C2GSChangeHeroPosReq; when message is null the instance is created lazily on the
+  /// Decodes a C2GSChangeHeroPosReq; when obj is null the instance is created lazily on the
   /// first field and registered with NoteObject so the reader tracks it.
   /// </summary>
-  private static Command.C2GSChangeHeroPosReq Read(Command.C2GSChangeHeroPosReq message, global::ProtoBuf.ProtoReader reader)
+  private static Command.C2GSChangeHeroPosReq Read(Command.C2GSChangeHeroPosReq obj, global::ProtoBuf.ProtoReader reader)
   {
     Command.MessageCommandCode commandCode = default(Command.MessageCommandCode);
-    int key;
-    int number;
-    while ((key = reader.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    int wireValue;
+    int repeatedField;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
-      switch (key)
+      switch (fieldNumber)
       {
         case 1:
-          if (message == null)
+          if (obj == null)
           {
             Command.C2GSChangeHeroPosReq created = new Command.C2GSChangeHeroPosReq();
             global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
-            message = created;
+            obj = created;
           }
-          number = reader.ReadInt32();
+          wireValue = reader.ReadInt32();
           // Only the listed command codes are accepted; any other value, including 0, throws
           // instead of being stored as an undefined enum value.
-          switch (number)
+          switch (wireValue)
           {
             case 2900:
             case 2901:
@@ -74,81 +75,81 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             case 3328:
             case 3329:
             case 3330:
-              commandCode = (Command.MessageCommandCode) number;
+              commandCode = (Command.MessageCommandCode) wireValue;
               break;
             default:
-              reader.ThrowEnumException(typeof (Command.MessageCommandCode), number);
+              reader.ThrowEnumException(typeof (Command.MessageCommandCode), wireValue);
               break;
           }
-          // On the first field-1 header commandCode is always set to number or the enum exception
+          // On the first field-1 header commandCode is always set to wireValue or the enum exception
           // is thrown, so the default value assigned at declaration is never stored from the wire.
-          message.cmdCode = commandCode;
+          obj.cmdCode = commandCode;
           continue;
         case 2:
-          if (message == null)
+          if (obj == null)
           {
             Command.C2GSChangeHeroPosReq created = new Command.C2GSChangeHeroPosReq();
             global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
-            message = created;
+            obj = created;
           }
           // The existing list is reused, so items decoded here are appended to any positions the
           // message already holds rather than replacing them.
-          System.Collections.Generic.List<Command.ComboUnitPosPb> unitPos = message.unitPos;
-          // A newly created list is filled by the loop but never assigned back to message.unitPos,
+          System.Collections.Generic.List<Command.ComboUnitPosPb> unitPos = obj.unitPos;
+          // A newly created list is filled by the loop but never assigned back to obj.unitPos,
           // so positions read into a message whose list was null do not reach the returned object.
           if (unitPos == null)
             unitPos = new System.Collections.Generic.List<Command.ComboUnitPosPb>();
-          number = reader.FieldNumber;
+          repeatedField = reader.FieldNumber;
           // Repeated field 2 arrives as consecutive length-delimited records; the loop keeps
           // consuming them while the next header carries the same field number, so three adjacent
           // positions take one pass through this case.
           do
           {
-            System.Collections.Generic.List<Command.ComboUnitPosPb> comboUnitPosPbList = unitPos;
-            global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            System.Collections.Generic.List<Command.ComboUnitPosPb> list = unitPos;
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
             // Passing null makes the nested reader create a fresh ComboUnitPosPb for every
             // element; StartSubItem and EndSubItem bound it to this record's length.
             Command.ComboUnitPosPb unitPosPb = Read((Command.ComboUnitPosPb) null, reader);
-            global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
-            comboUnitPosPbList.Add(unitPosPb);
+            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+            list.Add(unitPosPb);
           }
-          while (reader.TryReadFieldHeader(number));
+          while (reader.TryReadFieldHeader(repeatedField));
           continue;
         default:
-          if (message == null)
+          if (obj == null)
           {
             Command.C2GSChangeHeroPosReq created = new Command.C2GSChangeHeroPosReq();
             global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
-            message = created;
+            obj = created;
           }
           // Fields other than 1 and 2 are kept as extension data rather than dropped, so Write can
           // emit them again through AppendExtensionData.
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
           continue;
       }
     }
     // An empty stream, or one with no field headers, still yields a new message whose cmdCode is
     // the enum default and whose unitPos is left as constructed.
-    if (message == null)
+    if (obj == null)
     {
       Command.C2GSChangeHeroPosReq created = new Command.C2GSChangeHeroPosReq();
       global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
-      message = created;
+      obj = created;
     }
-    return message;
+    return obj;
   }
 
   /// <summary>
   /// Field 1 is always written, even when cmdCode is the enum default, so a cmdCode outside the
   /// listed codes throws rather than being skipped.
   /// </summary>
-  private static void Write(Command.C2GSChangeHeroPosReq message, global::ProtoBuf.ProtoWriter writer)
+  private static void Write(Command.C2GSChangeHeroPosReq obj, global::ProtoBuf.ProtoWriter writer)
   {
     // Only the exact type is accepted; a subclass instance throws because this writer knows only
     // the declared fields.
-    if (message.GetType() != typeof (Command.C2GSChangeHeroPosReq))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Command.C2GSChangeHeroPosReq), message.GetType());
-    Command.MessageCommandCode commandCode = message.cmdCode;
+    if (obj.GetType() != typeof (Command.C2GSChangeHeroPosReq))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Command.C2GSChangeHeroPosReq), obj.GetType());
+    Command.MessageCommandCode commandCode = obj.cmdCode;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     // This list must stay in step with the read-side lists; a code added to the enum but missing
     // here makes writing fail.
@@ -209,7 +210,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) commandCode);
         break;
     }
-    System.Collections.Generic.List<Command.ComboUnitPosPb> unitPos = message.unitPos;
+    System.Collections.Generic.List<Command.ComboUnitPosPb> unitPos = obj.unitPos;
     // A null list writes nothing for field 2, and on read that is indistinguishable from an empty
     // list.
     if (unitPos != null)
@@ -219,23 +220,23 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // Each element gets its own field-2 header and length-prefixed record; the data is not
         // packed, which matches the read loop above.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, writer);
         Write(item, writer);
-        global::ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) message, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
   }
 
   /// <summary>
   /// Writes only the command code plus any preserved extension data; this message carries no other
   /// fields.
   /// </summary>
-  private static void Write(Command.C2GSClientReadyReq message, global::ProtoBuf.ProtoWriter writer)
+  private static void Write(Command.C2GSClientReadyReq obj, global::ProtoBuf.ProtoWriter writer)
   {
-    if (message.GetType() != typeof (Command.C2GSClientReadyReq))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Command.C2GSClientReadyReq), message.GetType());
-    Command.MessageCommandCode commandCode = message.cmdCode;
+    if (obj.GetType() != typeof (Command.C2GSClientReadyReq))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Command.C2GSClientReadyReq), obj.GetType());
+    Command.MessageCommandCode commandCode = obj.cmdCode;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch ((int) commandCode)
     {
@@ -294,30 +295,30 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) commandCode);
         break;
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) message, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
   }
 
   /// <summary>
   /// Decodes a C2GSActiveEventCardReq with the same lazy creation and code check as the
   /// hero-position reader.
   /// </summary>
-  private static Command.C2GSActiveEventCardReq Read(Command.C2GSActiveEventCardReq message, global::ProtoBuf.ProtoReader reader)
+  private static Command.C2GSActiveEventCardReq Read(Command.C2GSActiveEventCardReq obj, global::ProtoBuf.ProtoReader reader)
   {
     Command.MessageCommandCode commandCode = default(Command.MessageCommandCode);
-    int key;
-    while ((key = reader.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
-      switch (key)
+      switch (fieldNumber)
       {
         case 1:
-          if (message == null)
+          if (obj == null)
           {
             Command.C2GSActiveEventCardReq created = new Command.C2GSActiveEventCardReq();
             global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
-            message = created;
+            obj = created;
           }
-          int number = reader.ReadInt32();
-          switch (number)
+          int wireValue = reader.ReadInt32();
+          switch (wireValue)
           {
             case 2900:
             case 2901:
@@ -368,42 +369,42 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             case 3328:
             case 3329:
             case 3330:
-              commandCode = (Command.MessageCommandCode) number;
+              commandCode = (Command.MessageCommandCode) wireValue;
               break;
             default:
-              reader.ThrowEnumException(typeof (Command.MessageCommandCode), number);
+              reader.ThrowEnumException(typeof (Command.MessageCommandCode), wireValue);
               break;
           }
-          message.cmdCode = commandCode;
+          obj.cmdCode = commandCode;
           continue;
         case 2:
-          if (message == null)
+          if (obj == null)
           {
             Command.C2GSActiveEventCardReq created = new Command.C2GSActiveEventCardReq();
             global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
-            message = created;
+            obj = created;
           }
           // A repeated field 2 overwrites instanceId, so the last value on the wire wins.
           int instanceId = reader.ReadInt32();
-          message.instanceId = instanceId;
+          obj.instanceId = instanceId;
           continue;
         default:
-          if (message == null)
+          if (obj == null)
           {
             Command.C2GSActiveEventCardReq created = new Command.C2GSActiveEventCardReq();
             global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
-            message = created;
+            obj = created;
           }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) message);
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
           continue;
       }
     }
-    if (message == null)
+    if (obj == null)
     {
       Command.C2GSActiveEventCardReq created = new Command.C2GSActiveEventCardReq();
       global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
-      message = created;
+      obj = created;
     }
-    return message;
+    return obj;
   }
 }

@@ -11,11 +11,11 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     {
       // Holds the decoded command until it is assigned. If field 1 repeats in the stream, each
       // occurrence overwrites cmdCode, so the last one wins.
-      Command.MessageCommandCode value = default(Command.MessageCommandCode);
-      int num2;
-      int key;
-      while ((key = source.ReadFieldHeader()) > 0) {
-        switch (key) {
+      Command.MessageCommandCode cmdCode = default(Command.MessageCommandCode);
+      int wireValue;
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1:
             // The instance is created only when the first field arrives, so a caller-supplied
             // instance is filled in place instead of being replaced.
@@ -25,166 +25,166 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
               // is read into it. This keeps the reader's object tracking in step with the stream.
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            num2 = source.ReadInt32();
-            switch (num2) {
+            wireValue = source.ReadInt32();
+            switch (wireValue) {
               // This table is the exact inverse of the Write tables, for example wire 2904 maps to
               // cClientReadyReq, which Write turns back into 2904. Change both sides together or a
               // round trip silently changes the command.
               case 2900:
-                value = Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
+                cmdCode = Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
                 break;
               case 2901:
-                value = Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
+                cmdCode = Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
                 break;
               case 2904:
-                value = Command.MessageCommandCode.C2GS_CLIENT_READY_REQ;
+                cmdCode = Command.MessageCommandCode.C2GS_CLIENT_READY_REQ;
                 break;
               case 3000:
-                value = Command.MessageCommandCode.GS2C_GAME_START_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_GAME_START_NOTIFY;
                 break;
               case 3001:
-                value = Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY;
                 break;
               case 3002:
-                value = Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY;
                 break;
               case 3003:
-                value = Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY;
                 break;
               case 3004:
-                value = Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY;
                 break;
               case 3010:
-                value = Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ;
+                cmdCode = Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ;
                 break;
               case 3011:
-                value = Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
+                cmdCode = Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
                 break;
               case 3020:
-                value = Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
+                cmdCode = Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
                 break;
               case 3021:
-                value = Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP;
+                cmdCode = Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP;
                 break;
               case 3022:
-                value = Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ;
+                cmdCode = Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ;
                 break;
               case 3023:
-                value = Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
+                cmdCode = Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
                 break;
               case 3030:
-                value = Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
                 break;
               case 3031:
-                value = Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY;
                 break;
               case 3032:
-                value = Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY;
                 break;
               case 3033:
-                value = Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY;
                 break;
               case 3034:
-                value = Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY;
                 break;
               case 3035:
-                value = Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY;
                 break;
               case 3036:
-                value = Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY;
                 break;
               case 3037:
-                value = Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY;
                 break;
               case 3038:
-                value = Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY;
                 break;
               case 3039:
-                value = Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
                 break;
               case 3100:
-                value = Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
                 break;
               case 3101:
-                value = Command.MessageCommandCode.C2GS_SYNC_DATA_REQ;
+                cmdCode = Command.MessageCommandCode.C2GS_SYNC_DATA_REQ;
                 break;
               case 3200:
-                value = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
                 break;
               case 3201:
-                value = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
+                cmdCode = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
                 break;
               case 3300:
-                value = Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
                 break;
               case 3301:
-                value = Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK;
+                cmdCode = Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK;
                 break;
               case 3302:
-                value = Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH;
+                cmdCode = Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH;
                 break;
               case 3303:
-                value = Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ;
+                cmdCode = Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ;
                 break;
               case 3304:
-                value = Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP;
+                cmdCode = Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP;
                 break;
               case 3305:
-                value = Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ;
+                cmdCode = Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ;
                 break;
               case 3306:
-                value = Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
+                cmdCode = Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
                 break;
               case 3310:
-                value = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
                 break;
               case 3311:
-                value = Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK;
+                cmdCode = Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK;
                 break;
               case 3312:
-                value = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
+                cmdCode = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
                 break;
               case 3320:
-                value = Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ;
+                cmdCode = Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ;
                 break;
               case 3321:
-                value = Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP;
+                cmdCode = Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP;
                 break;
               case 3322:
-                value = Command.MessageCommandCode.C2GS_GiveupMission_Req;
+                cmdCode = Command.MessageCommandCode.C2GS_GiveupMission_Req;
                 break;
               case 3323:
-                value = Command.MessageCommandCode.GS2C_GiveupMission_Resp;
+                cmdCode = Command.MessageCommandCode.GS2C_GiveupMission_Resp;
                 break;
               case 3324:
-                value = Command.MessageCommandCode.GS2C_NextMission_Notify;
+                cmdCode = Command.MessageCommandCode.GS2C_NextMission_Notify;
                 break;
               case 3325:
-                value = Command.MessageCommandCode.C2GS_LeaveMission_Req;
+                cmdCode = Command.MessageCommandCode.C2GS_LeaveMission_Req;
                 break;
               case 3326:
-                value = Command.MessageCommandCode.GS2C_LeaveMission_Resp;
+                cmdCode = Command.MessageCommandCode.GS2C_LeaveMission_Resp;
                 break;
               case 3327:
-                value = Command.MessageCommandCode.GS2C_RewardMission_Notify;
+                cmdCode = Command.MessageCommandCode.GS2C_RewardMission_Notify;
                 break;
               case 3328:
-                value = Command.MessageCommandCode.GS2C_MissionState_Notify;
+                cmdCode = Command.MessageCommandCode.GS2C_MissionState_Notify;
                 break;
               case 3329:
-                value = Command.MessageCommandCode.C2GS_MissionRelive_Req;
+                cmdCode = Command.MessageCommandCode.C2GS_MissionRelive_Req;
                 break;
               case 3330:
-                value = Command.MessageCommandCode.GS2C_MissionRelive_Resp;
+                cmdCode = Command.MessageCommandCode.GS2C_MissionRelive_Resp;
                 break;
               default:
                 // Any wire number without a case, including gaps such as 2902, 2903 or 3005, is
                 // rejected here rather than stored as a raw enum value, so a new command code
                 // needs a case in this table and in every Write table.
-                source.ThrowEnumException(typeof(Command.MessageCommandCode), num2);
+                source.ThrowEnumException(typeof(Command.MessageCommandCode), wireValue);
                 break;
               }
-            instance.cmdCode = value;
+            instance.cmdCode = cmdCode;
             break;
           default:
             if (instance == null) {
@@ -212,7 +212,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Command.C2GSCompareHeroReq instance, ProtoBuf.ProtoWriter dest)
     {
-      Command.MessageCommandCode value;
+      Command.MessageCommandCode cmdCode;
       Command.C2GSCompareHeroReq obj;
       obj = instance;
       // Only the exact type is accepted. A subclass would carry members this writer never emits,
@@ -220,14 +220,14 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
       if (instance.GetType() != typeof(Command.C2GSCompareHeroReq)) {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.C2GSCompareHeroReq), instance.GetType());
       }
-      value = obj.cmdCode;
+      cmdCode = obj.cmdCode;
       // The field 1 header is written before the command code is checked. An unmapped enum value
       // therefore throws with the header already in dest, so the output must be discarded when
       // this throws.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       // The numbers written here must match the Read tables, for example cEventGiveupReq is
       // written as 2901 and read back from 2901.
-      switch (value) {
+      switch (cmdCode) {
         case Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32(2900, dest);
           break;
@@ -378,19 +378,19 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         default:
           // An enum value with no case, such as one cast from an arbitrary int, aborts the write
           // instead of sending a code the other side cannot map.
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode);
           break;
       }
-      int num;
+      int eventCardInstanceId;
       // Fields 2 and 3 are always written, even when zero, so a value of 0 still appears on the
       // wire.
-      num = obj.eventCardInstanceId;
+      eventCardInstanceId = obj.eventCardInstanceId;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
-      int num2;
-      num2 = obj.eventIndex;
+      global::ProtoBuf.ProtoWriter.WriteInt32(eventCardInstanceId, dest);
+      int eventIndex;
+      eventIndex = obj.eventIndex;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(eventIndex, dest);
       // Extension data goes last, after all known fields, so unknown fields captured by Read are
       // sent on unchanged.
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -404,11 +404,11 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     {
       // Defaults to the enum's zero value, but it is assigned to cmdCode only when field 1 is
       // present and maps to a known code.
-      Command.MessageCommandCode value = default(Command.MessageCommandCode);
-      int num2;
-      int key;
-      while ((key = source.ReadFieldHeader()) > 0) {
-        switch (key) {
+      Command.MessageCommandCode cmdCode = default(Command.MessageCommandCode);
+      int wireValue;
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+        switch (fieldNumber) {
           case 1:
             if (instance == null) {
               instance = new Command.C2GSCompareHeroReq();
@@ -416,181 +416,181 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             }
             // Every known field is read as a plain varint Int32. A sender using another wire type
             // for these field numbers makes the reader fail instead of converting the value.
-            num2 = source.ReadInt32();
-            switch (num2) {
+            wireValue = source.ReadInt32();
+            switch (wireValue) {
               case 2900:
-                value = Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
+                cmdCode = Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
                 break;
               case 2901:
-                value = Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
+                cmdCode = Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
                 break;
               case 2904:
-                value = Command.MessageCommandCode.C2GS_CLIENT_READY_REQ;
+                cmdCode = Command.MessageCommandCode.C2GS_CLIENT_READY_REQ;
                 break;
               case 3000:
-                value = Command.MessageCommandCode.GS2C_GAME_START_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_GAME_START_NOTIFY;
                 break;
               case 3001:
-                value = Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY;
                 break;
               case 3002:
-                value = Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY;
                 break;
               case 3003:
-                value = Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY;
                 break;
               case 3004:
-                value = Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY;
                 break;
               case 3010:
-                value = Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ;
+                cmdCode = Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ;
                 break;
               case 3011:
-                value = Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
+                cmdCode = Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
                 break;
               case 3020:
-                value = Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
+                cmdCode = Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
                 break;
               case 3021:
-                value = Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP;
+                cmdCode = Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP;
                 break;
               case 3022:
-                value = Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ;
+                cmdCode = Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ;
                 break;
               case 3023:
-                value = Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
+                cmdCode = Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
                 break;
               case 3030:
-                value = Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
                 break;
               case 3031:
-                value = Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY;
                 break;
               case 3032:
-                value = Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY;
                 break;
               case 3033:
-                value = Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY;
                 break;
               case 3034:
-                value = Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY;
                 break;
               case 3035:
-                value = Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY;
                 break;
               case 3036:
-                value = Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY;
                 break;
               case 3037:
-                value = Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY;
                 break;
               case 3038:
-                value = Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY;
                 break;
               case 3039:
-                value = Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
                 break;
               case 3100:
-                value = Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
                 break;
               case 3101:
-                value = Command.MessageCommandCode.C2GS_SYNC_DATA_REQ;
+                cmdCode = Command.MessageCommandCode.C2GS_SYNC_DATA_REQ;
                 break;
               case 3200:
-                value = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
                 break;
               case 3201:
-                value = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
+                cmdCode = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
                 break;
               case 3300:
-                value = Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
                 break;
               case 3301:
-                value = Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK;
+                cmdCode = Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK;
                 break;
               case 3302:
-                value = Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH;
+                cmdCode = Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH;
                 break;
               case 3303:
-                value = Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ;
+                cmdCode = Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ;
                 break;
               case 3304:
-                value = Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP;
+                cmdCode = Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP;
                 break;
               case 3305:
-                value = Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ;
+                cmdCode = Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ;
                 break;
               case 3306:
-                value = Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
+                cmdCode = Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
                 break;
               case 3310:
-                value = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
+                cmdCode = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
                 break;
               case 3311:
-                value = Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK;
+                cmdCode = Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK;
                 break;
               case 3312:
-                value = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
+                cmdCode = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
                 break;
               case 3320:
-                value = Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ;
+                cmdCode = Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ;
                 break;
               case 3321:
-                value = Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP;
+                cmdCode = Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP;
                 break;
               case 3322:
-                value = Command.MessageCommandCode.C2GS_GiveupMission_Req;
+                cmdCode = Command.MessageCommandCode.C2GS_GiveupMission_Req;
                 break;
               case 3323:
-                value = Command.MessageCommandCode.GS2C_GiveupMission_Resp;
+                cmdCode = Command.MessageCommandCode.GS2C_GiveupMission_Resp;
                 break;
               case 3324:
-                value = Command.MessageCommandCode.GS2C_NextMission_Notify;
+                cmdCode = Command.MessageCommandCode.GS2C_NextMission_Notify;
                 break;
               case 3325:
-                value = Command.MessageCommandCode.C2GS_LeaveMission_Req;
+                cmdCode = Command.MessageCommandCode.C2GS_LeaveMission_Req;
                 break;
               case 3326:
-                value = Command.MessageCommandCode.GS2C_LeaveMission_Resp;
+                cmdCode = Command.MessageCommandCode.GS2C_LeaveMission_Resp;
                 break;
               case 3327:
-                value = Command.MessageCommandCode.GS2C_RewardMission_Notify;
+                cmdCode = Command.MessageCommandCode.GS2C_RewardMission_Notify;
                 break;
               case 3328:
-                value = Command.MessageCommandCode.GS2C_MissionState_Notify;
+                cmdCode = Command.MessageCommandCode.GS2C_MissionState_Notify;
                 break;
               case 3329:
-                value = Command.MessageCommandCode.C2GS_MissionRelive_Req;
+                cmdCode = Command.MessageCommandCode.C2GS_MissionRelive_Req;
                 break;
               case 3330:
-                value = Command.MessageCommandCode.GS2C_MissionRelive_Resp;
+                cmdCode = Command.MessageCommandCode.GS2C_MissionRelive_Resp;
                 break;
               default:
-                source.ThrowEnumException(typeof(Command.MessageCommandCode), num2);
+                source.ThrowEnumException(typeof(Command.MessageCommandCode), wireValue);
                 break;
               }
-            instance.cmdCode = value;
+            instance.cmdCode = cmdCode;
             break;
           case 2:
             if (instance == null) {
               instance = new Command.C2GSCompareHeroReq();
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            // num2 is reused for each field and does not carry meaning between cases.
-            num2 = source.ReadInt32();
+            // wireValue is reused for each field and does not carry meaning between cases.
+            wireValue = source.ReadInt32();
             // Field 2 fills eventCardInstanceId. The writer for C2GSEventGiveupReq puts instanceId
             // under the same number, so the field numbers, not the member names, form the
             // contract.
-            instance.eventCardInstanceId = num2;
+            instance.eventCardInstanceId = wireValue;
             break;
           case 3:
             if (instance == null) {
               instance = new Command.C2GSCompareHeroReq();
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            num2 = source.ReadInt32();
+            wireValue = source.ReadInt32();
             // Field 3 fills eventIndex, matching the number that Write uses.
-            instance.eventIndex = num2;
+            instance.eventIndex = wireValue;
             break;
           default:
             if (instance == null) {
@@ -617,7 +617,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Command.C2GSEventGiveupReq instance, ProtoBuf.ProtoWriter dest)
     {
-      Command.MessageCommandCode value;
+      Command.MessageCommandCode cmdCode;
       Command.C2GSEventGiveupReq obj;
       obj = instance;
       // The exact type is required because a subclass's extra members would be lost without
@@ -625,11 +625,11 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
       if (instance.GetType() != typeof(Command.C2GSEventGiveupReq)) {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.C2GSEventGiveupReq), instance.GetType());
       }
-      value = obj.cmdCode;
+      cmdCode = obj.cmdCode;
       // The header is emitted before the enum is validated, so if the throw below fires, dest
       // holds a partial field and must not be sent.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      switch (value) {
+      switch (cmdCode) {
         case Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32(2900, dest);
           break;
@@ -779,18 +779,18 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
           break;
         default:
           // Unmapped command values throw instead of writing an undefined protocol number.
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode);
           break;
         }
-      int num;
+      int instanceId;
       // instanceId and index are written without a default check, so zeros are sent explicitly.
-      num = obj.instanceId;
+      instanceId = obj.instanceId;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
-      int num2;
-      num2 = obj.index;
+      global::ProtoBuf.ProtoWriter.WriteInt32(instanceId, dest);
+      int index;
+      index = obj.index;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(index, dest);
       // Extension data is appended after the known fields so that unknown fields captured on read
       // are preserved.
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

@@ -11,11 +11,11 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 	/// </summary>
 	static global::Command.C2GSGetEnergyCardAck Read(global::Command.C2GSGetEnergyCardAck instance, global::ProtoBuf.ProtoReader source) {
 		global::Command.MessageCommandCode cmdCode = default(global::Command.MessageCommandCode);
-		int field;
+		int fieldNumber;
 		// ReadFieldHeader returns zero at the end of the message or group, which ends the loop.
 		// Fields may arrive in any order and may repeat; a repeated field overwrites the earlier
 		// value, so the last occurrence wins.
-		while((field = source.ReadFieldHeader()) > 0) switch (field) {
+		while((fieldNumber = source.ReadFieldHeader()) > 0) switch (fieldNumber) {
 		case 1:
 			// NoteObject registers the new instance with the reader before any field is stored.
 			// Creating it here, and not before the loop, keeps a null argument meaning "allocate
@@ -23,11 +23,11 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 			if(instance==null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Command.C2GSGetEnergyCardAck(), source);
 			// The command code is sent as a plain varint of the enum's wire number, not as its
 			// position in the enum. For example, 3038 maps to MSG_C2GS_HERO_REPLACE_ENERGY.
-			int num = source.ReadInt32();
+			int wireValue = source.ReadInt32();
 			// This table must match the one used by every Write method exactly. A number present
 			// on one side but not the other makes round trips fail: the writer throws on an
 			// unlisted enum value, and the reader throws on an unlisted number.
-			switch((int)num) {
+			switch((int)wireValue) {
 			case 2900: cmdCode = global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
 				break;
 			case 2901: cmdCode = global::Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
@@ -129,18 +129,18 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 			// Any number outside the listed codes throws an enum exception instead of storing an
 			// unknown value. For example, 2902 is rejected even though it lies between two valid
 			// codes.
-			default: source.ThrowEnumException(typeof(global::Command.MessageCommandCode), num); break;
+			default: source.ThrowEnumException(typeof(global::Command.MessageCommandCode), wireValue); break;
 			}
 			cmdCode=cmdCode;
 			instance.cmdCode = cmdCode;
 			break;
 		case 2:
 			if(instance==null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Command.C2GSGetEnergyCardAck(), source);
-			// num is reused from the command-code branch, since both branches sit in one switch
+			// wireValue is reused from the command-code branch, since both branches sit in one switch
 			// scope. ReadInt32 reads the raw varint, so negative or zero ids pass through
 			// unchecked.
-			num = source.ReadInt32();
-			instance.replaceEnergyId = num;
+			wireValue = source.ReadInt32();
+			instance.replaceEnergyId = wireValue;
 			break;
 		default:
 			if(instance==null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Command.C2GSGetEnergyCardAck(), source);
@@ -275,9 +275,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 		}
 		// replacePos is written as a signed Int32 varint. A negative value takes ten bytes on the
 		// wire and reads back unchanged through ReadInt32.
-		int num = obj.replacePos;
+		int replacePos = obj.replacePos;
 		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-		ProtoWriter.WriteInt32(num, dest);
+		ProtoWriter.WriteInt32(replacePos, dest);
 		// Extension data is appended last. It holds fields collected by Read's default branch, so
 		// they are re-emitted after the known fields.
 		ProtoWriter.AppendExtensionData(obj, dest);
@@ -288,14 +288,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 	/// </summary>
 	static global::Command.C2GSGetHeroCardAck Read(global::Command.C2GSGetHeroCardAck instance, global::ProtoBuf.ProtoReader source) {
 		global::Command.MessageCommandCode cmdCode = default(global::Command.MessageCommandCode);
-		int field;
-		while((field = source.ReadFieldHeader()) > 0) switch (field) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) switch (fieldNumber) {
 		case 1:
 			if(instance==null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Command.C2GSGetHeroCardAck(), source);
-			int num = source.ReadInt32();
+			int wireValue = source.ReadInt32();
 			// This is the same code table as the other Read and Write methods. An unknown number
 			// throws rather than leaving the default cmdCode in place.
-			switch((int)num) {
+			switch((int)wireValue) {
 			case 2900: cmdCode = global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
 				break;
 			case 2901: cmdCode = global::Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
@@ -394,15 +394,15 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 				break;
 			case 3330: cmdCode = global::Command.MessageCommandCode.GS2C_MissionRelive_Resp;
 				break;
-			default: source.ThrowEnumException(typeof(global::Command.MessageCommandCode), num); break;
+			default: source.ThrowEnumException(typeof(global::Command.MessageCommandCode), wireValue); break;
 			}
 			cmdCode=cmdCode;
 			instance.cmdCode = cmdCode;
 			break;
 		case 2:
 			if(instance==null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Command.C2GSGetHeroCardAck(), source);
-			num = source.ReadInt32();
-			instance.replacePos = num;
+			wireValue = source.ReadInt32();
+			instance.replacePos = wireValue;
 			break;
 		default:
 			if(instance==null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Command.C2GSGetHeroCardAck(), source);

@@ -15,16 +15,16 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     {
         // Holds the current field number. ReadFieldHeader returns 0 or less at the end of the
         // message, which ends the loop.
-        int num;
+        int fieldNumber;
         // Declared outside the loop, so if field 1 appears more than once, the last value read is
         // the one stored.
-        MessageCommandCode val_cmdCode = default(MessageCommandCode);
+        MessageCommandCode cmdCode = default(MessageCommandCode);
         // Fields may arrive in any order and may repeat. Each pass handles exactly one field
         // header.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
 
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     // The instance is created only when the first field arrives. NoteObject
@@ -33,68 +33,68 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     if (instance == null) ProtoReader.NoteObject(instance = new Command.C2GSGiveUpMissionReq(), source);
                     // The wire value is a varint read as a signed 32-bit int. It is mapped to the
                     // enum only through the explicit cases below.
-                    int raw_cmdCode = source.ReadInt32();
+                    int wireValue = source.ReadInt32();
                     // This list of accepted codes must match the ones in every other read and
                     // write switch in this class. A code added to MessageCommandCode but left out
                     // here is rejected when read.
-                    switch (raw_cmdCode)
+                    switch (wireValue)
                     {
-                        case (int) MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ: val_cmdCode = MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ; break;
-                        case (int) MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP: val_cmdCode = MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP; break;
-                        case (int) MessageCommandCode.C2GS_CLIENT_READY_REQ: val_cmdCode = MessageCommandCode.C2GS_CLIENT_READY_REQ; break;
-                        case (int) MessageCommandCode.GS2C_GAME_START_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_GAME_START_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_REWARD_CARD_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_REWARD_CARD_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY; break;
-                        case (int) MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ: val_cmdCode = MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ; break;
-                        case (int) MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP: val_cmdCode = MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP; break;
-                        case (int) MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ: val_cmdCode = MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ; break;
-                        case (int) MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP: val_cmdCode = MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP; break;
-                        case (int) MessageCommandCode.C2GS_EVENT_GIVEUP_REQ: val_cmdCode = MessageCommandCode.C2GS_EVENT_GIVEUP_REQ; break;
-                        case (int) MessageCommandCode.GS2C_EVENT_GIVEUP_RESP: val_cmdCode = MessageCommandCode.GS2C_EVENT_GIVEUP_RESP; break;
-                        case (int) MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_SYNC_DATA_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_SYNC_DATA_NOTIFY; break;
-                        case (int) MessageCommandCode.C2GS_SYNC_DATA_REQ: val_cmdCode = MessageCommandCode.C2GS_SYNC_DATA_REQ; break;
-                        case (int) MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_GET_COMBO_CARD_ACK: val_cmdCode = MessageCommandCode.GS2C_GET_COMBO_CARD_ACK; break;
-                        case (int) MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY; break;
-                        case (int) MessageCommandCode.C2GS_GET_HERO_CARD_ACK: val_cmdCode = MessageCommandCode.C2GS_GET_HERO_CARD_ACK; break;
-                        case (int) MessageCommandCode.GS2C_GET_HERO_CARD_FINISH: val_cmdCode = MessageCommandCode.GS2C_GET_HERO_CARD_FINISH; break;
-                        case (int) MessageCommandCode.C2GS_COMPARE_HERO_REQ: val_cmdCode = MessageCommandCode.C2GS_COMPARE_HERO_REQ; break;
-                        case (int) MessageCommandCode.GS2C_COMPARE_HERO_RESP: val_cmdCode = MessageCommandCode.GS2C_COMPARE_HERO_RESP; break;
-                        case (int) MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ: val_cmdCode = MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ; break;
-                        case (int) MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP: val_cmdCode = MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP; break;
-                        case (int) MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY; break;
-                        case (int) MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK: val_cmdCode = MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK; break;
-                        case (int) MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH: val_cmdCode = MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH; break;
-                        case (int) MessageCommandCode.C2GS_SELECT_MISSION_REQ: val_cmdCode = MessageCommandCode.C2GS_SELECT_MISSION_REQ; break;
-                        case (int) MessageCommandCode.GS2C_SELECT_MISSION_RESP: val_cmdCode = MessageCommandCode.GS2C_SELECT_MISSION_RESP; break;
-                        case (int) MessageCommandCode.C2GS_GiveupMission_Req: val_cmdCode = MessageCommandCode.C2GS_GiveupMission_Req; break;
-                        case (int) MessageCommandCode.GS2C_GiveupMission_Resp: val_cmdCode = MessageCommandCode.GS2C_GiveupMission_Resp; break;
-                        case (int) MessageCommandCode.GS2C_NextMission_Notify: val_cmdCode = MessageCommandCode.GS2C_NextMission_Notify; break;
-                        case (int) MessageCommandCode.C2GS_LeaveMission_Req: val_cmdCode = MessageCommandCode.C2GS_LeaveMission_Req; break;
-                        case (int) MessageCommandCode.GS2C_LeaveMission_Resp: val_cmdCode = MessageCommandCode.GS2C_LeaveMission_Resp; break;
-                        case (int) MessageCommandCode.GS2C_RewardMission_Notify: val_cmdCode = MessageCommandCode.GS2C_RewardMission_Notify; break;
-                        case (int) MessageCommandCode.GS2C_MissionState_Notify: val_cmdCode = MessageCommandCode.GS2C_MissionState_Notify; break;
-                        case (int) MessageCommandCode.C2GS_MissionRelive_Req: val_cmdCode = MessageCommandCode.C2GS_MissionRelive_Req; break;
-                        case (int) MessageCommandCode.GS2C_MissionRelive_Resp: val_cmdCode = MessageCommandCode.GS2C_MissionRelive_Resp; break;
+                        case (int) MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ: cmdCode = MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ; break;
+                        case (int) MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP: cmdCode = MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP; break;
+                        case (int) MessageCommandCode.C2GS_CLIENT_READY_REQ: cmdCode = MessageCommandCode.C2GS_CLIENT_READY_REQ; break;
+                        case (int) MessageCommandCode.GS2C_GAME_START_NOTIFY: cmdCode = MessageCommandCode.GS2C_GAME_START_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_REWARD_CARD_NOTIFY: cmdCode = MessageCommandCode.GS2C_REWARD_CARD_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY: cmdCode = MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY: cmdCode = MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY: cmdCode = MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY; break;
+                        case (int) MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ: cmdCode = MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ; break;
+                        case (int) MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP: cmdCode = MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP; break;
+                        case (int) MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ: cmdCode = MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ; break;
+                        case (int) MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP: cmdCode = MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP; break;
+                        case (int) MessageCommandCode.C2GS_EVENT_GIVEUP_REQ: cmdCode = MessageCommandCode.C2GS_EVENT_GIVEUP_REQ; break;
+                        case (int) MessageCommandCode.GS2C_EVENT_GIVEUP_RESP: cmdCode = MessageCommandCode.GS2C_EVENT_GIVEUP_RESP; break;
+                        case (int) MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY: cmdCode = MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY: cmdCode = MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY: cmdCode = MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY: cmdCode = MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY: cmdCode = MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY: cmdCode = MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY: cmdCode = MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY: cmdCode = MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY: cmdCode = MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY: cmdCode = MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_SYNC_DATA_NOTIFY: cmdCode = MessageCommandCode.GS2C_SYNC_DATA_NOTIFY; break;
+                        case (int) MessageCommandCode.C2GS_SYNC_DATA_REQ: cmdCode = MessageCommandCode.C2GS_SYNC_DATA_REQ; break;
+                        case (int) MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY: cmdCode = MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_GET_COMBO_CARD_ACK: cmdCode = MessageCommandCode.GS2C_GET_COMBO_CARD_ACK; break;
+                        case (int) MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY: cmdCode = MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY; break;
+                        case (int) MessageCommandCode.C2GS_GET_HERO_CARD_ACK: cmdCode = MessageCommandCode.C2GS_GET_HERO_CARD_ACK; break;
+                        case (int) MessageCommandCode.GS2C_GET_HERO_CARD_FINISH: cmdCode = MessageCommandCode.GS2C_GET_HERO_CARD_FINISH; break;
+                        case (int) MessageCommandCode.C2GS_COMPARE_HERO_REQ: cmdCode = MessageCommandCode.C2GS_COMPARE_HERO_REQ; break;
+                        case (int) MessageCommandCode.GS2C_COMPARE_HERO_RESP: cmdCode = MessageCommandCode.GS2C_COMPARE_HERO_RESP; break;
+                        case (int) MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ: cmdCode = MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ; break;
+                        case (int) MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP: cmdCode = MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP; break;
+                        case (int) MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY: cmdCode = MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY; break;
+                        case (int) MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK: cmdCode = MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK; break;
+                        case (int) MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH: cmdCode = MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH; break;
+                        case (int) MessageCommandCode.C2GS_SELECT_MISSION_REQ: cmdCode = MessageCommandCode.C2GS_SELECT_MISSION_REQ; break;
+                        case (int) MessageCommandCode.GS2C_SELECT_MISSION_RESP: cmdCode = MessageCommandCode.GS2C_SELECT_MISSION_RESP; break;
+                        case (int) MessageCommandCode.C2GS_GiveupMission_Req: cmdCode = MessageCommandCode.C2GS_GiveupMission_Req; break;
+                        case (int) MessageCommandCode.GS2C_GiveupMission_Resp: cmdCode = MessageCommandCode.GS2C_GiveupMission_Resp; break;
+                        case (int) MessageCommandCode.GS2C_NextMission_Notify: cmdCode = MessageCommandCode.GS2C_NextMission_Notify; break;
+                        case (int) MessageCommandCode.C2GS_LeaveMission_Req: cmdCode = MessageCommandCode.C2GS_LeaveMission_Req; break;
+                        case (int) MessageCommandCode.GS2C_LeaveMission_Resp: cmdCode = MessageCommandCode.GS2C_LeaveMission_Resp; break;
+                        case (int) MessageCommandCode.GS2C_RewardMission_Notify: cmdCode = MessageCommandCode.GS2C_RewardMission_Notify; break;
+                        case (int) MessageCommandCode.GS2C_MissionState_Notify: cmdCode = MessageCommandCode.GS2C_MissionState_Notify; break;
+                        case (int) MessageCommandCode.C2GS_MissionRelive_Req: cmdCode = MessageCommandCode.C2GS_MissionRelive_Req; break;
+                        case (int) MessageCommandCode.GS2C_MissionRelive_Resp: cmdCode = MessageCommandCode.GS2C_MissionRelive_Resp; break;
                         // Any value not in the list, including a value the enum does not define,
                         // aborts the read with an exception. No partially valid code is stored.
-                        default: source.ThrowEnumException(typeof(MessageCommandCode), raw_cmdCode); break;
+                        default: source.ThrowEnumException(typeof(MessageCommandCode), wireValue); break;
                     }
                     // Only a recognised code reaches this assignment, because the default case
                     // above throws.
-                    instance.cmdCode = val_cmdCode;
+                    instance.cmdCode = cmdCode;
                     // Skips the extension-data path below, so field 1 is never copied into
                     // extension data.
                     continue;
@@ -122,14 +122,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // Only the exact type is accepted. A subclass would carry members this layout does not
         // write, so it is rejected instead of being silently truncated.
         if (instance.GetType() != typeof(Command.C2GSLeaveMissionReq)) TypeModel.ThrowUnexpectedSubtype(typeof(Command.C2GSLeaveMissionReq), instance.GetType());
-        MessageCommandCode val_cmdCode = instance.cmdCode;
+        MessageCommandCode cmdCode = instance.cmdCode;
 
         // The header for field 1 is written unconditionally, so the command code always goes on
         // the wire, even when it holds the enum's default. The header byte is (1 << 3) | 0 = 0x08.
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Each accepted code is written as its own numeric value. This list must stay identical to
         // the one in the matching Read so that anything written can be read back.
-        switch (val_cmdCode)
+        switch (cmdCode)
         {
             case MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
                 ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ, dest);
@@ -281,7 +281,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             default:
                 // A value outside the accepted list ends the write with an exception instead of
                 // sending a code the receiver would reject.
-                ProtoWriter.ThrowEnumException(dest, val_cmdCode);
+                ProtoWriter.ThrowEnumException(dest, cmdCode);
                 break;
         }
 
@@ -295,78 +295,78 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// </summary>
     private static Command.C2GSLeaveMissionReq Read(Command.C2GSLeaveMissionReq instance, ProtoReader source)
     {
-        int num;
-        MessageCommandCode val_cmdCode = default(MessageCommandCode);
+        int fieldNumber;
+        MessageCommandCode cmdCode = default(MessageCommandCode);
         // The loop ends when ReadFieldHeader returns 0 or less. A repeated field 1 overwrites the
         // earlier value.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
 
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     // Registers the new instance with the reader before its field is consumed, so
                     // any reference to this object resolves to the one returned.
                     if (instance == null) ProtoReader.NoteObject(instance = new Command.C2GSLeaveMissionReq(), source);
-                    int raw_cmdCode = source.ReadInt32();
+                    int wireValue = source.ReadInt32();
                     // The accepted codes must match the write switches. A new enum member has to
                     // be added here and in each writer, or messages using it fail on read.
-                    switch (raw_cmdCode)
+                    switch (wireValue)
                     {
-                        case (int) MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ: val_cmdCode = MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ; break;
-                        case (int) MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP: val_cmdCode = MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP; break;
-                        case (int) MessageCommandCode.C2GS_CLIENT_READY_REQ: val_cmdCode = MessageCommandCode.C2GS_CLIENT_READY_REQ; break;
-                        case (int) MessageCommandCode.GS2C_GAME_START_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_GAME_START_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_REWARD_CARD_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_REWARD_CARD_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY; break;
-                        case (int) MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ: val_cmdCode = MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ; break;
-                        case (int) MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP: val_cmdCode = MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP; break;
-                        case (int) MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ: val_cmdCode = MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ; break;
-                        case (int) MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP: val_cmdCode = MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP; break;
-                        case (int) MessageCommandCode.C2GS_EVENT_GIVEUP_REQ: val_cmdCode = MessageCommandCode.C2GS_EVENT_GIVEUP_REQ; break;
-                        case (int) MessageCommandCode.GS2C_EVENT_GIVEUP_RESP: val_cmdCode = MessageCommandCode.GS2C_EVENT_GIVEUP_RESP; break;
-                        case (int) MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_SYNC_DATA_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_SYNC_DATA_NOTIFY; break;
-                        case (int) MessageCommandCode.C2GS_SYNC_DATA_REQ: val_cmdCode = MessageCommandCode.C2GS_SYNC_DATA_REQ; break;
-                        case (int) MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY; break;
-                        case (int) MessageCommandCode.GS2C_GET_COMBO_CARD_ACK: val_cmdCode = MessageCommandCode.GS2C_GET_COMBO_CARD_ACK; break;
-                        case (int) MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY; break;
-                        case (int) MessageCommandCode.C2GS_GET_HERO_CARD_ACK: val_cmdCode = MessageCommandCode.C2GS_GET_HERO_CARD_ACK; break;
-                        case (int) MessageCommandCode.GS2C_GET_HERO_CARD_FINISH: val_cmdCode = MessageCommandCode.GS2C_GET_HERO_CARD_FINISH; break;
-                        case (int) MessageCommandCode.C2GS_COMPARE_HERO_REQ: val_cmdCode = MessageCommandCode.C2GS_COMPARE_HERO_REQ; break;
-                        case (int) MessageCommandCode.GS2C_COMPARE_HERO_RESP: val_cmdCode = MessageCommandCode.GS2C_COMPARE_HERO_RESP; break;
-                        case (int) MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ: val_cmdCode = MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ; break;
-                        case (int) MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP: val_cmdCode = MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP; break;
-                        case (int) MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY: val_cmdCode = MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY; break;
-                        case (int) MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK: val_cmdCode = MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK; break;
-                        case (int) MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH: val_cmdCode = MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH; break;
-                        case (int) MessageCommandCode.C2GS_SELECT_MISSION_REQ: val_cmdCode = MessageCommandCode.C2GS_SELECT_MISSION_REQ; break;
-                        case (int) MessageCommandCode.GS2C_SELECT_MISSION_RESP: val_cmdCode = MessageCommandCode.GS2C_SELECT_MISSION_RESP; break;
-                        case (int) MessageCommandCode.C2GS_GiveupMission_Req: val_cmdCode = MessageCommandCode.C2GS_GiveupMission_Req; break;
-                        case (int) MessageCommandCode.GS2C_GiveupMission_Resp: val_cmdCode = MessageCommandCode.GS2C_GiveupMission_Resp; break;
-                        case (int) MessageCommandCode.GS2C_NextMission_Notify: val_cmdCode = MessageCommandCode.GS2C_NextMission_Notify; break;
-                        case (int) MessageCommandCode.C2GS_LeaveMission_Req: val_cmdCode = MessageCommandCode.C2GS_LeaveMission_Req; break;
-                        case (int) MessageCommandCode.GS2C_LeaveMission_Resp: val_cmdCode = MessageCommandCode.GS2C_LeaveMission_Resp; break;
-                        case (int) MessageCommandCode.GS2C_RewardMission_Notify: val_cmdCode = MessageCommandCode.GS2C_RewardMission_Notify; break;
-                        case (int) MessageCommandCode.GS2C_MissionState_Notify: val_cmdCode = MessageCommandCode.GS2C_MissionState_Notify; break;
-                        case (int) MessageCommandCode.C2GS_MissionRelive_Req: val_cmdCode = MessageCommandCode.C2GS_MissionRelive_Req; break;
-                        case (int) MessageCommandCode.GS2C_MissionRelive_Resp: val_cmdCode = MessageCommandCode.GS2C_MissionRelive_Resp; break;
+                        case (int) MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ: cmdCode = MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ; break;
+                        case (int) MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP: cmdCode = MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP; break;
+                        case (int) MessageCommandCode.C2GS_CLIENT_READY_REQ: cmdCode = MessageCommandCode.C2GS_CLIENT_READY_REQ; break;
+                        case (int) MessageCommandCode.GS2C_GAME_START_NOTIFY: cmdCode = MessageCommandCode.GS2C_GAME_START_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_REWARD_CARD_NOTIFY: cmdCode = MessageCommandCode.GS2C_REWARD_CARD_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY: cmdCode = MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY: cmdCode = MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY: cmdCode = MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY; break;
+                        case (int) MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ: cmdCode = MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ; break;
+                        case (int) MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP: cmdCode = MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP; break;
+                        case (int) MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ: cmdCode = MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ; break;
+                        case (int) MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP: cmdCode = MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP; break;
+                        case (int) MessageCommandCode.C2GS_EVENT_GIVEUP_REQ: cmdCode = MessageCommandCode.C2GS_EVENT_GIVEUP_REQ; break;
+                        case (int) MessageCommandCode.GS2C_EVENT_GIVEUP_RESP: cmdCode = MessageCommandCode.GS2C_EVENT_GIVEUP_RESP; break;
+                        case (int) MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY: cmdCode = MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY: cmdCode = MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY: cmdCode = MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY: cmdCode = MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY: cmdCode = MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY: cmdCode = MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY: cmdCode = MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY: cmdCode = MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY: cmdCode = MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY: cmdCode = MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_SYNC_DATA_NOTIFY: cmdCode = MessageCommandCode.GS2C_SYNC_DATA_NOTIFY; break;
+                        case (int) MessageCommandCode.C2GS_SYNC_DATA_REQ: cmdCode = MessageCommandCode.C2GS_SYNC_DATA_REQ; break;
+                        case (int) MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY: cmdCode = MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY; break;
+                        case (int) MessageCommandCode.GS2C_GET_COMBO_CARD_ACK: cmdCode = MessageCommandCode.GS2C_GET_COMBO_CARD_ACK; break;
+                        case (int) MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY: cmdCode = MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY; break;
+                        case (int) MessageCommandCode.C2GS_GET_HERO_CARD_ACK: cmdCode = MessageCommandCode.C2GS_GET_HERO_CARD_ACK; break;
+                        case (int) MessageCommandCode.GS2C_GET_HERO_CARD_FINISH: cmdCode = MessageCommandCode.GS2C_GET_HERO_CARD_FINISH; break;
+                        case (int) MessageCommandCode.C2GS_COMPARE_HERO_REQ: cmdCode = MessageCommandCode.C2GS_COMPARE_HERO_REQ; break;
+                        case (int) MessageCommandCode.GS2C_COMPARE_HERO_RESP: cmdCode = MessageCommandCode.GS2C_COMPARE_HERO_RESP; break;
+                        case (int) MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ: cmdCode = MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ; break;
+                        case (int) MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP: cmdCode = MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP; break;
+                        case (int) MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY: cmdCode = MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY; break;
+                        case (int) MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK: cmdCode = MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK; break;
+                        case (int) MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH: cmdCode = MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH; break;
+                        case (int) MessageCommandCode.C2GS_SELECT_MISSION_REQ: cmdCode = MessageCommandCode.C2GS_SELECT_MISSION_REQ; break;
+                        case (int) MessageCommandCode.GS2C_SELECT_MISSION_RESP: cmdCode = MessageCommandCode.GS2C_SELECT_MISSION_RESP; break;
+                        case (int) MessageCommandCode.C2GS_GiveupMission_Req: cmdCode = MessageCommandCode.C2GS_GiveupMission_Req; break;
+                        case (int) MessageCommandCode.GS2C_GiveupMission_Resp: cmdCode = MessageCommandCode.GS2C_GiveupMission_Resp; break;
+                        case (int) MessageCommandCode.GS2C_NextMission_Notify: cmdCode = MessageCommandCode.GS2C_NextMission_Notify; break;
+                        case (int) MessageCommandCode.C2GS_LeaveMission_Req: cmdCode = MessageCommandCode.C2GS_LeaveMission_Req; break;
+                        case (int) MessageCommandCode.GS2C_LeaveMission_Resp: cmdCode = MessageCommandCode.GS2C_LeaveMission_Resp; break;
+                        case (int) MessageCommandCode.GS2C_RewardMission_Notify: cmdCode = MessageCommandCode.GS2C_RewardMission_Notify; break;
+                        case (int) MessageCommandCode.GS2C_MissionState_Notify: cmdCode = MessageCommandCode.GS2C_MissionState_Notify; break;
+                        case (int) MessageCommandCode.C2GS_MissionRelive_Req: cmdCode = MessageCommandCode.C2GS_MissionRelive_Req; break;
+                        case (int) MessageCommandCode.GS2C_MissionRelive_Resp: cmdCode = MessageCommandCode.GS2C_MissionRelive_Resp; break;
                         // An unrecognised code throws, so cmdCode is assigned only with a listed
                         // value.
-                        default: source.ThrowEnumException(typeof(MessageCommandCode), raw_cmdCode); break;
+                        default: source.ThrowEnumException(typeof(MessageCommandCode), wireValue); break;
                     }
-                    instance.cmdCode = val_cmdCode;
+                    instance.cmdCode = cmdCode;
                     // Goes to the next header without passing field 1 into extension data.
                     continue;
                 default:
@@ -392,13 +392,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // The exact type is required. Subclasses are refused, because their extra state would not
         // be serialised by this layout.
         if (instance.GetType() != typeof(Command.C2GSLoginGameServerReq)) TypeModel.ThrowUnexpectedSubtype(typeof(Command.C2GSLoginGameServerReq), instance.GetType());
-        MessageCommandCode val_cmdCode = instance.cmdCode;
+        MessageCommandCode cmdCode = instance.cmdCode;
 
         // Field 1 is always written, whatever the value of cmdCode. Its header byte is 0x08.
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // The accepted codes must match the list in the readers. A value written here that a
         // reader does not list would fail on the other side.
-        switch (val_cmdCode)
+        switch (cmdCode)
         {
             case MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
                 ProtoWriter.WriteInt32((int)MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ, dest);
@@ -549,18 +549,18 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 break;
             default:
                 // An unlisted enum value stops serialisation with an exception.
-                ProtoWriter.ThrowEnumException(dest, val_cmdCode);
+                ProtoWriter.ThrowEnumException(dest, cmdCode);
                 break;
         }
 
         // userId has no presence check. It is always written, including when it is 0.
-        int val_userId = instance.userId;
+        int userId = instance.userId;
         // The header for field 2 as a varint is (2 << 3) | 0 = 0x10. For example, userId 150 is
         // written as 0x10 0x96 0x01.
         ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // Written as a signed 32-bit varint. A negative userId is sign-extended and takes ten
         // bytes on the wire, while small positive ids take one or two bytes.
-        ProtoWriter.WriteInt32(val_userId, dest);
+        ProtoWriter.WriteInt32(userId, dest);
         // Extension data goes last, after the known fields, so unknown fields from an earlier read
         // are preserved on a round trip.
         ProtoWriter.AppendExtensionData(instance, dest);

@@ -8,31 +8,31 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// userId. Any other field number is kept as extension data rather than dropped. If the same
     /// field appears twice, the later value overwrites the earlier one.
     /// </summary>
-    private static Command.C2GSLoginGameServerReq Read(Command.C2GSLoginGameServerReq value, ProtoReader protoReader)
+    private static Command.C2GSLoginGameServerReq Read(Command.C2GSLoginGameServerReq obj, ProtoReader reader)
     {
         // Holds the field number of the current header. A value of zero or less means the reader
         // has reached the end of this message.
-        int num;
-        // Starts at the enum's default (zero). It is only copied into value after a field 1 has
-        // been read and checked, so a message without field 1 leaves value.cmdCode untouched.
+        int fieldNumber;
+        // Starts at the enum's default (zero). It is only copied into obj after a field 1 has
+        // been read and checked, so a message without field 1 leaves obj.cmdCode untouched.
         Command.MessageCommandCode cmdCode = new Command.MessageCommandCode();
-        while ((num = protoReader.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            if (num == 1)
+            if (fieldNumber == 1)
             {
                 // The instance is created only when the first field arrives, so a caller-supplied
-                // value is filled in place and never replaced.
-                if (value == null)
+                // obj is filled in place and never replaced.
+                if (obj == null)
                 {
-                    value = new Command.C2GSLoginGameServerReq();
+                    obj = new Command.C2GSLoginGameServerReq();
                     // Registers the new instance with the reader as soon as it exists, before any
                     // field is set on it.
-                    ProtoReader.NoteObject(value, protoReader);
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 // The raw int is cast straight to the enum. This means each enum member's numeric
                 // value must equal its wire number, for example MSG_LOGIN_GAME_SERVER_REQ must be
                 // 2900. Otherwise a value written by Write would come back as a different code.
-                cmdCode = (Command.MessageCommandCode)protoReader.ReadInt32();
+                cmdCode = (Command.MessageCommandCode)reader.ReadInt32();
                 // This switch does no mapping, because every case assigns the value it already
                 // has. Its only job is validation: any number that is not a listed code falls
                 // through to default and throws. A code added to the enum must also be added to
@@ -288,65 +288,65 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     {
                         // Rejects unknown codes, such as 0 or 2902, by throwing. The message is
                         // never returned half-read with an unlisted code.
-                        protoReader.ThrowEnumException(typeof(Command.MessageCommandCode), (int)cmdCode);
+                        reader.ThrowEnumException(typeof(Command.MessageCommandCode), (int)cmdCode);
                         break;
                     }
                 }
-                // Only runs for a code that passed the switch, so value.cmdCode always holds one
+                // Only runs for a code that passed the switch, so obj.cmdCode always holds one
                 // of the listed members after a field 1 has been read.
-                value.cmdCode = cmdCode;
+                obj.cmdCode = cmdCode;
             }
-            else if (num == 2)
+            else if (fieldNumber == 2)
             {
-                if (value == null)
+                if (obj == null)
                 {
-                    value = new Command.C2GSLoginGameServerReq();
-                    ProtoReader.NoteObject(value, protoReader);
+                    obj = new Command.C2GSLoginGameServerReq();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 // userId is read as a plain varint int32, so a negative id still decodes
                 // correctly. On the wire it takes 10 bytes.
-                int str = protoReader.ReadInt32();
-                value.userId = str;
+                int userId = reader.ReadInt32();
+                obj.userId = userId;
             }
             else
             {
-                if (value == null)
+                if (obj == null)
                 {
-                    value = new Command.C2GSLoginGameServerReq();
-                    ProtoReader.NoteObject(value, protoReader);
+                    obj = new Command.C2GSLoginGameServerReq();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 // Unrecognised field numbers are stored on the object as extension data. A Write
                 // of the same type appends them again, so fields this code does not know about
                 // survive a read/write round trip.
-                protoReader.AppendExtensionData(value);
+                reader.AppendExtensionData(obj);
             }
         }
         // An empty message, with no fields before the end, still yields a fresh default instance
         // rather than null.
-        if (value == null)
+        if (obj == null)
         {
-            value = new Command.C2GSLoginGameServerReq();
-            ProtoReader.NoteObject(value, protoReader);
+            obj = new Command.C2GSLoginGameServerReq();
+            ProtoReader.NoteObject(obj, reader);
         }
-        return value;
+        return obj;
     }
     /// <summary>
     /// Writes a C2GSMissionReliveReq. Field 1 (cmdCode) and field 2 (isGold) are always emitted,
     /// even when they hold default values, followed by any extension data kept from an earlier
     /// read.
     /// </summary>
-    private static void Write(Command.C2GSMissionReliveReq value, ProtoWriter protoWriter)
+    private static void Write(Command.C2GSMissionReliveReq obj, ProtoWriter writer)
     {
         // Only the exact type is accepted. A derived instance throws here instead of being written
         // without its extra members.
-        if (value.GetType() != typeof(Command.C2GSMissionReliveReq))
+        if (obj.GetType() != typeof(Command.C2GSMissionReliveReq))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Command.C2GSMissionReliveReq), value.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Command.C2GSMissionReliveReq), obj.GetType());
         }
-        Command.MessageCommandCode cmdCode = value.cmdCode;
+        Command.MessageCommandCode cmdCode = obj.cmdCode;
         // The header is written before the code is checked. If the code is rejected, the writer
         // has already emitted this header.
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Maps each enum member to a fixed wire number. The number written does not have to match
         // the message type, so a relive request may carry any listed code. For example,
         // MSG_LOGIN_GAME_SERVER_REQ gives tag 0x08 followed by the varint bytes 0xD4 0x16 (2900 =
@@ -355,288 +355,288 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         {
             case Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
             {
-                ProtoWriter.WriteInt32(2900, protoWriter);
+                ProtoWriter.WriteInt32(2900, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
             {
-                ProtoWriter.WriteInt32(2901, protoWriter);
+                ProtoWriter.WriteInt32(2901, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_CLIENT_READY_REQ:
             {
-                ProtoWriter.WriteInt32(2904, protoWriter);
+                ProtoWriter.WriteInt32(2904, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_GAME_START_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3000, protoWriter);
+                ProtoWriter.WriteInt32(3000, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3001, protoWriter);
+                ProtoWriter.WriteInt32(3001, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3002, protoWriter);
+                ProtoWriter.WriteInt32(3002, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3003, protoWriter);
+                ProtoWriter.WriteInt32(3003, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3004, protoWriter);
+                ProtoWriter.WriteInt32(3004, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
             {
-                ProtoWriter.WriteInt32(3010, protoWriter);
+                ProtoWriter.WriteInt32(3010, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
             {
-                ProtoWriter.WriteInt32(3011, protoWriter);
+                ProtoWriter.WriteInt32(3011, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
             {
-                ProtoWriter.WriteInt32(3020, protoWriter);
+                ProtoWriter.WriteInt32(3020, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
             {
-                ProtoWriter.WriteInt32(3021, protoWriter);
+                ProtoWriter.WriteInt32(3021, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
             {
-                ProtoWriter.WriteInt32(3022, protoWriter);
+                ProtoWriter.WriteInt32(3022, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
             {
-                ProtoWriter.WriteInt32(3023, protoWriter);
+                ProtoWriter.WriteInt32(3023, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3030, protoWriter);
+                ProtoWriter.WriteInt32(3030, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3031, protoWriter);
+                ProtoWriter.WriteInt32(3031, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3032, protoWriter);
+                ProtoWriter.WriteInt32(3032, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3033, protoWriter);
+                ProtoWriter.WriteInt32(3033, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3034, protoWriter);
+                ProtoWriter.WriteInt32(3034, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3035, protoWriter);
+                ProtoWriter.WriteInt32(3035, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3036, protoWriter);
+                ProtoWriter.WriteInt32(3036, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3037, protoWriter);
+                ProtoWriter.WriteInt32(3037, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3038, protoWriter);
+                ProtoWriter.WriteInt32(3038, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3039, protoWriter);
+                ProtoWriter.WriteInt32(3039, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3100, protoWriter);
+                ProtoWriter.WriteInt32(3100, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_SYNC_DATA_REQ:
             {
-                ProtoWriter.WriteInt32(3101, protoWriter);
+                ProtoWriter.WriteInt32(3101, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3200, protoWriter);
+                ProtoWriter.WriteInt32(3200, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
             {
-                ProtoWriter.WriteInt32(3201, protoWriter);
+                ProtoWriter.WriteInt32(3201, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3300, protoWriter);
+                ProtoWriter.WriteInt32(3300, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
             {
-                ProtoWriter.WriteInt32(3301, protoWriter);
+                ProtoWriter.WriteInt32(3301, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
             {
-                ProtoWriter.WriteInt32(3302, protoWriter);
+                ProtoWriter.WriteInt32(3302, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ:
             {
-                ProtoWriter.WriteInt32(3303, protoWriter);
+                ProtoWriter.WriteInt32(3303, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP:
             {
-                ProtoWriter.WriteInt32(3304, protoWriter);
+                ProtoWriter.WriteInt32(3304, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
             {
-                ProtoWriter.WriteInt32(3305, protoWriter);
+                ProtoWriter.WriteInt32(3305, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
             {
-                ProtoWriter.WriteInt32(3306, protoWriter);
+                ProtoWriter.WriteInt32(3306, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3310, protoWriter);
+                ProtoWriter.WriteInt32(3310, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
             {
-                ProtoWriter.WriteInt32(3311, protoWriter);
+                ProtoWriter.WriteInt32(3311, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
             {
-                ProtoWriter.WriteInt32(3312, protoWriter);
+                ProtoWriter.WriteInt32(3312, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ:
             {
-                ProtoWriter.WriteInt32(3320, protoWriter);
+                ProtoWriter.WriteInt32(3320, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP:
             {
-                ProtoWriter.WriteInt32(3321, protoWriter);
+                ProtoWriter.WriteInt32(3321, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_GiveupMission_Req:
             {
-                ProtoWriter.WriteInt32(3322, protoWriter);
+                ProtoWriter.WriteInt32(3322, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_GiveupMission_Resp:
             {
-                ProtoWriter.WriteInt32(3323, protoWriter);
+                ProtoWriter.WriteInt32(3323, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_NextMission_Notify:
             {
-                ProtoWriter.WriteInt32(3324, protoWriter);
+                ProtoWriter.WriteInt32(3324, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_LeaveMission_Req:
             {
-                ProtoWriter.WriteInt32(3325, protoWriter);
+                ProtoWriter.WriteInt32(3325, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_LeaveMission_Resp:
             {
-                ProtoWriter.WriteInt32(3326, protoWriter);
+                ProtoWriter.WriteInt32(3326, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_RewardMission_Notify:
             {
-                ProtoWriter.WriteInt32(3327, protoWriter);
+                ProtoWriter.WriteInt32(3327, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_MissionState_Notify:
             {
-                ProtoWriter.WriteInt32(3328, protoWriter);
+                ProtoWriter.WriteInt32(3328, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_MissionRelive_Req:
             {
-                ProtoWriter.WriteInt32(3329, protoWriter);
+                ProtoWriter.WriteInt32(3329, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_MissionRelive_Resp:
             {
-                ProtoWriter.WriteInt32(3330, protoWriter);
+                ProtoWriter.WriteInt32(3330, writer);
                 break;
             }
             default:
             {
                 // A cmdCode outside the listed members, including the enum's default of zero if it
                 // is unlisted, cannot be written and throws here.
-                ProtoWriter.ThrowEnumException(protoWriter, cmdCode);
+                ProtoWriter.ThrowEnumException(writer, cmdCode);
                 break;
             }
         }
         // isGold is always written. A value of true encodes as 0x10 0x01 and false as 0x10 0x00,
         // so the field is present even when false.
-        bool isGold = value.isGold;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
-        ProtoWriter.WriteBoolean(isGold, protoWriter);
+        bool isGold = obj.isGold;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteBoolean(isGold, writer);
         // Appended after the known fields, so any unknown fields kept by Read come back in the
         // output unchanged.
-        ProtoWriter.AppendExtensionData(value, protoWriter);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a C2GSMissionReliveReq: field 1 is the command code and field 2 is isGold. It follows
     /// the same lazy creation, validation and extension rules as the login reader.
     /// </summary>
-    private static Command.C2GSMissionReliveReq Read(Command.C2GSMissionReliveReq value, ProtoReader protoReader)
+    private static Command.C2GSMissionReliveReq Read(Command.C2GSMissionReliveReq obj, ProtoReader reader)
     {
-        int num;
+        int fieldNumber;
         // Stays at the default until a field 1 passes validation. If field 1 is absent,
-        // value.cmdCode is left as it was.
+        // obj.cmdCode is left as it was.
         Command.MessageCommandCode cmdCode = new Command.MessageCommandCode();
-        while ((num = protoReader.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            if (num == 1)
+            if (fieldNumber == 1)
             {
-                if (value == null)
+                if (obj == null)
                 {
-                    value = new Command.C2GSMissionReliveReq();
-                    ProtoReader.NoteObject(value, protoReader);
+                    obj = new Command.C2GSMissionReliveReq();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 // Relies on each enum member's numeric value equalling the number Write emits for
                 // it, for example MSG_MISSION_RELIVE_REQ and 3000.
-                cmdCode = (Command.MessageCommandCode)protoReader.ReadInt32();
+                cmdCode = (Command.MessageCommandCode)reader.ReadInt32();
                 // Validation only: each case keeps the value unchanged, and any code not listed
                 // throws in default.
                 switch (cmdCode)
@@ -889,319 +889,319 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     default:
                     {
                         // Throws for any unlisted number, so a stray code never reaches
-                        // value.cmdCode.
-                        protoReader.ThrowEnumException(typeof(Command.MessageCommandCode), (int)cmdCode);
+                        // obj.cmdCode.
+                        reader.ThrowEnumException(typeof(Command.MessageCommandCode), (int)cmdCode);
                         break;
                     }
                 }
-                value.cmdCode = cmdCode;
+                obj.cmdCode = cmdCode;
             }
-            else if (num == 2)
+            else if (fieldNumber == 2)
             {
-                if (value == null)
+                if (obj == null)
                 {
-                    value = new Command.C2GSMissionReliveReq();
-                    ProtoReader.NoteObject(value, protoReader);
+                    obj = new Command.C2GSMissionReliveReq();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 // Reads field 2 as a varint boolean, where a nonzero value means true.
-                bool flag = protoReader.ReadBoolean();
-                value.isGold = flag;
+                bool isGold = reader.ReadBoolean();
+                obj.isGold = isGold;
             }
             else
             {
-                if (value == null)
+                if (obj == null)
                 {
-                    value = new Command.C2GSMissionReliveReq();
-                    ProtoReader.NoteObject(value, protoReader);
+                    obj = new Command.C2GSMissionReliveReq();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 // Unknown fields are kept on the object so a later Write can reproduce them.
-                protoReader.AppendExtensionData(value);
+                reader.AppendExtensionData(obj);
             }
         }
         // With no fields at all, a default instance is returned rather than null.
-        if (value == null)
+        if (obj == null)
         {
-            value = new Command.C2GSMissionReliveReq();
-            ProtoReader.NoteObject(value, protoReader);
+            obj = new Command.C2GSMissionReliveReq();
+            ProtoReader.NoteObject(obj, reader);
         }
-        return value;
+        return obj;
     }
     /// <summary>
     /// Writes a C2GSSelectMissionReq. cmdCode goes in field 1 and missionId in field 2, both always
     /// emitted, followed by any kept extension data.
     /// </summary>
-    private static void Write(Command.C2GSSelectMissionReq value, ProtoWriter protoWriter)
+    private static void Write(Command.C2GSSelectMissionReq obj, ProtoWriter writer)
     {
         // Only the exact type is accepted, and any subclass instance throws.
-        if (value.GetType() != typeof(Command.C2GSSelectMissionReq))
+        if (obj.GetType() != typeof(Command.C2GSSelectMissionReq))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Command.C2GSSelectMissionReq), value.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Command.C2GSSelectMissionReq), obj.GetType());
         }
-        Command.MessageCommandCode cmdCode = value.cmdCode;
+        Command.MessageCommandCode cmdCode = obj.cmdCode;
         // This header is already written when an invalid code throws below.
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Must use the same number for each member as the other Write switches and the enum values
         // that Read casts to. Changing one table alone breaks round trips.
         switch (cmdCode)
         {
             case Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
             {
-                ProtoWriter.WriteInt32(2900, protoWriter);
+                ProtoWriter.WriteInt32(2900, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
             {
-                ProtoWriter.WriteInt32(2901, protoWriter);
+                ProtoWriter.WriteInt32(2901, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_CLIENT_READY_REQ:
             {
-                ProtoWriter.WriteInt32(2904, protoWriter);
+                ProtoWriter.WriteInt32(2904, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_GAME_START_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3000, protoWriter);
+                ProtoWriter.WriteInt32(3000, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3001, protoWriter);
+                ProtoWriter.WriteInt32(3001, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3002, protoWriter);
+                ProtoWriter.WriteInt32(3002, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3003, protoWriter);
+                ProtoWriter.WriteInt32(3003, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3004, protoWriter);
+                ProtoWriter.WriteInt32(3004, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
             {
-                ProtoWriter.WriteInt32(3010, protoWriter);
+                ProtoWriter.WriteInt32(3010, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
             {
-                ProtoWriter.WriteInt32(3011, protoWriter);
+                ProtoWriter.WriteInt32(3011, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
             {
-                ProtoWriter.WriteInt32(3020, protoWriter);
+                ProtoWriter.WriteInt32(3020, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
             {
-                ProtoWriter.WriteInt32(3021, protoWriter);
+                ProtoWriter.WriteInt32(3021, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
             {
-                ProtoWriter.WriteInt32(3022, protoWriter);
+                ProtoWriter.WriteInt32(3022, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
             {
-                ProtoWriter.WriteInt32(3023, protoWriter);
+                ProtoWriter.WriteInt32(3023, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3030, protoWriter);
+                ProtoWriter.WriteInt32(3030, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3031, protoWriter);
+                ProtoWriter.WriteInt32(3031, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3032, protoWriter);
+                ProtoWriter.WriteInt32(3032, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3033, protoWriter);
+                ProtoWriter.WriteInt32(3033, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3034, protoWriter);
+                ProtoWriter.WriteInt32(3034, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3035, protoWriter);
+                ProtoWriter.WriteInt32(3035, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3036, protoWriter);
+                ProtoWriter.WriteInt32(3036, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3037, protoWriter);
+                ProtoWriter.WriteInt32(3037, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3038, protoWriter);
+                ProtoWriter.WriteInt32(3038, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3039, protoWriter);
+                ProtoWriter.WriteInt32(3039, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3100, protoWriter);
+                ProtoWriter.WriteInt32(3100, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_SYNC_DATA_REQ:
             {
-                ProtoWriter.WriteInt32(3101, protoWriter);
+                ProtoWriter.WriteInt32(3101, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3200, protoWriter);
+                ProtoWriter.WriteInt32(3200, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
             {
-                ProtoWriter.WriteInt32(3201, protoWriter);
+                ProtoWriter.WriteInt32(3201, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3300, protoWriter);
+                ProtoWriter.WriteInt32(3300, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
             {
-                ProtoWriter.WriteInt32(3301, protoWriter);
+                ProtoWriter.WriteInt32(3301, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
             {
-                ProtoWriter.WriteInt32(3302, protoWriter);
+                ProtoWriter.WriteInt32(3302, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ:
             {
-                ProtoWriter.WriteInt32(3303, protoWriter);
+                ProtoWriter.WriteInt32(3303, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP:
             {
-                ProtoWriter.WriteInt32(3304, protoWriter);
+                ProtoWriter.WriteInt32(3304, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
             {
-                ProtoWriter.WriteInt32(3305, protoWriter);
+                ProtoWriter.WriteInt32(3305, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
             {
-                ProtoWriter.WriteInt32(3306, protoWriter);
+                ProtoWriter.WriteInt32(3306, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
             {
-                ProtoWriter.WriteInt32(3310, protoWriter);
+                ProtoWriter.WriteInt32(3310, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
             {
-                ProtoWriter.WriteInt32(3311, protoWriter);
+                ProtoWriter.WriteInt32(3311, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
             {
-                ProtoWriter.WriteInt32(3312, protoWriter);
+                ProtoWriter.WriteInt32(3312, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ:
             {
-                ProtoWriter.WriteInt32(3320, protoWriter);
+                ProtoWriter.WriteInt32(3320, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP:
             {
-                ProtoWriter.WriteInt32(3321, protoWriter);
+                ProtoWriter.WriteInt32(3321, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_GiveupMission_Req:
             {
-                ProtoWriter.WriteInt32(3322, protoWriter);
+                ProtoWriter.WriteInt32(3322, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_GiveupMission_Resp:
             {
-                ProtoWriter.WriteInt32(3323, protoWriter);
+                ProtoWriter.WriteInt32(3323, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_NextMission_Notify:
             {
-                ProtoWriter.WriteInt32(3324, protoWriter);
+                ProtoWriter.WriteInt32(3324, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_LeaveMission_Req:
             {
-                ProtoWriter.WriteInt32(3325, protoWriter);
+                ProtoWriter.WriteInt32(3325, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_LeaveMission_Resp:
             {
-                ProtoWriter.WriteInt32(3326, protoWriter);
+                ProtoWriter.WriteInt32(3326, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_RewardMission_Notify:
             {
-                ProtoWriter.WriteInt32(3327, protoWriter);
+                ProtoWriter.WriteInt32(3327, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_MissionState_Notify:
             {
-                ProtoWriter.WriteInt32(3328, protoWriter);
+                ProtoWriter.WriteInt32(3328, writer);
                 break;
             }
             case Command.MessageCommandCode.C2GS_MissionRelive_Req:
             {
-                ProtoWriter.WriteInt32(3329, protoWriter);
+                ProtoWriter.WriteInt32(3329, writer);
                 break;
             }
             case Command.MessageCommandCode.GS2C_MissionRelive_Resp:
             {
-                ProtoWriter.WriteInt32(3330, protoWriter);
+                ProtoWriter.WriteInt32(3330, writer);
                 break;
             }
             default:
             {
                 // An unlisted cmdCode throws and the message is not completed.
-                ProtoWriter.ThrowEnumException(protoWriter, cmdCode);
+                ProtoWriter.ThrowEnumException(writer, cmdCode);
                 break;
             }
         }
         // missionId is written as a plain varint int32. Zero is still emitted, as the two bytes
         // 0x10 0x00, and a negative id takes 10 bytes.
-        int missionId = value.missionId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
-        ProtoWriter.WriteInt32(missionId, protoWriter);
+        int missionId = obj.missionId;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(missionId, writer);
         // Reproduces unknown fields stored by an earlier Read, after the known fields.
-        ProtoWriter.AppendExtensionData(value, protoWriter);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

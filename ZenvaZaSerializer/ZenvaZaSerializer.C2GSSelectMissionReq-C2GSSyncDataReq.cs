@@ -13,12 +13,12 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // The code is decoded into this local first and copied onto the message only after
         // validation. If the field appears more than once, the last valid value wins.
         global::Command.MessageCommandCode cmdCode = default;
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns zero or less at the end of this message's data, which ends the
         // loop. Field numbers in protobuf start at 1.
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     // The instance is created lazily on the first field seen. NoteObject registers
@@ -26,11 +26,11 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     // before its fields are filled.
                     if (obj is null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.C2GSSelectMissionReq(), reader);
-                    int value = reader.ReadInt32();
+                    int wireValue = reader.ReadInt32();
                     // Only the listed command codes are accepted. A code missing from this list is
                     // rejected on read even if the enum has a member for it, so a new code has to
                     // be added to this switch and to the matching switch in every Write method.
-                    switch (value)
+                    switch (wireValue)
                     {
                         case 2900: cmdCode = (global::Command.MessageCommandCode)2900; break;
                         case 2901: cmdCode = (global::Command.MessageCommandCode)2901; break;
@@ -83,7 +83,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                         case 3330: cmdCode = (global::Command.MessageCommandCode)3330; break;
                         // An unknown code throws here, before obj.cmdCode is assigned, so the
                         // message is never left holding an unvalidated code.
-                        default: reader.ThrowEnumException(typeof(global::Command.MessageCommandCode), value); break;
+                        default: reader.ThrowEnumException(typeof(global::Command.MessageCommandCode), wireValue); break;
                     }
                     obj.cmdCode = cmdCode;
                     continue;
@@ -120,13 +120,13 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // This serializer is specific to the exact type. A derived instance throws instead of
         // being written with its extra members silently dropped.
         if (obj.GetType() != typeof(global::Command.C2GSSyncDataReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.C2GSSyncDataReq), obj.GetType());
-        global::Command.MessageCommandCode val = obj.cmdCode;
+        global::Command.MessageCommandCode cmdCode = obj.cmdCode;
         // The header is written before the value is validated, so an invalid code throws partway
         // through a field. The writer's output should then be thrown away rather than sent.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // The cases mirror the accepted codes in the Read methods. A code written here but not
         // accepted there would serialize fine and then fail on the receiving side.
-        switch ((int)val)
+        switch ((int)cmdCode)
         {
             case 2900: ProtoBuf.ProtoWriter.WriteInt32(2900, writer); break;
             case 2901: ProtoBuf.ProtoWriter.WriteInt32(2901, writer); break;
@@ -180,7 +180,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             // Any code outside the list, including the enum's default when it is not listed,
             // throws instead of writing an unreadable value. A message whose cmdCode was never set
             // cannot be serialized unless the default is one of these codes.
-            default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
+            default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, cmdCode); break;
         }
         // This writes back the unknown fields captured by AppendExtensionData during Read, keeping
         // them across a round trip.
@@ -194,18 +194,18 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     private static global::Command.C2GSSyncDataReq Read(global::Command.C2GSSyncDataReq obj, ProtoBuf.ProtoReader reader)
     {
         global::Command.MessageCommandCode cmdCode = default;
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if (obj is null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.C2GSSyncDataReq(), reader);
                     // A negative int32 arrives as a ten-byte varint and is read back as a negative
                     // value, which then falls to the default case and throws.
-                    int value = reader.ReadInt32();
-                    switch (value)
+                    int wireValue = reader.ReadInt32();
+                    switch (wireValue)
                     {
                         case 2900: cmdCode = (global::Command.MessageCommandCode)2900; break;
                         case 2901: cmdCode = (global::Command.MessageCommandCode)2901; break;
@@ -256,7 +256,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                         case 3328: cmdCode = (global::Command.MessageCommandCode)3328; break;
                         case 3329: cmdCode = (global::Command.MessageCommandCode)3329; break;
                         case 3330: cmdCode = (global::Command.MessageCommandCode)3330; break;
-                        default: reader.ThrowEnumException(typeof(global::Command.MessageCommandCode), value); break;
+                        default: reader.ThrowEnumException(typeof(global::Command.MessageCommandCode), wireValue); break;
                     }
                     // Assigned only after the switch, so an exception from the default case leaves
                     // any existing cmdCode on a passed-in obj unchanged.

@@ -11,12 +11,12 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // of being written, because its extra members would be lost silently.
         if (obj.GetType() != typeof(global::Command.CardActionPb))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.CardActionPb), obj.GetType());
-        global::Command.CardTypePb valueEnum = obj.cardType;
+        global::Command.CardTypePb cardType = obj.cardType;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // Each enum member maps to its own numeric value, so the number on the wire is the enum's
         // underlying integer. A value outside the listed members throws rather than writing an
         // integer that Read would reject.
-        switch (valueEnum)
+        switch (cardType)
         {
             case global::Command.CardTypePb.AttrType:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.AttrType, writer);
@@ -70,12 +70,12 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.BoxCard, writer);
                 break;
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, valueEnum);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, cardType);
                 break;
         }
-        int value = obj.cardId;
+        int cardId = obj.cardId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(cardId, writer);
         // An optional field goes out only when its Specified flag is true and the nullable also
         // holds a value. If either check fails, the field is left off the wire. Read then leaves
         // that member unset, so the round trip keeps "absent" apart from false or zero.
@@ -250,16 +250,16 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::Command.CardActionPb Read(global::Command.CardActionPb obj, global::ProtoBuf.ProtoReader reader)
     {
-        global::Command.CardTypePb valueEnum;
+        global::Command.CardTypePb cardType;
         global::Command.AttrTypePb attrTypeEnum;
         int wireValue;
-        int num;
+        int fieldNumber;
         // The loop stops when ReadFieldHeader returns 0 or less, which marks the end of this
         // message or sub-message. Fields may arrive in any order, and if a number repeats, the
         // last value read wins.
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     // This lazy-create block repeats in every case so the instance exists before
@@ -278,65 +278,65 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     switch (wireValue)
                     {
                         case 100:
-                            valueEnum = global::Command.CardTypePb.AttrType;
+                            cardType = global::Command.CardTypePb.AttrType;
                             break;
                         case 101:
-                            valueEnum = global::Command.CardTypePb.HpCard;
+                            cardType = global::Command.CardTypePb.HpCard;
                             break;
                         case 102:
-                            valueEnum = global::Command.CardTypePb.MaxHpCard;
+                            cardType = global::Command.CardTypePb.MaxHpCard;
                             break;
                         case 103:
-                            valueEnum = global::Command.CardTypePb.FoodCard;
+                            cardType = global::Command.CardTypePb.FoodCard;
                             break;
                         case 104:
-                            valueEnum = global::Command.CardTypePb.GoldCard;
+                            cardType = global::Command.CardTypePb.GoldCard;
                             break;
                         case 201:
-                            valueEnum = global::Command.CardTypePb.EventCard;
+                            cardType = global::Command.CardTypePb.EventCard;
                             break;
                         case 300:
-                            valueEnum = global::Command.CardTypePb.BuffCard;
+                            cardType = global::Command.CardTypePb.BuffCard;
                             break;
                         case 301:
-                            valueEnum = global::Command.CardTypePb.BlessCard;
+                            cardType = global::Command.CardTypePb.BlessCard;
                             break;
                         case 302:
-                            valueEnum = global::Command.CardTypePb.CurseCard;
+                            cardType = global::Command.CardTypePb.CurseCard;
                             break;
                         case 400:
-                            valueEnum = global::Command.CardTypePb.SkillCard;
+                            cardType = global::Command.CardTypePb.SkillCard;
                             break;
                         case 401:
-                            valueEnum = global::Command.CardTypePb.EquipCard;
+                            cardType = global::Command.CardTypePb.EquipCard;
                             break;
                         case 500:
-                            valueEnum = global::Command.CardTypePb.HeroCard;
+                            cardType = global::Command.CardTypePb.HeroCard;
                             break;
                         case 600:
-                            valueEnum = global::Command.CardTypePb.ItemCard;
+                            cardType = global::Command.CardTypePb.ItemCard;
                             break;
                         case 601:
-                            valueEnum = global::Command.CardTypePb.EnergyCard;
+                            cardType = global::Command.CardTypePb.EnergyCard;
                             break;
                         case 602:
-                            valueEnum = global::Command.CardTypePb.Pill;
+                            cardType = global::Command.CardTypePb.Pill;
                             break;
                         case 901:
-                            valueEnum = global::Command.CardTypePb.FightCard;
+                            cardType = global::Command.CardTypePb.FightCard;
                             break;
                         case 902:
-                            valueEnum = global::Command.CardTypePb.BoxCard;
+                            cardType = global::Command.CardTypePb.BoxCard;
                             break;
                         default:
                             // ThrowEnumException is expected to throw. The default assignment
                             // after it only satisfies definite assignment, so a zero card type is
                             // never stored from an unknown number.
                             reader.ThrowEnumException(typeof(global::Command.CardTypePb), wireValue);
-                            valueEnum = default;
+                            cardType = default;
                             break;
                     }
-                    obj.cardType = valueEnum;
+                    obj.cardType = cardType;
                     break;
                 case 2:
                     if (obj == null)
@@ -561,11 +561,11 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // written.
         if (obj.GetType() != typeof(global::Command.CardInfoPb))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.CardInfoPb), obj.GetType());
-        global::Command.CardTypePb valueEnum = obj.cardType;
+        global::Command.CardTypePb cardType = obj.cardType;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // This switch must list the same CardTypePb members as the CardActionPb writer and the
         // reader's number table, or a value that one accepts will throw in the other.
-        switch (valueEnum)
+        switch (cardType)
         {
             case global::Command.CardTypePb.AttrType:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.AttrType, writer);
@@ -619,12 +619,12 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.CardTypePb.BoxCard, writer);
                 break;
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, valueEnum);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, cardType);
                 break;
         }
-        int value = obj.cardId;
+        int cardId = obj.cardId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(cardId, writer);
         // Each optional field needs both its Specified flag and a value in the nullable. A
         // Specified flag left true on a null value writes nothing and does not throw.
         if (obj.instanceIdSpecified)

@@ -12,7 +12,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// first field, or at the end if there are no fields, so this never returns null. Passing in an
     /// existing instance merges the incoming fields into it.
     /// </summary>
-    private static CardInfoPb Read(CardInfoPb message, ProtoReader reader)
+    private static CardInfoPb Read(CardInfoPb obj, ProtoReader reader)
     {
         // These locals live outside the field loop, so a repeated field 1 or 6 simply overwrites
         // them. The last value on the wire wins, matching protobuf's rule for repeated scalar
@@ -22,7 +22,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            int rawValue;
+            int wireValue;
             switch (fieldNumber)
             {
                 default:
@@ -30,22 +30,22 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     // NoteObject registers the new instance with the reader. This must happen
                     // before any field is stored, so reference tracking sees the same object that
                     // is later returned.
-                    if (message == null) ProtoReader.NoteObject(message = new CardInfoPb(), reader);
+                    if (obj == null) ProtoReader.NoteObject(obj = new CardInfoPb(), reader);
                     // Unknown field numbers are kept as extension data rather than skipped. Write
                     // passes them back out through AppendExtensionData, so fields from a newer
                     // peer survive a read-then-write round trip.
-                    reader.AppendExtensionData(((IExtensible) (message)));
+                    reader.AppendExtensionData(((IExtensible) (obj)));
                     continue;
                 }
                 
                 case 1:
                 {
-                    if (message == null) ProtoReader.NoteObject(message = new CardInfoPb(), reader);
+                    if (obj == null) ProtoReader.NoteObject(obj = new CardInfoPb(), reader);
                     // The wire carries the protocol's own numbers (100, 101, ...), not the enum's
                     // underlying values. This table and the one in Write(CardTypePb) must be kept
                     // identical, or a value will not round-trip.
-                    rawValue = reader.ReadInt32();
-                    switch (rawValue)
+                    wireValue = reader.ReadInt32();
+                    switch (wireValue)
                     {
                         case 100:
                         {
@@ -154,7 +154,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         // than producing an unnamed enum value.
                         default:
                         {
-                            reader.ThrowEnumException(typeof (CardTypePb), rawValue);
+                            reader.ThrowEnumException(typeof (CardTypePb), wireValue);
                             break;
                         }
                         
@@ -162,59 +162,59 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     // cardType has no Specified flag, so it is always treated as present once
                     // read. If field 1 never arrives, the message keeps whatever value its
                     // constructor gave it.
-                    message.cardType = ((CardTypePb) (cardType));
+                    obj.cardType = ((CardTypePb) (cardType));
                     continue;
                 }
                 
                 case 2:
                 {
-                    if (message == null) ProtoReader.NoteObject(message = new CardInfoPb(), reader);
-                    rawValue = reader.ReadInt32();
-                    message.cardId = rawValue;
+                    if (obj == null) ProtoReader.NoteObject(obj = new CardInfoPb(), reader);
+                    wireValue = reader.ReadInt32();
+                    obj.cardId = wireValue;
                     continue;
                 }
                 
                 case 3:
                 {
-                    if (message == null) ProtoReader.NoteObject(message = new CardInfoPb(), reader);
+                    if (obj == null) ProtoReader.NoteObject(obj = new CardInfoPb(), reader);
                     // Optional scalars are read into a nullable and paired with their Specified
                     // flag. Write can then tell "sent as 0" apart from "not sent", because the
                     // flag and not the value decides whether the field is emitted.
                     int? intValue;
                     intValue = reader.ReadInt32();
-                    message.instanceId = intValue;
-                    message.instanceIdSpecified = true;
+                    obj.instanceId = intValue;
+                    obj.instanceIdSpecified = true;
                     continue;
                 }
                 
                 case 4:
                 {
-                    if (message == null) ProtoReader.NoteObject(message = new CardInfoPb(), reader);
+                    if (obj == null) ProtoReader.NoteObject(obj = new CardInfoPb(), reader);
                     bool? boolValue;
                     boolValue = reader.ReadBoolean();
-                    message.isGain = boolValue;
-                    message.isGainSpecified = true;
+                    obj.isGain = boolValue;
+                    obj.isGainSpecified = true;
                     continue;
                 }
                 
                 case 5:
                 {
-                    if (message == null) ProtoReader.NoteObject(message = new CardInfoPb(), reader);
+                    if (obj == null) ProtoReader.NoteObject(obj = new CardInfoPb(), reader);
                     int? intValue;
                     intValue = reader.ReadInt32();
-                    message.value = intValue;
-                    message.valueSpecified = true;
+                    obj.value = intValue;
+                    obj.valueSpecified = true;
                     continue;
                 }
                 
                 case 6:
                 {
-                    if (message == null) ProtoReader.NoteObject(message = new CardInfoPb(), reader);
-                    rawValue = reader.ReadInt32();
+                    if (obj == null) ProtoReader.NoteObject(obj = new CardInfoPb(), reader);
+                    wireValue = reader.ReadInt32();
                     // The attribute numbers are not contiguous. For example, 17 through 26, 38, 42
                     // and 44 through 49 have no case and will throw. The order of the cases does
                     // not matter: 52 to 55 are listed before 39 and still match correctly.
-                    switch (rawValue)
+                    switch (wireValue)
                     {
                         case 1:
                         {
@@ -442,26 +442,26 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         {
                             // As with the card type, an attribute number with no case aborts the
                             // read instead of being kept.
-                            reader.ThrowEnumException(typeof (AttrTypePb), rawValue);
+                            reader.ThrowEnumException(typeof (AttrTypePb), wireValue);
                             break;
                         }
                         
                     }
                     AttrTypePb? nullableAttrType;
                     nullableAttrType = new AttrTypePb?(((AttrTypePb) (attrType)));
-                    message.attrType = nullableAttrType;
-                    message.attrTypeSpecified = true;
+                    obj.attrType = nullableAttrType;
+                    obj.attrTypeSpecified = true;
                     continue;
                 }
                 
                 case 7:
                 {
-                    if (message == null) ProtoReader.NoteObject(message = new CardInfoPb(), reader);
+                    if (obj == null) ProtoReader.NoteObject(obj = new CardInfoPb(), reader);
                     ComboUnitInfoPb heroInfo;
                     // The existing heroInfo is passed to the nested Read so that a second field 7
                     // merges into the same object instead of replacing it. This is protobuf's rule
                     // for repeated embedded messages.
-                    heroInfo = message.heroInfo;
+                    heroInfo = obj.heroInfo;
                     SubItemToken token;
                     // StartSubItem reads the length prefix and limits the reader to that many
                     // bytes. The nested Read's field loop then stops at the end of the
@@ -472,11 +472,11 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     // that exactly the declared length was consumed and restores the outer limit,
                     // so later outer fields are read from the right position.
                     ProtoReader.EndSubItem(token, reader);
-                    ComboUnitInfoPb _Item = ((ComboUnitInfoPb) (heroInfo));
+                    ComboUnitInfoPb readHeroInfo = ((ComboUnitInfoPb) (heroInfo));
                     // The nested Read only returns non-null, so this guard never skips the
                     // assignment in practice. It only keeps an existing hero from being cleared.
-                    if (_Item != null)
-                    message.heroInfo = ((ComboUnitInfoPb) (_Item));
+                    if (readHeroInfo != null)
+                    obj.heroInfo = ((ComboUnitInfoPb) (readHeroInfo));
                     continue;
                 }
                 
@@ -484,8 +484,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         }
         // Empty input (no field headers) still has to produce an object. Creating it here means
         // callers never see null, even for a zero-length sub-message.
-        if (message == null) ProtoReader.NoteObject(message = new CardInfoPb(), reader);
-        return ((CardInfoPb) (message));
+        if (obj == null) ProtoReader.NoteObject(obj = new CardInfoPb(), reader);
+        return ((CardInfoPb) (obj));
     }
 
     /// <summary>
@@ -626,8 +626,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         CardTypePb cardType = default (CardTypePb);
         // Any int32 is accepted off the wire, but only the seventeen listed numbers map to a
         // value. Everything else throws.
-        int rawValue = reader.ReadInt32();
-        switch (rawValue)
+        int wireValue = reader.ReadInt32();
+        switch (wireValue)
         {
             
             case 100:
@@ -734,7 +734,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             
             default:
             {
-                reader.ThrowEnumException(typeof (CardTypePb), rawValue);
+                reader.ThrowEnumException(typeof (CardTypePb), wireValue);
                 break;
             }
             
@@ -746,18 +746,18 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// Writes a CS2GSKickUserReq. Fields go out in ascending field-number order (1, 2), followed by
     /// any unknown fields kept from a previous read.
     /// </summary>
-    private static void Write(CS2GSKickUserReq message, ProtoWriter writer)
+    private static void Write(CS2GSKickUserReq obj, ProtoWriter writer)
     {
         // Only the exact type is accepted. A subclass would carry members this writer does not
         // know how to encode, so it is rejected rather than silently truncated.
-        if (((object)message).GetType() != typeof (CS2GSKickUserReq)) TypeModel.ThrowUnexpectedSubtype(typeof (CS2GSKickUserReq), ((object)message).GetType());
+        if (((object)obj).GetType() != typeof (CS2GSKickUserReq)) TypeModel.ThrowUnexpectedSubtype(typeof (CS2GSKickUserReq), ((object)obj).GetType());
         // cmdCode is emitted only when it is both flagged as specified and non-null. Either
         // condition alone being false leaves field 1 off the wire, and a reader then keeps its
         // default.
-        if (((CS2GSKickUserReq)(message)).cmdCodeSpecified)
+        if (((CS2GSKickUserReq)(obj)).cmdCodeSpecified)
         {
             Command.Center.MessageCommandCode? cmdCode;
-            cmdCode = ((CS2GSKickUserReq)(message)).cmdCode;
+            cmdCode = ((CS2GSKickUserReq)(obj)).cmdCode;
             if (cmdCode != null)
             {
                 Command.Center.MessageCommandCode code;
@@ -914,13 +914,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         }
         // userId has no Specified flag and is written unconditionally, even when it is 0. As an
         // int32 varint, a negative id takes ten bytes on the wire.
-        int _ID;
-        _ID = ((CS2GSKickUserReq)(message)).userId;
+        int userId;
+        userId = ((CS2GSKickUserReq)(obj)).userId;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, ((ProtoWriter) (writer)));
-        ProtoWriter.WriteInt32(((int) (_ID)), ((ProtoWriter) (writer)));
+        ProtoWriter.WriteInt32(((int) (userId)), ((ProtoWriter) (writer)));
         // Extension data goes last, so unknown fields read earlier are echoed back after the known
         // ones.
-        ProtoWriter.AppendExtensionData(((IExtensible) (message)), ((ProtoWriter) (writer)));
+        ProtoWriter.AppendExtensionData(((IExtensible) (obj)), ((ProtoWriter) (writer)));
         return;
     }
 
@@ -928,7 +928,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// Reads a CS2GSKickUserReq. It follows the same lazy-creation and merge rules as the
     /// CardInfoPb reader, and it returns an instance even for empty input.
     /// </summary>
-    private static CS2GSKickUserReq Read(CS2GSKickUserReq message, ProtoReader reader)
+    private static CS2GSKickUserReq Read(CS2GSKickUserReq obj, ProtoReader reader)
     {
         // Declared outside the loop so the last field 1 on the wire wins. The value is boxed into
         // the nullable only after a successful mapping.
@@ -936,24 +936,24 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            int rawValue;
+            int wireValue;
             switch (fieldNumber)
             {
                 default:
                 {
-                    if (message == null) ProtoReader.NoteObject(message = new CS2GSKickUserReq(), reader);
-                    reader.AppendExtensionData(((IExtensible) (message)));
+                    if (obj == null) ProtoReader.NoteObject(obj = new CS2GSKickUserReq(), reader);
+                    reader.AppendExtensionData(((IExtensible) (obj)));
                     continue;
                 }
                 
                 case 1:
                 {
-                    if (message == null) ProtoReader.NoteObject(message = new CS2GSKickUserReq(), reader);
+                    if (obj == null) ProtoReader.NoteObject(obj = new CS2GSKickUserReq(), reader);
                     // The number table here must stay in step with the one in
                     // Write(CS2GSKickUserReq) and Write(CS2GSRegisterGameServerResp). All three
                     // encode the same MessageCommandCode.
-                    rawValue = reader.ReadInt32();
-                    switch (rawValue)
+                    wireValue = reader.ReadInt32();
+                    switch (wireValue)
                     {
                         case 5000:
                         {
@@ -1089,51 +1089,51 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         
                         default:
                         {
-                            reader.ThrowEnumException(typeof (Command.Center.MessageCommandCode), rawValue);
+                            reader.ThrowEnumException(typeof (Command.Center.MessageCommandCode), wireValue);
                             break;
                         }
                         
                     }
                     Command.Center.MessageCommandCode? nullableCmdCode;
                     nullableCmdCode = new Command.Center.MessageCommandCode?(((Command.Center.MessageCommandCode) (cmdCode)));
-                    message.cmdCode = nullableCmdCode;
+                    obj.cmdCode = nullableCmdCode;
                     // The Specified flag is set together with the value so that writing the object
                     // back emits field 1 again.
-                    message.cmdCodeSpecified = true;
+                    obj.cmdCodeSpecified = true;
                     continue;
                 }
                 
                 case 2:
                 {
-                    if (message == null) ProtoReader.NoteObject(message = new CS2GSKickUserReq(), reader);
-                    rawValue = reader.ReadInt32();
+                    if (obj == null) ProtoReader.NoteObject(obj = new CS2GSKickUserReq(), reader);
+                    wireValue = reader.ReadInt32();
                     // userId is stored without a presence flag. A message that omits field 2
                     // leaves the constructor's value in place, and a later Write will still emit
                     // it.
-                    message.userId = rawValue;
+                    obj.userId = wireValue;
                     continue;
                 }
                 
             }
         }
         // Guarantees a non-null result when the stream had no fields at all.
-        if (message == null) ProtoReader.NoteObject(message = new CS2GSKickUserReq(), reader);
-        return ((CS2GSKickUserReq) (message));
+        if (obj == null) ProtoReader.NoteObject(obj = new CS2GSKickUserReq(), reader);
+        return ((CS2GSKickUserReq) (obj));
     }
 
     /// <summary>
     /// Writes a CS2GSRegisterGameServerResp. Fields go out in the order 1 (cmdCode, optional), 2
     /// (result, optional sub-message) and 3 (serverId, always), followed by any extension data.
     /// </summary>
-    private static void Write(CS2GSRegisterGameServerResp message, ProtoWriter writer)
+    private static void Write(CS2GSRegisterGameServerResp obj, ProtoWriter writer)
     {
         // An exact-type check, as in the kick request. Subtypes are rejected instead of being
         // partly written.
-        if (((object)message).GetType() != typeof (CS2GSRegisterGameServerResp)) TypeModel.ThrowUnexpectedSubtype(typeof (CS2GSRegisterGameServerResp), ((object)message).GetType());
-        if (((CS2GSRegisterGameServerResp)(message)).cmdCodeSpecified)
+        if (((object)obj).GetType() != typeof (CS2GSRegisterGameServerResp)) TypeModel.ThrowUnexpectedSubtype(typeof (CS2GSRegisterGameServerResp), ((object)obj).GetType());
+        if (((CS2GSRegisterGameServerResp)(obj)).cmdCodeSpecified)
         {
             Command.Center.MessageCommandCode? cmdCode;
-            cmdCode = ((CS2GSRegisterGameServerResp)(message)).cmdCode;
+            cmdCode = ((CS2GSRegisterGameServerResp)(obj)).cmdCode;
             if (cmdCode != null)
             {
                 Command.Center.MessageCommandCode code;
@@ -1285,32 +1285,32 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 }
             }
         }
-        Result _Result;
-        _Result = ((CS2GSRegisterGameServerResp)(message)).result;
+        Result result;
+        result = ((CS2GSRegisterGameServerResp)(obj)).result;
         // A null result omits field 2 entirely. It is not written as an empty sub-message, so a
         // reader cannot tell a missing result from one that was never set.
-        if (_Result != null)
+        if (result != null)
         {
             // The field uses the length-delimited wire type, so its header is (2 << 3 | 2) = 0x12,
             // followed by a length prefix and then the nested bytes.
             ProtoWriter.WriteFieldHeader(2, WireType.String, ((ProtoWriter) (writer)));
-            SubItemToken _Token;
+            SubItemToken token;
             // StartSubItem and EndSubItem bracket the nested write, so the writer can record the
             // byte length of the sub-message. The two calls must pair up exactly, or the length
             // prefix and all following fields are corrupted.
-            _Token = ProtoWriter.StartSubItem(((object) (_Result)), writer);
-            Write(((Result) (_Result)), ((ProtoWriter) (writer)));
-            ProtoWriter.EndSubItem(((SubItemToken) (_Token)), ((ProtoWriter) (writer)));
+            token = ProtoWriter.StartSubItem(((object) (result)), writer);
+            Write(((Result) (result)), ((ProtoWriter) (writer)));
+            ProtoWriter.EndSubItem(((SubItemToken) (token)), ((ProtoWriter) (writer)));
         }
-        int _ID;
-        _ID = ((CS2GSRegisterGameServerResp)(message)).serverId;
+        int serverId;
+        serverId = ((CS2GSRegisterGameServerResp)(obj)).serverId;
         // serverId is always written, with header (3 << 3 | 0) = 0x18. A value of 0 still costs
         // two bytes: 0x18 0x00.
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, ((ProtoWriter) (writer)));
-        ProtoWriter.WriteInt32(((int) (_ID)), ((ProtoWriter) (writer)));
+        ProtoWriter.WriteInt32(((int) (serverId)), ((ProtoWriter) (writer)));
         // Kept fields from an earlier read are appended after serverId, so they follow all known
         // fields on the wire.
-        ProtoWriter.AppendExtensionData(((IExtensible) (message)), ((ProtoWriter) (writer)));
+        ProtoWriter.AppendExtensionData(((IExtensible) (obj)), ((ProtoWriter) (writer)));
         return;
     }
 }

@@ -18,13 +18,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     {
       // This holds the decoded command code. It is declared outside the loop but assigned before
       // every use, because an unmapped wire value leaves the switch by throwing.
-      global::Command.Center.MessageCommandCode valueOrDefault = new global::Command.Center.MessageCommandCode();
-      int num;
+      global::Command.Center.MessageCommandCode cmdCode = new global::Command.Center.MessageCommandCode();
+      int fieldNumber;
       // A field header of zero or less ends the message. Fields may arrive in any order, and a
       // field that repeats overwrites the earlier value, so the last occurrence wins.
-      while ((num = source.ReadFieldHeader()) > 0)
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1:
             // The instance is created only when the first field arrives and is registered with
@@ -32,88 +32,88 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             // branch repeats this check because any field may come first.
             if (instance == null)
               ProtoReader.NoteObject((object) (instance = new global::Command.Center.CS2RSSendMailResp()), source);
-            int value = source.ReadInt32();
+            int wireValue = source.ReadInt32();
             // The wire numbers are not contiguous: 5000-5005, 5010-5013, 5020-5021 and 5100-5109.
             // A value in a gap, such as 5006 or 5050, goes to the default branch and fails the
             // read. This table must match the one in every Write method, or a value that writes
             // will not read back.
-            switch (value)
+            switch (wireValue)
             {
               case 5000:
-                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
                 break;
               case 5001:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
                 break;
               case 5002:
-                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
+                cmdCode = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
                 break;
               case 5003:
-                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
+                cmdCode = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
                 break;
               case 5004:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
                 break;
               case 5005:
-                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
                 break;
               case 5010:
-                valueOrDefault = global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
                 break;
               case 5011:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
                 break;
               case 5012:
-                valueOrDefault = global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
                 break;
               case 5013:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
                 break;
               case 5020:
-                valueOrDefault = global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
                 break;
               case 5021:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
                 break;
               case 5100:
-                valueOrDefault = global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
                 break;
               case 5101:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
                 break;
               case 5102:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
                 break;
               case 5103:
-                valueOrDefault = global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
                 break;
               case 5104:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
                 break;
               case 5105:
-                valueOrDefault = global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
                 break;
               case 5106:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
                 break;
               case 5107:
-                valueOrDefault = global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
+                cmdCode = global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
                 break;
               case 5108:
-                valueOrDefault = global::Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ;
                 break;
               case 5109:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
                 break;
               default:
                 // Raises the library's enum error for a wire number with no MessageCommandCode
                 // mapping. The message is not partially accepted.
-                source.ThrowEnumException(typeof (global::Command.Center.MessageCommandCode), value);
+                source.ThrowEnumException(typeof (global::Command.Center.MessageCommandCode), wireValue);
                 break;
             }
             // Reading field 1 always sets cmdCodeSpecified. This means a decoded message writes
             // the code back out, even if it was present with the first listed value.
-            instance.cmdCode = new global::Command.Center.MessageCommandCode?(valueOrDefault);
+            instance.cmdCode = new global::Command.Center.MessageCommandCode?(cmdCode);
             instance.cmdCodeSpecified = true;
             continue;
           case 2:
@@ -154,14 +154,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         global::Command.Center.MessageCommandCode? cmdCode = instance.cmdCode;
         if (cmdCode.HasValue)
         {
-          global::Command.Center.MessageCommandCode valueOrDefault = cmdCode.GetValueOrDefault();
+          global::Command.Center.MessageCommandCode commandCode = cmdCode.GetValueOrDefault();
           // The header is written before the value is checked. An unmapped enum value therefore
           // throws after the header is already in dest, and the partial output should not be used.
           ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
           // This is the reverse of the read table. For example, Client2CS_KickUserReqCmd goes out
           // as 5010, not as its CLR ordinal. Adding an enum member without a case here makes it
           // fail to serialize.
-          switch (valueOrDefault)
+          switch (commandCode)
           {
             case global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
               ProtoWriter.WriteInt32(5000, dest);
@@ -230,7 +230,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
               ProtoWriter.WriteInt32(5109, dest);
               break;
             default:
-              ProtoWriter.ThrowEnumException(dest, (object) valueOrDefault);
+              ProtoWriter.ThrowEnumException(dest, (object) commandCode);
               break;
           }
         }
@@ -248,92 +248,92 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       global::Command.Center.CS2XHeartBeatResp instance,
       ProtoReader source)
     {
-      global::Command.Center.MessageCommandCode valueOrDefault = new global::Command.Center.MessageCommandCode();
-      int num;
+      global::Command.Center.MessageCommandCode cmdCode = new global::Command.Center.MessageCommandCode();
+      int fieldNumber;
       // This follows the same loop rules as the other readers: the last duplicate wins, and an
       // empty stream still produces an instance.
-      while ((num = source.ReadFieldHeader()) > 0)
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
               ProtoReader.NoteObject((object) (instance = new global::Command.Center.CS2XHeartBeatResp()), source);
-            int value = source.ReadInt32();
-            switch (value)
+            int wireValue = source.ReadInt32();
+            switch (wireValue)
             {
               case 5000:
-                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
                 break;
               case 5001:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
                 break;
               case 5002:
-                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
+                cmdCode = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
                 break;
               case 5003:
-                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
+                cmdCode = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
                 break;
               case 5004:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
                 break;
               case 5005:
-                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
                 break;
               case 5010:
-                valueOrDefault = global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
                 break;
               case 5011:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
                 break;
               case 5012:
-                valueOrDefault = global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
                 break;
               case 5013:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
                 break;
               case 5020:
-                valueOrDefault = global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
                 break;
               case 5021:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
                 break;
               case 5100:
-                valueOrDefault = global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
                 break;
               case 5101:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
                 break;
               case 5102:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
                 break;
               case 5103:
-                valueOrDefault = global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
                 break;
               case 5104:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
                 break;
               case 5105:
-                valueOrDefault = global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
                 break;
               case 5106:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
                 break;
               case 5107:
-                valueOrDefault = global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
+                cmdCode = global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
                 break;
               case 5108:
-                valueOrDefault = global::Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ;
                 break;
               case 5109:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
                 break;
               default:
                 // An unmapped command number aborts the read. No default code is substituted.
-                source.ThrowEnumException(typeof (global::Command.Center.MessageCommandCode), value);
+                source.ThrowEnumException(typeof (global::Command.Center.MessageCommandCode), wireValue);
                 break;
             }
-            instance.cmdCode = new global::Command.Center.MessageCommandCode?(valueOrDefault);
+            instance.cmdCode = new global::Command.Center.MessageCommandCode?(cmdCode);
             instance.cmdCodeSpecified = true;
             continue;
           default:
@@ -383,10 +383,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       global::Command.Center.GameServerInfoPb instance,
       ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
@@ -396,12 +396,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel
           case 2:
             if (instance == null)
               ProtoReader.NoteObject((object) (instance = new global::Command.Center.GameServerInfoPb()), source);
-            string str = source.ReadString();
+            string ipAddress = source.ReadString();
             // ipAddress is assigned only for a non-null result, so a value already on a passed-in
             // instance is never cleared to null here.
-            if (str != null)
+            if (ipAddress != null)
             {
-              instance.ipAddress = str;
+              instance.ipAddress = ipAddress;
               continue;
             }
             continue;
@@ -437,9 +437,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         global::Command.Center.MessageCommandCode? cmdCode = instance.cmdCode;
         if (cmdCode.HasValue)
         {
-          global::Command.Center.MessageCommandCode valueOrDefault = cmdCode.GetValueOrDefault();
+          global::Command.Center.MessageCommandCode commandCode = cmdCode.GetValueOrDefault();
           ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-          switch (valueOrDefault)
+          switch (commandCode)
           {
             case global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
               ProtoWriter.WriteInt32(5000, dest);
@@ -508,7 +508,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
               ProtoWriter.WriteInt32(5109, dest);
               break;
             default:
-              ProtoWriter.ThrowEnumException(dest, (object) valueOrDefault);
+              ProtoWriter.ThrowEnumException(dest, (object) commandCode);
               break;
           }
         }
@@ -536,89 +536,89 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       global::Command.Center.GS2CSKickUserResp instance,
       ProtoReader source)
     {
-      global::Command.Center.MessageCommandCode valueOrDefault = new global::Command.Center.MessageCommandCode();
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
+      global::Command.Center.MessageCommandCode cmdCode = new global::Command.Center.MessageCommandCode();
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
               ProtoReader.NoteObject((object) (instance = new global::Command.Center.GS2CSKickUserResp()), source);
-            int value = source.ReadInt32();
-            switch (value)
+            int wireValue = source.ReadInt32();
+            switch (wireValue)
             {
               case 5000:
-                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
                 break;
               case 5001:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
                 break;
               case 5002:
-                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
+                cmdCode = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
                 break;
               case 5003:
-                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
+                cmdCode = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
                 break;
               case 5004:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
                 break;
               case 5005:
-                valueOrDefault = global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
                 break;
               case 5010:
-                valueOrDefault = global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
                 break;
               case 5011:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
                 break;
               case 5012:
-                valueOrDefault = global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
                 break;
               case 5013:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
                 break;
               case 5020:
-                valueOrDefault = global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
                 break;
               case 5021:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
                 break;
               case 5100:
-                valueOrDefault = global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
                 break;
               case 5101:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
                 break;
               case 5102:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
                 break;
               case 5103:
-                valueOrDefault = global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
                 break;
               case 5104:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
                 break;
               case 5105:
-                valueOrDefault = global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
                 break;
               case 5106:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
                 break;
               case 5107:
-                valueOrDefault = global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
+                cmdCode = global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
                 break;
               case 5108:
-                valueOrDefault = global::Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ;
+                cmdCode = global::Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ;
                 break;
               case 5109:
-                valueOrDefault = global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
+                cmdCode = global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
                 break;
               default:
-                source.ThrowEnumException(typeof (global::Command.Center.MessageCommandCode), value);
+                source.ThrowEnumException(typeof (global::Command.Center.MessageCommandCode), wireValue);
                 break;
             }
-            instance.cmdCode = new global::Command.Center.MessageCommandCode?(valueOrDefault);
+            instance.cmdCode = new global::Command.Center.MessageCommandCode?(cmdCode);
             instance.cmdCodeSpecified = true;
             continue;
           case 2:
@@ -626,19 +626,19 @@ public sealed partial class ZenvaZaSerializer : TypeModel
               ProtoReader.NoteObject((object) (instance = new global::Command.Center.GS2CSKickUserResp()), source);
             // The existing Result is passed to its reader, so a repeated field 2 merges into the
             // same object instead of replacing it.
-            global::Command.Result result = instance.result;
+            global::Command.Result currentResult = instance.result;
             // The token limits the nested read to the sub-message's length. EndSubItem must run
             // after the nested read so the outer loop resumes at the next field.
             SubItemToken token = ProtoReader.StartSubItem(source);
-            global::Command.Result obj;
-            obj = ZenvaZaSerializer.Read(result, source);
+            global::Command.Result readResult;
+            readResult = ZenvaZaSerializer.Read(currentResult, source);
             ProtoReader.EndSubItem(token, source);
-            global::Command.Result result1 = obj;
+            global::Command.Result result = readResult;
             // The Result is stored only when the nested read produced one. A null result leaves
             // the current value untouched.
-            if (result1 != null)
+            if (result != null)
             {
-              instance.result = result1;
+              instance.result = result;
               continue;
             }
             continue;
@@ -669,9 +669,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         global::Command.Center.MessageCommandCode? cmdCode = instance.cmdCode;
         if (cmdCode.HasValue)
         {
-          global::Command.Center.MessageCommandCode valueOrDefault = cmdCode.GetValueOrDefault();
+          global::Command.Center.MessageCommandCode commandCode = cmdCode.GetValueOrDefault();
           ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-          switch (valueOrDefault)
+          switch (commandCode)
           {
             case global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
               ProtoWriter.WriteInt32(5000, dest);
@@ -740,7 +740,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
               ProtoWriter.WriteInt32(5109, dest);
               break;
             default:
-              ProtoWriter.ThrowEnumException(dest, (object) valueOrDefault);
+              ProtoWriter.ThrowEnumException(dest, (object) commandCode);
               break;
           }
         }
