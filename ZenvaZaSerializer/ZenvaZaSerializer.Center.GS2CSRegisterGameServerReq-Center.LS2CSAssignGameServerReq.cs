@@ -11,34 +11,34 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // Declared outside the loop so the switch below can assign it. Every wire value without a
         // case throws first, so the default(MessageCommandCode) start value never reaches
         // instance.cmdCode.
-        Command.Center.MessageCommandCode key = default(Command.Center.MessageCommandCode);
-        // Same pattern as key. The serverType assignment is only reached through case 1 or 2,
+        Command.Center.MessageCommandCode cmdCode = default(Command.Center.MessageCommandCode);
+        // Same pattern as cmdCode. The serverType assignment is only reached through case 1 or 2,
         // because any other value throws.
-        Command.Center.ServerTypePb key1 = default(Command.Center.ServerTypePb);
-        int num;
+        Command.Center.ServerTypePb serverType = default(Command.Center.ServerTypePb);
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
         // Fields may come in any order, and a repeated scalar field overwrites the earlier value,
         // so the last one wins.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            if (num != 1)
+            if (fieldNumber != 1)
             {
-                if (num != 2)
+                if (fieldNumber != 2)
                 {
-                    if (num != 3)
+                    if (fieldNumber != 3)
                     {
-                        if (num != 4)
+                        if (fieldNumber != 4)
                         {
-                            if (num != 5)
+                            if (fieldNumber != 5)
                             {
                                 // Every branch repeats this lazy creation. NoteObject registers
                                 // the new object with the reader before any field is stored, so
                                 // reference tracking sees the same object the method returns.
                                 if (instance == null)
                                 {
-                                    Command.Center.GS2CSRegisterGameServerReq gS2CSRegisterGameServerReq = new Command.Center.GS2CSRegisterGameServerReq();
-                                    ProtoBuf.ProtoReader.NoteObject(gS2CSRegisterGameServerReq, source);
-                                    instance = gS2CSRegisterGameServerReq;
+                                    Command.Center.GS2CSRegisterGameServerReq created = new Command.Center.GS2CSRegisterGameServerReq();
+                                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                                    instance = created;
                                 }
                                 // Unrecognised fields are kept on the instance rather than
                                 // skipped. The matching Write can then emit them again and a
@@ -49,9 +49,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                             {
                                 if (instance == null)
                                 {
-                                    Command.Center.GS2CSRegisterGameServerReq gS2CSRegisterGameServerReq1 = new Command.Center.GS2CSRegisterGameServerReq();
-                                    ProtoBuf.ProtoReader.NoteObject(gS2CSRegisterGameServerReq1, source);
-                                    instance = gS2CSRegisterGameServerReq1;
+                                    Command.Center.GS2CSRegisterGameServerReq created = new Command.Center.GS2CSRegisterGameServerReq();
+                                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                                    instance = created;
                                 }
                                 instance.port = source.ReadInt32();
                             }
@@ -60,16 +60,16 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                         {
                             if (instance == null)
                             {
-                                Command.Center.GS2CSRegisterGameServerReq gS2CSRegisterGameServerReq2 = new Command.Center.GS2CSRegisterGameServerReq();
-                                ProtoBuf.ProtoReader.NoteObject(gS2CSRegisterGameServerReq2, source);
-                                instance = gS2CSRegisterGameServerReq2;
+                                Command.Center.GS2CSRegisterGameServerReq created = new Command.Center.GS2CSRegisterGameServerReq();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                instance = created;
                             }
-                            string str = source.ReadString();
+                            string ipAddress = source.ReadString();
                             // A null string leaves any ipAddress already on the instance
                             // unchanged.
-                            if (str != null)
+                            if (ipAddress != null)
                             {
-                                instance.ipAddress = str;
+                                instance.ipAddress = ipAddress;
                             }
                         }
                     }
@@ -77,9 +77,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            Command.Center.GS2CSRegisterGameServerReq gS2CSRegisterGameServerReq3 = new Command.Center.GS2CSRegisterGameServerReq();
-                            ProtoBuf.ProtoReader.NoteObject(gS2CSRegisterGameServerReq3, source);
-                            instance = gS2CSRegisterGameServerReq3;
+                            Command.Center.GS2CSRegisterGameServerReq created = new Command.Center.GS2CSRegisterGameServerReq();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         instance.serverId = source.ReadInt32();
                     }
@@ -88,169 +88,169 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        Command.Center.GS2CSRegisterGameServerReq gS2CSRegisterGameServerReq4 = new Command.Center.GS2CSRegisterGameServerReq();
-                        ProtoBuf.ProtoReader.NoteObject(gS2CSRegisterGameServerReq4, source);
-                        instance = gS2CSRegisterGameServerReq4;
+                        Command.Center.GS2CSRegisterGameServerReq created = new Command.Center.GS2CSRegisterGameServerReq();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    int value = source.ReadInt32();
+                    int wireValue = source.ReadInt32();
                     // Only wire values 1 and 2 are accepted for the server type. A peer sending 0
                     // or 3 gets an enum exception from the reader instead of an out-of-range enum
                     // value.
-                    switch (value)
+                    switch (wireValue)
                     {
                         case 1:
                         {
-                            key1 = Command.Center.ServerTypePb.LoginServer;
+                            serverType = Command.Center.ServerTypePb.LoginServer;
                             break;
                         }
                         case 2:
                         {
-                            key1 = Command.Center.ServerTypePb.GameServer;
+                            serverType = Command.Center.ServerTypePb.GameServer;
                             break;
                         }
                         default:
                         {
-                            source.ThrowEnumException(typeof(Command.Center.ServerTypePb), value);
+                            source.ThrowEnumException(typeof(Command.Center.ServerTypePb), wireValue);
                             break;
                         }
                     }
-                    instance.serverType = key1;
+                    instance.serverType = serverType;
                 }
             }
             else
             {
                 if (instance == null)
                 {
-                    Command.Center.GS2CSRegisterGameServerReq gS2CSRegisterGameServerReq5 = new Command.Center.GS2CSRegisterGameServerReq();
-                    ProtoBuf.ProtoReader.NoteObject(gS2CSRegisterGameServerReq5, source);
-                    instance = gS2CSRegisterGameServerReq5;
+                    Command.Center.GS2CSRegisterGameServerReq created = new Command.Center.GS2CSRegisterGameServerReq();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
-                int value = source.ReadInt32();
+                int wireValue = source.ReadInt32();
                 // Wire values are not contiguous: 5000 to 5005, 5010 to 5013, 5020 to 5021 and
                 // 5100 to 5109. Any value in a gap, such as 5006, throws. A new MessageCommandCode
                 // member needs a case here and in every Write switch, or it will throw on one side
                 // of the link.
-                switch (value)
+                switch (wireValue)
                 {
                     case 5000:
                     {
-                        key = Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
                         break;
                     }
                     case 5001:
                     {
-                        key = Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
                         break;
                     }
                     case 5002:
                     {
-                        key = Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
+                        cmdCode = Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
                         break;
                     }
                     case 5003:
                     {
-                        key = Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
+                        cmdCode = Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
                         break;
                     }
                     case 5004:
                     {
-                        key = Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
                         break;
                     }
                     case 5005:
                     {
-                        key = Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
                         break;
                     }
                     case 5010:
                     {
-                        key = Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
                         break;
                     }
                     case 5011:
                     {
-                        key = Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
                         break;
                     }
                     case 5012:
                     {
-                        key = Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
                         break;
                     }
                     case 5013:
                     {
-                        key = Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
                         break;
                     }
                     case 5020:
                     {
-                        key = Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
                         break;
                     }
                     case 5021:
                     {
-                        key = Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
                         break;
                     }
                     case 5100:
                     {
-                        key = Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
                         break;
                     }
                     case 5101:
                     {
-                        key = Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
                         break;
                     }
                     case 5102:
                     {
-                        key = Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
+                        cmdCode = Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
                         break;
                     }
                     case 5103:
                     {
-                        key = Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
                         break;
                     }
                     case 5104:
                     {
-                        key = Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
                         break;
                     }
                     case 5105:
                     {
-                        key = Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
                         break;
                     }
                     case 5106:
                     {
-                        key = Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
                         break;
                     }
                     case 5107:
                     {
-                        key = Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
+                        cmdCode = Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
                         break;
                     }
                     case 5108:
                     {
-                        key = Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ;
                         break;
                     }
                     case 5109:
                     {
-                        key = Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
                         break;
                     }
                     default:
                     {
-                        source.ThrowEnumException(typeof(Command.Center.MessageCommandCode), value);
+                        source.ThrowEnumException(typeof(Command.Center.MessageCommandCode), wireValue);
                         break;
                     }
                 }
                 // The nullable is set together with cmdCodeSpecified. Write only emits field 1
                 // when both hold, so a decoded message writes its command code back out.
-                System.Nullable<Command.Center.MessageCommandCode> nullable = new System.Nullable<Command.Center.MessageCommandCode>(key);
+                System.Nullable<Command.Center.MessageCommandCode> nullable = new System.Nullable<Command.Center.MessageCommandCode>(cmdCode);
                 instance.cmdCode = nullable;
                 instance.cmdCodeSpecified = true;
             }
@@ -259,9 +259,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // returns null when null was passed in.
         if (instance == null)
         {
-            Command.Center.GS2CSRegisterGameServerReq gS2CSRegisterGameServerReq6 = new Command.Center.GS2CSRegisterGameServerReq();
-            ProtoBuf.ProtoReader.NoteObject(gS2CSRegisterGameServerReq6, source);
-            instance = gS2CSRegisterGameServerReq6;
+            Command.Center.GS2CSRegisterGameServerReq created = new Command.Center.GS2CSRegisterGameServerReq();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -285,7 +285,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             System.Nullable<Command.Center.MessageCommandCode> messageCommandCode = instance.cmdCode;
             if (messageCommandCode != null)
             {
-                Command.Center.MessageCommandCode valueOrDefault = messageCommandCode.GetValueOrDefault();
+                Command.Center.MessageCommandCode commandCode = messageCommandCode.GetValueOrDefault();
                 // The header is written before the switch. For field 1 as a varint, the header
                 // byte is (1 << 3) | 0 = 8, and MSG_CG_REQUEST (5000) then follows as the varint
                 // bytes 0x88 0x27.
@@ -293,7 +293,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 // Enum members are mapped to explicit wire numbers rather than cast, so the C#
                 // enum's own numeric values do not affect the wire format. A member without a case
                 // throws through ThrowEnumException.
-                switch (valueOrDefault)
+                switch (commandCode)
                 {
                     case Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
                     {
@@ -407,33 +407,33 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     }
                     default:
                     {
-                        ProtoBuf.ProtoWriter.ThrowEnumException(dest, valueOrDefault);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(dest, commandCode);
                         break;
                     }
                 }
             }
         }
-        System.Collections.Generic.List<Command.MapIntInt> mapIntInts = instance.userInfos;
+        System.Collections.Generic.List<Command.MapIntInt> userInfos = instance.userInfos;
         // A null list writes nothing, and an empty list also writes nothing. A reader cannot tell
         // the two apart, since neither produces any field 2 bytes.
-        if (mapIntInts != null)
+        if (userInfos != null)
         {
-            System.Collections.Generic.List<Command.MapIntInt>.Enumerator enumerator = mapIntInts.GetEnumerator();
+            System.Collections.Generic.List<Command.MapIntInt>.Enumerator enumerator = userInfos.GetEnumerator();
             try
             {
                 while (enumerator.MoveNext())
                 {
-                    Command.MapIntInt current = enumerator.Current;
+                    Command.MapIntInt userInfo = enumerator.Current;
                     // Each entry repeats the field 2 header with the length-delimited wire type:
                     // (2 << 3) | 2 = 18 per element. This is the unpacked repeated form that the
                     // matching Read loop consumes.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                     // StartSubItem and EndSubItem bracket the nested MapIntInt so its length
-                    // prefix covers exactly the bytes Write(current, dest) produces. EndSubItem
+                    // prefix covers exactly the bytes Write(userInfo, dest) produces. EndSubItem
                     // must be called for every StartSubItem, in order.
-                    ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
-                    Write(current, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(subItemToken, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(userInfo, dest);
+                    Write(userInfo, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             finally
@@ -452,19 +452,19 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Command.Center.GS2CSUserLoginGameServerNotify Read(Command.Center.GS2CSUserLoginGameServerNotify instance, ProtoBuf.ProtoReader source)
     {
-        Command.Center.MessageCommandCode key = default(Command.Center.MessageCommandCode);
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        Command.Center.MessageCommandCode cmdCode = default(Command.Center.MessageCommandCode);
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            if (num != 1)
+            if (fieldNumber != 1)
             {
-                if (num != 2)
+                if (fieldNumber != 2)
                 {
                     if (instance == null)
                     {
-                        Command.Center.GS2CSUserLoginGameServerNotify gS2CSUserLoginGameServerNotify1 = new Command.Center.GS2CSUserLoginGameServerNotify();
-                        ProtoBuf.ProtoReader.NoteObject(gS2CSUserLoginGameServerNotify1, source);
-                        instance = gS2CSUserLoginGameServerNotify1;
+                        Command.Center.GS2CSUserLoginGameServerNotify created = new Command.Center.GS2CSUserLoginGameServerNotify();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.AppendExtensionData(instance);
                 }
@@ -472,166 +472,166 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        Command.Center.GS2CSUserLoginGameServerNotify gS2CSUserLoginGameServerNotify2 = new Command.Center.GS2CSUserLoginGameServerNotify();
-                        ProtoBuf.ProtoReader.NoteObject(gS2CSUserLoginGameServerNotify2, source);
-                        instance = gS2CSUserLoginGameServerNotify2;
+                        Command.Center.GS2CSUserLoginGameServerNotify created = new Command.Center.GS2CSUserLoginGameServerNotify();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    System.Collections.Generic.List<Command.MapIntInt> mapIntInts = instance.userInfos;
-                    if (mapIntInts == null)
+                    System.Collections.Generic.List<Command.MapIntInt> userInfos = instance.userInfos;
+                    if (userInfos == null)
                     {
-                        mapIntInts = new System.Collections.Generic.List<Command.MapIntInt>();
+                        userInfos = new System.Collections.Generic.List<Command.MapIntInt>();
                     }
                     // The current field number is captured so TryReadFieldHeader below consumes
                     // only the directly following headers with the same number. A run of
                     // consecutive field 2 entries is read in one pass, and the outer loop handles
                     // anything else.
-                    int num4 = source.FieldNumber;
+                    int repeatedField = source.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<Command.MapIntInt> mapIntInts1 = mapIntInts;
+                        System.Collections.Generic.List<Command.MapIntInt> list = userInfos;
                         // Each entry is length-delimited. The token limits Read(MapIntInt) to that
                         // entry's bytes, and EndSubItem moves the reader past it even if the
                         // nested read stopped early.
-                        ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // A null instance is passed so every element is a fresh MapIntInt. Entries
                         // never merge into one another.
-                        Command.MapIntInt mapIntInt = Read((Command.MapIntInt)null, source);
-                        ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-                        mapIntInts1.Add(mapIntInt);
+                        Command.MapIntInt userInfo = Read((Command.MapIntInt)null, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        list.Add(userInfo);
                     }
-                    while (source.TryReadFieldHeader(num4));
+                    while (source.TryReadFieldHeader(repeatedField));
                 }
             }
             else
             {
                 if (instance == null)
                 {
-                    Command.Center.GS2CSUserLoginGameServerNotify gS2CSUserLoginGameServerNotify3 = new Command.Center.GS2CSUserLoginGameServerNotify();
-                    ProtoBuf.ProtoReader.NoteObject(gS2CSUserLoginGameServerNotify3, source);
-                    instance = gS2CSUserLoginGameServerNotify3;
+                    Command.Center.GS2CSUserLoginGameServerNotify created = new Command.Center.GS2CSUserLoginGameServerNotify();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
-                int value = source.ReadInt32();
+                int wireValue = source.ReadInt32();
                 // Same mapping and gaps as in the other Read methods. An unknown code throws
                 // instead of being stored.
-                switch (value)
+                switch (wireValue)
                 {
                     case 5000:
                     {
-                        key = Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
                         break;
                     }
                     case 5001:
                     {
-                        key = Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
                         break;
                     }
                     case 5002:
                     {
-                        key = Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
+                        cmdCode = Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
                         break;
                     }
                     case 5003:
                     {
-                        key = Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
+                        cmdCode = Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
                         break;
                     }
                     case 5004:
                     {
-                        key = Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
                         break;
                     }
                     case 5005:
                     {
-                        key = Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
                         break;
                     }
                     case 5010:
                     {
-                        key = Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
                         break;
                     }
                     case 5011:
                     {
-                        key = Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
                         break;
                     }
                     case 5012:
                     {
-                        key = Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
                         break;
                     }
                     case 5013:
                     {
-                        key = Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
                         break;
                     }
                     case 5020:
                     {
-                        key = Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
                         break;
                     }
                     case 5021:
                     {
-                        key = Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
                         break;
                     }
                     case 5100:
                     {
-                        key = Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
                         break;
                     }
                     case 5101:
                     {
-                        key = Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
                         break;
                     }
                     case 5102:
                     {
-                        key = Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
+                        cmdCode = Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
                         break;
                     }
                     case 5103:
                     {
-                        key = Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
                         break;
                     }
                     case 5104:
                     {
-                        key = Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
                         break;
                     }
                     case 5105:
                     {
-                        key = Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
                         break;
                     }
                     case 5106:
                     {
-                        key = Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
                         break;
                     }
                     case 5107:
                     {
-                        key = Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
+                        cmdCode = Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
                         break;
                     }
                     case 5108:
                     {
-                        key = Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ;
                         break;
                     }
                     case 5109:
                     {
-                        key = Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
                         break;
                     }
                     default:
                     {
-                        source.ThrowEnumException(typeof(Command.Center.MessageCommandCode), value);
+                        source.ThrowEnumException(typeof(Command.Center.MessageCommandCode), wireValue);
                         break;
                     }
                 }
-                System.Nullable<Command.Center.MessageCommandCode> nullable = new System.Nullable<Command.Center.MessageCommandCode>(key);
+                System.Nullable<Command.Center.MessageCommandCode> nullable = new System.Nullable<Command.Center.MessageCommandCode>(cmdCode);
                 instance.cmdCode = nullable;
                 instance.cmdCodeSpecified = true;
             }
@@ -639,9 +639,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // A message with no fields still returns a new, noted instance.
         if (instance == null)
         {
-            Command.Center.GS2CSUserLoginGameServerNotify gS2CSUserLoginGameServerNotify4 = new Command.Center.GS2CSUserLoginGameServerNotify();
-            ProtoBuf.ProtoReader.NoteObject(gS2CSUserLoginGameServerNotify4, source);
-            instance = gS2CSUserLoginGameServerNotify4;
+            Command.Center.GS2CSUserLoginGameServerNotify created = new Command.Center.GS2CSUserLoginGameServerNotify();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -664,11 +664,11 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             System.Nullable<Command.Center.MessageCommandCode> messageCommandCode = instance.cmdCode;
             if (messageCommandCode != null)
             {
-                Command.Center.MessageCommandCode valueOrDefault = messageCommandCode.GetValueOrDefault();
+                Command.Center.MessageCommandCode commandCode = messageCommandCode.GetValueOrDefault();
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 // The mapping must stay identical to the Read switches, or a value written here
                 // fails to decode on the other side.
-                switch (valueOrDefault)
+                switch (commandCode)
                 {
                     case Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
                     {
@@ -782,7 +782,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     }
                     default:
                     {
-                        ProtoBuf.ProtoWriter.ThrowEnumException(dest, valueOrDefault);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(dest, commandCode);
                         break;
                     }
                 }
@@ -790,14 +790,14 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         }
         // serverId is always written, even when it is zero, so field 2 is always present on the
         // wire. Zero costs two bytes: header 16 and value 0.
-        int num = instance.serverId;
+        int serverId = instance.serverId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(serverId, dest);
         // userId is always written as field 3 with header byte (3 << 3) | 0 = 24. A negative value
         // written through WriteInt32 as a varint takes ten bytes.
-        int num1 = instance.userId;
+        int userId = instance.userId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(userId, dest);
         // Unknown fields kept from an earlier Read go out after the known ones.
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -809,23 +809,23 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Command.Center.GS2CSUserLogoutGameServerNotify Read(Command.Center.GS2CSUserLogoutGameServerNotify instance, ProtoBuf.ProtoReader source)
     {
-        Command.Center.MessageCommandCode key = default(Command.Center.MessageCommandCode);
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        Command.Center.MessageCommandCode cmdCode = default(Command.Center.MessageCommandCode);
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            if (num != 1)
+            if (fieldNumber != 1)
             {
-                if (num != 2)
+                if (fieldNumber != 2)
                 {
-                    if (num != 3)
+                    if (fieldNumber != 3)
                     {
                         // Lazy creation as in the other Read methods. The object is noted before
                         // any field is stored.
                         if (instance == null)
                         {
-                            Command.Center.GS2CSUserLogoutGameServerNotify gS2CSUserLogoutGameServerNotify = new Command.Center.GS2CSUserLogoutGameServerNotify();
-                            ProtoBuf.ProtoReader.NoteObject(gS2CSUserLogoutGameServerNotify, source);
-                            instance = gS2CSUserLogoutGameServerNotify;
+                            Command.Center.GS2CSUserLogoutGameServerNotify created = new Command.Center.GS2CSUserLogoutGameServerNotify();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         source.AppendExtensionData(instance);
                     }
@@ -833,9 +833,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            Command.Center.GS2CSUserLogoutGameServerNotify gS2CSUserLogoutGameServerNotify1 = new Command.Center.GS2CSUserLogoutGameServerNotify();
-                            ProtoBuf.ProtoReader.NoteObject(gS2CSUserLogoutGameServerNotify1, source);
-                            instance = gS2CSUserLogoutGameServerNotify1;
+                            Command.Center.GS2CSUserLogoutGameServerNotify created = new Command.Center.GS2CSUserLogoutGameServerNotify();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         instance.userId = source.ReadInt32();
                     }
@@ -844,9 +844,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        Command.Center.GS2CSUserLogoutGameServerNotify gS2CSUserLogoutGameServerNotify2 = new Command.Center.GS2CSUserLogoutGameServerNotify();
-                        ProtoBuf.ProtoReader.NoteObject(gS2CSUserLogoutGameServerNotify2, source);
-                        instance = gS2CSUserLogoutGameServerNotify2;
+                        Command.Center.GS2CSUserLogoutGameServerNotify created = new Command.Center.GS2CSUserLogoutGameServerNotify();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     instance.serverId = source.ReadInt32();
                 }
@@ -855,132 +855,132 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (instance == null)
                 {
-                    Command.Center.GS2CSUserLogoutGameServerNotify gS2CSUserLogoutGameServerNotify3 = new Command.Center.GS2CSUserLogoutGameServerNotify();
-                    ProtoBuf.ProtoReader.NoteObject(gS2CSUserLogoutGameServerNotify3, source);
-                    instance = gS2CSUserLogoutGameServerNotify3;
+                    Command.Center.GS2CSUserLogoutGameServerNotify created = new Command.Center.GS2CSUserLogoutGameServerNotify();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
-                int value = source.ReadInt32();
+                int wireValue = source.ReadInt32();
                 // Any command code outside the mapped set throws, so a malformed notice never
                 // yields a half-filled message with a wrong code.
-                switch (value)
+                switch (wireValue)
                 {
                     case 5000:
                     {
-                        key = Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
                         break;
                     }
                     case 5001:
                     {
-                        key = Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
                         break;
                     }
                     case 5002:
                     {
-                        key = Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
+                        cmdCode = Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
                         break;
                     }
                     case 5003:
                     {
-                        key = Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
+                        cmdCode = Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
                         break;
                     }
                     case 5004:
                     {
-                        key = Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
                         break;
                     }
                     case 5005:
                     {
-                        key = Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
                         break;
                     }
                     case 5010:
                     {
-                        key = Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
                         break;
                     }
                     case 5011:
                     {
-                        key = Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
                         break;
                     }
                     case 5012:
                     {
-                        key = Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
                         break;
                     }
                     case 5013:
                     {
-                        key = Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
                         break;
                     }
                     case 5020:
                     {
-                        key = Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
                         break;
                     }
                     case 5021:
                     {
-                        key = Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
                         break;
                     }
                     case 5100:
                     {
-                        key = Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
                         break;
                     }
                     case 5101:
                     {
-                        key = Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
                         break;
                     }
                     case 5102:
                     {
-                        key = Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
+                        cmdCode = Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
                         break;
                     }
                     case 5103:
                     {
-                        key = Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
                         break;
                     }
                     case 5104:
                     {
-                        key = Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
                         break;
                     }
                     case 5105:
                     {
-                        key = Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
                         break;
                     }
                     case 5106:
                     {
-                        key = Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
                         break;
                     }
                     case 5107:
                     {
-                        key = Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
+                        cmdCode = Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
                         break;
                     }
                     case 5108:
                     {
-                        key = Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ;
+                        cmdCode = Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ;
                         break;
                     }
                     case 5109:
                     {
-                        key = Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
+                        cmdCode = Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
                         break;
                     }
                     default:
                     {
-                        source.ThrowEnumException(typeof(Command.Center.MessageCommandCode), value);
+                        source.ThrowEnumException(typeof(Command.Center.MessageCommandCode), wireValue);
                         break;
                     }
                 }
-                System.Nullable<Command.Center.MessageCommandCode> nullable = new System.Nullable<Command.Center.MessageCommandCode>(key);
+                System.Nullable<Command.Center.MessageCommandCode> nullable = new System.Nullable<Command.Center.MessageCommandCode>(cmdCode);
                 instance.cmdCode = nullable;
                 instance.cmdCodeSpecified = true;
             }
@@ -989,9 +989,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // left as the type sets it.
         if (instance == null)
         {
-            Command.Center.GS2CSUserLogoutGameServerNotify gS2CSUserLogoutGameServerNotify4 = new Command.Center.GS2CSUserLogoutGameServerNotify();
-            ProtoBuf.ProtoReader.NoteObject(gS2CSUserLogoutGameServerNotify4, source);
-            instance = gS2CSUserLogoutGameServerNotify4;
+            Command.Center.GS2CSUserLogoutGameServerNotify created = new Command.Center.GS2CSUserLogoutGameServerNotify();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -1013,11 +1013,11 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             System.Nullable<Command.Center.MessageCommandCode> messageCommandCode = instance.cmdCode;
             if (messageCommandCode != null)
             {
-                Command.Center.MessageCommandCode valueOrDefault = messageCommandCode.GetValueOrDefault();
+                Command.Center.MessageCommandCode commandCode = messageCommandCode.GetValueOrDefault();
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 // Wire numbers must match the Read switches. For example, MSG_REQUEST_LOGIN is
                 // sent as 5104, and 5104 is decoded back to MSG_REQUEST_LOGIN.
-                switch (valueOrDefault)
+                switch (commandCode)
                 {
                     case Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
                     {
@@ -1131,7 +1131,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     }
                     default:
                     {
-                        ProtoBuf.ProtoWriter.ThrowEnumException(dest, valueOrDefault);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(dest, commandCode);
                         break;
                     }
                 }
@@ -1139,9 +1139,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         }
         // userId is always sent as field 2, with header byte (2 << 3) | 0 = 16, including when it
         // is zero.
-        int num = instance.userId;
+        int userId = instance.userId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(userId, dest);
         // Extension data is appended last so fields this version does not know about survive a
         // read and write cycle.
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

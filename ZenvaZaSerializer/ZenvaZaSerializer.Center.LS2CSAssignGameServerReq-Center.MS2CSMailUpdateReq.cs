@@ -17,12 +17,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	{
 		// Declared outside the loop so that a repeated field 1 simply overwrites it: the last
 		// cmdCode on the wire wins.
-		global::Command.Center.MessageCommandCode nToken = default(global::Command.Center.MessageCommandCode);
-		int nTag;
+		global::Command.Center.MessageCommandCode cmdCode = default(global::Command.Center.MessageCommandCode);
+		int fieldNumber;
 		// ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop.
-		while ((nTag = reader.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (nTag)
+			switch (fieldNumber)
 			{
 				case 1:
 					// Every branch creates obj before touching it, so fields can arrive in any
@@ -36,78 +36,78 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					}
 					// The command code arrives as a plain varint. Only values named in
 					// MessageCommandCode are accepted.
-					int nEnumStart = reader.ReadInt32();
-					switch (nEnumStart)
+					int wireValue = reader.ReadInt32();
+					switch (wireValue)
 					{
 						case (int)global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
-							nToken = global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
+							cmdCode = global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP:
-							nToken = global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
+							cmdCode = global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY:
-							nToken = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
+							cmdCode = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY:
-							nToken = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
+							cmdCode = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ:
-							nToken = global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
+							cmdCode = global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP:
-							nToken = global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
+							cmdCode = global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ:
-							nToken = global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
+							cmdCode = global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP:
-							nToken = global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
+							cmdCode = global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ:
-							nToken = global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
+							cmdCode = global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP:
-							nToken = global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
+							cmdCode = global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ:
-							nToken = global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
+							cmdCode = global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP:
-							nToken = global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
+							cmdCode = global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ:
-							nToken = global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
+							cmdCode = global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP:
-							nToken = global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
+							cmdCode = global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY:
-							nToken = global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
+							cmdCode = global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ:
-							nToken = global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
+							cmdCode = global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP:
-							nToken = global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
+							cmdCode = global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ:
-							nToken = global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
+							cmdCode = global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP:
-							nToken = global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
+							cmdCode = global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify:
-							nToken = global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
+							cmdCode = global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
 							break;
 						// Any number outside the listed codes throws here rather than storing an
 						// unnamed enum value, so cmdCode is never left holding an unknown code.
 						default:
-							reader.ThrowEnumException(typeof(global::Command.Center.MessageCommandCode), nEnumStart);
+							reader.ThrowEnumException(typeof(global::Command.Center.MessageCommandCode), wireValue);
 							break;
 					}
 					// Setting cmdCodeSpecified together with cmdCode lets the writer emit field 1
 					// again on a round trip.
-					obj.cmdCode = nToken;
+					obj.cmdCode = cmdCode;
 					obj.cmdCodeSpecified = true;
 					continue;
 				case 2:
@@ -141,12 +141,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	/// Writes a bare MessageCommandCode as field 1. The header is always written first, so this
 	/// must not be called for a value that should be omitted.
 	/// </summary>
-	private static void Write ( global::Command.Center.MessageCommandCode enumValue, global::ProtoBuf.ProtoWriter writer)
+	private static void Write ( global::Command.Center.MessageCommandCode value, global::ProtoBuf.ProtoWriter writer)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		// Each named code is written as its own numeric value. Any other value throws instead of
 		// putting an unknown number on the wire.
-		switch ( enumValue)
+		switch ( value)
 		{
 			case global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ, writer);
@@ -209,7 +209,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify, writer);
 				break;
 			default:
-				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, enumValue);
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 				break;
 		}
 
@@ -217,83 +217,83 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 
 	/// <summary>
 	/// Reads a bare MessageCommandCode value. The caller must already have consumed the field
-	/// header, because this reads only the varint. The enumValue argument is not used; the result
+	/// header, because this reads only the varint. The value argument is not used; the result
 	/// comes only from the wire.
 	/// </summary>
 	private static global::Command.Center.MessageCommandCode Read
-		(global::Command.Center.MessageCommandCode enumValue, global::ProtoBuf.ProtoReader reader)
+		(global::Command.Center.MessageCommandCode value, global::ProtoBuf.ProtoReader reader)
 	{
-		global::Command.Center.MessageCommandCode nToken = default(global::Command.Center.MessageCommandCode);
-		int nEnumStart = reader.ReadInt32();
-		switch (nEnumStart)
+		global::Command.Center.MessageCommandCode cmdCode = default(global::Command.Center.MessageCommandCode);
+		int wireValue = reader.ReadInt32();
+		switch (wireValue)
 		{
 			case (int)global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
-				nToken = global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
+				cmdCode = global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
 				break;
 			case (int)global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP:
-				nToken = global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
+				cmdCode = global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
 				break;
 			case (int)global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY:
-				nToken = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
+				cmdCode = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
 				break;
 			case (int)global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY:
-				nToken = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
+				cmdCode = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
 				break;
 			case (int)global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ:
-				nToken = global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
+				cmdCode = global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
 				break;
 			case (int)global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP:
-				nToken = global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
+				cmdCode = global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
 				break;
 			case (int)global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ:
-				nToken = global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
+				cmdCode = global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
 				break;
 			case (int)global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP:
-				nToken = global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
+				cmdCode = global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
 				break;
 			case (int)global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ:
-				nToken = global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
+				cmdCode = global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
 				break;
 			case (int)global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP:
-				nToken = global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
+				cmdCode = global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
 				break;
 			case (int)global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ:
-				nToken = global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
+				cmdCode = global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
 				break;
 			case (int)global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP:
-				nToken = global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
+				cmdCode = global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
 				break;
 			case (int)global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ:
-				nToken = global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
+				cmdCode = global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
 				break;
 			case (int)global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP:
-				nToken = global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
+				cmdCode = global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
 				break;
 			case (int)global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY:
-				nToken = global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
+				cmdCode = global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
 				break;
 			case (int)global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ:
-				nToken = global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
+				cmdCode = global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
 				break;
 			case (int)global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP:
-				nToken = global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
+				cmdCode = global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
 				break;
 			case (int)global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ:
-				nToken = global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
+				cmdCode = global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
 				break;
 			case (int)global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP:
-				nToken = global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
+				cmdCode = global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
 				break;
 			case (int)global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify:
-				nToken = global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
+				cmdCode = global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
 				break;
 			// Unknown numbers throw, matching the writer, so both directions accept exactly the
 			// same set of codes.
 			default:
-				reader.ThrowEnumException(typeof(global::Command.Center.MessageCommandCode), nEnumStart);
+				reader.ThrowEnumException(typeof(global::Command.Center.MessageCommandCode), wireValue);
 				break;
 		}
-		return nToken;
+		return cmdCode;
 	}
 
 	/// <summary>
@@ -309,9 +309,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		// Either one missing omits the field entirely.
 		if (obj.cmdCodeSpecified && obj.cmdCode.HasValue)
 		{
-			Command.Center.MessageCommandCode enumValue = (Command.Center.MessageCommandCode)obj.cmdCode;
+			Command.Center.MessageCommandCode commandCode = (Command.Center.MessageCommandCode)obj.cmdCode;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			switch ( enumValue)
+			switch ( commandCode)
 			{
 				case global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ, writer);
@@ -374,7 +374,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify, writer);
 					break;
 				default:
-					global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, enumValue);
+					global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, commandCode);
 					break;
 			}
 
@@ -383,16 +383,16 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		// them apart.
 		if (obj.mailIds != null)
 		{
-			List<int> list = obj.mailIds;
+			List<int> mailIds = obj.mailIds;
 			IEnumerator enumerator;
-			if ((enumerator = list.GetEnumerator()) != null)
+			if ((enumerator = mailIds.GetEnumerator()) != null)
 			while (enumerator.MoveNext())
 			{
 				// Each id gets its own header, which is the unpacked encoding. Three ids, for
 				// example, produce three field-2 entries rather than one length-prefixed block.
-				int item = (int)enumerator.Current;
+				int mailId = (int)enumerator.Current;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-				global::ProtoBuf.ProtoWriter.WriteInt32(item, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(mailId, writer);
 			}
 		}
 		// userId is written unconditionally, so a zero value still appears on the wire as field 3.
@@ -410,11 +410,11 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	private static global::Command.Center.MS2CSDeleteMailReq Read
 		(global::Command.Center.MS2CSDeleteMailReq obj, global::ProtoBuf.ProtoReader reader)
 	{
-		global::Command.Center.MessageCommandCode nToken = default(global::Command.Center.MessageCommandCode);
-		int nTag;
-		while ((nTag = reader.ReadFieldHeader()) > 0)
+		global::Command.Center.MessageCommandCode cmdCode = default(global::Command.Center.MessageCommandCode);
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (nTag)
+			switch (fieldNumber)
 			{
 				case 1:
 					if (obj == null)
@@ -423,74 +423,74 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					}
 					// Same accepted set as the standalone enum reader. An unknown code throws
 					// before anything is stored.
-					int nEnumStart = reader.ReadInt32();
-					switch (nEnumStart)
+					int wireValue = reader.ReadInt32();
+					switch (wireValue)
 					{
 						case (int)global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
-							nToken = global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
+							cmdCode = global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP:
-							nToken = global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
+							cmdCode = global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY:
-							nToken = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
+							cmdCode = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY:
-							nToken = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
+							cmdCode = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ:
-							nToken = global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
+							cmdCode = global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP:
-							nToken = global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
+							cmdCode = global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ:
-							nToken = global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
+							cmdCode = global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP:
-							nToken = global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
+							cmdCode = global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ:
-							nToken = global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
+							cmdCode = global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP:
-							nToken = global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
+							cmdCode = global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ:
-							nToken = global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
+							cmdCode = global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP:
-							nToken = global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
+							cmdCode = global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ:
-							nToken = global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
+							cmdCode = global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP:
-							nToken = global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
+							cmdCode = global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY:
-							nToken = global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
+							cmdCode = global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ:
-							nToken = global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
+							cmdCode = global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP:
-							nToken = global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
+							cmdCode = global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ:
-							nToken = global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
+							cmdCode = global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP:
-							nToken = global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
+							cmdCode = global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
 							break;
 						case (int)global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify:
-							nToken = global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
+							cmdCode = global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
 							break;
 						default:
-							reader.ThrowEnumException(typeof(global::Command.Center.MessageCommandCode), nEnumStart);
+							reader.ThrowEnumException(typeof(global::Command.Center.MessageCommandCode), wireValue);
 							break;
 					}
-					obj.cmdCode = nToken;
+					obj.cmdCode = cmdCode;
 					obj.cmdCodeSpecified = true;
 					continue;
 				case 2:
@@ -498,10 +498,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					{
 						global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Center.MS2CSDeleteMailReq(), reader);
 					}
-					List<int> list = obj.mailIds;
-					if (list == null)
+					List<int> mailIds = obj.mailIds;
+					if (mailIds == null)
 					{
-						list = new List<int>();
+						mailIds = new List<int>();
 					}
 					// Field 2 is accepted in both encodings. Varint wire type means unpacked
 					// entries; String wire type means one length-delimited packed block.
@@ -510,26 +510,26 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 						// The field number is captured so that consecutive entries with the same
 						// number are consumed in one pass. An interleaved other field ends this
 						// run and is handled by the outer loop.
-						int nFieldNumber = reader.FieldNumber;
+						int repeatedField = reader.FieldNumber;
 						do
 						{
 							// Ids are appended in wire order, and duplicates are kept.
-							list.Add(reader.ReadInt32());
+							mailIds.Add(reader.ReadInt32());
 						}
-						while ( reader.TryReadFieldHeader(nFieldNumber));
+						while ( reader.TryReadFieldHeader(repeatedField));
 					}
 					else
 					{
 						// StartSubItem limits reading to the packed block's length. EndSubItem
 						// must run after the loop so the reader resumes at the next field.
-						global::ProtoBuf.SubItemToken nToken0 =  global::ProtoBuf.ProtoReader.StartSubItem(reader);
+						global::ProtoBuf.SubItemToken token =  global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						// Each packed element is read as a varint until the block is exhausted, so
 						// an empty packed block adds nothing.
 						while ( global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 						{
-							list.Add(reader.ReadInt32());
+							mailIds.Add(reader.ReadInt32());
 						}
-						global::ProtoBuf.ProtoReader.EndSubItem(nToken0, reader);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					}
 					continue;
 				case 3:
@@ -568,9 +568,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		// cmdCode is optional on the wire: it needs both the Specified flag and a value.
 		if (obj.cmdCodeSpecified && obj.cmdCode.HasValue)
 		{
-			Command.Center.MessageCommandCode enumValue = (Command.Center.MessageCommandCode)obj.cmdCode;
+			Command.Center.MessageCommandCode commandCode = (Command.Center.MessageCommandCode)obj.cmdCode;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			switch ( enumValue)
+			switch ( commandCode)
 			{
 				case global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ, writer);
@@ -633,7 +633,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify, writer);
 					break;
 				default:
-					global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, enumValue);
+					global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, commandCode);
 					break;
 			}
 
@@ -660,15 +660,15 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		// nothing.
 		if (obj.mailId != null)
 		{
-			List<int> list = obj.mailId;
+			List<int> mailIds = obj.mailId;
 			IEnumerator enumerator;
-			if ((enumerator = list.GetEnumerator()) != null)
+			if ((enumerator = mailIds.GetEnumerator()) != null)
 			while (enumerator.MoveNext())
 			{
 				// Ids are written in list order, and duplicates are written as they stand.
-				int item = (int)enumerator.Current;
+				int mailId = (int)enumerator.Current;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-				global::ProtoBuf.ProtoWriter.WriteInt32(item, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(mailId, writer);
 			}
 		}
 		// Extension data goes last, so known fields always precede any preserved unknown ones.

@@ -8,9 +8,9 @@ public sealed partial class ZenvaZaSerializer: TypeModel
 private static Command.Center.MS2CSMailUpdateReq Read(Command.Center.MS2CSMailUpdateReq obj, ProtoBuf.ProtoReader reader)
 {
 Command.Center.MessageCommandCode cmdCode=default(global::Command.Center.MessageCommandCode);
-Command.MailMacroType macroType=default(global::Command.MailMacroType);int tag;
-while((tag=reader.ReadFieldHeader())>0)
-switch(tag)
+Command.MailMacroType macroType=default(global::Command.MailMacroType);int fieldNumber;
+while((fieldNumber=reader.ReadFieldHeader())>0)
+switch(fieldNumber)
 {
 default:
 // NoteObject registers the new instance with the reader so protobuf-net reference tracking sees
@@ -28,8 +28,8 @@ ProtoBuf.ProtoReader.NoteObject(obj=new global::Command.Center.MS2CSMailUpdateRe
 // The command code travels as its fixed numeric value, not the enum ordinal. This table must stay
 // identical in every Read and Write method in this file, or a code written by one message type
 // will not read back in another.
-int raw=reader.ReadInt32();
-switch(raw)
+int wireValue=reader.ReadInt32();
+switch(wireValue)
 {
 case
 5000:
@@ -122,7 +122,7 @@ break;
 // Any number outside the known command set aborts the read with an enum exception. An unknown code
 // is never silently mapped to a default.
 default:
-reader.ThrowEnumException(typeof(global::Command.Center.MessageCommandCode),raw);break;}
+reader.ThrowEnumException(typeof(global::Command.Center.MessageCommandCode),wireValue);break;}
 // The code is assigned only after the switch succeeds. Setting cmdCodeSpecified marks the field as
 // present, so a later Write emits it again.
 obj.cmdCode=cmdCode;
@@ -133,8 +133,8 @@ case 2:
 if(obj==null)
 ProtoBuf.ProtoReader.NoteObject(obj=new global::Command.Center.MS2CSMailUpdateReq(),reader);
 // The raw value maps as 0 to Read and 1 to Delete. Any other value throws.
-int raw=reader.ReadInt32();
-switch(raw)
+int wireValue=reader.ReadInt32();
+switch(wireValue)
 {
 case
 0:
@@ -145,7 +145,7 @@ case
 macroType=global::Command.MailMacroType.Reward;
 break;
 default:
-reader.ThrowEnumException(typeof(global::Command.MailMacroType),raw);break;}
+reader.ThrowEnumException(typeof(global::Command.MailMacroType),wireValue);break;}
 obj.mailMacroType=macroType;
 }break;
 case 3:
@@ -155,19 +155,19 @@ ProtoBuf.ProtoReader.NoteObject(obj=new global::Command.Center.MS2CSMailUpdateRe
 // A repeated int field can arrive unpacked (one header per value) or packed (a single
 // length-delimited block). Both forms must be accepted, because the sender decides which one to
 // use.
-int fieldNumber;
+int repeatedField;
 ProtoBuf.WireType wireType;
 ProtoBuf.SubItemToken token;
-System.Collections.Generic.List<int> list=obj.mailId;
-if(list==null)list=new
+System.Collections.Generic.List<int> mailIds=obj.mailId;
+if(mailIds==null)mailIds=new
 System.Collections.Generic.List<int>();if((wireType=reader.WireType)!=ProtoBuf.WireType.String)
 {
   // In the unpacked form, TryReadFieldHeader keeps consuming values while the next header has the
   // same field number. It stops at the first different field, which the outer loop then handles.
-  fieldNumber=reader.FieldNumber;
+  repeatedField=reader.FieldNumber;
 do
 {
-  list.Add(reader.ReadInt32());}while(reader.TryReadFieldHeader(fieldNumber));
+  mailIds.Add(reader.ReadInt32());}while(reader.TryReadFieldHeader(repeatedField));
 }
 else
 {
@@ -176,7 +176,7 @@ else
   token=ProtoBuf.ProtoReader.StartSubItem(reader);
 while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant,reader))
 {
-  list.Add(reader.ReadInt32());}
+  mailIds.Add(reader.ReadInt32());}
 ProtoBuf.ProtoReader.EndSubItem(token,reader);
 }
 }
@@ -197,14 +197,14 @@ TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Center.MS2CSQueryAllMail
 // produces no field 1.
 if(obj.cmdCodeSpecified)
 {
-  global::Command.Center.MessageCommandCode? prop=obj.cmdCode;
-if(prop!=null)
+  global::Command.Center.MessageCommandCode? cmdCode=obj.cmdCode;
+if(cmdCode!=null)
 {
-  global::Command.Center.MessageCommandCode value=prop.Value;
+  global::Command.Center.MessageCommandCode commandCode=cmdCode.Value;
 // The header is written before the value is chosen. An unmapped enum value therefore throws after
 // the header is already in the stream, leaving the output unusable.
 ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
-switch(value)
+switch(commandCode)
 {
 case
 global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
@@ -295,17 +295,17 @@ global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP:
 ProtoBuf.ProtoWriter.WriteInt32(5109,writer);
 break;
 default:
-ProtoBuf.ProtoWriter.ThrowEnumException(writer,value);break;}
+ProtoBuf.ProtoWriter.ThrowEnumException(writer,commandCode);break;}
 }
 }
 // Fields 2 and 3 are always written, even when they are zero. This differs from field 1, which
 // depends on its Specified flag.
-int val2=obj.@var;
+int @var=obj.@var;
 ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
-ProtoBuf.ProtoWriter.WriteInt32(val2,writer);
-int val3=obj.userId;
+ProtoBuf.ProtoWriter.WriteInt32(@var,writer);
+int userId=obj.userId;
 ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
-ProtoBuf.ProtoWriter.WriteInt32(val3,writer);
+ProtoBuf.ProtoWriter.WriteInt32(userId,writer);
 // Any extension data kept by an earlier Read is appended after the known fields.
 ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
 }
@@ -315,7 +315,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
 /// update reader.
 /// </summary>
 private static Command.Center.MS2CSQueryAllMailReq Read(Command.Center.MS2CSQueryAllMailReq obj, ProtoBuf.ProtoReader reader)
-{Command.Center.MessageCommandCode cmdCode=default(global::Command.Center.MessageCommandCode);int tag;while((tag=reader.ReadFieldHeader())>0)switch(tag)
+{Command.Center.MessageCommandCode cmdCode=default(global::Command.Center.MessageCommandCode);int fieldNumber;while((fieldNumber=reader.ReadFieldHeader())>0)switch(fieldNumber)
 {default:
 if(obj==null)
 ProtoBuf.ProtoReader.NoteObject(obj=new global::Command.Center.MS2CSQueryAllMailReq(),reader);
@@ -325,8 +325,8 @@ case 1:
 {
 if(obj==null)
 ProtoBuf.ProtoReader.NoteObject(obj=new global::Command.Center.MS2CSQueryAllMailReq(),reader);
-int raw=reader.ReadInt32();
-switch(raw)
+int wireValue=reader.ReadInt32();
+switch(wireValue)
 {
 case
 5000:
@@ -417,7 +417,7 @@ case
 cmdCode=global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
 break;
 default:
-reader.ThrowEnumException(typeof(global::Command.Center.MessageCommandCode),raw);break;}
+reader.ThrowEnumException(typeof(global::Command.Center.MessageCommandCode),wireValue);break;}
 obj.cmdCode=cmdCode;
 obj.cmdCodeSpecified=true;
 }break;
@@ -426,13 +426,13 @@ case 2:
 if(obj==null)
 ProtoBuf.ProtoReader.NoteObject(obj=new global::Command.Center.MS2CSQueryAllMailReq(),reader);
 // The int is stored as read, with no range check.
-int raw=reader.ReadInt32();obj.@var=raw;
+int wireValue=reader.ReadInt32();obj.@var=wireValue;
 }break;
 case 3:
 {
 if(obj==null)
 ProtoBuf.ProtoReader.NoteObject(obj=new global::Command.Center.MS2CSQueryAllMailReq(),reader);
-int raw=reader.ReadInt32();obj.userId=raw;
+int wireValue=reader.ReadInt32();obj.userId=wireValue;
 }break;
 }if(obj==null)
 ProtoBuf.ProtoReader.NoteObject(obj=new global::Command.Center.MS2CSQueryAllMailReq(),reader);
@@ -446,12 +446,12 @@ if(obj.GetType()!=typeof(global::Command.Center.RS2CSSendMailReq))
 TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Center.RS2CSSendMailReq),obj.GetType());
 if(obj.cmdCodeSpecified)
 {
-  global::Command.Center.MessageCommandCode? prop=obj.cmdCode;
-if(prop!=null)
+  global::Command.Center.MessageCommandCode? cmdCode=obj.cmdCode;
+if(cmdCode!=null)
 {
-  global::Command.Center.MessageCommandCode value=prop.Value;
+  global::Command.Center.MessageCommandCode commandCode=cmdCode.Value;
 ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
-switch(value)
+switch(commandCode)
 {
 case
 global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
@@ -542,22 +542,22 @@ global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP:
 ProtoBuf.ProtoWriter.WriteInt32(5109,writer);
 break;
 default:
-ProtoBuf.ProtoWriter.ThrowEnumException(writer,value);break;}
+ProtoBuf.ProtoWriter.ThrowEnumException(writer,commandCode);break;}
 }
 }
-System.Collections.Generic.List<Command.MailInfoPb> list=obj.mailInfoPb;
+System.Collections.Generic.List<Command.MailInfoPb> mailInfos=obj.mailInfoPb;
 // When the list is null, field 2 is omitted entirely. An empty list also writes nothing, so on the
 // wire the two cases cannot be told apart.
-if(list!=null)
-{System.Collections.Generic.List<Command.MailInfoPb> array=list;
-foreach(global::Command.MailInfoPb current
+if(mailInfos!=null)
+{System.Collections.Generic.List<Command.MailInfoPb> list=mailInfos;
+foreach(global::Command.MailInfoPb mailInfo
 in
-array)
+list)
 {ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.String,writer);
 // StartSubItem reserves space for the length prefix, and EndSubItem fills it in once the nested
 // Write is done. The two calls must wrap exactly one element.
-ProtoBuf.SubItemToken token=ProtoBuf.ProtoWriter.StartSubItem(current,writer);
-Write(current,writer);ProtoBuf.ProtoWriter.EndSubItem(token,writer);
+ProtoBuf.SubItemToken token=ProtoBuf.ProtoWriter.StartSubItem(mailInfo,writer);
+Write(mailInfo,writer);ProtoBuf.ProtoWriter.EndSubItem(token,writer);
 }
 }ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);}
 /// <summary>
@@ -566,9 +566,9 @@ Write(current,writer);ProtoBuf.ProtoWriter.EndSubItem(token,writer);
 /// </summary>
 private static Command.Center.RS2CSSendMailReq Read(Command.Center.RS2CSSendMailReq obj, ProtoBuf.ProtoReader reader)
 {
-Command.Center.MessageCommandCode cmdCode=default(global::Command.Center.MessageCommandCode);int tag;
-while((tag=reader.ReadFieldHeader())>0)
-switch(tag)
+Command.Center.MessageCommandCode cmdCode=default(global::Command.Center.MessageCommandCode);int fieldNumber;
+while((fieldNumber=reader.ReadFieldHeader())>0)
+switch(fieldNumber)
 {
 default:
 if(obj==null)
@@ -579,8 +579,8 @@ case 1:
 {
 if(obj==null)
 ProtoBuf.ProtoReader.NoteObject(obj=new global::Command.Center.RS2CSSendMailReq(),reader);
-int raw=reader.ReadInt32();
-switch(raw)
+int wireValue=reader.ReadInt32();
+switch(wireValue)
 {
 case
 5000:
@@ -671,7 +671,7 @@ case
 cmdCode=global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
 break;
 default:
-reader.ThrowEnumException(typeof(global::Command.Center.MessageCommandCode),raw);break;}
+reader.ThrowEnumException(typeof(global::Command.Center.MessageCommandCode),wireValue);break;}
 obj.cmdCode=cmdCode;
 obj.cmdCodeSpecified=true;
 }break;
@@ -679,17 +679,17 @@ case 2:
 {
 if(obj==null)
 ProtoBuf.ProtoReader.NoteObject(obj=new global::Command.Center.RS2CSSendMailReq(),reader);
-System.Collections.Generic.List<Command.MailInfoPb> list=obj.mailInfoPb;
-if(list==null)list=new
-System.Collections.Generic.List<Command.MailInfoPb>();int fieldNumber=reader.FieldNumber;
+System.Collections.Generic.List<Command.MailInfoPb> mailInfos=obj.mailInfoPb;
+if(mailInfos==null)mailInfos=new
+System.Collections.Generic.List<Command.MailInfoPb>();int repeatedField=reader.FieldNumber;
 // Each entry is a length-delimited sub-message read by the MailInfoPb reader. The token bounds
 // that reader so it cannot run into the next field.
-do{System.Collections.Generic.List<Command.MailInfoPb> list2=list;ProtoBuf.SubItemToken token=ProtoBuf.ProtoReader.StartSubItem(reader);
+do{System.Collections.Generic.List<Command.MailInfoPb> list=mailInfos;ProtoBuf.SubItemToken token=ProtoBuf.ProtoReader.StartSubItem(reader);
 // Null is passed so the nested reader creates a fresh MailInfoPb for each entry.
-Command.MailInfoPb item=Read((global::Command.MailInfoPb)null,reader);
+Command.MailInfoPb mailInfo=Read((global::Command.MailInfoPb)null,reader);
 ProtoBuf.ProtoReader.EndSubItem(token,reader);
-list2.Add(item);
-}while(reader.TryReadFieldHeader(fieldNumber));
+list.Add(mailInfo);
+}while(reader.TryReadFieldHeader(repeatedField));
 }break;
 }
 if(obj==null)
@@ -703,12 +703,12 @@ TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Center.RSCS2GSRankBalanc
 if(obj.cmdCodeSpecified)
 {
 global::Command.Center.MessageCommandCode?
-prop=obj.cmdCode;
-if(prop!=null)
+cmdCode=obj.cmdCode;
+if(cmdCode!=null)
 {global::Command.Center.MessageCommandCode
-value=prop.Value;
+commandCode=cmdCode.Value;
 ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
-switch(value)
+switch(commandCode)
 {
 case
 global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
@@ -799,20 +799,20 @@ global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP:
 ProtoBuf.ProtoWriter.WriteInt32(5109,writer);
 break;
 default:
-ProtoBuf.ProtoWriter.ThrowEnumException(writer,value);break;}
+ProtoBuf.ProtoWriter.ThrowEnumException(writer,commandCode);break;}
 }
 }
 // Reward types are written unpacked, with one field 2 header per element. A null list writes
 // nothing.
-System.Collections.Generic.List<Command.RankRewardType> list=obj.type;
-if(list!=null)
-{System.Collections.Generic.List<Command.RankRewardType> array=list;
-foreach(global::Command.RankRewardType element
+System.Collections.Generic.List<Command.RankRewardType> types=obj.type;
+if(types!=null)
+{System.Collections.Generic.List<Command.RankRewardType> list=types;
+foreach(global::Command.RankRewardType type
 in
-array)
+list)
 {ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
-Command.RankRewardType value=element;
-switch(value)
+Command.RankRewardType rewardType=type;
+switch(rewardType)
 {
 // Gift maps to 0 and Title to 1. Any other value throws after its header has already been written.
 case
@@ -824,7 +824,7 @@ global::Command.RankRewardType.DayReward:
 ProtoBuf.ProtoWriter.WriteInt32(1,writer);
 break;
 default:
-ProtoBuf.ProtoWriter.ThrowEnumException(writer,value);break;}
+ProtoBuf.ProtoWriter.ThrowEnumException(writer,rewardType);break;}
 }
 }ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);}
 }

@@ -3,36 +3,36 @@ using ProtoBuf;
 
 public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
 
-  private static Command.Center.RSCS2GSRankBalanceNotify Read(Command.Center.RSCS2GSRankBalanceNotify value, ProtoReader reader) {
+  private static Command.Center.RSCS2GSRankBalanceNotify Read(Command.Center.RSCS2GSRankBalanceNotify obj, ProtoReader reader) {
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1:
           // The instance is created lazily on the first field of any kind. NoteObject registers it
           // with the reader before its contents are read, and every branch repeats this step.
-          if (value == null) {
-            value = new Command.Center.RSCS2GSRankBalanceNotify();
-            ProtoReader.NoteObject(value, reader);
+          if (obj == null) {
+            obj = new Command.Center.RSCS2GSRankBalanceNotify();
+            ProtoReader.NoteObject(obj, reader);
           }
-          int commandCode = reader.ReadInt32();
+          int wireValue = reader.ReadInt32();
           // Valid command codes are 5000–5005, 5010–5013, 5020, 5021 and 5100–5109, which is 22
           // values. For example, 5006 and 5099 throw. This list must match the write-side check in
           // the heartbeat writer and the members of MessageCommandCode.
-          if (!((commandCode >= 5000 && commandCode <= 5005) || (commandCode >= 5010 && commandCode <= 5013)
-              || commandCode == 5020 || commandCode == 5021 || (commandCode >= 5100 && commandCode <= 5109))) {
-            reader.ThrowEnumException(typeof(Command.Center.MessageCommandCode), commandCode);
+          if (!((wireValue >= 5000 && wireValue <= 5005) || (wireValue >= 5010 && wireValue <= 5013)
+              || wireValue == 5020 || wireValue == 5021 || (wireValue >= 5100 && wireValue <= 5109))) {
+            reader.ThrowEnumException(typeof(Command.Center.MessageCommandCode), wireValue);
           }
-          value.cmdCode = (Command.Center.MessageCommandCode)commandCode;
+          obj.cmdCode = (Command.Center.MessageCommandCode)wireValue;
           // The write side emits cmdCode only when this flag is set and the value is present.
           // Setting it here lets a decoded message re-encode with the same field.
-          value.cmdCodeSpecified = true;
+          obj.cmdCodeSpecified = true;
           break;
         case 2:
-          if (value == null) {
-            value = new Command.Center.RSCS2GSRankBalanceNotify();
-            ProtoReader.NoteObject(value, reader);
+          if (obj == null) {
+            obj = new Command.Center.RSCS2GSRankBalanceNotify();
+            ProtoReader.NoteObject(obj, reader);
           }
-          List<Command.RankRewardType> rewardTypes = value.type;
+          List<Command.RankRewardType> rewardTypes = obj.type;
           if (rewardTypes == null) {
             rewardTypes = new List<Command.RankRewardType>();
           }
@@ -64,23 +64,23 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           }
           break;
         default:
-          if (value == null) {
-            value = new Command.Center.RSCS2GSRankBalanceNotify();
-            ProtoReader.NoteObject(value, reader);
+          if (obj == null) {
+            obj = new Command.Center.RSCS2GSRankBalanceNotify();
+            ProtoReader.NoteObject(obj, reader);
           }
           // Unknown field numbers are kept as extension data and are not dropped. Writers that
           // call AppendExtensionData send them back out unchanged.
-          reader.AppendExtensionData(value);
+          reader.AppendExtensionData(obj);
           break;
       }
     }
 
     // An empty message still returns a registered, non-null instance with default fields.
-    if (value == null) {
-      value = new Command.Center.RSCS2GSRankBalanceNotify();
-      ProtoReader.NoteObject(value, reader);
+    if (obj == null) {
+      obj = new Command.Center.RSCS2GSRankBalanceNotify();
+      ProtoReader.NoteObject(obj, reader);
     }
-    return value;
+    return obj;
   }
 
   private static void Write(Command.Center.ServerTypePb value, ProtoWriter writer) {
@@ -99,84 +99,84 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
   }
 
   private static Command.Center.ServerTypePb Read(Command.Center.ServerTypePb value, ProtoReader reader) {
-    int number = reader.ReadInt32();
+    int wireValue = reader.ReadInt32();
     // Casting an int to an enum never fails in C#, so the switch that follows is the only
     // validation. Any number outside the listed members throws.
-    Command.Center.ServerTypePb result = (Command.Center.ServerTypePb)number;
+    Command.Center.ServerTypePb result = (Command.Center.ServerTypePb)wireValue;
     switch (result) {
       case Command.Center.ServerTypePb.LoginServer:
       case Command.Center.ServerTypePb.GameServer:
         break;
       default:
-        reader.ThrowEnumException(typeof(Command.Center.ServerTypePb), number);
+        reader.ThrowEnumException(typeof(Command.Center.ServerTypePb), wireValue);
         break;
     }
     return result;
   }
 
-  private static void Write(Command.Center.X2CSHeartBeatReq message, ProtoWriter writer) {
+  private static void Write(Command.Center.X2CSHeartBeatReq obj, ProtoWriter writer) {
     // Only the exact type is accepted. A subclass would carry members this writer does not know,
     // so it throws instead of being written partially.
-    if (message.GetType() != typeof(Command.Center.X2CSHeartBeatReq)) {
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Center.X2CSHeartBeatReq), message.GetType());
+    if (obj.GetType() != typeof(Command.Center.X2CSHeartBeatReq)) {
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Center.X2CSHeartBeatReq), obj.GetType());
     }
-    if (message.cmdCodeSpecified && message.cmdCode.HasValue) {
-      Command.Center.MessageCommandCode commandCode = message.cmdCode.GetValueOrDefault();
+    if (obj.cmdCodeSpecified && obj.cmdCode.HasValue) {
+      Command.Center.MessageCommandCode commandCode = obj.cmdCode.GetValueOrDefault();
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      int number = (int)commandCode;
-      if ((number >= 5000 && number <= 5005) || (number >= 5010 && number <= 5013)
-          || number == 5020 || number == 5021 || (number >= 5100 && number <= 5109)) {
-        ProtoWriter.WriteInt32(number, writer);
+      int wireValue = (int)commandCode;
+      if ((wireValue >= 5000 && wireValue <= 5005) || (wireValue >= 5010 && wireValue <= 5013)
+          || wireValue == 5020 || wireValue == 5021 || (wireValue >= 5100 && wireValue <= 5109)) {
+        ProtoWriter.WriteInt32(wireValue, writer);
       } else {
         ProtoWriter.ThrowEnumException(writer, commandCode);
       }
     }
     // Extension data goes last, after the known field, so unknown fields kept on read survive a
     // round trip.
-    ProtoWriter.AppendExtensionData(message, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
-  private static Command.Center.X2CSHeartBeatReq Read(Command.Center.X2CSHeartBeatReq value, ProtoReader reader) {
+  private static Command.Center.X2CSHeartBeatReq Read(Command.Center.X2CSHeartBeatReq obj, ProtoReader reader) {
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1:
-          if (value == null) {
-            value = new Command.Center.X2CSHeartBeatReq();
-            ProtoReader.NoteObject(value, reader);
+          if (obj == null) {
+            obj = new Command.Center.X2CSHeartBeatReq();
+            ProtoReader.NoteObject(obj, reader);
           }
-          int commandCode = reader.ReadInt32();
-          if (!((commandCode >= 5000 && commandCode <= 5005) || (commandCode >= 5010 && commandCode <= 5013)
-              || commandCode == 5020 || commandCode == 5021 || (commandCode >= 5100 && commandCode <= 5109))) {
-            reader.ThrowEnumException(typeof(Command.Center.MessageCommandCode), commandCode);
+          int wireValue = reader.ReadInt32();
+          if (!((wireValue >= 5000 && wireValue <= 5005) || (wireValue >= 5010 && wireValue <= 5013)
+              || wireValue == 5020 || wireValue == 5021 || (wireValue >= 5100 && wireValue <= 5109))) {
+            reader.ThrowEnumException(typeof(Command.Center.MessageCommandCode), wireValue);
           }
-          value.cmdCode = (Command.Center.MessageCommandCode)commandCode;
-          value.cmdCodeSpecified = true;
+          obj.cmdCode = (Command.Center.MessageCommandCode)wireValue;
+          obj.cmdCodeSpecified = true;
           break;
         default:
-          if (value == null) {
-            value = new Command.Center.X2CSHeartBeatReq();
-            ProtoReader.NoteObject(value, reader);
+          if (obj == null) {
+            obj = new Command.Center.X2CSHeartBeatReq();
+            ProtoReader.NoteObject(obj, reader);
           }
-          reader.AppendExtensionData(value);
+          reader.AppendExtensionData(obj);
           break;
       }
     }
 
-    if (value == null) {
-      value = new Command.Center.X2CSHeartBeatReq();
-      ProtoReader.NoteObject(value, reader);
+    if (obj == null) {
+      obj = new Command.Center.X2CSHeartBeatReq();
+      ProtoReader.NoteObject(obj, reader);
     }
-    return value;
+    return obj;
   }
 
-  private static void Write(Command.ComboEnergyPb message, ProtoWriter writer) {
-    if (message.GetType() != typeof(Command.ComboEnergyPb)) {
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.ComboEnergyPb), message.GetType());
+  private static void Write(Command.ComboEnergyPb obj, ProtoWriter writer) {
+    if (obj.GetType() != typeof(Command.ComboEnergyPb)) {
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.ComboEnergyPb), obj.GetType());
     }
     // A null or empty list writes nothing for field 1. Each entry is written as its own
     // length-prefixed sub-message under field 1.
-    List<Command.MapIntInt> energy = message.energy;
+    List<Command.MapIntInt> energy = obj.energy;
     if (energy != null) {
       foreach (Command.MapIntInt entry in energy) {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -186,22 +186,22 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
       }
     }
     // maxEnergy is always written, even when it is 0, because it has no specified flag.
-    int maxEnergy = message.maxEnergy;
+    int maxEnergy = obj.maxEnergy;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(maxEnergy, writer);
-    ProtoWriter.AppendExtensionData(message, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
-  private static Command.ComboEnergyPb Read(Command.ComboEnergyPb value, ProtoReader reader) {
+  private static Command.ComboEnergyPb Read(Command.ComboEnergyPb obj, ProtoReader reader) {
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1:
-          if (value == null) {
-            value = new Command.ComboEnergyPb();
-            ProtoReader.NoteObject(value, reader);
+          if (obj == null) {
+            obj = new Command.ComboEnergyPb();
+            ProtoReader.NoteObject(obj, reader);
           }
-          List<Command.MapIntInt> energy = value.energy;
+          List<Command.MapIntInt> energy = obj.energy;
           if (energy == null) {
             energy = new List<Command.MapIntInt>();
           }
@@ -218,52 +218,52 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           } while (reader.TryReadFieldHeader(repeatedField));
           break;
         case 2:
-          if (value == null) {
-            value = new Command.ComboEnergyPb();
-            ProtoReader.NoteObject(value, reader);
+          if (obj == null) {
+            obj = new Command.ComboEnergyPb();
+            ProtoReader.NoteObject(obj, reader);
           }
-          value.maxEnergy = reader.ReadInt32();
+          obj.maxEnergy = reader.ReadInt32();
           break;
         default:
-          if (value == null) {
-            value = new Command.ComboEnergyPb();
-            ProtoReader.NoteObject(value, reader);
+          if (obj == null) {
+            obj = new Command.ComboEnergyPb();
+            ProtoReader.NoteObject(obj, reader);
           }
-          reader.AppendExtensionData(value);
+          reader.AppendExtensionData(obj);
           break;
       }
     }
 
-    if (value == null) {
-      value = new Command.ComboEnergyPb();
-      ProtoReader.NoteObject(value, reader);
+    if (obj == null) {
+      obj = new Command.ComboEnergyPb();
+      ProtoReader.NoteObject(obj, reader);
     }
-    return value;
+    return obj;
   }
 
-  private static void Write(Command.ComboFightEnumPb message, ProtoWriter writer) {
-    if (message.GetType() != typeof(Command.ComboFightEnumPb)) {
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.ComboFightEnumPb), message.GetType());
+  private static void Write(Command.ComboFightEnumPb obj, ProtoWriter writer) {
+    if (obj.GetType() != typeof(Command.ComboFightEnumPb)) {
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.ComboFightEnumPb), obj.GetType());
     }
-    ProtoWriter.AppendExtensionData(message, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
-  private static Command.ComboFightEnumPb Read(Command.ComboFightEnumPb value, ProtoReader reader) {
+  private static Command.ComboFightEnumPb Read(Command.ComboFightEnumPb obj, ProtoReader reader) {
     // This type has no fields of its own. Every field read is stored as extension data, and Write
     // below emits only that data.
     while (reader.ReadFieldHeader() > 0) {
-      if (value == null) {
-        value = new Command.ComboFightEnumPb();
-        ProtoReader.NoteObject(value, reader);
+      if (obj == null) {
+        obj = new Command.ComboFightEnumPb();
+        ProtoReader.NoteObject(obj, reader);
       }
-      reader.AppendExtensionData(value);
+      reader.AppendExtensionData(obj);
     }
 
-    if (value == null) {
-      value = new Command.ComboFightEnumPb();
-      ProtoReader.NoteObject(value, reader);
+    if (obj == null) {
+      obj = new Command.ComboFightEnumPb();
+      ProtoReader.NoteObject(obj, reader);
     }
-    return value;
+    return obj;
   }
 
   private static void Write(Command.ComboFightEnumPb.BuffLabelPb value, ProtoWriter writer) {
@@ -283,15 +283,15 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
   }
 
   private static Command.ComboFightEnumPb.BuffLabelPb Read(Command.ComboFightEnumPb.BuffLabelPb value, ProtoReader reader) {
-    int number = reader.ReadInt32();
-    Command.ComboFightEnumPb.BuffLabelPb result = (Command.ComboFightEnumPb.BuffLabelPb)number;
+    int wireValue = reader.ReadInt32();
+    Command.ComboFightEnumPb.BuffLabelPb result = (Command.ComboFightEnumPb.BuffLabelPb)wireValue;
     switch (result) {
       case Command.ComboFightEnumPb.BuffLabelPb.None:
       case Command.ComboFightEnumPb.BuffLabelPb.Good:
       case Command.ComboFightEnumPb.BuffLabelPb.Bad:
         break;
       default:
-        reader.ThrowEnumException(typeof(Command.ComboFightEnumPb.BuffLabelPb), number);
+        reader.ThrowEnumException(typeof(Command.ComboFightEnumPb.BuffLabelPb), wireValue);
         break;
     }
     return result;
@@ -311,14 +311,14 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
   }
 
   private static Command.ComboFightEnumPb.EffectOnPb Read(Command.ComboFightEnumPb.EffectOnPb value, ProtoReader reader) {
-    int number = reader.ReadInt32();
-    Command.ComboFightEnumPb.EffectOnPb result = (Command.ComboFightEnumPb.EffectOnPb)number;
+    int wireValue = reader.ReadInt32();
+    Command.ComboFightEnumPb.EffectOnPb result = (Command.ComboFightEnumPb.EffectOnPb)wireValue;
     switch (result) {
       case Command.ComboFightEnumPb.EffectOnPb.Self:
       case Command.ComboFightEnumPb.EffectOnPb.Enemy:
         break;
       default:
-        reader.ThrowEnumException(typeof(Command.ComboFightEnumPb.EffectOnPb), number);
+        reader.ThrowEnumException(typeof(Command.ComboFightEnumPb.EffectOnPb), wireValue);
         break;
     }
     return result;
@@ -354,8 +354,8 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
   }
 
   private static Command.ComboFightEnumPb.EffectTargetPb Read(Command.ComboFightEnumPb.EffectTargetPb value, ProtoReader reader) {
-    int number = reader.ReadInt32();
-    Command.ComboFightEnumPb.EffectTargetPb result = (Command.ComboFightEnumPb.EffectTargetPb)number;
+    int wireValue = reader.ReadInt32();
+    Command.ComboFightEnumPb.EffectTargetPb result = (Command.ComboFightEnumPb.EffectTargetPb)wireValue;
     switch (result) {
       case Command.ComboFightEnumPb.EffectTargetPb.SingleRandom:
       case Command.ComboFightEnumPb.EffectTargetPb.SingleMinHp:
@@ -375,7 +375,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
       case Command.ComboFightEnumPb.EffectTargetPb.Random3:
         break;
       default:
-        reader.ThrowEnumException(typeof(Command.ComboFightEnumPb.EffectTargetPb), number);
+        reader.ThrowEnumException(typeof(Command.ComboFightEnumPb.EffectTargetPb), wireValue);
         break;
     }
     return result;
@@ -399,8 +399,8 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
   }
 
   private static Command.ComboFightEnumPb.SkillBuffTypePb Read(Command.ComboFightEnumPb.SkillBuffTypePb value, ProtoReader reader) {
-    int number = reader.ReadInt32();
-    Command.ComboFightEnumPb.SkillBuffTypePb result = (Command.ComboFightEnumPb.SkillBuffTypePb)number;
+    int wireValue = reader.ReadInt32();
+    Command.ComboFightEnumPb.SkillBuffTypePb result = (Command.ComboFightEnumPb.SkillBuffTypePb)wireValue;
     switch (result) {
       case Command.ComboFightEnumPb.SkillBuffTypePb.ChangeAttrPerRound:
       case Command.ComboFightEnumPb.SkillBuffTypePb.ChangeAttrAndRecover:
@@ -408,7 +408,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
       case Command.ComboFightEnumPb.SkillBuffTypePb.ListenAction:
         break;
       default:
-        reader.ThrowEnumException(typeof(Command.ComboFightEnumPb.SkillBuffTypePb), number);
+        reader.ThrowEnumException(typeof(Command.ComboFightEnumPb.SkillBuffTypePb), wireValue);
         break;
     }
     return result;
@@ -416,10 +416,10 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
 
   private static void Write(Command.ComboFightEnumPb.UnitStatusPb value, ProtoWriter writer) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-    int number = (int)value;
+    int wireValue = (int)value;
     // UnitStatusPb accepts 1 to 3 inclusive. Zero and negative numbers throw.
-    if (number >= 1 && number <= 3) {
-      ProtoWriter.WriteInt32(number, writer);
+    if (wireValue >= 1 && wireValue <= 3) {
+      ProtoWriter.WriteInt32(wireValue, writer);
     } else {
       ProtoWriter.ThrowEnumException(writer, value);
     }

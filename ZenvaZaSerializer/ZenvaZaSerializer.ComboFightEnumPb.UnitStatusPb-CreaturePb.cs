@@ -11,8 +11,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// </summary>
     private static Command.ComboFightEnumPb.UnitStatusPb Read(Command.ComboFightEnumPb.UnitStatusPb value, ProtoReader source)
       {
-        int statusValue = source.ReadInt32();
-        switch (statusValue)
+        int wireValue = source.ReadInt32();
+        switch (wireValue)
         {
           case 1:
             value = Command.ComboFightEnumPb.UnitStatusPb.Invincible;
@@ -24,7 +24,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             value = Command.ComboFightEnumPb.UnitStatusPb.Silent;
             break;
           default:
-            source.ThrowEnumException(typeof (Command.ComboFightEnumPb.UnitStatusPb), statusValue);
+            source.ThrowEnumException(typeof (Command.ComboFightEnumPb.UnitStatusPb), wireValue);
             break;
         }
         return value;
@@ -36,14 +36,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // would lose its extra data, so it is rejected.
         if ((object) instance.GetType() != (object) typeof (Command.ComboSkillPb))
         ThrowUnexpectedSubtype(typeof (Command.ComboSkillPb), instance.GetType());
-        int boxedValue1 = instance.comboId;
+        int comboId = instance.comboId;
         // Both fields are always emitted, even when zero, so the reader never has to fall back on
         // a default. The key for field 1 as a varint is (1 << 3) | 0 = 0x08, one byte.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(boxedValue1, dest);
-        int boxedValue2 = instance.baseLevel;
+        ProtoWriter.WriteInt32(comboId, dest);
+        int baseLevel = instance.baseLevel;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(boxedValue2, dest);
+        ProtoWriter.WriteInt32(baseLevel, dest);
         // Unknown fields kept from an earlier read go out last, so data from a newer peer passes
         // through a round trip unchanged.
         ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
@@ -111,19 +111,19 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         ThrowUnexpectedSubtype(typeof (Command.ComboTeamInfoPb), instance.GetType());
       // A null list writes nothing, and so does an empty one. Each unit is written as its own
       // length-prefixed field-1 record; the list is not packed.
-      List<Command.ComboUnitInfoPb> list1 = instance.units;
-      if (list1 != null)
+      List<Command.ComboUnitInfoPb> units = instance.units;
+      if (units != null)
       {
-        List<Command.ComboUnitInfoPb> list2 = list1;
+        List<Command.ComboUnitInfoPb> list = units;
         int index = 0;
-        while (index < list2.Count)
+        while (index < list.Count)
         {
-          Command.ComboUnitInfoPb instance1 = list2[index];
+          Command.ComboUnitInfoPb unit = list[index];
           ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
           // StartSubItem reserves space for the length prefix and EndSubItem fills it in. Tokens
           // must be closed in nesting order around the nested Write.
-          SubItemToken token = ProtoWriter.StartSubItem((object) instance1, dest);
-          Write(instance1, dest);
+          SubItemToken token = ProtoWriter.StartSubItem((object) unit, dest);
+          Write(unit, dest);
           ProtoWriter.EndSubItem(token, dest);
           checked { ++index; }
         }
@@ -144,24 +144,24 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             ProtoReader.NoteObject((object) comboTeamInfoPb, source);
             instance = comboTeamInfoPb;
           }
-          List<Command.ComboUnitInfoPb> comboUnitInfoPbList = instance.units;
-          if (comboUnitInfoPbList == null)
-            comboUnitInfoPbList = new List<Command.ComboUnitInfoPb>();
+          List<Command.ComboUnitInfoPb> units = instance.units;
+          if (units == null)
+            units = new List<Command.ComboUnitInfoPb>();
           // The current field number is captured so the loop below reads back-to-back records of
           // the same field in one pass. A later, non-adjacent record of the same field re-enters
           // this case.
-          int field = source.FieldNumber;
+          int repeatedField = source.FieldNumber;
           do
           {
-            List<Command.ComboUnitInfoPb> list = comboUnitInfoPbList;
+            List<Command.ComboUnitInfoPb> list = units;
             SubItemToken token = ProtoReader.StartSubItem(source);
             // Passing null makes every element a new object; records are never merged into one
             // another.
-            Command.ComboUnitInfoPb comboUnitInfoPb = Read((Command.ComboUnitInfoPb) null, source);
+            Command.ComboUnitInfoPb unit = Read((Command.ComboUnitInfoPb) null, source);
             ProtoReader.EndSubItem(token, source);
-            list.Add(comboUnitInfoPb);
+            list.Add(unit);
           }
-          while (source.TryReadFieldHeader(field));
+          while (source.TryReadFieldHeader(repeatedField));
         }
         else
         {
@@ -191,52 +191,52 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     {
       if ((object) instance.GetType() != (object) typeof (Command.ComboUnitInfoPb))
         ThrowUnexpectedSubtype(typeof (Command.ComboUnitInfoPb), instance.GetType());
-      int boxedValue1 = instance.configId;
+      int configId = instance.configId;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(boxedValue1, dest);
-      int boxedValue2 = instance.instanceId;
+      ProtoWriter.WriteInt32(configId, dest);
+      int instanceId = instance.instanceId;
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(boxedValue2, dest);
-      List<Command.MapAttr> list1 = instance.nature;
-      if (list1 != null)
+      ProtoWriter.WriteInt32(instanceId, dest);
+      List<Command.MapAttr> nature = instance.nature;
+      if (nature != null)
       {
-        List<Command.MapAttr> list2 = list1;
+        List<Command.MapAttr> list = nature;
         int index = 0;
-        while (index < list2.Count)
+        while (index < list.Count)
         {
-          Command.MapAttr instance1 = list2[index];
+          Command.MapAttr attr = list[index];
           ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-          SubItemToken token = ProtoWriter.StartSubItem((object) instance1, dest);
-          Write(instance1, dest);
+          SubItemToken token = ProtoWriter.StartSubItem((object) attr, dest);
+          Write(attr, dest);
           ProtoWriter.EndSubItem(token, dest);
           checked { ++index; }
         }
       }
-      List<Command.SkillComboInfoPb> list3 = instance.comboInfos;
-      if (list3 != null)
+      List<Command.SkillComboInfoPb> comboInfos = instance.comboInfos;
+      if (comboInfos != null)
       {
-        List<Command.SkillComboInfoPb> list2 = list3;
+        List<Command.SkillComboInfoPb> list = comboInfos;
         int index = 0;
-        while (index < list2.Count)
+        while (index < list.Count)
         {
-          Command.SkillComboInfoPb instance1 = list2[index];
+          Command.SkillComboInfoPb comboInfo = list[index];
           ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-          SubItemToken token = ProtoWriter.StartSubItem((object) instance1, dest);
-          Write(instance1, dest);
+          SubItemToken token = ProtoWriter.StartSubItem((object) comboInfo, dest);
+          Write(comboInfo, dest);
           ProtoWriter.EndSubItem(token, dest);
           checked { ++index; }
         }
       }
       // Plain int32 varints are used, not zigzag. A level of 300 encodes as 0xAC 0x02, while any
       // negative value such as a pos of -1 is sign-extended to ten bytes.
-      int boxedValue3 = instance.level;
+      int level = instance.level;
       ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(boxedValue3, dest);
-      int boxedValue4 = instance.pos;
+      ProtoWriter.WriteInt32(level, dest);
+      int pos = instance.pos;
       // The key for field 10 as a varint is (10 << 3) | 0 = 0x50, still one byte. Field numbers
       // from 16 upward need a two-byte key.
       ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(boxedValue4, dest);
+      ProtoWriter.WriteInt32(pos, dest);
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
 
@@ -272,19 +272,19 @@ public sealed partial class ZenvaZaSerializer : TypeModel
               ProtoReader.NoteObject((object) comboUnitInfoPb, source);
               instance = comboUnitInfoPb;
             }
-            List<Command.MapAttr> mapAttrList = instance.nature;
-            if (mapAttrList == null)
-              mapAttrList = new List<Command.MapAttr>();
-            int field1 = source.FieldNumber;
+            List<Command.MapAttr> nature = instance.nature;
+            if (nature == null)
+              nature = new List<Command.MapAttr>();
+            int natureField = source.FieldNumber;
             do
             {
-              List<Command.MapAttr> list = mapAttrList;
+              List<Command.MapAttr> list = nature;
               SubItemToken token = ProtoReader.StartSubItem(source);
               Command.MapAttr mapAttr = Read((Command.MapAttr) null, source);
               ProtoReader.EndSubItem(token, source);
               list.Add(mapAttr);
             }
-            while (source.TryReadFieldHeader(field1));
+            while (source.TryReadFieldHeader(natureField));
             continue;
           case 8:
             if (instance == null)
@@ -293,19 +293,19 @@ public sealed partial class ZenvaZaSerializer : TypeModel
               ProtoReader.NoteObject((object) comboUnitInfoPb, source);
               instance = comboUnitInfoPb;
             }
-            List<Command.SkillComboInfoPb> comboInfoPbList = instance.comboInfos;
-            if (comboInfoPbList == null)
-              comboInfoPbList = new List<Command.SkillComboInfoPb>();
-            int field2 = source.FieldNumber;
+            List<Command.SkillComboInfoPb> comboInfos = instance.comboInfos;
+            if (comboInfos == null)
+              comboInfos = new List<Command.SkillComboInfoPb>();
+            int comboInfosField = source.FieldNumber;
             do
             {
-              List<Command.SkillComboInfoPb> list = comboInfoPbList;
+              List<Command.SkillComboInfoPb> list = comboInfos;
               SubItemToken token = ProtoReader.StartSubItem(source);
               Command.SkillComboInfoPb skillComboInfoPb = Read((Command.SkillComboInfoPb) null, source);
               ProtoReader.EndSubItem(token, source);
               list.Add(skillComboInfoPb);
             }
-            while (source.TryReadFieldHeader(field2));
+            while (source.TryReadFieldHeader(comboInfosField));
             continue;
           case 9:
             if (instance == null)
@@ -349,12 +349,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     {
       if ((object) instance.GetType() != (object) typeof (Command.ComboUnitPosPb))
         ThrowUnexpectedSubtype(typeof (Command.ComboUnitPosPb), instance.GetType());
-      int boxedValue1 = instance.instanceId;
+      int instanceId = instance.instanceId;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(boxedValue1, dest);
-      int boxedValue2 = instance.pos;
+      ProtoWriter.WriteInt32(instanceId, dest);
+      int pos = instance.pos;
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(boxedValue2, dest);
+      ProtoWriter.WriteInt32(pos, dest);
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
 
@@ -409,9 +409,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         ThrowUnexpectedSubtype(typeof (Command.ContentInfoPb), instance.GetType());
       // Enum members are written as fixed wire numbers (START 0, UPDATE 1, END 2), so the wire
       // format does not follow the order in which the enum is declared. Any other value throws.
-      Command.ContentType boxedValue1 = instance.type;
+      Command.ContentType type = instance.type;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-      switch (boxedValue1)
+      switch (type)
       {
         case Command.ContentType.Content_Default:
           ProtoWriter.WriteInt32(0, dest);
@@ -423,7 +423,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
           ProtoWriter.WriteInt32(2, dest);
           break;
         default:
-          ProtoWriter.ThrowEnumException(dest, (object) boxedValue1);
+          ProtoWriter.ThrowEnumException(dest, (object) type);
           break;
       }
       // card and fight are optional: each is written only when non-null, so either, both or
@@ -461,8 +461,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
               ProtoReader.NoteObject((object) contentInfoPb, source);
               instance = contentInfoPb;
             }
-            int typeValue = source.ReadInt32();
-            switch (typeValue)
+            int wireValue = source.ReadInt32();
+            switch (wireValue)
             {
               case 0:
                 instance.type = Command.ContentType.Content_Default;
@@ -476,7 +476,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 instance.type = Command.ContentType.CardAction;
                 continue;
               default:
-                source.ThrowEnumException(typeof (Command.ContentType), typeValue);
+                source.ThrowEnumException(typeof (Command.ContentType), wireValue);
                 continue;
             }
           case 2:
@@ -489,15 +489,15 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             // The existing card is passed in, so a second field-2 record merges into the same
             // object instead of replacing it, as protobuf merge rules require.
             Command.CardActionPb card = instance.card;
-            SubItemToken token1 = ProtoReader.StartSubItem(source);
-            Command.CardActionPb cardActionPb1 = Read(card, source);
-            ProtoReader.EndSubItem(token1, source);
-            Command.CardActionPb cardActionPb2 = cardActionPb1;
+            SubItemToken cardToken = ProtoReader.StartSubItem(source);
+            Command.CardActionPb readCard = Read(card, source);
+            ProtoReader.EndSubItem(cardToken, source);
+            Command.CardActionPb newCard = readCard;
             // The card is only assigned when the read yields an object, so an existing card is
             // never overwritten with null.
-            if (cardActionPb2 != null)
+            if (newCard != null)
             {
-              instance.card = cardActionPb2;
+              instance.card = newCard;
               continue;
             }
             continue;
@@ -511,13 +511,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             // Same merge behaviour as card: repeated field-3 records combine into one
             // FightActionPb.
             Command.FightActionPb fight = instance.fight;
-            SubItemToken token2 = ProtoReader.StartSubItem(source);
-            Command.FightActionPb fightActionPb1 = Read(fight, source);
-            ProtoReader.EndSubItem(token2, source);
-            Command.FightActionPb fightActionPb2 = fightActionPb1;
-            if (fightActionPb2 != null)
+            SubItemToken fightToken = ProtoReader.StartSubItem(source);
+            Command.FightActionPb readFight = Read(fight, source);
+            ProtoReader.EndSubItem(fightToken, source);
+            Command.FightActionPb newFight = readFight;
+            if (newFight != null)
             {
-              instance.fight = fightActionPb2;
+              instance.fight = newFight;
               continue;
             }
             continue;
@@ -570,8 +570,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// </summary>
     private static Command.ContentType Read(Command.ContentType value, ProtoReader source)
     {
-      int typeValue = source.ReadInt32();
-      switch (typeValue)
+      int wireValue = source.ReadInt32();
+      switch (wireValue)
       {
         case 0:
           value = Command.ContentType.Content_Default;
@@ -583,7 +583,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
           value = Command.ContentType.CardAction;
           break;
         default:
-          source.ThrowEnumException(typeof (Command.ContentType), typeValue);
+          source.ThrowEnumException(typeof (Command.ContentType), wireValue);
           break;
       }
       return value;
@@ -597,52 +597,52 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     {
       if ((object) instance.GetType() != (object) typeof (Command.CreatureInfoPb))
         ThrowUnexpectedSubtype(typeof (Command.CreatureInfoPb), instance.GetType());
-      int boxedValue1 = instance.instanceId;
+      int instanceId = instance.instanceId;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(boxedValue1, dest);
-      List<Command.BuffInfoPb> list1 = instance.buffInfos;
-      if (list1 != null)
+      ProtoWriter.WriteInt32(instanceId, dest);
+      List<Command.BuffInfoPb> buffInfos = instance.buffInfos;
+      if (buffInfos != null)
       {
-        List<Command.BuffInfoPb> list2 = list1;
+        List<Command.BuffInfoPb> list = buffInfos;
         int index = 0;
-        while (index < list2.Count)
+        while (index < list.Count)
         {
-          Command.BuffInfoPb instance1 = list2[index];
+          Command.BuffInfoPb buffInfo = list[index];
           // Buffs, equipment and attributes are each written as separate length-prefixed records,
           // one per element, in list order. A null list or an empty list writes nothing.
           ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-          SubItemToken token = ProtoWriter.StartSubItem((object) instance1, dest);
-          Write(instance1, dest);
+          SubItemToken token = ProtoWriter.StartSubItem((object) buffInfo, dest);
+          Write(buffInfo, dest);
           ProtoWriter.EndSubItem(token, dest);
           checked { ++index; }
         }
       }
-      List<Command.EquipInfoPb> list3 = instance.equipInfos;
-      if (list3 != null)
+      List<Command.EquipInfoPb> equipInfos = instance.equipInfos;
+      if (equipInfos != null)
       {
-        List<Command.EquipInfoPb> list2 = list3;
+        List<Command.EquipInfoPb> list = equipInfos;
         int index = 0;
-        while (index < list2.Count)
+        while (index < list.Count)
         {
-          Command.EquipInfoPb instance1 = list2[index];
+          Command.EquipInfoPb equipInfo = list[index];
           ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-          SubItemToken token = ProtoWriter.StartSubItem((object) instance1, dest);
-          Write(instance1, dest);
+          SubItemToken token = ProtoWriter.StartSubItem((object) equipInfo, dest);
+          Write(equipInfo, dest);
           ProtoWriter.EndSubItem(token, dest);
           checked { ++index; }
         }
       }
-      List<Command.MapAttr> list4 = instance.attrs;
-      if (list4 != null)
+      List<Command.MapAttr> attrs = instance.attrs;
+      if (attrs != null)
       {
-        List<Command.MapAttr> list2 = list4;
+        List<Command.MapAttr> list = attrs;
         int index = 0;
-        while (index < list2.Count)
+        while (index < list.Count)
         {
-          Command.MapAttr instance1 = list2[index];
+          Command.MapAttr attr = list[index];
           ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-          SubItemToken token = ProtoWriter.StartSubItem((object) instance1, dest);
-          Write(instance1, dest);
+          SubItemToken token = ProtoWriter.StartSubItem((object) attr, dest);
+          Write(attr, dest);
           ProtoWriter.EndSubItem(token, dest);
           checked { ++index; }
         }
@@ -666,11 +666,11 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       // flag set over a null name writes nothing.
       if (instance.nameSpecified)
       {
-        string boxedValue = instance.name;
-        if (boxedValue != null)
+        string name = instance.name;
+        if (name != null)
         {
           ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-          ProtoWriter.WriteString(boxedValue, dest);
+          ProtoWriter.WriteString(name, dest);
         }
       }
       if (instance.configIdSpecified)
@@ -680,9 +680,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         int? configId = instance.configId;
         if (configId.HasValue)
         {
-          int boxedValue = configId.GetValueOrDefault();
+          int configIdValue = configId.GetValueOrDefault();
           ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-          ProtoWriter.WriteInt32(boxedValue, dest);
+          ProtoWriter.WriteInt32(configIdValue, dest);
         }
       }
       if (instance.posSpecified)
@@ -690,9 +690,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         int? pos = instance.pos;
         if (pos.HasValue)
         {
-          int boxedValue = pos.GetValueOrDefault();
+          int posValue = pos.GetValueOrDefault();
           ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-          ProtoWriter.WriteInt32(boxedValue, dest);
+          ProtoWriter.WriteInt32(posValue, dest);
         }
       }
       if (instance.levelSpecified)
@@ -700,9 +700,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         int? level = instance.level;
         if (level.HasValue)
         {
-          int boxedValue = level.GetValueOrDefault();
+          int levelValue = level.GetValueOrDefault();
           ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-          ProtoWriter.WriteInt32(boxedValue, dest);
+          ProtoWriter.WriteInt32(levelValue, dest);
         }
       }
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
@@ -731,19 +731,19 @@ public sealed partial class ZenvaZaSerializer : TypeModel
               ProtoReader.NoteObject((object) creatureInfoPb, source);
               instance = creatureInfoPb;
             }
-            List<Command.BuffInfoPb> buffInfoPbList = instance.buffInfos;
-            if (buffInfoPbList == null)
-              buffInfoPbList = new List<Command.BuffInfoPb>();
-            int field1 = source.FieldNumber;
+            List<Command.BuffInfoPb> buffInfos = instance.buffInfos;
+            if (buffInfos == null)
+              buffInfos = new List<Command.BuffInfoPb>();
+            int buffInfosField = source.FieldNumber;
             do
             {
-              List<Command.BuffInfoPb> list = buffInfoPbList;
+              List<Command.BuffInfoPb> list = buffInfos;
               SubItemToken token = ProtoReader.StartSubItem(source);
               Command.BuffInfoPb buffInfoPb = Read((Command.BuffInfoPb) null, source);
               ProtoReader.EndSubItem(token, source);
               list.Add(buffInfoPb);
             }
-            while (source.TryReadFieldHeader(field1));
+            while (source.TryReadFieldHeader(buffInfosField));
             continue;
           case 4:
             if (instance == null)
@@ -752,19 +752,19 @@ public sealed partial class ZenvaZaSerializer : TypeModel
               ProtoReader.NoteObject((object) creatureInfoPb, source);
               instance = creatureInfoPb;
             }
-            List<Command.EquipInfoPb> equipInfoPbList = instance.equipInfos;
-            if (equipInfoPbList == null)
-              equipInfoPbList = new List<Command.EquipInfoPb>();
-            int field2 = source.FieldNumber;
+            List<Command.EquipInfoPb> equipInfos = instance.equipInfos;
+            if (equipInfos == null)
+              equipInfos = new List<Command.EquipInfoPb>();
+            int equipInfosField = source.FieldNumber;
             do
             {
-              List<Command.EquipInfoPb> list = equipInfoPbList;
+              List<Command.EquipInfoPb> list = equipInfos;
               SubItemToken token = ProtoReader.StartSubItem(source);
               Command.EquipInfoPb equipInfoPb = Read((Command.EquipInfoPb) null, source);
               ProtoReader.EndSubItem(token, source);
               list.Add(equipInfoPb);
             }
-            while (source.TryReadFieldHeader(field2));
+            while (source.TryReadFieldHeader(equipInfosField));
             continue;
           case 5:
             if (instance == null)
@@ -773,19 +773,19 @@ public sealed partial class ZenvaZaSerializer : TypeModel
               ProtoReader.NoteObject((object) creatureInfoPb, source);
               instance = creatureInfoPb;
             }
-            List<Command.MapAttr> mapAttrList = instance.attrs;
-            if (mapAttrList == null)
-              mapAttrList = new List<Command.MapAttr>();
-            int field3 = source.FieldNumber;
+            List<Command.MapAttr> attrs = instance.attrs;
+            if (attrs == null)
+              attrs = new List<Command.MapAttr>();
+            int attrsField = source.FieldNumber;
             do
             {
-              List<Command.MapAttr> list = mapAttrList;
+              List<Command.MapAttr> list = attrs;
               SubItemToken token = ProtoReader.StartSubItem(source);
               Command.MapAttr mapAttr = Read((Command.MapAttr) null, source);
               ProtoReader.EndSubItem(token, source);
               list.Add(mapAttr);
             }
-            while (source.TryReadFieldHeader(field3));
+            while (source.TryReadFieldHeader(attrsField));
             continue;
           case 6:
             if (instance == null)
@@ -796,8 +796,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             }
             // Only 0 and 1 are valid creature types on the wire; any other number throws while
             // reading.
-            int creatureTypeValue = source.ReadInt32();
-            switch (creatureTypeValue)
+            int wireValue = source.ReadInt32();
+            switch (wireValue)
             {
               case 0:
                 instance.creatureType = Command.CreatureType.Player;
@@ -806,7 +806,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 instance.creatureType = Command.CreatureType.Monster;
                 continue;
               default:
-                source.ThrowEnumException(typeof (Command.CreatureType), creatureTypeValue);
+                source.ThrowEnumException(typeof (Command.CreatureType), wireValue);
                 continue;
             }
           case 7:
@@ -818,9 +818,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             }
             // The flag is set whenever field 7 appears, but a null string leaves the earlier name
             // in place.
-            string str = source.ReadString();
-            if (str != null)
-              instance.name = str;
+            string name = source.ReadString();
+            if (name != null)
+              instance.name = name;
             instance.nameSpecified = true;
             continue;
           case 8:
@@ -896,9 +896,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
           ProtoWriter.ThrowEnumException(dest, (object) instance.creatureType);
           break;
       }
-      int boxedValue = instance.creatureId;
+      int creatureId = instance.creatureId;
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(boxedValue, dest);
+      ProtoWriter.WriteInt32(creatureId, dest);
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
 }

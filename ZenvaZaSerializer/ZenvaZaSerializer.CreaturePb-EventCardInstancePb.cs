@@ -3,53 +3,53 @@ using ProtoBuf;
 using Command;
 
 public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
-    private static  Command.CreaturePb Read(Command.CreaturePb instance, ProtoBuf.ProtoReader reader) {
+    private static  Command.CreaturePb Read(Command.CreaturePb obj, ProtoBuf.ProtoReader reader) {
         Command.CreatureType creatureType = default(Command.CreatureType);
-        int field;
-        while((field = reader.ReadFieldHeader()) > 0) {
-            int number;
-            if(field == 1) {
-                if(instance == null) {
+        int fieldNumber;
+        while((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            int wireValue;
+            if(fieldNumber == 1) {
+                if(obj == null) {
                     Command.CreaturePb created = new Command.CreaturePb();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
-                    instance = created;
+                    obj = created;
                 }
-                number = reader.ReadInt32();
-                switch(number) {
+                wireValue = reader.ReadInt32();
+                switch(wireValue) {
                     case 0:
                     case 1:
-                        creatureType = (Command.CreatureType)number;
+                        creatureType = (Command.CreatureType)wireValue;
                         break;
                     default:
-                        reader.ThrowEnumException(typeof(Command.CreatureType), number);
+                        reader.ThrowEnumException(typeof(Command.CreatureType), wireValue);
                         break;
                 }
-                instance.creatureType = creatureType;
+                obj.creatureType = creatureType;
                 continue;
             }
-            if(field == 2) {
-                if(instance == null) {
+            if(fieldNumber == 2) {
+                if(obj == null) {
                     Command.CreaturePb created = new Command.CreaturePb();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
-                    instance = created;
+                    obj = created;
                 }
-                number = reader.ReadInt32();
-                instance.creatureId = number;
+                wireValue = reader.ReadInt32();
+                obj.creatureId = wireValue;
                 continue;
             }
-            if(instance == null) {
+            if(obj == null) {
                 Command.CreaturePb created = new Command.CreaturePb();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
-                instance = created;
+                obj = created;
             }
-            reader.AppendExtensionData(instance);
+            reader.AppendExtensionData(obj);
         }
-        if(instance == null) {
+        if(obj == null) {
             Command.CreaturePb emptyInstance = new Command.CreaturePb();
             ProtoBuf.ProtoReader.NoteObject(emptyInstance, reader);
-            instance = emptyInstance;
+            obj = emptyInstance;
         }
-        return instance;
+        return obj;
     }
     private static  void Write(Command.CreatureType value, ProtoBuf.ProtoWriter writer) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -64,36 +64,36 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
         }
     }
     private static  Command.CreatureType Read(Command.CreatureType value, ProtoBuf.ProtoReader reader) {
-        int number = reader.ReadInt32();
-        switch(number) {
+        int wireValue = reader.ReadInt32();
+        switch(wireValue) {
             case 0:
             case 1:
-                return (Command.CreatureType)number;
+                return (Command.CreatureType)wireValue;
             default:
-                reader.ThrowEnumException(typeof(Command.CreatureType), number);
+                reader.ThrowEnumException(typeof(Command.CreatureType), wireValue);
                 return default(Command.CreatureType);
         }
     }
-    private static  void Write(Command.Effect value, ProtoBuf.ProtoWriter writer) {
-        if(value.GetType() != typeof(Command.Effect)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Effect), value.GetType()); }
-        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
+    private static  void Write(Command.Effect obj, ProtoBuf.ProtoWriter writer) {
+        if(obj.GetType() != typeof(Command.Effect)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Effect), obj.GetType()); }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static  Command.Effect Read(Command.Effect instance, ProtoBuf.ProtoReader reader) {
-        int field;
-        while((field = reader.ReadFieldHeader()) > 0) {
-            if(instance == null) {
+    private static  Command.Effect Read(Command.Effect obj, ProtoBuf.ProtoReader reader) {
+        int fieldNumber;
+        while((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            if(obj == null) {
                 Command.Effect created = new Command.Effect();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
-                instance = created;
+                obj = created;
             }
-            reader.AppendExtensionData(instance);
+            reader.AppendExtensionData(obj);
         }
-        if(instance == null) {
+        if(obj == null) {
             Command.Effect emptyInstance = new Command.Effect();
             ProtoBuf.ProtoReader.NoteObject(emptyInstance, reader);
-            instance = emptyInstance;
+            obj = emptyInstance;
         }
-        return instance;
+        return obj;
     }
     private static  void Write(Command.Effect.EffectType value, ProtoBuf.ProtoWriter writer) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -108,36 +108,36 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
         }
     }
     private static  Command.Effect.EffectType Read(Command.Effect.EffectType value, ProtoBuf.ProtoReader reader) {
-        int number = reader.ReadInt32();
-        switch(number) {
+        int wireValue = reader.ReadInt32();
+        switch(wireValue) {
             case 0:
             case 1:
-                return (Command.Effect.EffectType)number;
+                return (Command.Effect.EffectType)wireValue;
             default:
-                reader.ThrowEnumException(typeof(Command.Effect.EffectType), number);
+                reader.ThrowEnumException(typeof(Command.Effect.EffectType), wireValue);
                 return default(Command.Effect.EffectType);
         }
     }
-    private static  void Write(Command.EffectEnumPb value, ProtoBuf.ProtoWriter writer) {
-        if(value.GetType() != typeof(Command.EffectEnumPb)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.EffectEnumPb), value.GetType()); }
-        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
+    private static  void Write(Command.EffectEnumPb obj, ProtoBuf.ProtoWriter writer) {
+        if(obj.GetType() != typeof(Command.EffectEnumPb)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.EffectEnumPb), obj.GetType()); }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static  Command.EffectEnumPb Read(Command.EffectEnumPb instance, ProtoBuf.ProtoReader reader) {
-        int field;
-        while((field = reader.ReadFieldHeader()) > 0) {
-            if(instance == null) {
+    private static  Command.EffectEnumPb Read(Command.EffectEnumPb obj, ProtoBuf.ProtoReader reader) {
+        int fieldNumber;
+        while((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            if(obj == null) {
                 Command.EffectEnumPb created = new Command.EffectEnumPb();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
-                instance = created;
+                obj = created;
             }
-            reader.AppendExtensionData(instance);
+            reader.AppendExtensionData(obj);
         }
-        if(instance == null) {
+        if(obj == null) {
             Command.EffectEnumPb emptyInstance = new Command.EffectEnumPb();
             ProtoBuf.ProtoReader.NoteObject(emptyInstance, reader);
-            instance = emptyInstance;
+            obj = emptyInstance;
         }
-        return instance;
+        return obj;
     }
     private static  void Write(Command.EffectEnumPb.EffectDamageTypePb value, ProtoBuf.ProtoWriter writer) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -154,15 +154,15 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
         }
     }
     private static  Command.EffectEnumPb.EffectDamageTypePb Read(Command.EffectEnumPb.EffectDamageTypePb value, ProtoBuf.ProtoReader reader) {
-        int number = reader.ReadInt32();
-        switch(number) {
+        int wireValue = reader.ReadInt32();
+        switch(wireValue) {
             case 1:
             case 2:
             case 3:
             case 4:
-                return (Command.EffectEnumPb.EffectDamageTypePb)number;
+                return (Command.EffectEnumPb.EffectDamageTypePb)wireValue;
             default:
-                reader.ThrowEnumException(typeof(Command.EffectEnumPb.EffectDamageTypePb), number);
+                reader.ThrowEnumException(typeof(Command.EffectEnumPb.EffectDamageTypePb), wireValue);
                 return default(Command.EffectEnumPb.EffectDamageTypePb);
         }
     }
@@ -179,13 +179,13 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
         }
     }
     private static  Command.EffectEnumPb.EffectOnPb Read(Command.EffectEnumPb.EffectOnPb value, ProtoBuf.ProtoReader reader) {
-        int number = reader.ReadInt32();
-        switch(number) {
+        int wireValue = reader.ReadInt32();
+        switch(wireValue) {
             case 0:
             case 1:
-                return (Command.EffectEnumPb.EffectOnPb)number;
+                return (Command.EffectEnumPb.EffectOnPb)wireValue;
             default:
-                reader.ThrowEnumException(typeof(Command.EffectEnumPb.EffectOnPb), number);
+                reader.ThrowEnumException(typeof(Command.EffectEnumPb.EffectOnPb), wireValue);
                 return default(Command.EffectEnumPb.EffectOnPb);
         }
     }
@@ -210,8 +210,8 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
         }
     }
     private static  Command.EffectEnumPb.EffectReferAttrPb Read(Command.EffectEnumPb.EffectReferAttrPb value, ProtoBuf.ProtoReader reader) {
-        int number = reader.ReadInt32();
-        switch(number) {
+        int wireValue = reader.ReadInt32();
+        switch(wireValue) {
             case 1:
             case 2:
             case 3:
@@ -222,9 +222,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
             case 8:
             case 9:
             case 10:
-                return (Command.EffectEnumPb.EffectReferAttrPb)number;
+                return (Command.EffectEnumPb.EffectReferAttrPb)wireValue;
             default:
-                reader.ThrowEnumException(typeof(Command.EffectEnumPb.EffectReferAttrPb), number);
+                reader.ThrowEnumException(typeof(Command.EffectEnumPb.EffectReferAttrPb), wireValue);
                 return default(Command.EffectEnumPb.EffectReferAttrPb);
         }
     }
@@ -242,14 +242,14 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
         }
     }
     private static  Command.EffectEnumPb.EffectReferTargetPb Read(Command.EffectEnumPb.EffectReferTargetPb value, ProtoBuf.ProtoReader reader) {
-        int number = reader.ReadInt32();
-        switch(number) {
+        int wireValue = reader.ReadInt32();
+        switch(wireValue) {
             case 0:
             case 1:
             case 2:
-                return (Command.EffectEnumPb.EffectReferTargetPb)number;
+                return (Command.EffectEnumPb.EffectReferTargetPb)wireValue;
             default:
-                reader.ThrowEnumException(typeof(Command.EffectEnumPb.EffectReferTargetPb), number);
+                reader.ThrowEnumException(typeof(Command.EffectEnumPb.EffectReferTargetPb), wireValue);
                 return default(Command.EffectEnumPb.EffectReferTargetPb);
         }
     }
@@ -267,14 +267,14 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
         }
     }
     private static  Command.EffectEnumPb.MoveCardModePb Read(Command.EffectEnumPb.MoveCardModePb value, ProtoBuf.ProtoReader reader) {
-        int number = reader.ReadInt32();
-        switch(number) {
+        int wireValue = reader.ReadInt32();
+        switch(wireValue) {
             case 1:
             case 2:
             case 3:
-                return (Command.EffectEnumPb.MoveCardModePb)number;
+                return (Command.EffectEnumPb.MoveCardModePb)wireValue;
             default:
-                reader.ThrowEnumException(typeof(Command.EffectEnumPb.MoveCardModePb), number);
+                reader.ThrowEnumException(typeof(Command.EffectEnumPb.MoveCardModePb), wireValue);
                 return default(Command.EffectEnumPb.MoveCardModePb);
         }
     }
@@ -296,8 +296,8 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
         }
     }
     private static  Command.EffectEnumPb.MoveCardPositionPb Read(Command.EffectEnumPb.MoveCardPositionPb value, ProtoBuf.ProtoReader reader) {
-        int number = reader.ReadInt32();
-        switch(number) {
+        int wireValue = reader.ReadInt32();
+        switch(wireValue) {
             case 1:
             case 2:
             case 3:
@@ -305,9 +305,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
             case 5:
             case 6:
             case 7:
-                return (Command.EffectEnumPb.MoveCardPositionPb)number;
+                return (Command.EffectEnumPb.MoveCardPositionPb)wireValue;
             default:
-                reader.ThrowEnumException(typeof(Command.EffectEnumPb.MoveCardPositionPb), number);
+                reader.ThrowEnumException(typeof(Command.EffectEnumPb.MoveCardPositionPb), wireValue);
                 return default(Command.EffectEnumPb.MoveCardPositionPb);
         }
     }
@@ -330,8 +330,8 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
         }
     }
     private static  Command.EnergyType Read(Command.EnergyType value, ProtoBuf.ProtoReader reader) {
-        int number = reader.ReadInt32();
-        switch(number) {
+        int wireValue = reader.ReadInt32();
+        switch(wireValue) {
             case 0:
             case 1:
             case 2:
@@ -340,59 +340,59 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
             case 5:
             case 6:
             case 7:
-                return (Command.EnergyType)number;
+                return (Command.EnergyType)wireValue;
             default:
-                reader.ThrowEnumException(typeof(Command.EnergyType), number);
+                reader.ThrowEnumException(typeof(Command.EnergyType), wireValue);
                 return default(Command.EnergyType);
         }
     }
-    private static  void Write(Command.EquipInfoPb value, ProtoBuf.ProtoWriter writer) {
-        if(value.GetType() != typeof(Command.EquipInfoPb)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.EquipInfoPb), value.GetType()); }
-        int instanceId = value.instanceId;
+    private static  void Write(Command.EquipInfoPb obj, ProtoBuf.ProtoWriter writer) {
+        if(obj.GetType() != typeof(Command.EquipInfoPb)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.EquipInfoPb), obj.GetType()); }
+        int instanceId = obj.instanceId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(instanceId, writer);
-        int configId = value.configId;
+        int configId = obj.configId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(configId, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static  Command.EquipInfoPb Read(Command.EquipInfoPb instance, ProtoBuf.ProtoReader reader) {
-        int field;
-        while((field = reader.ReadFieldHeader()) > 0) {
-            int number;
-            if(field == 1) {
-                if(instance == null) {
+    private static  Command.EquipInfoPb Read(Command.EquipInfoPb obj, ProtoBuf.ProtoReader reader) {
+        int fieldNumber;
+        while((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            int wireValue;
+            if(fieldNumber == 1) {
+                if(obj == null) {
                     Command.EquipInfoPb created = new Command.EquipInfoPb();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
-                    instance = created;
+                    obj = created;
                 }
-                number = reader.ReadInt32();
-                instance.instanceId = number;
+                wireValue = reader.ReadInt32();
+                obj.instanceId = wireValue;
                 continue;
             }
-            if(field == 2) {
-                if(instance == null) {
+            if(fieldNumber == 2) {
+                if(obj == null) {
                     Command.EquipInfoPb created = new Command.EquipInfoPb();
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
-                    instance = created;
+                    obj = created;
                 }
-                number = reader.ReadInt32();
-                instance.configId = number;
+                wireValue = reader.ReadInt32();
+                obj.configId = wireValue;
                 continue;
             }
-            if(instance == null) {
+            if(obj == null) {
                 Command.EquipInfoPb created = new Command.EquipInfoPb();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
-                instance = created;
+                obj = created;
             }
-            reader.AppendExtensionData(instance);
+            reader.AppendExtensionData(obj);
         }
-        if(instance == null) {
+        if(obj == null) {
             Command.EquipInfoPb emptyInstance = new Command.EquipInfoPb();
             ProtoBuf.ProtoReader.NoteObject(emptyInstance, reader);
-            instance = emptyInstance;
+            obj = emptyInstance;
         }
-        return instance;
+        return obj;
     }
     private static  void Write(Command.EventCardCategoryPb value, ProtoBuf.ProtoWriter writer) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -411,23 +411,23 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
         }
     }
     private static  Command.EventCardCategoryPb Read(Command.EventCardCategoryPb value, ProtoBuf.ProtoReader reader) {
-        int number = reader.ReadInt32();
-        switch(number) {
+        int wireValue = reader.ReadInt32();
+        switch(wireValue) {
             case 1:
             case 2:
             case 3:
             case 4:
             case 5:
             case 6:
-                return (Command.EventCardCategoryPb)number;
+                return (Command.EventCardCategoryPb)wireValue;
             default:
-                reader.ThrowEnumException(typeof(Command.EventCardCategoryPb), number);
+                reader.ThrowEnumException(typeof(Command.EventCardCategoryPb), wireValue);
                 return default(Command.EventCardCategoryPb);
         }
     }
-    private static  void Write(Command.EventCardInstancePb value, ProtoBuf.ProtoWriter writer) {
-        if(value.GetType() != typeof(Command.EventCardInstancePb)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.EventCardInstancePb), value.GetType()); }
-        Command.CardTypePb cardType = value.cardType;
+    private static  void Write(Command.EventCardInstancePb obj, ProtoBuf.ProtoWriter writer) {
+        if(obj.GetType() != typeof(Command.EventCardInstancePb)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.EventCardInstancePb), obj.GetType()); }
+        Command.CardTypePb cardType = obj.cardType;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch((int)cardType) {
             case 100:
@@ -453,16 +453,16 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, cardType);
                 break;
         }
-        int id = value.id;
+        int id = obj.id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(id, writer);
-        bool actived = value.actived;
+        bool actived = obj.actived;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(actived, writer);
-        int instanceId = value.instanceId;
+        int instanceId = obj.instanceId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(instanceId, writer);
-        System.Collections.Generic.List<Command.EventCardItemPb> items = value.items;
+        System.Collections.Generic.List<Command.EventCardItemPb> items = obj.items;
         if(items != null) {
             foreach(Command.EventCardItemPb item in items) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
@@ -471,12 +471,12 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        bool frontSide = value.frontSide;
+        bool frontSide = obj.frontSide;
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(frontSide, writer);
-        bool childCard = value.childCard;
+        bool childCard = obj.childCard;
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(childCard, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
