@@ -408,9 +408,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     obj = instance;
                 }
                 // A null string never overwrites an existing buffId. An empty string does.
-                string str = reader.ReadString();
-                if (str != null)
-                    obj.buffId = str;
+                string buffId = reader.ReadString();
+                if (buffId != null)
+                    obj.buffId = buffId;
             }
             else if (fieldNumber == 2)
             {
@@ -420,9 +420,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
                     obj = instance;
                 }
-                string str = reader.ReadString();
-                if (str != null)
-                    obj.buffCode = str;
+                string buffCode = reader.ReadString();
+                if (buffCode != null)
+                    obj.buffCode = buffCode;
                 // The flag is set even when the string is null. This keeps it consistent with
                 // having received field 2, so Write checks buffCode separately.
                 obj.buffCodeSpecified = true;

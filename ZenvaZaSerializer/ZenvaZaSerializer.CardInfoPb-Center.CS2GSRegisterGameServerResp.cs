@@ -180,9 +180,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     // Optional scalars are read into a nullable and paired with their Specified
                     // flag. Write can then tell "sent as 0" apart from "not sent", because the
                     // flag and not the value decides whether the field is emitted.
-                    int? intValue;
-                    intValue = reader.ReadInt32();
-                    obj.instanceId = intValue;
+                    int? instanceId;
+                    instanceId = reader.ReadInt32();
+                    obj.instanceId = instanceId;
                     obj.instanceIdSpecified = true;
                     continue;
                 }
@@ -190,9 +190,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 case 4:
                 {
                     if (obj == null) ProtoReader.NoteObject(obj = new CardInfoPb(), reader);
-                    bool? boolValue;
-                    boolValue = reader.ReadBoolean();
-                    obj.isGain = boolValue;
+                    bool? isGain;
+                    isGain = reader.ReadBoolean();
+                    obj.isGain = isGain;
                     obj.isGainSpecified = true;
                     continue;
                 }
@@ -200,9 +200,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 case 5:
                 {
                     if (obj == null) ProtoReader.NoteObject(obj = new CardInfoPb(), reader);
-                    int? intValue;
-                    intValue = reader.ReadInt32();
-                    obj.value = intValue;
+                    int? amount;
+                    amount = reader.ReadInt32();
+                    obj.value = amount;
                     obj.valueSpecified = true;
                     continue;
                 }
@@ -760,13 +760,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             cmdCode = ((CS2GSKickUserReq)(obj)).cmdCode;
             if (cmdCode != null)
             {
-                Command.Center.MessageCommandCode code;
-                code = cmdCode.GetValueOrDefault();
+                Command.Center.MessageCommandCode commandCode;
+                commandCode = cmdCode.GetValueOrDefault();
                 // Command codes are encoded as the protocol numbers 5000 to 5109, not as the
                 // enum's values. For example, Value_CS2GS_KickUserReq becomes header 0x08 followed
                 // by 5012 as the varint bytes 0x94 0x27.
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, ((ProtoWriter) (writer)));
-                switch (((Command.Center.MessageCommandCode) (code)))
+                switch (((Command.Center.MessageCommandCode) (commandCode)))
                 {
                     
                     case Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
@@ -905,7 +905,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     {
                         // An unmapped command code throws after the field-1 header has already
                         // been written.
-                        ProtoWriter.ThrowEnumException(((ProtoWriter) (writer)), ((object) (code)));
+                        ProtoWriter.ThrowEnumException(((ProtoWriter) (writer)), ((object) (commandCode)));
                         break;
                     }
                     
@@ -1136,12 +1136,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             cmdCode = ((CS2GSRegisterGameServerResp)(obj)).cmdCode;
             if (cmdCode != null)
             {
-                Command.Center.MessageCommandCode code;
-                code = cmdCode.GetValueOrDefault();
+                Command.Center.MessageCommandCode commandCode;
+                commandCode = cmdCode.GetValueOrDefault();
                 // The header is written before the number switch, so an unmapped code throws with
                 // the header already on the writer. The same applies in the kick request writer.
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, ((ProtoWriter) (writer)));
-                switch (((Command.Center.MessageCommandCode) (code)))
+                switch (((Command.Center.MessageCommandCode) (commandCode)))
                 {
                     
                     case Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
@@ -1278,7 +1278,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     
                     default:
                     {
-                        ProtoWriter.ThrowEnumException(((ProtoWriter) (writer)), ((object) (code)));
+                        ProtoWriter.ThrowEnumException(((ProtoWriter) (writer)), ((object) (commandCode)));
                         break;
                     }
                     
