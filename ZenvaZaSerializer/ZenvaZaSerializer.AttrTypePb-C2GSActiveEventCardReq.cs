@@ -604,7 +604,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     }
     
     /// <summary>
-    /// Unlike the attribute enum, 0 is a valid member (NONE) and is written explicitly. It is sent
+    /// Unlike the attribute enum, 0 is a valid member (Buff_NORMAL) and is written explicitly. It is sent
     /// even though it is the default value.
     /// </summary>
     private static void Write(Command.BuffType value, ProtoBuf.ProtoWriter writer)
@@ -629,7 +629,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Command.BuffType Read(Command.BuffType value, ProtoBuf.ProtoReader reader)
     {
-        // Zero maps to NONE by an explicit case. The default here is only a placeholder that the
+        // Zero maps to Buff_NORMAL by an explicit case. The default here is only a placeholder that the
         // throwing branch never returns.
         Command.BuffType buffType = default(Command.BuffType);
         int wireValue = reader.ReadInt32();
@@ -668,7 +668,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // no value, but the exception stops the message from completing.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // The wire value equals the enum's numeric value. For example,
-        // HOF_ACTIVITY_CARD_EXCHANGE_REQ goes out as 3010. The members ending in 3002 and 3031 are
+        // C2GS_ACTIVE_EVENT_CARD_REQ goes out as 3010. The members ending in 3002 and 3031 are
         // separate codes from the similarly named 2901 and 3030.
         switch (cmdCode)
         {

@@ -28,7 +28,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             wireValue = source.ReadInt32();
             switch (wireValue) {
               // This table is the exact inverse of the Write tables, for example wire 2904 maps to
-              // cClientReadyReq, which Write turns back into 2904. Change both sides together or a
+              // C2GS_CLIENT_READY_REQ, which Write turns back into 2904. Change both sides together or a
               // round trip silently changes the command.
               case 2900:
                 cmdCode = Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
@@ -225,7 +225,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
       // therefore throws with the header already in dest, so the output must be discarded when
       // this throws.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      // The numbers written here must match the Read tables, for example cEventGiveupReq is
+      // The numbers written here must match the Read tables, for example GS2C_LOGIN_GAME_SERVER_RESP is
       // written as 2901 and read back from 2901.
       switch (cmdCode) {
         case Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:

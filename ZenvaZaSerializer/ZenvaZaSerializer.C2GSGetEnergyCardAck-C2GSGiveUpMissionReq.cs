@@ -22,7 +22,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 			// on demand".
 			if(instance==null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Command.C2GSGetEnergyCardAck(), source);
 			// The command code is sent as a plain varint of the enum's wire number, not as its
-			// position in the enum. For example, 3038 maps to MSG_C2GS_HERO_REPLACE_ENERGY.
+			// position in the enum. For example, 3038 maps to GS2C_BUFF_DELETE_ANIM_NOTIFY.
 			int wireValue = source.ReadInt32();
 			// This table must match the one used by every Write method exactly. A number present
 			// on one side but not the other makes round trips fail: the writer throws on an

@@ -30,7 +30,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     ProtoReader.NoteObject(obj, reader);
                 }
                 // The raw int is cast straight to the enum. This means each enum member's numeric
-                // value must equal its wire number, for example MSG_LOGIN_GAME_SERVER_REQ must be
+                // value must equal its wire number, for example C2GS_LOGIN_GAME_SERVER_REQ must be
                 // 2900. Otherwise a value written by Write would come back as a different code.
                 cmdCode = (Command.MessageCommandCode)reader.ReadInt32();
                 // This switch does no mapping, because every case assigns the value it already
@@ -349,7 +349,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Maps each enum member to a fixed wire number. The number written does not have to match
         // the message type, so a relive request may carry any listed code. For example,
-        // MSG_LOGIN_GAME_SERVER_REQ gives tag 0x08 followed by the varint bytes 0xD4 0x16 (2900 =
+        // C2GS_LOGIN_GAME_SERVER_REQ gives tag 0x08 followed by the varint bytes 0xD4 0x16 (2900 =
         // 22*128 + 84), which is 3 bytes in total.
         switch (cmdCode)
         {
@@ -635,7 +635,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     ProtoReader.NoteObject(obj, reader);
                 }
                 // Relies on each enum member's numeric value equalling the number Write emits for
-                // it, for example MSG_MISSION_RELIVE_REQ and 3000.
+                // it, for example GS2C_GAME_START_NOTIFY and 3000.
                 cmdCode = (Command.MessageCommandCode)reader.ReadInt32();
                 // Validation only: each case keeps the value unchanged, and any code not listed
                 // throws in default.

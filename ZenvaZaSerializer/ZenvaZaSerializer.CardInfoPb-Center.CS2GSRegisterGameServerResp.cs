@@ -491,7 +491,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// <summary>
     /// Writes a card type as field 1 with a varint payload. The header is written first, so the
     /// enum-to-number table below must cover every value that can reach this point. For example,
-    /// Value_LoginGetFreeCard is written as bytes 0x08 0x64: the header (1 &lt;&lt; 3 | 0) followed
+    /// AttrType is written as bytes 0x08 0x64: the header (1 &lt;&lt; 3 | 0) followed
     /// by 100, which fits in one varint byte.
     /// </summary>
     private static void Write(CardTypePb value, ProtoWriter writer)
@@ -763,7 +763,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 Command.Center.MessageCommandCode commandCode;
                 commandCode = cmdCode.GetValueOrDefault();
                 // Command codes are encoded as the protocol numbers 5000 to 5109, not as the
-                // enum's values. For example, Value_CS2GS_KickUserReq becomes header 0x08 followed
+                // enum's values. For example, LS2CS_ASSIGN_GAME_SERVER_REQ becomes header 0x08 followed
                 // by 5012 as the varint bytes 0x94 0x27.
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, ((ProtoWriter) (writer)));
                 switch (((Command.Center.MessageCommandCode) (commandCode)))

@@ -158,7 +158,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
           // The header is written before the value is checked. An unmapped enum value therefore
           // throws after the header is already in dest, and the partial output should not be used.
           ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-          // This is the reverse of the read table. For example, Client2CS_KickUserReqCmd goes out
+          // This is the reverse of the read table. For example, LS2CS_REGISTER_LOGIN_SERVER_REQ goes out
           // as 5010, not as its CLR ordinal. Adding an enum member without a case here makes it
           // fail to serialize.
           switch (commandCode)
@@ -747,7 +747,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       }
       global::Command.Center.ServerTypePb serverType = instance.serverType;
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-      // ServerTypePb is mapped explicitly, with GAME_SYS as 1 and CHAT_SYS as 2. Any other value,
+      // ServerTypePb is mapped explicitly, with LoginServer as 1 and GameServer as 2. Any other value,
       // including a default-initialized enum that is not one of these members, throws. A message
       // with no server type set therefore cannot be written.
       switch (serverType)

@@ -287,7 +287,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             {
                 Command.Center.MessageCommandCode commandCode = messageCommandCode.GetValueOrDefault();
                 // The header is written before the switch. For field 1 as a varint, the header
-                // byte is (1 << 3) | 0 = 8, and MSG_CG_REQUEST (5000) then follows as the varint
+                // byte is (1 << 3) | 0 = 8, and GS2CS_REGISTER_GAME_SERVER_REQ (5000) then follows as the varint
                 // bytes 0x88 0x27.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 // Enum members are mapped to explicit wire numbers rather than cast, so the C#
@@ -1015,8 +1015,8 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             {
                 Command.Center.MessageCommandCode commandCode = messageCommandCode.GetValueOrDefault();
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                // Wire numbers must match the Read switches. For example, MSG_REQUEST_LOGIN is
-                // sent as 5104, and 5104 is decoded back to MSG_REQUEST_LOGIN.
+                // Wire numbers must match the Read switches. For example, CS2MS_DELETE_MAIL_RESP is
+                // sent as 5104, and 5104 is decoded back to CS2MS_DELETE_MAIL_RESP.
                 switch (commandCode)
                 {
                     case Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:

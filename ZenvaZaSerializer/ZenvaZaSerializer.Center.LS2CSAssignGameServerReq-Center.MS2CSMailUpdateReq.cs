@@ -642,8 +642,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		// that encodes as 0.
 		global::Command.MailMacroType mailMacroType = obj.mailMacroType;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-		// The wire numbers are fixed here rather than taken from the enum: MMT_WORLD goes out as 0
-		// and MMT_GUILD as 1. Any other member throws, so adding a scope needs a case here.
+		// The wire numbers are fixed here rather than taken from the enum: Read goes out as 0
+		// and Reward as 1. Any other member throws, so adding a scope needs a case here.
 		switch (mailMacroType)
 		{
 			case global::Command.MailMacroType.Read:

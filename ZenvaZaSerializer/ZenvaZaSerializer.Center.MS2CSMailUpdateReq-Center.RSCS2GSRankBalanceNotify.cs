@@ -132,7 +132,7 @@ case 2:
 {
 if(obj==null)
 ProtoBuf.ProtoReader.NoteObject(obj=new global::Command.Center.MS2CSMailUpdateReq(),reader);
-// The raw value maps as 0 to Read and 1 to Delete. Any other value throws.
+// The raw value maps as 0 to Read and 1 to Reward. Any other value throws.
 int wireValue=reader.ReadInt32();
 switch(wireValue)
 {
@@ -814,7 +814,7 @@ list)
 Command.RankRewardType rewardType=type;
 switch(rewardType)
 {
-// Gift maps to 0 and Title to 1. Any other value throws after its header has already been written.
+// WeekReward maps to 0 and DayReward to 1. Any other value throws after its header has already been written.
 case
 global::Command.RankRewardType.WeekReward:
 ProtoBuf.ProtoWriter.WriteInt32(0,writer);

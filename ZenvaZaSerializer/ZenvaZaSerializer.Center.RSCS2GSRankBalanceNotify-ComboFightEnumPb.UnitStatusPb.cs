@@ -269,7 +269,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write(Command.ComboFightEnumPb.BuffLabelPb value, ProtoWriter writer) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch (value) {
-      // BuffLabelPbNull is listed explicitly here, so it is written and read like any other member
+      // None is listed explicitly here, so it is written and read like any other member
       // and does not throw.
       case Command.ComboFightEnumPb.BuffLabelPb.None:
       case Command.ComboFightEnumPb.BuffLabelPb.Good:

@@ -407,7 +407,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     {
       if ((object) instance.GetType() != (object) typeof (Command.ContentInfoPb))
         ThrowUnexpectedSubtype(typeof (Command.ContentInfoPb), instance.GetType());
-      // Enum members are written as fixed wire numbers (START 0, UPDATE 1, END 2), so the wire
+      // Enum members are written as fixed wire numbers (Content_Default 0, FightAction 1, CardAction 2), so the wire
       // format does not follow the order in which the enum is declared. Any other value throws.
       Command.ContentType type = instance.type;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -647,7 +647,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
           checked { ++index; }
         }
       }
-      // creatureType is always written. MONSTER goes out as 0 and PLAYER as 1, and any other value
+      // creatureType is always written. Player goes out as 0 and Monster as 1, and any other value
       // throws.
       ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
       switch (instance.creatureType)
@@ -877,7 +877,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 
     /// <summary>
     /// CreaturePb has no optional fields. creatureType and creatureId are always written, as field
-    /// 1 and field 2, with the same MONSTER 0 and PLAYER 1 mapping.
+    /// 1 and field 2, with the same Player 0 and Monster 1 mapping.
     /// </summary>
     private static void Write(Command.CreaturePb instance, ProtoWriter dest)
     {

@@ -145,7 +145,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     global::Command.AttrTypePb costType = nullable.GetValueOrDefault();
                     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     // Maps each AttrTypePb member to a fixed wire number. The numbers are not
-                    // contiguous (1-16, 27-37, 39-41, 43, 50-55), and PA_SPECIAL_PROP_3..6 use
+                    // contiguous (1-16, 27-37, 39-41, 43, 50-55), and LostHpToSpeed..Baoji use
                     // 52-55 while sitting before 39 in source order. This mapping must stay
                     // identical to the read switch below, or values will change meaning on a
                     // round-trip.
