@@ -533,8 +533,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
                     obj = instance;
                 }
-                int instanceId = reader.ReadInt32();
-                obj.instanceId = instanceId;
+                obj.instanceId = reader.ReadInt32();
             }
             else if (fieldNumber == 2)
             {

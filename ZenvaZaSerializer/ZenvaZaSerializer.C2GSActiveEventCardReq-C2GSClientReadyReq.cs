@@ -385,8 +385,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             obj = created;
           }
           // A repeated field 2 overwrites instanceId, so the last value on the wire wins.
-          int instanceId = reader.ReadInt32();
-          obj.instanceId = instanceId;
+          obj.instanceId = reader.ReadInt32();
           continue;
         default:
           if (obj == null)

@@ -305,8 +305,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 }
                 // userId is read as a plain varint int32, so a negative id still decodes
                 // correctly. On the wire it takes 10 bytes.
-                int userId = reader.ReadInt32();
-                obj.userId = userId;
+                obj.userId = reader.ReadInt32();
             }
             else
             {
@@ -904,8 +903,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     ProtoReader.NoteObject(obj, reader);
                 }
                 // Reads field 2 as a varint boolean, where a nonzero value means true.
-                bool isGold = reader.ReadBoolean();
-                obj.isGold = isGold;
+                obj.isGold = reader.ReadBoolean();
             }
             else
             {

@@ -180,9 +180,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     // Optional scalars are read into a nullable and paired with their Specified
                     // flag. Write can then tell "sent as 0" apart from "not sent", because the
                     // flag and not the value decides whether the field is emitted.
-                    int? instanceId;
-                    instanceId = reader.ReadInt32();
-                    obj.instanceId = instanceId;
+                    obj.instanceId = reader.ReadInt32();
                     obj.instanceIdSpecified = true;
                     continue;
                 }
@@ -190,9 +188,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 case 4:
                 {
                     if (obj == null) ProtoReader.NoteObject(obj = new CardInfoPb(), reader);
-                    bool? isGain;
-                    isGain = reader.ReadBoolean();
-                    obj.isGain = isGain;
+                    obj.isGain = reader.ReadBoolean();
                     obj.isGainSpecified = true;
                     continue;
                 }
@@ -200,9 +196,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 case 5:
                 {
                     if (obj == null) ProtoReader.NoteObject(obj = new CardInfoPb(), reader);
-                    int? amount;
-                    amount = reader.ReadInt32();
-                    obj.value = amount;
+                    obj.value = reader.ReadInt32();
                     obj.valueSpecified = true;
                     continue;
                 }
@@ -447,9 +441,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         }
                         
                     }
-                    AttrTypePb? nullableAttrType;
-                    nullableAttrType = new AttrTypePb?(((AttrTypePb) (attrType)));
-                    obj.attrType = nullableAttrType;
+                    obj.attrType = new AttrTypePb?(((AttrTypePb) (attrType)));
                     obj.attrTypeSpecified = true;
                     continue;
                 }
@@ -1094,9 +1086,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         }
                         
                     }
-                    Command.Center.MessageCommandCode? nullableCmdCode;
-                    nullableCmdCode = new Command.Center.MessageCommandCode?(((Command.Center.MessageCommandCode) (cmdCode)));
-                    obj.cmdCode = nullableCmdCode;
+                    obj.cmdCode = new Command.Center.MessageCommandCode?(((Command.Center.MessageCommandCode) (cmdCode)));
                     // The Specified flag is set together with the value so that writing the object
                     // back emits field 1 again.
                     obj.cmdCodeSpecified = true;

@@ -115,8 +115,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                             break;
                     }
 
-                    global::System.Nullable<global::Command.Center.MessageCommandCode> cmdCodeValue = commandCode;
-                    obj.cmdCode = cmdCodeValue;
+                    obj.cmdCode = commandCode;
                     // The Specified flag is set alongside the value so the matching Write emits
                     // field 1 again; without it a round-tripped message would drop the command
                     // code.
@@ -714,8 +713,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                             break;
                     }
 
-                    global::System.Nullable<global::Command.Center.MessageCommandCode> cmdCodeValue = commandCode;
-                    obj.cmdCode = cmdCodeValue;
+                    obj.cmdCode = commandCode;
                     obj.cmdCodeSpecified = true;
                     continue;
                 }

@@ -250,8 +250,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 }
                 // The nullable is set together with cmdCodeSpecified. Write only emits field 1
                 // when both hold, so a decoded message writes its command code back out.
-                System.Nullable<Command.Center.MessageCommandCode> nullable = new System.Nullable<Command.Center.MessageCommandCode>(cmdCode);
-                instance.cmdCode = nullable;
+                instance.cmdCode = new System.Nullable<Command.Center.MessageCommandCode>(cmdCode);
                 instance.cmdCodeSpecified = true;
             }
         }
@@ -631,8 +630,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                         break;
                     }
                 }
-                System.Nullable<Command.Center.MessageCommandCode> nullable = new System.Nullable<Command.Center.MessageCommandCode>(cmdCode);
-                instance.cmdCode = nullable;
+                instance.cmdCode = new System.Nullable<Command.Center.MessageCommandCode>(cmdCode);
                 instance.cmdCodeSpecified = true;
             }
         }
@@ -980,8 +978,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                         break;
                     }
                 }
-                System.Nullable<Command.Center.MessageCommandCode> nullable = new System.Nullable<Command.Center.MessageCommandCode>(cmdCode);
-                instance.cmdCode = nullable;
+                instance.cmdCode = new System.Nullable<Command.Center.MessageCommandCode>(cmdCode);
                 instance.cmdCodeSpecified = true;
             }
         }
