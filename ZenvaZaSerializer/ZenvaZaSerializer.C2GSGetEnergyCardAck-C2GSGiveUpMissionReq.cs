@@ -27,7 +27,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 			// This table must match the one used by every Write method exactly. A number present
 			// on one side but not the other makes round trips fail: the writer throws on an
 			// unlisted enum value, and the reader throws on an unlisted number.
-			switch((int)wireValue) {
+			switch(wireValue) {
 			case 2900: cmdCode = global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
 				break;
 			case 2901: cmdCode = global::Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
@@ -295,7 +295,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 			int wireValue = source.ReadInt32();
 			// This is the same code table as the other Read and Write methods. An unknown number
 			// throws rather than leaving the default cmdCode in place.
-			switch((int)wireValue) {
+			switch(wireValue) {
 			case 2900: cmdCode = global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
 				break;
 			case 2901: cmdCode = global::Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;

@@ -34,7 +34,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     // Unknown field numbers are kept as extension data rather than skipped. Write
                     // passes them back out through AppendExtensionData, so fields from a newer
                     // peer survive a read-then-write round trip.
-                    reader.AppendExtensionData(((IExtensible) (obj)));
+                    reader.AppendExtensionData(obj);
                     continue;
                 }
                 
@@ -162,7 +162,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     // cardType has no Specified flag, so it is always treated as present once
                     // read. If field 1 never arrives, the message keeps whatever value its
                     // constructor gave it.
-                    obj.cardType = ((CardTypePb) (cardType));
+                    obj.cardType = cardType;
                     continue;
                 }
                 
@@ -441,7 +441,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         }
                         
                     }
-                    obj.attrType = new AttrTypePb?(((AttrTypePb) (attrType)));
+                    obj.attrType = new AttrTypePb?(attrType);
                     obj.attrTypeSpecified = true;
                     continue;
                 }
@@ -464,11 +464,11 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     // that exactly the declared length was consumed and restores the outer limit,
                     // so later outer fields are read from the right position.
                     ProtoReader.EndSubItem(token, reader);
-                    ComboUnitInfoPb readHeroInfo = ((ComboUnitInfoPb) (heroInfo));
+                    ComboUnitInfoPb readHeroInfo = heroInfo;
                     // The nested Read only returns non-null, so this guard never skips the
                     // assignment in practice. It only keeps an existing hero from being cleared.
                     if (readHeroInfo != null)
-                    obj.heroInfo = ((ComboUnitInfoPb) (readHeroInfo));
+                    obj.heroInfo = readHeroInfo;
                     continue;
                 }
                 
@@ -477,7 +477,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // Empty input (no field headers) still has to produce an object. Creating it here means
         // callers never see null, even for a zero-length sub-message.
         if (obj == null) ProtoReader.NoteObject(obj = new CardInfoPb(), reader);
-        return ((CardInfoPb) (obj));
+        return obj;
     }
 
     /// <summary>
@@ -488,111 +488,111 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// </summary>
     private static void Write(CardTypePb value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, ((ProtoWriter) (writer)));
-        switch (((CardTypePb) (value)))
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        switch (value)
         {
             
             case CardTypePb.AttrType:
             {
                 // Numbers at 128 and above take two varint bytes. For example, 901 is written as
                 // 0x85 0x07.
-                ProtoWriter.WriteInt32(((int) (100)), ((ProtoWriter) (writer)));
+                ProtoWriter.WriteInt32(100, writer);
                 break;
             }
             
             case CardTypePb.HpCard:
             {
-                ProtoWriter.WriteInt32(((int) (101)), ((ProtoWriter) (writer)));
+                ProtoWriter.WriteInt32(101, writer);
                 break;
             }
             
             case CardTypePb.MaxHpCard:
             {
-                ProtoWriter.WriteInt32(((int) (102)), ((ProtoWriter) (writer)));
+                ProtoWriter.WriteInt32(102, writer);
                 break;
             }
             
             case CardTypePb.FoodCard:
             {
-                ProtoWriter.WriteInt32(((int) (103)), ((ProtoWriter) (writer)));
+                ProtoWriter.WriteInt32(103, writer);
                 break;
             }
             
             case CardTypePb.GoldCard:
             {
-                ProtoWriter.WriteInt32(((int) (104)), ((ProtoWriter) (writer)));
+                ProtoWriter.WriteInt32(104, writer);
                 break;
             }
             
             case CardTypePb.EventCard:
             {
-                ProtoWriter.WriteInt32(((int) (201)), ((ProtoWriter) (writer)));
+                ProtoWriter.WriteInt32(201, writer);
                 break;
             }
             
             case CardTypePb.BuffCard:
             {
-                ProtoWriter.WriteInt32(((int) (300)), ((ProtoWriter) (writer)));
+                ProtoWriter.WriteInt32(300, writer);
                 break;
             }
             
             case CardTypePb.BlessCard:
             {
-                ProtoWriter.WriteInt32(((int) (301)), ((ProtoWriter) (writer)));
+                ProtoWriter.WriteInt32(301, writer);
                 break;
             }
             
             case CardTypePb.CurseCard:
             {
-                ProtoWriter.WriteInt32(((int) (302)), ((ProtoWriter) (writer)));
+                ProtoWriter.WriteInt32(302, writer);
                 break;
             }
             
             case CardTypePb.SkillCard:
             {
-                ProtoWriter.WriteInt32(((int) (400)), ((ProtoWriter) (writer)));
+                ProtoWriter.WriteInt32(400, writer);
                 break;
             }
             
             case CardTypePb.EquipCard:
             {
-                ProtoWriter.WriteInt32(((int) (401)), ((ProtoWriter) (writer)));
+                ProtoWriter.WriteInt32(401, writer);
                 break;
             }
             
             case CardTypePb.HeroCard:
             {
-                ProtoWriter.WriteInt32(((int) (500)), ((ProtoWriter) (writer)));
+                ProtoWriter.WriteInt32(500, writer);
                 break;
             }
             
             case CardTypePb.ItemCard:
             {
-                ProtoWriter.WriteInt32(((int) (600)), ((ProtoWriter) (writer)));
+                ProtoWriter.WriteInt32(600, writer);
                 break;
             }
             
             case CardTypePb.EnergyCard:
             {
-                ProtoWriter.WriteInt32(((int) (601)), ((ProtoWriter) (writer)));
+                ProtoWriter.WriteInt32(601, writer);
                 break;
             }
             
             case CardTypePb.Pill:
             {
-                ProtoWriter.WriteInt32(((int) (602)), ((ProtoWriter) (writer)));
+                ProtoWriter.WriteInt32(602, writer);
                 break;
             }
             
             case CardTypePb.FightCard:
             {
-                ProtoWriter.WriteInt32(((int) (901)), ((ProtoWriter) (writer)));
+                ProtoWriter.WriteInt32(901, writer);
                 break;
             }
             
             case CardTypePb.BoxCard:
             {
-                ProtoWriter.WriteInt32(((int) (902)), ((ProtoWriter) (writer)));
+                ProtoWriter.WriteInt32(902, writer);
                 break;
             }
             
@@ -600,7 +600,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             {
                 // An enum value with no case throws. By this point the field header has already
                 // gone to the writer.
-                ProtoWriter.ThrowEnumException(((ProtoWriter) (writer)), ((object) (value)));
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
             }
             
@@ -731,7 +731,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             }
             
         }
-        return (CardTypePb)(((CardTypePb)(cardType)));
+        return cardType;
     }
 
     /// <summary>
@@ -746,10 +746,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // cmdCode is emitted only when it is both flagged as specified and non-null. Either
         // condition alone being false leaves field 1 off the wire, and a reader then keeps its
         // default.
-        if (((CS2GSKickUserReq)(obj)).cmdCodeSpecified)
+        if (obj.cmdCodeSpecified)
         {
             Command.Center.MessageCommandCode? cmdCode;
-            cmdCode = ((CS2GSKickUserReq)(obj)).cmdCode;
+            cmdCode = obj.cmdCode;
             if (cmdCode != null)
             {
                 Command.Center.MessageCommandCode commandCode;
@@ -757,139 +757,139 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 // Command codes are encoded as the protocol numbers 5000 to 5109, not as the
                 // enum's values. For example, LS2CS_ASSIGN_GAME_SERVER_REQ becomes header 0x08 followed
                 // by 5012 as the varint bytes 0x94 0x27.
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, ((ProtoWriter) (writer)));
-                switch (((Command.Center.MessageCommandCode) (commandCode)))
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+                switch (commandCode)
                 {
                     
                     case Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
                     {
-                        ProtoWriter.WriteInt32(((int) (5000)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5000, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP:
                     {
-                        ProtoWriter.WriteInt32(((int) (5001)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5001, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY:
                     {
-                        ProtoWriter.WriteInt32(((int) (5002)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5002, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY:
                     {
-                        ProtoWriter.WriteInt32(((int) (5003)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5003, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ:
                     {
-                        ProtoWriter.WriteInt32(((int) (5004)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5004, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP:
                     {
-                        ProtoWriter.WriteInt32(((int) (5005)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5005, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ:
                     {
-                        ProtoWriter.WriteInt32(((int) (5010)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5010, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP:
                     {
-                        ProtoWriter.WriteInt32(((int) (5011)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5011, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ:
                     {
-                        ProtoWriter.WriteInt32(((int) (5012)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5012, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP:
                     {
-                        ProtoWriter.WriteInt32(((int) (5013)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5013, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ:
                     {
-                        ProtoWriter.WriteInt32(((int) (5020)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5020, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP:
                     {
-                        ProtoWriter.WriteInt32(((int) (5021)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5021, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ:
                     {
-                        ProtoWriter.WriteInt32(((int) (5100)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5100, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP:
                     {
-                        ProtoWriter.WriteInt32(((int) (5101)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5101, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY:
                     {
-                        ProtoWriter.WriteInt32(((int) (5102)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5102, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ:
                     {
-                        ProtoWriter.WriteInt32(((int) (5103)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5103, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP:
                     {
-                        ProtoWriter.WriteInt32(((int) (5104)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5104, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ:
                     {
-                        ProtoWriter.WriteInt32(((int) (5105)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5105, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP:
                     {
-                        ProtoWriter.WriteInt32(((int) (5106)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5106, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify:
                     {
-                        ProtoWriter.WriteInt32(((int) (5107)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5107, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ:
                     {
-                        ProtoWriter.WriteInt32(((int) (5108)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5108, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP:
                     {
-                        ProtoWriter.WriteInt32(((int) (5109)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5109, writer);
                         break;
                     }
                     
@@ -897,7 +897,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     {
                         // An unmapped command code throws after the field-1 header has already
                         // been written.
-                        ProtoWriter.ThrowEnumException(((ProtoWriter) (writer)), ((object) (commandCode)));
+                        ProtoWriter.ThrowEnumException(writer, commandCode);
                         break;
                     }
                     
@@ -907,12 +907,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // userId has no Specified flag and is written unconditionally, even when it is 0. As an
         // int32 varint, a negative id takes ten bytes on the wire.
         int userId;
-        userId = ((CS2GSKickUserReq)(obj)).userId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, ((ProtoWriter) (writer)));
-        ProtoWriter.WriteInt32(((int) (userId)), ((ProtoWriter) (writer)));
+        userId = obj.userId;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(userId, writer);
         // Extension data goes last, so unknown fields read earlier are echoed back after the known
         // ones.
-        ProtoWriter.AppendExtensionData(((IExtensible) (obj)), ((ProtoWriter) (writer)));
+        ProtoWriter.AppendExtensionData(obj, writer);
         return;
     }
 
@@ -934,7 +934,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 default:
                 {
                     if (obj == null) ProtoReader.NoteObject(obj = new CS2GSKickUserReq(), reader);
-                    reader.AppendExtensionData(((IExtensible) (obj)));
+                    reader.AppendExtensionData(obj);
                     continue;
                 }
                 
@@ -1086,7 +1086,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         }
                         
                     }
-                    obj.cmdCode = new Command.Center.MessageCommandCode?(((Command.Center.MessageCommandCode) (cmdCode)));
+                    obj.cmdCode = new Command.Center.MessageCommandCode?(cmdCode);
                     // The Specified flag is set together with the value so that writing the object
                     // back emits field 1 again.
                     obj.cmdCodeSpecified = true;
@@ -1108,7 +1108,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         }
         // Guarantees a non-null result when the stream had no fields at all.
         if (obj == null) ProtoReader.NoteObject(obj = new CS2GSKickUserReq(), reader);
-        return ((CS2GSKickUserReq) (obj));
+        return obj;
     }
 
     /// <summary>
@@ -1120,155 +1120,155 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // An exact-type check, as in the kick request. Subtypes are rejected instead of being
         // partly written.
         if (((object)obj).GetType() != typeof (CS2GSRegisterGameServerResp)) TypeModel.ThrowUnexpectedSubtype(typeof (CS2GSRegisterGameServerResp), ((object)obj).GetType());
-        if (((CS2GSRegisterGameServerResp)(obj)).cmdCodeSpecified)
+        if (obj.cmdCodeSpecified)
         {
             Command.Center.MessageCommandCode? cmdCode;
-            cmdCode = ((CS2GSRegisterGameServerResp)(obj)).cmdCode;
+            cmdCode = obj.cmdCode;
             if (cmdCode != null)
             {
                 Command.Center.MessageCommandCode commandCode;
                 commandCode = cmdCode.GetValueOrDefault();
                 // The header is written before the number switch, so an unmapped code throws with
                 // the header already on the writer. The same applies in the kick request writer.
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, ((ProtoWriter) (writer)));
-                switch (((Command.Center.MessageCommandCode) (commandCode)))
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+                switch (commandCode)
                 {
                     
                     case Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
                     {
-                        ProtoWriter.WriteInt32(((int) (5000)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5000, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP:
                     {
-                        ProtoWriter.WriteInt32(((int) (5001)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5001, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY:
                     {
-                        ProtoWriter.WriteInt32(((int) (5002)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5002, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY:
                     {
-                        ProtoWriter.WriteInt32(((int) (5003)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5003, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ:
                     {
-                        ProtoWriter.WriteInt32(((int) (5004)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5004, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP:
                     {
-                        ProtoWriter.WriteInt32(((int) (5005)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5005, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ:
                     {
-                        ProtoWriter.WriteInt32(((int) (5010)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5010, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP:
                     {
-                        ProtoWriter.WriteInt32(((int) (5011)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5011, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ:
                     {
-                        ProtoWriter.WriteInt32(((int) (5012)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5012, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP:
                     {
-                        ProtoWriter.WriteInt32(((int) (5013)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5013, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ:
                     {
-                        ProtoWriter.WriteInt32(((int) (5020)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5020, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP:
                     {
-                        ProtoWriter.WriteInt32(((int) (5021)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5021, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ:
                     {
-                        ProtoWriter.WriteInt32(((int) (5100)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5100, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP:
                     {
-                        ProtoWriter.WriteInt32(((int) (5101)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5101, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY:
                     {
-                        ProtoWriter.WriteInt32(((int) (5102)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5102, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ:
                     {
-                        ProtoWriter.WriteInt32(((int) (5103)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5103, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP:
                     {
-                        ProtoWriter.WriteInt32(((int) (5104)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5104, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ:
                     {
-                        ProtoWriter.WriteInt32(((int) (5105)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5105, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP:
                     {
-                        ProtoWriter.WriteInt32(((int) (5106)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5106, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify:
                     {
-                        ProtoWriter.WriteInt32(((int) (5107)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5107, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ:
                     {
-                        ProtoWriter.WriteInt32(((int) (5108)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5108, writer);
                         break;
                     }
                     
                     case Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP:
                     {
-                        ProtoWriter.WriteInt32(((int) (5109)), ((ProtoWriter) (writer)));
+                        ProtoWriter.WriteInt32(5109, writer);
                         break;
                     }
                     
                     default:
                     {
-                        ProtoWriter.ThrowEnumException(((ProtoWriter) (writer)), ((object) (commandCode)));
+                        ProtoWriter.ThrowEnumException(writer, commandCode);
                         break;
                     }
                     
@@ -1276,31 +1276,31 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             }
         }
         Result result;
-        result = ((CS2GSRegisterGameServerResp)(obj)).result;
+        result = obj.result;
         // A null result omits field 2 entirely. It is not written as an empty sub-message, so a
         // reader cannot tell a missing result from one that was never set.
         if (result != null)
         {
             // The field uses the length-delimited wire type, so its header is (2 << 3 | 2) = 0x12,
             // followed by a length prefix and then the nested bytes.
-            ProtoWriter.WriteFieldHeader(2, WireType.String, ((ProtoWriter) (writer)));
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             SubItemToken token;
             // StartSubItem and EndSubItem bracket the nested write, so the writer can record the
             // byte length of the sub-message. The two calls must pair up exactly, or the length
             // prefix and all following fields are corrupted.
-            token = ProtoWriter.StartSubItem(((object) (result)), writer);
-            Write(((Result) (result)), ((ProtoWriter) (writer)));
-            ProtoWriter.EndSubItem(((SubItemToken) (token)), ((ProtoWriter) (writer)));
+            token = ProtoWriter.StartSubItem(result, writer);
+            Write(result, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         int serverId;
-        serverId = ((CS2GSRegisterGameServerResp)(obj)).serverId;
+        serverId = obj.serverId;
         // serverId is always written, with header (3 << 3 | 0) = 0x18. A value of 0 still costs
         // two bytes: 0x18 0x00.
-        ProtoWriter.WriteFieldHeader(3, WireType.Variant, ((ProtoWriter) (writer)));
-        ProtoWriter.WriteInt32(((int) (serverId)), ((ProtoWriter) (writer)));
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(serverId, writer);
         // Kept fields from an earlier read are appended after serverId, so they follow all known
         // fields on the wire.
-        ProtoWriter.AppendExtensionData(((IExtensible) (obj)), ((ProtoWriter) (writer)));
+        ProtoWriter.AppendExtensionData(obj, writer);
         return;
     }
 }
