@@ -131,7 +131,6 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 			// codes.
 			default: source.ThrowEnumException(typeof(global::Command.MessageCommandCode), wireValue); break;
 			}
-			cmdCode=cmdCode;
 			instance.cmdCode = cmdCode;
 			break;
 		case 2:
@@ -396,7 +395,6 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 				break;
 			default: source.ThrowEnumException(typeof(global::Command.MessageCommandCode), wireValue); break;
 			}
-			cmdCode=cmdCode;
 			instance.cmdCode = cmdCode;
 			break;
 		case 2:
