@@ -97,7 +97,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         else if (attrType == Command.AttrTypePb.Diamond /* 51 */)
           ProtoBuf.ProtoWriter.WriteInt32(51, writer);
         else
-          ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) value);
+          ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
     }
     
     /// <summary>
@@ -237,8 +237,8 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A derived instance throws here because this model
         // writes no subtype information, so the extra fields would be lost.
-        if (((object) obj).GetType() != typeof (Command.Bonus))
-          ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Command.Bonus), ((object) obj).GetType());
+        if (obj.GetType() != typeof (Command.Bonus))
+          ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Command.Bonus), obj.GetType());
         // A null list writes nothing, and so does an empty one. Both read back as a null list,
         // since Read only assigns a list when it sees field 1.
         List<Command.MapAttr> attrs = obj.attrs;
@@ -252,7 +252,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 // StartSubItem and EndSubItem must wrap the nested write so the length prefix
                 // matches the bytes the nested Write produces. Skipping EndSubItem leaves the
                 // prefix unfilled.
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) mapAttr, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(mapAttr, writer);
                 Write(mapAttr, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -263,14 +263,14 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             foreach (Command.Item.ItemInfoPb itemInfoPb in items)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) itemInfoPb, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(itemInfoPb, writer);
                 Write(itemInfoPb, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         // Unrecognised fields captured on read are written back after the known fields. This lets
         // data from a newer schema survive a round trip.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     /// <summary>
@@ -288,7 +288,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     Command.Bonus instance = new Command.Bonus();
-                    ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                 }
                 // The local list starts from the existing one, so a merge appends to it. If the
@@ -315,7 +315,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     Command.Bonus instance = new Command.Bonus();
-                    ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                 }
                 List<Command.Item.ItemInfoPb> items = obj.items;
@@ -337,17 +337,17 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     Command.Bonus instance = new Command.Bonus();
-                    ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         // Reached when the stream has no fields at all. The caller always gets an instance.
         if (obj == null)
         {
             Command.Bonus instance = new Command.Bonus();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
             obj = instance;
         }
         return obj;
@@ -359,8 +359,8 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Command.BuffInfo obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof (Command.BuffInfo))
-          ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Command.BuffInfo), ((object) obj).GetType());
+        if (obj.GetType() != typeof (Command.BuffInfo))
+          ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Command.BuffInfo), obj.GetType());
         // buffId has no Specified flag, so any non-null string is written, including an empty one.
         string buffId = obj.buffId;
         if (buffId != null)
@@ -387,7 +387,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     /// <summary>
@@ -404,7 +404,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     Command.BuffInfo instance = new Command.BuffInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                 }
                 // A null string never overwrites an existing buffId. An empty string does.
@@ -417,7 +417,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     Command.BuffInfo instance = new Command.BuffInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                 }
                 string buffCode = reader.ReadString();
@@ -432,7 +432,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     Command.BuffInfo instance = new Command.BuffInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                 }
                 // Storing the value together with its flag lets a received 0 be written back. If
@@ -445,16 +445,16 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     Command.BuffInfo instance = new Command.BuffInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         if (obj == null)
         {
             Command.BuffInfo instance = new Command.BuffInfo();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
             obj = instance;
         }
         return obj;
@@ -466,8 +466,8 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Command.BuffInfoPb obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof (Command.BuffInfoPb))
-          ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Command.BuffInfoPb), ((object) obj).GetType());
+        if (obj.GetType() != typeof (Command.BuffInfoPb))
+          ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Command.BuffInfoPb), obj.GetType());
         int instanceId = obj.instanceId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Negative ints encode as 10-byte varints because WriteInt32 uses plain varint encoding.
@@ -513,7 +513,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     /// <summary>
@@ -530,7 +530,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     Command.BuffInfoPb instance = new Command.BuffInfoPb();
-                    ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                 }
                 obj.instanceId = reader.ReadInt32();
@@ -540,7 +540,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     Command.BuffInfoPb instance = new Command.BuffInfoPb();
-                    ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                 }
                 // The value and the Specified flag are set together, so a value that was read is
@@ -553,7 +553,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     Command.BuffInfoPb instance = new Command.BuffInfoPb();
-                    ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                 }
                 obj.number = new int?(reader.ReadInt32());
@@ -564,7 +564,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     Command.BuffInfoPb instance = new Command.BuffInfoPb();
-                    ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                 }
                 obj.count = new int?(reader.ReadInt32());
@@ -575,7 +575,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     Command.BuffInfoPb instance = new Command.BuffInfoPb();
-                    ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                 }
                 obj.round = new int?(reader.ReadInt32());
@@ -586,17 +586,17 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     Command.BuffInfoPb instance = new Command.BuffInfoPb();
-                    ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+                    ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
             }
         }
         // An empty payload yields a new BuffInfoPb whose optional flags are all false.
         if (obj == null)
         {
             Command.BuffInfoPb instance = new Command.BuffInfoPb();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
             obj = instance;
         }
         return obj;
@@ -619,7 +619,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         else if (buffType == Command.BuffType.Buff_Forever /* 3 */)
           ProtoBuf.ProtoWriter.WriteInt32(3, writer);
         else
-          ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) value);
+          ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
     }
     
     /// <summary>
@@ -660,8 +660,8 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Command.C2GSActiveEventCardReq obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof (Command.C2GSActiveEventCardReq))
-          ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Command.C2GSActiveEventCardReq), ((object) obj).GetType());
+        if (obj.GetType() != typeof (Command.C2GSActiveEventCardReq))
+          ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Command.C2GSActiveEventCardReq), obj.GetType());
         Command.MessageCommandCode cmdCode = obj.cmdCode;
         // The header is written before the switch. An unknown code therefore leaves a header with
         // no value, but the exception stops the message from completing.
@@ -819,7 +819,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoWriter.WriteInt32(3330, writer);
               break;
             default:
-              ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) cmdCode);
+              ProtoBuf.ProtoWriter.ThrowEnumException(writer, cmdCode);
               break;
         }
         // instanceId is written unconditionally, including 0, because it has no Specified flag.
@@ -828,6 +828,6 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(instanceId, writer);
         // Kept extension fields follow the two known fields, so unknown data from the server
         // round-trips.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

@@ -18,7 +18,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             Command.C2GSChangeHeroPosReq created = new Command.C2GSChangeHeroPosReq();
-            global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           wireValue = reader.ReadInt32();
@@ -89,7 +89,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             Command.C2GSChangeHeroPosReq created = new Command.C2GSChangeHeroPosReq();
-            global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           // The existing list is reused, so items decoded here are appended to any positions the
@@ -119,12 +119,12 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             Command.C2GSChangeHeroPosReq created = new Command.C2GSChangeHeroPosReq();
-            global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           // Fields other than 1 and 2 are kept as extension data rather than dropped, so Write can
           // emit them again through AppendExtensionData.
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
@@ -133,7 +133,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     if (obj == null)
     {
       Command.C2GSChangeHeroPosReq created = new Command.C2GSChangeHeroPosReq();
-      global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+      global::ProtoBuf.ProtoReader.NoteObject(created, reader);
       obj = created;
     }
     return obj;
@@ -207,7 +207,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt32((int) commandCode, writer);
         break;
       default:
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) commandCode);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, commandCode);
         break;
     }
     System.Collections.Generic.List<Command.ComboUnitPosPb> unitPos = obj.unitPos;
@@ -220,12 +220,12 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // Each element gets its own field-2 header and length-prefixed record; the data is not
         // packed, which matches the read loop above.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
         Write(item, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   /// <summary>
@@ -292,10 +292,10 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt32((int) commandCode, writer);
         break;
       default:
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) commandCode);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, commandCode);
         break;
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   /// <summary>
@@ -314,7 +314,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             Command.C2GSActiveEventCardReq created = new Command.C2GSActiveEventCardReq();
-            global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           int wireValue = reader.ReadInt32();
@@ -381,7 +381,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             Command.C2GSActiveEventCardReq created = new Command.C2GSActiveEventCardReq();
-            global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
           // A repeated field 2 overwrites instanceId, so the last value on the wire wins.
@@ -391,17 +391,17 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             Command.C2GSActiveEventCardReq created = new Command.C2GSActiveEventCardReq();
-            global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
           }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
     {
       Command.C2GSActiveEventCardReq created = new Command.C2GSActiveEventCardReq();
-      global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+      global::ProtoBuf.ProtoReader.NoteObject(created, reader);
       obj = created;
     }
     return obj;

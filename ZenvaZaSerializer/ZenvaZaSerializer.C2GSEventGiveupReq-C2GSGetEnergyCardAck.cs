@@ -18,7 +18,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
 			if (fieldNumber == 1) {
 				if (obj == null) {
 					Command.C2GSEventGiveupReq created = new Command.C2GSEventGiveupReq();
-					ProtoReader.NoteObject((object)created, reader);
+					ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
 				wireValue = reader.ReadInt32();
@@ -46,7 +46,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
 			if (fieldNumber == 2) {
 				if (obj == null) {
 					Command.C2GSEventGiveupReq created = new Command.C2GSEventGiveupReq();
-					ProtoReader.NoteObject((object)created, reader);
+					ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
 				wireValue = reader.ReadInt32();
@@ -56,7 +56,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
 			if (fieldNumber == 3) {
 				if (obj == null) {
 					Command.C2GSEventGiveupReq created = new Command.C2GSEventGiveupReq();
-					ProtoReader.NoteObject((object)created, reader);
+					ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
 				wireValue = reader.ReadInt32();
@@ -67,15 +67,15 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
 			// it back unchanged.
 			if (obj == null) {
 				Command.C2GSEventGiveupReq created = new Command.C2GSEventGiveupReq();
-				ProtoReader.NoteObject((object)created, reader);
+				ProtoReader.NoteObject(created, reader);
 				obj = created;
 			}
-			reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		// This covers a stream with no fields at all, so the result is never null.
 		if (obj == null) {
 			Command.C2GSEventGiveupReq created = new Command.C2GSEventGiveupReq();
-			ProtoReader.NoteObject((object)created, reader);
+			ProtoReader.NoteObject(created, reader);
 			obj = created;
 		}
 		return obj;
@@ -85,7 +85,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
 	/// skipped.
 	/// </summary>
 	private static void Write(Command.C2GSEventSelectItemReq obj, ProtoBuf.ProtoWriter writer) {
-		Type type = ((System.Object)obj).GetType();
+		Type type = obj.GetType();
 		// Only the exact type is accepted; a derived type throws here.
 		if (type != typeof(Command.C2GSEventSelectItemReq)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.C2GSEventSelectItemReq), type);
@@ -107,7 +107,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
 			case 3320: case 3321: case 3322: case 3323: case 3324: case 3325:
 			case 3326: case 3327: case 3328: case 3329: case 3330:
 				{ ProtoWriter.WriteInt32((int)cmdCode, writer); break; }
-			default: { ProtoWriter.ThrowEnumException(writer, (object)cmdCode); break; }
+			default: { ProtoWriter.ThrowEnumException(writer, cmdCode); break; }
 		}
 		System.Int32 instanceId = obj.instanceId;
 		ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -117,7 +117,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
 		ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 		ProtoWriter.WriteInt32(index, writer);
 		// Re-emits the unknown fields kept by Read, after the known ones.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static Command.C2GSEventSelectItemReq Read(Command.C2GSEventSelectItemReq obj, ProtoBuf.ProtoReader reader) {
 		Command.MessageCommandCode cmdCode = default(Command.MessageCommandCode);
@@ -127,7 +127,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
 			if (fieldNumber == 1) {
 				if (obj == null) {
 					Command.C2GSEventSelectItemReq created = new Command.C2GSEventSelectItemReq();
-					ProtoReader.NoteObject((object)created, reader);
+					ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
 				wireValue = reader.ReadInt32();
@@ -153,7 +153,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
 			if (fieldNumber == 2) {
 				if (obj == null) {
 					Command.C2GSEventSelectItemReq created = new Command.C2GSEventSelectItemReq();
-					ProtoReader.NoteObject((object)created, reader);
+					ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
 				wireValue = reader.ReadInt32();
@@ -163,7 +163,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
 			if (fieldNumber == 3) {
 				if (obj == null) {
 					Command.C2GSEventSelectItemReq created = new Command.C2GSEventSelectItemReq();
-					ProtoReader.NoteObject((object)created, reader);
+					ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
 				wireValue = reader.ReadInt32();
@@ -172,14 +172,14 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
 			}
 			if (obj == null) {
 				Command.C2GSEventSelectItemReq created = new Command.C2GSEventSelectItemReq();
-				ProtoReader.NoteObject((object)created, reader);
+				ProtoReader.NoteObject(created, reader);
 				obj = created;
 			}
-			reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+			reader.AppendExtensionData(obj);
 		}
 		if (obj == null) {
 			Command.C2GSEventSelectItemReq created = new Command.C2GSEventSelectItemReq();
-			ProtoReader.NoteObject((object)created, reader);
+			ProtoReader.NoteObject(created, reader);
 			obj = created;
 		}
 		return obj;
@@ -189,7 +189,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
 	/// 3.
 	/// </summary>
 	private static void Write(Command.C2GSGetEnergyCardAck obj, ProtoBuf.ProtoWriter writer) {
-		Type type = ((System.Object)obj).GetType();
+		Type type = obj.GetType();
 		if (type != typeof(Command.C2GSGetEnergyCardAck)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.C2GSGetEnergyCardAck), type);
 		}
@@ -209,11 +209,11 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
 			case 3320: case 3321: case 3322: case 3323: case 3324: case 3325:
 			case 3326: case 3327: case 3328: case 3329: case 3330:
 				{ ProtoWriter.WriteInt32((int)cmdCode, writer); break; }
-			default: { ProtoWriter.ThrowEnumException(writer, (object)cmdCode); break; }
+			default: { ProtoWriter.ThrowEnumException(writer, cmdCode); break; }
 		}
 		System.Int32 replaceEnergyId = obj.replaceEnergyId;
 		ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoWriter.WriteInt32(replaceEnergyId, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 }

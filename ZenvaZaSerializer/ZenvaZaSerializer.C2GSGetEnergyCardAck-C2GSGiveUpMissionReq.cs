@@ -162,7 +162,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 	static void Write(global::Command.C2GSGetHeroCardAck obj, global::ProtoBuf.ProtoWriter dest) {
 		// Only the exact type is accepted. A subclass instance throws here, because this writer
 		// would silently drop any fields the subclass adds.
-		if(((object)obj).GetType()!= typeof(global::Command.C2GSGetHeroCardAck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.C2GSGetHeroCardAck), ((object)obj).GetType());
+		if(obj.GetType()!= typeof(global::Command.C2GSGetHeroCardAck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.C2GSGetHeroCardAck), obj.GetType());
 		global::Command.MessageCommandCode cmdCode = obj.cmdCode;
 		// The header is written before the switch, so an invalid cmdCode throws after the field
 		// header is already in dest. The partial output must then be discarded.
@@ -417,7 +417,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 	/// unlisted enum value throws.
 	/// </summary>
 	static void Write(global::Command.C2GSGiveUpMissionReq obj, global::ProtoBuf.ProtoWriter dest) {
-		if(((object)obj).GetType()!= typeof(global::Command.C2GSGiveUpMissionReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.C2GSGiveUpMissionReq), ((object)obj).GetType());
+		if(obj.GetType()!= typeof(global::Command.C2GSGiveUpMissionReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.C2GSGiveUpMissionReq), obj.GetType());
 		global::Command.MessageCommandCode cmdCode = obj.cmdCode;
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch(cmdCode) {

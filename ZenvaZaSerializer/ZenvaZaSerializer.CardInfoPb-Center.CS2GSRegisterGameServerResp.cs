@@ -742,7 +742,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     {
         // Only the exact type is accepted. A subclass would carry members this writer does not
         // know how to encode, so it is rejected rather than silently truncated.
-        if (((object)obj).GetType() != typeof (CS2GSKickUserReq)) TypeModel.ThrowUnexpectedSubtype(typeof (CS2GSKickUserReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof (CS2GSKickUserReq)) TypeModel.ThrowUnexpectedSubtype(typeof (CS2GSKickUserReq), obj.GetType());
         // cmdCode is emitted only when it is both flagged as specified and non-null. Either
         // condition alone being false leaves field 1 off the wire, and a reader then keeps its
         // default.
@@ -1119,7 +1119,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     {
         // An exact-type check, as in the kick request. Subtypes are rejected instead of being
         // partly written.
-        if (((object)obj).GetType() != typeof (CS2GSRegisterGameServerResp)) TypeModel.ThrowUnexpectedSubtype(typeof (CS2GSRegisterGameServerResp), ((object)obj).GetType());
+        if (obj.GetType() != typeof (CS2GSRegisterGameServerResp)) TypeModel.ThrowUnexpectedSubtype(typeof (CS2GSRegisterGameServerResp), obj.GetType());
         if (obj.cmdCodeSpecified)
         {
             Command.Center.MessageCommandCode? cmdCode;

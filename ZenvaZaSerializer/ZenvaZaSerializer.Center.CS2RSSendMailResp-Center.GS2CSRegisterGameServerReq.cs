@@ -31,7 +31,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             // NoteObject, so reference tracking sees it before any nested data is read. Each
             // branch repeats this check because any field may come first.
             if (instance == null)
-              ProtoReader.NoteObject((object) (instance = new global::Command.Center.CS2RSSendMailResp()), source);
+              ProtoReader.NoteObject(instance = new global::Command.Center.CS2RSSendMailResp(), source);
             int wireValue = source.ReadInt32();
             // The wire numbers are not contiguous: 5000-5005, 5010-5013, 5020-5021 and 5100-5109.
             // A value in a gap, such as 5006 or 5050, goes to the default branch and fails the
@@ -118,23 +118,23 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             continue;
           case 2:
             if (instance == null)
-              ProtoReader.NoteObject((object) (instance = new global::Command.Center.CS2RSSendMailResp()), source);
+              ProtoReader.NoteObject(instance = new global::Command.Center.CS2RSSendMailResp(), source);
             // userId is taken as a plain varint int32. A value read here replaces any userId
             // already on a passed-in instance.
             instance.userId = source.ReadInt32();
             continue;
           default:
             if (instance == null)
-              ProtoReader.NoteObject((object) (instance = new global::Command.Center.CS2RSSendMailResp()), source);
+              ProtoReader.NoteObject(instance = new global::Command.Center.CS2RSSendMailResp(), source);
             // Unknown field numbers are kept as extension data instead of being dropped. This lets
             // a newer sender's fields survive a read-then-write by this code.
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
       // Covers a stream with no fields at all, so callers always get an instance.
       if (instance == null)
-        ProtoReader.NoteObject((object) (instance = new global::Command.Center.CS2RSSendMailResp()), source);
+        ProtoReader.NoteObject(instance = new global::Command.Center.CS2RSSendMailResp(), source);
       return instance;
     }
 
@@ -147,8 +147,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     {
       // Only the exact type is accepted. A subclass instance is rejected because its extra members
       // would not be serialized. A null instance fails here at GetType.
-      if (((object) instance).GetType() != typeof (global::Command.Center.CS2XHeartBeatResp))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::Command.Center.CS2XHeartBeatResp), ((object) instance).GetType());
+      if (instance.GetType() != typeof (global::Command.Center.CS2XHeartBeatResp))
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::Command.Center.CS2XHeartBeatResp), instance.GetType());
       if (instance.cmdCodeSpecified)
       {
         global::Command.Center.MessageCommandCode? cmdCode = instance.cmdCode;
@@ -230,14 +230,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel
               ProtoWriter.WriteInt32(5109, dest);
               break;
             default:
-              ProtoWriter.ThrowEnumException(dest, (object) commandCode);
+              ProtoWriter.ThrowEnumException(dest, commandCode);
               break;
           }
         }
       }
       // Extension data is written last, after the known fields, so unknown fields read earlier are
       // re-emitted unchanged.
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -258,7 +258,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         {
           case 1:
             if (instance == null)
-              ProtoReader.NoteObject((object) (instance = new global::Command.Center.CS2XHeartBeatResp()), source);
+              ProtoReader.NoteObject(instance = new global::Command.Center.CS2XHeartBeatResp(), source);
             int wireValue = source.ReadInt32();
             switch (wireValue)
             {
@@ -338,13 +338,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             continue;
           default:
             if (instance == null)
-              ProtoReader.NoteObject((object) (instance = new global::Command.Center.CS2XHeartBeatResp()), source);
-            source.AppendExtensionData((IExtensible) instance);
+              ProtoReader.NoteObject(instance = new global::Command.Center.CS2XHeartBeatResp(), source);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
       if (instance == null)
-        ProtoReader.NoteObject((object) (instance = new global::Command.Center.CS2XHeartBeatResp()), source);
+        ProtoReader.NoteObject(instance = new global::Command.Center.CS2XHeartBeatResp(), source);
       return instance;
     }
 
@@ -354,8 +354,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// </summary>
     private static void Write(global::Command.Center.GameServerInfoPb instance, ProtoWriter dest)
     {
-      if (((object) instance).GetType() != typeof (global::Command.Center.GameServerInfoPb))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::Command.Center.GameServerInfoPb), ((object) instance).GetType());
+      if (instance.GetType() != typeof (global::Command.Center.GameServerInfoPb))
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::Command.Center.GameServerInfoPb), instance.GetType());
       // Because field 1 is written unconditionally, a receiver cannot tell a zero serverId from an
       // unset one.
       int serverId = instance.serverId;
@@ -372,7 +372,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       int port = instance.port;
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteInt32(port, dest);
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -390,12 +390,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         {
           case 1:
             if (instance == null)
-              ProtoReader.NoteObject((object) (instance = new global::Command.Center.GameServerInfoPb()), source);
+              ProtoReader.NoteObject(instance = new global::Command.Center.GameServerInfoPb(), source);
             instance.serverId = source.ReadInt32();
             continue;
           case 2:
             if (instance == null)
-              ProtoReader.NoteObject((object) (instance = new global::Command.Center.GameServerInfoPb()), source);
+              ProtoReader.NoteObject(instance = new global::Command.Center.GameServerInfoPb(), source);
             string ipAddress = source.ReadString();
             // ipAddress is assigned only for a non-null result, so a value already on a passed-in
             // instance is never cleared to null here.
@@ -407,20 +407,20 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             continue;
           case 3:
             if (instance == null)
-              ProtoReader.NoteObject((object) (instance = new global::Command.Center.GameServerInfoPb()), source);
+              ProtoReader.NoteObject(instance = new global::Command.Center.GameServerInfoPb(), source);
             // port is read as a plain int32 with no range check. Values outside a valid port range
             // pass through unchanged.
             instance.port = source.ReadInt32();
             continue;
           default:
             if (instance == null)
-              ProtoReader.NoteObject((object) (instance = new global::Command.Center.GameServerInfoPb()), source);
-            source.AppendExtensionData((IExtensible) instance);
+              ProtoReader.NoteObject(instance = new global::Command.Center.GameServerInfoPb(), source);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
       if (instance == null)
-        ProtoReader.NoteObject((object) (instance = new global::Command.Center.GameServerInfoPb()), source);
+        ProtoReader.NoteObject(instance = new global::Command.Center.GameServerInfoPb(), source);
       return instance;
     }
 
@@ -430,8 +430,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// </summary>
     private static void Write(global::Command.Center.GS2CSKickUserResp instance, ProtoWriter dest)
     {
-      if (((object) instance).GetType() != typeof (global::Command.Center.GS2CSKickUserResp))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::Command.Center.GS2CSKickUserResp), ((object) instance).GetType());
+      if (instance.GetType() != typeof (global::Command.Center.GS2CSKickUserResp))
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::Command.Center.GS2CSKickUserResp), instance.GetType());
       if (instance.cmdCodeSpecified)
       {
         global::Command.Center.MessageCommandCode? cmdCode = instance.cmdCode;
@@ -508,7 +508,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
               ProtoWriter.WriteInt32(5109, dest);
               break;
             default:
-              ProtoWriter.ThrowEnumException(dest, (object) commandCode);
+              ProtoWriter.ThrowEnumException(dest, commandCode);
               break;
           }
         }
@@ -522,11 +522,11 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // StartSubItem and EndSubItem must bracket the nested write so the length prefix covers
         // exactly the Result's bytes. Writing between them without closing corrupts every later
         // field.
-        SubItemToken token = ProtoWriter.StartSubItem((object) result, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(result, dest);
         ZenvaZaSerializer.Write(result, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -544,7 +544,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         {
           case 1:
             if (instance == null)
-              ProtoReader.NoteObject((object) (instance = new global::Command.Center.GS2CSKickUserResp()), source);
+              ProtoReader.NoteObject(instance = new global::Command.Center.GS2CSKickUserResp(), source);
             int wireValue = source.ReadInt32();
             switch (wireValue)
             {
@@ -623,7 +623,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             continue;
           case 2:
             if (instance == null)
-              ProtoReader.NoteObject((object) (instance = new global::Command.Center.GS2CSKickUserResp()), source);
+              ProtoReader.NoteObject(instance = new global::Command.Center.GS2CSKickUserResp(), source);
             // The existing Result is passed to its reader, so a repeated field 2 merges into the
             // same object instead of replacing it.
             global::Command.Result currentResult = instance.result;
@@ -644,13 +644,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             continue;
           default:
             if (instance == null)
-              ProtoReader.NoteObject((object) (instance = new global::Command.Center.GS2CSKickUserResp()), source);
-            source.AppendExtensionData((IExtensible) instance);
+              ProtoReader.NoteObject(instance = new global::Command.Center.GS2CSKickUserResp(), source);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
       if (instance == null)
-        ProtoReader.NoteObject((object) (instance = new global::Command.Center.GS2CSKickUserResp()), source);
+        ProtoReader.NoteObject(instance = new global::Command.Center.GS2CSKickUserResp(), source);
       return instance;
     }
 
@@ -662,8 +662,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       global::Command.Center.GS2CSRegisterGameServerReq instance,
       ProtoWriter dest)
     {
-      if (((object) instance).GetType() != typeof (global::Command.Center.GS2CSRegisterGameServerReq))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::Command.Center.GS2CSRegisterGameServerReq), ((object) instance).GetType());
+      if (instance.GetType() != typeof (global::Command.Center.GS2CSRegisterGameServerReq))
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::Command.Center.GS2CSRegisterGameServerReq), instance.GetType());
       if (instance.cmdCodeSpecified)
       {
         global::Command.Center.MessageCommandCode? cmdCode = instance.cmdCode;
@@ -740,7 +740,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
               ProtoWriter.WriteInt32(5109, dest);
               break;
             default:
-              ProtoWriter.ThrowEnumException(dest, (object) commandCode);
+              ProtoWriter.ThrowEnumException(dest, commandCode);
               break;
           }
         }
@@ -761,7 +761,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         default:
           // As with the command code, the field 2 header is already written when this throws, so
           // dest holds a truncated message.
-          ProtoWriter.ThrowEnumException(dest, (object) serverType);
+          ProtoWriter.ThrowEnumException(dest, serverType);
           break;
       }
       int serverId = instance.serverId;
@@ -778,6 +778,6 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       // port is likewise always sent. Zero goes out as a one-byte varint.
       ProtoWriter.WriteInt32(port, dest);
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 }

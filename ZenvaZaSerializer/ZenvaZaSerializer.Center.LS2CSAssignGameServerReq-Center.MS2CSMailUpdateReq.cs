@@ -653,7 +653,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
 			default:
-				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)mailMacroType);
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, mailMacroType);
 				break;
 		}
 		// Mail ids go out as field 3, one header per id (unpacked). A null or empty list writes

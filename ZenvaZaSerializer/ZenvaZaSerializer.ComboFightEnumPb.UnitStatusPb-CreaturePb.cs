@@ -46,7 +46,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         ProtoWriter.WriteInt32(baseLevel, dest);
         // Unknown fields kept from an earlier read go out last, so data from a newer peer passes
         // through a round trip unchanged.
-        ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -68,7 +68,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 // The new object is registered with NoteObject before its fields are read, so
                 // reference tracking can find it while its children are still being read.
                 Command.ComboSkillPb comboSkillPb = new Command.ComboSkillPb();
-                ProtoReader.NoteObject((object) comboSkillPb, source);
+                ProtoReader.NoteObject(comboSkillPb, source);
                 instance = comboSkillPb;
               }
               instance.comboId = source.ReadInt32();
@@ -77,7 +77,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
               if (instance == null)
               {
                 Command.ComboSkillPb comboSkillPb = new Command.ComboSkillPb();
-                ProtoReader.NoteObject((object) comboSkillPb, source);
+                ProtoReader.NoteObject(comboSkillPb, source);
                 instance = comboSkillPb;
               }
               instance.baseLevel = source.ReadInt32();
@@ -88,10 +88,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
               if (instance == null)
               {
                 Command.ComboSkillPb comboSkillPb = new Command.ComboSkillPb();
-                ProtoReader.NoteObject((object) comboSkillPb, source);
+                ProtoReader.NoteObject(comboSkillPb, source);
                 instance = comboSkillPb;
               }
-              source.AppendExtensionData((IExtensible) instance);
+              source.AppendExtensionData(instance);
               continue;
           }
         }
@@ -99,7 +99,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         if (instance == null)
         {
           Command.ComboSkillPb comboSkillPb = new Command.ComboSkillPb();
-          ProtoReader.NoteObject((object) comboSkillPb, source);
+          ProtoReader.NoteObject(comboSkillPb, source);
           instance = comboSkillPb;
         }
         return instance;
@@ -122,13 +122,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
           ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
           // StartSubItem reserves space for the length prefix and EndSubItem fills it in. Tokens
           // must be closed in nesting order around the nested Write.
-          SubItemToken token = ProtoWriter.StartSubItem((object) unit, dest);
+          SubItemToken token = ProtoWriter.StartSubItem(unit, dest);
           Write(unit, dest);
           ProtoWriter.EndSubItem(token, dest);
           checked { ++index; }
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Command.ComboTeamInfoPb Read(Command.ComboTeamInfoPb instance, ProtoReader source)
@@ -141,7 +141,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
           if (instance == null)
           {
             Command.ComboTeamInfoPb comboTeamInfoPb = new Command.ComboTeamInfoPb();
-            ProtoReader.NoteObject((object) comboTeamInfoPb, source);
+            ProtoReader.NoteObject(comboTeamInfoPb, source);
             instance = comboTeamInfoPb;
           }
           List<Command.ComboUnitInfoPb> units = instance.units;
@@ -168,16 +168,16 @@ public sealed partial class ZenvaZaSerializer : TypeModel
           if (instance == null)
           {
             Command.ComboTeamInfoPb comboTeamInfoPb = new Command.ComboTeamInfoPb();
-            ProtoReader.NoteObject((object) comboTeamInfoPb, source);
+            ProtoReader.NoteObject(comboTeamInfoPb, source);
             instance = comboTeamInfoPb;
           }
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
         }
       }
       if (instance == null)
       {
         Command.ComboTeamInfoPb comboTeamInfoPb = new Command.ComboTeamInfoPb();
-        ProtoReader.NoteObject((object) comboTeamInfoPb, source);
+        ProtoReader.NoteObject(comboTeamInfoPb, source);
         instance = comboTeamInfoPb;
       }
       return instance;
@@ -206,7 +206,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         {
           Command.MapAttr attr = list[index];
           ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-          SubItemToken token = ProtoWriter.StartSubItem((object) attr, dest);
+          SubItemToken token = ProtoWriter.StartSubItem(attr, dest);
           Write(attr, dest);
           ProtoWriter.EndSubItem(token, dest);
           checked { ++index; }
@@ -221,7 +221,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         {
           Command.SkillComboInfoPb comboInfo = list[index];
           ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-          SubItemToken token = ProtoWriter.StartSubItem((object) comboInfo, dest);
+          SubItemToken token = ProtoWriter.StartSubItem(comboInfo, dest);
           Write(comboInfo, dest);
           ProtoWriter.EndSubItem(token, dest);
           checked { ++index; }
@@ -237,7 +237,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       // from 16 upward need a two-byte key.
       ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
       ProtoWriter.WriteInt32(pos, dest);
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Command.ComboUnitInfoPb Read(Command.ComboUnitInfoPb instance, ProtoReader source)
@@ -251,7 +251,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             if (instance == null)
             {
               Command.ComboUnitInfoPb comboUnitInfoPb = new Command.ComboUnitInfoPb();
-              ProtoReader.NoteObject((object) comboUnitInfoPb, source);
+              ProtoReader.NoteObject(comboUnitInfoPb, source);
               instance = comboUnitInfoPb;
             }
             instance.configId = source.ReadInt32();
@@ -260,7 +260,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             if (instance == null)
             {
               Command.ComboUnitInfoPb comboUnitInfoPb = new Command.ComboUnitInfoPb();
-              ProtoReader.NoteObject((object) comboUnitInfoPb, source);
+              ProtoReader.NoteObject(comboUnitInfoPb, source);
               instance = comboUnitInfoPb;
             }
             instance.instanceId = source.ReadInt32();
@@ -269,7 +269,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             if (instance == null)
             {
               Command.ComboUnitInfoPb comboUnitInfoPb = new Command.ComboUnitInfoPb();
-              ProtoReader.NoteObject((object) comboUnitInfoPb, source);
+              ProtoReader.NoteObject(comboUnitInfoPb, source);
               instance = comboUnitInfoPb;
             }
             List<Command.MapAttr> nature = instance.nature;
@@ -290,7 +290,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             if (instance == null)
             {
               Command.ComboUnitInfoPb comboUnitInfoPb = new Command.ComboUnitInfoPb();
-              ProtoReader.NoteObject((object) comboUnitInfoPb, source);
+              ProtoReader.NoteObject(comboUnitInfoPb, source);
               instance = comboUnitInfoPb;
             }
             List<Command.SkillComboInfoPb> comboInfos = instance.comboInfos;
@@ -311,7 +311,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             if (instance == null)
             {
               Command.ComboUnitInfoPb comboUnitInfoPb = new Command.ComboUnitInfoPb();
-              ProtoReader.NoteObject((object) comboUnitInfoPb, source);
+              ProtoReader.NoteObject(comboUnitInfoPb, source);
               instance = comboUnitInfoPb;
             }
             instance.level = source.ReadInt32();
@@ -320,7 +320,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             if (instance == null)
             {
               Command.ComboUnitInfoPb comboUnitInfoPb = new Command.ComboUnitInfoPb();
-              ProtoReader.NoteObject((object) comboUnitInfoPb, source);
+              ProtoReader.NoteObject(comboUnitInfoPb, source);
               instance = comboUnitInfoPb;
             }
             instance.pos = source.ReadInt32();
@@ -329,17 +329,17 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             if (instance == null)
             {
               Command.ComboUnitInfoPb comboUnitInfoPb = new Command.ComboUnitInfoPb();
-              ProtoReader.NoteObject((object) comboUnitInfoPb, source);
+              ProtoReader.NoteObject(comboUnitInfoPb, source);
               instance = comboUnitInfoPb;
             }
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
       if (instance == null)
       {
         Command.ComboUnitInfoPb comboUnitInfoPb = new Command.ComboUnitInfoPb();
-        ProtoReader.NoteObject((object) comboUnitInfoPb, source);
+        ProtoReader.NoteObject(comboUnitInfoPb, source);
         instance = comboUnitInfoPb;
       }
       return instance;
@@ -355,7 +355,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       int pos = instance.pos;
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(pos, dest);
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Command.ComboUnitPosPb Read(Command.ComboUnitPosPb instance, ProtoReader source)
@@ -369,7 +369,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             if (instance == null)
             {
               Command.ComboUnitPosPb comboUnitPosPb = new Command.ComboUnitPosPb();
-              ProtoReader.NoteObject((object) comboUnitPosPb, source);
+              ProtoReader.NoteObject(comboUnitPosPb, source);
               instance = comboUnitPosPb;
             }
             instance.instanceId = source.ReadInt32();
@@ -378,7 +378,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             if (instance == null)
             {
               Command.ComboUnitPosPb comboUnitPosPb = new Command.ComboUnitPosPb();
-              ProtoReader.NoteObject((object) comboUnitPosPb, source);
+              ProtoReader.NoteObject(comboUnitPosPb, source);
               instance = comboUnitPosPb;
             }
             instance.pos = source.ReadInt32();
@@ -387,17 +387,17 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             if (instance == null)
             {
               Command.ComboUnitPosPb comboUnitPosPb = new Command.ComboUnitPosPb();
-              ProtoReader.NoteObject((object) comboUnitPosPb, source);
+              ProtoReader.NoteObject(comboUnitPosPb, source);
               instance = comboUnitPosPb;
             }
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
       if (instance == null)
       {
         Command.ComboUnitPosPb comboUnitPosPb = new Command.ComboUnitPosPb();
-        ProtoReader.NoteObject((object) comboUnitPosPb, source);
+        ProtoReader.NoteObject(comboUnitPosPb, source);
         instance = comboUnitPosPb;
       }
       return instance;
@@ -423,7 +423,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
           ProtoWriter.WriteInt32(2, dest);
           break;
         default:
-          ProtoWriter.ThrowEnumException(dest, (object) type);
+          ProtoWriter.ThrowEnumException(dest, type);
           break;
       }
       // card and fight are optional: each is written only when non-null, so either, both or
@@ -432,7 +432,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       if (card != null)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) card, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(card, dest);
         Write(card, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
@@ -440,11 +440,11 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       if (fight != null)
       {
         ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) fight, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(fight, dest);
         Write(fight, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Command.ContentInfoPb Read(Command.ContentInfoPb instance, ProtoReader source)
@@ -458,7 +458,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             if (instance == null)
             {
               Command.ContentInfoPb contentInfoPb = new Command.ContentInfoPb();
-              ProtoReader.NoteObject((object) contentInfoPb, source);
+              ProtoReader.NoteObject(contentInfoPb, source);
               instance = contentInfoPb;
             }
             int wireValue = source.ReadInt32();
@@ -483,7 +483,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             if (instance == null)
             {
               Command.ContentInfoPb contentInfoPb = new Command.ContentInfoPb();
-              ProtoReader.NoteObject((object) contentInfoPb, source);
+              ProtoReader.NoteObject(contentInfoPb, source);
               instance = contentInfoPb;
             }
             // The existing card is passed in, so a second field-2 record merges into the same
@@ -505,7 +505,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             if (instance == null)
             {
               Command.ContentInfoPb contentInfoPb = new Command.ContentInfoPb();
-              ProtoReader.NoteObject((object) contentInfoPb, source);
+              ProtoReader.NoteObject(contentInfoPb, source);
               instance = contentInfoPb;
             }
             // Same merge behaviour as card: repeated field-3 records combine into one
@@ -525,17 +525,17 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             if (instance == null)
             {
               Command.ContentInfoPb contentInfoPb = new Command.ContentInfoPb();
-              ProtoReader.NoteObject((object) contentInfoPb, source);
+              ProtoReader.NoteObject(contentInfoPb, source);
               instance = contentInfoPb;
             }
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
       if (instance == null)
       {
         Command.ContentInfoPb contentInfoPb = new Command.ContentInfoPb();
-        ProtoReader.NoteObject((object) contentInfoPb, source);
+        ProtoReader.NoteObject(contentInfoPb, source);
         instance = contentInfoPb;
       }
       return instance;
@@ -560,7 +560,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
           ProtoWriter.WriteInt32(2, dest);
           break;
         default:
-          ProtoWriter.ThrowEnumException(dest, (object) value);
+          ProtoWriter.ThrowEnumException(dest, value);
           break;
       }
     }
@@ -611,7 +611,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
           // Buffs, equipment and attributes are each written as separate length-prefixed records,
           // one per element, in list order. A null list or an empty list writes nothing.
           ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-          SubItemToken token = ProtoWriter.StartSubItem((object) buffInfo, dest);
+          SubItemToken token = ProtoWriter.StartSubItem(buffInfo, dest);
           Write(buffInfo, dest);
           ProtoWriter.EndSubItem(token, dest);
           checked { ++index; }
@@ -626,7 +626,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         {
           Command.EquipInfoPb equipInfo = list[index];
           ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-          SubItemToken token = ProtoWriter.StartSubItem((object) equipInfo, dest);
+          SubItemToken token = ProtoWriter.StartSubItem(equipInfo, dest);
           Write(equipInfo, dest);
           ProtoWriter.EndSubItem(token, dest);
           checked { ++index; }
@@ -641,7 +641,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         {
           Command.MapAttr attr = list[index];
           ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-          SubItemToken token = ProtoWriter.StartSubItem((object) attr, dest);
+          SubItemToken token = ProtoWriter.StartSubItem(attr, dest);
           Write(attr, dest);
           ProtoWriter.EndSubItem(token, dest);
           checked { ++index; }
@@ -659,7 +659,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
           ProtoWriter.WriteInt32(1, dest);
           break;
         default:
-          ProtoWriter.ThrowEnumException(dest, (object) instance.creatureType);
+          ProtoWriter.ThrowEnumException(dest, instance.creatureType);
           break;
       }
       // An optional field goes out only when its Specified flag is set and the value is present. A
@@ -705,7 +705,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
           ProtoWriter.WriteInt32(levelValue, dest);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Command.CreatureInfoPb Read(Command.CreatureInfoPb instance, ProtoReader source)
@@ -719,7 +719,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             if (instance == null)
             {
               Command.CreatureInfoPb creatureInfoPb = new Command.CreatureInfoPb();
-              ProtoReader.NoteObject((object) creatureInfoPb, source);
+              ProtoReader.NoteObject(creatureInfoPb, source);
               instance = creatureInfoPb;
             }
             instance.instanceId = source.ReadInt32();
@@ -728,7 +728,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             if (instance == null)
             {
               Command.CreatureInfoPb creatureInfoPb = new Command.CreatureInfoPb();
-              ProtoReader.NoteObject((object) creatureInfoPb, source);
+              ProtoReader.NoteObject(creatureInfoPb, source);
               instance = creatureInfoPb;
             }
             List<Command.BuffInfoPb> buffInfos = instance.buffInfos;
@@ -749,7 +749,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             if (instance == null)
             {
               Command.CreatureInfoPb creatureInfoPb = new Command.CreatureInfoPb();
-              ProtoReader.NoteObject((object) creatureInfoPb, source);
+              ProtoReader.NoteObject(creatureInfoPb, source);
               instance = creatureInfoPb;
             }
             List<Command.EquipInfoPb> equipInfos = instance.equipInfos;
@@ -770,7 +770,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             if (instance == null)
             {
               Command.CreatureInfoPb creatureInfoPb = new Command.CreatureInfoPb();
-              ProtoReader.NoteObject((object) creatureInfoPb, source);
+              ProtoReader.NoteObject(creatureInfoPb, source);
               instance = creatureInfoPb;
             }
             List<Command.MapAttr> attrs = instance.attrs;
@@ -791,7 +791,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             if (instance == null)
             {
               Command.CreatureInfoPb creatureInfoPb = new Command.CreatureInfoPb();
-              ProtoReader.NoteObject((object) creatureInfoPb, source);
+              ProtoReader.NoteObject(creatureInfoPb, source);
               instance = creatureInfoPb;
             }
             // Only 0 and 1 are valid creature types on the wire; any other number throws while
@@ -813,7 +813,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             if (instance == null)
             {
               Command.CreatureInfoPb creatureInfoPb = new Command.CreatureInfoPb();
-              ProtoReader.NoteObject((object) creatureInfoPb, source);
+              ProtoReader.NoteObject(creatureInfoPb, source);
               instance = creatureInfoPb;
             }
             // The flag is set whenever field 7 appears, but a null string leaves the earlier name
@@ -827,7 +827,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             if (instance == null)
             {
               Command.CreatureInfoPb creatureInfoPb = new Command.CreatureInfoPb();
-              ProtoReader.NoteObject((object) creatureInfoPb, source);
+              ProtoReader.NoteObject(creatureInfoPb, source);
               instance = creatureInfoPb;
             }
             // Reading an optional int marks it Specified, so writing it back out emits the field
@@ -839,7 +839,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             if (instance == null)
             {
               Command.CreatureInfoPb creatureInfoPb = new Command.CreatureInfoPb();
-              ProtoReader.NoteObject((object) creatureInfoPb, source);
+              ProtoReader.NoteObject(creatureInfoPb, source);
               instance = creatureInfoPb;
             }
             instance.pos = new int?(source.ReadInt32());
@@ -849,7 +849,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             if (instance == null)
             {
               Command.CreatureInfoPb creatureInfoPb = new Command.CreatureInfoPb();
-              ProtoReader.NoteObject((object) creatureInfoPb, source);
+              ProtoReader.NoteObject(creatureInfoPb, source);
               instance = creatureInfoPb;
             }
             instance.level = new int?(source.ReadInt32());
@@ -859,17 +859,17 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             if (instance == null)
             {
               Command.CreatureInfoPb creatureInfoPb = new Command.CreatureInfoPb();
-              ProtoReader.NoteObject((object) creatureInfoPb, source);
+              ProtoReader.NoteObject(creatureInfoPb, source);
               instance = creatureInfoPb;
             }
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
       if (instance == null)
       {
         Command.CreatureInfoPb creatureInfoPb = new Command.CreatureInfoPb();
-        ProtoReader.NoteObject((object) creatureInfoPb, source);
+        ProtoReader.NoteObject(creatureInfoPb, source);
         instance = creatureInfoPb;
       }
       return instance;
@@ -893,12 +893,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel
           ProtoWriter.WriteInt32(1, dest);
           break;
         default:
-          ProtoWriter.ThrowEnumException(dest, (object) instance.creatureType);
+          ProtoWriter.ThrowEnumException(dest, instance.creatureType);
           break;
       }
       int creatureId = instance.creatureId;
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(creatureId, dest);
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 }
