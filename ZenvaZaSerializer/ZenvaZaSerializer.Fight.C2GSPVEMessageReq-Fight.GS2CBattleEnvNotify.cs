@@ -16,8 +16,8 @@
             // Field 1 is always emitted, even when cmdCode holds the enum's default, so the
             // receiver never has to assume a missing command code.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::Command.Fight.MessageCommandCode cmdCode_tmp = obj.cmdCode;
-        switch(cmdCode_tmp) {
+        global::Command.Fight.MessageCommandCode cmdCode = obj.cmdCode;
+        switch(cmdCode) {
             case global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY, dest); break;
             case global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY, dest); break;
             case global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY, dest); break;
@@ -38,7 +38,7 @@
             // Any value outside the listed command codes throws, including integers cast into the
             // enum. A new code must be added both here and in every matching Read switch, or it
             // will fail in one direction only.
-            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode_tmp); break;
+            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode); break;
         }
         // Unknown fields captured while reading are written back last. A message that passes
         // through a build lacking newer fields keeps them.
@@ -60,8 +60,8 @@
                     // passed in is reused and filled in place. NoteObject registers it with the
                     // reader before its members are set.
                     case 1: if (obj == null) { obj = new global::Command.Fight.C2GSPVEMessageReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-        int _enumread = (int)source.ReadInt32();
-        switch(_enumread) {
+        int wireValue = (int)source.ReadInt32();
+        switch(wireValue) {
             case (int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY; break;
             case (int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY; break;
             case (int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY; break;
@@ -81,7 +81,7 @@
             case (int)global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY; break;
             // An unknown command code on the wire throws instead of being stored as a raw integer.
             // A client sending a newer code will fail to deserialize here.
-            default: source.ThrowEnumException(typeof(global::Command.Fight.MessageCommandCode), _enumread); break;
+            default: source.ThrowEnumException(typeof(global::Command.Fight.MessageCommandCode), wireValue); break;
         }
         break;
                     default:
@@ -116,11 +116,11 @@
         /// </summary>
         private static global::Command.Fight.FightBalanceType Read(global::Command.Fight.FightBalanceType obj, global::ProtoBuf.ProtoReader source)
         {
-        int _enumread = (int)source.ReadInt32();
-        switch(_enumread) {
+        int wireValue = (int)source.ReadInt32();
+        switch(wireValue) {
             case (int)global::Command.Fight.FightBalanceType.FB_Default: obj = global::Command.Fight.FightBalanceType.FB_Default; break;
             case (int)global::Command.Fight.FightBalanceType.FB_PVPRank: obj = global::Command.Fight.FightBalanceType.FB_PVPRank; break;
-            default: source.ThrowEnumException(typeof(global::Command.Fight.FightBalanceType), _enumread); break;
+            default: source.ThrowEnumException(typeof(global::Command.Fight.FightBalanceType), wireValue); break;
         }
         return obj;
         }
@@ -133,8 +133,8 @@
             if (obj.GetType() != typeof(global::Command.Fight.FightMessageInfo)) ThrowUnexpectedSubtype(typeof(global::Command.Fight.FightMessageInfo), (obj.GetType()));
         
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::Command.Fight.MessageCommandCode cmdCode_tmp = obj.cmdCode;
-        switch(cmdCode_tmp) {
+        global::Command.Fight.MessageCommandCode cmdCode = obj.cmdCode;
+        switch(cmdCode) {
             case global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY, dest); break;
             case global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY, dest); break;
             case global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY, dest); break;
@@ -152,13 +152,13 @@
             case global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY, dest); break;
             case global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY, dest); break;
             case global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY, dest); break;
-            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode_tmp); break;
+            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode); break;
         }
         // A null payload omits field 2 entirely. An empty array is still written, as a zero-length
         // field, so the reader can tell empty from absent.
-        byte[] data_tmp = obj.data; if(data_tmp != null) {
+        byte[] data = obj.data; if(data != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteBytes(data_tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteBytes(data, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
         }
@@ -173,8 +173,8 @@
             {
                 switch(fieldNumber) {
                     case 1: if (obj == null) { obj = new global::Command.Fight.FightMessageInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-        int _enumread = (int)source.ReadInt32();
-        switch(_enumread) {
+        int wireValue = (int)source.ReadInt32();
+        switch(wireValue) {
             case (int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY; break;
             case (int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY; break;
             case (int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY; break;
@@ -192,7 +192,7 @@
             case (int)global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY; break;
             case (int)global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY; break;
             case (int)global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY; break;
-            default: source.ThrowEnumException(typeof(global::Command.Fight.MessageCommandCode), _enumread); break;
+            default: source.ThrowEnumException(typeof(global::Command.Fight.MessageCommandCode), wireValue); break;
         }
         break;
                     case 2:
@@ -200,10 +200,10 @@
                         // AppendBytes joins the new bytes onto any existing data. If field 2
                         // appears more than once, the payloads are concatenated rather than the
                         // last one winning.
-                        byte[] __pb_data = global::ProtoBuf.ProtoReader.AppendBytes(obj.data, source);
+                        byte[] data = global::ProtoBuf.ProtoReader.AppendBytes(obj.data, source);
                         // The assignment only happens when AppendBytes produced something, so an
                         // existing array is not cleared by it.
-                        if(__pb_data != null) obj.data = __pb_data;
+                        if(data != null) obj.data = data;
                         break;
                     default:
                         if (obj == null) { obj = new global::Command.Fight.FightMessageInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
@@ -224,8 +224,8 @@
             if (obj.GetType() != typeof(global::Command.Fight.GS2CAddBuffNotify)) ThrowUnexpectedSubtype(typeof(global::Command.Fight.GS2CAddBuffNotify), (obj.GetType()));
         
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::Command.Fight.MessageCommandCode cmdCode_tmp = obj.cmdCode;
-        switch(cmdCode_tmp) {
+        global::Command.Fight.MessageCommandCode cmdCode = obj.cmdCode;
+        switch(cmdCode) {
             case global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY, dest); break;
             case global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY, dest); break;
             case global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY, dest); break;
@@ -243,25 +243,25 @@
             case global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY, dest); break;
             case global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY, dest); break;
             case global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY, dest); break;
-            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode_tmp); break;
+            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode); break;
         }
         // A null creaturePb is skipped, so the receiver sees field 2 as absent rather than as an
         // empty message.
-        global::Command.CreaturePb creaturePb_tmp = obj.creaturePb; if(creaturePb_tmp != null) {
+        global::Command.CreaturePb creaturePb = obj.creaturePb; if(creaturePb != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             // The token from StartSubItem must be handed back to EndSubItem so the length prefix
             // for this nested message is filled in.
-            global::ProtoBuf.SubItemToken token_creaturePb_tmp = global::ProtoBuf.ProtoWriter.StartSubItem(creaturePb_tmp, dest);
-            Write(creaturePb_tmp, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token_creaturePb_tmp, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(creaturePb, dest);
+            Write(creaturePb, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // The list is written unpacked, one length-delimited field 3 per item, in list order. A
         // null list and an empty list both produce no field 3 at all.
-        System.Collections.Generic.List<global::Command.BuffInfoPb> buffInfos_tmp = obj.buffInfos; if(buffInfos_tmp != null) foreach(var item in buffInfos_tmp) {
+        System.Collections.Generic.List<global::Command.BuffInfoPb> buffInfos = obj.buffInfos; if(buffInfos != null) foreach(var item in buffInfos) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token_buffInfos_tmp = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
             Write(item, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token_buffInfos_tmp, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
         }
@@ -276,8 +276,8 @@
             {
                 switch(fieldNumber) {
                     case 1: if (obj == null) { obj = new global::Command.Fight.GS2CAddBuffNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-        int _enumread = (int)source.ReadInt32();
-        switch(_enumread) {
+        int wireValue = (int)source.ReadInt32();
+        switch(wireValue) {
             case (int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY; break;
             case (int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY; break;
             case (int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY; break;
@@ -295,7 +295,7 @@
             case (int)global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY; break;
             case (int)global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY; break;
             case (int)global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY; break;
-            default: source.ThrowEnumException(typeof(global::Command.Fight.MessageCommandCode), _enumread); break;
+            default: source.ThrowEnumException(typeof(global::Command.Fight.MessageCommandCode), wireValue); break;
         }
         break;
                     case 2:
@@ -303,31 +303,31 @@
                         // StartSubItem limits the nested read to the length prefix of this entry.
                         // EndSubItem must be paired with it, or the outer reader would lose its
                         // position.
-                        var token_obj_obj_creaturePb = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var creaturePbToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // The current creaturePb is passed in, so a second field 2 entry merges
                         // into the same object instead of replacing it. This follows protobuf's
                         // rule that an embedded message repeated on the wire is merged.
-                        var __pb_creaturePb = Read(obj.creaturePb, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(token_obj_obj_creaturePb, source);
+                        var creaturePb = Read(obj.creaturePb, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(creaturePbToken, source);
                         // When the nested read yields null, the existing creaturePb is kept.
-                        if(__pb_creaturePb != null) obj.creaturePb = __pb_creaturePb;
+                        if(creaturePb != null) obj.creaturePb = creaturePb;
                         break;
                     case 3:
                         if (obj == null) { obj = new global::Command.Fight.GS2CAddBuffNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                        System.Collections.Generic.List<global::Command.BuffInfoPb> list_obj_buffInfos = obj.buffInfos;
-                        if (list_obj_buffInfos == null) list_obj_buffInfos = new System.Collections.Generic.List<global::Command.BuffInfoPb>();
+                        System.Collections.Generic.List<global::Command.BuffInfoPb> buffInfos = obj.buffInfos;
+                        if (buffInfos == null) buffInfos = new System.Collections.Generic.List<global::Command.BuffInfoPb>();
                         // The field number is captured before the loop because TryReadFieldHeader
                         // compares each following header against it.
-                        int read_field_obj_buffInfos = source.FieldNumber;
+                        int buffInfosFieldNumber = source.FieldNumber;
         do {
-            var token_obj_obj_buffInfos = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            var buffInfoToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
             // Passing null makes every repeated entry decode into a new BuffInfoPb instead of
             // merging into the previous one. One list element is added per wire entry, in wire
             // order.
-            var __pb_buffInfos = Read((global::Command.BuffInfoPb)null, source);
-            global::ProtoBuf.ProtoReader.EndSubItem(token_obj_obj_buffInfos, source);
-            list_obj_buffInfos.Add(__pb_buffInfos);
-} while (source.TryReadFieldHeader(read_field_obj_buffInfos));
+            var buffInfo = Read((global::Command.BuffInfoPb)null, source);
+            global::ProtoBuf.ProtoReader.EndSubItem(buffInfoToken, source);
+            buffInfos.Add(buffInfo);
+} while (source.TryReadFieldHeader(buffInfosFieldNumber));
                         break;
                     default:
                         if (obj == null) { obj = new global::Command.Fight.GS2CAddBuffNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
@@ -349,8 +349,8 @@
             if (obj.GetType() != typeof(global::Command.Fight.GS2CBattleEnvNotify)) ThrowUnexpectedSubtype(typeof(global::Command.Fight.GS2CBattleEnvNotify), (obj.GetType()));
         
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::Command.Fight.MessageCommandCode cmdCode_tmp = obj.cmdCode;
-        switch(cmdCode_tmp) {
+        global::Command.Fight.MessageCommandCode cmdCode = obj.cmdCode;
+        switch(cmdCode) {
             case global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY, dest); break;
             case global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY, dest); break;
             case global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY, dest); break;
@@ -368,15 +368,15 @@
             case global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY, dest); break;
             case global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY, dest); break;
             case global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY:global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY, dest); break;
-            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode_tmp); break;
+            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode); break;
         }
         // A null env omits field 2. Otherwise env is framed as a length-delimited sub-message
         // through the paired StartSubItem and EndSubItem calls.
-        global::Command.Fight.BattleEnvPb env_tmp = obj.env; if(env_tmp != null) {
+        global::Command.Fight.BattleEnvPb env = obj.env; if(env != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token_env_tmp = global::ProtoBuf.ProtoWriter.StartSubItem(env_tmp, dest);
-            Write(env_tmp, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token_env_tmp, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(env, dest);
+            Write(env, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Preserved unknown fields go after the declared ones. Readers accept fields in any order,
         // so this placement does not affect decoding.

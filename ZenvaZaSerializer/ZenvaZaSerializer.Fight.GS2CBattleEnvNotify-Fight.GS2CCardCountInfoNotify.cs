@@ -17,14 +17,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		// been accepted. When field 1 is absent, cmdCode keeps whatever obj already held, or the
 		// enum default on a new instance.
 		Command.Fight.MessageCommandCode messageCommandCode = default(Command.Fight.MessageCommandCode);
-		int num;
+		int fieldNumber;
 		// ReadFieldHeader returns 0 at the end of the current message or sub-item, so the loop
 		// stops at the boundary set by the enclosing StartSubItem.
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
 					// Every branch creates the instance lazily, so a message with no fields still
 					// yields a non-null result from the fallback after the loop.
@@ -68,104 +68,104 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			}
 			// The code is read as a plain Int32 varint and then checked against the fixed set of
 			// accepted values. Those are 4100–4102, 4190–4193, 4202–4209, 4300 and 4301.
-			int num2 = reader.ReadInt32();
-			switch (num2)
+			int wireValue = reader.ReadInt32();
+			switch (wireValue)
 			{
 			case 4100:
 				messageCommandCode = (Command.Fight.MessageCommandCode)4100;
 				break;
 			default:
-				switch (num2)
+				switch (wireValue)
 				{
 				case 4101:
 					messageCommandCode = (Command.Fight.MessageCommandCode)4101;
 					break;
 				default:
-					switch (num2)
+					switch (wireValue)
 					{
 					case 4102:
 						messageCommandCode = (Command.Fight.MessageCommandCode)4102;
 						break;
 					default:
-						switch (num2)
+						switch (wireValue)
 						{
 						case 4190:
 							messageCommandCode = (Command.Fight.MessageCommandCode)4190;
 							break;
 						default:
-							switch (num2)
+							switch (wireValue)
 							{
 							case 4191:
 								messageCommandCode = (Command.Fight.MessageCommandCode)4191;
 								break;
 							default:
-								switch (num2)
+								switch (wireValue)
 								{
 								case 4192:
 									messageCommandCode = (Command.Fight.MessageCommandCode)4192;
 									break;
 								default:
-									switch (num2)
+									switch (wireValue)
 									{
 									case 4193:
 										messageCommandCode = (Command.Fight.MessageCommandCode)4193;
 										break;
 									default:
-										switch (num2)
+										switch (wireValue)
 										{
 										case 4202:
 											messageCommandCode = (Command.Fight.MessageCommandCode)4202;
 											break;
 										default:
-											switch (num2)
+											switch (wireValue)
 											{
 											case 4203:
 												messageCommandCode = (Command.Fight.MessageCommandCode)4203;
 												break;
 											default:
-												switch (num2)
+												switch (wireValue)
 												{
 												case 4204:
 													messageCommandCode = (Command.Fight.MessageCommandCode)4204;
 													break;
 												default:
-													switch (num2)
+													switch (wireValue)
 													{
 													case 4205:
 														messageCommandCode = (Command.Fight.MessageCommandCode)4205;
 														break;
 													default:
-														switch (num2)
+														switch (wireValue)
 														{
 														case 4206:
 															messageCommandCode = (Command.Fight.MessageCommandCode)4206;
 															break;
 														default:
-															switch (num2)
+															switch (wireValue)
 															{
 															case 4207:
 																messageCommandCode = (Command.Fight.MessageCommandCode)4207;
 																break;
 															default:
-																switch (num2)
+																switch (wireValue)
 																{
 																case 4208:
 																	messageCommandCode = (Command.Fight.MessageCommandCode)4208;
 																	break;
 																default:
-																	switch (num2)
+																	switch (wireValue)
 																	{
 																	case 4209:
 																		messageCommandCode = (Command.Fight.MessageCommandCode)4209;
 																		break;
 																	default:
-																		switch (num2)
+																		switch (wireValue)
 																		{
 																		case 4300:
 																			messageCommandCode = (Command.Fight.MessageCommandCode)4300;
 																			break;
 																		default:
-																			switch (num2)
+																			switch (wireValue)
 																			{
 																			case 4301:
 																				messageCommandCode = (Command.Fight.MessageCommandCode)4301;
@@ -175,7 +175,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 																				// unrecognized command code therefore rejects the
 																				// whole message instead of being stored as an
 																				// out-of-range enum.
-																				reader.ThrowEnumException(typeof(Command.Fight.MessageCommandCode), num2);
+																				reader.ThrowEnumException(typeof(Command.Fight.MessageCommandCode), wireValue);
 																				break;
 																			}
 																			break;
@@ -370,10 +370,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	private static Command.Fight.GS2CBattleNightmareNotify Read(Command.Fight.GS2CBattleNightmareNotify obj, ProtoReader reader)
 	{
 		Command.Fight.MessageCommandCode messageCommandCode = default(Command.Fight.MessageCommandCode);
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
 				if (obj == null)
 				{
@@ -388,104 +388,104 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				obj = new Command.Fight.GS2CBattleNightmareNotify();
 				ProtoReader.NoteObject(obj, reader);
 			}
-			int num2 = reader.ReadInt32();
-			switch (num2)
+			int wireValue = reader.ReadInt32();
+			switch (wireValue)
 			{
 			case 4100:
 				messageCommandCode = (Command.Fight.MessageCommandCode)4100;
 				break;
 			default:
-				switch (num2)
+				switch (wireValue)
 				{
 				case 4101:
 					messageCommandCode = (Command.Fight.MessageCommandCode)4101;
 					break;
 				default:
-					switch (num2)
+					switch (wireValue)
 					{
 					case 4102:
 						messageCommandCode = (Command.Fight.MessageCommandCode)4102;
 						break;
 					default:
-						switch (num2)
+						switch (wireValue)
 						{
 						case 4190:
 							messageCommandCode = (Command.Fight.MessageCommandCode)4190;
 							break;
 						default:
-							switch (num2)
+							switch (wireValue)
 							{
 							case 4191:
 								messageCommandCode = (Command.Fight.MessageCommandCode)4191;
 								break;
 							default:
-								switch (num2)
+								switch (wireValue)
 								{
 								case 4192:
 									messageCommandCode = (Command.Fight.MessageCommandCode)4192;
 									break;
 								default:
-									switch (num2)
+									switch (wireValue)
 									{
 									case 4193:
 										messageCommandCode = (Command.Fight.MessageCommandCode)4193;
 										break;
 									default:
-										switch (num2)
+										switch (wireValue)
 										{
 										case 4202:
 											messageCommandCode = (Command.Fight.MessageCommandCode)4202;
 											break;
 										default:
-											switch (num2)
+											switch (wireValue)
 											{
 											case 4203:
 												messageCommandCode = (Command.Fight.MessageCommandCode)4203;
 												break;
 											default:
-												switch (num2)
+												switch (wireValue)
 												{
 												case 4204:
 													messageCommandCode = (Command.Fight.MessageCommandCode)4204;
 													break;
 												default:
-													switch (num2)
+													switch (wireValue)
 													{
 													case 4205:
 														messageCommandCode = (Command.Fight.MessageCommandCode)4205;
 														break;
 													default:
-														switch (num2)
+														switch (wireValue)
 														{
 														case 4206:
 															messageCommandCode = (Command.Fight.MessageCommandCode)4206;
 															break;
 														default:
-															switch (num2)
+															switch (wireValue)
 															{
 															case 4207:
 																messageCommandCode = (Command.Fight.MessageCommandCode)4207;
 																break;
 															default:
-																switch (num2)
+																switch (wireValue)
 																{
 																case 4208:
 																	messageCommandCode = (Command.Fight.MessageCommandCode)4208;
 																	break;
 																default:
-																	switch (num2)
+																	switch (wireValue)
 																	{
 																	case 4209:
 																		messageCommandCode = (Command.Fight.MessageCommandCode)4209;
 																		break;
 																	default:
-																		switch (num2)
+																		switch (wireValue)
 																		{
 																		case 4300:
 																			messageCommandCode = (Command.Fight.MessageCommandCode)4300;
 																			break;
 																		default:
-																			switch (num2)
+																			switch (wireValue)
 																			{
 																			case 4301:
 																				messageCommandCode = (Command.Fight.MessageCommandCode)4301;
@@ -493,7 +493,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 																			default:
 																				// Unknown command codes throw, the same rule as for
 																				// the other notify types in this file.
-																				reader.ThrowEnumException(typeof(Command.Fight.MessageCommandCode), num2);
+																				reader.ThrowEnumException(typeof(Command.Fight.MessageCommandCode), wireValue);
 																				break;
 																			}
 																			break;
@@ -690,9 +690,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 				// StartSubItem and EndSubItem wrap each nested write so it receives its own length
 				// prefix.
-				SubItemToken token2 = ProtoWriter.StartSubItem(item, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
-				ProtoWriter.EndSubItem(token2, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -706,10 +706,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	private static Command.Fight.GS2CBuffShineNotify Read(Command.Fight.GS2CBuffShineNotify obj, ProtoReader reader)
 	{
 		Command.Fight.MessageCommandCode messageCommandCode = default(Command.Fight.MessageCommandCode);
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			default:
 				if (obj == null)
@@ -726,104 +726,104 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					obj = new Command.Fight.GS2CBuffShineNotify();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				int num2 = reader.ReadInt32();
-				switch (num2)
+				int wireValue = reader.ReadInt32();
+				switch (wireValue)
 				{
 				case 4100:
 					messageCommandCode = (Command.Fight.MessageCommandCode)4100;
 					break;
 				default:
-					switch (num2)
+					switch (wireValue)
 					{
 					case 4101:
 						messageCommandCode = (Command.Fight.MessageCommandCode)4101;
 						break;
 					default:
-						switch (num2)
+						switch (wireValue)
 						{
 						case 4102:
 							messageCommandCode = (Command.Fight.MessageCommandCode)4102;
 							break;
 						default:
-							switch (num2)
+							switch (wireValue)
 							{
 							case 4190:
 								messageCommandCode = (Command.Fight.MessageCommandCode)4190;
 								break;
 							default:
-								switch (num2)
+								switch (wireValue)
 								{
 								case 4191:
 									messageCommandCode = (Command.Fight.MessageCommandCode)4191;
 									break;
 								default:
-									switch (num2)
+									switch (wireValue)
 									{
 									case 4192:
 										messageCommandCode = (Command.Fight.MessageCommandCode)4192;
 										break;
 									default:
-										switch (num2)
+										switch (wireValue)
 										{
 										case 4193:
 											messageCommandCode = (Command.Fight.MessageCommandCode)4193;
 											break;
 										default:
-											switch (num2)
+											switch (wireValue)
 											{
 											case 4202:
 												messageCommandCode = (Command.Fight.MessageCommandCode)4202;
 												break;
 											default:
-												switch (num2)
+												switch (wireValue)
 												{
 												case 4203:
 													messageCommandCode = (Command.Fight.MessageCommandCode)4203;
 													break;
 												default:
-													switch (num2)
+													switch (wireValue)
 													{
 													case 4204:
 														messageCommandCode = (Command.Fight.MessageCommandCode)4204;
 														break;
 													default:
-														switch (num2)
+														switch (wireValue)
 														{
 														case 4205:
 															messageCommandCode = (Command.Fight.MessageCommandCode)4205;
 															break;
 														default:
-															switch (num2)
+															switch (wireValue)
 															{
 															case 4206:
 																messageCommandCode = (Command.Fight.MessageCommandCode)4206;
 																break;
 															default:
-																switch (num2)
+																switch (wireValue)
 																{
 																case 4207:
 																	messageCommandCode = (Command.Fight.MessageCommandCode)4207;
 																	break;
 																default:
-																	switch (num2)
+																	switch (wireValue)
 																	{
 																	case 4208:
 																		messageCommandCode = (Command.Fight.MessageCommandCode)4208;
 																		break;
 																	default:
-																		switch (num2)
+																		switch (wireValue)
 																		{
 																		case 4209:
 																			messageCommandCode = (Command.Fight.MessageCommandCode)4209;
 																			break;
 																		default:
-																			switch (num2)
+																			switch (wireValue)
 																			{
 																			case 4300:
 																				messageCommandCode = (Command.Fight.MessageCommandCode)4300;
 																				break;
 																			default:
-																				switch (num2)
+																				switch (wireValue)
 																				{
 																				case 4301:
 																					messageCommandCode = (Command.Fight.MessageCommandCode)4301;
@@ -831,7 +831,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 																				default:
 																					// An unrecognized command code throws and aborts the
 																					// whole message.
-																					reader.ThrowEnumException(typeof(Command.Fight.MessageCommandCode), num2);
+																					reader.ThrowEnumException(typeof(Command.Fight.MessageCommandCode), wireValue);
 																					break;
 																				}
 																				break;
@@ -901,7 +901,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				// The field number is captured so the loop can consume consecutive field 3 entries
 				// in one pass. Non-adjacent field 3 entries come back through the outer switch and
 				// are appended as well.
-				int fieldNumber = reader.FieldNumber;
+				int buffsFieldNumber = reader.FieldNumber;
 				do
 				{
 					List<Command.BuffInfoPb> list = buffs;
@@ -912,7 +912,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					ProtoReader.EndSubItem(token, reader);
 					list.Add(item);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber));
+				while (reader.TryReadFieldHeader(buffsFieldNumber));
 				break;
 			}
 			}
@@ -1083,10 +1083,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	private static Command.Fight.GS2CCardCountInfoNotify Read(Command.Fight.GS2CCardCountInfoNotify obj, ProtoReader reader)
 	{
 		Command.Fight.MessageCommandCode messageCommandCode = default(Command.Fight.MessageCommandCode);
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			default:
 				if (obj == null)
@@ -1103,104 +1103,104 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					obj = new Command.Fight.GS2CCardCountInfoNotify();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				int num2 = reader.ReadInt32();
-				switch (num2)
+				int wireValue = reader.ReadInt32();
+				switch (wireValue)
 				{
 				case 4100:
 					messageCommandCode = (Command.Fight.MessageCommandCode)4100;
 					break;
 				default:
-					switch (num2)
+					switch (wireValue)
 					{
 					case 4101:
 						messageCommandCode = (Command.Fight.MessageCommandCode)4101;
 						break;
 					default:
-						switch (num2)
+						switch (wireValue)
 						{
 						case 4102:
 							messageCommandCode = (Command.Fight.MessageCommandCode)4102;
 							break;
 						default:
-							switch (num2)
+							switch (wireValue)
 							{
 							case 4190:
 								messageCommandCode = (Command.Fight.MessageCommandCode)4190;
 								break;
 							default:
-								switch (num2)
+								switch (wireValue)
 								{
 								case 4191:
 									messageCommandCode = (Command.Fight.MessageCommandCode)4191;
 									break;
 								default:
-									switch (num2)
+									switch (wireValue)
 									{
 									case 4192:
 										messageCommandCode = (Command.Fight.MessageCommandCode)4192;
 										break;
 									default:
-										switch (num2)
+										switch (wireValue)
 										{
 										case 4193:
 											messageCommandCode = (Command.Fight.MessageCommandCode)4193;
 											break;
 										default:
-											switch (num2)
+											switch (wireValue)
 											{
 											case 4202:
 												messageCommandCode = (Command.Fight.MessageCommandCode)4202;
 												break;
 											default:
-												switch (num2)
+												switch (wireValue)
 												{
 												case 4203:
 													messageCommandCode = (Command.Fight.MessageCommandCode)4203;
 													break;
 												default:
-													switch (num2)
+													switch (wireValue)
 													{
 													case 4204:
 														messageCommandCode = (Command.Fight.MessageCommandCode)4204;
 														break;
 													default:
-														switch (num2)
+														switch (wireValue)
 														{
 														case 4205:
 															messageCommandCode = (Command.Fight.MessageCommandCode)4205;
 															break;
 														default:
-															switch (num2)
+															switch (wireValue)
 															{
 															case 4206:
 																messageCommandCode = (Command.Fight.MessageCommandCode)4206;
 																break;
 															default:
-																switch (num2)
+																switch (wireValue)
 																{
 																case 4207:
 																	messageCommandCode = (Command.Fight.MessageCommandCode)4207;
 																	break;
 																default:
-																	switch (num2)
+																	switch (wireValue)
 																	{
 																	case 4208:
 																		messageCommandCode = (Command.Fight.MessageCommandCode)4208;
 																		break;
 																	default:
-																		switch (num2)
+																		switch (wireValue)
 																		{
 																		case 4209:
 																			messageCommandCode = (Command.Fight.MessageCommandCode)4209;
 																			break;
 																		default:
-																			switch (num2)
+																			switch (wireValue)
 																			{
 																			case 4300:
 																				messageCommandCode = (Command.Fight.MessageCommandCode)4300;
 																				break;
 																			default:
-																				switch (num2)
+																				switch (wireValue)
 																				{
 																				case 4301:
 																					messageCommandCode = (Command.Fight.MessageCommandCode)4301;
@@ -1208,7 +1208,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 																				default:
 																					// Unknown command codes throw, matching the other
 																					// Read methods in this file.
-																					reader.ThrowEnumException(typeof(Command.Fight.MessageCommandCode), num2);
+																					reader.ThrowEnumException(typeof(Command.Fight.MessageCommandCode), wireValue);
 																					break;
 																				}
 																				break;
@@ -1253,10 +1253,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					obj = new Command.Fight.GS2CCardCountInfoNotify();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				int num2 = reader.ReadInt32();
+				int heapCount = reader.ReadInt32();
 				// A repeated count field overwrites the earlier value, so the last one wins. A
 				// missing count keeps the value obj already had.
-				obj.heapCount = num2;
+				obj.heapCount = heapCount;
 				break;
 			}
 			case 3:
@@ -1266,8 +1266,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					obj = new Command.Fight.GS2CCardCountInfoNotify();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				int num2 = reader.ReadInt32();
-				obj.discardCount = num2;
+				int discardCount = reader.ReadInt32();
+				obj.discardCount = discardCount;
 				break;
 			}
 			case 4:

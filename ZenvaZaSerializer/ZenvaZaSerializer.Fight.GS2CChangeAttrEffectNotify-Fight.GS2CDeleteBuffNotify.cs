@@ -6,12 +6,12 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     /// This writes fields 1, 3, 4 and 5 in ascending order, then any extension data. An unknown
     /// enum value stops the write with an exception.
     /// </summary>
-    private static void Write(global::Command.Fight.GS2CChangeAttrEffectNotify message, global::ProtoBuf.ProtoWriter writer)
+    private static void Write(global::Command.Fight.GS2CChangeAttrEffectNotify obj, global::ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is accepted. A subclass instance throws here, because this method
         // would otherwise drop the subclass's extra members silently.
-        if((object)((object)message).GetType() != (object)typeof(global::Command.Fight.GS2CChangeAttrEffectNotify))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Fight.GS2CChangeAttrEffectNotify), ((object)message).GetType());
-        global::Command.Fight.MessageCommandCode cmdCode = message.cmdCode;
+        if((object)((object)obj).GetType() != (object)typeof(global::Command.Fight.GS2CChangeAttrEffectNotify))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Fight.GS2CChangeAttrEffectNotify), ((object)obj).GetType());
+        global::Command.Fight.MessageCommandCode cmdCode = obj.cmdCode;
         // Field 1 is written unconditionally, even when cmdCode holds its default. Readers always
         // see a command code.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -76,7 +76,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             break;
         }
 
-        global::Command.CreaturePb targetPb = message.targetPb;
+        global::Command.CreaturePb targetPb = obj.targetPb;
         // Field 3 is omitted entirely when there is no target. A reader then leaves targetPb as it
         // was.
         if(targetPb != null)
@@ -86,7 +86,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             global::ZenvaZaSerializer.Write(targetPb, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        global::Command.AttrTypePb attrType = message.attrType;
+        global::Command.AttrTypePb attrType = obj.attrType;
         // Field 4 is likewise always written, so a default attrType still appears on the wire.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         // The wire numbers are not sequential in enum order. ATTR_ATTACK_BONUS4 to
@@ -211,20 +211,20 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             break;
         }
 
-        double value = message.value;
+        double value = obj.value;
         // A double is sent as Fixed64, always 8 bytes, whatever its value. Read must use
         // ReadDouble so the same 8 bytes are taken.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed64, writer);
         global::ProtoBuf.ProtoWriter.WriteDouble(value, writer);
         // Unknown fields captured during a previous Read are written after the known ones. This
         // lets a message pass through without losing data this code does not model.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
     /// <summary>
     /// This reads a GS2CChangeAttrEffectNotify into the given instance, or into a new one when
-    /// message is null. Fields may arrive in any order.
+    /// obj is null. Fields may arrive in any order.
     /// </summary>
-    private static global::Command.Fight.GS2CChangeAttrEffectNotify Read(global::Command.Fight.GS2CChangeAttrEffectNotify message, global::ProtoBuf.ProtoReader reader)
+    private static global::Command.Fight.GS2CChangeAttrEffectNotify Read(global::Command.Fight.GS2CChangeAttrEffectNotify obj, global::ProtoBuf.ProtoReader reader)
     {
         // These locals live outside the loop. If field 1 or 4 appears more than once, the last
         // occurrence wins. When the field is absent, the message property is never touched.
@@ -235,23 +235,23 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // ends the loop.
         while((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            int rawValue;
+            int wireValue;
             switch(fieldNumber)
             {
             case 1:
                 // The message is created lazily on the first field seen. NoteObject registers it
                 // with the reader before any nested content is read, which lets references to it
                 // resolve. The same pattern repeats in every case.
-                if((object)message == null)
+                if((object)obj == null)
                 {
                     global::Command.Fight.GS2CChangeAttrEffectNotify created = new global::Command.Fight.GS2CChangeAttrEffectNotify();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                    message = created;
+                    obj = created;
                 }
-                rawValue = reader.ReadInt32();
+                wireValue = reader.ReadInt32();
                 // This is the inverse of the command-code table in Write. An unlisted number such
                 // as 4103 throws, so senders and receivers must share the same table.
-                switch(rawValue)
+                switch(wireValue)
                 {
                 case 4100:
                     cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY;
@@ -305,19 +305,19 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     cmdCode = global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY;
                     break;
                 default:
-                    reader.ThrowEnumException(typeof(global::Command.Fight.MessageCommandCode), rawValue);
+                    reader.ThrowEnumException(typeof(global::Command.Fight.MessageCommandCode), wireValue);
                     break;
                 }
-                message.cmdCode = cmdCode;
+                obj.cmdCode = cmdCode;
                 continue;
             case 3:
-                if((object)message == null)
+                if((object)obj == null)
                 {
                     global::Command.Fight.GS2CChangeAttrEffectNotify created = new global::Command.Fight.GS2CChangeAttrEffectNotify();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                    message = created;
+                    obj = created;
                 }
-                global::Command.CreaturePb existingTarget = message.targetPb;
+                global::Command.CreaturePb existingTarget = obj.targetPb;
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 // The nested reader receives the creature already on the message. A repeated field
                 // 3 therefore merges into that creature rather than replacing it. StartSubItem and
@@ -329,21 +329,21 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 // occurrence never clears an earlier one.
                 if(readTarget != null)
                 {
-                    message.targetPb = readTarget;
+                    obj.targetPb = readTarget;
                 }
                 continue;
             case 4:
-                if((object)message == null)
+                if((object)obj == null)
                 {
                     global::Command.Fight.GS2CChangeAttrEffectNotify created = new global::Command.Fight.GS2CChangeAttrEffectNotify();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                    message = created;
+                    obj = created;
                 }
-                rawValue = reader.ReadInt32();
+                wireValue = reader.ReadInt32();
                 // This is the inverse of the attribute table in Write. Any wire number not listed,
                 // for example 38, raises an enum exception rather than being kept as an unknown
                 // value.
-                switch(rawValue)
+                switch(wireValue)
                 {
                 case 1:
                     attrType = global::Command.AttrTypePb.None;
@@ -457,57 +457,57 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     attrType = global::Command.AttrTypePb.Diamond;
                     break;
                 default:
-                    reader.ThrowEnumException(typeof(global::Command.AttrTypePb), rawValue);
+                    reader.ThrowEnumException(typeof(global::Command.AttrTypePb), wireValue);
                     break;
                 }
-                message.attrType = attrType;
+                obj.attrType = attrType;
                 continue;
             case 5:
-                if((object)message == null)
+                if((object)obj == null)
                 {
                     global::Command.Fight.GS2CChangeAttrEffectNotify created = new global::Command.Fight.GS2CChangeAttrEffectNotify();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                    message = created;
+                    obj = created;
                 }
                 // The value is taken as an 8-byte double, matching the Fixed64 header written by
                 // Write.
                 double value = reader.ReadDouble();
-                message.value = value;
+                obj.value = value;
                 continue;
             // Any field number not handled above, including 2, is stored as extension data instead
             // of being rejected. Write can then emit it again.
             default:
-                if((object)message == null)
+                if((object)obj == null)
                 {
                     global::Command.Fight.GS2CChangeAttrEffectNotify created = new global::Command.Fight.GS2CChangeAttrEffectNotify();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                    message = created;
+                    obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                 continue;
             }
         }
         // An empty payload never enters the loop. This still returns a new instance rather than
         // null, so callers always receive an object.
-        if((object)message == null)
+        if((object)obj == null)
         {
             global::Command.Fight.GS2CChangeAttrEffectNotify created = new global::Command.Fight.GS2CChangeAttrEffectNotify();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-            message = created;
+            obj = created;
         }
-        return message;
+        return obj;
     }
 
     /// <summary>
     /// This writes the command code, the optional creature and each buff id as an unpacked varint,
     /// then any extension data.
     /// </summary>
-    private static void Write(global::Command.Fight.GS2CDeleteBuffNotify message, global::ProtoBuf.ProtoWriter writer)
+    private static void Write(global::Command.Fight.GS2CDeleteBuffNotify obj, global::ProtoBuf.ProtoWriter writer)
     {
         // The exact-type check rejects subclasses for the same reason as in the attribute notify:
         // their additional members would not be written.
-        if((object)((object)message).GetType() != (object)typeof(global::Command.Fight.GS2CDeleteBuffNotify))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Fight.GS2CDeleteBuffNotify), ((object)message).GetType());
-        global::Command.Fight.MessageCommandCode cmdCode = message.cmdCode;
+        if((object)((object)obj).GetType() != (object)typeof(global::Command.Fight.GS2CDeleteBuffNotify))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Fight.GS2CDeleteBuffNotify), ((object)obj).GetType());
+        global::Command.Fight.MessageCommandCode cmdCode = obj.cmdCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(cmdCode)
         {
@@ -567,7 +567,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             break;
         }
 
-        global::Command.CreaturePb creaturePb = message.creaturePb;
+        global::Command.CreaturePb creaturePb = obj.creaturePb;
         // Field 2 is skipped when creaturePb is null. The read side then keeps any existing
         // creature.
         if(creaturePb != null)
@@ -577,7 +577,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             global::ZenvaZaSerializer.Write(creaturePb, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        global::System.Collections.Generic.List<int> buffIds = message.buffIds;
+        global::System.Collections.Generic.List<int> buffIds = obj.buffIds;
         // A null list writes nothing, and so does an empty list. Each id gets its own header in
         // the unpacked form. For example, ids {5, 6} produce two field-3 entries.
         if(buffIds != null)
@@ -590,13 +590,13 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // Extension data goes last, after the buff ids, so unknown fields survive a read/write
         // round trip.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
     /// <summary>
-    /// This reads a GS2CDeleteBuffNotify into the given instance, or into a new one when message is
+    /// This reads a GS2CDeleteBuffNotify into the given instance, or into a new one when obj is
     /// null. It accepts both packed and unpacked buff ids.
     /// </summary>
-    private static global::Command.Fight.GS2CDeleteBuffNotify Read(global::Command.Fight.GS2CDeleteBuffNotify message, global::ProtoBuf.ProtoReader reader)
+    private static global::Command.Fight.GS2CDeleteBuffNotify Read(global::Command.Fight.GS2CDeleteBuffNotify obj, global::ProtoBuf.ProtoReader reader)
     {
         // The command code is assigned only when field 1 is present. Otherwise the message keeps
         // its existing or default value.
@@ -605,18 +605,18 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // The loop ends when ReadFieldHeader reports no further field in this message.
         while((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            int rawValue;
+            int wireValue;
             switch(fieldNumber)
             {
             case 1:
-                if((object)message == null)
+                if((object)obj == null)
                 {
                     global::Command.Fight.GS2CDeleteBuffNotify created = new global::Command.Fight.GS2CDeleteBuffNotify();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                    message = created;
+                    obj = created;
                 }
-                rawValue = reader.ReadInt32();
-                switch(rawValue)
+                wireValue = reader.ReadInt32();
+                switch(wireValue)
                 {
                 case 4100:
                     cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY;
@@ -670,19 +670,19 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     cmdCode = global::Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY;
                     break;
                 default:
-                    reader.ThrowEnumException(typeof(global::Command.Fight.MessageCommandCode), rawValue);
+                    reader.ThrowEnumException(typeof(global::Command.Fight.MessageCommandCode), wireValue);
                     break;
                 }
-                message.cmdCode = cmdCode;
+                obj.cmdCode = cmdCode;
                 continue;
             case 2:
-                if((object)message == null)
+                if((object)obj == null)
                 {
                     global::Command.Fight.GS2CDeleteBuffNotify created = new global::Command.Fight.GS2CDeleteBuffNotify();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                    message = created;
+                    obj = created;
                 }
-                global::Command.CreaturePb existingCreature = message.creaturePb;
+                global::Command.CreaturePb existingCreature = obj.creaturePb;
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 // The nested reader receives the creature already on the message. A repeated field
                 // 2 merges into it instead of discarding it. A null result below keeps the
@@ -691,18 +691,18 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 if(readCreature != null)
                 {
-                    message.creaturePb = readCreature;
+                    obj.creaturePb = readCreature;
                 }
                 continue;
             case 3:
-                if((object)message == null)
+                if((object)obj == null)
                 {
                     global::Command.Fight.GS2CDeleteBuffNotify created = new global::Command.Fight.GS2CDeleteBuffNotify();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                    message = created;
+                    obj = created;
                 }
                 // When the message has no list yet, a new list is used for the values read below.
-                global::System.Collections.Generic.List<int> buffIds = message.buffIds;
+                global::System.Collections.Generic.List<int> buffIds = obj.buffIds;
                 if(buffIds == null)
                     buffIds = new global::System.Collections.Generic.List<int>();
                 // Field 3 may arrive in either encoding, and both are accepted. If the wire type
@@ -712,12 +712,12 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 // entries, 7, 9, 7. Duplicates are kept and order is preserved.
                 if(reader.WireType != global::ProtoBuf.WireType.String)
                 {
-                    // rawValue is reused here to hold the field number that TryReadFieldHeader
+                    // wireValue is reused here to hold the field number that TryReadFieldHeader
                     // must match. It does not hold an enum value in this branch.
-                    rawValue = reader.FieldNumber;
+                    wireValue = reader.FieldNumber;
                     do
                         buffIds.Add(reader.ReadInt32());
-                    while(reader.TryReadFieldHeader(rawValue));
+                    while(reader.TryReadFieldHeader(wireValue));
                 }
                 else
                 {
@@ -732,24 +732,24 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 continue;
             default:
-                if((object)message == null)
+                if((object)obj == null)
                 {
                     global::Command.Fight.GS2CDeleteBuffNotify created = new global::Command.Fight.GS2CDeleteBuffNotify();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-                    message = created;
+                    obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                 continue;
             }
         }
         // An input with no fields still yields a fresh notify with its default cmdCode and no
         // creature.
-        if((object)message == null)
+        if((object)obj == null)
         {
             global::Command.Fight.GS2CDeleteBuffNotify created = new global::Command.Fight.GS2CDeleteBuffNotify();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
-            message = created;
+            obj = created;
         }
-        return message;
+        return obj;
     }
 }

@@ -9,38 +9,38 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// one if null. Fields 1 to 4 map to cmdCode, players1, players2 and progress; any other field
     /// number is kept as extension data so it survives a round trip.
     /// </summary>
-    private static Command.Fight.GS2CPVEEnterFightNotify Read(Command.Fight.GS2CPVEEnterFightNotify message, ProtoReader reader)
+    private static Command.Fight.GS2CPVEEnterFightNotify Read(Command.Fight.GS2CPVEEnterFightNotify obj, ProtoReader reader)
     {
         // Holds the decoded command code between reading and assigning. If field 1 never appears,
-        // message.cmdCode keeps whatever value the instance already had, which for a new instance
+        // obj.cmdCode keeps whatever value the instance already had, which for a new instance
         // is the enum default.
         Command.Fight.MessageCommandCode cmdCode = default(Command.Fight.MessageCommandCode);
-        int field;
+        int fieldNumber;
         // ReadFieldHeader returns zero at the end of the current message or sub-item, so this loop
         // stops at the sub-item boundary and not only at the end of the stream.
-        while ((field = reader.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            int number;
+            int wireValue;
             Command.Fight.BattleTeamInfo info;
             ProtoBuf.SubItemToken token;
-            switch (field)
+            switch (fieldNumber)
             {
                 case 1:
                     // The instance is created lazily, on the first field, so that a null input
                     // with no fields is still handled by the check after the loop. NoteObject
                     // registers it with the reader so that reference tracking can resolve it.
-                    if (message == null)
+                    if (obj == null)
                     {
                         Command.Fight.GS2CPVEEnterFightNotify created = new Command.Fight.GS2CPVEEnterFightNotify();
                         ProtoReader.NoteObject(created, reader);
-                        message = created;
+                        obj = created;
                     }
                     // The command code travels as a plain varint integer and not as the enum's own
                     // value, so this table is the only mapping. A code added to the enum must be
                     // added here, in the same switch of every other Read, and in the matching
                     // switch of every Write, or messages carrying it will be rejected.
-                    number = reader.ReadInt32();
-                    switch (number)
+                    wireValue = reader.ReadInt32();
+                    switch (wireValue)
                     {
                         // For example, 0x1004 is 4100 on the wire. The codes are not contiguous:
                         // the groups start at 0x1004, 0x105e, 0x106a and 0x10cc.
@@ -115,24 +115,24 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         // An unlisted number throws, so an unknown command code ends decoding of
                         // the whole message rather than being stored.
                         default:
-                            reader.ThrowEnumException(typeof(Command.Fight.MessageCommandCode), number);
+                            reader.ThrowEnumException(typeof(Command.Fight.MessageCommandCode), wireValue);
                             break;
                     }
                     // This assignment runs for every occurrence of field 1, so if the field is
                     // repeated the last value wins.
-                    message.cmdCode = cmdCode;
+                    obj.cmdCode = cmdCode;
                     break;
 
                 case 2:
-                    if (message == null)
+                    if (obj == null)
                     {
                         Command.Fight.GS2CPVEEnterFightNotify created = new Command.Fight.GS2CPVEEnterFightNotify();
                         ProtoReader.NoteObject(created, reader);
-                        message = created;
+                        obj = created;
                     }
                     // The existing players1 is passed in, so a second occurrence of field 2 merges
                     // into the same object rather than replacing it.
-                    info = message.players1;
+                    info = obj.players1;
                     // StartSubItem and EndSubItem bound the nested read to the length prefix of
                     // this field. EndSubItem has to run after the nested Read, or the outer loop
                     // would resume in the middle of the sub-message.
@@ -143,42 +143,42 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     // creates an instance when given null, so in practice this always assigns.
                     if (info != null)
                     {
-                        message.players1 = info;
+                        obj.players1 = info;
                     }
                     break;
 
                 case 3:
-                    if (message == null)
+                    if (obj == null)
                     {
                         Command.Fight.GS2CPVEEnterFightNotify created = new Command.Fight.GS2CPVEEnterFightNotify();
                         ProtoReader.NoteObject(created, reader);
-                        message = created;
+                        obj = created;
                     }
                     // This branch is identical to field 2 but targets players2. Both teams use the
                     // same BattleTeamInfo reader.
-                    info = message.players2;
+                    info = obj.players2;
                     token = ProtoReader.StartSubItem(reader);
                     info = Read(info, reader);
                     ProtoReader.EndSubItem(token, reader);
                     if (info != null)
                     {
-                        message.players2 = info;
+                        obj.players2 = info;
                     }
                     break;
 
                 case 4:
                 {
-                    if (message == null)
+                    if (obj == null)
                     {
                         Command.Fight.GS2CPVEEnterFightNotify created = new Command.Fight.GS2CPVEEnterFightNotify();
                         ProtoReader.NoteObject(created, reader);
-                        message = created;
+                        obj = created;
                     }
                     // The existing progress list is appended to, not cleared, so merging into a
                     // populated message accumulates entries.
-                    System.Collections.Generic.List<Command.MapIntDouble> progress = message.progress;
+                    System.Collections.Generic.List<Command.MapIntDouble> progress = obj.progress;
                     // A list created here is filled by the loop below but is never assigned back
-                    // to message.progress. Entries only persist when the message already holds a
+                    // to obj.progress. Entries only persist when the message already holds a
                     // list.
                     if (progress == null)
                     {
@@ -186,7 +186,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     }
                     // The field number is remembered so that consecutive entries of the same
                     // repeated field are consumed in one pass.
-                    number = reader.FieldNumber;
+                    int progressFieldNumber = reader.FieldNumber;
                     do
                     {
                         // Each entry starts from null, so the nested Read always builds a fresh
@@ -197,31 +197,31 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         ProtoReader.EndSubItem(token, reader);
                         progress.Add(item);
                     }
-                    while (reader.TryReadFieldHeader(number));
+                    while (reader.TryReadFieldHeader(progressFieldNumber));
                     break;
                 }
                 default:
-                    if (message == null)
+                    if (obj == null)
                     {
                         Command.Fight.GS2CPVEEnterFightNotify created = new Command.Fight.GS2CPVEEnterFightNotify();
                         ProtoReader.NoteObject(created, reader);
-                        message = created;
+                        obj = created;
                     }
                     // Unknown fields are buffered on the message so that a later Write can emit
                     // them again through AppendExtensionData.
-                    reader.AppendExtensionData(message);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
         // An empty payload still yields a non-null message, so callers never receive null from
         // this method.
-        if (message == null)
+        if (obj == null)
         {
             Command.Fight.GS2CPVEEnterFightNotify created = new Command.Fight.GS2CPVEEnterFightNotify();
             ProtoReader.NoteObject(created, reader);
-            message = created;
+            obj = created;
         }
-        return message;
+        return obj;
     }
 
     /// <summary>
@@ -229,15 +229,15 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// was kept. Field 1 is always written, while fields 2 to 4 are written only when both their
     /// Specified flag is set and their value is non-null.
     /// </summary>
-    private static void Write(Command.Fight.GS2CPVEExitFightNotify message, ProtoWriter writer)
+    private static void Write(Command.Fight.GS2CPVEExitFightNotify obj, ProtoWriter writer)
     {
         // Only this exact type is supported. A derived instance throws instead of being written
         // silently without its extra members.
-        if (message.GetType() != typeof(Command.Fight.GS2CPVEExitFightNotify))
+        if (obj.GetType() != typeof(Command.Fight.GS2CPVEExitFightNotify))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Command.Fight.GS2CPVEExitFightNotify), message.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Command.Fight.GS2CPVEExitFightNotify), obj.GetType());
         }
-        Command.Fight.MessageCommandCode cmdCode = message.cmdCode;
+        Command.Fight.MessageCommandCode cmdCode = obj.cmdCode;
         // The header is written before the switch, so an unmapped command code throws after the
         // header has already gone to the writer, leaving the output incomplete.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -319,9 +319,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         }
         // Both typeSpecified and a non-null type are required. A set flag with a null value writes
         // nothing for field 2.
-        if (message.typeSpecified)
+        if (obj.typeSpecified)
         {
-            Nullable<Command.Fight.FightBalanceType> type = message.type;
+            Nullable<Command.Fight.FightBalanceType> type = obj.type;
             if (type != null)
             {
                 Command.Fight.FightBalanceType balanceType = type.GetValueOrDefault();
@@ -346,9 +346,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         }
         // A score of zero is still written when the flag is set. Presence follows the flag, not
         // the value.
-        if (message.pvpRankScoreSpecified)
+        if (obj.pvpRankScoreSpecified)
         {
-            Nullable<int> pvpRankScore = message.pvpRankScore;
+            Nullable<int> pvpRankScore = obj.pvpRankScore;
             if (pvpRankScore != null)
             {
                 int score = pvpRankScore.GetValueOrDefault();
@@ -358,9 +358,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         }
         // A false result is written as an explicit false whenever fightResultSpecified is set, so
         // receivers can tell false apart from absent.
-        if (message.fightResultSpecified)
+        if (obj.fightResultSpecified)
         {
-            Nullable<bool> fightResult = message.fightResult;
+            Nullable<bool> fightResult = obj.fightResult;
             if (fightResult != null)
             {
                 bool result = fightResult.GetValueOrDefault();
@@ -370,9 +370,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         }
         // bonus is written as a length-delimited sub-message. StartSubItem reserves the length,
         // and EndSubItem fills it in after the nested Write.
-        if (message.bonus != null)
+        if (obj.bonus != null)
         {
-            Command.Bonus bonus = message.bonus;
+            Command.Bonus bonus = obj.bonus;
             ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(bonus, writer);
             Write(bonus, writer);
@@ -380,7 +380,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         }
         // Extension data is appended last, after the known fields, so any unknown fields always
         // follow field 5 on output.
-        ProtoWriter.AppendExtensionData(message, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -388,27 +388,27 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// the nullable fields it sets the matching Specified flag, so that a Write of the result emits
     /// exactly the fields that were received.
     /// </summary>
-    private static Command.Fight.GS2CPVEExitFightNotify Read(Command.Fight.GS2CPVEExitFightNotify message, ProtoReader reader)
+    private static Command.Fight.GS2CPVEExitFightNotify Read(Command.Fight.GS2CPVEExitFightNotify obj, ProtoReader reader)
     {
         Command.Fight.MessageCommandCode cmdCode = default(Command.Fight.MessageCommandCode);
         // This is shared across occurrences of field 2. Each occurrence overwrites it before use,
         // so no stale value carries over.
         Command.Fight.FightBalanceType balanceType = default(Command.Fight.FightBalanceType);
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            int number;
-            switch (field)
+            int wireValue;
+            switch (fieldNumber)
             {
                 case 1:
-                    if (message == null)
+                    if (obj == null)
                     {
                         Command.Fight.GS2CPVEExitFightNotify created = new Command.Fight.GS2CPVEExitFightNotify();
                         ProtoReader.NoteObject(created, reader);
-                        message = created;
+                        obj = created;
                     }
-                    number = reader.ReadInt32();
-                    switch (number)
+                    wireValue = reader.ReadInt32();
+                    switch (wireValue)
                     {
                         case 0x1004:
                             cmdCode = Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY;
@@ -479,24 +479,24 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                             break;
 
                         default:
-                            reader.ThrowEnumException(typeof(Command.Fight.MessageCommandCode), number);
+                            reader.ThrowEnumException(typeof(Command.Fight.MessageCommandCode), wireValue);
                             break;
                     }
-                    message.cmdCode = cmdCode;
+                    obj.cmdCode = cmdCode;
                     break;
 
                 case 2:
                 {
-                    if (message == null)
+                    if (obj == null)
                     {
                         Command.Fight.GS2CPVEExitFightNotify created = new Command.Fight.GS2CPVEExitFightNotify();
                         ProtoReader.NoteObject(created, reader);
-                        message = created;
+                        obj = created;
                     }
                     // The balance type must be 0 or 1. Any other value throws instead of being
                     // stored as an undefined enum.
-                    number = reader.ReadInt32();
-                    switch (number)
+                    wireValue = reader.ReadInt32();
+                    switch (wireValue)
                     {
                         case 0:
                             balanceType = Command.Fight.FightBalanceType.FB_Default;
@@ -507,97 +507,97 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                             break;
 
                         default:
-                            reader.ThrowEnumException(typeof(Command.Fight.FightBalanceType), number);
+                            reader.ThrowEnumException(typeof(Command.Fight.FightBalanceType), wireValue);
                             break;
                     }
                     Nullable<Command.Fight.FightBalanceType> type = balanceType;
-                    message.type = type;
+                    obj.type = type;
                     // Setting the flag here is what makes Write emit field 2 again. Without it, a
                     // decode followed by an encode would silently drop the field.
-                    message.typeSpecified = true;
+                    obj.typeSpecified = true;
                     break;
                 }
                 case 3:
                 {
-                    if (message == null)
+                    if (obj == null)
                     {
                         Command.Fight.GS2CPVEExitFightNotify created = new Command.Fight.GS2CPVEExitFightNotify();
                         ProtoReader.NoteObject(created, reader);
-                        message = created;
+                        obj = created;
                     }
                     // A received zero still counts as present, because the flag is set regardless
                     // of the value.
                     Nullable<int> score = reader.ReadInt32();
-                    message.pvpRankScore = score;
-                    message.pvpRankScoreSpecified = true;
+                    obj.pvpRankScore = score;
+                    obj.pvpRankScoreSpecified = true;
                     break;
                 }
                 case 4:
                 {
-                    if (message == null)
+                    if (obj == null)
                     {
                         Command.Fight.GS2CPVEExitFightNotify created = new Command.Fight.GS2CPVEExitFightNotify();
                         ProtoReader.NoteObject(created, reader);
-                        message = created;
+                        obj = created;
                     }
                     Nullable<bool> result = reader.ReadBoolean();
-                    message.fightResult = result;
-                    message.fightResultSpecified = true;
+                    obj.fightResult = result;
+                    obj.fightResultSpecified = true;
                     break;
                 }
                 case 5:
                 {
-                    if (message == null)
+                    if (obj == null)
                     {
                         Command.Fight.GS2CPVEExitFightNotify created = new Command.Fight.GS2CPVEExitFightNotify();
                         ProtoReader.NoteObject(created, reader);
-                        message = created;
+                        obj = created;
                     }
                     // The existing bonus is passed into the nested Read, so a repeated field 5
                     // merges into one Bonus object.
-                    Command.Bonus bonus = message.bonus;
+                    Command.Bonus bonus = obj.bonus;
                     ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
                     bonus = Read(bonus, reader);
                     ProtoReader.EndSubItem(token, reader);
                     if (bonus != null)
                     {
-                        message.bonus = bonus;
+                        obj.bonus = bonus;
                     }
                     break;
                 }
                 default:
-                    if (message == null)
+                    if (obj == null)
                     {
                         Command.Fight.GS2CPVEExitFightNotify created = new Command.Fight.GS2CPVEExitFightNotify();
                         ProtoReader.NoteObject(created, reader);
-                        message = created;
+                        obj = created;
                     }
-                    reader.AppendExtensionData(message);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
         // An empty payload still yields a non-null message, whose nullable fields are unset and
         // whose Specified flags are false.
-        if (message == null)
+        if (obj == null)
         {
             Command.Fight.GS2CPVEExitFightNotify created = new Command.Fight.GS2CPVEExitFightNotify();
             ProtoReader.NoteObject(created, reader);
-            message = created;
+            obj = created;
         }
-        return message;
+        return obj;
     }
 
     /// <summary>
     /// Writes a GS2CPVEMessageNotify: the command code, then the optional messageNumber, then each
     /// FightMessageInfo as a separate occurrence of field 3, followed by any extension data.
     /// </summary>
-    private static void Write(Command.Fight.GS2CPVEMessageNotify message, ProtoWriter writer)
+    private static void Write(Command.Fight.GS2CPVEMessageNotify obj, ProtoWriter writer)
     {
-        if (message.GetType() != typeof(Command.Fight.GS2CPVEMessageNotify))
+        if (obj.GetType() != typeof(Command.Fight.GS2CPVEMessageNotify))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Command.Fight.GS2CPVEMessageNotify), message.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Command.Fight.GS2CPVEMessageNotify), obj.GetType());
         }
-        Command.Fight.MessageCommandCode cmdCode = message.cmdCode;
+        Command.Fight.MessageCommandCode cmdCode = obj.cmdCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (cmdCode)
         {
@@ -674,9 +674,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 break;
         }
         // messageNumber is written only when both its flag is set and its value is non-null.
-        if (message.messageNumberSpecified)
+        if (obj.messageNumberSpecified)
         {
-            Nullable<int> messageNumber = message.messageNumber;
+            Nullable<int> messageNumber = obj.messageNumber;
             if (messageNumber != null)
             {
                 int number = messageNumber.GetValueOrDefault();
@@ -686,11 +686,11 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         }
         // A null list and an empty list both write nothing for field 3, so the receiver cannot
         // tell them apart.
-        if (message.messages != null)
+        if (obj.messages != null)
         {
             // Each element gets its own header and its own length prefix, without packing, which
             // is the layout the Read loop expects. A null element would reach the nested Write.
-            foreach (Command.Fight.FightMessageInfo info in message.messages)
+            foreach (Command.Fight.FightMessageInfo info in obj.messages)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
                 SubItemToken token = ProtoWriter.StartSubItem(info, writer);
@@ -698,31 +698,31 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoWriter.AppendExtensionData(message, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
     /// Reads a GS2CPVEMessageNotify, merging into the given instance or creating one if null. It
     /// mirrors the Write above, and unknown fields are kept as extension data.
     /// </summary>
-    private static Command.Fight.GS2CPVEMessageNotify Read(Command.Fight.GS2CPVEMessageNotify message, ProtoReader reader)
+    private static Command.Fight.GS2CPVEMessageNotify Read(Command.Fight.GS2CPVEMessageNotify obj, ProtoReader reader)
     {
         Command.Fight.MessageCommandCode cmdCode = default(Command.Fight.MessageCommandCode);
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            int number;
-            switch (field)
+            int wireValue;
+            switch (fieldNumber)
             {
                 case 1:
-                    if (message == null)
+                    if (obj == null)
                     {
                         Command.Fight.GS2CPVEMessageNotify created = new Command.Fight.GS2CPVEMessageNotify();
                         ProtoReader.NoteObject(created, reader);
-                        message = created;
+                        obj = created;
                     }
-                    number = reader.ReadInt32();
-                    switch (number)
+                    wireValue = reader.ReadInt32();
+                    switch (wireValue)
                     {
                         case 0x1004:
                             cmdCode = Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY;
@@ -793,43 +793,43 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                             break;
 
                         default:
-                            reader.ThrowEnumException(typeof(Command.Fight.MessageCommandCode), number);
+                            reader.ThrowEnumException(typeof(Command.Fight.MessageCommandCode), wireValue);
                             break;
                     }
-                    message.cmdCode = cmdCode;
+                    obj.cmdCode = cmdCode;
                     break;
 
                 case 2:
                 {
-                    if (message == null)
+                    if (obj == null)
                     {
                         Command.Fight.GS2CPVEMessageNotify created = new Command.Fight.GS2CPVEMessageNotify();
                         ProtoReader.NoteObject(created, reader);
-                        message = created;
+                        obj = created;
                     }
                     Nullable<int> messageNumber = reader.ReadInt32();
-                    message.messageNumber = messageNumber;
+                    obj.messageNumber = messageNumber;
                     // The flag is set so that a re-encode keeps field 2, even when the value is
                     // zero.
-                    message.messageNumberSpecified = true;
+                    obj.messageNumberSpecified = true;
                     break;
                 }
                 case 3:
                 {
-                    if (message == null)
+                    if (obj == null)
                     {
                         Command.Fight.GS2CPVEMessageNotify created = new Command.Fight.GS2CPVEMessageNotify();
                         ProtoReader.NoteObject(created, reader);
-                        message = created;
+                        obj = created;
                     }
                     // New entries are appended to an existing list. As with progress above, a list
-                    // created here is not assigned back to message.messages.
-                    System.Collections.Generic.List<Command.Fight.FightMessageInfo> messages = message.messages;
+                    // created here is not assigned back to obj.messages.
+                    System.Collections.Generic.List<Command.Fight.FightMessageInfo> messages = obj.messages;
                     if (messages == null)
                     {
                         messages = new System.Collections.Generic.List<Command.Fight.FightMessageInfo>();
                     }
-                    number = reader.FieldNumber;
+                    int messagesFieldNumber = reader.FieldNumber;
                     do
                     {
                         Command.Fight.FightMessageInfo item = null;
@@ -838,41 +838,41 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         ProtoReader.EndSubItem(token, reader);
                         messages.Add(item);
                     }
-                    while (reader.TryReadFieldHeader(number));
+                    while (reader.TryReadFieldHeader(messagesFieldNumber));
                     break;
                 }
                 default:
-                    if (message == null)
+                    if (obj == null)
                     {
                         Command.Fight.GS2CPVEMessageNotify created = new Command.Fight.GS2CPVEMessageNotify();
                         ProtoReader.NoteObject(created, reader);
-                        message = created;
+                        obj = created;
                     }
-                    reader.AppendExtensionData(message);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
         // The method always returns non-null, even for a zero-length payload.
-        if (message == null)
+        if (obj == null)
         {
             Command.Fight.GS2CPVEMessageNotify created = new Command.Fight.GS2CPVEMessageNotify();
             ProtoReader.NoteObject(created, reader);
-            message = created;
+            obj = created;
         }
-        return message;
+        return obj;
     }
 
     /// <summary>
     /// Writes a GS2CRoundEndNotify: the command code, then creaturePb as field 2 when it is
     /// non-null, then any extension data.
     /// </summary>
-    private static void Write(Command.Fight.GS2CRoundEndNotify message, ProtoWriter writer)
+    private static void Write(Command.Fight.GS2CRoundEndNotify obj, ProtoWriter writer)
     {
-        if (message.GetType() != typeof(Command.Fight.GS2CRoundEndNotify))
+        if (obj.GetType() != typeof(Command.Fight.GS2CRoundEndNotify))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Command.Fight.GS2CRoundEndNotify), message.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Command.Fight.GS2CRoundEndNotify), obj.GetType());
         }
-        Command.Fight.MessageCommandCode cmdCode = message.cmdCode;
+        Command.Fight.MessageCommandCode cmdCode = obj.cmdCode;
         // Field 1 is always emitted, even when cmdCode holds the enum default, because only mapped
         // codes are accepted below.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -951,14 +951,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 break;
         }
         // A null creaturePb omits field 2 entirely rather than writing an empty sub-message.
-        if (message.creaturePb != null)
+        if (obj.creaturePb != null)
         {
-            Command.CreaturePb creaturePb = message.creaturePb;
+            Command.CreaturePb creaturePb = obj.creaturePb;
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(creaturePb, writer);
             Write(creaturePb, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoWriter.AppendExtensionData(message, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
