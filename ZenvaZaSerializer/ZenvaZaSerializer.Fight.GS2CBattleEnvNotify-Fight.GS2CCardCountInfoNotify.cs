@@ -16,7 +16,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		// The command code is staged in a local and copied into obj.cmdCode only after a value has
 		// been accepted. When field 1 is absent, cmdCode keeps whatever obj already held, or the
 		// enum default on a new instance.
-		Command.Fight.MessageCommandCode messageCommandCode = default(Command.Fight.MessageCommandCode);
+		Command.Fight.MessageCommandCode cmdCode = default(Command.Fight.MessageCommandCode);
 		int fieldNumber;
 		// ReadFieldHeader returns 0 at the end of the current message or sub-item, so the loop
 		// stops at the boundary set by the enclosing StartSubItem.
@@ -47,12 +47,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				}
 				// The existing env is passed in so a repeated field 2 merges into it rather than
 				// replacing it, which follows protobuf merge semantics for embedded messages.
-				Command.Fight.BattleEnvPb prev = obj.env;
+				Command.Fight.BattleEnvPb existingEnv = obj.env;
 				// StartSubItem limits the reader to the length-prefixed env bytes. EndSubItem must
 				// follow, even when the nested read consumed nothing, or the outer loop would read
 				// from the wrong position.
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				Command.Fight.BattleEnvPb battleEnvPb = Read(prev, reader);
+				Command.Fight.BattleEnvPb battleEnvPb = Read(existingEnv, reader);
 				ProtoReader.EndSubItem(token, reader);
 				// A null result leaves the previous env in place rather than clearing it.
 				if (battleEnvPb != null)
@@ -72,103 +72,103 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			switch (wireValue)
 			{
 			case 4100:
-				messageCommandCode = (Command.Fight.MessageCommandCode)4100;
+				cmdCode = (Command.Fight.MessageCommandCode)4100;
 				break;
 			default:
 				switch (wireValue)
 				{
 				case 4101:
-					messageCommandCode = (Command.Fight.MessageCommandCode)4101;
+					cmdCode = (Command.Fight.MessageCommandCode)4101;
 					break;
 				default:
 					switch (wireValue)
 					{
 					case 4102:
-						messageCommandCode = (Command.Fight.MessageCommandCode)4102;
+						cmdCode = (Command.Fight.MessageCommandCode)4102;
 						break;
 					default:
 						switch (wireValue)
 						{
 						case 4190:
-							messageCommandCode = (Command.Fight.MessageCommandCode)4190;
+							cmdCode = (Command.Fight.MessageCommandCode)4190;
 							break;
 						default:
 							switch (wireValue)
 							{
 							case 4191:
-								messageCommandCode = (Command.Fight.MessageCommandCode)4191;
+								cmdCode = (Command.Fight.MessageCommandCode)4191;
 								break;
 							default:
 								switch (wireValue)
 								{
 								case 4192:
-									messageCommandCode = (Command.Fight.MessageCommandCode)4192;
+									cmdCode = (Command.Fight.MessageCommandCode)4192;
 									break;
 								default:
 									switch (wireValue)
 									{
 									case 4193:
-										messageCommandCode = (Command.Fight.MessageCommandCode)4193;
+										cmdCode = (Command.Fight.MessageCommandCode)4193;
 										break;
 									default:
 										switch (wireValue)
 										{
 										case 4202:
-											messageCommandCode = (Command.Fight.MessageCommandCode)4202;
+											cmdCode = (Command.Fight.MessageCommandCode)4202;
 											break;
 										default:
 											switch (wireValue)
 											{
 											case 4203:
-												messageCommandCode = (Command.Fight.MessageCommandCode)4203;
+												cmdCode = (Command.Fight.MessageCommandCode)4203;
 												break;
 											default:
 												switch (wireValue)
 												{
 												case 4204:
-													messageCommandCode = (Command.Fight.MessageCommandCode)4204;
+													cmdCode = (Command.Fight.MessageCommandCode)4204;
 													break;
 												default:
 													switch (wireValue)
 													{
 													case 4205:
-														messageCommandCode = (Command.Fight.MessageCommandCode)4205;
+														cmdCode = (Command.Fight.MessageCommandCode)4205;
 														break;
 													default:
 														switch (wireValue)
 														{
 														case 4206:
-															messageCommandCode = (Command.Fight.MessageCommandCode)4206;
+															cmdCode = (Command.Fight.MessageCommandCode)4206;
 															break;
 														default:
 															switch (wireValue)
 															{
 															case 4207:
-																messageCommandCode = (Command.Fight.MessageCommandCode)4207;
+																cmdCode = (Command.Fight.MessageCommandCode)4207;
 																break;
 															default:
 																switch (wireValue)
 																{
 																case 4208:
-																	messageCommandCode = (Command.Fight.MessageCommandCode)4208;
+																	cmdCode = (Command.Fight.MessageCommandCode)4208;
 																	break;
 																default:
 																	switch (wireValue)
 																	{
 																	case 4209:
-																		messageCommandCode = (Command.Fight.MessageCommandCode)4209;
+																		cmdCode = (Command.Fight.MessageCommandCode)4209;
 																		break;
 																	default:
 																		switch (wireValue)
 																		{
 																		case 4300:
-																			messageCommandCode = (Command.Fight.MessageCommandCode)4300;
+																			cmdCode = (Command.Fight.MessageCommandCode)4300;
 																			break;
 																		default:
 																			switch (wireValue)
 																			{
 																			case 4301:
-																				messageCommandCode = (Command.Fight.MessageCommandCode)4301;
+																				cmdCode = (Command.Fight.MessageCommandCode)4301;
 																				break;
 																			default:
 																				// Any other integer, including 0, throws here. An
@@ -212,7 +212,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			}
 			// This is reached only after a successful match, since the default branch throws. If
 			// field 1 repeats, the last occurrence wins.
-			obj.cmdCode = messageCommandCode;
+			obj.cmdCode = cmdCode;
 		}
 		// An empty payload still produces a fresh, registered instance, so callers never receive
 		// null from this method.
@@ -369,7 +369,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	/// </summary>
 	private static Command.Fight.GS2CBattleNightmareNotify Read(Command.Fight.GS2CBattleNightmareNotify obj, ProtoReader reader)
 	{
-		Command.Fight.MessageCommandCode messageCommandCode = default(Command.Fight.MessageCommandCode);
+		Command.Fight.MessageCommandCode cmdCode = default(Command.Fight.MessageCommandCode);
 		int fieldNumber;
 		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
@@ -392,103 +392,103 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			switch (wireValue)
 			{
 			case 4100:
-				messageCommandCode = (Command.Fight.MessageCommandCode)4100;
+				cmdCode = (Command.Fight.MessageCommandCode)4100;
 				break;
 			default:
 				switch (wireValue)
 				{
 				case 4101:
-					messageCommandCode = (Command.Fight.MessageCommandCode)4101;
+					cmdCode = (Command.Fight.MessageCommandCode)4101;
 					break;
 				default:
 					switch (wireValue)
 					{
 					case 4102:
-						messageCommandCode = (Command.Fight.MessageCommandCode)4102;
+						cmdCode = (Command.Fight.MessageCommandCode)4102;
 						break;
 					default:
 						switch (wireValue)
 						{
 						case 4190:
-							messageCommandCode = (Command.Fight.MessageCommandCode)4190;
+							cmdCode = (Command.Fight.MessageCommandCode)4190;
 							break;
 						default:
 							switch (wireValue)
 							{
 							case 4191:
-								messageCommandCode = (Command.Fight.MessageCommandCode)4191;
+								cmdCode = (Command.Fight.MessageCommandCode)4191;
 								break;
 							default:
 								switch (wireValue)
 								{
 								case 4192:
-									messageCommandCode = (Command.Fight.MessageCommandCode)4192;
+									cmdCode = (Command.Fight.MessageCommandCode)4192;
 									break;
 								default:
 									switch (wireValue)
 									{
 									case 4193:
-										messageCommandCode = (Command.Fight.MessageCommandCode)4193;
+										cmdCode = (Command.Fight.MessageCommandCode)4193;
 										break;
 									default:
 										switch (wireValue)
 										{
 										case 4202:
-											messageCommandCode = (Command.Fight.MessageCommandCode)4202;
+											cmdCode = (Command.Fight.MessageCommandCode)4202;
 											break;
 										default:
 											switch (wireValue)
 											{
 											case 4203:
-												messageCommandCode = (Command.Fight.MessageCommandCode)4203;
+												cmdCode = (Command.Fight.MessageCommandCode)4203;
 												break;
 											default:
 												switch (wireValue)
 												{
 												case 4204:
-													messageCommandCode = (Command.Fight.MessageCommandCode)4204;
+													cmdCode = (Command.Fight.MessageCommandCode)4204;
 													break;
 												default:
 													switch (wireValue)
 													{
 													case 4205:
-														messageCommandCode = (Command.Fight.MessageCommandCode)4205;
+														cmdCode = (Command.Fight.MessageCommandCode)4205;
 														break;
 													default:
 														switch (wireValue)
 														{
 														case 4206:
-															messageCommandCode = (Command.Fight.MessageCommandCode)4206;
+															cmdCode = (Command.Fight.MessageCommandCode)4206;
 															break;
 														default:
 															switch (wireValue)
 															{
 															case 4207:
-																messageCommandCode = (Command.Fight.MessageCommandCode)4207;
+																cmdCode = (Command.Fight.MessageCommandCode)4207;
 																break;
 															default:
 																switch (wireValue)
 																{
 																case 4208:
-																	messageCommandCode = (Command.Fight.MessageCommandCode)4208;
+																	cmdCode = (Command.Fight.MessageCommandCode)4208;
 																	break;
 																default:
 																	switch (wireValue)
 																	{
 																	case 4209:
-																		messageCommandCode = (Command.Fight.MessageCommandCode)4209;
+																		cmdCode = (Command.Fight.MessageCommandCode)4209;
 																		break;
 																	default:
 																		switch (wireValue)
 																		{
 																		case 4300:
-																			messageCommandCode = (Command.Fight.MessageCommandCode)4300;
+																			cmdCode = (Command.Fight.MessageCommandCode)4300;
 																			break;
 																		default:
 																			switch (wireValue)
 																			{
 																			case 4301:
-																				messageCommandCode = (Command.Fight.MessageCommandCode)4301;
+																				cmdCode = (Command.Fight.MessageCommandCode)4301;
 																				break;
 																			default:
 																				// Unknown command codes throw, the same rule as for
@@ -528,7 +528,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				}
 				break;
 			}
-			obj.cmdCode = messageCommandCode;
+			obj.cmdCode = cmdCode;
 		}
 		// An empty message still returns a new, registered instance rather than null.
 		if (obj == null)
@@ -705,7 +705,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	/// </summary>
 	private static Command.Fight.GS2CBuffShineNotify Read(Command.Fight.GS2CBuffShineNotify obj, ProtoReader reader)
 	{
-		Command.Fight.MessageCommandCode messageCommandCode = default(Command.Fight.MessageCommandCode);
+		Command.Fight.MessageCommandCode cmdCode = default(Command.Fight.MessageCommandCode);
 		int fieldNumber;
 		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
@@ -730,103 +730,103 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				switch (wireValue)
 				{
 				case 4100:
-					messageCommandCode = (Command.Fight.MessageCommandCode)4100;
+					cmdCode = (Command.Fight.MessageCommandCode)4100;
 					break;
 				default:
 					switch (wireValue)
 					{
 					case 4101:
-						messageCommandCode = (Command.Fight.MessageCommandCode)4101;
+						cmdCode = (Command.Fight.MessageCommandCode)4101;
 						break;
 					default:
 						switch (wireValue)
 						{
 						case 4102:
-							messageCommandCode = (Command.Fight.MessageCommandCode)4102;
+							cmdCode = (Command.Fight.MessageCommandCode)4102;
 							break;
 						default:
 							switch (wireValue)
 							{
 							case 4190:
-								messageCommandCode = (Command.Fight.MessageCommandCode)4190;
+								cmdCode = (Command.Fight.MessageCommandCode)4190;
 								break;
 							default:
 								switch (wireValue)
 								{
 								case 4191:
-									messageCommandCode = (Command.Fight.MessageCommandCode)4191;
+									cmdCode = (Command.Fight.MessageCommandCode)4191;
 									break;
 								default:
 									switch (wireValue)
 									{
 									case 4192:
-										messageCommandCode = (Command.Fight.MessageCommandCode)4192;
+										cmdCode = (Command.Fight.MessageCommandCode)4192;
 										break;
 									default:
 										switch (wireValue)
 										{
 										case 4193:
-											messageCommandCode = (Command.Fight.MessageCommandCode)4193;
+											cmdCode = (Command.Fight.MessageCommandCode)4193;
 											break;
 										default:
 											switch (wireValue)
 											{
 											case 4202:
-												messageCommandCode = (Command.Fight.MessageCommandCode)4202;
+												cmdCode = (Command.Fight.MessageCommandCode)4202;
 												break;
 											default:
 												switch (wireValue)
 												{
 												case 4203:
-													messageCommandCode = (Command.Fight.MessageCommandCode)4203;
+													cmdCode = (Command.Fight.MessageCommandCode)4203;
 													break;
 												default:
 													switch (wireValue)
 													{
 													case 4204:
-														messageCommandCode = (Command.Fight.MessageCommandCode)4204;
+														cmdCode = (Command.Fight.MessageCommandCode)4204;
 														break;
 													default:
 														switch (wireValue)
 														{
 														case 4205:
-															messageCommandCode = (Command.Fight.MessageCommandCode)4205;
+															cmdCode = (Command.Fight.MessageCommandCode)4205;
 															break;
 														default:
 															switch (wireValue)
 															{
 															case 4206:
-																messageCommandCode = (Command.Fight.MessageCommandCode)4206;
+																cmdCode = (Command.Fight.MessageCommandCode)4206;
 																break;
 															default:
 																switch (wireValue)
 																{
 																case 4207:
-																	messageCommandCode = (Command.Fight.MessageCommandCode)4207;
+																	cmdCode = (Command.Fight.MessageCommandCode)4207;
 																	break;
 																default:
 																	switch (wireValue)
 																	{
 																	case 4208:
-																		messageCommandCode = (Command.Fight.MessageCommandCode)4208;
+																		cmdCode = (Command.Fight.MessageCommandCode)4208;
 																		break;
 																	default:
 																		switch (wireValue)
 																		{
 																		case 4209:
-																			messageCommandCode = (Command.Fight.MessageCommandCode)4209;
+																			cmdCode = (Command.Fight.MessageCommandCode)4209;
 																			break;
 																		default:
 																			switch (wireValue)
 																			{
 																			case 4300:
-																				messageCommandCode = (Command.Fight.MessageCommandCode)4300;
+																				cmdCode = (Command.Fight.MessageCommandCode)4300;
 																				break;
 																			default:
 																				switch (wireValue)
 																				{
 																				case 4301:
-																					messageCommandCode = (Command.Fight.MessageCommandCode)4301;
+																					cmdCode = (Command.Fight.MessageCommandCode)4301;
 																					break;
 																				default:
 																					// An unrecognized command code throws and aborts the
@@ -866,7 +866,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					}
 					break;
 				}
-				obj.cmdCode = messageCommandCode;
+				obj.cmdCode = cmdCode;
 				break;
 			}
 			case 2:
@@ -878,9 +878,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				}
 				// The prior creature is handed to the nested Read so repeated field 2 data merges
 				// into one object.
-				Command.CreaturePb prev = obj.creaturePb;
+				Command.CreaturePb existingCreaturePb = obj.creaturePb;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				Command.CreaturePb creaturePb = Read(prev, reader);
+				Command.CreaturePb creaturePb = Read(existingCreaturePb, reader);
 				ProtoReader.EndSubItem(token, reader);
 				if (creaturePb != null)
 				{
@@ -1082,7 +1082,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	/// </summary>
 	private static Command.Fight.GS2CCardCountInfoNotify Read(Command.Fight.GS2CCardCountInfoNotify obj, ProtoReader reader)
 	{
-		Command.Fight.MessageCommandCode messageCommandCode = default(Command.Fight.MessageCommandCode);
+		Command.Fight.MessageCommandCode cmdCode = default(Command.Fight.MessageCommandCode);
 		int fieldNumber;
 		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
@@ -1107,103 +1107,103 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				switch (wireValue)
 				{
 				case 4100:
-					messageCommandCode = (Command.Fight.MessageCommandCode)4100;
+					cmdCode = (Command.Fight.MessageCommandCode)4100;
 					break;
 				default:
 					switch (wireValue)
 					{
 					case 4101:
-						messageCommandCode = (Command.Fight.MessageCommandCode)4101;
+						cmdCode = (Command.Fight.MessageCommandCode)4101;
 						break;
 					default:
 						switch (wireValue)
 						{
 						case 4102:
-							messageCommandCode = (Command.Fight.MessageCommandCode)4102;
+							cmdCode = (Command.Fight.MessageCommandCode)4102;
 							break;
 						default:
 							switch (wireValue)
 							{
 							case 4190:
-								messageCommandCode = (Command.Fight.MessageCommandCode)4190;
+								cmdCode = (Command.Fight.MessageCommandCode)4190;
 								break;
 							default:
 								switch (wireValue)
 								{
 								case 4191:
-									messageCommandCode = (Command.Fight.MessageCommandCode)4191;
+									cmdCode = (Command.Fight.MessageCommandCode)4191;
 									break;
 								default:
 									switch (wireValue)
 									{
 									case 4192:
-										messageCommandCode = (Command.Fight.MessageCommandCode)4192;
+										cmdCode = (Command.Fight.MessageCommandCode)4192;
 										break;
 									default:
 										switch (wireValue)
 										{
 										case 4193:
-											messageCommandCode = (Command.Fight.MessageCommandCode)4193;
+											cmdCode = (Command.Fight.MessageCommandCode)4193;
 											break;
 										default:
 											switch (wireValue)
 											{
 											case 4202:
-												messageCommandCode = (Command.Fight.MessageCommandCode)4202;
+												cmdCode = (Command.Fight.MessageCommandCode)4202;
 												break;
 											default:
 												switch (wireValue)
 												{
 												case 4203:
-													messageCommandCode = (Command.Fight.MessageCommandCode)4203;
+													cmdCode = (Command.Fight.MessageCommandCode)4203;
 													break;
 												default:
 													switch (wireValue)
 													{
 													case 4204:
-														messageCommandCode = (Command.Fight.MessageCommandCode)4204;
+														cmdCode = (Command.Fight.MessageCommandCode)4204;
 														break;
 													default:
 														switch (wireValue)
 														{
 														case 4205:
-															messageCommandCode = (Command.Fight.MessageCommandCode)4205;
+															cmdCode = (Command.Fight.MessageCommandCode)4205;
 															break;
 														default:
 															switch (wireValue)
 															{
 															case 4206:
-																messageCommandCode = (Command.Fight.MessageCommandCode)4206;
+																cmdCode = (Command.Fight.MessageCommandCode)4206;
 																break;
 															default:
 																switch (wireValue)
 																{
 																case 4207:
-																	messageCommandCode = (Command.Fight.MessageCommandCode)4207;
+																	cmdCode = (Command.Fight.MessageCommandCode)4207;
 																	break;
 																default:
 																	switch (wireValue)
 																	{
 																	case 4208:
-																		messageCommandCode = (Command.Fight.MessageCommandCode)4208;
+																		cmdCode = (Command.Fight.MessageCommandCode)4208;
 																		break;
 																	default:
 																		switch (wireValue)
 																		{
 																		case 4209:
-																			messageCommandCode = (Command.Fight.MessageCommandCode)4209;
+																			cmdCode = (Command.Fight.MessageCommandCode)4209;
 																			break;
 																		default:
 																			switch (wireValue)
 																			{
 																			case 4300:
-																				messageCommandCode = (Command.Fight.MessageCommandCode)4300;
+																				cmdCode = (Command.Fight.MessageCommandCode)4300;
 																				break;
 																			default:
 																				switch (wireValue)
 																				{
 																				case 4301:
-																					messageCommandCode = (Command.Fight.MessageCommandCode)4301;
+																					cmdCode = (Command.Fight.MessageCommandCode)4301;
 																					break;
 																				default:
 																					// Unknown command codes throw, matching the other
@@ -1243,7 +1243,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					}
 					break;
 				}
-				obj.cmdCode = messageCommandCode;
+				obj.cmdCode = cmdCode;
 				break;
 			}
 			case 2:
@@ -1277,10 +1277,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					obj = new Command.Fight.GS2CCardCountInfoNotify();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				Command.CreaturePb prev = obj.creaturePb;
+				Command.CreaturePb existingCreaturePb = obj.creaturePb;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				// The existing creature is passed in so repeated field 4 data merges into it.
-				Command.CreaturePb creaturePb = Read(prev, reader);
+				Command.CreaturePb creaturePb = Read(existingCreaturePb, reader);
 				ProtoReader.EndSubItem(token, reader);
 				// A null result keeps the earlier creature rather than clearing it.
 				if (creaturePb != null)

@@ -712,12 +712,12 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 // entries, 7, 9, 7. Duplicates are kept and order is preserved.
                 if(reader.WireType != global::ProtoBuf.WireType.String)
                 {
-                    // wireValue is reused here to hold the field number that TryReadFieldHeader
-                    // must match. It does not hold an enum value in this branch.
-                    wireValue = reader.FieldNumber;
+                    // buffIdsFieldNumber holds the field number that TryReadFieldHeader must
+                    // match.
+                    int buffIdsFieldNumber = reader.FieldNumber;
                     do
                         buffIds.Add(reader.ReadInt32());
-                    while(reader.TryReadFieldHeader(wireValue));
+                    while(reader.TryReadFieldHeader(buffIdsFieldNumber));
                 }
                 else
                 {
