@@ -13,11 +13,11 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static Command.Fight.GS2CRoundEndNotify Read(Command.Fight.GS2CRoundEndNotify instance, ProtoBuf.ProtoReader reader)
   {
-    global::Command.Fight.MessageCommandCode _cmdCode = default(global::Command.Fight.MessageCommandCode);
-    int num;
-    while((num = reader.ReadFieldHeader()) > 0)
+    global::Command.Fight.MessageCommandCode cmdCode = default(global::Command.Fight.MessageCommandCode);
+    int fieldNumber;
+    while((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
-      switch(num)
+      switch(fieldNumber)
       {
         case 1:
             // The instance is created lazily on the first field seen, and NoteObject registers it
@@ -25,27 +25,27 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             // stream can resolve to it.
             if(instance == null) { instance = new global::Command.Fight.GS2CRoundEndNotify(); ProtoBuf.ProtoReader.NoteObject(instance, reader); }
             
-          int _value = reader.ReadInt32();
+          int wireValue = reader.ReadInt32();
           // A command code outside MessageCommandCode makes the read fail instead of storing an
           // undefined enum value; an absent field 1 leaves cmdCode at whatever the instance
           // already holds.
-          if(!Enum.IsDefined(typeof(global::Command.Fight.MessageCommandCode), _value))
-            reader.ThrowEnumException(typeof(global::Command.Fight.MessageCommandCode), _value);
-          _cmdCode = (global::Command.Fight.MessageCommandCode)_value;
-          instance.cmdCode = _cmdCode;
+          if(!Enum.IsDefined(typeof(global::Command.Fight.MessageCommandCode), wireValue))
+            reader.ThrowEnumException(typeof(global::Command.Fight.MessageCommandCode), wireValue);
+          cmdCode = (global::Command.Fight.MessageCommandCode)wireValue;
+          instance.cmdCode = cmdCode;
           continue;
         case 2:
             if(instance == null) { instance = new global::Command.Fight.GS2CRoundEndNotify(); ProtoBuf.ProtoReader.NoteObject(instance, reader); }
             // For a singular message field the current value is passed into Read, so a second
             // field-2 occurrence merges into the creature already read instead of replacing it, as
             // protobuf merge rules require.
-            global::Command.CreaturePb _creaturePb = instance.creaturePb;
-            var tmpsubitem = ProtoBuf.ProtoReader.StartSubItem(reader);
-            _creaturePb = Read(_creaturePb, reader);
-            ProtoBuf.ProtoReader.EndSubItem(tmpsubitem, reader);
-            global::Command.CreaturePb __creaturePb = _creaturePb;
+            global::Command.CreaturePb creaturePb = instance.creaturePb;
+            var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+            creaturePb = Read(creaturePb, reader);
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+            global::Command.CreaturePb readCreaturePb = creaturePb;
             // The instance keeps its old creaturePb when the nested Read hands back null.
-            if (__creaturePb != null) instance.creaturePb = __creaturePb;
+            if (readCreaturePb != null) instance.creaturePb = readCreaturePb;
           
           continue;
         default:
@@ -75,32 +75,32 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     Type actualType = instance.GetType();
     if (actualType != typeof(global::Command.Fight.GS2CRoundStartNotify)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Fight.GS2CRoundStartNotify), actualType);
 
-    global::Command.Fight.MessageCommandCode _cmdCode = instance.cmdCode;
+    global::Command.Fight.MessageCommandCode cmdCode = instance.cmdCode;
     
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     // The command code is always written, even when it is the default, but only if it is a defined
     // MessageCommandCode; otherwise the write throws partway, after the field-1 header is already
     // in dest.
-    if(Enum.IsDefined(typeof(global::Command.Fight.MessageCommandCode), _cmdCode))
-      ProtoBuf.ProtoWriter.WriteInt32((int)_cmdCode, dest);
+    if(Enum.IsDefined(typeof(global::Command.Fight.MessageCommandCode), cmdCode))
+      ProtoBuf.ProtoWriter.WriteInt32((int)cmdCode, dest);
     else
-      ProtoBuf.ProtoWriter.ThrowEnumException(dest, _cmdCode);
+      ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode);
     // Null nested messages are omitted entirely, so a reader sees the field as absent, not empty.
     if(instance.creaturePb != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
       // StartSubItem/EndSubItem frame the nested message with its length prefix; the pair must
       // stay balanced around the nested Write.
-      var tmpsubitem = ProtoBuf.ProtoWriter.StartSubItem(instance.creaturePb, dest);
+      var token = ProtoBuf.ProtoWriter.StartSubItem(instance.creaturePb, dest);
       Write(instance.creaturePb, dest);
-      ProtoBuf.ProtoWriter.EndSubItem(tmpsubitem, dest);
+      ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
     if(instance.env != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-      var tmpsubitem = ProtoBuf.ProtoWriter.StartSubItem(instance.env, dest);
+      var token = ProtoBuf.ProtoWriter.StartSubItem(instance.env, dest);
       Write(instance.env, dest);
-      ProtoBuf.ProtoWriter.EndSubItem(tmpsubitem, dest);
+      ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
@@ -115,41 +115,41 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static Command.Fight.GS2CRoundStartNotify Read(Command.Fight.GS2CRoundStartNotify instance, ProtoBuf.ProtoReader reader)
   {
-    global::Command.Fight.MessageCommandCode _cmdCode = default(global::Command.Fight.MessageCommandCode);
-    int num;
-    while((num = reader.ReadFieldHeader()) > 0)
+    global::Command.Fight.MessageCommandCode cmdCode = default(global::Command.Fight.MessageCommandCode);
+    int fieldNumber;
+    while((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
-      switch(num)
+      switch(fieldNumber)
       {
         case 1:
             if(instance == null) { instance = new global::Command.Fight.GS2CRoundStartNotify(); ProtoBuf.ProtoReader.NoteObject(instance, reader); }
             
-          int _value = reader.ReadInt32();
-          if(!Enum.IsDefined(typeof(global::Command.Fight.MessageCommandCode), _value))
-            reader.ThrowEnumException(typeof(global::Command.Fight.MessageCommandCode), _value);
-          _cmdCode = (global::Command.Fight.MessageCommandCode)_value;
-          instance.cmdCode = _cmdCode;
+          int wireValue = reader.ReadInt32();
+          if(!Enum.IsDefined(typeof(global::Command.Fight.MessageCommandCode), wireValue))
+            reader.ThrowEnumException(typeof(global::Command.Fight.MessageCommandCode), wireValue);
+          cmdCode = (global::Command.Fight.MessageCommandCode)wireValue;
+          instance.cmdCode = cmdCode;
           continue;
         case 2:
             if(instance == null) { instance = new global::Command.Fight.GS2CRoundStartNotify(); ProtoBuf.ProtoReader.NoteObject(instance, reader); }
-            global::Command.CreaturePb _creaturePb = instance.creaturePb;
-            var tmpsubitem = ProtoBuf.ProtoReader.StartSubItem(reader);
-            _creaturePb = Read(_creaturePb, reader);
-            ProtoBuf.ProtoReader.EndSubItem(tmpsubitem, reader);
-            global::Command.CreaturePb __creaturePb = _creaturePb;
-            if (__creaturePb != null) instance.creaturePb = __creaturePb;
+            global::Command.CreaturePb creaturePb = instance.creaturePb;
+            var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+            creaturePb = Read(creaturePb, reader);
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+            global::Command.CreaturePb readCreaturePb = creaturePb;
+            if (readCreaturePb != null) instance.creaturePb = readCreaturePb;
           
           continue;
         case 3:
             if(instance == null) { instance = new global::Command.Fight.GS2CRoundStartNotify(); ProtoBuf.ProtoReader.NoteObject(instance, reader); }
-            global::Command.Fight.BattleEnvPb _env = instance.env;
-            // tmpsubitem reuses the variable declared under case 2, since all switch sections
+            global::Command.Fight.BattleEnvPb env = instance.env;
+            // token reuses the variable declared under case 2, since all switch sections
             // share one scope.
-            tmpsubitem = ProtoBuf.ProtoReader.StartSubItem(reader);
-            _env = Read(_env, reader);
-            ProtoBuf.ProtoReader.EndSubItem(tmpsubitem, reader);
-            global::Command.Fight.BattleEnvPb __env = _env;
-            if (__env != null) instance.env = __env;
+            token = ProtoBuf.ProtoReader.StartSubItem(reader);
+            env = Read(env, reader);
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+            global::Command.Fight.BattleEnvPb readEnv = env;
+            if (readEnv != null) instance.env = readEnv;
           
           continue;
         default:
@@ -175,37 +175,37 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     Type actualType = instance.GetType();
     if (actualType != typeof(global::Command.Fight.GS2CSkillEffectNotify)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Fight.GS2CSkillEffectNotify), actualType);
 
-    global::Command.Fight.MessageCommandCode _cmdCode = instance.cmdCode;
+    global::Command.Fight.MessageCommandCode cmdCode = instance.cmdCode;
     
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-    if(Enum.IsDefined(typeof(global::Command.Fight.MessageCommandCode), _cmdCode))
-      ProtoBuf.ProtoWriter.WriteInt32((int)_cmdCode, dest);
+    if(Enum.IsDefined(typeof(global::Command.Fight.MessageCommandCode), cmdCode))
+      ProtoBuf.ProtoWriter.WriteInt32((int)cmdCode, dest);
     else
-      ProtoBuf.ProtoWriter.ThrowEnumException(dest, _cmdCode);
+      ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode);
     if(instance.sourcePb != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-      var tmpsubitem = ProtoBuf.ProtoWriter.StartSubItem(instance.sourcePb, dest);
+      var token = ProtoBuf.ProtoWriter.StartSubItem(instance.sourcePb, dest);
       Write(instance.sourcePb, dest);
-      ProtoBuf.ProtoWriter.EndSubItem(tmpsubitem, dest);
+      ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
     if(instance.targetPb != null)
     {
       List<Command.CreaturePb> list = instance.targetPb;
       // A null element in targetPb would reach the nested Write as null.
-      foreach(Command.CreaturePb elem in list)
+      foreach(Command.CreaturePb item in list)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-        var tmpsubitem = ProtoBuf.ProtoWriter.StartSubItem(elem, dest);
-        Write(elem, dest);
-        ProtoBuf.ProtoWriter.EndSubItem(tmpsubitem, dest);
+        var token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+        Write(item, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
     }
     // effectId is emitted even when it is 0, so the wire always carries field 4.
-    int num4 = instance.effectId;
+    int effectId = instance.effectId;
 
     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-    ProtoBuf.ProtoWriter.WriteInt32((int)num4, dest);
+    ProtoBuf.ProtoWriter.WriteInt32((int)effectId, dest);
     ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
   #endregion
@@ -215,29 +215,29 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 
   private static Command.Fight.GS2CSkillEffectNotify Read(Command.Fight.GS2CSkillEffectNotify instance, ProtoBuf.ProtoReader reader)
   {
-    global::Command.Fight.MessageCommandCode _cmdCode = default(global::Command.Fight.MessageCommandCode);
-    int num;
-    while((num = reader.ReadFieldHeader()) > 0)
+    global::Command.Fight.MessageCommandCode cmdCode = default(global::Command.Fight.MessageCommandCode);
+    int fieldNumber;
+    while((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
-      switch(num)
+      switch(fieldNumber)
       {
         case 1:
             if(instance == null) { instance = new global::Command.Fight.GS2CSkillEffectNotify(); ProtoBuf.ProtoReader.NoteObject(instance, reader); }
             
-          int _value = reader.ReadInt32();
-          if(!Enum.IsDefined(typeof(global::Command.Fight.MessageCommandCode), _value))
-            reader.ThrowEnumException(typeof(global::Command.Fight.MessageCommandCode), _value);
-          _cmdCode = (global::Command.Fight.MessageCommandCode)_value;
-          instance.cmdCode = _cmdCode;
+          int wireValue = reader.ReadInt32();
+          if(!Enum.IsDefined(typeof(global::Command.Fight.MessageCommandCode), wireValue))
+            reader.ThrowEnumException(typeof(global::Command.Fight.MessageCommandCode), wireValue);
+          cmdCode = (global::Command.Fight.MessageCommandCode)wireValue;
+          instance.cmdCode = cmdCode;
           continue;
         case 2:
             if(instance == null) { instance = new global::Command.Fight.GS2CSkillEffectNotify(); ProtoBuf.ProtoReader.NoteObject(instance, reader); }
-            global::Command.CreaturePb _sourcePb = instance.sourcePb;
-            var tmpsubitem = ProtoBuf.ProtoReader.StartSubItem(reader);
-            _sourcePb = Read(_sourcePb, reader);
-            ProtoBuf.ProtoReader.EndSubItem(tmpsubitem, reader);
-            global::Command.CreaturePb __sourcePb = _sourcePb;
-            if (__sourcePb != null) instance.sourcePb = __sourcePb;
+            global::Command.CreaturePb sourcePb = instance.sourcePb;
+            var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+            sourcePb = Read(sourcePb, reader);
+            ProtoBuf.ProtoReader.EndSubItem(token, reader);
+            global::Command.CreaturePb readSourcePb = sourcePb;
+            if (readSourcePb != null) instance.sourcePb = readSourcePb;
           
           continue;
         case 3:
@@ -247,20 +247,20 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             // non-adjacent later field-3 group lands here again and appends as well.
             List<Command.CreaturePb> list = instance.targetPb ?? new List<global::Command.CreaturePb>();
             do {
-              tmpsubitem = ProtoBuf.ProtoReader.StartSubItem(reader);
+              token = ProtoBuf.ProtoReader.StartSubItem(reader);
               // Each list element is always read into a fresh CreaturePb, so an element never
               // merges into an existing target.
               global::Command.CreaturePb item = Read((global::Command.CreaturePb)null, reader);
-              ProtoBuf.ProtoReader.EndSubItem(tmpsubitem, reader);
+              ProtoBuf.ProtoReader.EndSubItem(token, reader);
               list.Add(item);
-            } while (reader.TryReadFieldHeader(num));
+            } while (reader.TryReadFieldHeader(fieldNumber));
           
           continue;
         case 4:
             if(instance == null) { instance = new global::Command.Fight.GS2CSkillEffectNotify(); ProtoBuf.ProtoReader.NoteObject(instance, reader); }
             // A later field 4 overwrites an earlier one; the last value read wins.
-            int __effectId = (int)reader.ReadInt32();
-            instance.effectId = __effectId;
+            int effectId = (int)reader.ReadInt32();
+            instance.effectId = effectId;
           
           continue;
         default:
@@ -286,35 +286,35 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     Type actualType = instance.GetType();
     if (actualType != typeof(global::Command.Fight.GS2CUseSkillNotify)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Fight.GS2CUseSkillNotify), actualType);
 
-    global::Command.Fight.MessageCommandCode _cmdCode = instance.cmdCode;
+    global::Command.Fight.MessageCommandCode cmdCode = instance.cmdCode;
     
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-    if(Enum.IsDefined(typeof(global::Command.Fight.MessageCommandCode), _cmdCode))
-      ProtoBuf.ProtoWriter.WriteInt32((int)_cmdCode, dest);
+    if(Enum.IsDefined(typeof(global::Command.Fight.MessageCommandCode), cmdCode))
+      ProtoBuf.ProtoWriter.WriteInt32((int)cmdCode, dest);
     else
-      ProtoBuf.ProtoWriter.ThrowEnumException(dest, _cmdCode);
+      ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode);
     if(instance.source != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-      var tmpsubitem = ProtoBuf.ProtoWriter.StartSubItem(instance.source, dest);
+      var token = ProtoBuf.ProtoWriter.StartSubItem(instance.source, dest);
       Write(instance.source, dest);
-      ProtoBuf.ProtoWriter.EndSubItem(tmpsubitem, dest);
+      ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
     if(instance.targets != null)
     {
       List<Command.CreaturePb> list = instance.targets;
-      foreach(Command.CreaturePb elem in list)
+      foreach(Command.CreaturePb item in list)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-        var tmpsubitem = ProtoBuf.ProtoWriter.StartSubItem(elem, dest);
-        Write(elem, dest);
-        ProtoBuf.ProtoWriter.EndSubItem(tmpsubitem, dest);
+        var token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+        Write(item, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
     }
-    int num4 = instance.skillId;
+    int skillId = instance.skillId;
 
     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-    ProtoBuf.ProtoWriter.WriteInt32((int)num4, dest);
+    ProtoBuf.ProtoWriter.WriteInt32((int)skillId, dest);
     ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
   #endregion

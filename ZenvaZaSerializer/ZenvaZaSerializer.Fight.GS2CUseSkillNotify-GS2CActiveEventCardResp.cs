@@ -17,7 +17,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // The command code is range-checked rather than cast directly, so a raw integer outside
         // the listed codes never reaches cmdCode; the default here is only kept if
         // ThrowEnumException returns without throwing.
-        Command.Fight.MessageCommandCode val = default;
+        Command.Fight.MessageCommandCode cmdCode = default;
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
@@ -32,26 +32,26 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     // Only the seventeen codes listed below are accepted; adding a code to
                     // MessageCommandCode without adding it here and in the matching Write makes
                     // that message fail to round-trip.
-                    int rawVal = reader.ReadInt32();
-                    if (rawVal == 0x1004) val = (Command.Fight.MessageCommandCode)0x1004;
-                    else if (rawVal == 0x1005) val = (Command.Fight.MessageCommandCode)0x1005;
-                    else if (rawVal == 0x1006) val = (Command.Fight.MessageCommandCode)0x1006;
-                    else if (rawVal == 0x105e) val = (Command.Fight.MessageCommandCode)0x105e;
-                    else if (rawVal == 0x105f) val = (Command.Fight.MessageCommandCode)0x105f;
-                    else if (rawVal == 0x1060) val = (Command.Fight.MessageCommandCode)0x1060;
-                    else if (rawVal == 0x1061) val = (Command.Fight.MessageCommandCode)0x1061;
-                    else if (rawVal == 0x106a) val = (Command.Fight.MessageCommandCode)0x106a;
-                    else if (rawVal == 0x106b) val = (Command.Fight.MessageCommandCode)0x106b;
-                    else if (rawVal == 0x106c) val = (Command.Fight.MessageCommandCode)0x106c;
-                    else if (rawVal == 0x106d) val = (Command.Fight.MessageCommandCode)0x106d;
-                    else if (rawVal == 0x106e) val = (Command.Fight.MessageCommandCode)0x106e;
-                    else if (rawVal == 0x106f) val = (Command.Fight.MessageCommandCode)0x106f;
-                    else if (rawVal == 0x1070) val = (Command.Fight.MessageCommandCode)0x1070;
-                    else if (rawVal == 0x1071) val = (Command.Fight.MessageCommandCode)0x1071;
-                    else if (rawVal == 0x10cc) val = (Command.Fight.MessageCommandCode)0x10cc;
-                    else if (rawVal == 0x10cd) val = (Command.Fight.MessageCommandCode)0x10cd;
-                    else reader.ThrowEnumException(typeof(Command.Fight.MessageCommandCode), rawVal);
-                    obj.cmdCode = val;
+                    int wireValue = reader.ReadInt32();
+                    if (wireValue == 0x1004) cmdCode = (Command.Fight.MessageCommandCode)0x1004;
+                    else if (wireValue == 0x1005) cmdCode = (Command.Fight.MessageCommandCode)0x1005;
+                    else if (wireValue == 0x1006) cmdCode = (Command.Fight.MessageCommandCode)0x1006;
+                    else if (wireValue == 0x105e) cmdCode = (Command.Fight.MessageCommandCode)0x105e;
+                    else if (wireValue == 0x105f) cmdCode = (Command.Fight.MessageCommandCode)0x105f;
+                    else if (wireValue == 0x1060) cmdCode = (Command.Fight.MessageCommandCode)0x1060;
+                    else if (wireValue == 0x1061) cmdCode = (Command.Fight.MessageCommandCode)0x1061;
+                    else if (wireValue == 0x106a) cmdCode = (Command.Fight.MessageCommandCode)0x106a;
+                    else if (wireValue == 0x106b) cmdCode = (Command.Fight.MessageCommandCode)0x106b;
+                    else if (wireValue == 0x106c) cmdCode = (Command.Fight.MessageCommandCode)0x106c;
+                    else if (wireValue == 0x106d) cmdCode = (Command.Fight.MessageCommandCode)0x106d;
+                    else if (wireValue == 0x106e) cmdCode = (Command.Fight.MessageCommandCode)0x106e;
+                    else if (wireValue == 0x106f) cmdCode = (Command.Fight.MessageCommandCode)0x106f;
+                    else if (wireValue == 0x1070) cmdCode = (Command.Fight.MessageCommandCode)0x1070;
+                    else if (wireValue == 0x1071) cmdCode = (Command.Fight.MessageCommandCode)0x1071;
+                    else if (wireValue == 0x10cc) cmdCode = (Command.Fight.MessageCommandCode)0x10cc;
+                    else if (wireValue == 0x10cd) cmdCode = (Command.Fight.MessageCommandCode)0x10cd;
+                    else reader.ThrowEnumException(typeof(Command.Fight.MessageCommandCode), wireValue);
+                    obj.cmdCode = cmdCode;
                     break;
                 case 2:
                     if (obj == null)
@@ -67,11 +67,11 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     // the length-prefixed payload, and skipping EndSubItem would leave the reader
                     // positioned inside the child message.
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                    Command.CreaturePb subitem = Read(source, reader);
+                    Command.CreaturePb readSource = Read(source, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     // The nested Read always returns a non-null object, so this assignment only
                     // matters when source was null and a fresh CreaturePb was created.
-                    if (subitem != null) obj.source = subitem;
+                    if (readSource != null) obj.source = readSource;
                     break;
                 case 3:
                     if (obj == null)
@@ -81,15 +81,15 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     // An existing targets list is appended to rather than cleared, so merging into
                     // a populated object adds entries after the old ones.
-                    List<Command.CreaturePb> obj3 = obj.targets;
+                    List<Command.CreaturePb> targets = obj.targets;
                     // When targets is null, the new list is filled but never assigned back to
                     // obj.targets in the shown code, so the decoded items stay only in this local
                     // list.
-                    if (obj3 == null) obj3 = new List<Command.CreaturePb>();
+                    if (targets == null) targets = new List<Command.CreaturePb>();
                     // The current field number is kept so that consecutive target entries with the
                     // same tag are consumed in one pass; TryReadFieldHeader only advances when the
                     // next header matches, leaving any other field for the outer loop.
-                    int num3 = reader.FieldNumber;
+                    int targetsFieldNumber = reader.FieldNumber;
                     do
                     {
                         global::ProtoBuf.SubItemToken itemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -97,9 +97,9 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         // never merge into each other.
                         Command.CreaturePb item = Read((Command.CreaturePb)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(itemToken, reader);
-                        obj3.Add(item);
+                        targets.Add(item);
                     }
-                    while (reader.TryReadFieldHeader(num3));
+                    while (reader.TryReadFieldHeader(targetsFieldNumber));
                     break;
                 case 4:
                     if (obj == null)
@@ -166,27 +166,27 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Command.Fight.MessageCommandCode Read(Command.Fight.MessageCommandCode value, global::ProtoBuf.ProtoReader reader)
     {
-        Command.Fight.MessageCommandCode val = default;
-        int rawVal = reader.ReadInt32();
-        if (rawVal == 0x1004) val = (Command.Fight.MessageCommandCode)0x1004;
-        else if (rawVal == 0x1005) val = (Command.Fight.MessageCommandCode)0x1005;
-        else if (rawVal == 0x1006) val = (Command.Fight.MessageCommandCode)0x1006;
-        else if (rawVal == 0x105e) val = (Command.Fight.MessageCommandCode)0x105e;
-        else if (rawVal == 0x105f) val = (Command.Fight.MessageCommandCode)0x105f;
-        else if (rawVal == 0x1060) val = (Command.Fight.MessageCommandCode)0x1060;
-        else if (rawVal == 0x1061) val = (Command.Fight.MessageCommandCode)0x1061;
-        else if (rawVal == 0x106a) val = (Command.Fight.MessageCommandCode)0x106a;
-        else if (rawVal == 0x106b) val = (Command.Fight.MessageCommandCode)0x106b;
-        else if (rawVal == 0x106c) val = (Command.Fight.MessageCommandCode)0x106c;
-        else if (rawVal == 0x106d) val = (Command.Fight.MessageCommandCode)0x106d;
-        else if (rawVal == 0x106e) val = (Command.Fight.MessageCommandCode)0x106e;
-        else if (rawVal == 0x106f) val = (Command.Fight.MessageCommandCode)0x106f;
-        else if (rawVal == 0x1070) val = (Command.Fight.MessageCommandCode)0x1070;
-        else if (rawVal == 0x1071) val = (Command.Fight.MessageCommandCode)0x1071;
-        else if (rawVal == 0x10cc) val = (Command.Fight.MessageCommandCode)0x10cc;
-        else if (rawVal == 0x10cd) val = (Command.Fight.MessageCommandCode)0x10cd;
-        else reader.ThrowEnumException(typeof(Command.Fight.MessageCommandCode), rawVal);
-        return val;
+        Command.Fight.MessageCommandCode cmdCode = default;
+        int wireValue = reader.ReadInt32();
+        if (wireValue == 0x1004) cmdCode = (Command.Fight.MessageCommandCode)0x1004;
+        else if (wireValue == 0x1005) cmdCode = (Command.Fight.MessageCommandCode)0x1005;
+        else if (wireValue == 0x1006) cmdCode = (Command.Fight.MessageCommandCode)0x1006;
+        else if (wireValue == 0x105e) cmdCode = (Command.Fight.MessageCommandCode)0x105e;
+        else if (wireValue == 0x105f) cmdCode = (Command.Fight.MessageCommandCode)0x105f;
+        else if (wireValue == 0x1060) cmdCode = (Command.Fight.MessageCommandCode)0x1060;
+        else if (wireValue == 0x1061) cmdCode = (Command.Fight.MessageCommandCode)0x1061;
+        else if (wireValue == 0x106a) cmdCode = (Command.Fight.MessageCommandCode)0x106a;
+        else if (wireValue == 0x106b) cmdCode = (Command.Fight.MessageCommandCode)0x106b;
+        else if (wireValue == 0x106c) cmdCode = (Command.Fight.MessageCommandCode)0x106c;
+        else if (wireValue == 0x106d) cmdCode = (Command.Fight.MessageCommandCode)0x106d;
+        else if (wireValue == 0x106e) cmdCode = (Command.Fight.MessageCommandCode)0x106e;
+        else if (wireValue == 0x106f) cmdCode = (Command.Fight.MessageCommandCode)0x106f;
+        else if (wireValue == 0x1070) cmdCode = (Command.Fight.MessageCommandCode)0x1070;
+        else if (wireValue == 0x1071) cmdCode = (Command.Fight.MessageCommandCode)0x1071;
+        else if (wireValue == 0x10cc) cmdCode = (Command.Fight.MessageCommandCode)0x10cc;
+        else if (wireValue == 0x10cd) cmdCode = (Command.Fight.MessageCommandCode)0x10cd;
+        else reader.ThrowEnumException(typeof(Command.Fight.MessageCommandCode), wireValue);
+        return cmdCode;
     }
 
     /// <summary>
@@ -201,22 +201,22 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // absent rather than zero.
         if (obj.configIdSpecified)
         {
-            Nullable<int> nullableVal = obj.configId;
-            if (nullableVal != null)
+            Nullable<int> configId = obj.configId;
+            if (configId != null)
             {
-                int val = nullableVal.GetValueOrDefault();
+                int configIdValue = configId.GetValueOrDefault();
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(configIdValue, writer);
             }
         }
         if (obj.instanceIdSpecified)
         {
-            Nullable<int> nullableVal = obj.instanceId;
-            if (nullableVal != null)
+            Nullable<int> instanceId = obj.instanceId;
+            if (instanceId != null)
             {
-                int val = nullableVal.GetValueOrDefault();
+                int instanceIdValue = instanceId.GetValueOrDefault();
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(instanceIdValue, writer);
             }
         }
         // Extension data is appended last so that unknown fields captured on read are re-emitted
@@ -287,24 +287,24 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt32(monsterId, writer);
         if (obj.fightPowerSpecified)
         {
-            Nullable<int> nullableVal = obj.fightPower;
-            if (nullableVal != null)
+            Nullable<int> fightPower = obj.fightPower;
+            if (fightPower != null)
             {
-                int val = nullableVal.GetValueOrDefault();
+                int fightPowerValue = fightPower.GetValueOrDefault();
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(fightPowerValue, writer);
             }
         }
         if (obj.isBossSpecified)
         {
-            Nullable<bool> nullableVal = obj.isBoss;
-            if (nullableVal != null)
+            Nullable<bool> isBoss = obj.isBoss;
+            if (isBoss != null)
             {
-                bool val = nullableVal.GetValueOrDefault();
+                bool isBossValue = isBoss.GetValueOrDefault();
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 // A bool is sent as a varint, so false is written as 0 and true as 1, and the
                 // field is still present when false as long as isBoss is specified.
-                global::ProtoBuf.ProtoWriter.WriteBoolean(val, writer);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(isBossValue, writer);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -386,14 +386,14 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Command.GatewayTypePb Read(Command.GatewayTypePb value, global::ProtoBuf.ProtoReader reader)
     {
-        Command.GatewayTypePb val = default;
-        int rawVal = reader.ReadInt32();
-        if (rawVal == 0) val = (Command.GatewayTypePb)0;
-        else if (rawVal == 1) val = (Command.GatewayTypePb)1;
-        else if (rawVal == 2) val = (Command.GatewayTypePb)2;
-        else if (rawVal == 3) val = (Command.GatewayTypePb)3;
-        else reader.ThrowEnumException(typeof(Command.GatewayTypePb), rawVal);
-        return val;
+        Command.GatewayTypePb gatewayType = default;
+        int wireValue = reader.ReadInt32();
+        if (wireValue == 0) gatewayType = (Command.GatewayTypePb)0;
+        else if (wireValue == 1) gatewayType = (Command.GatewayTypePb)1;
+        else if (wireValue == 2) gatewayType = (Command.GatewayTypePb)2;
+        else if (wireValue == 3) gatewayType = (Command.GatewayTypePb)3;
+        else reader.ThrowEnumException(typeof(Command.GatewayTypePb), wireValue);
+        return gatewayType;
     }
 
     /// <summary>
@@ -409,57 +409,57 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // fight messages is not valid here unless it is listed below.
         Command.MessageCommandCode cmdCode = obj.cmdCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        Command.MessageCommandCode val = cmdCode;
-        if (val == (Command.MessageCommandCode)0xb54) global::ProtoBuf.ProtoWriter.WriteInt32(0xb54, writer);
-        else if (val == (Command.MessageCommandCode)0xb55) global::ProtoBuf.ProtoWriter.WriteInt32(0xb55, writer);
-        else if (val == (Command.MessageCommandCode)0xb58) global::ProtoBuf.ProtoWriter.WriteInt32(0xb58, writer);
-        else if (val == (Command.MessageCommandCode)0xbb8) global::ProtoBuf.ProtoWriter.WriteInt32(0xbb8, writer);
-        else if (val == (Command.MessageCommandCode)0xbb9) global::ProtoBuf.ProtoWriter.WriteInt32(0xbb9, writer);
-        else if (val == (Command.MessageCommandCode)0xbba) global::ProtoBuf.ProtoWriter.WriteInt32(0xbba, writer);
-        else if (val == (Command.MessageCommandCode)0xbbb) global::ProtoBuf.ProtoWriter.WriteInt32(0xbbb, writer);
-        else if (val == (Command.MessageCommandCode)0xbbc) global::ProtoBuf.ProtoWriter.WriteInt32(0xbbc, writer);
-        else if (val == (Command.MessageCommandCode)0xbc2) global::ProtoBuf.ProtoWriter.WriteInt32(0xbc2, writer);
-        else if (val == (Command.MessageCommandCode)0xbc3) global::ProtoBuf.ProtoWriter.WriteInt32(0xbc3, writer);
-        else if (val == (Command.MessageCommandCode)0xbcc) global::ProtoBuf.ProtoWriter.WriteInt32(0xbcc, writer);
-        else if (val == (Command.MessageCommandCode)0xbcd) global::ProtoBuf.ProtoWriter.WriteInt32(0xbcd, writer);
-        else if (val == (Command.MessageCommandCode)0xbce) global::ProtoBuf.ProtoWriter.WriteInt32(0xbce, writer);
-        else if (val == (Command.MessageCommandCode)0xbcf) global::ProtoBuf.ProtoWriter.WriteInt32(0xbcf, writer);
-        else if (val == (Command.MessageCommandCode)0xbd6) global::ProtoBuf.ProtoWriter.WriteInt32(0xbd6, writer);
-        else if (val == (Command.MessageCommandCode)0xbd7) global::ProtoBuf.ProtoWriter.WriteInt32(0xbd7, writer);
-        else if (val == (Command.MessageCommandCode)0xbd8) global::ProtoBuf.ProtoWriter.WriteInt32(0xbd8, writer);
-        else if (val == (Command.MessageCommandCode)0xbd9) global::ProtoBuf.ProtoWriter.WriteInt32(0xbd9, writer);
-        else if (val == (Command.MessageCommandCode)0xbda) global::ProtoBuf.ProtoWriter.WriteInt32(0xbda, writer);
-        else if (val == (Command.MessageCommandCode)0xbdb) global::ProtoBuf.ProtoWriter.WriteInt32(0xbdb, writer);
-        else if (val == (Command.MessageCommandCode)0xbdc) global::ProtoBuf.ProtoWriter.WriteInt32(0xbdc, writer);
-        else if (val == (Command.MessageCommandCode)0xbdd) global::ProtoBuf.ProtoWriter.WriteInt32(0xbdd, writer);
-        else if (val == (Command.MessageCommandCode)0xbde) global::ProtoBuf.ProtoWriter.WriteInt32(0xbde, writer);
-        else if (val == (Command.MessageCommandCode)0xbdf) global::ProtoBuf.ProtoWriter.WriteInt32(0xbdf, writer);
-        else if (val == (Command.MessageCommandCode)0xc1c) global::ProtoBuf.ProtoWriter.WriteInt32(0xc1c, writer);
-        else if (val == (Command.MessageCommandCode)0xc1d) global::ProtoBuf.ProtoWriter.WriteInt32(0xc1d, writer);
-        else if (val == (Command.MessageCommandCode)0xc80) global::ProtoBuf.ProtoWriter.WriteInt32(0xc80, writer);
-        else if (val == (Command.MessageCommandCode)0xc81) global::ProtoBuf.ProtoWriter.WriteInt32(0xc81, writer);
-        else if (val == (Command.MessageCommandCode)0xce4) global::ProtoBuf.ProtoWriter.WriteInt32(0xce4, writer);
-        else if (val == (Command.MessageCommandCode)0xce5) global::ProtoBuf.ProtoWriter.WriteInt32(0xce5, writer);
-        else if (val == (Command.MessageCommandCode)0xce6) global::ProtoBuf.ProtoWriter.WriteInt32(0xce6, writer);
-        else if (val == (Command.MessageCommandCode)0xce7) global::ProtoBuf.ProtoWriter.WriteInt32(0xce7, writer);
-        else if (val == (Command.MessageCommandCode)0xce8) global::ProtoBuf.ProtoWriter.WriteInt32(0xce8, writer);
-        else if (val == (Command.MessageCommandCode)0xce9) global::ProtoBuf.ProtoWriter.WriteInt32(0xce9, writer);
-        else if (val == (Command.MessageCommandCode)0xcea) global::ProtoBuf.ProtoWriter.WriteInt32(0xcea, writer);
-        else if (val == (Command.MessageCommandCode)0xcee) global::ProtoBuf.ProtoWriter.WriteInt32(0xcee, writer);
-        else if (val == (Command.MessageCommandCode)0xcef) global::ProtoBuf.ProtoWriter.WriteInt32(0xcef, writer);
-        else if (val == (Command.MessageCommandCode)0xcf0) global::ProtoBuf.ProtoWriter.WriteInt32(0xcf0, writer);
-        else if (val == (Command.MessageCommandCode)0xcf8) global::ProtoBuf.ProtoWriter.WriteInt32(0xcf8, writer);
-        else if (val == (Command.MessageCommandCode)0xcf9) global::ProtoBuf.ProtoWriter.WriteInt32(0xcf9, writer);
-        else if (val == (Command.MessageCommandCode)0xcfa) global::ProtoBuf.ProtoWriter.WriteInt32(0xcfa, writer);
-        else if (val == (Command.MessageCommandCode)0xcfb) global::ProtoBuf.ProtoWriter.WriteInt32(0xcfb, writer);
-        else if (val == (Command.MessageCommandCode)0xcfc) global::ProtoBuf.ProtoWriter.WriteInt32(0xcfc, writer);
-        else if (val == (Command.MessageCommandCode)0xcfd) global::ProtoBuf.ProtoWriter.WriteInt32(0xcfd, writer);
-        else if (val == (Command.MessageCommandCode)0xcfe) global::ProtoBuf.ProtoWriter.WriteInt32(0xcfe, writer);
-        else if (val == (Command.MessageCommandCode)0xcff) global::ProtoBuf.ProtoWriter.WriteInt32(0xcff, writer);
-        else if (val == (Command.MessageCommandCode)0xd00) global::ProtoBuf.ProtoWriter.WriteInt32(0xd00, writer);
-        else if (val == (Command.MessageCommandCode)0xd01) global::ProtoBuf.ProtoWriter.WriteInt32(0xd01, writer);
-        else if (val == (Command.MessageCommandCode)0xd02) global::ProtoBuf.ProtoWriter.WriteInt32(0xd02, writer);
-        else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
+        Command.MessageCommandCode codeToWrite = cmdCode;
+        if (codeToWrite == (Command.MessageCommandCode)0xb54) global::ProtoBuf.ProtoWriter.WriteInt32(0xb54, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xb55) global::ProtoBuf.ProtoWriter.WriteInt32(0xb55, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xb58) global::ProtoBuf.ProtoWriter.WriteInt32(0xb58, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xbb8) global::ProtoBuf.ProtoWriter.WriteInt32(0xbb8, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xbb9) global::ProtoBuf.ProtoWriter.WriteInt32(0xbb9, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xbba) global::ProtoBuf.ProtoWriter.WriteInt32(0xbba, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xbbb) global::ProtoBuf.ProtoWriter.WriteInt32(0xbbb, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xbbc) global::ProtoBuf.ProtoWriter.WriteInt32(0xbbc, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xbc2) global::ProtoBuf.ProtoWriter.WriteInt32(0xbc2, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xbc3) global::ProtoBuf.ProtoWriter.WriteInt32(0xbc3, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xbcc) global::ProtoBuf.ProtoWriter.WriteInt32(0xbcc, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xbcd) global::ProtoBuf.ProtoWriter.WriteInt32(0xbcd, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xbce) global::ProtoBuf.ProtoWriter.WriteInt32(0xbce, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xbcf) global::ProtoBuf.ProtoWriter.WriteInt32(0xbcf, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xbd6) global::ProtoBuf.ProtoWriter.WriteInt32(0xbd6, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xbd7) global::ProtoBuf.ProtoWriter.WriteInt32(0xbd7, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xbd8) global::ProtoBuf.ProtoWriter.WriteInt32(0xbd8, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xbd9) global::ProtoBuf.ProtoWriter.WriteInt32(0xbd9, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xbda) global::ProtoBuf.ProtoWriter.WriteInt32(0xbda, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xbdb) global::ProtoBuf.ProtoWriter.WriteInt32(0xbdb, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xbdc) global::ProtoBuf.ProtoWriter.WriteInt32(0xbdc, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xbdd) global::ProtoBuf.ProtoWriter.WriteInt32(0xbdd, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xbde) global::ProtoBuf.ProtoWriter.WriteInt32(0xbde, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xbdf) global::ProtoBuf.ProtoWriter.WriteInt32(0xbdf, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xc1c) global::ProtoBuf.ProtoWriter.WriteInt32(0xc1c, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xc1d) global::ProtoBuf.ProtoWriter.WriteInt32(0xc1d, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xc80) global::ProtoBuf.ProtoWriter.WriteInt32(0xc80, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xc81) global::ProtoBuf.ProtoWriter.WriteInt32(0xc81, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xce4) global::ProtoBuf.ProtoWriter.WriteInt32(0xce4, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xce5) global::ProtoBuf.ProtoWriter.WriteInt32(0xce5, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xce6) global::ProtoBuf.ProtoWriter.WriteInt32(0xce6, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xce7) global::ProtoBuf.ProtoWriter.WriteInt32(0xce7, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xce8) global::ProtoBuf.ProtoWriter.WriteInt32(0xce8, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xce9) global::ProtoBuf.ProtoWriter.WriteInt32(0xce9, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xcea) global::ProtoBuf.ProtoWriter.WriteInt32(0xcea, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xcee) global::ProtoBuf.ProtoWriter.WriteInt32(0xcee, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xcef) global::ProtoBuf.ProtoWriter.WriteInt32(0xcef, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xcf0) global::ProtoBuf.ProtoWriter.WriteInt32(0xcf0, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xcf8) global::ProtoBuf.ProtoWriter.WriteInt32(0xcf8, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xcf9) global::ProtoBuf.ProtoWriter.WriteInt32(0xcf9, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xcfa) global::ProtoBuf.ProtoWriter.WriteInt32(0xcfa, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xcfb) global::ProtoBuf.ProtoWriter.WriteInt32(0xcfb, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xcfc) global::ProtoBuf.ProtoWriter.WriteInt32(0xcfc, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xcfd) global::ProtoBuf.ProtoWriter.WriteInt32(0xcfd, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xcfe) global::ProtoBuf.ProtoWriter.WriteInt32(0xcfe, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xcff) global::ProtoBuf.ProtoWriter.WriteInt32(0xcff, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xd00) global::ProtoBuf.ProtoWriter.WriteInt32(0xd00, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xd01) global::ProtoBuf.ProtoWriter.WriteInt32(0xd01, writer);
+        else if (codeToWrite == (Command.MessageCommandCode)0xd02) global::ProtoBuf.ProtoWriter.WriteInt32(0xd02, writer);
+        else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, codeToWrite);
         // instanceId is a plain int here, unlike SkillCardInfoPb, so there is no Specified flag
         // and 0 is written explicitly.
         int instanceId = obj.instanceId;
@@ -473,9 +473,9 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
             // The sub-item token frames the nested Result as a length-delimited field;
             // StartSubItem and EndSubItem must stay paired around the nested Write.
-            global::ProtoBuf.SubItemToken writeToken = global::ProtoBuf.ProtoWriter.StartSubItem(result, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(result, writer);
             Write(result, writer);
-            global::ProtoBuf.ProtoWriter.EndSubItem(writeToken, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }

@@ -12,13 +12,13 @@
             // This holds the last accepted command code. It is only assigned from the whitelist
             // below, so an unknown wire value never reaches the message.
             global::Command.MessageCommandCode cmdCode = default;
-            int writeValue;
+            int fieldNumber;
 
             // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the
             // loop. Fields may arrive in any order, and a repeated scalar field overwrites the
             // earlier value.
-            while ((writeValue = reader.ReadFieldHeader()) > 0)
-                switch (writeValue)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     // Unknown field numbers are kept as extension data instead of being dropped.
                     // This lets a newer sender's fields survive a read and a later write.
@@ -47,13 +47,13 @@
                             message = created;
                         }
 
-                        // writeValue is reused here to hold the field value. It no longer holds
-                        // the field number.
-                        writeValue = reader.ReadInt32();
+                        // wireValue holds the raw command code read from the wire, not the
+                        // field number.
+                        int wireValue = reader.ReadInt32();
 
                         // The raw int32 is mapped to a listed member. A cast alone would accept
                         // any integer, so each case assigns a named member explicitly.
-                        switch ((global::Command.MessageCommandCode) writeValue)
+                        switch ((global::Command.MessageCommandCode) wireValue)
                         {
                             // Each case assigns the matching member, so cmdCode only ever holds a
                             // listed value.
@@ -355,7 +355,7 @@
                             // message is not returned with an undefined code.
                             default:
                             {
-                                reader.ThrowEnumException(typeof(global::Command.MessageCommandCode), writeValue);
+                                reader.ThrowEnumException(typeof(global::Command.MessageCommandCode), wireValue);
 
                                 break;
                             }
@@ -378,8 +378,8 @@
 
                         // The value is read as a varint int32. A negative value takes ten bytes on
                         // the wire, while small positive ones take one or two.
-                        writeValue = reader.ReadInt32();
-                        message.instanceId = writeValue;
+                        int instanceId = reader.ReadInt32();
+                        message.instanceId = instanceId;
 
                         break;
                     }
@@ -395,12 +395,12 @@
                         // The existing result is passed in, so a second field-3 entry merges into
                         // the same object instead of replacing it. This matches protobuf's merge
                         // rule for embedded messages.
-                        global::Command.Result value = message.result;
+                        global::Command.Result existingResult = message.result;
                         // The sub-item token limits the nested read to the length prefix of field
                         // 3 (tag byte 0x1A). EndSubItem checks that the nested read consumed
                         // exactly that length.
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        global::Command.Result result = Read(value, reader);
+                        global::Command.Result result = Read(existingResult, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 
                         // The result is only replaced when the nested read returned an object. A
@@ -761,9 +761,9 @@
                     // StartSubItem and EndSubItem must wrap the nested write so that the length
                     // prefix of the element can be filled in. Writing the element outside this
                     // pair would leave the prefix wrong.
-                    ProtoBuf.SubItemToken specifiedItem = ProtoBuf.ProtoWriter.StartSubItem(element, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(element, dest);
                     Write(element, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(specifiedItem, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
 
             // Unknown fields that were kept while reading are written back after the known ones,
@@ -779,11 +779,11 @@
         {
             // As in the reply reader, only a validated code is ever stored here.
             global::Command.MessageCommandCode cmdCode = default;
-            int writeValue;
+            int fieldNumber;
 
             // The loop runs until ReadFieldHeader returns 0 at the end of the message.
-            while ((writeValue = reader.ReadFieldHeader()) > 0)
-                switch (writeValue)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     // Unknown field numbers are kept so that Write can append them again.
                     default:
@@ -810,11 +810,11 @@
                             message = created;
                         }
 
-                        // writeValue now holds the raw code read from the wire, not the field
+                        // wireValue holds the raw code read from the wire, not the field
                         // number.
-                        writeValue = reader.ReadInt32();
+                        int wireValue = reader.ReadInt32();
 
-                        switch ((global::Command.MessageCommandCode) writeValue)
+                        switch ((global::Command.MessageCommandCode) wireValue)
                         {
                             // Each case assigns the matching member, so cmdCode only ever holds a
                             // listed value.
@@ -1116,7 +1116,7 @@
                             // error.
                             default:
                             {
-                                reader.ThrowEnumException(typeof(global::Command.MessageCommandCode), writeValue);
+                                reader.ThrowEnumException(typeof(global::Command.MessageCommandCode), wireValue);
 
                                 break;
                             }
@@ -1139,24 +1139,24 @@
 
                         // An existing list is reused, so a read into a message that already has
                         // buffs appends to them instead of replacing them.
-                        global::System.Collections.Generic.List<global::Command.BuffInfoPb> value = message.buffInfos ?? new global::System.Collections.Generic.List<global::Command.BuffInfoPb>();
+                        global::System.Collections.Generic.List<global::Command.BuffInfoPb> buffInfos = message.buffInfos ?? new global::System.Collections.Generic.List<global::Command.BuffInfoPb>();
                         // The current field number (2) is saved so the loop below can keep taking
                         // entries while the next header has the same number.
-                        writeValue = reader.FieldNumber;
+                        int buffInfosFieldNumber = reader.FieldNumber;
 
                         do
                         {
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Null is passed so each element is read into a new BuffInfoPb.
                             // Separate entries are never merged into one object.
-                            global::Command.BuffInfoPb result = Read((global::Command.BuffInfoPb) null, reader);
+                            global::Command.BuffInfoPb buffInfo = Read((global::Command.BuffInfoPb) null, reader);
                             // EndSubItem checks that the element consumed exactly its length
                             // prefix before the next header is read.
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             // Elements are added in wire order, which is the order Write used.
-                            value.Add(result);
+                            buffInfos.Add(buffInfo);
                         }
-                        while (reader.TryReadFieldHeader(writeValue));
+                        while (reader.TryReadFieldHeader(buffInfosFieldNumber));
 
                         break;
                     }

@@ -16,7 +16,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         Command.MessageCommandCode cmdCode = default;
         Command.AttrTypePb attrType = default;
         int fieldNumber;
-        int enumValue;
+        int wireValue;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
@@ -29,11 +29,11 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         // repeats this so creation happens on whichever field arrives first.
                         ProtoBuf.ProtoReader.NoteObject(instance = new Command.GS2CChangeAttrAnimNotify(), source);
                     }
-                    enumValue = source.ReadInt32();
+                    wireValue = source.ReadInt32();
                     // An unknown value throws instead of being stored as a raw number. One
                     // unrecognised code therefore fails the whole message rather than only this
                     // field.
-                    switch (enumValue)
+                    switch (wireValue)
                     {
                         case 2900: cmdCode = (Command.MessageCommandCode)2900; break;
                         case 2901: cmdCode = (Command.MessageCommandCode)2901; break;
@@ -84,7 +84,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         case 3328: cmdCode = (Command.MessageCommandCode)3328; break;
                         case 3329: cmdCode = (Command.MessageCommandCode)3329; break;
                         case 3330: cmdCode = (Command.MessageCommandCode)3330; break;
-                        default: source.ThrowEnumException(typeof(Command.MessageCommandCode), enumValue); break;
+                        default: source.ThrowEnumException(typeof(Command.MessageCommandCode), wireValue); break;
                         
                     }
                     // The local starts at default and is only changed by a matching case, because
@@ -97,8 +97,8 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::Command.GS2CChangeAttrAnimNotify(), source);
                     }
-                    enumValue = source.ReadInt32();
-                    switch (enumValue)
+                    wireValue = source.ReadInt32();
+                    switch (wireValue)
                     {
                         case 1: attrType = (Command.AttrTypePb)1; break;
                         case 2: attrType = (Command.AttrTypePb)2; break;
@@ -137,7 +137,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         case 43: attrType = (Command.AttrTypePb)43; break;
                         case 50: attrType = (Command.AttrTypePb)50; break;
                         case 51: attrType = (Command.AttrTypePb)51; break;
-                        default: source.ThrowEnumException(typeof(Command.AttrTypePb), enumValue); break;
+                        default: source.ThrowEnumException(typeof(Command.AttrTypePb), wireValue); break;
                         
                     }
                     // As with the command code, a repeated field 2 leaves the last value read.
@@ -275,7 +275,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     {
         Command.MessageCommandCode cmdCode = default;
         int fieldNumber;
-        int enumValue;
+        int wireValue;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
@@ -285,8 +285,8 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::Command.GS2CChangeHeroPosResp(), source);
                     }
-                    enumValue = source.ReadInt32();
-                    switch (enumValue)
+                    wireValue = source.ReadInt32();
+                    switch (wireValue)
                     {
                         case 2900: cmdCode = (Command.MessageCommandCode)2900; break;
                         case 2901: cmdCode = (Command.MessageCommandCode)2901; break;
@@ -337,7 +337,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         case 3328: cmdCode = (Command.MessageCommandCode)3328; break;
                         case 3329: cmdCode = (Command.MessageCommandCode)3329; break;
                         case 3330: cmdCode = (Command.MessageCommandCode)3330; break;
-                        default: source.ThrowEnumException(typeof(Command.MessageCommandCode), enumValue); break;
+                        default: source.ThrowEnumException(typeof(Command.MessageCommandCode), wireValue); break;
                         
                     }
                     instance.cmdCode = (Command.MessageCommandCode)cmdCode;

@@ -13,10 +13,10 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     // 1, instance.cmdCode keeps whatever value it already had. On a fresh instance that is the
     // enum default.
     global::Command.MessageCommandCode cmdCode = default(global::Command.MessageCommandCode);
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0)
     {
-        switch (num)
+        switch (fieldNumber)
         {
             default:
             {
@@ -42,12 +42,12 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
               // Field 1 is a varint holding the command code. Only the listed values are accepted.
               // Any other value throws through ThrowEnumException, so a message with an unknown
               // code fails to deserialize instead of carrying an undefined enum value.
-              int rawCmdCode = source.ReadInt32();
-              switch (rawCmdCode)
+              int wireValue = source.ReadInt32();
+              switch (wireValue)
               {
                 default:
                 {
-                  source.ThrowEnumException(typeof(global::Command.MessageCommandCode), rawCmdCode);
+                  source.ThrowEnumException(typeof(global::Command.MessageCommandCode), wireValue);
                   // ThrowEnumException always throws, so this break is only there to satisfy the
                   // compiler.
                   break; // unreachable
@@ -642,10 +642,10 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
   private static global::Command.GS2CDrawEventCardNotify Read(global::Command.GS2CDrawEventCardNotify instance, ProtoBuf.ProtoReader source)
   {
     global::Command.MessageCommandCode cmdCode = default(global::Command.MessageCommandCode);
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0)
     {
-        switch (num)
+        switch (fieldNumber)
         {
             default:
             {
@@ -666,12 +666,12 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
               }
               // The accepted codes here must stay identical to the list in Write, or a message
               // written by this serializer could fail to be read back.
-              int rawCmdCode = source.ReadInt32();
-              switch (rawCmdCode)
+              int wireValue = source.ReadInt32();
+              switch (wireValue)
               {
                 default:
                 {
-                  source.ThrowEnumException(typeof(global::Command.MessageCommandCode), rawCmdCode);
+                  source.ThrowEnumException(typeof(global::Command.MessageCommandCode), wireValue);
                   break; // unreachable
                 }
                 case 2900:

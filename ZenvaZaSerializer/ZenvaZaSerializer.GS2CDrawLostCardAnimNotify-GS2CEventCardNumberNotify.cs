@@ -13,14 +13,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
         }
         // The command code is always written, even when it holds the enum's default. A reader
         // therefore always sees field 1 for this message.
-        global::Command.MessageCommandCode declaredVal = obj.cmdCode;
+        global::Command.MessageCommandCode cmdCode = obj.cmdCode;
         // Field 1 is a varint. Codes from 2900 to 3330 each take two bytes after the one-byte tag.
         // For example, 3036 fits because 128 <= 3036 < 16384.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // The enum is mapped to explicit wire numbers rather than cast. The numbers here must stay
         // identical to the table in Read, or a round trip changes the code or throws. Adding an
         // enum member without a case makes writing it throw.
-        switch(declaredVal) {
+        switch(cmdCode) {
             case global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ: ProtoWriter.WriteInt32(2900, writer);
             break;
             case global::Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP: ProtoWriter.WriteInt32(2901, writer);
@@ -121,7 +121,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
             break;
             // Any enum value without a listed wire number aborts the write. Nothing partial is
             // meant to be relied on after this throws.
-            default: ProtoWriter.ThrowEnumException(writer, declaredVal); break;
+            default: ProtoWriter.ThrowEnumException(writer, cmdCode); break;
         }
         global::Command.CardInfoPb cardInfo = obj.cardInfo;
         // A null cardInfo is left out of the stream entirely. On read it then stays null, or keeps
@@ -145,13 +145,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
     private static global::Command.GS2CDrawLostCardAnimNotify Read(global::Command.GS2CDrawLostCardAnimNotify obj, ProtoReader reader) {
         // This starts at the enum default and is assigned to cmdCode only once field 1 is actually
         // present. A message without field 1 keeps the object's existing cmdCode.
-        global::Command.MessageCommandCode declaredVal = default(global::Command.MessageCommandCode);
-        int num;
+        global::Command.MessageCommandCode cmdCode = default(global::Command.MessageCommandCode);
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of this message or sub-item, which ends the loop.
         // Fields may arrive in any order, and a repeated field number overwrites the earlier
         // value.
-        while((num = reader.ReadFieldHeader()) > 0) {
-            switch(num) {
+        while((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch(fieldNumber) {
                 case 1: {
                     if(obj == null) {
                         // The new object is registered with the reader before its fields are
@@ -162,112 +162,112 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
                     // The wire value is translated back through the same number table that Write
                     // uses. Any number not listed throws instead of producing an undefined enum
                     // value.
-                    int read = reader.ReadInt32();
-                    switch(read) {
-                        case 2900: declaredVal = global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
+                    int wireValue = reader.ReadInt32();
+                    switch(wireValue) {
+                        case 2900: cmdCode = global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
                         break;
-                        case 2901: declaredVal = global::Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
+                        case 2901: cmdCode = global::Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
                         break;
-                        case 2904: declaredVal = global::Command.MessageCommandCode.C2GS_CLIENT_READY_REQ;
+                        case 2904: cmdCode = global::Command.MessageCommandCode.C2GS_CLIENT_READY_REQ;
                         break;
-                        case 3000: declaredVal = global::Command.MessageCommandCode.GS2C_GAME_START_NOTIFY;
+                        case 3000: cmdCode = global::Command.MessageCommandCode.GS2C_GAME_START_NOTIFY;
                         break;
-                        case 3001: declaredVal = global::Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY;
+                        case 3001: cmdCode = global::Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY;
                         break;
-                        case 3002: declaredVal = global::Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY;
+                        case 3002: cmdCode = global::Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY;
                         break;
-                        case 3003: declaredVal = global::Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY;
+                        case 3003: cmdCode = global::Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY;
                         break;
-                        case 3004: declaredVal = global::Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY;
+                        case 3004: cmdCode = global::Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY;
                         break;
-                        case 3010: declaredVal = global::Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ;
+                        case 3010: cmdCode = global::Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ;
                         break;
-                        case 3011: declaredVal = global::Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
+                        case 3011: cmdCode = global::Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
                         break;
-                        case 3020: declaredVal = global::Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
+                        case 3020: cmdCode = global::Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
                         break;
-                        case 3021: declaredVal = global::Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP;
+                        case 3021: cmdCode = global::Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP;
                         break;
-                        case 3022: declaredVal = global::Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ;
+                        case 3022: cmdCode = global::Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ;
                         break;
-                        case 3023: declaredVal = global::Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
+                        case 3023: cmdCode = global::Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
                         break;
-                        case 3030: declaredVal = global::Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
+                        case 3030: cmdCode = global::Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
                         break;
-                        case 3031: declaredVal = global::Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY;
+                        case 3031: cmdCode = global::Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY;
                         break;
-                        case 3032: declaredVal = global::Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY;
+                        case 3032: cmdCode = global::Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY;
                         break;
-                        case 3033: declaredVal = global::Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY;
+                        case 3033: cmdCode = global::Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY;
                         break;
-                        case 3034: declaredVal = global::Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY;
+                        case 3034: cmdCode = global::Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY;
                         break;
-                        case 3035: declaredVal = global::Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY;
+                        case 3035: cmdCode = global::Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY;
                         break;
-                        case 3036: declaredVal = global::Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY;
+                        case 3036: cmdCode = global::Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY;
                         break;
-                        case 3037: declaredVal = global::Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY;
+                        case 3037: cmdCode = global::Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY;
                         break;
-                        case 3038: declaredVal = global::Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY;
+                        case 3038: cmdCode = global::Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY;
                         break;
-                        case 3039: declaredVal = global::Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
+                        case 3039: cmdCode = global::Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
                         break;
-                        case 3100: declaredVal = global::Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
+                        case 3100: cmdCode = global::Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
                         break;
-                        case 3101: declaredVal = global::Command.MessageCommandCode.C2GS_SYNC_DATA_REQ;
+                        case 3101: cmdCode = global::Command.MessageCommandCode.C2GS_SYNC_DATA_REQ;
                         break;
-                        case 3200: declaredVal = global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
+                        case 3200: cmdCode = global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
                         break;
-                        case 3201: declaredVal = global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
+                        case 3201: cmdCode = global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
                         break;
-                        case 3300: declaredVal = global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
+                        case 3300: cmdCode = global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
                         break;
-                        case 3301: declaredVal = global::Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK;
+                        case 3301: cmdCode = global::Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK;
                         break;
-                        case 3302: declaredVal = global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH;
+                        case 3302: cmdCode = global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH;
                         break;
-                        case 3303: declaredVal = global::Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ;
+                        case 3303: cmdCode = global::Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ;
                         break;
-                        case 3304: declaredVal = global::Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP;
+                        case 3304: cmdCode = global::Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP;
                         break;
-                        case 3305: declaredVal = global::Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ;
+                        case 3305: cmdCode = global::Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ;
                         break;
-                        case 3306: declaredVal = global::Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
+                        case 3306: cmdCode = global::Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
                         break;
-                        case 3310: declaredVal = global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
+                        case 3310: cmdCode = global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
                         break;
-                        case 3311: declaredVal = global::Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK;
+                        case 3311: cmdCode = global::Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK;
                         break;
-                        case 3312: declaredVal = global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
+                        case 3312: cmdCode = global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
                         break;
-                        case 3320: declaredVal = global::Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ;
+                        case 3320: cmdCode = global::Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ;
                         break;
-                        case 3321: declaredVal = global::Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP;
+                        case 3321: cmdCode = global::Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP;
                         break;
-                        case 3322: declaredVal = global::Command.MessageCommandCode.C2GS_GiveupMission_Req;
+                        case 3322: cmdCode = global::Command.MessageCommandCode.C2GS_GiveupMission_Req;
                         break;
-                        case 3323: declaredVal = global::Command.MessageCommandCode.GS2C_GiveupMission_Resp;
+                        case 3323: cmdCode = global::Command.MessageCommandCode.GS2C_GiveupMission_Resp;
                         break;
-                        case 3324: declaredVal = global::Command.MessageCommandCode.GS2C_NextMission_Notify;
+                        case 3324: cmdCode = global::Command.MessageCommandCode.GS2C_NextMission_Notify;
                         break;
-                        case 3325: declaredVal = global::Command.MessageCommandCode.C2GS_LeaveMission_Req;
+                        case 3325: cmdCode = global::Command.MessageCommandCode.C2GS_LeaveMission_Req;
                         break;
-                        case 3326: declaredVal = global::Command.MessageCommandCode.GS2C_LeaveMission_Resp;
+                        case 3326: cmdCode = global::Command.MessageCommandCode.GS2C_LeaveMission_Resp;
                         break;
-                        case 3327: declaredVal = global::Command.MessageCommandCode.GS2C_RewardMission_Notify;
+                        case 3327: cmdCode = global::Command.MessageCommandCode.GS2C_RewardMission_Notify;
                         break;
-                        case 3328: declaredVal = global::Command.MessageCommandCode.GS2C_MissionState_Notify;
+                        case 3328: cmdCode = global::Command.MessageCommandCode.GS2C_MissionState_Notify;
                         break;
-                        case 3329: declaredVal = global::Command.MessageCommandCode.C2GS_MissionRelive_Req;
+                        case 3329: cmdCode = global::Command.MessageCommandCode.C2GS_MissionRelive_Req;
                         break;
-                        case 3330: declaredVal = global::Command.MessageCommandCode.GS2C_MissionRelive_Resp;
+                        case 3330: cmdCode = global::Command.MessageCommandCode.GS2C_MissionRelive_Resp;
                         break;
                         // An unknown command code rejects the whole message rather than defaulting
                         // it.
-                        default: reader.ThrowEnumException(typeof(global::Command.MessageCommandCode), read); break;
+                        default: reader.ThrowEnumException(typeof(global::Command.MessageCommandCode), wireValue); break;
                     }
 
-                    obj.cmdCode = declaredVal;
+                    obj.cmdCode = cmdCode;
                 }
                 continue;
                 case 2: {
@@ -277,17 +277,17 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 
                     // The existing cardInfo is passed in so a second field 2 in the stream merges
                     // into it instead of starting fresh.
-                    global::Command.CardInfoPb oldVal = obj.cardInfo;
+                    global::Command.CardInfoPb existingCardInfo = obj.cardInfo;
                     // The token bounds the nested read to the length-prefixed bytes of this field.
                     // It must be handed back to EndSubItem even for an empty card.
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    global::Command.CardInfoPb newVal = Read(oldVal, reader);
+                    global::Command.CardInfoPb readCardInfo = Read(existingCardInfo, reader);
                     ProtoReader.EndSubItem(token, reader);
 
-                    global::Command.CardInfoPb finalVal = newVal;
+                    global::Command.CardInfoPb newCardInfo = readCardInfo;
                     // A null result never clears a card already present on obj.
-                    if(finalVal != null) {
-                        obj.cardInfo = finalVal;
+                    if(newCardInfo != null) {
+                        obj.cardInfo = newCardInfo;
                     }
                 }
                 continue;
@@ -322,9 +322,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
         }
         // This uses the same code table as the other notification and the Read below. The two must
         // change together.
-        global::Command.MessageCommandCode declaredVal = obj.cmdCode;
+        global::Command.MessageCommandCode cmdCode = obj.cmdCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        switch(declaredVal) {
+        switch(cmdCode) {
             case global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ: ProtoWriter.WriteInt32(2900, writer);
             break;
             case global::Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP: ProtoWriter.WriteInt32(2901, writer);
@@ -423,15 +423,15 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
             break;
             case global::Command.MessageCommandCode.GS2C_MissionRelive_Resp: ProtoWriter.WriteInt32(3330, writer);
             break;
-            default: ProtoWriter.ThrowEnumException(writer, declaredVal); break;
+            default: ProtoWriter.ThrowEnumException(writer, cmdCode); break;
         }
         // The count is always written, including 0, so the reader cannot tell an explicit zero
         // from an absent field.
-        int num = obj.number;
+        int number = obj.number;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         // A negative count is written as a ten-byte varint, because Int32 values are sign-extended
         // to 64 bits on the wire.
-        ProtoWriter.WriteInt32(num, writer);
+        ProtoWriter.WriteInt32(number, writer);
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
     }
     /// <summary>
@@ -441,123 +441,123 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
     private static global::Command.GS2CEventCardNumberNotify Read(global::Command.GS2CEventCardNumberNotify obj, ProtoReader reader) {
         // Assigned to cmdCode only when field 1 appears, so a missing field 1 does not reset the
         // existing code.
-        global::Command.MessageCommandCode declaredVal = default(global::Command.MessageCommandCode);
-        int num;
+        global::Command.MessageCommandCode cmdCode = default(global::Command.MessageCommandCode);
+        int fieldNumber;
         // The loop ends when ReadFieldHeader returns 0. If the number arrives twice, the later
         // value wins.
-        while((num = reader.ReadFieldHeader()) > 0) {
-            switch(num) {
+        while((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            switch(fieldNumber) {
                 case 1: {
                     if(obj == null) {
                         ProtoReader.NoteObject(obj = new global::Command.GS2CEventCardNumberNotify(), reader);
                     }
 
                     // The number table here must mirror Write exactly. Unknown values throw.
-                    int read = reader.ReadInt32();
-                    switch(read) {
-                        case 2900: declaredVal = global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
+                    int wireValue = reader.ReadInt32();
+                    switch(wireValue) {
+                        case 2900: cmdCode = global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
                         break;
-                        case 2901: declaredVal = global::Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
+                        case 2901: cmdCode = global::Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
                         break;
-                        case 2904: declaredVal = global::Command.MessageCommandCode.C2GS_CLIENT_READY_REQ;
+                        case 2904: cmdCode = global::Command.MessageCommandCode.C2GS_CLIENT_READY_REQ;
                         break;
-                        case 3000: declaredVal = global::Command.MessageCommandCode.GS2C_GAME_START_NOTIFY;
+                        case 3000: cmdCode = global::Command.MessageCommandCode.GS2C_GAME_START_NOTIFY;
                         break;
-                        case 3001: declaredVal = global::Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY;
+                        case 3001: cmdCode = global::Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY;
                         break;
-                        case 3002: declaredVal = global::Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY;
+                        case 3002: cmdCode = global::Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY;
                         break;
-                        case 3003: declaredVal = global::Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY;
+                        case 3003: cmdCode = global::Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY;
                         break;
-                        case 3004: declaredVal = global::Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY;
+                        case 3004: cmdCode = global::Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY;
                         break;
-                        case 3010: declaredVal = global::Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ;
+                        case 3010: cmdCode = global::Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ;
                         break;
-                        case 3011: declaredVal = global::Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
+                        case 3011: cmdCode = global::Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
                         break;
-                        case 3020: declaredVal = global::Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
+                        case 3020: cmdCode = global::Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
                         break;
-                        case 3021: declaredVal = global::Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP;
+                        case 3021: cmdCode = global::Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP;
                         break;
-                        case 3022: declaredVal = global::Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ;
+                        case 3022: cmdCode = global::Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ;
                         break;
-                        case 3023: declaredVal = global::Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
+                        case 3023: cmdCode = global::Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
                         break;
-                        case 3030: declaredVal = global::Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
+                        case 3030: cmdCode = global::Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
                         break;
-                        case 3031: declaredVal = global::Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY;
+                        case 3031: cmdCode = global::Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY;
                         break;
-                        case 3032: declaredVal = global::Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY;
+                        case 3032: cmdCode = global::Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY;
                         break;
-                        case 3033: declaredVal = global::Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY;
+                        case 3033: cmdCode = global::Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY;
                         break;
-                        case 3034: declaredVal = global::Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY;
+                        case 3034: cmdCode = global::Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY;
                         break;
-                        case 3035: declaredVal = global::Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY;
+                        case 3035: cmdCode = global::Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY;
                         break;
-                        case 3036: declaredVal = global::Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY;
+                        case 3036: cmdCode = global::Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY;
                         break;
-                        case 3037: declaredVal = global::Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY;
+                        case 3037: cmdCode = global::Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY;
                         break;
-                        case 3038: declaredVal = global::Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY;
+                        case 3038: cmdCode = global::Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY;
                         break;
-                        case 3039: declaredVal = global::Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
+                        case 3039: cmdCode = global::Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
                         break;
-                        case 3100: declaredVal = global::Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
+                        case 3100: cmdCode = global::Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
                         break;
-                        case 3101: declaredVal = global::Command.MessageCommandCode.C2GS_SYNC_DATA_REQ;
+                        case 3101: cmdCode = global::Command.MessageCommandCode.C2GS_SYNC_DATA_REQ;
                         break;
-                        case 3200: declaredVal = global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
+                        case 3200: cmdCode = global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
                         break;
-                        case 3201: declaredVal = global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
+                        case 3201: cmdCode = global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
                         break;
-                        case 3300: declaredVal = global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
+                        case 3300: cmdCode = global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
                         break;
-                        case 3301: declaredVal = global::Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK;
+                        case 3301: cmdCode = global::Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK;
                         break;
-                        case 3302: declaredVal = global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH;
+                        case 3302: cmdCode = global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH;
                         break;
-                        case 3303: declaredVal = global::Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ;
+                        case 3303: cmdCode = global::Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ;
                         break;
-                        case 3304: declaredVal = global::Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP;
+                        case 3304: cmdCode = global::Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP;
                         break;
-                        case 3305: declaredVal = global::Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ;
+                        case 3305: cmdCode = global::Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ;
                         break;
-                        case 3306: declaredVal = global::Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
+                        case 3306: cmdCode = global::Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
                         break;
-                        case 3310: declaredVal = global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
+                        case 3310: cmdCode = global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
                         break;
-                        case 3311: declaredVal = global::Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK;
+                        case 3311: cmdCode = global::Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK;
                         break;
-                        case 3312: declaredVal = global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
+                        case 3312: cmdCode = global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
                         break;
-                        case 3320: declaredVal = global::Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ;
+                        case 3320: cmdCode = global::Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ;
                         break;
-                        case 3321: declaredVal = global::Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP;
+                        case 3321: cmdCode = global::Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP;
                         break;
-                        case 3322: declaredVal = global::Command.MessageCommandCode.C2GS_GiveupMission_Req;
+                        case 3322: cmdCode = global::Command.MessageCommandCode.C2GS_GiveupMission_Req;
                         break;
-                        case 3323: declaredVal = global::Command.MessageCommandCode.GS2C_GiveupMission_Resp;
+                        case 3323: cmdCode = global::Command.MessageCommandCode.GS2C_GiveupMission_Resp;
                         break;
-                        case 3324: declaredVal = global::Command.MessageCommandCode.GS2C_NextMission_Notify;
+                        case 3324: cmdCode = global::Command.MessageCommandCode.GS2C_NextMission_Notify;
                         break;
-                        case 3325: declaredVal = global::Command.MessageCommandCode.C2GS_LeaveMission_Req;
+                        case 3325: cmdCode = global::Command.MessageCommandCode.C2GS_LeaveMission_Req;
                         break;
-                        case 3326: declaredVal = global::Command.MessageCommandCode.GS2C_LeaveMission_Resp;
+                        case 3326: cmdCode = global::Command.MessageCommandCode.GS2C_LeaveMission_Resp;
                         break;
-                        case 3327: declaredVal = global::Command.MessageCommandCode.GS2C_RewardMission_Notify;
+                        case 3327: cmdCode = global::Command.MessageCommandCode.GS2C_RewardMission_Notify;
                         break;
-                        case 3328: declaredVal = global::Command.MessageCommandCode.GS2C_MissionState_Notify;
+                        case 3328: cmdCode = global::Command.MessageCommandCode.GS2C_MissionState_Notify;
                         break;
-                        case 3329: declaredVal = global::Command.MessageCommandCode.C2GS_MissionRelive_Req;
+                        case 3329: cmdCode = global::Command.MessageCommandCode.C2GS_MissionRelive_Req;
                         break;
-                        case 3330: declaredVal = global::Command.MessageCommandCode.GS2C_MissionRelive_Resp;
+                        case 3330: cmdCode = global::Command.MessageCommandCode.GS2C_MissionRelive_Resp;
                         break;
                         // An unlisted command code aborts the read of the whole message.
-                        default: reader.ThrowEnumException(typeof(global::Command.MessageCommandCode), read); break;
+                        default: reader.ThrowEnumException(typeof(global::Command.MessageCommandCode), wireValue); break;
                     }
 
-                    obj.cmdCode = declaredVal;
+                    obj.cmdCode = cmdCode;
                 }
                 continue;
                 case 2: {
@@ -567,8 +567,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 
                     // This reads a signed 32-bit varint. A value outside the int range makes the
                     // reader throw instead of truncating.
-                    int declaredVal0 = reader.ReadInt32();
-                    obj.number = declaredVal0;
+                    int number = reader.ReadInt32();
+                    obj.number = number;
                 }
                 continue;
             }

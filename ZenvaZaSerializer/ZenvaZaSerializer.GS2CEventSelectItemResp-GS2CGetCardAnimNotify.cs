@@ -6,9 +6,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   static global::Command.GS2CEventSelectItemResp Read (global::Command.GS2CEventSelectItemResp obj, global::ProtoBuf.ProtoReader reader)
   {
-    int field;
-    while ((field = reader.ReadFieldHeader ()) > 0) {
-      switch (field) {
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader ()) > 0) {
+      switch (fieldNumber) {
         case 1:
           if (obj == null) {
             obj = new global::Command.GS2CEventSelectItemResp ();
@@ -19,8 +19,8 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 
           // Only the listed command codes are accepted; any other value, such as 2902, aborts the
           // whole read with an enum exception instead of storing an undefined enum value.
-          int val_cmdCode = reader.ReadInt32 ();
-          switch (val_cmdCode) {
+          int wireValue = reader.ReadInt32 ();
+          switch (wireValue) {
             case 2900:
             case 2901:
             case 2904:
@@ -70,11 +70,11 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             case 3328:
             case 3329:
             case 3330:
-              obj.cmdCode = (global::Command.MessageCommandCode)val_cmdCode;
+              obj.cmdCode = (global::Command.MessageCommandCode)wireValue;
               break;
 
             default:
-              reader.ThrowEnumException (typeof(global::Command.MessageCommandCode), val_cmdCode);
+              reader.ThrowEnumException (typeof(global::Command.MessageCommandCode), wireValue);
               break;
           }
           break;
@@ -106,17 +106,17 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
           // Passing the existing result lets a repeated field 4 merge into the same sub-message
           // rather than replace it.
           global::Command.Result result = obj.result;
-          global::ProtoBuf.SubItemToken token_result = global::ProtoBuf.ProtoReader.StartSubItem (reader);
-          global::Command.Result result_res = Read (result, reader);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem (reader);
+          global::Command.Result readResult = Read (result, reader);
 
           // EndSubItem must pair with StartSubItem even if the nested read stopped early, or the
           // reader's position drifts past the sub-message boundary.
-          global::ProtoBuf.ProtoReader.EndSubItem (token_result, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem (token, reader);
 
           // The existing reference is overwritten only by a non-null result, so a nested read
           // never clears an already populated member.
-          if (result_res != null)
-            obj.result = result_res;
+          if (readResult != null)
+            obj.result = readResult;
 
           break;
 
@@ -140,13 +140,13 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     return obj;
   }
 
-  static void Write (global::Command.GS2CGetCardAnimNotify ser, global::ProtoBuf.ProtoWriter dest)
+  static void Write (global::Command.GS2CGetCardAnimNotify obj, global::ProtoBuf.ProtoWriter dest)
   {
     // The exact-type check rejects subclasses, since this writer emits only the fields of
     // GS2CGetCardAnimNotify and a derived type's extra members would be silently dropped.
-    if (ser.GetType () != typeof(global::Command.GS2CGetCardAnimNotify))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(global::Command.GS2CGetCardAnimNotify), ser.GetType ());
-    global::Command.MessageCommandCode val_cmdCode = ser.cmdCode;
+    if (obj.GetType () != typeof(global::Command.GS2CGetCardAnimNotify))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(global::Command.GS2CGetCardAnimNotify), obj.GetType ());
+    global::Command.MessageCommandCode cmdCode = obj.cmdCode;
 
     // The header for field 1 is written before the value is validated, so an out-of-range code
     // throws with a partial field already in the destination stream; the output must be discarded
@@ -155,7 +155,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 
     // This list must stay identical to the one in both Read methods; a code accepted here but
     // missing there would serialize fine and then throw on the receiving side.
-    switch ((int)val_cmdCode) {
+    switch ((int)cmdCode) {
       case 2900:
       case 2901:
       case 2904:
@@ -205,47 +205,47 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
       case 3328:
       case 3329:
       case 3330:
-        global::ProtoBuf.ProtoWriter.WriteInt32 ((int)val_cmdCode, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32 ((int)cmdCode, dest);
         break;
 
       default:
-        global::ProtoBuf.ProtoWriter.ThrowEnumException (dest, val_cmdCode);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException (dest, cmdCode);
         break;
     }
 
-    global::Command.CardInfoPb val_cardInfo = ser.cardInfo;
+    global::Command.CardInfoPb cardInfo = obj.cardInfo;
 
     // A null cardInfo omits field 2 entirely; the reader then leaves the member at its default
     // rather than receiving an empty message.
-    if (val_cardInfo != null) {
+    if (cardInfo != null) {
       // Length-delimited wire type is required for nested messages; StartSubItem reserves room for
       // the length, which EndSubItem fills in once the body size is known.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.String, dest);
-      global::ProtoBuf.SubItemToken token_val_cardInfo = global::ProtoBuf.ProtoWriter.StartSubItem (val_cardInfo, dest);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem (cardInfo, dest);
 
-      Write (val_cardInfo, dest);
+      Write (cardInfo, dest);
 
-      global::ProtoBuf.ProtoWriter.EndSubItem (token_val_cardInfo, dest);
+      global::ProtoBuf.ProtoWriter.EndSubItem (token, dest);
     }
 
     // Extension data goes last, after the known fields, so retained unknown fields travel at the
     // end of the message.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData (ser, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData (obj, dest);
   }
 
   static global::Command.GS2CGetCardAnimNotify Read (global::Command.GS2CGetCardAnimNotify obj, global::ProtoBuf.ProtoReader reader)
   {
-    int field;
-    while ((field = reader.ReadFieldHeader ()) > 0) {
-      switch (field) {
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader ()) > 0) {
+      switch (fieldNumber) {
         case 1:
           if (obj == null) {
             obj = new global::Command.GS2CGetCardAnimNotify ();
             global::ProtoBuf.ProtoReader.NoteObject (obj, reader);
           }
 
-          int val_cmdCode = reader.ReadInt32 ();
-          switch (val_cmdCode) {
+          int wireValue = reader.ReadInt32 ();
+          switch (wireValue) {
             case 2900:
             case 2901:
             case 2904:
@@ -295,11 +295,11 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             case 3328:
             case 3329:
             case 3330:
-              obj.cmdCode = (global::Command.MessageCommandCode)val_cmdCode;
+              obj.cmdCode = (global::Command.MessageCommandCode)wireValue;
               break;
 
             default:
-              reader.ThrowEnumException (typeof(global::Command.MessageCommandCode), val_cmdCode);
+              reader.ThrowEnumException (typeof(global::Command.MessageCommandCode), wireValue);
               break;
           }
           break;
@@ -311,15 +311,15 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
           }
 
           global::Command.CardInfoPb cardInfo = obj.cardInfo;
-          global::ProtoBuf.SubItemToken token_cardInfo = global::ProtoBuf.ProtoReader.StartSubItem (reader);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem (reader);
           // Like result above, a repeated field 2 merges into the existing cardInfo rather than
           // starting a fresh one.
-          global::Command.CardInfoPb cardInfo_res = Read (cardInfo, reader);
+          global::Command.CardInfoPb readCardInfo = Read (cardInfo, reader);
 
-          global::ProtoBuf.ProtoReader.EndSubItem (token_cardInfo, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem (token, reader);
 
-          if (cardInfo_res != null)
-            obj.cardInfo = cardInfo_res;
+          if (readCardInfo != null)
+            obj.cardInfo = readCardInfo;
 
           break;
 

@@ -1,210 +1,210 @@
 public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
-	static void Write (Command.GS2CGetEnergyCardFinish a, ProtoBuf.ProtoWriter b)
+	static void Write (Command.GS2CGetEnergyCardFinish obj, ProtoBuf.ProtoWriter writer)
 	{
 		// Only the exact type may be written here; a subclass would carry members this layout does
 		// not emit, so protobuf-net's unexpected-subtype error is raised instead of writing a
 		// partial message.
-		if (((object) (a.GetType ())) != ((object) (typeof(Command.GS2CGetEnergyCardFinish)))) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Command.GS2CGetEnergyCardFinish), a.GetType());
+		if (((object) (obj.GetType ())) != ((object) (typeof(Command.GS2CGetEnergyCardFinish)))) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Command.GS2CGetEnergyCardFinish), obj.GetType());
 		}
 		// Field 1 is always written, even when cmdCode holds its default value, so the receiver
 		// always sees a command code. The header goes out before the value is checked, so a
 		// rejected code fails after the header is already in the stream.
-		Command.MessageCommandCode cmdCode = a.cmdCode;		ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, b);
+		Command.MessageCommandCode cmdCode = obj.cmdCode;		ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, writer);
 		// The switch is a whitelist. A code outside the listed values throws from the default
 		// branch rather than writing an arbitrary integer. Any code added to the enum must be
 		// added here, in Read, and in the matching hero card methods, or it fails on one side
 		// only.
 		switch (((int) (cmdCode))) {
 		default:
-			ProtoBuf.ProtoWriter.ThrowEnumException (b, cmdCode);
+			ProtoBuf.ProtoWriter.ThrowEnumException (writer, cmdCode);
 			break;
 		// Each case writes the same number it matched, so the wire value equals the enum's numeric
 		// value. For example, 2901 goes out as the varint 2901, which takes two bytes.
 		case 2900:
-			ProtoBuf.ProtoWriter.WriteInt32 (2900, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (2900, writer);
 			break;
 		case 2901:
-			ProtoBuf.ProtoWriter.WriteInt32 (2901, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (2901, writer);
 			break;
 		case 2904:
-			ProtoBuf.ProtoWriter.WriteInt32 (2904, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (2904, writer);
 			break;
 		case 3000:
-			ProtoBuf.ProtoWriter.WriteInt32 (3000, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3000, writer);
 			break;
 		case 3001:
-			ProtoBuf.ProtoWriter.WriteInt32 (3001, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3001, writer);
 			break;
 		case 3002:
-			ProtoBuf.ProtoWriter.WriteInt32 (3002, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3002, writer);
 			break;
 		case 3003:
-			ProtoBuf.ProtoWriter.WriteInt32 (3003, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3003, writer);
 			break;
 		case 3004:
-			ProtoBuf.ProtoWriter.WriteInt32 (3004, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3004, writer);
 			break;
 		case 3010:
-			ProtoBuf.ProtoWriter.WriteInt32 (3010, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3010, writer);
 			break;
 		case 3011:
-			ProtoBuf.ProtoWriter.WriteInt32 (3011, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3011, writer);
 			break;
 		case 3020:
-			ProtoBuf.ProtoWriter.WriteInt32 (3020, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3020, writer);
 			break;
 		case 3021:
-			ProtoBuf.ProtoWriter.WriteInt32 (3021, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3021, writer);
 			break;
 		case 3022:
-			ProtoBuf.ProtoWriter.WriteInt32 (3022, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3022, writer);
 			break;
 		case 3023:
-			ProtoBuf.ProtoWriter.WriteInt32 (3023, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3023, writer);
 			break;
 		case 3030:
-			ProtoBuf.ProtoWriter.WriteInt32 (3030, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3030, writer);
 			break;
 		case 3031:
-			ProtoBuf.ProtoWriter.WriteInt32 (3031, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3031, writer);
 			break;
 		case 3032:
-			ProtoBuf.ProtoWriter.WriteInt32 (3032, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3032, writer);
 			break;
 		case 3033:
-			ProtoBuf.ProtoWriter.WriteInt32 (3033, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3033, writer);
 			break;
 		case 3034:
-			ProtoBuf.ProtoWriter.WriteInt32 (3034, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3034, writer);
 			break;
 		case 3035:
-			ProtoBuf.ProtoWriter.WriteInt32 (3035, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3035, writer);
 			break;
 		case 3036:
-			ProtoBuf.ProtoWriter.WriteInt32 (3036, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3036, writer);
 			break;
 		case 3037:
-			ProtoBuf.ProtoWriter.WriteInt32 (3037, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3037, writer);
 			break;
 		case 3038:
-			ProtoBuf.ProtoWriter.WriteInt32 (3038, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3038, writer);
 			break;
 		case 3039:
-			ProtoBuf.ProtoWriter.WriteInt32 (3039, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3039, writer);
 			break;
 		case 3100:
-			ProtoBuf.ProtoWriter.WriteInt32 (3100, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3100, writer);
 			break;
 		case 3101:
-			ProtoBuf.ProtoWriter.WriteInt32 (3101, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3101, writer);
 			break;
 		case 3200:
-			ProtoBuf.ProtoWriter.WriteInt32 (3200, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3200, writer);
 			break;
 		case 3201:
-			ProtoBuf.ProtoWriter.WriteInt32 (3201, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3201, writer);
 			break;
 		case 3300:
-			ProtoBuf.ProtoWriter.WriteInt32 (3300, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3300, writer);
 			break;
 		case 3301:
-			ProtoBuf.ProtoWriter.WriteInt32 (3301, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3301, writer);
 			break;
 		case 3302:
-			ProtoBuf.ProtoWriter.WriteInt32 (3302, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3302, writer);
 			break;
 		case 3303:
-			ProtoBuf.ProtoWriter.WriteInt32 (3303, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3303, writer);
 			break;
 		case 3304:
-			ProtoBuf.ProtoWriter.WriteInt32 (3304, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3304, writer);
 			break;
 		case 3305:
-			ProtoBuf.ProtoWriter.WriteInt32 (3305, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3305, writer);
 			break;
 		case 3306:
-			ProtoBuf.ProtoWriter.WriteInt32 (3306, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3306, writer);
 			break;
 		case 3310:
-			ProtoBuf.ProtoWriter.WriteInt32 (3310, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3310, writer);
 			break;
 		case 3311:
-			ProtoBuf.ProtoWriter.WriteInt32 (3311, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3311, writer);
 			break;
 		case 3312:
-			ProtoBuf.ProtoWriter.WriteInt32 (3312, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3312, writer);
 			break;
 		case 3320:
-			ProtoBuf.ProtoWriter.WriteInt32 (3320, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3320, writer);
 			break;
 		case 3321:
-			ProtoBuf.ProtoWriter.WriteInt32 (3321, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3321, writer);
 			break;
 		case 3322:
-			ProtoBuf.ProtoWriter.WriteInt32 (3322, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3322, writer);
 			break;
 		case 3323:
-			ProtoBuf.ProtoWriter.WriteInt32 (3323, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3323, writer);
 			break;
 		case 3324:
-			ProtoBuf.ProtoWriter.WriteInt32 (3324, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3324, writer);
 			break;
 		case 3325:
-			ProtoBuf.ProtoWriter.WriteInt32 (3325, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3325, writer);
 			break;
 		case 3326:
-			ProtoBuf.ProtoWriter.WriteInt32 (3326, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3326, writer);
 			break;
 		case 3327:
-			ProtoBuf.ProtoWriter.WriteInt32 (3327, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3327, writer);
 			break;
 		case 3328:
-			ProtoBuf.ProtoWriter.WriteInt32 (3328, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3328, writer);
 			break;
 		case 3329:
-			ProtoBuf.ProtoWriter.WriteInt32 (3329, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3329, writer);
 			break;
 		case 3330:
-			ProtoBuf.ProtoWriter.WriteInt32 (3330, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3330, writer);
 			break;
-		}		Command.GS2CSyncDataPb syncData = a.syncData;
+		}		Command.GS2CSyncDataPb syncData = obj.syncData;
 		// A null syncData leaves field 2 out entirely. Read then keeps whatever syncData the
 		// target object already had.
 		if (syncData != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.String, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.String, writer);
 			// The sub-item token frames the nested message with a length prefix, and it must be
 			// closed with EndSubItem before any other field is written.
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem (syncData, b);
-			Write (syncData, b);
-			ProtoBuf.ProtoWriter.EndSubItem (token, b);
-		}		ProtoBuf.ProtoWriter.AppendExtensionData (a, b);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem (syncData, writer);
+			Write (syncData, writer);
+			ProtoBuf.ProtoWriter.EndSubItem (token, writer);
+		}		ProtoBuf.ProtoWriter.AppendExtensionData (obj, writer);
 	}
 
 	/// <summary>
-	/// Reads into an existing instance when a is not null, which merges into that object. When a is
+	/// Reads into an existing instance when obj is not null, which merges into that object. When obj is
 	/// null, the object is created lazily on the first field, or at the end if the stream has none.
 	/// It never returns null.
 	/// </summary>
-	static Command.GS2CGetEnergyCardFinish Read (Command.GS2CGetEnergyCardFinish a, ProtoBuf.ProtoReader b)
+	static Command.GS2CGetEnergyCardFinish Read (Command.GS2CGetEnergyCardFinish obj, ProtoBuf.ProtoReader reader)
 	{
 		Command.MessageCommandCode cmdCode = default(Command.MessageCommandCode);
-		int num;
+		int fieldNumber;
 		// A field number of zero or less ends the message. This happens at the end of the stream
 		// or at the end of the enclosing sub-item.
-		while ((num = b.ReadFieldHeader ()) > 0)
-			switch (num) {
+		while ((fieldNumber = reader.ReadFieldHeader ()) > 0)
+			switch (fieldNumber) {
 			// Unknown field numbers are stored as extension data. Write appends them again, so
 			// fields this type does not know survive a read and write round trip.
 			default:
-				if (a == null)
-				{			Command.GS2CGetEnergyCardFinish val = new Command.GS2CGetEnergyCardFinish ();			ProtoBuf.ProtoReader.NoteObject (val, b);			a = val;}				b.AppendExtensionData (a);
+				if (obj == null)
+				{			Command.GS2CGetEnergyCardFinish created = new Command.GS2CGetEnergyCardFinish ();			ProtoBuf.ProtoReader.NoteObject (created, reader);			obj = created;}				reader.AppendExtensionData (obj);
 				break;
 			case 1:
-				if (a == null)
-				{			Command.GS2CGetEnergyCardFinish val = new Command.GS2CGetEnergyCardFinish ();			ProtoBuf.ProtoReader.NoteObject (val, b);			a = val;}				int value = b.ReadInt32 ();				switch (value) {
+				if (obj == null)
+				{			Command.GS2CGetEnergyCardFinish created = new Command.GS2CGetEnergyCardFinish ();			ProtoBuf.ProtoReader.NoteObject (created, reader);			obj = created;}				int wireValue = reader.ReadInt32 ();				switch (wireValue) {
 				default:
-					b.ThrowEnumException (typeof(Command.MessageCommandCode), value);
+					reader.ThrowEnumException (typeof(Command.MessageCommandCode), wireValue);
 					break;
 				case 2900:
 					cmdCode = Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
@@ -355,218 +355,218 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
 				case 3330:
 					cmdCode = (Command.MessageCommandCode) 3330;
 					break;
-				}				a.cmdCode = cmdCode;
+				}				obj.cmdCode = cmdCode;
 				break;
 			case 2:
-				{				if (a == null)
-				{			Command.GS2CGetEnergyCardFinish val = new Command.GS2CGetEnergyCardFinish ();			ProtoBuf.ProtoReader.NoteObject (val, b);			a = val;}				Command.GS2CSyncDataPb syncData = a.syncData;				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem (b);				Command.GS2CSyncDataPb gS2CSyncDataPb = Read (syncData, b);				ProtoBuf.ProtoReader.EndSubItem (token, b);				Command.GS2CSyncDataPb gS2CSyncDataPb2 = gS2CSyncDataPb;				if (gS2CSyncDataPb2 != null)
+				{				if (obj == null)
+				{			Command.GS2CGetEnergyCardFinish created = new Command.GS2CGetEnergyCardFinish ();			ProtoBuf.ProtoReader.NoteObject (created, reader);			obj = created;}				Command.GS2CSyncDataPb syncData = obj.syncData;				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem (reader);				Command.GS2CSyncDataPb readSyncData = Read (syncData, reader);				ProtoBuf.ProtoReader.EndSubItem (token, reader);				Command.GS2CSyncDataPb newSyncData = readSyncData;				if (newSyncData != null)
 				{
 					// Only a non-null result is assigned. The nested Read is expected to return an
 					// instance, so an existing value is not cleared.
-					a.syncData = gS2CSyncDataPb2;
+					obj.syncData = newSyncData;
 				}				}				break;
 			}
 		// An empty message still produces a new, registered instance. Callers can rely on getting
 		// a non-null result.
-		if (a == null)
-		{			Command.GS2CGetEnergyCardFinish val = new Command.GS2CGetEnergyCardFinish ();			ProtoBuf.ProtoReader.NoteObject (val, b);			a = val;}		return a;
+		if (obj == null)
+		{			Command.GS2CGetEnergyCardFinish created = new Command.GS2CGetEnergyCardFinish ();			ProtoBuf.ProtoReader.NoteObject (created, reader);			obj = created;}		return obj;
 	}
 
 	/// <summary>
 	/// Mirrors the energy card writer field for field. Field numbers, wire types and the command
 	/// code whitelist must stay the same as in that writer.
 	/// </summary>
-	static void Write (Command.GS2CGetHeroCardFinish a, ProtoBuf.ProtoWriter b)
+	static void Write (Command.GS2CGetHeroCardFinish obj, ProtoBuf.ProtoWriter writer)
 	{
 		// Rejects subclasses for the same reason as the energy card writer: only the exact type's
 		// fields are emitted.
-		if (((object) (a.GetType ())) != ((object) (typeof(Command.GS2CGetHeroCardFinish)))) {
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Command.GS2CGetHeroCardFinish), a.GetType());
+		if (((object) (obj.GetType ())) != ((object) (typeof(Command.GS2CGetHeroCardFinish)))) {
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof(Command.GS2CGetHeroCardFinish), obj.GetType());
 		}
 		// Field 1 is unconditional here as well, and an unlisted code throws after its header is
 		// already written.
-		Command.MessageCommandCode cmdCode = a.cmdCode;		ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, b);
+		Command.MessageCommandCode cmdCode = obj.cmdCode;		ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, writer);
 		switch (((int) (cmdCode))) {
 		default:
-			ProtoBuf.ProtoWriter.ThrowEnumException (b, cmdCode);
+			ProtoBuf.ProtoWriter.ThrowEnumException (writer, cmdCode);
 			break;
 		case 2900:
-			ProtoBuf.ProtoWriter.WriteInt32 (2900, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (2900, writer);
 			break;
 		case 2901:
-			ProtoBuf.ProtoWriter.WriteInt32 (2901, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (2901, writer);
 			break;
 		case 2904:
-			ProtoBuf.ProtoWriter.WriteInt32 (2904, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (2904, writer);
 			break;
 		case 3000:
-			ProtoBuf.ProtoWriter.WriteInt32 (3000, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3000, writer);
 			break;
 		case 3001:
-			ProtoBuf.ProtoWriter.WriteInt32 (3001, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3001, writer);
 			break;
 		case 3002:
-			ProtoBuf.ProtoWriter.WriteInt32 (3002, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3002, writer);
 			break;
 		case 3003:
-			ProtoBuf.ProtoWriter.WriteInt32 (3003, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3003, writer);
 			break;
 		case 3004:
-			ProtoBuf.ProtoWriter.WriteInt32 (3004, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3004, writer);
 			break;
 		case 3010:
-			ProtoBuf.ProtoWriter.WriteInt32 (3010, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3010, writer);
 			break;
 		case 3011:
-			ProtoBuf.ProtoWriter.WriteInt32 (3011, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3011, writer);
 			break;
 		case 3020:
-			ProtoBuf.ProtoWriter.WriteInt32 (3020, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3020, writer);
 			break;
 		case 3021:
-			ProtoBuf.ProtoWriter.WriteInt32 (3021, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3021, writer);
 			break;
 		case 3022:
-			ProtoBuf.ProtoWriter.WriteInt32 (3022, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3022, writer);
 			break;
 		case 3023:
-			ProtoBuf.ProtoWriter.WriteInt32 (3023, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3023, writer);
 			break;
 		case 3030:
-			ProtoBuf.ProtoWriter.WriteInt32 (3030, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3030, writer);
 			break;
 		case 3031:
-			ProtoBuf.ProtoWriter.WriteInt32 (3031, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3031, writer);
 			break;
 		case 3032:
-			ProtoBuf.ProtoWriter.WriteInt32 (3032, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3032, writer);
 			break;
 		case 3033:
-			ProtoBuf.ProtoWriter.WriteInt32 (3033, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3033, writer);
 			break;
 		case 3034:
-			ProtoBuf.ProtoWriter.WriteInt32 (3034, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3034, writer);
 			break;
 		case 3035:
-			ProtoBuf.ProtoWriter.WriteInt32 (3035, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3035, writer);
 			break;
 		case 3036:
-			ProtoBuf.ProtoWriter.WriteInt32 (3036, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3036, writer);
 			break;
 		case 3037:
-			ProtoBuf.ProtoWriter.WriteInt32 (3037, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3037, writer);
 			break;
 		case 3038:
-			ProtoBuf.ProtoWriter.WriteInt32 (3038, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3038, writer);
 			break;
 		case 3039:
-			ProtoBuf.ProtoWriter.WriteInt32 (3039, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3039, writer);
 			break;
 		case 3100:
-			ProtoBuf.ProtoWriter.WriteInt32 (3100, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3100, writer);
 			break;
 		case 3101:
-			ProtoBuf.ProtoWriter.WriteInt32 (3101, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3101, writer);
 			break;
 		case 3200:
-			ProtoBuf.ProtoWriter.WriteInt32 (3200, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3200, writer);
 			break;
 		case 3201:
-			ProtoBuf.ProtoWriter.WriteInt32 (3201, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3201, writer);
 			break;
 		case 3300:
-			ProtoBuf.ProtoWriter.WriteInt32 (3300, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3300, writer);
 			break;
 		case 3301:
-			ProtoBuf.ProtoWriter.WriteInt32 (3301, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3301, writer);
 			break;
 		case 3302:
-			ProtoBuf.ProtoWriter.WriteInt32 (3302, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3302, writer);
 			break;
 		case 3303:
-			ProtoBuf.ProtoWriter.WriteInt32 (3303, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3303, writer);
 			break;
 		case 3304:
-			ProtoBuf.ProtoWriter.WriteInt32 (3304, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3304, writer);
 			break;
 		case 3305:
-			ProtoBuf.ProtoWriter.WriteInt32 (3305, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3305, writer);
 			break;
 		case 3306:
-			ProtoBuf.ProtoWriter.WriteInt32 (3306, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3306, writer);
 			break;
 		case 3310:
-			ProtoBuf.ProtoWriter.WriteInt32 (3310, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3310, writer);
 			break;
 		case 3311:
-			ProtoBuf.ProtoWriter.WriteInt32 (3311, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3311, writer);
 			break;
 		case 3312:
-			ProtoBuf.ProtoWriter.WriteInt32 (3312, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3312, writer);
 			break;
 		case 3320:
-			ProtoBuf.ProtoWriter.WriteInt32 (3320, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3320, writer);
 			break;
 		case 3321:
-			ProtoBuf.ProtoWriter.WriteInt32 (3321, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3321, writer);
 			break;
 		case 3322:
-			ProtoBuf.ProtoWriter.WriteInt32 (3322, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3322, writer);
 			break;
 		case 3323:
-			ProtoBuf.ProtoWriter.WriteInt32 (3323, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3323, writer);
 			break;
 		case 3324:
-			ProtoBuf.ProtoWriter.WriteInt32 (3324, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3324, writer);
 			break;
 		case 3325:
-			ProtoBuf.ProtoWriter.WriteInt32 (3325, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3325, writer);
 			break;
 		case 3326:
-			ProtoBuf.ProtoWriter.WriteInt32 (3326, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3326, writer);
 			break;
 		case 3327:
-			ProtoBuf.ProtoWriter.WriteInt32 (3327, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3327, writer);
 			break;
 		case 3328:
-			ProtoBuf.ProtoWriter.WriteInt32 (3328, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3328, writer);
 			break;
 		case 3329:
-			ProtoBuf.ProtoWriter.WriteInt32 (3329, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3329, writer);
 			break;
 		case 3330:
-			ProtoBuf.ProtoWriter.WriteInt32 (3330, b);
+			ProtoBuf.ProtoWriter.WriteInt32 (3330, writer);
 			break;
-		}		Command.GS2CSyncDataPb syncData = a.syncData;
+		}		Command.GS2CSyncDataPb syncData = obj.syncData;
 		// A null syncData omits field 2, so a reader merging into an existing object keeps its
 		// previous syncData.
 		if (syncData != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.String, b);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem (syncData, b);
-			Write (syncData, b);
-			ProtoBuf.ProtoWriter.EndSubItem (token, b);
-		}		ProtoBuf.ProtoWriter.AppendExtensionData (a, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.String, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem (syncData, writer);
+			Write (syncData, writer);
+			ProtoBuf.ProtoWriter.EndSubItem (token, writer);
+		}		ProtoBuf.ProtoWriter.AppendExtensionData (obj, writer);
 	}
 
 	/// <summary>
 	/// Same merge and lazy-creation rules as the energy card reader. The result is never null, and
 	/// unknown fields are kept.
 	/// </summary>
-	static Command.GS2CGetHeroCardFinish Read (Command.GS2CGetHeroCardFinish a, ProtoBuf.ProtoReader b)
+	static Command.GS2CGetHeroCardFinish Read (Command.GS2CGetHeroCardFinish obj, ProtoBuf.ProtoReader reader)
 	{
 		Command.MessageCommandCode cmdCode = default(Command.MessageCommandCode);
-		int num;
-		while ((num = b.ReadFieldHeader ()) > 0)
-			switch (num) {
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader ()) > 0)
+			switch (fieldNumber) {
 			default:
-				if (a == null)
-				{			Command.GS2CGetHeroCardFinish val = new Command.GS2CGetHeroCardFinish ();			ProtoBuf.ProtoReader.NoteObject (val, b);			a = val;}				b.AppendExtensionData (a);
+				if (obj == null)
+				{			Command.GS2CGetHeroCardFinish created = new Command.GS2CGetHeroCardFinish ();			ProtoBuf.ProtoReader.NoteObject (created, reader);			obj = created;}				reader.AppendExtensionData (obj);
 				break;
 			case 1:
-				if (a == null)
-				{			Command.GS2CGetHeroCardFinish val = new Command.GS2CGetHeroCardFinish ();			ProtoBuf.ProtoReader.NoteObject (val, b);			a = val;}				int value = b.ReadInt32 ();				switch (value) {
+				if (obj == null)
+				{			Command.GS2CGetHeroCardFinish created = new Command.GS2CGetHeroCardFinish ();			ProtoBuf.ProtoReader.NoteObject (created, reader);			obj = created;}				int wireValue = reader.ReadInt32 ();				switch (wireValue) {
 				default:
-					b.ThrowEnumException (typeof(Command.MessageCommandCode), value);
+					reader.ThrowEnumException (typeof(Command.MessageCommandCode), wireValue);
 					break;
 				case 2900:
 					cmdCode = Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
@@ -715,17 +715,17 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
 				case 3330:
 					cmdCode = (Command.MessageCommandCode) 3330;
 					break;
-				}				a.cmdCode = cmdCode;
+				}				obj.cmdCode = cmdCode;
 				break;
 			case 2:
-				{				if (a == null)
-				{			Command.GS2CGetHeroCardFinish val = new Command.GS2CGetHeroCardFinish ();			ProtoBuf.ProtoReader.NoteObject (val, b);			a = val;}				Command.GS2CSyncDataPb syncData = a.syncData;				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem (b);				Command.GS2CSyncDataPb gS2CSyncDataPb = Read (syncData, b);				ProtoBuf.ProtoReader.EndSubItem (token, b);				Command.GS2CSyncDataPb gS2CSyncDataPb2 = gS2CSyncDataPb;				if (gS2CSyncDataPb2 != null)
+				{				if (obj == null)
+				{			Command.GS2CGetHeroCardFinish created = new Command.GS2CGetHeroCardFinish ();			ProtoBuf.ProtoReader.NoteObject (created, reader);			obj = created;}				Command.GS2CSyncDataPb syncData = obj.syncData;				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem (reader);				Command.GS2CSyncDataPb readSyncData = Read (syncData, reader);				ProtoBuf.ProtoReader.EndSubItem (token, reader);				Command.GS2CSyncDataPb newSyncData = readSyncData;				if (newSyncData != null)
 				{
-					a.syncData = gS2CSyncDataPb2;
+					obj.syncData = newSyncData;
 				}				}				break;
 			}
 		// Guarantees a registered, non-null instance even for an empty payload.
-		if (a == null)
-		{			Command.GS2CGetHeroCardFinish val = new Command.GS2CGetHeroCardFinish ();			ProtoBuf.ProtoReader.NoteObject (val, b);			a = val;}		return a;
+		if (obj == null)
+		{			Command.GS2CGetHeroCardFinish created = new Command.GS2CGetHeroCardFinish ();			ProtoBuf.ProtoReader.NoteObject (created, reader);			obj = created;}		return obj;
 	}
 }

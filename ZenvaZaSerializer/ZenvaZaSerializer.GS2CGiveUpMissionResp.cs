@@ -60,8 +60,8 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                 // read.
                 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.GS2CGiveUpMissionResp(), source);
 
-                int wireCode = source.ReadInt32();
-                switch (wireCode) {
+                int wireValue = source.ReadInt32();
+                switch (wireValue) {
                 case 2900: case 2901: case 2904:
                 case 3000: case 3001: case 3002: case 3003: case 3004:
                 case 3010: case 3011:
@@ -72,10 +72,10 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                 case 3300: case 3301: case 3302: case 3303: case 3304: case 3305: case 3306:
                 case 3310: case 3311: case 3312:
                 case 3320: case 3321: case 3322: case 3323: case 3324: case 3325: case 3326: case 3327: case 3328: case 3329: case 3330:
-                    cmdCode = (global::Command.MessageCommandCode)wireCode;
+                    cmdCode = (global::Command.MessageCommandCode)wireValue;
                     break;
                 default:
-                    source.ThrowEnumException(typeof(global::Command.MessageCommandCode), wireCode);
+                    source.ThrowEnumException(typeof(global::Command.MessageCommandCode), wireValue);
                     break;
                 }
                 obj.cmdCode = cmdCode;

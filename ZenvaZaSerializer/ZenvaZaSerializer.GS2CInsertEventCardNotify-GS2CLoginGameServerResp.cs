@@ -23,12 +23,12 @@
             // NoteObject registers the new instance with the reader before any nested data is
             // read, so reference tracking sees the same object that is returned.
             if (obj == null) { obj = new global::Command.GS2CInsertEventCardNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            int num = (int) reader.ReadInt32();
+            int wireValue = (int) reader.ReadInt32();
             // Only the listed codes are accepted. Any other integer throws through
             // ThrowEnumException instead of being stored as an undefined enum value. A new
             // MessageCommandCode member must be added here, in the matching Read for the login
             // reply, and in the Write switch.
-            switch (num)
+            switch (wireValue)
             {
               case 2900:
                 cmdCode = (global::Command.MessageCommandCode) 2900;
@@ -178,7 +178,7 @@
                 cmdCode = (global::Command.MessageCommandCode) 3330;
                 break;
               default:
-                reader.ThrowEnumException(typeof (global::Command.MessageCommandCode), num);
+                reader.ThrowEnumException(typeof (global::Command.MessageCommandCode), wireValue);
                 break;
             }
             // If ThrowEnumException returns without throwing, cmdCode keeps its last accepted
@@ -188,8 +188,8 @@
             continue;
           case 2:
             if (obj == null) { obj = new global::Command.GS2CInsertEventCardNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            int num1 = reader.ReadInt32();
-            obj.number = num1;
+            int number = reader.ReadInt32();
+            obj.number = number;
             continue;
           case 3:
             if (obj == null) { obj = new global::Command.GS2CInsertEventCardNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -205,7 +205,7 @@
             // way.
             if (reader.WireType != global::ProtoBuf.WireType.String)
             {
-              int field = reader.FieldNumber;
+              int cardIdFieldNumber = reader.FieldNumber;
               // Unpacked form: the first value belongs to the header already read.
               // TryReadFieldHeader then consumes further headers only while they carry the same
               // field number, so consecutive entries are read in one pass. For example, three
@@ -214,17 +214,17 @@
               {
                 cardId.Add(reader.ReadInt32());
               }
-              while (reader.TryReadFieldHeader(field));
+              while (reader.TryReadFieldHeader(cardIdFieldNumber));
               continue;
             }
             else
             {
               // Packed form: the length prefix bounds the sub-item, and HasSubValue stops at its
               // end. EndSubItem checks that exactly the declared length was consumed.
-              global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                 cardId.Add(reader.ReadInt32());
-              global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
+              global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
               continue;
             }
           default:
@@ -255,10 +255,10 @@
         // Field 1 is always written, even when it holds the enum default. The reader therefore
         // always sees a command code.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        int num1 = (int) cmdCode;
+        int cmdCodeValue = (int) cmdCode;
         // The value is re-checked against the same code list the readers accept. An undefined enum
         // value throws rather than putting a code on the wire that a reader would reject.
-        switch (num1)
+        switch (cmdCodeValue)
         {
           case 2900:
             global::ProtoBuf.ProtoWriter.WriteInt32(2900, writer);
@@ -429,9 +429,9 @@
           bool? isReconn = obj.isReconn;
           if (isReconn.HasValue)
           {
-            bool valueOrDefault = isReconn.GetValueOrDefault();
+            bool isReconnValue = isReconn.GetValueOrDefault();
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(valueOrDefault, writer);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isReconnValue, writer);
           }
         }
         // Field 7 is emitted only when reconnect data exists, using the same length-prefixed
@@ -450,9 +450,9 @@
           int? bigMissionId = obj.bigMissionId;
           if (bigMissionId.HasValue)
           {
-            int valueOrDefault = bigMissionId.GetValueOrDefault();
+            int bigMissionIdValue = bigMissionId.GetValueOrDefault();
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(valueOrDefault, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(bigMissionIdValue, writer);
           }
         }
         if (obj.smallMissionIdSpecified)
@@ -460,9 +460,9 @@
           int? smallMissionId = obj.smallMissionId;
           if (smallMissionId.HasValue)
           {
-            int valueOrDefault = smallMissionId.GetValueOrDefault();
+            int smallMissionIdValue = smallMissionId.GetValueOrDefault();
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(valueOrDefault, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(smallMissionIdValue, writer);
           }
         }
         // Unknown fields kept from an earlier Read are written last, after all known fields.
@@ -489,8 +489,8 @@
             if (obj == null) { obj = new global::Command.GS2CLoginGameServerResp(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
             // This code list must match the one in the Write above. Otherwise a value this side
             // writes could fail to read back, or the reverse.
-            int num = (int) reader.ReadInt32();
-            switch (num)
+            int wireValue = (int) reader.ReadInt32();
+            switch (wireValue)
             {
               case 2900:
                 cmdCode = (global::Command.MessageCommandCode) 2900;
@@ -640,7 +640,7 @@
                 cmdCode = (global::Command.MessageCommandCode) 3330;
                 break;
               default:
-                reader.ThrowEnumException(typeof (global::Command.MessageCommandCode), num);
+                reader.ThrowEnumException(typeof (global::Command.MessageCommandCode), wireValue);
                 break;
             }
             global::Command.MessageCommandCode messageCommandCode = cmdCode;
@@ -650,10 +650,10 @@
             if (obj == null) { obj = new global::Command.GS2CLoginGameServerResp(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
             // The nested Result is read inside its own length-bounded sub-item. Passing obj.result
             // lets a repeated field 2 merge into the existing Result instead of replacing it.
-            global::ProtoBuf.SubItemToken subItemToken1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::Command.Result Read1 = global::ZenvaZaSerializer.Read(obj.result, reader);
-            global::ProtoBuf.ProtoReader.EndSubItem(subItemToken1, reader);
-            global::Command.Result result = Read1;
+            global::ProtoBuf.SubItemToken resultToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            global::Command.Result readResult = global::ZenvaZaSerializer.Read(obj.result, reader);
+            global::ProtoBuf.ProtoReader.EndSubItem(resultToken, reader);
+            global::Command.Result result = readResult;
             // A null result from the nested Read leaves any earlier value in place.
             if (result != null)
             {
@@ -672,10 +672,10 @@
             if (obj == null) { obj = new global::Command.GS2CLoginGameServerResp(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
             // Reconnect data is handled like field 2: read inside a length-bounded sub-item and
             // merged into the existing instance when one is present.
-            global::ProtoBuf.SubItemToken subItemToken2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::Command.ReconnSyncDataPb Read2 = global::ZenvaZaSerializer.Read(obj.reconnSyncData, reader);
-            global::ProtoBuf.ProtoReader.EndSubItem(subItemToken2, reader);
-            global::Command.ReconnSyncDataPb reconnSyncDataPb = Read2;
+            global::ProtoBuf.SubItemToken reconnSyncDataToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            global::Command.ReconnSyncDataPb readReconnSyncData = global::ZenvaZaSerializer.Read(obj.reconnSyncData, reader);
+            global::ProtoBuf.ProtoReader.EndSubItem(reconnSyncDataToken, reader);
+            global::Command.ReconnSyncDataPb reconnSyncDataPb = readReconnSyncData;
             if (reconnSyncDataPb != null)
             {
               obj.reconnSyncData = reconnSyncDataPb;

@@ -76,9 +76,9 @@ using scg = global::System.Collections.Generic;
         // StartSubItem and EndSubItem frame the nested message with its length, as the String wire
         // type requires. Every StartSubItem must be matched by its EndSubItem with the same token,
         // or the length prefix is wrong.
-        var token_cardInfo = global::ProtoBuf.ProtoWriter.StartSubItem(obj.cardInfo, dest);
+        var token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.cardInfo, dest);
         Write(obj.cardInfo, dest);
-        global::ProtoBuf.ProtoWriter.EndSubItem(token_cardInfo, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
       // Unknown fields kept from an earlier read are written last, after fields 1 and 2.
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -86,74 +86,74 @@ using scg = global::System.Collections.Generic;
     private static global::Command.GS2CLostCardAnimNotify Read(global::Command.GS2CLostCardAnimNotify obj, global::ProtoBuf.ProtoReader source) {
       // This starts at the enum default and is only assigned when field 1 arrives. If the stream
       // has no field 1, obj.cmdCode keeps whatever value the object already had.
-      Command.MessageCommandCode loc_cmdCode = default(Command.MessageCommandCode);
-      int field;
+      Command.MessageCommandCode cmdCode = default(Command.MessageCommandCode);
+      int fieldNumber;
       // ReadFieldHeader returns 0 at the end of the stream or of the enclosing sub-item, which
       // ends the loop. Fields may arrive in any order, and a later duplicate of field 1 overwrites
       // an earlier one.
-      while ((field = source.ReadFieldHeader()) > 0)
-      switch (field) {
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
+      switch (fieldNumber) {
         case 1: {
           // The object is created lazily, on the first field that needs it, and is registered with
           // the reader before any nested read so that reference tracking sees it first. Reading
           // into an existing obj leaves it in place.
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.GS2CLostCardAnimNotify(), source);
-          int value_cmdCode = source.ReadInt32();
-          switch(value_cmdCode) {
-            case 2900: loc_cmdCode = (Command.MessageCommandCode) 2900; break;
-            case 2901: loc_cmdCode = (Command.MessageCommandCode) 2901; break;
-            case 2904: loc_cmdCode = (Command.MessageCommandCode) 2904; break;
-            case 3000: loc_cmdCode = (Command.MessageCommandCode) 3000; break;
-            case 3001: loc_cmdCode = (Command.MessageCommandCode) 3001; break;
-            case 3002: loc_cmdCode = (Command.MessageCommandCode) 3002; break;
-            case 3003: loc_cmdCode = (Command.MessageCommandCode) 3003; break;
-            case 3004: loc_cmdCode = (Command.MessageCommandCode) 3004; break;
-            case 3010: loc_cmdCode = (Command.MessageCommandCode) 3010; break;
-            case 3011: loc_cmdCode = (Command.MessageCommandCode) 3011; break;
-            case 3020: loc_cmdCode = (Command.MessageCommandCode) 3020; break;
-            case 3021: loc_cmdCode = (Command.MessageCommandCode) 3021; break;
-            case 3022: loc_cmdCode = (Command.MessageCommandCode) 3022; break;
-            case 3023: loc_cmdCode = (Command.MessageCommandCode) 3023; break;
-            case 3030: loc_cmdCode = (Command.MessageCommandCode) 3030; break;
-            case 3031: loc_cmdCode = (Command.MessageCommandCode) 3031; break;
-            case 3032: loc_cmdCode = (Command.MessageCommandCode) 3032; break;
-            case 3033: loc_cmdCode = (Command.MessageCommandCode) 3033; break;
-            case 3034: loc_cmdCode = (Command.MessageCommandCode) 3034; break;
-            case 3035: loc_cmdCode = (Command.MessageCommandCode) 3035; break;
-            case 3036: loc_cmdCode = (Command.MessageCommandCode) 3036; break;
-            case 3037: loc_cmdCode = (Command.MessageCommandCode) 3037; break;
-            case 3038: loc_cmdCode = (Command.MessageCommandCode) 3038; break;
-            case 3039: loc_cmdCode = (Command.MessageCommandCode) 3039; break;
-            case 3100: loc_cmdCode = (Command.MessageCommandCode) 3100; break;
-            case 3101: loc_cmdCode = (Command.MessageCommandCode) 3101; break;
-            case 3200: loc_cmdCode = (Command.MessageCommandCode) 3200; break;
-            case 3201: loc_cmdCode = (Command.MessageCommandCode) 3201; break;
-            case 3300: loc_cmdCode = (Command.MessageCommandCode) 3300; break;
-            case 3301: loc_cmdCode = (Command.MessageCommandCode) 3301; break;
-            case 3302: loc_cmdCode = (Command.MessageCommandCode) 3302; break;
-            case 3303: loc_cmdCode = (Command.MessageCommandCode) 3303; break;
-            case 3304: loc_cmdCode = (Command.MessageCommandCode) 3304; break;
-            case 3305: loc_cmdCode = (Command.MessageCommandCode) 3305; break;
-            case 3306: loc_cmdCode = (Command.MessageCommandCode) 3306; break;
-            case 3310: loc_cmdCode = (Command.MessageCommandCode) 3310; break;
-            case 3311: loc_cmdCode = (Command.MessageCommandCode) 3311; break;
-            case 3312: loc_cmdCode = (Command.MessageCommandCode) 3312; break;
-            case 3320: loc_cmdCode = (Command.MessageCommandCode) 3320; break;
-            case 3321: loc_cmdCode = (Command.MessageCommandCode) 3321; break;
-            case 3322: loc_cmdCode = (Command.MessageCommandCode) 3322; break;
-            case 3323: loc_cmdCode = (Command.MessageCommandCode) 3323; break;
-            case 3324: loc_cmdCode = (Command.MessageCommandCode) 3324; break;
-            case 3325: loc_cmdCode = (Command.MessageCommandCode) 3325; break;
-            case 3326: loc_cmdCode = (Command.MessageCommandCode) 3326; break;
-            case 3327: loc_cmdCode = (Command.MessageCommandCode) 3327; break;
-            case 3328: loc_cmdCode = (Command.MessageCommandCode) 3328; break;
-            case 3329: loc_cmdCode = (Command.MessageCommandCode) 3329; break;
-            case 3330: loc_cmdCode = (Command.MessageCommandCode) 3330; break;
+          int wireValue = source.ReadInt32();
+          switch(wireValue) {
+            case 2900: cmdCode = (Command.MessageCommandCode) 2900; break;
+            case 2901: cmdCode = (Command.MessageCommandCode) 2901; break;
+            case 2904: cmdCode = (Command.MessageCommandCode) 2904; break;
+            case 3000: cmdCode = (Command.MessageCommandCode) 3000; break;
+            case 3001: cmdCode = (Command.MessageCommandCode) 3001; break;
+            case 3002: cmdCode = (Command.MessageCommandCode) 3002; break;
+            case 3003: cmdCode = (Command.MessageCommandCode) 3003; break;
+            case 3004: cmdCode = (Command.MessageCommandCode) 3004; break;
+            case 3010: cmdCode = (Command.MessageCommandCode) 3010; break;
+            case 3011: cmdCode = (Command.MessageCommandCode) 3011; break;
+            case 3020: cmdCode = (Command.MessageCommandCode) 3020; break;
+            case 3021: cmdCode = (Command.MessageCommandCode) 3021; break;
+            case 3022: cmdCode = (Command.MessageCommandCode) 3022; break;
+            case 3023: cmdCode = (Command.MessageCommandCode) 3023; break;
+            case 3030: cmdCode = (Command.MessageCommandCode) 3030; break;
+            case 3031: cmdCode = (Command.MessageCommandCode) 3031; break;
+            case 3032: cmdCode = (Command.MessageCommandCode) 3032; break;
+            case 3033: cmdCode = (Command.MessageCommandCode) 3033; break;
+            case 3034: cmdCode = (Command.MessageCommandCode) 3034; break;
+            case 3035: cmdCode = (Command.MessageCommandCode) 3035; break;
+            case 3036: cmdCode = (Command.MessageCommandCode) 3036; break;
+            case 3037: cmdCode = (Command.MessageCommandCode) 3037; break;
+            case 3038: cmdCode = (Command.MessageCommandCode) 3038; break;
+            case 3039: cmdCode = (Command.MessageCommandCode) 3039; break;
+            case 3100: cmdCode = (Command.MessageCommandCode) 3100; break;
+            case 3101: cmdCode = (Command.MessageCommandCode) 3101; break;
+            case 3200: cmdCode = (Command.MessageCommandCode) 3200; break;
+            case 3201: cmdCode = (Command.MessageCommandCode) 3201; break;
+            case 3300: cmdCode = (Command.MessageCommandCode) 3300; break;
+            case 3301: cmdCode = (Command.MessageCommandCode) 3301; break;
+            case 3302: cmdCode = (Command.MessageCommandCode) 3302; break;
+            case 3303: cmdCode = (Command.MessageCommandCode) 3303; break;
+            case 3304: cmdCode = (Command.MessageCommandCode) 3304; break;
+            case 3305: cmdCode = (Command.MessageCommandCode) 3305; break;
+            case 3306: cmdCode = (Command.MessageCommandCode) 3306; break;
+            case 3310: cmdCode = (Command.MessageCommandCode) 3310; break;
+            case 3311: cmdCode = (Command.MessageCommandCode) 3311; break;
+            case 3312: cmdCode = (Command.MessageCommandCode) 3312; break;
+            case 3320: cmdCode = (Command.MessageCommandCode) 3320; break;
+            case 3321: cmdCode = (Command.MessageCommandCode) 3321; break;
+            case 3322: cmdCode = (Command.MessageCommandCode) 3322; break;
+            case 3323: cmdCode = (Command.MessageCommandCode) 3323; break;
+            case 3324: cmdCode = (Command.MessageCommandCode) 3324; break;
+            case 3325: cmdCode = (Command.MessageCommandCode) 3325; break;
+            case 3326: cmdCode = (Command.MessageCommandCode) 3326; break;
+            case 3327: cmdCode = (Command.MessageCommandCode) 3327; break;
+            case 3328: cmdCode = (Command.MessageCommandCode) 3328; break;
+            case 3329: cmdCode = (Command.MessageCommandCode) 3329; break;
+            case 3330: cmdCode = (Command.MessageCommandCode) 3330; break;
             // An unknown code on the wire aborts the whole read instead of being kept as a raw
             // number. Both peers must therefore share the same list of codes.
-            default: source.ThrowEnumException(typeof(Command.MessageCommandCode), value_cmdCode); break;
+            default: source.ThrowEnumException(typeof(Command.MessageCommandCode), wireValue); break;
           }
-          obj.cmdCode = loc_cmdCode;
+          obj.cmdCode = cmdCode;
           break;
         }
         case 2: {
@@ -161,12 +161,12 @@ using scg = global::System.Collections.Generic;
           // The existing cardInfo, possibly null, is passed in so that the nested read merges into
           // it. When field 2 appears twice, the second occurrence updates the same object instead
           // of replacing it.
-          Command.CardInfoPb sub_cardInfo = obj.cardInfo;var token_sub_cardInfo = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          Command.CardInfoPb read_cardInfo = Read(sub_cardInfo, source);
-          global::ProtoBuf.ProtoReader.EndSubItem(token_sub_cardInfo, source);
-          Command.CardInfoPb finish_cardInfo = read_cardInfo;
+          Command.CardInfoPb existingCardInfo = obj.cardInfo;var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          Command.CardInfoPb readCardInfo = Read(existingCardInfo, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          Command.CardInfoPb newCardInfo = readCardInfo;
           // A null result never clears a cardInfo the object already holds.
-          if(finish_cardInfo != null) obj.cardInfo = finish_cardInfo;
+          if(newCardInfo != null) obj.cardInfo = newCardInfo;
           break;
         }
         // Fields with numbers other than 1 and 2 are not dropped. They are stored on the object
@@ -247,87 +247,87 @@ using scg = global::System.Collections.Generic;
     // untouched.
     if(obj.result != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-        var token_result = global::ProtoBuf.ProtoWriter.StartSubItem(obj.result, dest);
+        var token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.result, dest);
         Write(obj.result, dest);
-        global::ProtoBuf.ProtoWriter.EndSubItem(token_result, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static global::Command.GS2CMissionReliveResp Read(global::Command.GS2CMissionReliveResp obj, global::ProtoBuf.ProtoReader source) {
       // Assigned only when field 1 is present. Without it, obj.cmdCode is left as it was.
-      Command.MessageCommandCode loc_cmdCode = default(Command.MessageCommandCode);
-      int field;
-      while ((field = source.ReadFieldHeader()) > 0)
-      switch (field) {
+      Command.MessageCommandCode cmdCode = default(Command.MessageCommandCode);
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
+      switch (fieldNumber) {
         case 1: {
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.GS2CMissionReliveResp(), source);
-          int value_cmdCode = source.ReadInt32();
-          switch(value_cmdCode) {
-            case 2900: loc_cmdCode = (Command.MessageCommandCode) 2900; break;
-            case 2901: loc_cmdCode = (Command.MessageCommandCode) 2901; break;
-            case 2904: loc_cmdCode = (Command.MessageCommandCode) 2904; break;
-            case 3000: loc_cmdCode = (Command.MessageCommandCode) 3000; break;
-            case 3001: loc_cmdCode = (Command.MessageCommandCode) 3001; break;
-            case 3002: loc_cmdCode = (Command.MessageCommandCode) 3002; break;
-            case 3003: loc_cmdCode = (Command.MessageCommandCode) 3003; break;
-            case 3004: loc_cmdCode = (Command.MessageCommandCode) 3004; break;
-            case 3010: loc_cmdCode = (Command.MessageCommandCode) 3010; break;
-            case 3011: loc_cmdCode = (Command.MessageCommandCode) 3011; break;
-            case 3020: loc_cmdCode = (Command.MessageCommandCode) 3020; break;
-            case 3021: loc_cmdCode = (Command.MessageCommandCode) 3021; break;
-            case 3022: loc_cmdCode = (Command.MessageCommandCode) 3022; break;
-            case 3023: loc_cmdCode = (Command.MessageCommandCode) 3023; break;
-            case 3030: loc_cmdCode = (Command.MessageCommandCode) 3030; break;
-            case 3031: loc_cmdCode = (Command.MessageCommandCode) 3031; break;
-            case 3032: loc_cmdCode = (Command.MessageCommandCode) 3032; break;
-            case 3033: loc_cmdCode = (Command.MessageCommandCode) 3033; break;
-            case 3034: loc_cmdCode = (Command.MessageCommandCode) 3034; break;
-            case 3035: loc_cmdCode = (Command.MessageCommandCode) 3035; break;
-            case 3036: loc_cmdCode = (Command.MessageCommandCode) 3036; break;
-            case 3037: loc_cmdCode = (Command.MessageCommandCode) 3037; break;
-            case 3038: loc_cmdCode = (Command.MessageCommandCode) 3038; break;
-            case 3039: loc_cmdCode = (Command.MessageCommandCode) 3039; break;
-            case 3100: loc_cmdCode = (Command.MessageCommandCode) 3100; break;
-            case 3101: loc_cmdCode = (Command.MessageCommandCode) 3101; break;
-            case 3200: loc_cmdCode = (Command.MessageCommandCode) 3200; break;
-            case 3201: loc_cmdCode = (Command.MessageCommandCode) 3201; break;
-            case 3300: loc_cmdCode = (Command.MessageCommandCode) 3300; break;
-            case 3301: loc_cmdCode = (Command.MessageCommandCode) 3301; break;
-            case 3302: loc_cmdCode = (Command.MessageCommandCode) 3302; break;
-            case 3303: loc_cmdCode = (Command.MessageCommandCode) 3303; break;
-            case 3304: loc_cmdCode = (Command.MessageCommandCode) 3304; break;
-            case 3305: loc_cmdCode = (Command.MessageCommandCode) 3305; break;
-            case 3306: loc_cmdCode = (Command.MessageCommandCode) 3306; break;
-            case 3310: loc_cmdCode = (Command.MessageCommandCode) 3310; break;
-            case 3311: loc_cmdCode = (Command.MessageCommandCode) 3311; break;
-            case 3312: loc_cmdCode = (Command.MessageCommandCode) 3312; break;
-            case 3320: loc_cmdCode = (Command.MessageCommandCode) 3320; break;
-            case 3321: loc_cmdCode = (Command.MessageCommandCode) 3321; break;
-            case 3322: loc_cmdCode = (Command.MessageCommandCode) 3322; break;
-            case 3323: loc_cmdCode = (Command.MessageCommandCode) 3323; break;
-            case 3324: loc_cmdCode = (Command.MessageCommandCode) 3324; break;
-            case 3325: loc_cmdCode = (Command.MessageCommandCode) 3325; break;
-            case 3326: loc_cmdCode = (Command.MessageCommandCode) 3326; break;
-            case 3327: loc_cmdCode = (Command.MessageCommandCode) 3327; break;
-            case 3328: loc_cmdCode = (Command.MessageCommandCode) 3328; break;
-            case 3329: loc_cmdCode = (Command.MessageCommandCode) 3329; break;
-            case 3330: loc_cmdCode = (Command.MessageCommandCode) 3330; break;
+          int wireValue = source.ReadInt32();
+          switch(wireValue) {
+            case 2900: cmdCode = (Command.MessageCommandCode) 2900; break;
+            case 2901: cmdCode = (Command.MessageCommandCode) 2901; break;
+            case 2904: cmdCode = (Command.MessageCommandCode) 2904; break;
+            case 3000: cmdCode = (Command.MessageCommandCode) 3000; break;
+            case 3001: cmdCode = (Command.MessageCommandCode) 3001; break;
+            case 3002: cmdCode = (Command.MessageCommandCode) 3002; break;
+            case 3003: cmdCode = (Command.MessageCommandCode) 3003; break;
+            case 3004: cmdCode = (Command.MessageCommandCode) 3004; break;
+            case 3010: cmdCode = (Command.MessageCommandCode) 3010; break;
+            case 3011: cmdCode = (Command.MessageCommandCode) 3011; break;
+            case 3020: cmdCode = (Command.MessageCommandCode) 3020; break;
+            case 3021: cmdCode = (Command.MessageCommandCode) 3021; break;
+            case 3022: cmdCode = (Command.MessageCommandCode) 3022; break;
+            case 3023: cmdCode = (Command.MessageCommandCode) 3023; break;
+            case 3030: cmdCode = (Command.MessageCommandCode) 3030; break;
+            case 3031: cmdCode = (Command.MessageCommandCode) 3031; break;
+            case 3032: cmdCode = (Command.MessageCommandCode) 3032; break;
+            case 3033: cmdCode = (Command.MessageCommandCode) 3033; break;
+            case 3034: cmdCode = (Command.MessageCommandCode) 3034; break;
+            case 3035: cmdCode = (Command.MessageCommandCode) 3035; break;
+            case 3036: cmdCode = (Command.MessageCommandCode) 3036; break;
+            case 3037: cmdCode = (Command.MessageCommandCode) 3037; break;
+            case 3038: cmdCode = (Command.MessageCommandCode) 3038; break;
+            case 3039: cmdCode = (Command.MessageCommandCode) 3039; break;
+            case 3100: cmdCode = (Command.MessageCommandCode) 3100; break;
+            case 3101: cmdCode = (Command.MessageCommandCode) 3101; break;
+            case 3200: cmdCode = (Command.MessageCommandCode) 3200; break;
+            case 3201: cmdCode = (Command.MessageCommandCode) 3201; break;
+            case 3300: cmdCode = (Command.MessageCommandCode) 3300; break;
+            case 3301: cmdCode = (Command.MessageCommandCode) 3301; break;
+            case 3302: cmdCode = (Command.MessageCommandCode) 3302; break;
+            case 3303: cmdCode = (Command.MessageCommandCode) 3303; break;
+            case 3304: cmdCode = (Command.MessageCommandCode) 3304; break;
+            case 3305: cmdCode = (Command.MessageCommandCode) 3305; break;
+            case 3306: cmdCode = (Command.MessageCommandCode) 3306; break;
+            case 3310: cmdCode = (Command.MessageCommandCode) 3310; break;
+            case 3311: cmdCode = (Command.MessageCommandCode) 3311; break;
+            case 3312: cmdCode = (Command.MessageCommandCode) 3312; break;
+            case 3320: cmdCode = (Command.MessageCommandCode) 3320; break;
+            case 3321: cmdCode = (Command.MessageCommandCode) 3321; break;
+            case 3322: cmdCode = (Command.MessageCommandCode) 3322; break;
+            case 3323: cmdCode = (Command.MessageCommandCode) 3323; break;
+            case 3324: cmdCode = (Command.MessageCommandCode) 3324; break;
+            case 3325: cmdCode = (Command.MessageCommandCode) 3325; break;
+            case 3326: cmdCode = (Command.MessageCommandCode) 3326; break;
+            case 3327: cmdCode = (Command.MessageCommandCode) 3327; break;
+            case 3328: cmdCode = (Command.MessageCommandCode) 3328; break;
+            case 3329: cmdCode = (Command.MessageCommandCode) 3329; break;
+            case 3330: cmdCode = (Command.MessageCommandCode) 3330; break;
             // An unlisted code read from the wire throws and aborts the read of the whole message.
-            default: source.ThrowEnumException(typeof(Command.MessageCommandCode), value_cmdCode); break;
+            default: source.ThrowEnumException(typeof(Command.MessageCommandCode), wireValue); break;
           }
-          obj.cmdCode = loc_cmdCode;
+          obj.cmdCode = cmdCode;
           break;
         }
         case 2: {
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.GS2CMissionReliveResp(), source);
           // The existing result is handed to the nested read so that repeated occurrences of field
           // 2 merge into one object.
-          Command.Result sub_result = obj.result;var token_sub_result = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          Command.Result read_result = Read(sub_result, source);
-          global::ProtoBuf.ProtoReader.EndSubItem(token_sub_result, source);
-          Command.Result finish_result = read_result;
+          Command.Result existingResult = obj.result;var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          Command.Result readResult = Read(existingResult, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          Command.Result newResult = readResult;
           // A null from the nested read keeps the current result instead of clearing it.
-          if(finish_result != null) obj.result = finish_result;
+          if(newResult != null) obj.result = newResult;
           break;
         }
         // Unrecognised field numbers are stored as extension data and written back on the next
