@@ -60,7 +60,7 @@
                     // passed in is reused and filled in place. NoteObject registers it with the
                     // reader before its members are set.
                     case 1: if (obj == null) { obj = new global::Command.Fight.C2GSPVEMessageReq(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-        int wireValue = (int)source.ReadInt32();
+        int wireValue = source.ReadInt32();
         switch(wireValue) {
             case (int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY; break;
             case (int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY; break;
@@ -116,7 +116,7 @@
         /// </summary>
         private static global::Command.Fight.FightBalanceType Read(global::Command.Fight.FightBalanceType obj, global::ProtoBuf.ProtoReader source)
         {
-        int wireValue = (int)source.ReadInt32();
+        int wireValue = source.ReadInt32();
         switch(wireValue) {
             case (int)global::Command.Fight.FightBalanceType.FB_Default: obj = global::Command.Fight.FightBalanceType.FB_Default; break;
             case (int)global::Command.Fight.FightBalanceType.FB_PVPRank: obj = global::Command.Fight.FightBalanceType.FB_PVPRank; break;
@@ -173,7 +173,7 @@
             {
                 switch(fieldNumber) {
                     case 1: if (obj == null) { obj = new global::Command.Fight.FightMessageInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-        int wireValue = (int)source.ReadInt32();
+        int wireValue = source.ReadInt32();
         switch(wireValue) {
             case (int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY; break;
             case (int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY; break;
@@ -276,7 +276,7 @@
             {
                 switch(fieldNumber) {
                     case 1: if (obj == null) { obj = new global::Command.Fight.GS2CAddBuffNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-        int wireValue = (int)source.ReadInt32();
+        int wireValue = source.ReadInt32();
         switch(wireValue) {
             case (int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY:obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY; break;
             case (int)global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY: obj.cmdCode = global::Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY; break;

@@ -205,7 +205,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     int effectId = instance.effectId;
 
     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-    ProtoBuf.ProtoWriter.WriteInt32((int)effectId, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(effectId, dest);
     ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
   #endregion
@@ -259,7 +259,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         case 4:
             if(instance == null) { instance = new global::Command.Fight.GS2CSkillEffectNotify(); ProtoBuf.ProtoReader.NoteObject(instance, reader); }
             // A later field 4 overwrites an earlier one; the last value read wins.
-            int effectId = (int)reader.ReadInt32();
+            int effectId = reader.ReadInt32();
             instance.effectId = effectId;
           
           continue;
@@ -314,7 +314,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     int skillId = instance.skillId;
 
     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-    ProtoBuf.ProtoWriter.WriteInt32((int)skillId, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(skillId, dest);
     ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
   #endregion

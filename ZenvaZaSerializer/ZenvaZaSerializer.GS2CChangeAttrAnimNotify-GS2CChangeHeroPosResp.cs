@@ -90,7 +90,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     // The local starts at default and is only changed by a matching case, because
                     // the default branch throws. If field 1 appears more than once, the last
                     // occurrence wins.
-                    instance.cmdCode = (Command.MessageCommandCode)cmdCode;
+                    instance.cmdCode = cmdCode;
                     continue;
                 case 2:
                     if (instance == null)
@@ -141,7 +141,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         
                     }
                     // As with the command code, a repeated field 2 leaves the last value read.
-                    instance.attrType = (Command.AttrTypePb)attrType;
+                    instance.attrType = attrType;
                     continue;
                 case 3:
                     if (instance == null)
@@ -197,55 +197,55 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // destination is left partly filled when this throws.
         switch((int)cmdCode)
         {
-            case 2900: global::ProtoBuf.ProtoWriter.WriteInt32((int)2900, dest); break;
-            case 2901: global::ProtoBuf.ProtoWriter.WriteInt32((int)2901, dest); break;
-            case 2904: global::ProtoBuf.ProtoWriter.WriteInt32((int)2904, dest); break;
-            case 3000: global::ProtoBuf.ProtoWriter.WriteInt32((int)3000, dest); break;
-            case 3001: global::ProtoBuf.ProtoWriter.WriteInt32((int)3001, dest); break;
-            case 3002: global::ProtoBuf.ProtoWriter.WriteInt32((int)3002, dest); break;
-            case 3003: global::ProtoBuf.ProtoWriter.WriteInt32((int)3003, dest); break;
-            case 3004: global::ProtoBuf.ProtoWriter.WriteInt32((int)3004, dest); break;
-            case 3010: global::ProtoBuf.ProtoWriter.WriteInt32((int)3010, dest); break;
-            case 3011: global::ProtoBuf.ProtoWriter.WriteInt32((int)3011, dest); break;
-            case 3020: global::ProtoBuf.ProtoWriter.WriteInt32((int)3020, dest); break;
-            case 3021: global::ProtoBuf.ProtoWriter.WriteInt32((int)3021, dest); break;
-            case 3022: global::ProtoBuf.ProtoWriter.WriteInt32((int)3022, dest); break;
-            case 3023: global::ProtoBuf.ProtoWriter.WriteInt32((int)3023, dest); break;
-            case 3030: global::ProtoBuf.ProtoWriter.WriteInt32((int)3030, dest); break;
-            case 3031: global::ProtoBuf.ProtoWriter.WriteInt32((int)3031, dest); break;
-            case 3032: global::ProtoBuf.ProtoWriter.WriteInt32((int)3032, dest); break;
-            case 3033: global::ProtoBuf.ProtoWriter.WriteInt32((int)3033, dest); break;
-            case 3034: global::ProtoBuf.ProtoWriter.WriteInt32((int)3034, dest); break;
-            case 3035: global::ProtoBuf.ProtoWriter.WriteInt32((int)3035, dest); break;
-            case 3036: global::ProtoBuf.ProtoWriter.WriteInt32((int)3036, dest); break;
-            case 3037: global::ProtoBuf.ProtoWriter.WriteInt32((int)3037, dest); break;
-            case 3038: global::ProtoBuf.ProtoWriter.WriteInt32((int)3038, dest); break;
-            case 3039: global::ProtoBuf.ProtoWriter.WriteInt32((int)3039, dest); break;
-            case 3100: global::ProtoBuf.ProtoWriter.WriteInt32((int)3100, dest); break;
-            case 3101: global::ProtoBuf.ProtoWriter.WriteInt32((int)3101, dest); break;
-            case 3200: global::ProtoBuf.ProtoWriter.WriteInt32((int)3200, dest); break;
-            case 3201: global::ProtoBuf.ProtoWriter.WriteInt32((int)3201, dest); break;
-            case 3300: global::ProtoBuf.ProtoWriter.WriteInt32((int)3300, dest); break;
-            case 3301: global::ProtoBuf.ProtoWriter.WriteInt32((int)3301, dest); break;
-            case 3302: global::ProtoBuf.ProtoWriter.WriteInt32((int)3302, dest); break;
-            case 3303: global::ProtoBuf.ProtoWriter.WriteInt32((int)3303, dest); break;
-            case 3304: global::ProtoBuf.ProtoWriter.WriteInt32((int)3304, dest); break;
-            case 3305: global::ProtoBuf.ProtoWriter.WriteInt32((int)3305, dest); break;
-            case 3306: global::ProtoBuf.ProtoWriter.WriteInt32((int)3306, dest); break;
-            case 3310: global::ProtoBuf.ProtoWriter.WriteInt32((int)3310, dest); break;
-            case 3311: global::ProtoBuf.ProtoWriter.WriteInt32((int)3311, dest); break;
-            case 3312: global::ProtoBuf.ProtoWriter.WriteInt32((int)3312, dest); break;
-            case 3320: global::ProtoBuf.ProtoWriter.WriteInt32((int)3320, dest); break;
-            case 3321: global::ProtoBuf.ProtoWriter.WriteInt32((int)3321, dest); break;
-            case 3322: global::ProtoBuf.ProtoWriter.WriteInt32((int)3322, dest); break;
-            case 3323: global::ProtoBuf.ProtoWriter.WriteInt32((int)3323, dest); break;
-            case 3324: global::ProtoBuf.ProtoWriter.WriteInt32((int)3324, dest); break;
-            case 3325: global::ProtoBuf.ProtoWriter.WriteInt32((int)3325, dest); break;
-            case 3326: global::ProtoBuf.ProtoWriter.WriteInt32((int)3326, dest); break;
-            case 3327: global::ProtoBuf.ProtoWriter.WriteInt32((int)3327, dest); break;
-            case 3328: global::ProtoBuf.ProtoWriter.WriteInt32((int)3328, dest); break;
-            case 3329: global::ProtoBuf.ProtoWriter.WriteInt32((int)3329, dest); break;
-            case 3330: global::ProtoBuf.ProtoWriter.WriteInt32((int)3330, dest); break;
+            case 2900: global::ProtoBuf.ProtoWriter.WriteInt32(2900, dest); break;
+            case 2901: global::ProtoBuf.ProtoWriter.WriteInt32(2901, dest); break;
+            case 2904: global::ProtoBuf.ProtoWriter.WriteInt32(2904, dest); break;
+            case 3000: global::ProtoBuf.ProtoWriter.WriteInt32(3000, dest); break;
+            case 3001: global::ProtoBuf.ProtoWriter.WriteInt32(3001, dest); break;
+            case 3002: global::ProtoBuf.ProtoWriter.WriteInt32(3002, dest); break;
+            case 3003: global::ProtoBuf.ProtoWriter.WriteInt32(3003, dest); break;
+            case 3004: global::ProtoBuf.ProtoWriter.WriteInt32(3004, dest); break;
+            case 3010: global::ProtoBuf.ProtoWriter.WriteInt32(3010, dest); break;
+            case 3011: global::ProtoBuf.ProtoWriter.WriteInt32(3011, dest); break;
+            case 3020: global::ProtoBuf.ProtoWriter.WriteInt32(3020, dest); break;
+            case 3021: global::ProtoBuf.ProtoWriter.WriteInt32(3021, dest); break;
+            case 3022: global::ProtoBuf.ProtoWriter.WriteInt32(3022, dest); break;
+            case 3023: global::ProtoBuf.ProtoWriter.WriteInt32(3023, dest); break;
+            case 3030: global::ProtoBuf.ProtoWriter.WriteInt32(3030, dest); break;
+            case 3031: global::ProtoBuf.ProtoWriter.WriteInt32(3031, dest); break;
+            case 3032: global::ProtoBuf.ProtoWriter.WriteInt32(3032, dest); break;
+            case 3033: global::ProtoBuf.ProtoWriter.WriteInt32(3033, dest); break;
+            case 3034: global::ProtoBuf.ProtoWriter.WriteInt32(3034, dest); break;
+            case 3035: global::ProtoBuf.ProtoWriter.WriteInt32(3035, dest); break;
+            case 3036: global::ProtoBuf.ProtoWriter.WriteInt32(3036, dest); break;
+            case 3037: global::ProtoBuf.ProtoWriter.WriteInt32(3037, dest); break;
+            case 3038: global::ProtoBuf.ProtoWriter.WriteInt32(3038, dest); break;
+            case 3039: global::ProtoBuf.ProtoWriter.WriteInt32(3039, dest); break;
+            case 3100: global::ProtoBuf.ProtoWriter.WriteInt32(3100, dest); break;
+            case 3101: global::ProtoBuf.ProtoWriter.WriteInt32(3101, dest); break;
+            case 3200: global::ProtoBuf.ProtoWriter.WriteInt32(3200, dest); break;
+            case 3201: global::ProtoBuf.ProtoWriter.WriteInt32(3201, dest); break;
+            case 3300: global::ProtoBuf.ProtoWriter.WriteInt32(3300, dest); break;
+            case 3301: global::ProtoBuf.ProtoWriter.WriteInt32(3301, dest); break;
+            case 3302: global::ProtoBuf.ProtoWriter.WriteInt32(3302, dest); break;
+            case 3303: global::ProtoBuf.ProtoWriter.WriteInt32(3303, dest); break;
+            case 3304: global::ProtoBuf.ProtoWriter.WriteInt32(3304, dest); break;
+            case 3305: global::ProtoBuf.ProtoWriter.WriteInt32(3305, dest); break;
+            case 3306: global::ProtoBuf.ProtoWriter.WriteInt32(3306, dest); break;
+            case 3310: global::ProtoBuf.ProtoWriter.WriteInt32(3310, dest); break;
+            case 3311: global::ProtoBuf.ProtoWriter.WriteInt32(3311, dest); break;
+            case 3312: global::ProtoBuf.ProtoWriter.WriteInt32(3312, dest); break;
+            case 3320: global::ProtoBuf.ProtoWriter.WriteInt32(3320, dest); break;
+            case 3321: global::ProtoBuf.ProtoWriter.WriteInt32(3321, dest); break;
+            case 3322: global::ProtoBuf.ProtoWriter.WriteInt32(3322, dest); break;
+            case 3323: global::ProtoBuf.ProtoWriter.WriteInt32(3323, dest); break;
+            case 3324: global::ProtoBuf.ProtoWriter.WriteInt32(3324, dest); break;
+            case 3325: global::ProtoBuf.ProtoWriter.WriteInt32(3325, dest); break;
+            case 3326: global::ProtoBuf.ProtoWriter.WriteInt32(3326, dest); break;
+            case 3327: global::ProtoBuf.ProtoWriter.WriteInt32(3327, dest); break;
+            case 3328: global::ProtoBuf.ProtoWriter.WriteInt32(3328, dest); break;
+            case 3329: global::ProtoBuf.ProtoWriter.WriteInt32(3329, dest); break;
+            case 3330: global::ProtoBuf.ProtoWriter.WriteInt32(3330, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode); break;
         }
         Command.Result result = instance.result;
@@ -340,7 +340,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         default: source.ThrowEnumException(typeof(Command.MessageCommandCode), wireValue); break;
                         
                     }
-                    instance.cmdCode = (Command.MessageCommandCode)cmdCode;
+                    instance.cmdCode = cmdCode;
                     continue;
                 case 2:
                     if (instance == null)

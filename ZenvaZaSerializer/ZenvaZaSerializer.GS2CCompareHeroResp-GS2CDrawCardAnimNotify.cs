@@ -16,7 +16,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // Only the exact type may be written; a subclass throws rather than silently dropping its
         // extra members.
         if(((object)obj).GetType() != typeof(global::Command.GS2CCompareHeroResp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.GS2CCompareHeroResp), ((object)obj).GetType());
-        var cmdCode = (global::Command.MessageCommandCode)obj.cmdCode;
+        var cmdCode = obj.cmdCode;
         // The command code field is always written, even when it holds the enum's default value,
         // so the reader always receives one.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -24,7 +24,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // being sent.
         if (global::System.Enum.IsDefined(typeof(global::Command.MessageCommandCode), cmdCode)) global::ProtoBuf.ProtoWriter.WriteInt32((int)cmdCode, writer);
         else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, cmdCode);
-        var unitInfo = (global::Command.ComboUnitInfoPb)obj.unitInfo;
+        var unitInfo = obj.unitInfo;
         // A null sub-message is left out entirely; the reader then keeps whatever value its object
         // already holds.
         if (unitInfo != null)
@@ -36,7 +36,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             Write(unitInfo, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        var result = (global::Command.Result)obj.result;
+        var result = obj.result;
         if (result != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
@@ -110,11 +110,11 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // Follows the same rules as the compare-hero reply, with card info as the only
         // sub-message.
         if(((object)obj).GetType() != typeof(global::Command.GS2CDrawCardAnimNotify)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.GS2CDrawCardAnimNotify), ((object)obj).GetType());
-        var cmdCode = (global::Command.MessageCommandCode)obj.cmdCode;
+        var cmdCode = obj.cmdCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         if (global::System.Enum.IsDefined(typeof(global::Command.MessageCommandCode), cmdCode)) global::ProtoBuf.ProtoWriter.WriteInt32((int)cmdCode, writer);
         else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, cmdCode);
-        var cardInfo = (global::Command.CardInfoPb)obj.cardInfo;
+        var cardInfo = obj.cardInfo;
         if (cardInfo != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);

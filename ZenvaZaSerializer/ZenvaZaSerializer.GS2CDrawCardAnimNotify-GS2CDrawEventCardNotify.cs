@@ -367,247 +367,247 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)cmdCode);
         break; // unreachable
       }
-      case (int)(global::Command.MessageCommandCode)2900:
+      case 2900:
       {
         ProtoBuf.ProtoWriter.WriteInt32(2900, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)2901:
+      case 2901:
       {
         ProtoBuf.ProtoWriter.WriteInt32(2901, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)2904:
+      case 2904:
       {
         ProtoBuf.ProtoWriter.WriteInt32(2904, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3000:
+      case 3000:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3000, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3001:
+      case 3001:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3001, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3002:
+      case 3002:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3002, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3003:
+      case 3003:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3003, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3004:
+      case 3004:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3004, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3010:
+      case 3010:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3010, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3011:
+      case 3011:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3011, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3020:
+      case 3020:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3020, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3021:
+      case 3021:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3021, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3022:
+      case 3022:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3022, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3023:
+      case 3023:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3023, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3030:
+      case 3030:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3030, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3031:
+      case 3031:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3031, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3032:
+      case 3032:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3032, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3033:
+      case 3033:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3033, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3034:
+      case 3034:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3034, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3035:
+      case 3035:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3035, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3036:
+      case 3036:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3036, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3037:
+      case 3037:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3037, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3038:
+      case 3038:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3038, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3039:
+      case 3039:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3039, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3100:
+      case 3100:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3100, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3101:
+      case 3101:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3101, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3200:
+      case 3200:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3200, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3201:
+      case 3201:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3201, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3300:
+      case 3300:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3300, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3301:
+      case 3301:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3301, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3302:
+      case 3302:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3302, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3303:
+      case 3303:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3303, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3304:
+      case 3304:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3304, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3305:
+      case 3305:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3305, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3306:
+      case 3306:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3306, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3310:
+      case 3310:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3310, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3311:
+      case 3311:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3311, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3312:
+      case 3312:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3312, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3320:
+      case 3320:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3320, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3321:
+      case 3321:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3321, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3322:
+      case 3322:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3322, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3323:
+      case 3323:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3323, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3324:
+      case 3324:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3324, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3325:
+      case 3325:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3325, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3326:
+      case 3326:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3326, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3327:
+      case 3327:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3327, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3328:
+      case 3328:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3328, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3329:
+      case 3329:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3329, dest);
         break;
       }
-      case (int)(global::Command.MessageCommandCode)3330:
+      case 3330:
       {
         ProtoBuf.ProtoWriter.WriteInt32(3330, dest);
         break;

@@ -23,7 +23,7 @@
             // NoteObject registers the new instance with the reader before any nested data is
             // read, so reference tracking sees the same object that is returned.
             if (obj == null) { obj = new global::Command.GS2CInsertEventCardNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            int wireValue = (int) reader.ReadInt32();
+            int wireValue = reader.ReadInt32();
             // Only the listed codes are accepted. Any other integer throws through
             // ThrowEnumException instead of being stored as an undefined enum value. A new
             // MessageCommandCode member must be added here, in the matching Read for the login
@@ -489,7 +489,7 @@
             if (obj == null) { obj = new global::Command.GS2CLoginGameServerResp(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
             // This code list must match the one in the Write above. Otherwise a value this side
             // writes could fail to read back, or the reverse.
-            int wireValue = (int) reader.ReadInt32();
+            int wireValue = reader.ReadInt32();
             switch (wireValue)
             {
               case 2900:
