@@ -1266,8 +1266,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					obj = new Command.Fight.GS2CCardCountInfoNotify();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				int discardCount = reader.ReadInt32();
-				obj.discardCount = discardCount;
+				obj.discardCount = reader.ReadInt32();
 				break;
 			}
 			case 4:

@@ -471,8 +471,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 // The value is taken as an 8-byte double, matching the Fixed64 header written by
                 // Write.
-                double value = reader.ReadDouble();
-                obj.value = value;
+                obj.value = reader.ReadDouble();
                 continue;
             // Any field number not handled above, including 2, is stored as extension data instead
             // of being rejected. Write can then emit it again.

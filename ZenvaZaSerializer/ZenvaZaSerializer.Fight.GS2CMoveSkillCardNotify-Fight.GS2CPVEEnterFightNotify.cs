@@ -45,8 +45,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // tell these two cases apart.
         if(obj.skillCardInfoPbs != null)
         {
-            System.Collections.Generic.List<global::Command.Fight.SkillCardInfoPb> list = obj.skillCardInfoPbs;
-            foreach(global::Command.Fight.SkillCardInfoPb item in list)
+            foreach(global::Command.Fight.SkillCardInfoPb item in obj.skillCardInfoPbs)
             {
                 // The list is not packed: every element gets its own field-2 header. Its header
                 // byte is (2 << 3) | 2 = 0x12, for a length-delimited entry.
@@ -291,8 +290,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // A null or empty progress list emits no field 2.
         if(obj.progress != null)
         {
-            System.Collections.Generic.List<global::Command.MapIntDouble> list = obj.progress;
-            foreach(global::Command.MapIntDouble item in list)
+            foreach(global::Command.MapIntDouble item in obj.progress)
             {
                 // Every progress entry is a separate length-delimited field 2, not a packed block.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
@@ -428,8 +426,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // match by message type.
         if(obj.progress != null)
         {
-            System.Collections.Generic.List<global::Command.MapIntDouble> list = obj.progress;
-            foreach(global::Command.MapIntDouble item in list)
+            foreach(global::Command.MapIntDouble item in obj.progress)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);

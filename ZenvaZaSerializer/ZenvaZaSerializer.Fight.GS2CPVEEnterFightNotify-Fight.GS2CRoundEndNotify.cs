@@ -510,8 +510,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                             reader.ThrowEnumException(typeof(Command.Fight.FightBalanceType), wireValue);
                             break;
                     }
-                    Nullable<Command.Fight.FightBalanceType> type = balanceType;
-                    obj.type = type;
+                    obj.type = balanceType;
                     // Setting the flag here is what makes Write emit field 2 again. Without it, a
                     // decode followed by an encode would silently drop the field.
                     obj.typeSpecified = true;
@@ -527,8 +526,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     }
                     // A received zero still counts as present, because the flag is set regardless
                     // of the value.
-                    Nullable<int> score = reader.ReadInt32();
-                    obj.pvpRankScore = score;
+                    obj.pvpRankScore = reader.ReadInt32();
                     obj.pvpRankScoreSpecified = true;
                     break;
                 }
@@ -540,8 +538,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    Nullable<bool> result = reader.ReadBoolean();
-                    obj.fightResult = result;
+                    obj.fightResult = reader.ReadBoolean();
                     obj.fightResultSpecified = true;
                     break;
                 }
@@ -807,8 +804,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    Nullable<int> messageNumber = reader.ReadInt32();
-                    obj.messageNumber = messageNumber;
+                    obj.messageNumber = reader.ReadInt32();
                     // The flag is set so that a re-encode keeps field 2, even when the value is
                     // zero.
                     obj.messageNumberSpecified = true;

@@ -259,8 +259,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         case 4:
             if(instance == null) { instance = new global::Command.Fight.GS2CSkillEffectNotify(); ProtoBuf.ProtoReader.NoteObject(instance, reader); }
             // A later field 4 overwrites an earlier one; the last value read wins.
-            int effectId = reader.ReadInt32();
-            instance.effectId = effectId;
+            instance.effectId = reader.ReadInt32();
           
           continue;
         default:
@@ -302,8 +301,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     }
     if(instance.targets != null)
     {
-      List<Command.CreaturePb> list = instance.targets;
-      foreach(Command.CreaturePb item in list)
+      foreach(Command.CreaturePb item in instance.targets)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
         var token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);

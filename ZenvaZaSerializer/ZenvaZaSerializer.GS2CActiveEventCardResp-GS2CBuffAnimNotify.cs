@@ -378,8 +378,7 @@
 
                         // The value is read as a varint int32. A negative value takes ten bytes on
                         // the wire, while small positive ones take one or two.
-                        int instanceId = reader.ReadInt32();
-                        message.instanceId = instanceId;
+                        message.instanceId = reader.ReadInt32();
 
                         break;
                     }

@@ -184,8 +184,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         ICollection<string> buffIds = obj.buffIds;
         if (buffIds != null)
         {
-            ICollection<string> list = buffIds;
-            foreach (string buffId in list)
+            foreach (string buffId in buffIds)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                 ProtoWriter.WriteString(buffId, writer);
@@ -803,8 +802,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 }
                 // A repeated field 2 overwrites the previous value, so the last occurrence wins.
                 // If field 2 is missing, instanceId keeps the value the instance already had.
-                int instanceId = reader.ReadInt32();
-                obj.instanceId = instanceId;
+                obj.instanceId = reader.ReadInt32();
                 continue;
             // Unknown field numbers are kept as extension data rather than skipped, so Write can
             // emit them again.

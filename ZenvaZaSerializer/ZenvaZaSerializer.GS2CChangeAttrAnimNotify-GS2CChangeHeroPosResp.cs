@@ -150,8 +150,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     // Field 3 is read as a double, which is fixed 64-bit on the wire. A sender
                     // using any other encoding for this field would not decode correctly here.
-                    double value = source.ReadDouble();
-                    instance.value = value;
+                    instance.value = source.ReadDouble();
                     continue;
                 // Unknown field numbers are not dropped. They are kept as extension data on the
                 // instance, so fields sent by a newer server survive when the message is written
@@ -248,8 +247,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             case 3330: global::ProtoBuf.ProtoWriter.WriteInt32(3330, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode); break;
         }
-        Command.Result result = instance.result;
-        global::Command.Result resultValue = (result);
+        global::Command.Result resultValue = instance.result;
         // A null result omits field 2 entirely instead of writing an empty sub-message. On reading
         // back, the result then keeps whatever value the reader's instance already had.
         if(resultValue != null)

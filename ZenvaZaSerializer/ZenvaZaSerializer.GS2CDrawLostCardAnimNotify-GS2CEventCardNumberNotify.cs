@@ -567,8 +567,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 
                     // This reads a signed 32-bit varint. A value outside the int range makes the
                     // reader throw instead of truncating.
-                    int number = reader.ReadInt32();
-                    obj.number = number;
+                    obj.number = reader.ReadInt32();
                 }
                 continue;
             }

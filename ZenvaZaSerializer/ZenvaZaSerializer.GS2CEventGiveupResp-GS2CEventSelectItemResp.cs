@@ -407,8 +407,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(created, source);
                     obj = created;
                 }
-                int index = source.ReadInt32();
-                obj.index = index;
+                obj.index = source.ReadInt32();
                 continue;
             case 4:
                 if (obj == null)

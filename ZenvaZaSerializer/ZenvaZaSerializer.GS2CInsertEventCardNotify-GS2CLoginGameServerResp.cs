@@ -183,13 +183,11 @@
             }
             // If ThrowEnumException returns without throwing, cmdCode keeps its last accepted
             // value, which is the enum default when no code was read before.
-            global::Command.MessageCommandCode messageCommandCode = cmdCode;
-            obj.cmdCode = messageCommandCode;
+            obj.cmdCode = cmdCode;
             continue;
           case 2:
             if (obj == null) { obj = new global::Command.GS2CInsertEventCardNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            int number = reader.ReadInt32();
-            obj.number = number;
+            obj.number = reader.ReadInt32();
             continue;
           case 3:
             if (obj == null) { obj = new global::Command.GS2CInsertEventCardNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -643,8 +641,7 @@
                 reader.ThrowEnumException(typeof (global::Command.MessageCommandCode), wireValue);
                 break;
             }
-            global::Command.MessageCommandCode messageCommandCode = cmdCode;
-            obj.cmdCode = messageCommandCode;
+            obj.cmdCode = cmdCode;
             continue;
           case 2:
             if (obj == null) { obj = new global::Command.GS2CLoginGameServerResp(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
