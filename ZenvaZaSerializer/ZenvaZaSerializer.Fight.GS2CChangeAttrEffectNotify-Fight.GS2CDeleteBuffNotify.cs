@@ -89,8 +89,8 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         global::Command.AttrTypePb attrType = obj.attrType;
         // Field 4 is likewise always written, so a default attrType still appears on the wire.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        // The wire numbers are not sequential in enum order. ATTR_ATTACK_BONUS4 to
-        // ATTR_ATTACK_BONUS7 are 52 to 55, ATTR_ATTACK_BONUS8 is 39, and 38, 42 and 44 to 49 are
+        // The wire numbers are not sequential in enum order. LostHpToSpeed to
+        // Baoji are 52 to 55, Level is 39, and 38, 42 and 44 to 49 are
         // not produced. This table and the one in Read must stay exact inverses. A value added to
         // AttrTypePb but not listed in both throws in the default branch instead of being sent.
         switch(attrType)

@@ -241,7 +241,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // The header is written before the switch, so an unmapped command code throws after the
         // header has already gone to the writer, leaving the output incomplete.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        // This must be the exact inverse of the Read tables. For example, MSG_S2C_ROUND_END_NOTIFY
+        // This must be the exact inverse of the Read tables. For example, GS2C_PVE_ENTER_FIGHT_NOTIFY
         // is written as 0x105e, which is 4190.
         switch (cmdCode)
         {

@@ -57,295 +57,295 @@
                         {
                             // Each case assigns the matching member, so cmdCode only ever holds a
                             // listed value.
-                            case global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ /* MSG_HOF_DB_PRE_SIGN_REQ = 2900 */:
+                            case global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ /* C2GS_LOGIN_GAME_SERVER_REQ = 2900 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP /* MSG_HOF_DB_PRE_SIGN_RESP = 2901 */:
+                            case global::Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP /* GS2C_LOGIN_GAME_SERVER_RESP = 2901 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_CLIENT_READY_REQ /* MSG_HOF_DB_ROLE_ID_NEW_NTF = 2904 */:
+                            case global::Command.MessageCommandCode.C2GS_CLIENT_READY_REQ /* C2GS_CLIENT_READY_REQ = 2904 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_CLIENT_READY_REQ;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_GAME_START_NOTIFY /* MSG_CA_HEARTS_REQ = 3000 */:
+                            case global::Command.MessageCommandCode.GS2C_GAME_START_NOTIFY /* GS2C_GAME_START_NOTIFY = 3000 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_GAME_START_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY /* MSG_GC_HEARTS_RESP = 3001 */:
+                            case global::Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY /* GS2C_REWARD_CARD_NOTIFY = 3001 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY /* MSG_CA_LOGIN_REQ = 3002 */:
+                            case global::Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY /* GS2C_DRAW_EVENT_CARD_NOTIFY = 3002 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY /* MSG_GC_LOGIN_RESP = 3003 */:
+                            case global::Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY /* GS2C_EVENT_CARD_NUMBER_NOTIFY = 3003 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY /* MSG_GC_KICKOFF_NTF = 3004 */:
+                            case global::Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY /* GS2C_INSERT_EVENT_CARD_NOTIFY = 3004 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ /* MSG_CA_CHAT_REQ = 3010 */:
+                            case global::Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ /* C2GS_ACTIVE_EVENT_CARD_REQ = 3010 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP /* MSG_GC_CHAT_RESP = 3011 */:
+                            case global::Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP /* GS2C_ACTIVE_EVENT_CARD_RESP = 3011 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ /* MSG_CA_ADJUST_REQ = 3020 */:
+                            case global::Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ /* C2GS_EVENT_SELECT_ITEM_REQ = 3020 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP /* MSG_GC_ADJUST_RESP = 3021 */:
+                            case global::Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP /* GS2C_EVENT_SELECT_ITEM_RESP = 3021 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ /* MSG_GA_FORWARD_REQ = 3022 */:
+                            case global::Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ /* C2GS_EVENT_GIVEUP_REQ = 3022 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP /* MSG_AG_FORWARD_RESP = 3023 */:
+                            case global::Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP /* GS2C_EVENT_GIVEUP_RESP = 3023 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY /* MSG_GA_NET_INFO_REQ = 3030 */:
+                            case global::Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY /* GS2C_CHANGE_ATTR_ANIM_NOTIFY = 3030 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY /* MSG_AG_NET_INFO_RESP = 3031 */:
+                            case global::Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY /* GS2C_DRAW_CARD_ANIM_NOTIFY = 3031 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY /* MSG_GA_AI_INFO_REQ = 3032 */:
+                            case global::Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY /* GS2C_DRAW_LOST_CARD_ANIM_NOTIFY = 3032 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY /* MSG_AG_AI_INFO_RESP = 3033 */:
+                            case global::Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY /* GS2C_BUFF_ANIM_NOTIFY = 3033 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY /* MSG_GA_DISPATCH_REQ = 3034 */:
+                            case global::Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY /* GS2C_BUFF_SHINE_ANIM_NOTIFY = 3034 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY /* MSG_AG_DISPATCH_RESP = 3035 */:
+                            case global::Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY /* GS2C_GET_CARD_ANIM_NOTIFY = 3035 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY /* MSG_AG_BROADCAST_NTF = 3036 */:
+                            case global::Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY /* GS2C_LOST_CARD_ANIM_NOTIFY = 3036 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY /* MSG_GA_BROADCAST_NTF = 3037 */:
+                            case global::Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY /* GS2C_CARD_SHINE_ANIM_NOTIFY = 3037 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY /* MSG_GA_WAY_TO_HALL_REQ = 3038 */:
+                            case global::Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY /* GS2C_BUFF_DELETE_ANIM_NOTIFY = 3038 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY /* MSG_AG_WAY_TO_HALL_RESP = 3039 */:
+                            case global::Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY /* GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY = 3039 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY /* MSG_ANH_DIE_NTF = 3100 */:
+                            case global::Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY /* GS2C_SYNC_DATA_NOTIFY = 3100 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_SYNC_DATA_REQ /* MSG_NA_DIE_NTF = 3101 */:
+                            case global::Command.MessageCommandCode.C2GS_SYNC_DATA_REQ /* C2GS_SYNC_DATA_REQ = 3101 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_SYNC_DATA_REQ;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY /* GA_HALL_NETMSG_BEGIN = 3200 */:
+                            case global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY /* GS2C_GET_COMBO_CARD_NOTIFY = 3200 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK /* GA_HALL_NETMSG_END = 3201 */:
+                            case global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK /* GS2C_GET_COMBO_CARD_ACK = 3201 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY /* JG_HALL_H2G_SYS_ROLE_DATA_CHANGE_REQ = 3300 */:
+                            case global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY /* GS2C_GET_HERO_CARD_NOTIFY = 3300 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK /* JG_HALL_H2G_SYS_HERO_DATA_CHANGE_REQ = 3301 */:
+                            case global::Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK /* C2GS_GET_HERO_CARD_ACK = 3301 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH /* JG_HALL_H2G_SYS_EQUIP_DATA_CHANGE_REQ = 3302 */:
+                            case global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH /* GS2C_GET_HERO_CARD_FINISH = 3302 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ /* JG_GATE_H2G_SYS_ROLE_DATA_CHANGE_CHECK_REQ = 3303 */:
+                            case global::Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ /* C2GS_COMPARE_HERO_REQ = 3303 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP /* JG_GATE_H2G_SYS_HERO_DATA_CHANGE_CHECK_REQ = 3304 */:
+                            case global::Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP /* GS2C_COMPARE_HERO_RESP = 3304 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ /* JG_GATE_H2G_SYS_EQUIP_DATA_CHANGE_CHECK_REQ = 3305 */:
+                            case global::Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ /* C2GS_CHANGE_HERO_POS_REQ = 3305 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP /* JG_GATE_H2G_BAG_GOODS_DATA_CHANGE_CHECK_REQ = 3306 */:
+                            case global::Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP /* GS2C_CHANGE_HERO_POS_RESP = 3306 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY /* JG_MSG_HERO_EXP_ADD_REQ = 3310 */:
+                            case global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY /* GS2C_GET_ENERGY_CARD_NOTIFY = 3310 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK /* JG_MSG_ROLE_EXP_ADD_REQ = 3311 */:
+                            case global::Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK /* C2GS_GET_ENERGY_CARD_ACK = 3311 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH /* JG_MSG_EQUIP_EXP_ADD_REQ = 3312 */:
+                            case global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH /* GS2C_GET_ENERGY_CARD_FINISH = 3312 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ /* MSG_GATE_G2A_HERO_PB_REQ = 3320 */:
+                            case global::Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ /* C2GS_SELECT_MISSION_REQ = 3320 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP /* MSG_ATTR_A2G_HERO_PB_RESP = 3321 */:
+                            case global::Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP /* GS2C_SELECT_MISSION_RESP = 3321 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_GiveupMission_Req /* JG_GATE_H2G_SYS_BAG_DATA_CHANGE_CHECK_REQ = 3322 */:
+                            case global::Command.MessageCommandCode.C2GS_GiveupMission_Req /* C2GS_GiveupMission_Req = 3322 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_GiveupMission_Req;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_GiveupMission_Resp /* JG_MSG_STORY_START_REQ = 3323 */:
+                            case global::Command.MessageCommandCode.GS2C_GiveupMission_Resp /* GS2C_GiveupMission_Resp = 3323 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_GiveupMission_Resp;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_NextMission_Notify /* JG_MSG_STORY_STOP_REQ = 3324 */:
+                            case global::Command.MessageCommandCode.GS2C_NextMission_Notify /* GS2C_NextMission_Notify = 3324 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_NextMission_Notify;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_LeaveMission_Req /* JG_MSG_STORY_CONTINUE_REQ = 3325 */:
+                            case global::Command.MessageCommandCode.C2GS_LeaveMission_Req /* C2GS_LeaveMission_Req = 3325 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_LeaveMission_Req;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_LeaveMission_Resp /* JG_MSG_TASK_CHANGE_REQ = 3326 */:
+                            case global::Command.MessageCommandCode.GS2C_LeaveMission_Resp /* GS2C_LeaveMission_Resp = 3326 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_LeaveMission_Resp;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_RewardMission_Notify /* JG_REQUEST_ACTIVITY_DATA_REQ = 3327 */:
+                            case global::Command.MessageCommandCode.GS2C_RewardMission_Notify /* GS2C_RewardMission_Notify = 3327 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_RewardMission_Notify;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_MissionState_Notify /* JG_REQUEST_ACTIVITY_DATA_ADD_REQ = 3328 */:
+                            case global::Command.MessageCommandCode.GS2C_MissionState_Notify /* GS2C_MissionState_Notify = 3328 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_MissionState_Notify;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_MissionRelive_Req /* JG_REQUEST_SNAPSHOT_DATA_REQ = 3329 */:
+                            case global::Command.MessageCommandCode.C2GS_MissionRelive_Req /* C2GS_MissionRelive_Req = 3329 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_MissionRelive_Req;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_MissionRelive_Resp /* JG_PROXY_CALLBACK_REQ = 3330 */:
+                            case global::Command.MessageCommandCode.GS2C_MissionRelive_Resp /* GS2C_MissionRelive_Resp = 3330 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_MissionRelive_Resp;
 
@@ -444,295 +444,295 @@
             {
                 // Every accepted case writes the same int32. The switch serves only as a whitelist
                 // and does not change the value.
-                case global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ /* MSG_HOF_DB_PRE_SIGN_REQ = 2900 */:
+                case global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ /* C2GS_LOGIN_GAME_SERVER_REQ = 2900 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP /* MSG_HOF_DB_PRE_SIGN_RESP = 2901 */:
+                case global::Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP /* GS2C_LOGIN_GAME_SERVER_RESP = 2901 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.C2GS_CLIENT_READY_REQ /* MSG_HOF_DB_ROLE_ID_NEW_NTF = 2904 */:
+                case global::Command.MessageCommandCode.C2GS_CLIENT_READY_REQ /* C2GS_CLIENT_READY_REQ = 2904 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_GAME_START_NOTIFY /* MSG_CA_HEARTS_REQ = 3000 */:
+                case global::Command.MessageCommandCode.GS2C_GAME_START_NOTIFY /* GS2C_GAME_START_NOTIFY = 3000 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY /* MSG_GC_HEARTS_RESP = 3001 */:
+                case global::Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY /* GS2C_REWARD_CARD_NOTIFY = 3001 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY /* MSG_CA_LOGIN_REQ = 3002 */:
+                case global::Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY /* GS2C_DRAW_EVENT_CARD_NOTIFY = 3002 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY /* MSG_GC_LOGIN_RESP = 3003 */:
+                case global::Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY /* GS2C_EVENT_CARD_NUMBER_NOTIFY = 3003 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY /* MSG_GC_KICKOFF_NTF = 3004 */:
+                case global::Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY /* GS2C_INSERT_EVENT_CARD_NOTIFY = 3004 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ /* MSG_CA_CHAT_REQ = 3010 */:
+                case global::Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ /* C2GS_ACTIVE_EVENT_CARD_REQ = 3010 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP /* MSG_GC_CHAT_RESP = 3011 */:
+                case global::Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP /* GS2C_ACTIVE_EVENT_CARD_RESP = 3011 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ /* MSG_CA_ADJUST_REQ = 3020 */:
+                case global::Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ /* C2GS_EVENT_SELECT_ITEM_REQ = 3020 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP /* MSG_GC_ADJUST_RESP = 3021 */:
+                case global::Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP /* GS2C_EVENT_SELECT_ITEM_RESP = 3021 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ /* MSG_GA_FORWARD_REQ = 3022 */:
+                case global::Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ /* C2GS_EVENT_GIVEUP_REQ = 3022 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP /* MSG_AG_FORWARD_RESP = 3023 */:
+                case global::Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP /* GS2C_EVENT_GIVEUP_RESP = 3023 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY /* MSG_GA_NET_INFO_REQ = 3030 */:
+                case global::Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY /* GS2C_CHANGE_ATTR_ANIM_NOTIFY = 3030 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY /* MSG_AG_NET_INFO_RESP = 3031 */:
+                case global::Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY /* GS2C_DRAW_CARD_ANIM_NOTIFY = 3031 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY /* MSG_GA_AI_INFO_REQ = 3032 */:
+                case global::Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY /* GS2C_DRAW_LOST_CARD_ANIM_NOTIFY = 3032 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY /* MSG_AG_AI_INFO_RESP = 3033 */:
+                case global::Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY /* GS2C_BUFF_ANIM_NOTIFY = 3033 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY /* MSG_GA_DISPATCH_REQ = 3034 */:
+                case global::Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY /* GS2C_BUFF_SHINE_ANIM_NOTIFY = 3034 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY /* MSG_AG_DISPATCH_RESP = 3035 */:
+                case global::Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY /* GS2C_GET_CARD_ANIM_NOTIFY = 3035 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY /* MSG_AG_BROADCAST_NTF = 3036 */:
+                case global::Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY /* GS2C_LOST_CARD_ANIM_NOTIFY = 3036 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY /* MSG_GA_BROADCAST_NTF = 3037 */:
+                case global::Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY /* GS2C_CARD_SHINE_ANIM_NOTIFY = 3037 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY /* MSG_GA_WAY_TO_HALL_REQ = 3038 */:
+                case global::Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY /* GS2C_BUFF_DELETE_ANIM_NOTIFY = 3038 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY /* MSG_AG_WAY_TO_HALL_RESP = 3039 */:
+                case global::Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY /* GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY = 3039 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY /* MSG_ANH_DIE_NTF = 3100 */:
+                case global::Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY /* GS2C_SYNC_DATA_NOTIFY = 3100 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.C2GS_SYNC_DATA_REQ /* MSG_NA_DIE_NTF = 3101 */:
+                case global::Command.MessageCommandCode.C2GS_SYNC_DATA_REQ /* C2GS_SYNC_DATA_REQ = 3101 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY /* GA_HALL_NETMSG_BEGIN = 3200 */:
+                case global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY /* GS2C_GET_COMBO_CARD_NOTIFY = 3200 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK /* GA_HALL_NETMSG_END = 3201 */:
+                case global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK /* GS2C_GET_COMBO_CARD_ACK = 3201 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY /* JG_HALL_H2G_SYS_ROLE_DATA_CHANGE_REQ = 3300 */:
+                case global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY /* GS2C_GET_HERO_CARD_NOTIFY = 3300 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK /* JG_HALL_H2G_SYS_HERO_DATA_CHANGE_REQ = 3301 */:
+                case global::Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK /* C2GS_GET_HERO_CARD_ACK = 3301 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH /* JG_HALL_H2G_SYS_EQUIP_DATA_CHANGE_REQ = 3302 */:
+                case global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH /* GS2C_GET_HERO_CARD_FINISH = 3302 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ /* JG_GATE_H2G_SYS_ROLE_DATA_CHANGE_CHECK_REQ = 3303 */:
+                case global::Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ /* C2GS_COMPARE_HERO_REQ = 3303 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP /* JG_GATE_H2G_SYS_HERO_DATA_CHANGE_CHECK_REQ = 3304 */:
+                case global::Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP /* GS2C_COMPARE_HERO_RESP = 3304 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ /* JG_GATE_H2G_SYS_EQUIP_DATA_CHANGE_CHECK_REQ = 3305 */:
+                case global::Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ /* C2GS_CHANGE_HERO_POS_REQ = 3305 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP /* JG_GATE_H2G_BAG_GOODS_DATA_CHANGE_CHECK_REQ = 3306 */:
+                case global::Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP /* GS2C_CHANGE_HERO_POS_RESP = 3306 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY /* JG_MSG_HERO_EXP_ADD_REQ = 3310 */:
+                case global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY /* GS2C_GET_ENERGY_CARD_NOTIFY = 3310 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK /* JG_MSG_ROLE_EXP_ADD_REQ = 3311 */:
+                case global::Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK /* C2GS_GET_ENERGY_CARD_ACK = 3311 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH /* JG_MSG_EQUIP_EXP_ADD_REQ = 3312 */:
+                case global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH /* GS2C_GET_ENERGY_CARD_FINISH = 3312 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ /* MSG_GATE_G2A_HERO_PB_REQ = 3320 */:
+                case global::Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ /* C2GS_SELECT_MISSION_REQ = 3320 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP /* MSG_ATTR_A2G_HERO_PB_RESP = 3321 */:
+                case global::Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP /* GS2C_SELECT_MISSION_RESP = 3321 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.C2GS_GiveupMission_Req /* JG_GATE_H2G_SYS_BAG_DATA_CHANGE_CHECK_REQ = 3322 */:
+                case global::Command.MessageCommandCode.C2GS_GiveupMission_Req /* C2GS_GiveupMission_Req = 3322 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_GiveupMission_Resp /* JG_MSG_STORY_START_REQ = 3323 */:
+                case global::Command.MessageCommandCode.GS2C_GiveupMission_Resp /* GS2C_GiveupMission_Resp = 3323 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_NextMission_Notify /* JG_MSG_STORY_STOP_REQ = 3324 */:
+                case global::Command.MessageCommandCode.GS2C_NextMission_Notify /* GS2C_NextMission_Notify = 3324 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.C2GS_LeaveMission_Req /* JG_MSG_STORY_CONTINUE_REQ = 3325 */:
+                case global::Command.MessageCommandCode.C2GS_LeaveMission_Req /* C2GS_LeaveMission_Req = 3325 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_LeaveMission_Resp /* JG_MSG_TASK_CHANGE_REQ = 3326 */:
+                case global::Command.MessageCommandCode.GS2C_LeaveMission_Resp /* GS2C_LeaveMission_Resp = 3326 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_RewardMission_Notify /* JG_REQUEST_ACTIVITY_DATA_REQ = 3327 */:
+                case global::Command.MessageCommandCode.GS2C_RewardMission_Notify /* GS2C_RewardMission_Notify = 3327 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_MissionState_Notify /* JG_REQUEST_ACTIVITY_DATA_ADD_REQ = 3328 */:
+                case global::Command.MessageCommandCode.GS2C_MissionState_Notify /* GS2C_MissionState_Notify = 3328 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.C2GS_MissionRelive_Req /* JG_REQUEST_SNAPSHOT_DATA_REQ = 3329 */:
+                case global::Command.MessageCommandCode.C2GS_MissionRelive_Req /* C2GS_MissionRelive_Req = 3329 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
                     break;
                 }
-                case global::Command.MessageCommandCode.GS2C_MissionRelive_Resp /* JG_PROXY_CALLBACK_REQ = 3330 */:
+                case global::Command.MessageCommandCode.GS2C_MissionRelive_Resp /* GS2C_MissionRelive_Resp = 3330 */:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int) cmdCode, dest);
 
@@ -817,295 +817,295 @@
                         {
                             // Each case assigns the matching member, so cmdCode only ever holds a
                             // listed value.
-                            case global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ /* MSG_HOF_DB_PRE_SIGN_REQ = 2900 */:
+                            case global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ /* C2GS_LOGIN_GAME_SERVER_REQ = 2900 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP /* MSG_HOF_DB_PRE_SIGN_RESP = 2901 */:
+                            case global::Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP /* GS2C_LOGIN_GAME_SERVER_RESP = 2901 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_CLIENT_READY_REQ /* MSG_HOF_DB_ROLE_ID_NEW_NTF = 2904 */:
+                            case global::Command.MessageCommandCode.C2GS_CLIENT_READY_REQ /* C2GS_CLIENT_READY_REQ = 2904 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_CLIENT_READY_REQ;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_GAME_START_NOTIFY /* MSG_CA_HEARTS_REQ = 3000 */:
+                            case global::Command.MessageCommandCode.GS2C_GAME_START_NOTIFY /* GS2C_GAME_START_NOTIFY = 3000 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_GAME_START_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY /* MSG_GC_HEARTS_RESP = 3001 */:
+                            case global::Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY /* GS2C_REWARD_CARD_NOTIFY = 3001 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY /* MSG_CA_LOGIN_REQ = 3002 */:
+                            case global::Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY /* GS2C_DRAW_EVENT_CARD_NOTIFY = 3002 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY /* MSG_GC_LOGIN_RESP = 3003 */:
+                            case global::Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY /* GS2C_EVENT_CARD_NUMBER_NOTIFY = 3003 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY /* MSG_GC_KICKOFF_NTF = 3004 */:
+                            case global::Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY /* GS2C_INSERT_EVENT_CARD_NOTIFY = 3004 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ /* MSG_CA_CHAT_REQ = 3010 */:
+                            case global::Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ /* C2GS_ACTIVE_EVENT_CARD_REQ = 3010 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP /* MSG_GC_CHAT_RESP = 3011 */:
+                            case global::Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP /* GS2C_ACTIVE_EVENT_CARD_RESP = 3011 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ /* MSG_CA_ADJUST_REQ = 3020 */:
+                            case global::Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ /* C2GS_EVENT_SELECT_ITEM_REQ = 3020 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP /* MSG_GC_ADJUST_RESP = 3021 */:
+                            case global::Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP /* GS2C_EVENT_SELECT_ITEM_RESP = 3021 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ /* MSG_GA_FORWARD_REQ = 3022 */:
+                            case global::Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ /* C2GS_EVENT_GIVEUP_REQ = 3022 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP /* MSG_AG_FORWARD_RESP = 3023 */:
+                            case global::Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP /* GS2C_EVENT_GIVEUP_RESP = 3023 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY /* MSG_GA_NET_INFO_REQ = 3030 */:
+                            case global::Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY /* GS2C_CHANGE_ATTR_ANIM_NOTIFY = 3030 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY /* MSG_AG_NET_INFO_RESP = 3031 */:
+                            case global::Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY /* GS2C_DRAW_CARD_ANIM_NOTIFY = 3031 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY /* MSG_GA_AI_INFO_REQ = 3032 */:
+                            case global::Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY /* GS2C_DRAW_LOST_CARD_ANIM_NOTIFY = 3032 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY /* MSG_AG_AI_INFO_RESP = 3033 */:
+                            case global::Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY /* GS2C_BUFF_ANIM_NOTIFY = 3033 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY /* MSG_GA_DISPATCH_REQ = 3034 */:
+                            case global::Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY /* GS2C_BUFF_SHINE_ANIM_NOTIFY = 3034 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY /* MSG_AG_DISPATCH_RESP = 3035 */:
+                            case global::Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY /* GS2C_GET_CARD_ANIM_NOTIFY = 3035 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY /* MSG_AG_BROADCAST_NTF = 3036 */:
+                            case global::Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY /* GS2C_LOST_CARD_ANIM_NOTIFY = 3036 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY /* MSG_GA_BROADCAST_NTF = 3037 */:
+                            case global::Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY /* GS2C_CARD_SHINE_ANIM_NOTIFY = 3037 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY /* MSG_GA_WAY_TO_HALL_REQ = 3038 */:
+                            case global::Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY /* GS2C_BUFF_DELETE_ANIM_NOTIFY = 3038 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY /* MSG_AG_WAY_TO_HALL_RESP = 3039 */:
+                            case global::Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY /* GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY = 3039 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY /* MSG_ANH_DIE_NTF = 3100 */:
+                            case global::Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY /* GS2C_SYNC_DATA_NOTIFY = 3100 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_SYNC_DATA_REQ /* MSG_NA_DIE_NTF = 3101 */:
+                            case global::Command.MessageCommandCode.C2GS_SYNC_DATA_REQ /* C2GS_SYNC_DATA_REQ = 3101 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_SYNC_DATA_REQ;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY /* GA_HALL_NETMSG_BEGIN = 3200 */:
+                            case global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY /* GS2C_GET_COMBO_CARD_NOTIFY = 3200 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK /* GA_HALL_NETMSG_END = 3201 */:
+                            case global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK /* GS2C_GET_COMBO_CARD_ACK = 3201 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY /* JG_HALL_H2G_SYS_ROLE_DATA_CHANGE_REQ = 3300 */:
+                            case global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY /* GS2C_GET_HERO_CARD_NOTIFY = 3300 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK /* JG_HALL_H2G_SYS_HERO_DATA_CHANGE_REQ = 3301 */:
+                            case global::Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK /* C2GS_GET_HERO_CARD_ACK = 3301 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH /* JG_HALL_H2G_SYS_EQUIP_DATA_CHANGE_REQ = 3302 */:
+                            case global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH /* GS2C_GET_HERO_CARD_FINISH = 3302 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ /* JG_GATE_H2G_SYS_ROLE_DATA_CHANGE_CHECK_REQ = 3303 */:
+                            case global::Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ /* C2GS_COMPARE_HERO_REQ = 3303 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP /* JG_GATE_H2G_SYS_HERO_DATA_CHANGE_CHECK_REQ = 3304 */:
+                            case global::Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP /* GS2C_COMPARE_HERO_RESP = 3304 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ /* JG_GATE_H2G_SYS_EQUIP_DATA_CHANGE_CHECK_REQ = 3305 */:
+                            case global::Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ /* C2GS_CHANGE_HERO_POS_REQ = 3305 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP /* JG_GATE_H2G_BAG_GOODS_DATA_CHANGE_CHECK_REQ = 3306 */:
+                            case global::Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP /* GS2C_CHANGE_HERO_POS_RESP = 3306 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY /* JG_MSG_HERO_EXP_ADD_REQ = 3310 */:
+                            case global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY /* GS2C_GET_ENERGY_CARD_NOTIFY = 3310 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK /* JG_MSG_ROLE_EXP_ADD_REQ = 3311 */:
+                            case global::Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK /* C2GS_GET_ENERGY_CARD_ACK = 3311 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH /* JG_MSG_EQUIP_EXP_ADD_REQ = 3312 */:
+                            case global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH /* GS2C_GET_ENERGY_CARD_FINISH = 3312 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ /* MSG_GATE_G2A_HERO_PB_REQ = 3320 */:
+                            case global::Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ /* C2GS_SELECT_MISSION_REQ = 3320 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP /* MSG_ATTR_A2G_HERO_PB_RESP = 3321 */:
+                            case global::Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP /* GS2C_SELECT_MISSION_RESP = 3321 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_GiveupMission_Req /* JG_GATE_H2G_SYS_BAG_DATA_CHANGE_CHECK_REQ = 3322 */:
+                            case global::Command.MessageCommandCode.C2GS_GiveupMission_Req /* C2GS_GiveupMission_Req = 3322 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_GiveupMission_Req;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_GiveupMission_Resp /* JG_MSG_STORY_START_REQ = 3323 */:
+                            case global::Command.MessageCommandCode.GS2C_GiveupMission_Resp /* GS2C_GiveupMission_Resp = 3323 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_GiveupMission_Resp;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_NextMission_Notify /* JG_MSG_STORY_STOP_REQ = 3324 */:
+                            case global::Command.MessageCommandCode.GS2C_NextMission_Notify /* GS2C_NextMission_Notify = 3324 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_NextMission_Notify;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_LeaveMission_Req /* JG_MSG_STORY_CONTINUE_REQ = 3325 */:
+                            case global::Command.MessageCommandCode.C2GS_LeaveMission_Req /* C2GS_LeaveMission_Req = 3325 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_LeaveMission_Req;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_LeaveMission_Resp /* JG_MSG_TASK_CHANGE_REQ = 3326 */:
+                            case global::Command.MessageCommandCode.GS2C_LeaveMission_Resp /* GS2C_LeaveMission_Resp = 3326 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_LeaveMission_Resp;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_RewardMission_Notify /* JG_REQUEST_ACTIVITY_DATA_REQ = 3327 */:
+                            case global::Command.MessageCommandCode.GS2C_RewardMission_Notify /* GS2C_RewardMission_Notify = 3327 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_RewardMission_Notify;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_MissionState_Notify /* JG_REQUEST_ACTIVITY_DATA_ADD_REQ = 3328 */:
+                            case global::Command.MessageCommandCode.GS2C_MissionState_Notify /* GS2C_MissionState_Notify = 3328 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_MissionState_Notify;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.C2GS_MissionRelive_Req /* JG_REQUEST_SNAPSHOT_DATA_REQ = 3329 */:
+                            case global::Command.MessageCommandCode.C2GS_MissionRelive_Req /* C2GS_MissionRelive_Req = 3329 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.C2GS_MissionRelive_Req;
 
                                 break;
                             }
-                            case global::Command.MessageCommandCode.GS2C_MissionRelive_Resp /* JG_PROXY_CALLBACK_REQ = 3330 */:
+                            case global::Command.MessageCommandCode.GS2C_MissionRelive_Resp /* GS2C_MissionRelive_Resp = 3330 */:
                             {
                                 cmdCode = global::Command.MessageCommandCode.GS2C_MissionRelive_Resp;
 
