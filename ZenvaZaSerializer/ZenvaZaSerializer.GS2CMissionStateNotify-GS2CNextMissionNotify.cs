@@ -4,8 +4,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 		{
 			// The exact type is required, so a subclass is rejected here rather than being
 			// silently written with only the base fields.
-			bool flag = obj.GetType() != typeof(global::Command.GS2CMissionStateNotify);
-			if (flag)
+			if (obj.GetType() != typeof(global::Command.GS2CMissionStateNotify))
 			{
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.GS2CMissionStateNotify), obj.GetType());
 			}
@@ -179,8 +178,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 			global::Command.MissionStateInfoPb missionStateInfoPb = obj.missionStateInfoPb;
 			// Field 3 is optional. When it is null, nothing is written for it, and a reader keeps
 			// whatever value its instance already had.
-			bool flag2 = missionStateInfoPb != null;
-			if (flag2)
+			if (missionStateInfoPb != null)
 			{
 				// The sub-message is length-delimited. StartSubItem and EndSubItem must stay
 				// paired around the nested Write so the length prefix covers exactly its bytes.
@@ -240,8 +238,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 							global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 							global::Command.MissionStateInfoPb missionStateInfoPb2 = missionStateInfoPb;
 							// A null result never clears a value that was already set.
-							bool flag = missionStateInfoPb2 != null;
-							if (flag)
+							if (missionStateInfoPb2 != null)
 							{
 								instance.missionStateInfoPb = missionStateInfoPb2;
 							}
@@ -254,8 +251,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 							instance = new global::Command.GS2CMissionStateNotify();
 							global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 						}
-						bool flag2 = reader.ReadBoolean();
-						instance.isDead = flag2;
+						instance.isDead = reader.ReadBoolean();
 					}
 				}
 				else
@@ -468,8 +464,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 			}
 			// This covers a message with no fields at all, so callers get an object with defaults.
-			bool flag3 = instance == null;
-			if (flag3)
+			if (instance == null)
 			{
 				instance = new global::Command.GS2CMissionStateNotify();
 				global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
@@ -484,8 +479,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 		{
 			// Subclasses are rejected so that only fields declared on this exact type reach the
 			// wire.
-			bool flag = obj.GetType() != typeof(global::Command.GS2CNextMissionNotify);
-			if (flag)
+			if (obj.GetType() != typeof(global::Command.GS2CNextMissionNotify))
 			{
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.GS2CNextMissionNotify), obj.GetType());
 			}
@@ -687,8 +681,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 							instance = new global::Command.GS2CNextMissionNotify();
 							global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 						}
-						bool flag = reader.ReadBoolean();
-						instance.lastMission = flag;
+						instance.lastMission = reader.ReadBoolean();
 					}
 				}
 				else
@@ -900,8 +893,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 			}
 			// A message with no fields still yields a fresh default instance.
-			bool flag2 = instance == null;
-			if (flag2)
+			if (instance == null)
 			{
 				instance = new global::Command.GS2CNextMissionNotify();
 				global::ProtoBuf.ProtoReader.NoteObject(instance, reader);

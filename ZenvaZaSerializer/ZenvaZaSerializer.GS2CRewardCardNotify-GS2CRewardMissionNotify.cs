@@ -178,8 +178,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 		// A null list writes nothing for field 3, and so does an empty list. Both read back the
 		// same way, so the reader cannot tell them apart.
 		if(value!=null) {
-			System.Collections.Generic.List<Command.CardInfoPb> fooList = value;
-			foreach(Command.CardInfoPb foo in fooList) {
+			foreach(Command.CardInfoPb foo in value) {
 				// Each card is written as its own length-delimited field 3 entry, not as one
 				// packed block. For example, three cards produce three field 3 headers in list
 				// order.

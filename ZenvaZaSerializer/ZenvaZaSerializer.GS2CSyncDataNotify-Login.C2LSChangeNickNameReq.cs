@@ -251,8 +251,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         {
             if (@object.bagItems is not null)
             {
-                var list0 = @object.bagItems;
-                foreach (var value0 in list0)
+                foreach (var value0 in @object.bagItems)
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, sink);
                     var token0 = ProtoWriter.StartSubItem(value0, sink);
@@ -422,8 +421,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 }
                 // The varint is read back as a signed 32-bit value, so a negative id written by
                 // Write comes back unchanged.
-                var value1 = source.ReadInt32();
-                @object.userId = value1;
+                @object.userId = source.ReadInt32();
                 continue;
             case 3:
                 if (@object is null)

@@ -366,8 +366,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
             ProtoReader.NoteObject((object) (obj = new Command.Login.C2LSSavePortraitReq()), reader);
           // ReadInt32 on a varint field; a negative id takes ten bytes on the wire because the
           // value is not zigzag-encoded.
-          int num1 = reader.ReadInt32();
-          obj.userId = num1;
+          obj.userId = reader.ReadInt32();
           continue;
         case 3:
           if (obj == null)

@@ -46,8 +46,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
               global::ProtoBuf.ProtoReader.NoteObject((object)newObj2, source);
               obj = newObj2;
             }
-            int userId = source.ReadInt32();
-            obj.userId = userId;
+            obj.userId = source.ReadInt32();
           }
           else if (num == 5) {
             if ((object)obj == null) {
@@ -100,8 +99,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
               global::ProtoBuf.ProtoReader.NoteObject((object)newObj6, source);
               obj = newObj6;
             }
-            int serverId = source.ReadInt32();
-            obj.serverId = serverId;
+            obj.serverId = source.ReadInt32();
           }
           else if (num == 9) {
             if ((object)obj == null) {
@@ -122,8 +120,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
               global::ProtoBuf.ProtoReader.NoteObject((object)newObj8, source);
               obj = newObj8;
             }
-            int port = source.ReadInt32();
-            obj.port = port;
+            obj.port = source.ReadInt32();
           }
           else if (num == 11) {
             if ((object)obj == null) {
@@ -184,16 +181,14 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           else {
             source.ThrowEnumException(typeof(global::Command.Login.MessageCommandCode), value);
           }
-          global::Command.Login.MessageCommandCode code = cmdCode;
-          obj.cmdCode = code;
+          obj.cmdCode = cmdCode;
         }
       }
       // An empty message, with no fields at all, still yields a fresh registered instance.
       if ((object)obj == null) {
         global::Command.Login.LS2CLoginReq newObj12 = new global::Command.Login.LS2CLoginReq();
         global::ProtoBuf.ProtoReader.NoteObject((object)newObj12, source);
-        global::Command.Login.LS2CLoginReq created = newObj12;
-        return created;
+        return newObj12;
       }
       return obj;
     }
@@ -354,15 +349,13 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           else {
             source.ThrowEnumException(typeof(global::Command.Login.MessageCommandCode), value);
           }
-          global::Command.Login.MessageCommandCode code = cmdCode;
-          obj.cmdCode = code;
+          obj.cmdCode = cmdCode;
         }
       }
       if ((object)obj == null) {
         global::Command.Login.LS2CRegistResp newObj5 = new global::Command.Login.LS2CRegistResp();
         global::ProtoBuf.ProtoReader.NoteObject((object)newObj5, source);
-        global::Command.Login.LS2CRegistResp created = newObj5;
-        return created;
+        return newObj5;
       }
       return obj;
     }
@@ -482,15 +475,13 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           else {
             source.ThrowEnumException(typeof(global::Command.Login.MessageCommandCode), value);
           }
-          global::Command.Login.MessageCommandCode code = cmdCode;
-          obj.cmdCode = code;
+          obj.cmdCode = cmdCode;
         }
       }
       if ((object)obj == null) {
         global::Command.Login.LS2CSavePortraitResp newObj3 = new global::Command.Login.LS2CSavePortraitResp();
         global::ProtoBuf.ProtoReader.NoteObject((object)newObj3, source);
-        global::Command.Login.LS2CSavePortraitResp created = newObj3;
-        return created;
+        return newObj3;
       }
       return obj;
     }
@@ -687,8 +678,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
             else {
               source.ThrowEnumException(typeof(global::Command.MailState), value);
             }
-            global::Command.MailState state = mailState;
-            obj.mailState = state;
+            obj.mailState = mailState;
           }
           else if (num == 5) {
             if ((object)obj == null) {
@@ -715,8 +705,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
             }
             // Reading field 6 also sets rcvUserIdSpecified, so the value is written again on the
             // next write.
-            global::System.Nullable<int> rcvUserId = new global::System.Nullable<int>(source.ReadInt32());
-            obj.rcvUserId = rcvUserId;
+            obj.rcvUserId = new global::System.Nullable<int>(source.ReadInt32());
             obj.rcvUserIdSpecified = true;
           }
           else if (num == 7) {
@@ -725,8 +714,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
               global::ProtoBuf.ProtoReader.NoteObject((object)newObj5, source);
               obj = newObj5;
             }
-            long endTime = source.ReadInt64();
-            obj.endTime = endTime;
+            obj.endTime = source.ReadInt64();
           }
           else if (num == 8) {
             if ((object)obj == null) {
@@ -735,8 +723,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
               obj = newObj6;
             }
             // Reading field 8 sets sendTimeSpecified, for the same reason.
-            global::System.Nullable<long> sendTime = new global::System.Nullable<long>(source.ReadInt64());
-            obj.sendTime = sendTime;
+            obj.sendTime = new global::System.Nullable<long>(source.ReadInt64());
             obj.sendTimeSpecified = true;
           }
           else {
@@ -755,15 +742,13 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
             obj = newObj8;
           }
           // Field 1 is the mail id, read as a signed 64-bit varint.
-          long mailId = source.ReadInt64();
-          obj.mailId = mailId;
+          obj.mailId = source.ReadInt64();
         }
       }
       if ((object)obj == null) {
         global::Command.MailInfoPb newObj9 = new global::Command.MailInfoPb();
         global::ProtoBuf.ProtoReader.NoteObject((object)newObj9, source);
-        global::Command.MailInfoPb created = newObj9;
-        return created;
+        return newObj9;
       }
       return obj;
     }

@@ -44,7 +44,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::Command.Main.BagInfoPb Read(global::Command.Main.BagInfoPb obj, global::ProtoBuf.ProtoReader reader) {
-      Command.Item.BagType val, valAux0, valAux1;
+      Command.Item.BagType val;
       int num;
       while ((num = reader.ReadFieldHeader()) > 0) {
         switch(num)
@@ -62,8 +62,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                 val = default;
                 break;
             }
-            valAux0 = val;
-            obj.type = valAux0;
+            obj.type = val;
             break;
           case 2:
             if ((object)obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.BagInfoPb(), reader); }
@@ -160,29 +159,25 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::Command.Main.BagItemPb Read(global::Command.Main.BagItemPb obj, global::ProtoBuf.ProtoReader reader) {
-      Command.Item.ItemType itemTypeVal, valAux4;
-      Command.Item.BagType bagTypeVal, valAux5;
+      Command.Item.ItemType itemTypeVal;
+      Command.Item.BagType bagTypeVal;
       int num;
       while ((num = reader.ReadFieldHeader()) > 0) {
-        global::System.Nullable<int> valAux;
         switch(num)
         {
           case 1:
             if ((object)obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.BagItemPb(), reader); }
-            valAux = (int)(reader.ReadInt32());
-            obj.instanceId = valAux;
+            obj.instanceId = (int)(reader.ReadInt32());
             obj.instanceIdSpecified = true;
             break;
           case 2:
             if ((object)obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.BagItemPb(), reader); }
-            valAux = (int)(reader.ReadInt32());
-            obj.configId = valAux;
+            obj.configId = (int)(reader.ReadInt32());
             obj.configIdSpecified = true;
             break;
           case 3:
             if ((object)obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.BagItemPb(), reader); }
-            valAux = (int)(reader.ReadInt32());
-            obj.postion = valAux;
+            obj.postion = (int)(reader.ReadInt32());
             obj.postionSpecified = true;
             break;
           case 4:
@@ -205,8 +200,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                 itemTypeVal = default;
                 break;
             }
-            valAux4 = itemTypeVal;
-            obj.itemType = valAux4;
+            obj.itemType = itemTypeVal;
             break;
           case 6:
             if ((object)obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.BagItemPb(), reader); }
@@ -221,8 +215,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                 bagTypeVal = default;
                 break;
             }
-            valAux5 = bagTypeVal;
-            obj.bagType = valAux5;
+            obj.bagType = bagTypeVal;
             break;
           case 7:
             if ((object)obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.BagItemPb(), reader); }
@@ -269,8 +262,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
         {
           case 1:
             if ((object)obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.BoxInfoPb(), reader); }
-            global::System.Nullable<long> valAux0 = (long)(reader.ReadInt64());
-            obj.boxOpenTime = valAux0;
+            obj.boxOpenTime = (long)(reader.ReadInt64());
             obj.boxOpenTimeSpecified = true;
             break;
           default:

@@ -196,8 +196,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                     }
 
                     // The value is wrapped as nullable because cmdCode is a nullable field.
-                    global::Command.Main.MessageCommandCode? cmdCode = commandCode;
-                    instance.cmdCode = cmdCode;
+                    instance.cmdCode = commandCode;
                     // cmdCodeSpecified is set together with cmdCode so that a later Write emits
                     // field 1. Write only writes the code when both the flag is set and the value
                     // is present.
@@ -615,8 +614,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                             break;
                     }
 
-                    global::Command.Main.MessageCommandCode? cmdCode = commandCode;
-                    instance.cmdCode = cmdCode;
+                    instance.cmdCode = commandCode;
                     // Setting the flag here keeps a read-then-write round trip emitting field 1
                     // again.
                     instance.cmdCodeSpecified = true;

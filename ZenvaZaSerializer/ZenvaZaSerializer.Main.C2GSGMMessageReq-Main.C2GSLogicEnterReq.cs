@@ -595,8 +595,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.C2GSLogicEnterReq(), source);
                     // This is the counterpart of WriteInt32 for userId. A 10-byte negative varint
                     // decodes back to the original negative value.
-                    int tmp2 = source.ReadInt32();
-                    obj.userId = tmp2;
+                    obj.userId = source.ReadInt32();
                     break;
                 default:
                     // Unknown fields are kept here so that Write can emit them again.

@@ -424,8 +424,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 							break;
 					}
 					
-					System.Nullable<Command.Main.MessageCommandCode> val11 = new System.Nullable<Command.Main.MessageCommandCode>(val1);
-					obj.cmdCode = val11;
+					obj.cmdCode = new System.Nullable<Command.Main.MessageCommandCode>(val1);
 					// The flag is set even when the value read is 0, so a field present on the
 					// wire stays marked as present and is written again on the next Write.
 					obj.cmdCodeSpecified = true;
@@ -438,8 +437,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					}
 					// Varint values wider than 32 bits are narrowed by ReadInt32. Every value
 					// Write produces fits, since it writes int32.
-					System.Nullable<System.Int32> val2 = new System.Nullable<System.Int32>(reader.ReadInt32());
-					obj.groupIndex = val2;
+					obj.groupIndex = new System.Nullable<System.Int32>(reader.ReadInt32());
 					obj.groupIndexSpecified = true;
 					break;
 				case 3:
@@ -448,8 +446,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 						obj = new Command.Main.C2GSGemUpgradeReq();
 						ProtoReader.NoteObject(obj, reader);
 					}
-					System.Nullable<System.Int32> val3 = new System.Nullable<System.Int32>(reader.ReadInt32());
-					obj.gemIndex = val3;
+					obj.gemIndex = new System.Nullable<System.Int32>(reader.ReadInt32());
 					obj.gemIndexSpecified = true;
 					break;
 				case 4:
@@ -458,8 +455,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 						obj = new Command.Main.C2GSGemUpgradeReq();
 						ProtoReader.NoteObject(obj, reader);
 					}
-					System.Nullable<System.Int32> val4 = new System.Nullable<System.Int32>(reader.ReadInt32());
-					obj.gemId = val4;
+					obj.gemId = new System.Nullable<System.Int32>(reader.ReadInt32());
 					obj.gemIdSpecified = true;
 					break;
 				// Field numbers outside 1 to 4 are kept as extension data rather than dropped, so

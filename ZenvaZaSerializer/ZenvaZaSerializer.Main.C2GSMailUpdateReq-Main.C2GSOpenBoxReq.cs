@@ -217,8 +217,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                         message = created;
                     }
 
-                    bool isCostMoney = reader.ReadBoolean();
-                    message.isCostMoney = isCostMoney;
+                    message.isCostMoney = reader.ReadBoolean();
                     continue;
                 }
 

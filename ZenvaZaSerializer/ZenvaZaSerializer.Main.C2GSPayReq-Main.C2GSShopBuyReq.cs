@@ -165,13 +165,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         // enum does not name.
                         default: source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), raw); break;
                     }
-                    { global::System.Nullable<global::Command.Main.MessageCommandCode> __val = val; obj.cmdCode = __val; obj.cmdCodeSpecified = true; }
+                    { obj.cmdCode = val; obj.cmdCodeSpecified = true; }
                     break;
                 case 2:
                     // If field 2 appears more than once, each read overwrites payId, so the last
                     // one wins.
                     if (obj == null) { global::Command.Main.C2GSPayReq __newObj; global::ProtoBuf.ProtoReader.NoteObject(__newObj = new global::Command.Main.C2GSPayReq(), source); obj = __newObj; }
-                    { global::System.Int32 __val = source.ReadInt32(); obj.payId = __val; }
+                    { obj.payId = source.ReadInt32(); }
                     break;
                 default:
                     // Field numbers other than 1 and 2 are kept as extension data instead of being

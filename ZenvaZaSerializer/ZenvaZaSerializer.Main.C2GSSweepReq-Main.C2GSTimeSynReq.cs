@@ -386,8 +386,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     // The value is wrapped in a nullable and the specified flag is set together
                     // with it. A message that carried field 1 therefore writes it again on the
                     // next Write. A message that did not carry it leaves the flag as it was.
-                    global::System.Nullable<Command.Main.MessageCommandCode> nullableCode = new global::System.Nullable<Command.Main.MessageCommandCode>(commandCode);
-                    message.cmdCode = nullableCode;
+                    message.cmdCode = new global::System.Nullable<Command.Main.MessageCommandCode>(commandCode);
                     message.cmdCodeSpecified = true;
                     break;
                 case 2:
