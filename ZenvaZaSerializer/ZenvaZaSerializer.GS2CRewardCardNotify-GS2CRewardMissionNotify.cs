@@ -11,157 +11,157 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 		Command.MessageCommandCode propVal2 = obj.cmdCode;
 		// Field 1 is written as a varint (wire type 0). The header goes out before the switch
 		// checks the code, so an unknown code throws after the header is already in the stream.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, (global::ProtoBuf.WireType)0, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, dest);
 		// Each enum member maps to the fixed number written on the wire. A new member must be
 		// added here, in the matching reader switch, and in the same two switches for the mission
 		// notice, or it will be rejected in one direction.
 		switch((int)propVal2) {
 			case (int)Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)2900, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(2900, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)2901, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(2901, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_CLIENT_READY_REQ:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)2904, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(2904, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_GAME_START_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3000, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3000, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3001, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3001, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3002, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3002, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3003, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3003, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3004, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3004, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3010, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3010, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3011, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3011, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3020, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3020, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3021, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3021, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3022, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3022, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3023, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3023, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3030, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3030, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3031, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3031, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3032, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3032, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3033, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3033, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3034, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3034, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3035, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3035, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3036, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3036, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3037, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3037, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3038, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3038, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3039, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3039, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3100, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3100, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_SYNC_DATA_REQ:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3101, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3101, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3200, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3200, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3201, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3201, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3300, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3300, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3301, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3301, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3302, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3302, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3303, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3303, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3304, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3304, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3305, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3305, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3306, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3306, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3310, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3310, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3311, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3311, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3312, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3312, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3320, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3320, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3321, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3321, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_GiveupMission_Req:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3322, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3322, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_GiveupMission_Resp:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3323, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3323, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_NextMission_Notify:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3324, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3324, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_LeaveMission_Req:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3325, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3325, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_LeaveMission_Resp:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3326, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3326, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_RewardMission_Notify:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3327, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3327, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_MissionState_Notify:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3328, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3328, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_MissionRelive_Req:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3329, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3329, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_MissionRelive_Resp:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3330, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3330, dest);
 			break;
 			// Any code not listed, including a cast integer that names no member here, ends
 			// serialization with an exception instead of writing an unknown number.
@@ -172,7 +172,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 
 		// The instance id is always written, even when it is zero. No default value is skipped.
 		int propVal = obj.instanceId;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, (global::ProtoBuf.WireType)0, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)0, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(propVal, dest);
 		System.Collections.Generic.List<Command.CardInfoPb> value = obj.drawCards;
 		// A null list writes nothing for field 3, and so does an empty list. Both read back the
@@ -182,7 +182,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 				// Each card is written as its own length-delimited field 3 entry, not as one
 				// packed block. For example, three cards produce three field 3 headers in list
 				// order.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, (global::ProtoBuf.WireType)2, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, (global::ProtoBuf.WireType)2, dest);
 				// StartSubItem reserves the length prefix and EndSubItem fills it in. The two
 				// calls must stay paired around the nested write, or the prefix and the card bytes
 				// will disagree.
@@ -196,7 +196,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 		// The same local is reused for the reward index. Like the instance id, the reward index is
 		// always written, zero included.
 		propVal = obj.rewardIndex;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, (global::ProtoBuf.WireType)0, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, (global::ProtoBuf.WireType)0, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(propVal, dest);
 		// Unknown fields kept from an earlier read are appended after the known fields, so reading
 		// and then writing again keeps them.
@@ -226,151 +226,151 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 					// switch.
 					int enumValue = source.ReadInt32();
 					switch(enumValue) {
-						case (int)2900:
+						case 2900:
 							obj.cmdCode = (Command.MessageCommandCode)2900;
 							break;
-						case (int)2901:
+						case 2901:
 							obj.cmdCode = (Command.MessageCommandCode)2901;
 							break;
-						case (int)2904:
+						case 2904:
 							obj.cmdCode = (Command.MessageCommandCode)2904;
 							break;
-						case (int)3000:
+						case 3000:
 							obj.cmdCode = (Command.MessageCommandCode)3000;
 							break;
-						case (int)3001:
+						case 3001:
 							obj.cmdCode = (Command.MessageCommandCode)3001;
 							break;
-						case (int)3002:
+						case 3002:
 							obj.cmdCode = (Command.MessageCommandCode)3002;
 							break;
-						case (int)3003:
+						case 3003:
 							obj.cmdCode = (Command.MessageCommandCode)3003;
 							break;
-						case (int)3004:
+						case 3004:
 							obj.cmdCode = (Command.MessageCommandCode)3004;
 							break;
-						case (int)3010:
+						case 3010:
 							obj.cmdCode = (Command.MessageCommandCode)3010;
 							break;
-						case (int)3011:
+						case 3011:
 							obj.cmdCode = (Command.MessageCommandCode)3011;
 							break;
-						case (int)3020:
+						case 3020:
 							obj.cmdCode = (Command.MessageCommandCode)3020;
 							break;
-						case (int)3021:
+						case 3021:
 							obj.cmdCode = (Command.MessageCommandCode)3021;
 							break;
-						case (int)3022:
+						case 3022:
 							obj.cmdCode = (Command.MessageCommandCode)3022;
 							break;
-						case (int)3023:
+						case 3023:
 							obj.cmdCode = (Command.MessageCommandCode)3023;
 							break;
-						case (int)3030:
+						case 3030:
 							obj.cmdCode = (Command.MessageCommandCode)3030;
 							break;
-						case (int)3031:
+						case 3031:
 							obj.cmdCode = (Command.MessageCommandCode)3031;
 							break;
-						case (int)3032:
+						case 3032:
 							obj.cmdCode = (Command.MessageCommandCode)3032;
 							break;
-						case (int)3033:
+						case 3033:
 							obj.cmdCode = (Command.MessageCommandCode)3033;
 							break;
-						case (int)3034:
+						case 3034:
 							obj.cmdCode = (Command.MessageCommandCode)3034;
 							break;
-						case (int)3035:
+						case 3035:
 							obj.cmdCode = (Command.MessageCommandCode)3035;
 							break;
-						case (int)3036:
+						case 3036:
 							obj.cmdCode = (Command.MessageCommandCode)3036;
 							break;
-						case (int)3037:
+						case 3037:
 							obj.cmdCode = (Command.MessageCommandCode)3037;
 							break;
-						case (int)3038:
+						case 3038:
 							obj.cmdCode = (Command.MessageCommandCode)3038;
 							break;
-						case (int)3039:
+						case 3039:
 							obj.cmdCode = (Command.MessageCommandCode)3039;
 							break;
-						case (int)3100:
+						case 3100:
 							obj.cmdCode = (Command.MessageCommandCode)3100;
 							break;
-						case (int)3101:
+						case 3101:
 							obj.cmdCode = (Command.MessageCommandCode)3101;
 							break;
-						case (int)3200:
+						case 3200:
 							obj.cmdCode = (Command.MessageCommandCode)3200;
 							break;
-						case (int)3201:
+						case 3201:
 							obj.cmdCode = (Command.MessageCommandCode)3201;
 							break;
-						case (int)3300:
+						case 3300:
 							obj.cmdCode = (Command.MessageCommandCode)3300;
 							break;
-						case (int)3301:
+						case 3301:
 							obj.cmdCode = (Command.MessageCommandCode)3301;
 							break;
-						case (int)3302:
+						case 3302:
 							obj.cmdCode = (Command.MessageCommandCode)3302;
 							break;
-						case (int)3303:
+						case 3303:
 							obj.cmdCode = (Command.MessageCommandCode)3303;
 							break;
-						case (int)3304:
+						case 3304:
 							obj.cmdCode = (Command.MessageCommandCode)3304;
 							break;
-						case (int)3305:
+						case 3305:
 							obj.cmdCode = (Command.MessageCommandCode)3305;
 							break;
-						case (int)3306:
+						case 3306:
 							obj.cmdCode = (Command.MessageCommandCode)3306;
 							break;
-						case (int)3310:
+						case 3310:
 							obj.cmdCode = (Command.MessageCommandCode)3310;
 							break;
-						case (int)3311:
+						case 3311:
 							obj.cmdCode = (Command.MessageCommandCode)3311;
 							break;
-						case (int)3312:
+						case 3312:
 							obj.cmdCode = (Command.MessageCommandCode)3312;
 							break;
-						case (int)3320:
+						case 3320:
 							obj.cmdCode = (Command.MessageCommandCode)3320;
 							break;
-						case (int)3321:
+						case 3321:
 							obj.cmdCode = (Command.MessageCommandCode)3321;
 							break;
-						case (int)3322:
+						case 3322:
 							obj.cmdCode = (Command.MessageCommandCode)3322;
 							break;
-						case (int)3323:
+						case 3323:
 							obj.cmdCode = (Command.MessageCommandCode)3323;
 							break;
-						case (int)3324:
+						case 3324:
 							obj.cmdCode = (Command.MessageCommandCode)3324;
 							break;
-						case (int)3325:
+						case 3325:
 							obj.cmdCode = (Command.MessageCommandCode)3325;
 							break;
-						case (int)3326:
+						case 3326:
 							obj.cmdCode = (Command.MessageCommandCode)3326;
 							break;
-						case (int)3327:
+						case 3327:
 							obj.cmdCode = (Command.MessageCommandCode)3327;
 							break;
-						case (int)3328:
+						case 3328:
 							obj.cmdCode = (Command.MessageCommandCode)3328;
 							break;
-						case (int)3329:
+						case 3329:
 							obj.cmdCode = (Command.MessageCommandCode)3329;
 							break;
-						case (int)3330:
+						case 3330:
 							obj.cmdCode = (Command.MessageCommandCode)3330;
 							break;
 						// An unrecognised command code aborts the whole read rather than being
@@ -454,154 +454,154 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 		Command.MessageCommandCode propVal2 = obj.cmdCode;
 		// As in the card notice, the header is written before the code is checked, so an unknown
 		// code throws after partial output.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, (global::ProtoBuf.WireType)0, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, dest);
 		switch((int)propVal2) {
 			case (int)Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)2900, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(2900, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)2901, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(2901, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_CLIENT_READY_REQ:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)2904, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(2904, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_GAME_START_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3000, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3000, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3001, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3001, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3002, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3002, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3003, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3003, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3004, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3004, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3010, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3010, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3011, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3011, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3020, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3020, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3021, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3021, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3022, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3022, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3023, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3023, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3030, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3030, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3031, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3031, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3032, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3032, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3033, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3033, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3034, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3034, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3035, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3035, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3036, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3036, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3037, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3037, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3038, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3038, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3039, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3039, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3100, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3100, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_SYNC_DATA_REQ:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3101, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3101, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3200, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3200, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3201, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3201, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3300, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3300, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3301, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3301, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3302, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3302, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3303, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3303, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3304, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3304, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3305, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3305, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3306, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3306, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3310, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3310, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3311, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3311, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3312, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3312, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3320, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3320, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3321, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3321, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_GiveupMission_Req:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3322, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3322, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_GiveupMission_Resp:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3323, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3323, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_NextMission_Notify:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3324, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3324, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_LeaveMission_Req:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3325, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3325, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_LeaveMission_Resp:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3326, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3326, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_RewardMission_Notify:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3327, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3327, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_MissionState_Notify:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3328, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3328, dest);
 			break;
 			case (int)Command.MessageCommandCode.C2GS_MissionRelive_Req:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3329, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3329, dest);
 			break;
 			case (int)Command.MessageCommandCode.GS2C_MissionRelive_Resp:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3330, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3330, dest);
 			break;
 			// Codes not listed throw here in the same way as for the card notice.
 			default:
@@ -631,151 +631,151 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 					// This list must stay the same as the writer's switch above and the card
 					// reader's list, or a code valid in one place will be rejected in another.
 					switch(enumValue) {
-						case (int)2900:
+						case 2900:
 							obj.cmdCode = (Command.MessageCommandCode)2900;
 							break;
-						case (int)2901:
+						case 2901:
 							obj.cmdCode = (Command.MessageCommandCode)2901;
 							break;
-						case (int)2904:
+						case 2904:
 							obj.cmdCode = (Command.MessageCommandCode)2904;
 							break;
-						case (int)3000:
+						case 3000:
 							obj.cmdCode = (Command.MessageCommandCode)3000;
 							break;
-						case (int)3001:
+						case 3001:
 							obj.cmdCode = (Command.MessageCommandCode)3001;
 							break;
-						case (int)3002:
+						case 3002:
 							obj.cmdCode = (Command.MessageCommandCode)3002;
 							break;
-						case (int)3003:
+						case 3003:
 							obj.cmdCode = (Command.MessageCommandCode)3003;
 							break;
-						case (int)3004:
+						case 3004:
 							obj.cmdCode = (Command.MessageCommandCode)3004;
 							break;
-						case (int)3010:
+						case 3010:
 							obj.cmdCode = (Command.MessageCommandCode)3010;
 							break;
-						case (int)3011:
+						case 3011:
 							obj.cmdCode = (Command.MessageCommandCode)3011;
 							break;
-						case (int)3020:
+						case 3020:
 							obj.cmdCode = (Command.MessageCommandCode)3020;
 							break;
-						case (int)3021:
+						case 3021:
 							obj.cmdCode = (Command.MessageCommandCode)3021;
 							break;
-						case (int)3022:
+						case 3022:
 							obj.cmdCode = (Command.MessageCommandCode)3022;
 							break;
-						case (int)3023:
+						case 3023:
 							obj.cmdCode = (Command.MessageCommandCode)3023;
 							break;
-						case (int)3030:
+						case 3030:
 							obj.cmdCode = (Command.MessageCommandCode)3030;
 							break;
-						case (int)3031:
+						case 3031:
 							obj.cmdCode = (Command.MessageCommandCode)3031;
 							break;
-						case (int)3032:
+						case 3032:
 							obj.cmdCode = (Command.MessageCommandCode)3032;
 							break;
-						case (int)3033:
+						case 3033:
 							obj.cmdCode = (Command.MessageCommandCode)3033;
 							break;
-						case (int)3034:
+						case 3034:
 							obj.cmdCode = (Command.MessageCommandCode)3034;
 							break;
-						case (int)3035:
+						case 3035:
 							obj.cmdCode = (Command.MessageCommandCode)3035;
 							break;
-						case (int)3036:
+						case 3036:
 							obj.cmdCode = (Command.MessageCommandCode)3036;
 							break;
-						case (int)3037:
+						case 3037:
 							obj.cmdCode = (Command.MessageCommandCode)3037;
 							break;
-						case (int)3038:
+						case 3038:
 							obj.cmdCode = (Command.MessageCommandCode)3038;
 							break;
-						case (int)3039:
+						case 3039:
 							obj.cmdCode = (Command.MessageCommandCode)3039;
 							break;
-						case (int)3100:
+						case 3100:
 							obj.cmdCode = (Command.MessageCommandCode)3100;
 							break;
-						case (int)3101:
+						case 3101:
 							obj.cmdCode = (Command.MessageCommandCode)3101;
 							break;
-						case (int)3200:
+						case 3200:
 							obj.cmdCode = (Command.MessageCommandCode)3200;
 							break;
-						case (int)3201:
+						case 3201:
 							obj.cmdCode = (Command.MessageCommandCode)3201;
 							break;
-						case (int)3300:
+						case 3300:
 							obj.cmdCode = (Command.MessageCommandCode)3300;
 							break;
-						case (int)3301:
+						case 3301:
 							obj.cmdCode = (Command.MessageCommandCode)3301;
 							break;
-						case (int)3302:
+						case 3302:
 							obj.cmdCode = (Command.MessageCommandCode)3302;
 							break;
-						case (int)3303:
+						case 3303:
 							obj.cmdCode = (Command.MessageCommandCode)3303;
 							break;
-						case (int)3304:
+						case 3304:
 							obj.cmdCode = (Command.MessageCommandCode)3304;
 							break;
-						case (int)3305:
+						case 3305:
 							obj.cmdCode = (Command.MessageCommandCode)3305;
 							break;
-						case (int)3306:
+						case 3306:
 							obj.cmdCode = (Command.MessageCommandCode)3306;
 							break;
-						case (int)3310:
+						case 3310:
 							obj.cmdCode = (Command.MessageCommandCode)3310;
 							break;
-						case (int)3311:
+						case 3311:
 							obj.cmdCode = (Command.MessageCommandCode)3311;
 							break;
-						case (int)3312:
+						case 3312:
 							obj.cmdCode = (Command.MessageCommandCode)3312;
 							break;
-						case (int)3320:
+						case 3320:
 							obj.cmdCode = (Command.MessageCommandCode)3320;
 							break;
-						case (int)3321:
+						case 3321:
 							obj.cmdCode = (Command.MessageCommandCode)3321;
 							break;
-						case (int)3322:
+						case 3322:
 							obj.cmdCode = (Command.MessageCommandCode)3322;
 							break;
-						case (int)3323:
+						case 3323:
 							obj.cmdCode = (Command.MessageCommandCode)3323;
 							break;
-						case (int)3324:
+						case 3324:
 							obj.cmdCode = (Command.MessageCommandCode)3324;
 							break;
-						case (int)3325:
+						case 3325:
 							obj.cmdCode = (Command.MessageCommandCode)3325;
 							break;
-						case (int)3326:
+						case 3326:
 							obj.cmdCode = (Command.MessageCommandCode)3326;
 							break;
-						case (int)3327:
+						case 3327:
 							obj.cmdCode = (Command.MessageCommandCode)3327;
 							break;
-						case (int)3328:
+						case 3328:
 							obj.cmdCode = (Command.MessageCommandCode)3328;
 							break;
-						case (int)3329:
+						case 3329:
 							obj.cmdCode = (Command.MessageCommandCode)3329;
 							break;
-						case (int)3330:
+						case 3330:
 							obj.cmdCode = (Command.MessageCommandCode)3330;
 							break;
 						// An unlisted number aborts the read and is not stored as extension data.

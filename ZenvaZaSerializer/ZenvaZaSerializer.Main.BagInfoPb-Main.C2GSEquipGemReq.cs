@@ -20,13 +20,13 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
       switch(val)
       {
         case Command.Item.BagType.Gem_Bag:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           break;
         case Command.Item.BagType.Box_Bag:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
         case Command.Item.BagType.Hero_Bag:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
@@ -98,28 +98,28 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
       if(obj.postionSpecified && ((val2 = obj.postion) != null)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)val2, writer); }
       int val5 = obj.count;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)(val5), writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val5, writer);
       val3 = obj.itemType;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
       switch(val3)
       {
         case Command.Item.ItemType.Gem:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           break;
         case Command.Item.ItemType.Enermy:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
         case Command.Item.ItemType.Box:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         case Command.Item.ItemType.Box_Gold:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
         case Command.Item.ItemType.Box_Money:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(4), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           break;
         case Command.Item.ItemType.Hero:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(5), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val3);
@@ -130,13 +130,13 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
       switch(val4)
       {
         case Command.Item.BagType.Gem_Bag:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           break;
         case Command.Item.BagType.Box_Bag:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
         case Command.Item.BagType.Hero_Bag:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val4);
@@ -167,22 +167,22 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
         {
           case 1:
             if ((object)obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.BagItemPb(), reader); }
-            obj.instanceId = (int)(reader.ReadInt32());
+            obj.instanceId = reader.ReadInt32();
             obj.instanceIdSpecified = true;
             break;
           case 2:
             if ((object)obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.BagItemPb(), reader); }
-            obj.configId = (int)(reader.ReadInt32());
+            obj.configId = reader.ReadInt32();
             obj.configIdSpecified = true;
             break;
           case 3:
             if ((object)obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.BagItemPb(), reader); }
-            obj.postion = (int)(reader.ReadInt32());
+            obj.postion = reader.ReadInt32();
             obj.postionSpecified = true;
             break;
           case 4:
             if ((object)obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.BagItemPb(), reader); }
-            obj.count = (int)reader.ReadInt32();
+            obj.count = reader.ReadInt32();
             break;
           case 5:
             if ((object)obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.BagItemPb(), reader); }
@@ -262,7 +262,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
         {
           case 1:
             if ((object)obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.BoxInfoPb(), reader); }
-            obj.boxOpenTime = (long)(reader.ReadInt64());
+            obj.boxOpenTime = reader.ReadInt64();
             obj.boxOpenTimeSpecified = true;
             break;
           default:
@@ -284,151 +284,151 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
       switch(val)
       {
         case Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(100), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(100, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(101), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(101, writer);
           break;
         case Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(102), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(102, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(103), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(103, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(104), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(104, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(200), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(200, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(201), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(201, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(202), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(202, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(203), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(203, writer);
           break;
         case Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(204), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(204, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(205), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(205, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(400), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(400, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(401), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(401, writer);
           break;
         case Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(402), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(402, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(403), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(403, writer);
           break;
         case Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(404), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(404, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(405), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(405, writer);
           break;
         case Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(420), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(420, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(421), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(421, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(422), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(422, writer);
           break;
         case Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(423), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(423, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(424), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(424, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(430), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(430, writer);
           break;
         case Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(431), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(431, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(432), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(432, writer);
           break;
         case Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(433), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(433, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(434), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(434, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(435), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(435, writer);
           break;
         case Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(436), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(436, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(437), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(437, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(438), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(438, writer);
           break;
         case Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(439), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(439, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(440), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(440, writer);
           break;
         case Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(441), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(441, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(442), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(442, writer);
           break;
         case Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(443), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(443, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(444), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(444, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(445), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(445, writer);
           break;
         case Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(446), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(446, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(447), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(447, writer);
           break;
         case Command.Main.MessageCommandCode.C2GS_PAY_REQ:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(980), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(980, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_PAY_RESP:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(981), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(981, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(982), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(982, writer);
           break;
         case Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(998), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(998, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(999), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(999, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(300), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(300, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(301), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(301, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(302), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(302, writer);
           break;
         case Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
-          global::ProtoBuf.ProtoWriter.WriteInt32((int)(303), writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(303, writer);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
@@ -437,13 +437,13 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
       }
       int val0 = obj.groupIndex;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)(val0), writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
       int val1 = obj.gemIndex;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)(val1), writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
       int val2 = obj.gemId;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32((int)(val2), writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

@@ -40,7 +40,7 @@ public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel {
 	private static global::Command.Main.C2GSMailDeleteReq Read(global::Command.Main.C2GSMailDeleteReq obj, global::ProtoBuf.ProtoReader source) {
 		global::Command.Main.MessageCommandCode tmp = default(global::Command.Main.MessageCommandCode);
 		int num;
-		while ((num = ((global::ProtoBuf.ProtoReader)source).ReadFieldHeader()) > 0)
+		while ((num = source.ReadFieldHeader()) > 0)
 			switch (num) {
 				case 1:
 					// The object is created lazily on the first field so a caller-supplied
@@ -67,10 +67,10 @@ public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel {
 					// A length-delimited field 2 is the packed encoding: one length prefix, then
 					// varints until the sub-item ends. Both encodings are accepted and append to
 					// the same list.
-					if (((global::ProtoBuf.ProtoReader)source).WireType == pb::WireType.String) {
+					if (source.WireType == pb::WireType.String) {
 						global::ProtoBuf.SubItemToken token_mailId = pb::ProtoReader.StartSubItem(source);
 						while (pb::ProtoReader.HasSubValue(pb::WireType.Variant, source))
-							list_mailId.Add(((global::ProtoBuf.ProtoReader)source).ReadInt32());
+							list_mailId.Add(source.ReadInt32());
 						pb::ProtoReader.EndSubItem(token_mailId, source);
 					} else {
 						int num_mailId = num;
@@ -78,12 +78,12 @@ public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel {
 						// reading while the next header is also field 2; a different field ends
 						// the run and is left for the outer loop.
 						do
-							list_mailId.Add(((global::ProtoBuf.ProtoReader)source).ReadInt32()); while (((global::ProtoBuf.ProtoReader)source).TryReadFieldHeader(num_mailId));
+							list_mailId.Add(source.ReadInt32()); while (source.TryReadFieldHeader(num_mailId));
 					}
 					break;
 				default:
 					if (obj == null) pb::ProtoReader.NoteObject((object)(obj = new global::Command.Main.C2GSMailDeleteReq()), source);
-					((global::ProtoBuf.ProtoReader)source).AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+					source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
 					break;
 			}
 		
