@@ -183,9 +183,9 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 				// The sub-message is length-delimited. StartSubItem and EndSubItem must stay
 				// paired around the nested Write so the length prefix covers exactly its bytes.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-				global::ProtoBuf.SubItemToken sub = global::ProtoBuf.ProtoWriter.StartSubItem(missionStateInfoPb, writer);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(missionStateInfoPb, writer);
 				Write(missionStateInfoPb, writer);
-				global::ProtoBuf.ProtoWriter.EndSubItem(sub, writer);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 			// Fields this model did not recognise on read are written back last, so a decode
 			// followed by an encode keeps them.
@@ -201,16 +201,16 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 			// This only holds the last decoded code. It is copied to the instance when field 1 is
 			// seen, so a message without field 1 leaves the instance's cmdCode as it was.
 			global::Command.MessageCommandCode cmdCode = default(global::Command.MessageCommandCode);
-			int num;
+			int fieldNumber;
 			// A header of zero means the end of this message or sub-message. Repeated fields are
 			// read in turn, and the last one wins.
-			while ((num = reader.ReadFieldHeader()) > 0)
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				if (num != 1)
+				if (fieldNumber != 1)
 				{
-					if (num != 2)
+					if (fieldNumber != 2)
 					{
-						if (num != 3)
+						if (fieldNumber != 3)
 						{
 							// Any other field number is kept as extension data rather than
 							// dropped, so it can be written back out.
@@ -236,11 +236,11 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 							missionStateInfoPb = Read(missionStateInfoPb, reader);
 							global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-							global::Command.MissionStateInfoPb missionStateInfoPb2 = missionStateInfoPb;
+							global::Command.MissionStateInfoPb readMissionStateInfoPb = missionStateInfoPb;
 							// A null result never clears a value that was already set.
-							if (missionStateInfoPb2 != null)
+							if (readMissionStateInfoPb != null)
 							{
-								instance.missionStateInfoPb = missionStateInfoPb2;
+								instance.missionStateInfoPb = readMissionStateInfoPb;
 							}
 						}
 					}
@@ -261,11 +261,11 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 						instance = new global::Command.GS2CMissionStateNotify();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
-					int num2 = reader.ReadInt32();
+					int wireValue = reader.ReadInt32();
 					// The nested switches split the wire numbers into contiguous runs. Numbers in
 					// the gaps, for example 2902, 2903 or 3005, fall through to the innermost
 					// default and throw.
-					switch (num2)
+					switch (wireValue)
 					{
 					case 2900:
 						cmdCode = global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
@@ -277,7 +277,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 						cmdCode = global::Command.MessageCommandCode.C2GS_CLIENT_READY_REQ;
 						break;
 					default:
-						switch (num2)
+						switch (wireValue)
 						{
 						case 3000:
 							cmdCode = global::Command.MessageCommandCode.GS2C_GAME_START_NOTIFY;
@@ -301,7 +301,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 							cmdCode = global::Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
 							break;
 						default:
-							switch (num2)
+							switch (wireValue)
 							{
 							case 3020:
 								cmdCode = global::Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
@@ -316,7 +316,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 								cmdCode = global::Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
 								break;
 							default:
-								switch (num2)
+								switch (wireValue)
 								{
 								case 3030:
 									cmdCode = global::Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
@@ -349,7 +349,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 									cmdCode = global::Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
 									break;
 								default:
-									switch (num2)
+									switch (wireValue)
 									{
 									case 3100:
 										cmdCode = global::Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
@@ -358,7 +358,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 										cmdCode = global::Command.MessageCommandCode.C2GS_SYNC_DATA_REQ;
 										break;
 									default:
-										switch (num2)
+										switch (wireValue)
 										{
 										case 3200:
 											cmdCode = global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
@@ -367,7 +367,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 											cmdCode = global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
 											break;
 										default:
-											switch (num2)
+											switch (wireValue)
 											{
 											case 3300:
 												cmdCode = global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
@@ -391,7 +391,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 												cmdCode = global::Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
 												break;
 											default:
-												switch (num2)
+												switch (wireValue)
 												{
 												case 3310:
 													cmdCode = global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
@@ -403,7 +403,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 													cmdCode = global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
 													break;
 												default:
-													switch (num2)
+													switch (wireValue)
 													{
 													case 3320:
 														cmdCode = global::Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ;
@@ -441,7 +441,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 													default:
 														// An unknown number aborts the whole decode. It is
 														// not stored as an unknown enum value.
-														reader.ThrowEnumException(typeof(global::Command.MessageCommandCode), num2);
+														reader.ThrowEnumException(typeof(global::Command.MessageCommandCode), wireValue);
 														break;
 													}
 													break;
@@ -658,14 +658,14 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 			// This is assigned to the instance only when field 1 arrives. Without field 1, the
 			// instance keeps its prior cmdCode.
 			global::Command.MessageCommandCode cmdCode = default(global::Command.MessageCommandCode);
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				if (num != 1)
+				if (fieldNumber != 1)
 				{
 					// Field 3 and every higher field is kept as extension data here, because this
 					// message defines only fields 1 and 2.
-					if (num != 2)
+					if (fieldNumber != 2)
 					{
 						if (instance == null)
 						{
@@ -691,10 +691,10 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 						instance = new global::Command.GS2CNextMissionNotify();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
 					}
-					int num2 = reader.ReadInt32();
+					int wireValue = reader.ReadInt32();
 					// The same grouping as the mission-state reader applies: numbers between the
 					// listed runs reach the final default and throw.
-					switch (num2)
+					switch (wireValue)
 					{
 					case 2900:
 						cmdCode = global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
@@ -706,7 +706,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 						cmdCode = global::Command.MessageCommandCode.C2GS_CLIENT_READY_REQ;
 						break;
 					default:
-						switch (num2)
+						switch (wireValue)
 						{
 						case 3000:
 							cmdCode = global::Command.MessageCommandCode.GS2C_GAME_START_NOTIFY;
@@ -730,7 +730,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 							cmdCode = global::Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
 							break;
 						default:
-							switch (num2)
+							switch (wireValue)
 							{
 							case 3020:
 								cmdCode = global::Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
@@ -745,7 +745,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 								cmdCode = global::Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
 								break;
 							default:
-								switch (num2)
+								switch (wireValue)
 								{
 								case 3030:
 									cmdCode = global::Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
@@ -778,7 +778,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 									cmdCode = global::Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
 									break;
 								default:
-									switch (num2)
+									switch (wireValue)
 									{
 									case 3100:
 										cmdCode = global::Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
@@ -787,7 +787,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 										cmdCode = global::Command.MessageCommandCode.C2GS_SYNC_DATA_REQ;
 										break;
 									default:
-										switch (num2)
+										switch (wireValue)
 										{
 										case 3200:
 											cmdCode = global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
@@ -796,7 +796,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 											cmdCode = global::Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
 											break;
 										default:
-											switch (num2)
+											switch (wireValue)
 											{
 											case 3300:
 												cmdCode = global::Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
@@ -820,7 +820,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 												cmdCode = global::Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
 												break;
 											default:
-												switch (num2)
+												switch (wireValue)
 												{
 												case 3310:
 													cmdCode = global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
@@ -832,7 +832,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 													cmdCode = global::Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
 													break;
 												default:
-													switch (num2)
+													switch (wireValue)
 													{
 													case 3320:
 														cmdCode = global::Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ;
@@ -870,7 +870,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 													default:
 														// An unknown command code fails the decode instead
 														// of producing an undefined enum value.
-														reader.ThrowEnumException(typeof(global::Command.MessageCommandCode), num2);
+														reader.ThrowEnumException(typeof(global::Command.MessageCommandCode), wireValue);
 														break;
 													}
 													break;

@@ -8,14 +8,14 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 		// Only the exact type is accepted. A subclass would carry members this layout cannot
 		// write, so it is rejected before any bytes are written.
 		if((object)obj.GetType()!=typeof(Command.GS2CRewardCardNotify))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.GS2CRewardCardNotify), obj.GetType());
-		Command.MessageCommandCode propVal2 = obj.cmdCode;
+		Command.MessageCommandCode cmdCode = obj.cmdCode;
 		// Field 1 is written as a varint (wire type 0). The header goes out before the switch
 		// checks the code, so an unknown code throws after the header is already in the stream.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, dest);
 		// Each enum member maps to the fixed number written on the wire. A new member must be
 		// added here, in the matching reader switch, and in the same two switches for the mission
 		// notice, or it will be rejected in one direction.
-		switch((int)propVal2) {
+		switch((int)cmdCode) {
 			case (int)Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2900, dest);
 			break;
@@ -166,7 +166,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 			// Any code not listed, including a cast integer that names no member here, ends
 			// serialization with an exception instead of writing an unknown number.
 			default:
-				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, propVal2);
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode);
 			break;
 		}
 
@@ -174,11 +174,11 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 		int propVal = obj.instanceId;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)0, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(propVal, dest);
-		System.Collections.Generic.List<Command.CardInfoPb> value = obj.drawCards;
+		System.Collections.Generic.List<Command.CardInfoPb> drawCards = obj.drawCards;
 		// A null list writes nothing for field 3, and so does an empty list. Both read back the
 		// same way, so the reader cannot tell them apart.
-		if(value!=null) {
-			foreach(Command.CardInfoPb foo in value) {
+		if(drawCards!=null) {
+			foreach(Command.CardInfoPb card in drawCards) {
 				// Each card is written as its own length-delimited field 3 entry, not as one
 				// packed block. For example, three cards produce three field 3 headers in list
 				// order.
@@ -186,10 +186,10 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 				// StartSubItem reserves the length prefix and EndSubItem fills it in. The two
 				// calls must stay paired around the nested write, or the prefix and the card bytes
 				// will disagree.
-				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(foo, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(card, dest);
 				// This calls the card overload of Write in the same class. A null entry in the
 				// list is passed on as is.
-				Write(foo, dest);
+				Write(card, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
@@ -209,10 +209,10 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 	/// </summary>
 	private static Command.GS2CRewardCardNotify Read(Command.GS2CRewardCardNotify obj, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
+		int fieldNumber;
 		// ReadFieldHeader returns zero at the end of the message or sub-item, which ends the loop.
-		while((num = source.ReadFieldHeader()) > 0) {
-			switch(num) {
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) {
 				case 1:
 					// Every field case repeats this lazy creation because fields may arrive in any
 					// order. NoteObject registers the new instance with the reader right after it
@@ -224,8 +224,8 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 					// Only the numbers listed below are accepted. Any other value throws, even one
 					// the enum type itself could hold, so this list must match the writer's
 					// switch.
-					int enumValue = source.ReadInt32();
-					switch(enumValue) {
+					int wireValue = source.ReadInt32();
+					switch(wireValue) {
 						case 2900:
 							obj.cmdCode = (Command.MessageCommandCode)2900;
 							break;
@@ -376,7 +376,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 						// An unrecognised command code aborts the whole read rather than being
 						// kept as extension data.
 						default:
-							source.ThrowEnumException(typeof(Command.MessageCommandCode), enumValue);
+							source.ThrowEnumException(typeof(Command.MessageCommandCode), wireValue);
 						break;
 					}
 				continue;
@@ -401,7 +401,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 							list = new System.Collections.Generic.List<Command.CardInfoPb>();
 						// The current field number is captured so the loop below keeps reading
 						// only while the next header is the same field.
-						int fieldNumber = source.FieldNumber;
+						int repeatedField = source.FieldNumber;
 						// This loop consumes a run of consecutive field 3 entries. A later run of
 						// field 3, after another field, enters this case again.
 						do {
@@ -414,7 +414,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 							Command.CardInfoPb item = Read((Command.CardInfoPb)null, source);
 							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 							list.Add(item);
-						} while(source.TryReadFieldHeader(fieldNumber));
+						} while(source.TryReadFieldHeader(repeatedField));
 					}
 				continue;
 				case 4:
@@ -451,11 +451,11 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 	private static void Write(Command.GS2CRewardMissionNotify obj, global::ProtoBuf.ProtoWriter dest)
 	{
 		if((object)obj.GetType()!=typeof(Command.GS2CRewardMissionNotify))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.GS2CRewardMissionNotify), obj.GetType());
-		Command.MessageCommandCode propVal2 = obj.cmdCode;
+		Command.MessageCommandCode cmdCode = obj.cmdCode;
 		// As in the card notice, the header is written before the code is checked, so an unknown
 		// code throws after partial output.
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, dest);
-		switch((int)propVal2) {
+		switch((int)cmdCode) {
 			case (int)Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2900, dest);
 			break;
@@ -605,7 +605,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 			break;
 			// Codes not listed throw here in the same way as for the card notice.
 			default:
-				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, propVal2);
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode);
 			break;
 		}
 
@@ -619,18 +619,18 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 	/// </summary>
 	private static Command.GS2CRewardMissionNotify Read(Command.GS2CRewardMissionNotify obj, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
-			switch(num) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) {
 				case 1:
 					if((object)obj==null) {
 						obj = new Command.GS2CRewardMissionNotify();
 						global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
-					int enumValue = source.ReadInt32();
+					int wireValue = source.ReadInt32();
 					// This list must stay the same as the writer's switch above and the card
 					// reader's list, or a code valid in one place will be rejected in another.
-					switch(enumValue) {
+					switch(wireValue) {
 						case 2900:
 							obj.cmdCode = (Command.MessageCommandCode)2900;
 							break;
@@ -780,7 +780,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 							break;
 						// An unlisted number aborts the read and is not stored as extension data.
 						default:
-							source.ThrowEnumException(typeof(Command.MessageCommandCode), enumValue);
+							source.ThrowEnumException(typeof(Command.MessageCommandCode), wireValue);
 						break;
 					}
 				continue;

@@ -7,20 +7,20 @@ using System.Collections.Generic;
 
 public sealed partial class ZenvaZaSerializer : TypeModel
 {
-    private static void Write(GS2CSelectMissionResp a, ProtoWriter b)
+    private static void Write(GS2CSelectMissionResp obj, ProtoWriter writer)
     {
         // Only the exact type is accepted, because this writer knows only the fields declared on
         // GS2CSelectMissionResp. A subclass would silently lose its extra members, so it throws
         // instead.
-        if (a.GetType() != typeof(GS2CSelectMissionResp))
+        if (obj.GetType() != typeof(GS2CSelectMissionResp))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GS2CSelectMissionResp), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(GS2CSelectMissionResp), obj.GetType());
         }
-        MessageCommandCode cmdCode = a.cmdCode;
+        MessageCommandCode cmdCode = obj.cmdCode;
         // The field 1 header goes out before the code is checked. An unknown cmdCode therefore
         // throws after the header is already in the buffer, and that partial output must not be
         // used.
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // The number on the wire is the command code listed here, not the enum's position. For
         // example, GS2C_SELECT_MISSION_RESP is written as varint 3010. This table must match the
         // one in Read and the one in the GS2CSyncDataNotify writer, or messages will decode to the
@@ -28,198 +28,198 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         switch (cmdCode)
         {
         case MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
-            ProtoWriter.WriteInt32(2900, b);
+            ProtoWriter.WriteInt32(2900, writer);
             break;
         case MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
-            ProtoWriter.WriteInt32(2901, b);
+            ProtoWriter.WriteInt32(2901, writer);
             break;
         case MessageCommandCode.C2GS_CLIENT_READY_REQ:
-            ProtoWriter.WriteInt32(2904, b);
+            ProtoWriter.WriteInt32(2904, writer);
             break;
         case MessageCommandCode.GS2C_GAME_START_NOTIFY:
-            ProtoWriter.WriteInt32(3000, b);
+            ProtoWriter.WriteInt32(3000, writer);
             break;
         case MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
-            ProtoWriter.WriteInt32(3001, b);
+            ProtoWriter.WriteInt32(3001, writer);
             break;
         case MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
-            ProtoWriter.WriteInt32(3002, b);
+            ProtoWriter.WriteInt32(3002, writer);
             break;
         case MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
-            ProtoWriter.WriteInt32(3003, b);
+            ProtoWriter.WriteInt32(3003, writer);
             break;
         case MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
-            ProtoWriter.WriteInt32(3004, b);
+            ProtoWriter.WriteInt32(3004, writer);
             break;
         case MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
-            ProtoWriter.WriteInt32(3010, b);
+            ProtoWriter.WriteInt32(3010, writer);
             break;
         case MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
-            ProtoWriter.WriteInt32(3011, b);
+            ProtoWriter.WriteInt32(3011, writer);
             break;
         case MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
-            ProtoWriter.WriteInt32(3020, b);
+            ProtoWriter.WriteInt32(3020, writer);
             break;
         case MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
-            ProtoWriter.WriteInt32(3021, b);
+            ProtoWriter.WriteInt32(3021, writer);
             break;
         case MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
-            ProtoWriter.WriteInt32(3022, b);
+            ProtoWriter.WriteInt32(3022, writer);
             break;
         case MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
-            ProtoWriter.WriteInt32(3023, b);
+            ProtoWriter.WriteInt32(3023, writer);
             break;
         case MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
-            ProtoWriter.WriteInt32(3030, b);
+            ProtoWriter.WriteInt32(3030, writer);
             break;
         case MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
-            ProtoWriter.WriteInt32(3031, b);
+            ProtoWriter.WriteInt32(3031, writer);
             break;
         case MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
-            ProtoWriter.WriteInt32(3032, b);
+            ProtoWriter.WriteInt32(3032, writer);
             break;
         case MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
-            ProtoWriter.WriteInt32(3033, b);
+            ProtoWriter.WriteInt32(3033, writer);
             break;
         case MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
-            ProtoWriter.WriteInt32(3034, b);
+            ProtoWriter.WriteInt32(3034, writer);
             break;
         case MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
-            ProtoWriter.WriteInt32(3035, b);
+            ProtoWriter.WriteInt32(3035, writer);
             break;
         case MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
-            ProtoWriter.WriteInt32(3036, b);
+            ProtoWriter.WriteInt32(3036, writer);
             break;
         case MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
-            ProtoWriter.WriteInt32(3037, b);
+            ProtoWriter.WriteInt32(3037, writer);
             break;
         case MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
-            ProtoWriter.WriteInt32(3038, b);
+            ProtoWriter.WriteInt32(3038, writer);
             break;
         case MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
-            ProtoWriter.WriteInt32(3039, b);
+            ProtoWriter.WriteInt32(3039, writer);
             break;
         case MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
-            ProtoWriter.WriteInt32(3100, b);
+            ProtoWriter.WriteInt32(3100, writer);
             break;
         case MessageCommandCode.C2GS_SYNC_DATA_REQ:
-            ProtoWriter.WriteInt32(3101, b);
+            ProtoWriter.WriteInt32(3101, writer);
             break;
         case MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
-            ProtoWriter.WriteInt32(3200, b);
+            ProtoWriter.WriteInt32(3200, writer);
             break;
         case MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
-            ProtoWriter.WriteInt32(3201, b);
+            ProtoWriter.WriteInt32(3201, writer);
             break;
         case MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
-            ProtoWriter.WriteInt32(3300, b);
+            ProtoWriter.WriteInt32(3300, writer);
             break;
         case MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
-            ProtoWriter.WriteInt32(3301, b);
+            ProtoWriter.WriteInt32(3301, writer);
             break;
         case MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
-            ProtoWriter.WriteInt32(3302, b);
+            ProtoWriter.WriteInt32(3302, writer);
             break;
         case MessageCommandCode.C2GS_COMPARE_HERO_REQ:
-            ProtoWriter.WriteInt32(3303, b);
+            ProtoWriter.WriteInt32(3303, writer);
             break;
         case MessageCommandCode.GS2C_COMPARE_HERO_RESP:
-            ProtoWriter.WriteInt32(3304, b);
+            ProtoWriter.WriteInt32(3304, writer);
             break;
         case MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
-            ProtoWriter.WriteInt32(3305, b);
+            ProtoWriter.WriteInt32(3305, writer);
             break;
         case MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
-            ProtoWriter.WriteInt32(3306, b);
+            ProtoWriter.WriteInt32(3306, writer);
             break;
         case MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
-            ProtoWriter.WriteInt32(3310, b);
+            ProtoWriter.WriteInt32(3310, writer);
             break;
         case MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
-            ProtoWriter.WriteInt32(3311, b);
+            ProtoWriter.WriteInt32(3311, writer);
             break;
         case MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
-            ProtoWriter.WriteInt32(3312, b);
+            ProtoWriter.WriteInt32(3312, writer);
             break;
         case MessageCommandCode.C2GS_SELECT_MISSION_REQ:
-            ProtoWriter.WriteInt32(3320, b);
+            ProtoWriter.WriteInt32(3320, writer);
             break;
         case MessageCommandCode.GS2C_SELECT_MISSION_RESP:
-            ProtoWriter.WriteInt32(3321, b);
+            ProtoWriter.WriteInt32(3321, writer);
             break;
         case MessageCommandCode.C2GS_GiveupMission_Req:
-            ProtoWriter.WriteInt32(3322, b);
+            ProtoWriter.WriteInt32(3322, writer);
             break;
         case MessageCommandCode.GS2C_GiveupMission_Resp:
-            ProtoWriter.WriteInt32(3323, b);
+            ProtoWriter.WriteInt32(3323, writer);
             break;
         case MessageCommandCode.GS2C_NextMission_Notify:
-            ProtoWriter.WriteInt32(3324, b);
+            ProtoWriter.WriteInt32(3324, writer);
             break;
         case MessageCommandCode.C2GS_LeaveMission_Req:
-            ProtoWriter.WriteInt32(3325, b);
+            ProtoWriter.WriteInt32(3325, writer);
             break;
         case MessageCommandCode.GS2C_LeaveMission_Resp:
-            ProtoWriter.WriteInt32(3326, b);
+            ProtoWriter.WriteInt32(3326, writer);
             break;
         case MessageCommandCode.GS2C_RewardMission_Notify:
-            ProtoWriter.WriteInt32(3327, b);
+            ProtoWriter.WriteInt32(3327, writer);
             break;
         case MessageCommandCode.GS2C_MissionState_Notify:
-            ProtoWriter.WriteInt32(3328, b);
+            ProtoWriter.WriteInt32(3328, writer);
             break;
         case MessageCommandCode.C2GS_MissionRelive_Req:
-            ProtoWriter.WriteInt32(3329, b);
+            ProtoWriter.WriteInt32(3329, writer);
             break;
         case MessageCommandCode.GS2C_MissionRelive_Resp:
-            ProtoWriter.WriteInt32(3330, b);
+            ProtoWriter.WriteInt32(3330, writer);
             break;
         // Any value outside the listed codes ends serialization with an error. Adding an enum
         // member without adding a case here makes that member impossible to send.
         default:
-            ProtoWriter.ThrowEnumException(b, cmdCode);
+            ProtoWriter.ThrowEnumException(writer, cmdCode);
             break;
         }
         // A null result is omitted entirely rather than written as an empty sub-message. The
         // reader then leaves its own result untouched.
-        Result result = a.result;
+        Result result = obj.result;
         if (result != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             // StartSubItem and EndSubItem must bracket the nested write so the length prefix for
             // field 2 covers exactly the bytes of the result.
-            SubItemToken token = ProtoWriter.StartSubItem(result, b);
-            ZenvaZaSerializer.Write(result, b);
-            ProtoWriter.EndSubItem(token, b);
+            SubItemToken token = ProtoWriter.StartSubItem(result, writer);
+            ZenvaZaSerializer.Write(result, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         // Both the flag and a non-null value are required. If either is missing, field 3 is not
         // written at all. A specified value of 0 is still written, so the reader can tell "0" from
         // "absent".
-        if (a.missionIdSpecified && a.missionId != null)
+        if (obj.missionIdSpecified && obj.missionId != null)
         {
-            int fieldValueOrDefault = a.missionId.GetValueOrDefault();
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(fieldValueOrDefault, b);
+            int missionId = obj.missionId.GetValueOrDefault();
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(missionId, writer);
         }
         // The rule for rewardCount is the same as for missionId. The flag alone, or the value
         // alone, emits nothing for field 4.
-        if (a.rewardCountSpecified && a.rewardCount != null)
+        if (obj.rewardCountSpecified && obj.rewardCount != null)
         {
-            int fieldValueOrDefault2 = a.rewardCount.GetValueOrDefault();
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(fieldValueOrDefault2, b);
+            int rewardCount = obj.rewardCount.GetValueOrDefault();
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(rewardCount, writer);
         }
-        CreatureInfoPb playerInfoPbs = a.playerInfoPbs;
+        CreatureInfoPb playerInfoPbs = obj.playerInfoPbs;
         if (playerInfoPbs != null)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-            SubItemToken token2 = ProtoWriter.StartSubItem(playerInfoPbs, b);
-            ZenvaZaSerializer.Write(playerInfoPbs, b);
-            ProtoWriter.EndSubItem(token2, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(playerInfoPbs, writer);
+            ZenvaZaSerializer.Write(playerInfoPbs, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         // A null list and an empty list both produce no bytes, so the reader cannot tell them
         // apart.
-        List<CardInfoPb> onBodyCards = a.onBodyCards;
+        List<CardInfoPb> onBodyCards = obj.onBodyCards;
         if (onBodyCards != null)
         {
             List<CardInfoPb> list = onBodyCards;
@@ -229,67 +229,67 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             while (i < list.Count)
             {
                 CardInfoPb card = list[i];
-                ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-                SubItemToken token3 = ProtoWriter.StartSubItem(card, b);
-                ZenvaZaSerializer.Write(card, b);
-                ProtoWriter.EndSubItem(token3, b);
+                ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(card, writer);
+                ZenvaZaSerializer.Write(card, writer);
+                ProtoWriter.EndSubItem(token, writer);
                 i++;
             }
         }
-        GS2CSyncDataPb syncData = a.syncData;
+        GS2CSyncDataPb syncData = obj.syncData;
         if (syncData != null)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.String, b);
-            SubItemToken token4 = ProtoWriter.StartSubItem(syncData, b);
-            ZenvaZaSerializer.Write(syncData, b);
-            ProtoWriter.EndSubItem(token4, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(syncData, writer);
+            ZenvaZaSerializer.Write(syncData, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         // Field 8 follows field 7. Writing fields in ascending number order is conventional, but
         // the reader accepts them in any order.
-        ReconnSyncDataPb reconnSyncData = a.reconnSyncData;
+        ReconnSyncDataPb reconnSyncData = obj.reconnSyncData;
         if (reconnSyncData != null)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.String, b);
-            SubItemToken token5 = ProtoWriter.StartSubItem(reconnSyncData, b);
-            ZenvaZaSerializer.Write(reconnSyncData, b);
-            ProtoWriter.EndSubItem(token5, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reconnSyncData, writer);
+            ZenvaZaSerializer.Write(reconnSyncData, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         // Unknown fields captured when this object was read are written back last, so data from a
         // newer peer survives a read-then-write round trip.
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
-    /// Reads into the given instance when one is passed, merging into its existing values. When a
+    /// Reads into the given instance when one is passed, merging into its existing values. When obj
     /// is null, a new instance is created the first time any field is seen.
     /// </summary>
-    private static GS2CSelectMissionResp Read(GS2CSelectMissionResp a, ProtoReader b)
+    private static GS2CSelectMissionResp Read(GS2CSelectMissionResp obj, ProtoReader reader)
     {
-        // This stays at the enum default unless field 1 is present. It is written to a.cmdCode
+        // This stays at the enum default unless field 1 is present. It is written to obj.cmdCode
         // only inside case 1, so an absent field 1 leaves the instance's existing cmdCode as it
         // was.
         MessageCommandCode messageCommandCode = default(MessageCommandCode);
-        int num;
+        int fieldNumber;
         // A header of 0 means the end of the current sub-message or of the stream, which ends the
         // loop.
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
             case 1:
                 // The instance is created lazily. NoteObject registers it with the reader before
                 // any nested read, so reference tracking sees the parent first.
-                if (a == null)
+                if (obj == null)
                 {
-                    GS2CSelectMissionResp gs2CSelectMissionResp = new GS2CSelectMissionResp();
-                    ProtoReader.NoteObject(gs2CSelectMissionResp, b);
-                    a = gs2CSelectMissionResp;
+                    GS2CSelectMissionResp created = new GS2CSelectMissionResp();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
             {
-                int value = b.ReadInt32();
+                int wireValue = reader.ReadInt32();
                 // This is the reverse of the writer's table. Every number here must map back to
                 // the same member that Write turns into it.
-                switch (value)
+                switch (wireValue)
                 {
                 case 2900:
                     messageCommandCode = MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
@@ -438,358 +438,358 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 case 3330:
                     messageCommandCode = MessageCommandCode.GS2C_MissionRelive_Resp;
                     break;
-                // An unrecognized wire value throws, and a.cmdCode keeps whatever it held before.
+                // An unrecognized wire value throws, and obj.cmdCode keeps whatever it held before.
                 // Codes added by a peer that this table lacks cannot be read.
                 default:
-                    b.ThrowEnumException(typeof(MessageCommandCode), value);
+                    reader.ThrowEnumException(typeof(MessageCommandCode), wireValue);
                     break;
                 }
-                a.cmdCode = messageCommandCode;
+                obj.cmdCode = messageCommandCode;
                 break;
             }
             case 2:
-                if (a == null)
+                if (obj == null)
                 {
-                    GS2CSelectMissionResp gs2CSelectMissionResp2 = new GS2CSelectMissionResp();
-                    ProtoReader.NoteObject(gs2CSelectMissionResp2, b);
-                    a = gs2CSelectMissionResp2;
+                    GS2CSelectMissionResp created = new GS2CSelectMissionResp();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
             {
                 // The existing result is passed in so that a repeated field 2 merges into it
                 // rather than replacing it.
-                Result result = a.result;
-                SubItemToken token = ProtoReader.StartSubItem(b);
-                Result result2 = ZenvaZaSerializer.Read(result, b);
-                ProtoReader.EndSubItem(token, b);
-                Result result3 = result2;
+                Result currentResult = obj.result;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                Result readResult = ZenvaZaSerializer.Read(currentResult, reader);
+                ProtoReader.EndSubItem(token, reader);
+                Result result = readResult;
                 // The field is replaced only when the nested read returned an object. A null
                 // return keeps the previous value.
-                if (result3 != null)
+                if (result != null)
                 {
-                    a.result = result3;
+                    obj.result = result;
                 }
                 break;
             }
             case 3:
-                if (a == null)
+                if (obj == null)
                 {
-                    GS2CSelectMissionResp gs2CSelectMissionResp3 = new GS2CSelectMissionResp();
-                    ProtoReader.NoteObject(gs2CSelectMissionResp3, b);
-                    a = gs2CSelectMissionResp3;
+                    GS2CSelectMissionResp created = new GS2CSelectMissionResp();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 // If field 3 appears more than once, the last value wins. Setting the Specified
                 // flag lets a later Write emit the field again, even when the value is 0.
-                a.missionId = new int?(b.ReadInt32());
-                a.missionIdSpecified = true;
+                obj.missionId = new int?(reader.ReadInt32());
+                obj.missionIdSpecified = true;
                 break;
             case 4:
-                if (a == null)
+                if (obj == null)
                 {
-                    GS2CSelectMissionResp gs2CSelectMissionResp4 = new GS2CSelectMissionResp();
-                    ProtoReader.NoteObject(gs2CSelectMissionResp4, b);
-                    a = gs2CSelectMissionResp4;
+                    GS2CSelectMissionResp created = new GS2CSelectMissionResp();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 // The last occurrence wins here too, and the flag is set so rewardCount survives
                 // re-serialization.
-                a.rewardCount = new int?(b.ReadInt32());
-                a.rewardCountSpecified = true;
+                obj.rewardCount = new int?(reader.ReadInt32());
+                obj.rewardCountSpecified = true;
                 break;
             case 5:
-                if (a == null)
+                if (obj == null)
                 {
-                    GS2CSelectMissionResp gs2CSelectMissionResp5 = new GS2CSelectMissionResp();
-                    ProtoReader.NoteObject(gs2CSelectMissionResp5, b);
-                    a = gs2CSelectMissionResp5;
+                    GS2CSelectMissionResp created = new GS2CSelectMissionResp();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
             {
                 // Passing the current playerInfoPbs merges repeated field 5 entries into one
                 // creature object.
-                CreatureInfoPb playerInfoPbs = a.playerInfoPbs;
-                SubItemToken token2 = ProtoReader.StartSubItem(b);
-                CreatureInfoPb creatureInfoPb = ZenvaZaSerializer.Read(playerInfoPbs, b);
-                ProtoReader.EndSubItem(token2, b);
-                CreatureInfoPb creatureInfoPb2 = creatureInfoPb;
-                if (creatureInfoPb2 != null)
+                CreatureInfoPb currentPlayerInfoPbs = obj.playerInfoPbs;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                CreatureInfoPb readPlayerInfoPbs = ZenvaZaSerializer.Read(currentPlayerInfoPbs, reader);
+                ProtoReader.EndSubItem(token, reader);
+                CreatureInfoPb playerInfoPbs = readPlayerInfoPbs;
+                if (playerInfoPbs != null)
                 {
-                    a.playerInfoPbs = creatureInfoPb2;
+                    obj.playerInfoPbs = playerInfoPbs;
                 }
                 break;
             }
             case 6:
-                if (a == null)
+                if (obj == null)
                 {
-                    GS2CSelectMissionResp gs2CSelectMissionResp6 = new GS2CSelectMissionResp();
-                    ProtoReader.NoteObject(gs2CSelectMissionResp6, b);
-                    a = gs2CSelectMissionResp6;
+                    GS2CSelectMissionResp created = new GS2CSelectMissionResp();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
             {
-                List<CardInfoPb> onBodyCards = a.onBodyCards;
+                List<CardInfoPb> onBodyCards = obj.onBodyCards;
                 if (onBodyCards == null)
                 {
                     onBodyCards = new List<CardInfoPb>();
                 }
                 // The field number is saved so that the loop below can consume a run of
                 // consecutive field 6 entries without going back through the outer switch.
-                int fieldNumber = b.FieldNumber;
+                int repeatedField = reader.FieldNumber;
                 do
                 {
                     List<CardInfoPb> list = onBodyCards;
-                    SubItemToken token2 = ProtoReader.StartSubItem(b);
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
                     // Each card is read into a fresh object, never merged, so every field 6 entry
                     // becomes a separate list element.
-                    CardInfoPb item = ZenvaZaSerializer.Read((CardInfoPb)null, b);
-                    ProtoReader.EndSubItem(token2, b);
+                    CardInfoPb item = ZenvaZaSerializer.Read((CardInfoPb)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     list.Add(item);
                 }
-                while (b.TryReadFieldHeader(fieldNumber));
+                while (reader.TryReadFieldHeader(repeatedField));
                 break;
             }
             case 7:
-                if (a == null)
+                if (obj == null)
                 {
-                    GS2CSelectMissionResp gs2CSelectMissionResp7 = new GS2CSelectMissionResp();
-                    ProtoReader.NoteObject(gs2CSelectMissionResp7, b);
-                    a = gs2CSelectMissionResp7;
+                    GS2CSelectMissionResp created = new GS2CSelectMissionResp();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
             {
                 // The existing syncData is passed in so that repeated field 7 entries merge
                 // instead of overwriting one another.
-                GS2CSyncDataPb syncData = a.syncData;
-                SubItemToken token2 = ProtoReader.StartSubItem(b);
-                GS2CSyncDataPb gs2CSyncDataPb = ZenvaZaSerializer.Read(syncData, b);
-                ProtoReader.EndSubItem(token2, b);
-                GS2CSyncDataPb gs2CSyncDataPb2 = gs2CSyncDataPb;
-                if (gs2CSyncDataPb2 != null)
+                GS2CSyncDataPb currentSyncData = obj.syncData;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                GS2CSyncDataPb readSyncData = ZenvaZaSerializer.Read(currentSyncData, reader);
+                ProtoReader.EndSubItem(token, reader);
+                GS2CSyncDataPb syncData = readSyncData;
+                if (syncData != null)
                 {
-                    a.syncData = gs2CSyncDataPb2;
+                    obj.syncData = syncData;
                 }
                 break;
             }
             case 8:
-                if (a == null)
+                if (obj == null)
                 {
-                    GS2CSelectMissionResp gs2CSelectMissionResp8 = new GS2CSelectMissionResp();
-                    ProtoReader.NoteObject(gs2CSelectMissionResp8, b);
-                    a = gs2CSelectMissionResp8;
+                    GS2CSelectMissionResp created = new GS2CSelectMissionResp();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
             {
                 // Repeated field 8 entries merge into the existing reconnect data in the same way.
-                ReconnSyncDataPb reconnSyncData = a.reconnSyncData;
-                SubItemToken token2 = ProtoReader.StartSubItem(b);
-                ReconnSyncDataPb reconnSyncDataPb = ZenvaZaSerializer.Read(reconnSyncData, b);
-                ProtoReader.EndSubItem(token2, b);
-                ReconnSyncDataPb reconnSyncDataPb2 = reconnSyncDataPb;
-                if (reconnSyncDataPb2 != null)
+                ReconnSyncDataPb currentReconnSyncData = obj.reconnSyncData;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                ReconnSyncDataPb readReconnSyncData = ZenvaZaSerializer.Read(currentReconnSyncData, reader);
+                ProtoReader.EndSubItem(token, reader);
+                ReconnSyncDataPb reconnSyncData = readReconnSyncData;
+                if (reconnSyncData != null)
                 {
-                    a.reconnSyncData = reconnSyncDataPb2;
+                    obj.reconnSyncData = reconnSyncData;
                 }
                 break;
             }
             // Field numbers not listed here are not discarded. They are stored as extension data
             // on the instance and written back by Write.
             default:
-                if (a == null)
+                if (obj == null)
                 {
-                    GS2CSelectMissionResp gs2CSelectMissionResp9 = new GS2CSelectMissionResp();
-                    ProtoReader.NoteObject(gs2CSelectMissionResp9, b);
-                    a = gs2CSelectMissionResp9;
+                    GS2CSelectMissionResp created = new GS2CSelectMissionResp();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 break;
             }
         }
         // Input with no fields at all still yields a new instance with default values, so callers
         // never receive null from this method.
-        if (a == null)
+        if (obj == null)
         {
-            GS2CSelectMissionResp gs2CSelectMissionResp10 = new GS2CSelectMissionResp();
-            ProtoReader.NoteObject(gs2CSelectMissionResp10, b);
-            a = gs2CSelectMissionResp10;
+            GS2CSelectMissionResp created = new GS2CSelectMissionResp();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// This writer handles the data-sync notice: the command code in field 1 and the optional sync
     /// payload in field 2. As with the other writer, only the exact type is accepted.
     /// </summary>
-    private static void Write(GS2CSyncDataNotify a, ProtoWriter b)
+    private static void Write(GS2CSyncDataNotify obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(GS2CSyncDataNotify))
+        if (obj.GetType() != typeof(GS2CSyncDataNotify))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(GS2CSyncDataNotify), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(GS2CSyncDataNotify), obj.GetType());
         }
-        MessageCommandCode cmdCode = a.cmdCode;
+        MessageCommandCode cmdCode = obj.cmdCode;
         // The header is written before validation here as well. An unknown cmdCode throws with
         // field 1's header already in the buffer.
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // This is the same code table as in the GS2CSelectMissionResp writer. Both copies and the
         // matching readers must change together.
         switch (cmdCode)
         {
         case MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
-            ProtoWriter.WriteInt32(2900, b);
+            ProtoWriter.WriteInt32(2900, writer);
             break;
         case MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
-            ProtoWriter.WriteInt32(2901, b);
+            ProtoWriter.WriteInt32(2901, writer);
             break;
         case MessageCommandCode.C2GS_CLIENT_READY_REQ:
-            ProtoWriter.WriteInt32(2904, b);
+            ProtoWriter.WriteInt32(2904, writer);
             break;
         case MessageCommandCode.GS2C_GAME_START_NOTIFY:
-            ProtoWriter.WriteInt32(3000, b);
+            ProtoWriter.WriteInt32(3000, writer);
             break;
         case MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
-            ProtoWriter.WriteInt32(3001, b);
+            ProtoWriter.WriteInt32(3001, writer);
             break;
         case MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
-            ProtoWriter.WriteInt32(3002, b);
+            ProtoWriter.WriteInt32(3002, writer);
             break;
         case MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
-            ProtoWriter.WriteInt32(3003, b);
+            ProtoWriter.WriteInt32(3003, writer);
             break;
         case MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
-            ProtoWriter.WriteInt32(3004, b);
+            ProtoWriter.WriteInt32(3004, writer);
             break;
         case MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
-            ProtoWriter.WriteInt32(3010, b);
+            ProtoWriter.WriteInt32(3010, writer);
             break;
         case MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
-            ProtoWriter.WriteInt32(3011, b);
+            ProtoWriter.WriteInt32(3011, writer);
             break;
         case MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
-            ProtoWriter.WriteInt32(3020, b);
+            ProtoWriter.WriteInt32(3020, writer);
             break;
         case MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
-            ProtoWriter.WriteInt32(3021, b);
+            ProtoWriter.WriteInt32(3021, writer);
             break;
         case MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
-            ProtoWriter.WriteInt32(3022, b);
+            ProtoWriter.WriteInt32(3022, writer);
             break;
         case MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
-            ProtoWriter.WriteInt32(3023, b);
+            ProtoWriter.WriteInt32(3023, writer);
             break;
         case MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
-            ProtoWriter.WriteInt32(3030, b);
+            ProtoWriter.WriteInt32(3030, writer);
             break;
         case MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
-            ProtoWriter.WriteInt32(3031, b);
+            ProtoWriter.WriteInt32(3031, writer);
             break;
         case MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
-            ProtoWriter.WriteInt32(3032, b);
+            ProtoWriter.WriteInt32(3032, writer);
             break;
         case MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
-            ProtoWriter.WriteInt32(3033, b);
+            ProtoWriter.WriteInt32(3033, writer);
             break;
         case MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
-            ProtoWriter.WriteInt32(3034, b);
+            ProtoWriter.WriteInt32(3034, writer);
             break;
         case MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
-            ProtoWriter.WriteInt32(3035, b);
+            ProtoWriter.WriteInt32(3035, writer);
             break;
         case MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
-            ProtoWriter.WriteInt32(3036, b);
+            ProtoWriter.WriteInt32(3036, writer);
             break;
         case MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
-            ProtoWriter.WriteInt32(3037, b);
+            ProtoWriter.WriteInt32(3037, writer);
             break;
         case MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
-            ProtoWriter.WriteInt32(3038, b);
+            ProtoWriter.WriteInt32(3038, writer);
             break;
         case MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
-            ProtoWriter.WriteInt32(3039, b);
+            ProtoWriter.WriteInt32(3039, writer);
             break;
         case MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
-            ProtoWriter.WriteInt32(3100, b);
+            ProtoWriter.WriteInt32(3100, writer);
             break;
         case MessageCommandCode.C2GS_SYNC_DATA_REQ:
-            ProtoWriter.WriteInt32(3101, b);
+            ProtoWriter.WriteInt32(3101, writer);
             break;
         case MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
-            ProtoWriter.WriteInt32(3200, b);
+            ProtoWriter.WriteInt32(3200, writer);
             break;
         case MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
-            ProtoWriter.WriteInt32(3201, b);
+            ProtoWriter.WriteInt32(3201, writer);
             break;
         case MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
-            ProtoWriter.WriteInt32(3300, b);
+            ProtoWriter.WriteInt32(3300, writer);
             break;
         case MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
-            ProtoWriter.WriteInt32(3301, b);
+            ProtoWriter.WriteInt32(3301, writer);
             break;
         case MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
-            ProtoWriter.WriteInt32(3302, b);
+            ProtoWriter.WriteInt32(3302, writer);
             break;
         case MessageCommandCode.C2GS_COMPARE_HERO_REQ:
-            ProtoWriter.WriteInt32(3303, b);
+            ProtoWriter.WriteInt32(3303, writer);
             break;
         case MessageCommandCode.GS2C_COMPARE_HERO_RESP:
-            ProtoWriter.WriteInt32(3304, b);
+            ProtoWriter.WriteInt32(3304, writer);
             break;
         case MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
-            ProtoWriter.WriteInt32(3305, b);
+            ProtoWriter.WriteInt32(3305, writer);
             break;
         case MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
-            ProtoWriter.WriteInt32(3306, b);
+            ProtoWriter.WriteInt32(3306, writer);
             break;
         case MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
-            ProtoWriter.WriteInt32(3310, b);
+            ProtoWriter.WriteInt32(3310, writer);
             break;
         case MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
-            ProtoWriter.WriteInt32(3311, b);
+            ProtoWriter.WriteInt32(3311, writer);
             break;
         case MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
-            ProtoWriter.WriteInt32(3312, b);
+            ProtoWriter.WriteInt32(3312, writer);
             break;
         case MessageCommandCode.C2GS_SELECT_MISSION_REQ:
-            ProtoWriter.WriteInt32(3320, b);
+            ProtoWriter.WriteInt32(3320, writer);
             break;
         case MessageCommandCode.GS2C_SELECT_MISSION_RESP:
-            ProtoWriter.WriteInt32(3321, b);
+            ProtoWriter.WriteInt32(3321, writer);
             break;
         case MessageCommandCode.C2GS_GiveupMission_Req:
-            ProtoWriter.WriteInt32(3322, b);
+            ProtoWriter.WriteInt32(3322, writer);
             break;
         case MessageCommandCode.GS2C_GiveupMission_Resp:
-            ProtoWriter.WriteInt32(3323, b);
+            ProtoWriter.WriteInt32(3323, writer);
             break;
         case MessageCommandCode.GS2C_NextMission_Notify:
-            ProtoWriter.WriteInt32(3324, b);
+            ProtoWriter.WriteInt32(3324, writer);
             break;
         case MessageCommandCode.C2GS_LeaveMission_Req:
-            ProtoWriter.WriteInt32(3325, b);
+            ProtoWriter.WriteInt32(3325, writer);
             break;
         case MessageCommandCode.GS2C_LeaveMission_Resp:
-            ProtoWriter.WriteInt32(3326, b);
+            ProtoWriter.WriteInt32(3326, writer);
             break;
         case MessageCommandCode.GS2C_RewardMission_Notify:
-            ProtoWriter.WriteInt32(3327, b);
+            ProtoWriter.WriteInt32(3327, writer);
             break;
         case MessageCommandCode.GS2C_MissionState_Notify:
-            ProtoWriter.WriteInt32(3328, b);
+            ProtoWriter.WriteInt32(3328, writer);
             break;
         case MessageCommandCode.C2GS_MissionRelive_Req:
-            ProtoWriter.WriteInt32(3329, b);
+            ProtoWriter.WriteInt32(3329, writer);
             break;
         case MessageCommandCode.GS2C_MissionRelive_Resp:
-            ProtoWriter.WriteInt32(3330, b);
+            ProtoWriter.WriteInt32(3330, writer);
             break;
         default:
-            ProtoWriter.ThrowEnumException(b, cmdCode);
+            ProtoWriter.ThrowEnumException(writer, cmdCode);
             break;
         }
         // Unlike the mission reply, sync data here goes in field 2, not field 7. A null payload
         // writes nothing.
-        GS2CSyncDataPb syncData = a.syncData;
+        GS2CSyncDataPb syncData = obj.syncData;
         if (syncData != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(syncData, b);
-            ZenvaZaSerializer.Write(syncData, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(syncData, writer);
+            ZenvaZaSerializer.Write(syncData, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         // Unknown fields kept from an earlier read are appended last, which keeps a
         // read-then-write round trip lossless.
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
