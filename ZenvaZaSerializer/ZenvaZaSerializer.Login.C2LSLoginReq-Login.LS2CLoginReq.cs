@@ -68,19 +68,19 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
     // This local starts at the enum's zero value and is only assigned to obj when field 1 appears,
     // so a message without field 1 leaves obj.cmdCode untouched.
     Command.Login.MessageCommandCode cmdCode = new Command.Login.MessageCommandCode();
-    int num;
+    int fieldNumber;
     // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop. Fields
     // may arrive in any order, and a repeated field number overwrites the earlier value.
-    while ((num = reader.ReadFieldHeader()) > 0)
-      switch (num) {
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+      switch (fieldNumber) {
         case 1:
           // The instance is created lazily at the first field and registered with NoteObject
           // before any member is filled, so the reader's object tracking sees it at once; the same
           // guard repeats in every case.
           if (obj == null)
             ProtoReader.NoteObject((object) (obj = new Command.Login.C2LSLoginReq()), reader);
-          int value = reader.ReadInt32();
-          switch (value) {
+          int wireValue = reader.ReadInt32();
+          switch (wireValue) {
             case 1:
               cmdCode = Command.Login.MessageCommandCode.C2LS_REGIST_REQ;
               break;
@@ -108,7 +108,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
             default:
               // Wire numbers other than 1 to 8 throw instead of being stored as an undefined enum
               // value.
-              reader.ThrowEnumException(typeof (Command.Login.MessageCommandCode), value);
+              reader.ThrowEnumException(typeof (Command.Login.MessageCommandCode), wireValue);
               break;
           }
           obj.cmdCode = cmdCode;
@@ -203,14 +203,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
   /// </summary>
   private static Command.Login.C2LSRegistReq Read(Command.Login.C2LSRegistReq obj, ProtoReader reader) {
     Command.Login.MessageCommandCode cmdCode = new Command.Login.MessageCommandCode();
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0)
-      switch (num) {
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+      switch (fieldNumber) {
         case 1:
           if (obj == null)
             ProtoReader.NoteObject((object) (obj = new Command.Login.C2LSRegistReq()), reader);
-          int value = reader.ReadInt32();
-          switch (value) {
+          int wireValue = reader.ReadInt32();
+          switch (wireValue) {
             case 1:
               cmdCode = Command.Login.MessageCommandCode.C2LS_REGIST_REQ;
               break;
@@ -236,7 +236,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
               cmdCode = Command.Login.MessageCommandCode.LS2C_SAVE_PORTRAIT_RESP;
               break;
             default:
-              reader.ThrowEnumException(typeof (Command.Login.MessageCommandCode), value);
+              reader.ThrowEnumException(typeof (Command.Login.MessageCommandCode), wireValue);
               break;
           }
           obj.cmdCode = cmdCode;
@@ -323,14 +323,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
   /// </summary>
   private static Command.Login.C2LSSavePortraitReq Read(Command.Login.C2LSSavePortraitReq obj, ProtoReader reader) {
     Command.Login.MessageCommandCode cmdCode = new Command.Login.MessageCommandCode();
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0)
-      switch (num) {
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+      switch (fieldNumber) {
         case 1:
           if (obj == null)
             ProtoReader.NoteObject((object) (obj = new Command.Login.C2LSSavePortraitReq()), reader);
-          int value = reader.ReadInt32();
-          switch (value) {
+          int wireValue = reader.ReadInt32();
+          switch (wireValue) {
             case 1:
               cmdCode = Command.Login.MessageCommandCode.C2LS_REGIST_REQ;
               break;
@@ -356,7 +356,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
               cmdCode = Command.Login.MessageCommandCode.LS2C_SAVE_PORTRAIT_RESP;
               break;
             default:
-              reader.ThrowEnumException(typeof (Command.Login.MessageCommandCode), value);
+              reader.ThrowEnumException(typeof (Command.Login.MessageCommandCode), wireValue);
               break;
           }
           obj.cmdCode = cmdCode;
@@ -442,14 +442,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
   /// </summary>
   private static Command.Login.LS2CChangeNickNameResp Read(Command.Login.LS2CChangeNickNameResp obj, ProtoReader reader) {
     Command.Login.MessageCommandCode cmdCode = new Command.Login.MessageCommandCode();
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0)
-      switch (num) {
+    int fieldNumber;
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+      switch (fieldNumber) {
         case 1:
           if (obj == null)
             ProtoReader.NoteObject((object) (obj = new Command.Login.LS2CChangeNickNameResp()), reader);
-          int value = reader.ReadInt32();
-          switch (value) {
+          int wireValue = reader.ReadInt32();
+          switch (wireValue) {
             case 1:
               cmdCode = Command.Login.MessageCommandCode.C2LS_REGIST_REQ;
               break;
@@ -475,7 +475,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
               cmdCode = Command.Login.MessageCommandCode.LS2C_SAVE_PORTRAIT_RESP;
               break;
             default:
-              reader.ThrowEnumException(typeof (Command.Login.MessageCommandCode), value);
+              reader.ThrowEnumException(typeof (Command.Login.MessageCommandCode), wireValue);
               break;
           }
           obj.cmdCode = cmdCode;
@@ -486,13 +486,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
           SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
           // The existing obj.result is passed in so that the nested fields merge into it; when
           // obj.result is null, the nested Read creates a new instance.
-          Command.Result result1 = Read(obj.result, reader);
+          Command.Result readResult = Read(obj.result, reader);
           // EndSubItem must run before the next header is read, so the reader resumes at the right
           // position after the length-prefixed body.
           ProtoReader.EndSubItem(subItemToken, reader);
-          Command.Result result2 = result1;
-          if (result2 != null) {
-            obj.result = result2;
+          Command.Result result = readResult;
+          if (result != null) {
+            obj.result = result;
             continue;
           }
           continue;

@@ -6,19 +6,19 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static global::Command.Login.LS2CLoginReq Read(global::Command.Login.LS2CLoginReq obj, global::ProtoBuf.ProtoReader source) {
       global::Command.Login.MessageCommandCode cmdCode = default;
-      int num;
+      int fieldNumber;
       // ReadFieldHeader returns 0 at the end of the message or the enclosing sub-item, which ends
       // the loop.
-      while ((num = source.ReadFieldHeader()) > 0) {
-        if (num != 1) {
-          if (num == 2) {
+      while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+        if (fieldNumber != 1) {
+          if (fieldNumber == 2) {
             // The instance is created on the first field seen, so a caller may pass null.
             // NoteObject registers the new instance with the reader before any field is stored on
             // it, for reference tracking.
             if ((object)obj == null) {
-              global::Command.Login.LS2CLoginReq newObj = new global::Command.Login.LS2CLoginReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object)newObj, source);
-              obj = newObj;
+              global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             string account = source.ReadString();
             if (account != null) {
@@ -28,11 +28,11 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
             // as specified.
             obj.accountSpecified = true;
           }
-          else if (num == 3) {
+          else if (fieldNumber == 3) {
             if ((object)obj == null) {
-              global::Command.Login.LS2CLoginReq newObj1 = new global::Command.Login.LS2CLoginReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object)newObj1, source);
-              obj = newObj1;
+              global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             string password = source.ReadString();
             if (password != null) {
@@ -40,19 +40,19 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
             }
             obj.passwordSpecified = true;
           }
-          else if (num == 4) {
+          else if (fieldNumber == 4) {
             if ((object)obj == null) {
-              global::Command.Login.LS2CLoginReq newObj2 = new global::Command.Login.LS2CLoginReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object)newObj2, source);
-              obj = newObj2;
+              global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             obj.userId = source.ReadInt32();
           }
-          else if (num == 5) {
+          else if (fieldNumber == 5) {
             if ((object)obj == null) {
-              global::Command.Login.LS2CLoginReq newObj3 = new global::Command.Login.LS2CLoginReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object)newObj3, source);
-              obj = newObj3;
+              global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             string nickname = source.ReadString();
             if (nickname != null) {
@@ -60,11 +60,11 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
             }
             obj.nicknameSpecified = true;
           }
-          else if (num == 6) {
+          else if (fieldNumber == 6) {
             if ((object)obj == null) {
-              global::Command.Login.LS2CLoginReq newObj4 = new global::Command.Login.LS2CLoginReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object)newObj4, source);
-              obj = newObj4;
+              global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             string markCode = source.ReadString();
             if (markCode != null) {
@@ -72,11 +72,11 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
             }
             obj.markCodeSpecified = true;
           }
-          else if (num == 7) {
+          else if (fieldNumber == 7) {
             if ((object)obj == null) {
-              global::Command.Login.LS2CLoginReq newObj5 = new global::Command.Login.LS2CLoginReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object)newObj5, source);
-              obj = newObj5;
+              global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             // The result already on obj is passed in, so a repeated field 7 is merged into the
             // existing object instead of replacing it.
@@ -93,19 +93,19 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
               obj.result = result;
             }
           }
-          else if (num == 8) {
+          else if (fieldNumber == 8) {
             if ((object)obj == null) {
-              global::Command.Login.LS2CLoginReq newObj6 = new global::Command.Login.LS2CLoginReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object)newObj6, source);
-              obj = newObj6;
+              global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             obj.serverId = source.ReadInt32();
           }
-          else if (num == 9) {
+          else if (fieldNumber == 9) {
             if ((object)obj == null) {
-              global::Command.Login.LS2CLoginReq newObj7 = new global::Command.Login.LS2CLoginReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object)newObj7, source);
-              obj = newObj7;
+              global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             // Unlike account, password, nickname, markCode and portrait, this field sets no
             // Specified flag when it is read.
@@ -114,19 +114,19 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
               obj.ipAddress = ipAddress;
             }
           }
-          else if (num == 10) {
+          else if (fieldNumber == 10) {
             if ((object)obj == null) {
-              global::Command.Login.LS2CLoginReq newObj8 = new global::Command.Login.LS2CLoginReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object)newObj8, source);
-              obj = newObj8;
+              global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             obj.port = source.ReadInt32();
           }
-          else if (num == 11) {
+          else if (fieldNumber == 11) {
             if ((object)obj == null) {
-              global::Command.Login.LS2CLoginReq newObj9 = new global::Command.Login.LS2CLoginReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object)newObj9, source);
-              obj = newObj9;
+              global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             string portrait = source.ReadString();
             if (portrait != null) {
@@ -136,9 +136,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           }
           else {
             if ((object)obj == null) {
-              global::Command.Login.LS2CLoginReq newObj10 = new global::Command.Login.LS2CLoginReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object)newObj10, source);
-              obj = newObj10;
+              global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             // A field number not listed above is kept as extension data on obj. The writers append
             // that data again, so unknown fields survive a read-then-write round trip.
@@ -147,48 +147,48 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
         }
         else {
           if ((object)obj == null) {
-            global::Command.Login.LS2CLoginReq newObj11 = new global::Command.Login.LS2CLoginReq();
-            global::ProtoBuf.ProtoReader.NoteObject((object)newObj11, source);
-            obj = newObj11;
+            global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
+            global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            obj = created;
           }
-          int value = source.ReadInt32();
+          int wireValue = source.ReadInt32();
           // Only values 1 to 8 are accepted. Any other value, including 0, throws through
           // ThrowEnumException instead of storing an undefined enum value.
-          if (value == 1) {
+          if (wireValue == 1) {
             cmdCode = (global::Command.Login.MessageCommandCode)1;
           }
-          else if (value == 2) {
+          else if (wireValue == 2) {
             cmdCode = (global::Command.Login.MessageCommandCode)2;
           }
-          else if (value == 3) {
+          else if (wireValue == 3) {
             cmdCode = (global::Command.Login.MessageCommandCode)3;
           }
-          else if (value == 4) {
+          else if (wireValue == 4) {
             cmdCode = (global::Command.Login.MessageCommandCode)4;
           }
-          else if (value == 5) {
+          else if (wireValue == 5) {
             cmdCode = (global::Command.Login.MessageCommandCode)5;
           }
-          else if (value == 6) {
+          else if (wireValue == 6) {
             cmdCode = (global::Command.Login.MessageCommandCode)6;
           }
-          else if (value == 7) {
+          else if (wireValue == 7) {
             cmdCode = (global::Command.Login.MessageCommandCode)7;
           }
-          else if (value == 8) {
+          else if (wireValue == 8) {
             cmdCode = (global::Command.Login.MessageCommandCode)8;
           }
           else {
-            source.ThrowEnumException(typeof(global::Command.Login.MessageCommandCode), value);
+            source.ThrowEnumException(typeof(global::Command.Login.MessageCommandCode), wireValue);
           }
           obj.cmdCode = cmdCode;
         }
       }
       // An empty message, with no fields at all, still yields a fresh registered instance.
       if ((object)obj == null) {
-        global::Command.Login.LS2CLoginReq newObj12 = new global::Command.Login.LS2CLoginReq();
-        global::ProtoBuf.ProtoReader.NoteObject((object)newObj12, source);
-        return newObj12;
+        global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
+        global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+        return created;
       }
       return obj;
     }
@@ -264,36 +264,36 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static global::Command.Login.LS2CRegistResp Read(global::Command.Login.LS2CRegistResp obj, global::ProtoBuf.ProtoReader source) {
       global::Command.Login.MessageCommandCode cmdCode = default;
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0) {
-        if (num != 1) {
-          if (num == 2) {
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+        if (fieldNumber != 1) {
+          if (fieldNumber == 2) {
             if ((object)obj == null) {
-              global::Command.Login.LS2CRegistResp newObj = new global::Command.Login.LS2CRegistResp();
-              global::ProtoBuf.ProtoReader.NoteObject((object)newObj, source);
-              obj = newObj;
+              global::Command.Login.LS2CRegistResp created = new global::Command.Login.LS2CRegistResp();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             string account = source.ReadString();
             if (account != null) {
               obj.account = account;
             }
           }
-          else if (num == 3) {
+          else if (fieldNumber == 3) {
             if ((object)obj == null) {
-              global::Command.Login.LS2CRegistResp newObj1 = new global::Command.Login.LS2CRegistResp();
-              global::ProtoBuf.ProtoReader.NoteObject((object)newObj1, source);
-              obj = newObj1;
+              global::Command.Login.LS2CRegistResp created = new global::Command.Login.LS2CRegistResp();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             string password = source.ReadString();
             if (password != null) {
               obj.password = password;
             }
           }
-          else if (num == 4) {
+          else if (fieldNumber == 4) {
             if ((object)obj == null) {
-              global::Command.Login.LS2CRegistResp newObj2 = new global::Command.Login.LS2CRegistResp();
-              global::ProtoBuf.ProtoReader.NoteObject((object)newObj2, source);
-              obj = newObj2;
+              global::Command.Login.LS2CRegistResp created = new global::Command.Login.LS2CRegistResp();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             // The existing result is merged into, as in the login reader.
             global::Command.Result currentResult = obj.result;
@@ -307,55 +307,55 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           }
           else {
             if ((object)obj == null) {
-              global::Command.Login.LS2CRegistResp newObj3 = new global::Command.Login.LS2CRegistResp();
-              global::ProtoBuf.ProtoReader.NoteObject((object)newObj3, source);
-              obj = newObj3;
+              global::Command.Login.LS2CRegistResp created = new global::Command.Login.LS2CRegistResp();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             source.AppendExtensionData((ProtoBuf.IExtensible)obj);
           }
         }
         else {
           if ((object)obj == null) {
-            global::Command.Login.LS2CRegistResp newObj4 = new global::Command.Login.LS2CRegistResp();
-            global::ProtoBuf.ProtoReader.NoteObject((object)newObj4, source);
-            obj = newObj4;
+            global::Command.Login.LS2CRegistResp created = new global::Command.Login.LS2CRegistResp();
+            global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            obj = created;
           }
           // The same 1 to 8 rule applies. A value outside that range throws.
-          int value = source.ReadInt32();
-          if (value == 1) {
+          int wireValue = source.ReadInt32();
+          if (wireValue == 1) {
             cmdCode = (global::Command.Login.MessageCommandCode)1;
           }
-          else if (value == 2) {
+          else if (wireValue == 2) {
             cmdCode = (global::Command.Login.MessageCommandCode)2;
           }
-          else if (value == 3) {
+          else if (wireValue == 3) {
             cmdCode = (global::Command.Login.MessageCommandCode)3;
           }
-          else if (value == 4) {
+          else if (wireValue == 4) {
             cmdCode = (global::Command.Login.MessageCommandCode)4;
           }
-          else if (value == 5) {
+          else if (wireValue == 5) {
             cmdCode = (global::Command.Login.MessageCommandCode)5;
           }
-          else if (value == 6) {
+          else if (wireValue == 6) {
             cmdCode = (global::Command.Login.MessageCommandCode)6;
           }
-          else if (value == 7) {
+          else if (wireValue == 7) {
             cmdCode = (global::Command.Login.MessageCommandCode)7;
           }
-          else if (value == 8) {
+          else if (wireValue == 8) {
             cmdCode = (global::Command.Login.MessageCommandCode)8;
           }
           else {
-            source.ThrowEnumException(typeof(global::Command.Login.MessageCommandCode), value);
+            source.ThrowEnumException(typeof(global::Command.Login.MessageCommandCode), wireValue);
           }
           obj.cmdCode = cmdCode;
         }
       }
       if ((object)obj == null) {
-        global::Command.Login.LS2CRegistResp newObj5 = new global::Command.Login.LS2CRegistResp();
-        global::ProtoBuf.ProtoReader.NoteObject((object)newObj5, source);
-        return newObj5;
+        global::Command.Login.LS2CRegistResp created = new global::Command.Login.LS2CRegistResp();
+        global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+        return created;
       }
       return obj;
     }
@@ -413,14 +413,14 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static global::Command.Login.LS2CSavePortraitResp Read(global::Command.Login.LS2CSavePortraitResp obj, global::ProtoBuf.ProtoReader source) {
       global::Command.Login.MessageCommandCode cmdCode = default;
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0) {
-        if (num != 1) {
-          if (num == 2) {
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+        if (fieldNumber != 1) {
+          if (fieldNumber == 2) {
             if ((object)obj == null) {
-              global::Command.Login.LS2CSavePortraitResp newObj = new global::Command.Login.LS2CSavePortraitResp();
-              global::ProtoBuf.ProtoReader.NoteObject((object)newObj, source);
-              obj = newObj;
+              global::Command.Login.LS2CSavePortraitResp created = new global::Command.Login.LS2CSavePortraitResp();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             // The existing result is merged into, as in the other readers.
             global::Command.Result currentResult = obj.result;
@@ -434,54 +434,54 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           }
           else {
             if ((object)obj == null) {
-              global::Command.Login.LS2CSavePortraitResp newObj1 = new global::Command.Login.LS2CSavePortraitResp();
-              global::ProtoBuf.ProtoReader.NoteObject((object)newObj1, source);
-              obj = newObj1;
+              global::Command.Login.LS2CSavePortraitResp created = new global::Command.Login.LS2CSavePortraitResp();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             source.AppendExtensionData((ProtoBuf.IExtensible)obj);
           }
         }
         else {
           if ((object)obj == null) {
-            global::Command.Login.LS2CSavePortraitResp newObj2 = new global::Command.Login.LS2CSavePortraitResp();
-            global::ProtoBuf.ProtoReader.NoteObject((object)newObj2, source);
-            obj = newObj2;
+            global::Command.Login.LS2CSavePortraitResp created = new global::Command.Login.LS2CSavePortraitResp();
+            global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            obj = created;
           }
-          int value = source.ReadInt32();
-          if (value == 1) {
+          int wireValue = source.ReadInt32();
+          if (wireValue == 1) {
             cmdCode = (global::Command.Login.MessageCommandCode)1;
           }
-          else if (value == 2) {
+          else if (wireValue == 2) {
             cmdCode = (global::Command.Login.MessageCommandCode)2;
           }
-          else if (value == 3) {
+          else if (wireValue == 3) {
             cmdCode = (global::Command.Login.MessageCommandCode)3;
           }
-          else if (value == 4) {
+          else if (wireValue == 4) {
             cmdCode = (global::Command.Login.MessageCommandCode)4;
           }
-          else if (value == 5) {
+          else if (wireValue == 5) {
             cmdCode = (global::Command.Login.MessageCommandCode)5;
           }
-          else if (value == 6) {
+          else if (wireValue == 6) {
             cmdCode = (global::Command.Login.MessageCommandCode)6;
           }
-          else if (value == 7) {
+          else if (wireValue == 7) {
             cmdCode = (global::Command.Login.MessageCommandCode)7;
           }
-          else if (value == 8) {
+          else if (wireValue == 8) {
             cmdCode = (global::Command.Login.MessageCommandCode)8;
           }
           else {
-            source.ThrowEnumException(typeof(global::Command.Login.MessageCommandCode), value);
+            source.ThrowEnumException(typeof(global::Command.Login.MessageCommandCode), wireValue);
           }
           obj.cmdCode = cmdCode;
         }
       }
       if ((object)obj == null) {
-        global::Command.Login.LS2CSavePortraitResp newObj3 = new global::Command.Login.LS2CSavePortraitResp();
-        global::ProtoBuf.ProtoReader.NoteObject((object)newObj3, source);
-        return newObj3;
+        global::Command.Login.LS2CSavePortraitResp created = new global::Command.Login.LS2CSavePortraitResp();
+        global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+        return created;
       }
       return obj;
     }
@@ -524,36 +524,36 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     /// anything outside 1 to 8 throws.
     /// </summary>
     private static global::Command.Login.MessageCommandCode Read(global::Command.Login.MessageCommandCode obj, global::ProtoBuf.ProtoReader source) {
-      global::Command.Login.MessageCommandCode oversion = default;
-      int fieldNumber = source.ReadInt32();
-      if (fieldNumber == 1) {
-        oversion = (global::Command.Login.MessageCommandCode)1;
+      global::Command.Login.MessageCommandCode cmdCode = default;
+      int wireValue = source.ReadInt32();
+      if (wireValue == 1) {
+        cmdCode = (global::Command.Login.MessageCommandCode)1;
       }
-      else if (fieldNumber == 2) {
-        oversion = (global::Command.Login.MessageCommandCode)2;
+      else if (wireValue == 2) {
+        cmdCode = (global::Command.Login.MessageCommandCode)2;
       }
-      else if (fieldNumber == 3) {
-        oversion = (global::Command.Login.MessageCommandCode)3;
+      else if (wireValue == 3) {
+        cmdCode = (global::Command.Login.MessageCommandCode)3;
       }
-      else if (fieldNumber == 4) {
-        oversion = (global::Command.Login.MessageCommandCode)4;
+      else if (wireValue == 4) {
+        cmdCode = (global::Command.Login.MessageCommandCode)4;
       }
-      else if (fieldNumber == 5) {
-        oversion = (global::Command.Login.MessageCommandCode)5;
+      else if (wireValue == 5) {
+        cmdCode = (global::Command.Login.MessageCommandCode)5;
       }
-      else if (fieldNumber == 6) {
-        oversion = (global::Command.Login.MessageCommandCode)6;
+      else if (wireValue == 6) {
+        cmdCode = (global::Command.Login.MessageCommandCode)6;
       }
-      else if (fieldNumber == 7) {
-        oversion = (global::Command.Login.MessageCommandCode)7;
+      else if (wireValue == 7) {
+        cmdCode = (global::Command.Login.MessageCommandCode)7;
       }
-      else if (fieldNumber == 8) {
-        oversion = (global::Command.Login.MessageCommandCode)8;
+      else if (wireValue == 8) {
+        cmdCode = (global::Command.Login.MessageCommandCode)8;
       }
       else {
-        source.ThrowEnumException(typeof(global::Command.Login.MessageCommandCode), fieldNumber);
+        source.ThrowEnumException(typeof(global::Command.Login.MessageCommandCode), wireValue);
       }
-      return oversion;
+      return cmdCode;
     }
 
     /// <summary>
@@ -633,58 +633,58 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static global::Command.MailInfoPb Read(global::Command.MailInfoPb obj, global::ProtoBuf.ProtoReader source) {
       global::Command.MailState mailState = default;
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0) {
-        if (num != 1) {
-          if (num == 2) {
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+        if (fieldNumber != 1) {
+          if (fieldNumber == 2) {
             if ((object)obj == null) {
-              global::Command.MailInfoPb newObj = new global::Command.MailInfoPb();
-              global::ProtoBuf.ProtoReader.NoteObject((object)newObj, source);
-              obj = newObj;
+              global::Command.MailInfoPb created = new global::Command.MailInfoPb();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             string mailTitle = source.ReadString();
             if (mailTitle != null) {
               obj.mailTitle = mailTitle;
             }
           }
-          else if (num == 3) {
+          else if (fieldNumber == 3) {
             if ((object)obj == null) {
-              global::Command.MailInfoPb newObj1 = new global::Command.MailInfoPb();
-              global::ProtoBuf.ProtoReader.NoteObject((object)newObj1, source);
-              obj = newObj1;
+              global::Command.MailInfoPb created = new global::Command.MailInfoPb();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             string mailContent = source.ReadString();
             if (mailContent != null) {
               obj.mailContent = mailContent;
             }
           }
-          else if (num == 4) {
+          else if (fieldNumber == 4) {
             if ((object)obj == null) {
-              global::Command.MailInfoPb newObj2 = new global::Command.MailInfoPb();
-              global::ProtoBuf.ProtoReader.NoteObject((object)newObj2, source);
-              obj = newObj2;
+              global::Command.MailInfoPb created = new global::Command.MailInfoPb();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             // Only 0, 1 and 2 are accepted. Any other state throws.
-            int value = source.ReadInt32();
-            if (value == 0) {
+            int wireValue = source.ReadInt32();
+            if (wireValue == 0) {
               mailState = (global::Command.MailState)0;
             }
-            else if (value == 1) {
+            else if (wireValue == 1) {
               mailState = (global::Command.MailState)1;
             }
-            else if (value == 2) {
+            else if (wireValue == 2) {
               mailState = (global::Command.MailState)2;
             }
             else {
-              source.ThrowEnumException(typeof(global::Command.MailState), value);
+              source.ThrowEnumException(typeof(global::Command.MailState), wireValue);
             }
             obj.mailState = mailState;
           }
-          else if (num == 5) {
+          else if (fieldNumber == 5) {
             if ((object)obj == null) {
-              global::Command.MailInfoPb newObj3 = new global::Command.MailInfoPb();
-              global::ProtoBuf.ProtoReader.NoteObject((object)newObj3, source);
-              obj = newObj3;
+              global::Command.MailInfoPb created = new global::Command.MailInfoPb();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             // The existing attachment is passed in, so a repeated field 5 is merged into the same
             // bonus object.
@@ -697,30 +697,30 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
               obj.mailAttachment = attachment;
             }
           }
-          else if (num == 6) {
+          else if (fieldNumber == 6) {
             if ((object)obj == null) {
-              global::Command.MailInfoPb newObj4 = new global::Command.MailInfoPb();
-              global::ProtoBuf.ProtoReader.NoteObject((object)newObj4, source);
-              obj = newObj4;
+              global::Command.MailInfoPb created = new global::Command.MailInfoPb();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             // Reading field 6 also sets rcvUserIdSpecified, so the value is written again on the
             // next write.
             obj.rcvUserId = new global::System.Nullable<int>(source.ReadInt32());
             obj.rcvUserIdSpecified = true;
           }
-          else if (num == 7) {
+          else if (fieldNumber == 7) {
             if ((object)obj == null) {
-              global::Command.MailInfoPb newObj5 = new global::Command.MailInfoPb();
-              global::ProtoBuf.ProtoReader.NoteObject((object)newObj5, source);
-              obj = newObj5;
+              global::Command.MailInfoPb created = new global::Command.MailInfoPb();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             obj.endTime = source.ReadInt64();
           }
-          else if (num == 8) {
+          else if (fieldNumber == 8) {
             if ((object)obj == null) {
-              global::Command.MailInfoPb newObj6 = new global::Command.MailInfoPb();
-              global::ProtoBuf.ProtoReader.NoteObject((object)newObj6, source);
-              obj = newObj6;
+              global::Command.MailInfoPb created = new global::Command.MailInfoPb();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             // Reading field 8 sets sendTimeSpecified, for the same reason.
             obj.sendTime = new global::System.Nullable<long>(source.ReadInt64());
@@ -728,27 +728,27 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           }
           else {
             if ((object)obj == null) {
-              global::Command.MailInfoPb newObj7 = new global::Command.MailInfoPb();
-              global::ProtoBuf.ProtoReader.NoteObject((object)newObj7, source);
-              obj = newObj7;
+              global::Command.MailInfoPb created = new global::Command.MailInfoPb();
+              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              obj = created;
             }
             source.AppendExtensionData((ProtoBuf.IExtensible)obj);
           }
         }
         else {
           if ((object)obj == null) {
-            global::Command.MailInfoPb newObj8 = new global::Command.MailInfoPb();
-            global::ProtoBuf.ProtoReader.NoteObject((object)newObj8, source);
-            obj = newObj8;
+            global::Command.MailInfoPb created = new global::Command.MailInfoPb();
+            global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            obj = created;
           }
           // Field 1 is the mail id, read as a signed 64-bit varint.
           obj.mailId = source.ReadInt64();
         }
       }
       if ((object)obj == null) {
-        global::Command.MailInfoPb newObj9 = new global::Command.MailInfoPb();
-        global::ProtoBuf.ProtoReader.NoteObject((object)newObj9, source);
-        return newObj9;
+        global::Command.MailInfoPb created = new global::Command.MailInfoPb();
+        global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+        return created;
       }
       return obj;
     }
@@ -773,18 +773,18 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     /// throw.
     /// </summary>
     private static global::Command.MailMacroType Read(global::Command.MailMacroType obj, global::ProtoBuf.ProtoReader source) {
-      global::Command.MailMacroType oversion = default;
-      int fieldNumber = source.ReadInt32();
-      if (fieldNumber == 0) {
-        oversion = (global::Command.MailMacroType)0;
+      global::Command.MailMacroType macroType = default;
+      int wireValue = source.ReadInt32();
+      if (wireValue == 0) {
+        macroType = (global::Command.MailMacroType)0;
       }
-      else if (fieldNumber == 1) {
-        oversion = (global::Command.MailMacroType)1;
+      else if (wireValue == 1) {
+        macroType = (global::Command.MailMacroType)1;
       }
       else {
-        source.ThrowEnumException(typeof(global::Command.MailMacroType), fieldNumber);
+        source.ThrowEnumException(typeof(global::Command.MailMacroType), wireValue);
       }
-      return oversion;
+      return macroType;
     }
 
     /// <summary>
@@ -809,20 +809,20 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     /// The int read here is the state value itself. Values outside 0 to 2 throw.
     /// </summary>
     private static global::Command.MailState Read(global::Command.MailState obj, global::ProtoBuf.ProtoReader source) {
-      global::Command.MailState oversion = default;
-      int fieldNumber = source.ReadInt32();
-      if (fieldNumber == 0) {
-        oversion = (global::Command.MailState)0;
+      global::Command.MailState mailState = default;
+      int wireValue = source.ReadInt32();
+      if (wireValue == 0) {
+        mailState = (global::Command.MailState)0;
       }
-      else if (fieldNumber == 1) {
-        oversion = (global::Command.MailState)1;
+      else if (wireValue == 1) {
+        mailState = (global::Command.MailState)1;
       }
-      else if (fieldNumber == 2) {
-        oversion = (global::Command.MailState)2;
+      else if (wireValue == 2) {
+        mailState = (global::Command.MailState)2;
       }
       else {
-        source.ThrowEnumException(typeof(global::Command.MailState), fieldNumber);
+        source.ThrowEnumException(typeof(global::Command.MailState), wireValue);
       }
-      return oversion;
+      return mailState;
     }
 }
