@@ -15,9 +15,9 @@ using ProtoBuf.Meta;
 public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::Command.Main.BagInfoPb obj, global::ProtoBuf.ProtoWriter writer) {
       if (obj.GetType() != typeof(global::Command.Main.BagInfoPb)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.BagInfoPb), obj.GetType());
-      Command.Item.BagType val = obj.type;
+      Command.Item.BagType bagType = obj.type;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      switch(val)
+      switch(bagType)
       {
         case Command.Item.BagType.Gem_Bag:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -29,52 +29,52 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, bagType);
           break;
       }
       if (obj.bagItems != null) {
-        global::System.Collections.Generic.List<global::Command.Main.BagItemPb> val0 = obj.bagItems;
-        foreach (global::Command.Main.BagItemPb valAux in val0) {
+        global::System.Collections.Generic.List<global::Command.Main.BagItemPb> bagItems = obj.bagItems;
+        foreach (global::Command.Main.BagItemPb bagItem in bagItems) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-          global::ProtoBuf.SubItemToken tokVal = global::ProtoBuf.ProtoWriter.StartSubItem(valAux, writer);
-          Write(valAux, writer);
-          global::ProtoBuf.ProtoWriter.EndSubItem(tokVal, writer);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(bagItem, writer);
+          Write(bagItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::Command.Main.BagInfoPb Read(global::Command.Main.BagInfoPb obj, global::ProtoBuf.ProtoReader reader) {
-      Command.Item.BagType val;
-      int num;
-      while ((num = reader.ReadFieldHeader()) > 0) {
-        switch(num)
+      Command.Item.BagType bagType;
+      int fieldNumber;
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+        switch(fieldNumber)
         {
           case 1:
             if ((object)obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.BagInfoPb(), reader); }
-            int num0 = reader.ReadInt32();;
-            switch(num0)
+            int wireValue = reader.ReadInt32();;
+            switch(wireValue)
             {
-              case 0: val = Command.Item.BagType.Gem_Bag; break;
-              case 1: val = Command.Item.BagType.Box_Bag; break;
-              case 2: val = Command.Item.BagType.Hero_Bag; break;
+              case 0: bagType = Command.Item.BagType.Gem_Bag; break;
+              case 1: bagType = Command.Item.BagType.Box_Bag; break;
+              case 2: bagType = Command.Item.BagType.Hero_Bag; break;
               default:
-                reader.ThrowEnumException(typeof(Command.Item.BagType), num0);
-                val = default;
+                reader.ThrowEnumException(typeof(Command.Item.BagType), wireValue);
+                bagType = default;
                 break;
             }
-            obj.type = val;
+            obj.type = bagType;
             break;
           case 2:
             if ((object)obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.BagInfoPb(), reader); }
-            global::System.Collections.Generic.List<global::Command.Main.BagItemPb> val0 = obj.bagItems;
-            if (val0 == null) val0 = new global::System.Collections.Generic.List<global::Command.Main.BagItemPb>();
-            int num1 = reader.FieldNumber;
+            global::System.Collections.Generic.List<global::Command.Main.BagItemPb> bagItems = obj.bagItems;
+            if (bagItems == null) bagItems = new global::System.Collections.Generic.List<global::Command.Main.BagItemPb>();
+            int repeatedField = reader.FieldNumber;
             do {
               global::ProtoBuf.SubItemToken itemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               global::Command.Main.BagItemPb item = Read((global::Command.Main.BagItemPb)null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(itemToken, reader);
-              val0.Add(item);
-            } while (reader.TryReadFieldHeader(num1));
+              bagItems.Add(item);
+            } while (reader.TryReadFieldHeader(repeatedField));
             break;
           default:
             if ((object)obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.BagInfoPb(), reader); }
@@ -88,20 +88,20 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 
     private static void Write(global::Command.Main.BagItemPb obj, global::ProtoBuf.ProtoWriter writer) {
       if (obj.GetType() != typeof(global::Command.Main.BagItemPb)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.BagItemPb), obj.GetType());
-      global::System.Nullable<int> val0;
-      global::System.Nullable<int> val1;
-      global::System.Nullable<int> val2;
-      Command.Item.ItemType val3;
-      Command.Item.BagType val4;
-      if(obj.instanceIdSpecified && ((val0 = obj.instanceId) != null)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)val0, writer); }
-      if(obj.configIdSpecified && ((val1 = obj.configId) != null)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)val1, writer); }
-      if(obj.postionSpecified && ((val2 = obj.postion) != null)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)val2, writer); }
-      int val5 = obj.count;
+      global::System.Nullable<int> instanceId;
+      global::System.Nullable<int> configId;
+      global::System.Nullable<int> position;
+      Command.Item.ItemType itemType;
+      Command.Item.BagType bagType;
+      if(obj.instanceIdSpecified && ((instanceId = obj.instanceId) != null)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)instanceId, writer); }
+      if(obj.configIdSpecified && ((configId = obj.configId) != null)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)configId, writer); }
+      if(obj.postionSpecified && ((position = obj.postion) != null)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt32((int)position, writer); }
+      int count = obj.count;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val5, writer);
-      val3 = obj.itemType;
+      global::ProtoBuf.ProtoWriter.WriteInt32(count, writer);
+      itemType = obj.itemType;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-      switch(val3)
+      switch(itemType)
       {
         case Command.Item.ItemType.Gem:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -122,12 +122,12 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
           global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
           break;
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val3);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, itemType);
           break;
       }
-      val4 = obj.bagType;
+      bagType = obj.bagType;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-      switch(val4)
+      switch(bagType)
       {
         case Command.Item.BagType.Gem_Bag:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -139,31 +139,31 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
           global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val4);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, bagType);
           break;
       }
       if (obj.boxInfoPbs != null) {
-        global::Command.Main.BoxInfoPb valueAux = obj.boxInfoPbs;
+        global::Command.Main.BoxInfoPb boxInfoPbs = obj.boxInfoPbs;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(valueAux, writer);
-        Write(valueAux, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(boxInfoPbs, writer);
+        Write(boxInfoPbs, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
       if (obj.gemInfoPbs != null) {
-        global::Command.Main.GemInfoPb valueAux0 = obj.gemInfoPbs;
+        global::Command.Main.GemInfoPb gemInfoPbs = obj.gemInfoPbs;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(valueAux0, writer);
-        Write(valueAux0, writer);
-        global::ProtoBuf.ProtoWriter.EndSubItem(token0, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(gemInfoPbs, writer);
+        Write(gemInfoPbs, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::Command.Main.BagItemPb Read(global::Command.Main.BagItemPb obj, global::ProtoBuf.ProtoReader reader) {
-      Command.Item.ItemType itemTypeVal;
-      Command.Item.BagType bagTypeVal;
-      int num;
-      while ((num = reader.ReadFieldHeader()) > 0) {
-        switch(num)
+      Command.Item.ItemType itemType;
+      Command.Item.BagType bagType;
+      int fieldNumber;
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+        switch(fieldNumber)
         {
           case 1:
             if ((object)obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.BagItemPb(), reader); }
@@ -186,57 +186,57 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
             break;
           case 5:
             if ((object)obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.BagItemPb(), reader); }
-            int num0 = reader.ReadInt32();;
-            switch(num0)
+            int itemTypeWireValue = reader.ReadInt32();;
+            switch(itemTypeWireValue)
             {
-              case 0: itemTypeVal = Command.Item.ItemType.Gem; break;
-              case 1: itemTypeVal = Command.Item.ItemType.Enermy; break;
-              case 2: itemTypeVal = Command.Item.ItemType.Box; break;
-              case 3: itemTypeVal = Command.Item.ItemType.Box_Gold; break;
-              case 4: itemTypeVal = Command.Item.ItemType.Box_Money; break;
-              case 5: itemTypeVal = Command.Item.ItemType.Hero; break;
+              case 0: itemType = Command.Item.ItemType.Gem; break;
+              case 1: itemType = Command.Item.ItemType.Enermy; break;
+              case 2: itemType = Command.Item.ItemType.Box; break;
+              case 3: itemType = Command.Item.ItemType.Box_Gold; break;
+              case 4: itemType = Command.Item.ItemType.Box_Money; break;
+              case 5: itemType = Command.Item.ItemType.Hero; break;
               default:
-                reader.ThrowEnumException(typeof(Command.Item.ItemType), num0);
-                itemTypeVal = default;
+                reader.ThrowEnumException(typeof(Command.Item.ItemType), itemTypeWireValue);
+                itemType = default;
                 break;
             }
-            obj.itemType = itemTypeVal;
+            obj.itemType = itemType;
             break;
           case 6:
             if ((object)obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.BagItemPb(), reader); }
-            int num1 = reader.ReadInt32();;
-            switch(num1)
+            int bagTypeWireValue = reader.ReadInt32();;
+            switch(bagTypeWireValue)
             {
-              case 0: bagTypeVal = Command.Item.BagType.Gem_Bag; break;
-              case 1: bagTypeVal = Command.Item.BagType.Box_Bag; break;
-              case 2: bagTypeVal = Command.Item.BagType.Hero_Bag; break;
+              case 0: bagType = Command.Item.BagType.Gem_Bag; break;
+              case 1: bagType = Command.Item.BagType.Box_Bag; break;
+              case 2: bagType = Command.Item.BagType.Hero_Bag; break;
               default:
-                reader.ThrowEnumException(typeof(Command.Item.BagType), num1);
-                bagTypeVal = default;
+                reader.ThrowEnumException(typeof(Command.Item.BagType), bagTypeWireValue);
+                bagType = default;
                 break;
             }
-            obj.bagType = bagTypeVal;
+            obj.bagType = bagType;
             break;
           case 7:
             if ((object)obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.BagItemPb(), reader); }
-            global::Command.Main.BoxInfoPb fieldValBoxInfoPbs = obj.boxInfoPbs;
-            global::ProtoBuf.SubItemToken tokenVal = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::Command.Main.BoxInfoPb valAux0 = Read(fieldValBoxInfoPbs, reader);;
-            global::ProtoBuf.ProtoReader.EndSubItem(tokenVal, reader);
-            global::Command.Main.BoxInfoPb valAux1 = valAux0;
-            if (valAux1 != null) {
-            obj.boxInfoPbs = valAux1;
+            global::Command.Main.BoxInfoPb currentBoxInfoPbs = obj.boxInfoPbs;
+            global::ProtoBuf.SubItemToken boxInfoPbsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            global::Command.Main.BoxInfoPb readBoxInfoPbs = Read(currentBoxInfoPbs, reader);;
+            global::ProtoBuf.ProtoReader.EndSubItem(boxInfoPbsToken, reader);
+            global::Command.Main.BoxInfoPb boxInfoPbs = readBoxInfoPbs;
+            if (boxInfoPbs != null) {
+            obj.boxInfoPbs = boxInfoPbs;
             }
             break;
           case 8:
             if ((object)obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.BagItemPb(), reader); }
-            global::Command.Main.GemInfoPb fieldValGemInfoPbs = obj.gemInfoPbs;
-            global::ProtoBuf.SubItemToken tokenVal0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            global::Command.Main.GemInfoPb valAux2 = Read(fieldValGemInfoPbs, reader);;
-            global::ProtoBuf.ProtoReader.EndSubItem(tokenVal0, reader);
-            global::Command.Main.GemInfoPb valAux3 = valAux2;
-            if (valAux3 != null) {
-            obj.gemInfoPbs = valAux3;
+            global::Command.Main.GemInfoPb currentGemInfoPbs = obj.gemInfoPbs;
+            global::ProtoBuf.SubItemToken gemInfoPbsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            global::Command.Main.GemInfoPb readGemInfoPbs = Read(currentGemInfoPbs, reader);;
+            global::ProtoBuf.ProtoReader.EndSubItem(gemInfoPbsToken, reader);
+            global::Command.Main.GemInfoPb gemInfoPbs = readGemInfoPbs;
+            if (gemInfoPbs != null) {
+            obj.gemInfoPbs = gemInfoPbs;
             }
             break;
           default:
@@ -251,14 +251,14 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 
     private static void Write(global::Command.Main.BoxInfoPb obj, global::ProtoBuf.ProtoWriter writer) {
       if (obj.GetType() != typeof(global::Command.Main.BoxInfoPb)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.BoxInfoPb), obj.GetType());
-      global::System.Nullable<long> valAux0;
-      if(obj.boxOpenTimeSpecified && ((valAux0 = obj.boxOpenTime) != null)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt64((long)valAux0, writer); }
+      global::System.Nullable<long> boxOpenTime;
+      if(obj.boxOpenTimeSpecified && ((boxOpenTime = obj.boxOpenTime) != null)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteInt64((long)boxOpenTime, writer); }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::Command.Main.BoxInfoPb Read(global::Command.Main.BoxInfoPb obj, global::ProtoBuf.ProtoReader reader) {
-      int num;
-      while ((num = reader.ReadFieldHeader()) > 0) {
-        switch(num)
+      int fieldNumber;
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+        switch(fieldNumber)
         {
           case 1:
             if ((object)obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.BoxInfoPb(), reader); }
@@ -277,11 +277,11 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 
     private static void Write(global::Command.Main.C2GSEquipGemReq obj, global::ProtoBuf.ProtoWriter writer) {
       if (obj.GetType() != typeof(global::Command.Main.C2GSEquipGemReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.C2GSEquipGemReq), obj.GetType());
-      global::System.Nullable<Command.Main.MessageCommandCode> valAux0;
-      Command.Main.MessageCommandCode val;
-      if(obj.cmdCodeSpecified && ((valAux0 = obj.cmdCode) != null)) { val = valAux0.GetValueOrDefault();
+      global::System.Nullable<Command.Main.MessageCommandCode> cmdCode;
+      Command.Main.MessageCommandCode cmdCodeValue;
+      if(obj.cmdCodeSpecified && ((cmdCode = obj.cmdCode) != null)) { cmdCodeValue = cmdCode.GetValueOrDefault();
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      switch(val)
+      switch(cmdCodeValue)
       {
         case Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
           global::ProtoBuf.ProtoWriter.WriteInt32(100, writer);
@@ -431,19 +431,19 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
           global::ProtoBuf.ProtoWriter.WriteInt32(303, writer);
           break;
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, cmdCodeValue);
           break;
       }
       }
-      int val0 = obj.groupIndex;
+      int groupIndex = obj.groupIndex;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
-      int val1 = obj.gemIndex;
+      global::ProtoBuf.ProtoWriter.WriteInt32(groupIndex, writer);
+      int gemIndex = obj.gemIndex;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
-      int val2 = obj.gemId;
+      global::ProtoBuf.ProtoWriter.WriteInt32(gemIndex, writer);
+      int gemId = obj.gemId;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(gemId, writer);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

@@ -33,8 +33,8 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                     // The command code travels as a plain varint int32. The switch below maps each
                     // accepted wire number to the enum value. The mapping is one-to-one, so 100
                     // becomes MSG_C2GS_Ping, and 447 becomes MSG_GS2C_BroadCastPvpCupRankInfo.
-                    int enumValue = source.ReadInt32();
-                    switch (enumValue) {
+                    int wireValue = source.ReadInt32();
+                    switch (wireValue) {
                         case 100:
                             commandCode = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                             break;
@@ -191,7 +191,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                         // every Write method, or a value could be written that can no longer be
                         // read back.
                         default:
-                            source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), enumValue);
+                            source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), wireValue);
                             break;
                     }
 
@@ -458,8 +458,8 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                     }
                     // This uses the same wire-number table as the Write method above. Any change
                     // to the accepted set must be made in both places.
-                    int enumValue = source.ReadInt32();
-                    switch (enumValue) {
+                    int wireValue = source.ReadInt32();
+                    switch (wireValue) {
                         case 100:
                             commandCode = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                             break;
@@ -610,7 +610,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                         // Unknown command numbers make ThrowEnumException raise an exception, so
                         // the message is rejected.
                         default:
-                            source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), enumValue);
+                            source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), wireValue);
                             break;
                     }
 

@@ -8,7 +8,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Command.Main.C2GSGMMessageReq Read(Command.Main.C2GSGMMessageReq obj, ProtoBuf.ProtoReader source)
     { // Read<C2GSGMMessageReq>
-        Command.Main.MessageCommandCode tmp0 = default(Command.Main.MessageCommandCode); int fieldNumber;
+        Command.Main.MessageCommandCode cmdCode = default(Command.Main.MessageCommandCode); int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message or sub-message, so the loop ends
         // there. Fields may arrive in any order, and a repeated scalar field overwrites the
         // earlier value.
@@ -23,191 +23,191 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.C2GSGMMessageReq(), source);
                     // The command code is read as a plain varint int32, with no zigzag encoding.
                     // It must match the way the Write methods emit it with WriteInt32.
-                    int enumValue = source.ReadInt32();
+                    int wireValue = source.ReadInt32();
                     // Only the listed codes are accepted: 100-104, 200-205, 300-303, 400-405,
                     // 420-424, 430-447, 980-982, 998 and 999. Any other value, including 0 (the
                     // default of a fresh enum), throws instead of being stored. A code added to
                     // MessageCommandCode has to be added here and in every matching Write switch,
                     // or messages carrying it fail to round-trip.
-                    switch (enumValue)
+                    switch (wireValue)
                     {
                         case 100:
-                            tmp0 = (Command.Main.MessageCommandCode)100;
+                            cmdCode = (Command.Main.MessageCommandCode)100;
                             break;
                         case 101:
-                            tmp0 = (Command.Main.MessageCommandCode)101;
+                            cmdCode = (Command.Main.MessageCommandCode)101;
                             break;
                         case 102:
-                            tmp0 = (Command.Main.MessageCommandCode)102;
+                            cmdCode = (Command.Main.MessageCommandCode)102;
                             break;
                         case 103:
-                            tmp0 = (Command.Main.MessageCommandCode)103;
+                            cmdCode = (Command.Main.MessageCommandCode)103;
                             break;
                         case 104:
-                            tmp0 = (Command.Main.MessageCommandCode)104;
+                            cmdCode = (Command.Main.MessageCommandCode)104;
                             break;
                         case 200:
-                            tmp0 = (Command.Main.MessageCommandCode)200;
+                            cmdCode = (Command.Main.MessageCommandCode)200;
                             break;
                         case 201:
-                            tmp0 = (Command.Main.MessageCommandCode)201;
+                            cmdCode = (Command.Main.MessageCommandCode)201;
                             break;
                         case 202:
-                            tmp0 = (Command.Main.MessageCommandCode)202;
+                            cmdCode = (Command.Main.MessageCommandCode)202;
                             break;
                         case 203:
-                            tmp0 = (Command.Main.MessageCommandCode)203;
+                            cmdCode = (Command.Main.MessageCommandCode)203;
                             break;
                         case 204:
-                            tmp0 = (Command.Main.MessageCommandCode)204;
+                            cmdCode = (Command.Main.MessageCommandCode)204;
                             break;
                         case 205:
-                            tmp0 = (Command.Main.MessageCommandCode)205;
+                            cmdCode = (Command.Main.MessageCommandCode)205;
                             break;
                         case 400:
-                            tmp0 = (Command.Main.MessageCommandCode)400;
+                            cmdCode = (Command.Main.MessageCommandCode)400;
                             break;
                         case 401:
-                            tmp0 = (Command.Main.MessageCommandCode)401;
+                            cmdCode = (Command.Main.MessageCommandCode)401;
                             break;
                         case 402:
-                            tmp0 = (Command.Main.MessageCommandCode)402;
+                            cmdCode = (Command.Main.MessageCommandCode)402;
                             break;
                         case 403:
-                            tmp0 = (Command.Main.MessageCommandCode)403;
+                            cmdCode = (Command.Main.MessageCommandCode)403;
                             break;
                         case 404:
-                            tmp0 = (Command.Main.MessageCommandCode)404;
+                            cmdCode = (Command.Main.MessageCommandCode)404;
                             break;
                         case 405:
-                            tmp0 = (Command.Main.MessageCommandCode)405;
+                            cmdCode = (Command.Main.MessageCommandCode)405;
                             break;
                         case 420:
-                            tmp0 = (Command.Main.MessageCommandCode)420;
+                            cmdCode = (Command.Main.MessageCommandCode)420;
                             break;
                         case 421:
-                            tmp0 = (Command.Main.MessageCommandCode)421;
+                            cmdCode = (Command.Main.MessageCommandCode)421;
                             break;
                         case 422:
-                            tmp0 = (Command.Main.MessageCommandCode)422;
+                            cmdCode = (Command.Main.MessageCommandCode)422;
                             break;
                         case 423:
-                            tmp0 = (Command.Main.MessageCommandCode)423;
+                            cmdCode = (Command.Main.MessageCommandCode)423;
                             break;
                         case 424:
-                            tmp0 = (Command.Main.MessageCommandCode)424;
+                            cmdCode = (Command.Main.MessageCommandCode)424;
                             break;
                         case 430:
-                            tmp0 = (Command.Main.MessageCommandCode)430;
+                            cmdCode = (Command.Main.MessageCommandCode)430;
                             break;
                         case 431:
-                            tmp0 = (Command.Main.MessageCommandCode)431;
+                            cmdCode = (Command.Main.MessageCommandCode)431;
                             break;
                         case 432:
-                            tmp0 = (Command.Main.MessageCommandCode)432;
+                            cmdCode = (Command.Main.MessageCommandCode)432;
                             break;
                         case 433:
-                            tmp0 = (Command.Main.MessageCommandCode)433;
+                            cmdCode = (Command.Main.MessageCommandCode)433;
                             break;
                         case 434:
-                            tmp0 = (Command.Main.MessageCommandCode)434;
+                            cmdCode = (Command.Main.MessageCommandCode)434;
                             break;
                         case 435:
-                            tmp0 = (Command.Main.MessageCommandCode)435;
+                            cmdCode = (Command.Main.MessageCommandCode)435;
                             break;
                         case 436:
-                            tmp0 = (Command.Main.MessageCommandCode)436;
+                            cmdCode = (Command.Main.MessageCommandCode)436;
                             break;
                         case 437:
-                            tmp0 = (Command.Main.MessageCommandCode)437;
+                            cmdCode = (Command.Main.MessageCommandCode)437;
                             break;
                         case 438:
-                            tmp0 = (Command.Main.MessageCommandCode)438;
+                            cmdCode = (Command.Main.MessageCommandCode)438;
                             break;
                         case 439:
-                            tmp0 = (Command.Main.MessageCommandCode)439;
+                            cmdCode = (Command.Main.MessageCommandCode)439;
                             break;
                         case 440:
-                            tmp0 = (Command.Main.MessageCommandCode)440;
+                            cmdCode = (Command.Main.MessageCommandCode)440;
                             break;
                         case 441:
-                            tmp0 = (Command.Main.MessageCommandCode)441;
+                            cmdCode = (Command.Main.MessageCommandCode)441;
                             break;
                         case 442:
-                            tmp0 = (Command.Main.MessageCommandCode)442;
+                            cmdCode = (Command.Main.MessageCommandCode)442;
                             break;
                         case 443:
-                            tmp0 = (Command.Main.MessageCommandCode)443;
+                            cmdCode = (Command.Main.MessageCommandCode)443;
                             break;
                         case 444:
-                            tmp0 = (Command.Main.MessageCommandCode)444;
+                            cmdCode = (Command.Main.MessageCommandCode)444;
                             break;
                         case 445:
-                            tmp0 = (Command.Main.MessageCommandCode)445;
+                            cmdCode = (Command.Main.MessageCommandCode)445;
                             break;
                         case 446:
-                            tmp0 = (Command.Main.MessageCommandCode)446;
+                            cmdCode = (Command.Main.MessageCommandCode)446;
                             break;
                         case 447:
-                            tmp0 = (Command.Main.MessageCommandCode)447;
+                            cmdCode = (Command.Main.MessageCommandCode)447;
                             break;
                         case 980:
-                            tmp0 = (Command.Main.MessageCommandCode)980;
+                            cmdCode = (Command.Main.MessageCommandCode)980;
                             break;
                         case 981:
-                            tmp0 = (Command.Main.MessageCommandCode)981;
+                            cmdCode = (Command.Main.MessageCommandCode)981;
                             break;
                         case 982:
-                            tmp0 = (Command.Main.MessageCommandCode)982;
+                            cmdCode = (Command.Main.MessageCommandCode)982;
                             break;
                         case 998:
-                            tmp0 = (Command.Main.MessageCommandCode)998;
+                            cmdCode = (Command.Main.MessageCommandCode)998;
                             break;
                         case 999:
-                            tmp0 = (Command.Main.MessageCommandCode)999;
+                            cmdCode = (Command.Main.MessageCommandCode)999;
                             break;
                         case 300:
-                            tmp0 = (Command.Main.MessageCommandCode)300;
+                            cmdCode = (Command.Main.MessageCommandCode)300;
                             break;
                         case 301:
-                            tmp0 = (Command.Main.MessageCommandCode)301;
+                            cmdCode = (Command.Main.MessageCommandCode)301;
                             break;
                         case 302:
-                            tmp0 = (Command.Main.MessageCommandCode)302;
+                            cmdCode = (Command.Main.MessageCommandCode)302;
                             break;
                         case 303:
-                            tmp0 = (Command.Main.MessageCommandCode)303;
+                            cmdCode = (Command.Main.MessageCommandCode)303;
                             break;
                         // ThrowEnumException throws, so execution never reaches the assignment
                         // below with an unmatched value.
                         default:
-                            source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), enumValue);
+                            source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), wireValue);
                             break;
                     }
                     ;
                     // If field 1 never appears, cmdCode keeps whatever value obj already held. It
                     // is not reset to the default.
-                    obj.cmdCode = tmp0;
+                    obj.cmdCode = cmdCode;
                     break;
                 case 2:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.C2GSGMMessageReq(), source);
                     // The list is taken from the existing object so that repeated field 2 entries
                     // append to lines already present instead of replacing them.
-                    var tmp1 = obj.gmMessages;
+                    var gmMessages = obj.gmMessages;
                     // The new list is filled but never assigned back to obj.gmMessages. If
                     // gmMessages starts out null, the strings read here do not reach the object.
-                    if (tmp1 == null) tmp1 = new System.Collections.Generic.List<string>();
+                    if (gmMessages == null) gmMessages = new System.Collections.Generic.List<string>();
                     // This saves the current field number, which is 2. TryReadFieldHeader uses it
                     // to consume directly following field 2 headers and keep reading strings in
                     // this same loop.
-                    int len = source.FieldNumber;
+                    int repeatedField = source.FieldNumber;
                     do
                     {
                         // Each element is one length-delimited string. An empty string is added as
                         // an element rather than skipped.
-                        tmp1.Add(source.ReadString());
+                        gmMessages.Add(source.ReadString());
                     }
-                    while (source.TryReadFieldHeader(len));
+                    while (source.TryReadFieldHeader(repeatedField));
                     break;
                 default:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.C2GSGMMessageReq(), source);
@@ -231,13 +231,13 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // Only the exact type is handled. A subclass would have members this layout does not
         // write, so it throws rather than serializing part of the object.
         if (((object)obj).GetType() != typeof(Command.Main.C2GSLogicEnterReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.C2GSLogicEnterReq), ((object)obj).GetType());
-        Command.Main.MessageCommandCode tmp0 = obj.cmdCode;
+        Command.Main.MessageCommandCode cmdCode = obj.cmdCode;
         // The field header is written before the value is checked. If the code is unknown, the
         // exception leaves a header without a value in dest.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // This must list the same codes as the Read switches. A value missing here throws on
         // write, while a value missing from Read is written but then rejected when read back.
-        switch (tmp0)
+        switch (cmdCode)
         {
             case (Command.Main.MessageCommandCode)100:
                 ProtoBuf.ProtoWriter.WriteInt32(100, dest);
@@ -389,24 +389,24 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             default:
                 // This is reached for any cmdCode outside the known set, including 0 on an object
                 // that was never given a code.
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp0);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode);
                 break;
         }
         ;
         // When markCode is null, field 2 is left out completely. After a round-trip, Read leaves
         // markCode untouched, so a null value stays null.
-        var tmp1 = obj.markCode;
-        if (tmp1 != null)
+        var markCode = obj.markCode;
+        if (markCode != null)
         {
             // WireType.String means a length prefix comes first, followed by the UTF-8 bytes.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp1, dest);
+            ProtoBuf.ProtoWriter.WriteString(markCode, dest);
         }
         // userId is written as a plain int32 varint. A negative id takes 10 bytes on the wire
         // because it is sign-extended to 64 bits; for example, -1 is encoded as ten bytes.
-        int tmp2 = obj.userId;
+        int userId = obj.userId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(userId, dest);
         // This writes back the unknown fields kept by Read. They go after the known fields, so
         // reading the output again yields the same data.
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
@@ -418,178 +418,178 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Command.Main.C2GSLogicEnterReq Read(Command.Main.C2GSLogicEnterReq obj, ProtoBuf.ProtoReader source)
     { // Read<C2GSLogicEnterReq>
-        Command.Main.MessageCommandCode tmp0 = default(Command.Main.MessageCommandCode); int fieldNumber;
+        Command.Main.MessageCommandCode cmdCode = default(Command.Main.MessageCommandCode); int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
                 case 1:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.C2GSLogicEnterReq(), source);
-                    int enumValue = source.ReadInt32();
+                    int wireValue = source.ReadInt32();
                     // This code list must stay identical to the ones in the C2GSGMMessageReq
                     // reader and in the C2GSLogicEnterReq writer.
-                    switch (enumValue)
+                    switch (wireValue)
                     {
                         case 100:
-                            tmp0 = (Command.Main.MessageCommandCode)100;
+                            cmdCode = (Command.Main.MessageCommandCode)100;
                             break;
                         case 101:
-                            tmp0 = (Command.Main.MessageCommandCode)101;
+                            cmdCode = (Command.Main.MessageCommandCode)101;
                             break;
                         case 102:
-                            tmp0 = (Command.Main.MessageCommandCode)102;
+                            cmdCode = (Command.Main.MessageCommandCode)102;
                             break;
                         case 103:
-                            tmp0 = (Command.Main.MessageCommandCode)103;
+                            cmdCode = (Command.Main.MessageCommandCode)103;
                             break;
                         case 104:
-                            tmp0 = (Command.Main.MessageCommandCode)104;
+                            cmdCode = (Command.Main.MessageCommandCode)104;
                             break;
                         case 200:
-                            tmp0 = (Command.Main.MessageCommandCode)200;
+                            cmdCode = (Command.Main.MessageCommandCode)200;
                             break;
                         case 201:
-                            tmp0 = (Command.Main.MessageCommandCode)201;
+                            cmdCode = (Command.Main.MessageCommandCode)201;
                             break;
                         case 202:
-                            tmp0 = (Command.Main.MessageCommandCode)202;
+                            cmdCode = (Command.Main.MessageCommandCode)202;
                             break;
                         case 203:
-                            tmp0 = (Command.Main.MessageCommandCode)203;
+                            cmdCode = (Command.Main.MessageCommandCode)203;
                             break;
                         case 204:
-                            tmp0 = (Command.Main.MessageCommandCode)204;
+                            cmdCode = (Command.Main.MessageCommandCode)204;
                             break;
                         case 205:
-                            tmp0 = (Command.Main.MessageCommandCode)205;
+                            cmdCode = (Command.Main.MessageCommandCode)205;
                             break;
                         case 400:
-                            tmp0 = (Command.Main.MessageCommandCode)400;
+                            cmdCode = (Command.Main.MessageCommandCode)400;
                             break;
                         case 401:
-                            tmp0 = (Command.Main.MessageCommandCode)401;
+                            cmdCode = (Command.Main.MessageCommandCode)401;
                             break;
                         case 402:
-                            tmp0 = (Command.Main.MessageCommandCode)402;
+                            cmdCode = (Command.Main.MessageCommandCode)402;
                             break;
                         case 403:
-                            tmp0 = (Command.Main.MessageCommandCode)403;
+                            cmdCode = (Command.Main.MessageCommandCode)403;
                             break;
                         case 404:
-                            tmp0 = (Command.Main.MessageCommandCode)404;
+                            cmdCode = (Command.Main.MessageCommandCode)404;
                             break;
                         case 405:
-                            tmp0 = (Command.Main.MessageCommandCode)405;
+                            cmdCode = (Command.Main.MessageCommandCode)405;
                             break;
                         case 420:
-                            tmp0 = (Command.Main.MessageCommandCode)420;
+                            cmdCode = (Command.Main.MessageCommandCode)420;
                             break;
                         case 421:
-                            tmp0 = (Command.Main.MessageCommandCode)421;
+                            cmdCode = (Command.Main.MessageCommandCode)421;
                             break;
                         case 422:
-                            tmp0 = (Command.Main.MessageCommandCode)422;
+                            cmdCode = (Command.Main.MessageCommandCode)422;
                             break;
                         case 423:
-                            tmp0 = (Command.Main.MessageCommandCode)423;
+                            cmdCode = (Command.Main.MessageCommandCode)423;
                             break;
                         case 424:
-                            tmp0 = (Command.Main.MessageCommandCode)424;
+                            cmdCode = (Command.Main.MessageCommandCode)424;
                             break;
                         case 430:
-                            tmp0 = (Command.Main.MessageCommandCode)430;
+                            cmdCode = (Command.Main.MessageCommandCode)430;
                             break;
                         case 431:
-                            tmp0 = (Command.Main.MessageCommandCode)431;
+                            cmdCode = (Command.Main.MessageCommandCode)431;
                             break;
                         case 432:
-                            tmp0 = (Command.Main.MessageCommandCode)432;
+                            cmdCode = (Command.Main.MessageCommandCode)432;
                             break;
                         case 433:
-                            tmp0 = (Command.Main.MessageCommandCode)433;
+                            cmdCode = (Command.Main.MessageCommandCode)433;
                             break;
                         case 434:
-                            tmp0 = (Command.Main.MessageCommandCode)434;
+                            cmdCode = (Command.Main.MessageCommandCode)434;
                             break;
                         case 435:
-                            tmp0 = (Command.Main.MessageCommandCode)435;
+                            cmdCode = (Command.Main.MessageCommandCode)435;
                             break;
                         case 436:
-                            tmp0 = (Command.Main.MessageCommandCode)436;
+                            cmdCode = (Command.Main.MessageCommandCode)436;
                             break;
                         case 437:
-                            tmp0 = (Command.Main.MessageCommandCode)437;
+                            cmdCode = (Command.Main.MessageCommandCode)437;
                             break;
                         case 438:
-                            tmp0 = (Command.Main.MessageCommandCode)438;
+                            cmdCode = (Command.Main.MessageCommandCode)438;
                             break;
                         case 439:
-                            tmp0 = (Command.Main.MessageCommandCode)439;
+                            cmdCode = (Command.Main.MessageCommandCode)439;
                             break;
                         case 440:
-                            tmp0 = (Command.Main.MessageCommandCode)440;
+                            cmdCode = (Command.Main.MessageCommandCode)440;
                             break;
                         case 441:
-                            tmp0 = (Command.Main.MessageCommandCode)441;
+                            cmdCode = (Command.Main.MessageCommandCode)441;
                             break;
                         case 442:
-                            tmp0 = (Command.Main.MessageCommandCode)442;
+                            cmdCode = (Command.Main.MessageCommandCode)442;
                             break;
                         case 443:
-                            tmp0 = (Command.Main.MessageCommandCode)443;
+                            cmdCode = (Command.Main.MessageCommandCode)443;
                             break;
                         case 444:
-                            tmp0 = (Command.Main.MessageCommandCode)444;
+                            cmdCode = (Command.Main.MessageCommandCode)444;
                             break;
                         case 445:
-                            tmp0 = (Command.Main.MessageCommandCode)445;
+                            cmdCode = (Command.Main.MessageCommandCode)445;
                             break;
                         case 446:
-                            tmp0 = (Command.Main.MessageCommandCode)446;
+                            cmdCode = (Command.Main.MessageCommandCode)446;
                             break;
                         case 447:
-                            tmp0 = (Command.Main.MessageCommandCode)447;
+                            cmdCode = (Command.Main.MessageCommandCode)447;
                             break;
                         case 980:
-                            tmp0 = (Command.Main.MessageCommandCode)980;
+                            cmdCode = (Command.Main.MessageCommandCode)980;
                             break;
                         case 981:
-                            tmp0 = (Command.Main.MessageCommandCode)981;
+                            cmdCode = (Command.Main.MessageCommandCode)981;
                             break;
                         case 982:
-                            tmp0 = (Command.Main.MessageCommandCode)982;
+                            cmdCode = (Command.Main.MessageCommandCode)982;
                             break;
                         case 998:
-                            tmp0 = (Command.Main.MessageCommandCode)998;
+                            cmdCode = (Command.Main.MessageCommandCode)998;
                             break;
                         case 999:
-                            tmp0 = (Command.Main.MessageCommandCode)999;
+                            cmdCode = (Command.Main.MessageCommandCode)999;
                             break;
                         case 300:
-                            tmp0 = (Command.Main.MessageCommandCode)300;
+                            cmdCode = (Command.Main.MessageCommandCode)300;
                             break;
                         case 301:
-                            tmp0 = (Command.Main.MessageCommandCode)301;
+                            cmdCode = (Command.Main.MessageCommandCode)301;
                             break;
                         case 302:
-                            tmp0 = (Command.Main.MessageCommandCode)302;
+                            cmdCode = (Command.Main.MessageCommandCode)302;
                             break;
                         case 303:
-                            tmp0 = (Command.Main.MessageCommandCode)303;
+                            cmdCode = (Command.Main.MessageCommandCode)303;
                             break;
                         default:
-                            source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), enumValue);
+                            source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), wireValue);
                             break;
                     }
                     ;
-                    obj.cmdCode = tmp0;
+                    obj.cmdCode = cmdCode;
                     break;
                 case 2:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.C2GSLogicEnterReq(), source);
-                    var tmp1 = source.ReadString();
+                    var markCode = source.ReadString();
                     // The null check keeps any markCode already on the object if the reader yields
                     // null. In practice an empty string is stored, because it is not null.
-                    if (tmp1 != null) obj.markCode = tmp1;
+                    if (markCode != null) obj.markCode = markCode;
                     break;
                 case 3:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.C2GSLogicEnterReq(), source);

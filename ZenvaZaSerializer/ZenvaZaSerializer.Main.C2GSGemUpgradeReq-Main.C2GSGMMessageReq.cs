@@ -19,17 +19,17 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		// value. Either one alone leaves the field out.
 		if (obj.cmdCodeSpecified)
 		{
-			System.Nullable<Command.Main.MessageCommandCode> val1 = obj.cmdCode;
-			if (val1.HasValue)
+			System.Nullable<Command.Main.MessageCommandCode> cmdCode = obj.cmdCode;
+			if (cmdCode.HasValue)
 			{
 				// The enum is converted to int so it can be matched against each member's numeric
 				// value below.
-				int value = (int) val1.GetValueOrDefault();
+				int cmdCodeValue = (int) cmdCode.GetValueOrDefault();
 				// The header is written before the value is checked. An unknown code therefore
 				// throws after the header is already in the output, so the writer's buffer must
 				// not be used after that exception.
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-				switch (value)
+				switch (cmdCodeValue)
 				{
 					// Each case writes a literal wire number, while Read matches on the enum
 					// member's own int value. A code round-trips only while the member's value
@@ -190,7 +190,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					// an int outside the list. Nothing further of this message is written after
 					// that.
 					default:
-						ProtoWriter.ThrowEnumException(writer, val1.GetValueOrDefault());
+						ProtoWriter.ThrowEnumException(writer, cmdCode.GetValueOrDefault());
 						break;
 				}
 			}
@@ -200,36 +200,36 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		// 127 cost one.
 		if (obj.groupIndexSpecified)
 		{
-			System.Nullable<System.Int32> val2 = obj.groupIndex;
-			if (val2.HasValue)
+			System.Nullable<System.Int32> groupIndex = obj.groupIndex;
+			if (groupIndex.HasValue)
 			{
-				int num = val2.GetValueOrDefault();
+				int groupIndexValue = groupIndex.GetValueOrDefault();
 				// Field numbers 1 to 4 must match Read's switch cases exactly. Renumbering one
 				// side alone moves the value into extension data on the other side.
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(num, writer);
+				ProtoWriter.WriteInt32(groupIndexValue, writer);
 			}
 		}
 		
 		if (obj.gemIndexSpecified)
 		{
-			System.Nullable<System.Int32> val3 = obj.gemIndex;
-			if (val3.HasValue)
+			System.Nullable<System.Int32> gemIndex = obj.gemIndex;
+			if (gemIndex.HasValue)
 			{
-				int num = val3.GetValueOrDefault();
+				int gemIndexValue = gemIndex.GetValueOrDefault();
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(num, writer);
+				ProtoWriter.WriteInt32(gemIndexValue, writer);
 			}
 		}
 		
 		if (obj.gemIdSpecified)
 		{
-			System.Nullable<System.Int32> val4 = obj.gemId;
-			if (val4.HasValue)
+			System.Nullable<System.Int32> gemId = obj.gemId;
+			if (gemId.HasValue)
 			{
-				int num = val4.GetValueOrDefault();
+				int gemIdValue = gemId.GetValueOrDefault();
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(num, writer);
+				ProtoWriter.WriteInt32(gemIdValue, writer);
 			}
 		}
 		// Unknown fields captured by Read are re-emitted after the known ones, so a message from a
@@ -243,14 +243,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	/// </summary>
 	private static Command.Main.C2GSGemUpgradeReq Read(Command.Main.C2GSGemUpgradeReq obj, ProtoReader reader)
 	{
-		int num;
+		int fieldNumber;
 		// A field header of 0 means the end of the message or group, so the loop reads fields
 		// until the input is used up.
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			// Fields are accepted in any order. A repeated field number overwrites the earlier
 			// value, so the last one read wins.
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 					if (obj == null)
@@ -262,169 +262,169 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 						// fields are filled, as protobuf-net's reference tracking expects.
 						ProtoReader.NoteObject(obj, reader);
 					}
-					Command.Main.MessageCommandCode val1;
+					Command.Main.MessageCommandCode cmdCode;
 					// The raw int is read first so that an unknown code can be reported with its
 					// actual value.
-					int enumValue = reader.ReadInt32();
-					switch (enumValue)
+					int wireValue = reader.ReadInt32();
+					switch (wireValue)
 					{
 						case (int) Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
-							val1 = Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
+							cmdCode = Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
-							val1 = Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
 							break;
 						case (int) Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
-							val1 = Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
+							cmdCode = Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
-							val1 = Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
-							val1 = Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
-							val1 = Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
-							val1 = Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
-							val1 = Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
-							val1 = Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
 							break;
 						case (int) Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
-							val1 = Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
+							cmdCode = Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
-							val1 = Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
-							val1 = Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
-							val1 = Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
 							break;
 						case (int) Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
-							val1 = Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
+							cmdCode = Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
-							val1 = Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
 							break;
 						case (int) Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
-							val1 = Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
+							cmdCode = Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
-							val1 = Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
 							break;
 						case (int) Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
-							val1 = Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
+							cmdCode = Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
-							val1 = Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
-							val1 = Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
 							break;
 						case (int) Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
-							val1 = Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
+							cmdCode = Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
-							val1 = Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
-							val1 = Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
 							break;
 						case (int) Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
-							val1 = Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
+							cmdCode = Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
-							val1 = Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
 							break;
 						case (int) Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
-							val1 = Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
+							cmdCode = Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
-							val1 = Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
-							val1 = Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
 							break;
 						case (int) Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
-							val1 = Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
+							cmdCode = Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
-							val1 = Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
-							val1 = Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
 							break;
 						case (int) Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
-							val1 = Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
+							cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
-							val1 = Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
 							break;
 						case (int) Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
-							val1 = Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
+							cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
-							val1 = Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
 							break;
 						case (int) Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
-							val1 = Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
+							cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
-							val1 = Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
-							val1 = Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
 							break;
 						case (int) Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
-							val1 = Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
+							cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
-							val1 = Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
 							break;
 						case (int) Command.Main.MessageCommandCode.C2GS_PAY_REQ:
-							val1 = Command.Main.MessageCommandCode.C2GS_PAY_REQ;
+							cmdCode = Command.Main.MessageCommandCode.C2GS_PAY_REQ;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_PAY_RESP:
-							val1 = Command.Main.MessageCommandCode.GS2C_PAY_RESP;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_PAY_RESP;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
-							val1 = Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
 							break;
 						case (int) Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
-							val1 = Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
+							cmdCode = Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
-							val1 = Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
-							val1 = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
-							val1 = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
-							val1 = Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
 							break;
 						case (int) Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
-							val1 = Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
+							cmdCode = Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
 							break;
 						default:
 							// The exception reports the unknown number. The default assignment
 							// after it only satisfies definite assignment and is not reached when
 							// the throw happens.
-							reader.ThrowEnumException(typeof(Command.Main.MessageCommandCode), enumValue);
-							val1 = default(Command.Main.MessageCommandCode);
+							reader.ThrowEnumException(typeof(Command.Main.MessageCommandCode), wireValue);
+							cmdCode = default(Command.Main.MessageCommandCode);
 							break;
 					}
 					
-					obj.cmdCode = new System.Nullable<Command.Main.MessageCommandCode>(val1);
+					obj.cmdCode = new System.Nullable<Command.Main.MessageCommandCode>(cmdCode);
 					// The flag is set even when the value read is 0, so a field present on the
 					// wire stays marked as present and is written again on the next Write.
 					obj.cmdCodeSpecified = true;
@@ -492,11 +492,11 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			// cmdCode is not nullable and has no Specified flag, so field 1 is always written. If
 			// it was never set it holds the enum's default, and that default throws unless it
 			// equals one of the listed codes.
-			Command.Main.MessageCommandCode val = obj.cmdCode;
+			Command.Main.MessageCommandCode cmdCode = obj.cmdCode;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// This table is a copy of the one in the gem request's Write. The two must stay
 			// identical to the enum and to each other.
-			switch ((int) val)
+			switch ((int) cmdCode)
 			{
 				case (int) Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
 					ProtoWriter.WriteInt32(100, writer);
@@ -648,24 +648,24 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				// Unknown codes throw here after the field header has been written, just as in the
 				// gem request.
 				default:
-					ProtoWriter.ThrowEnumException(writer, val);
+					ProtoWriter.ThrowEnumException(writer, cmdCode);
 					break;
 			}
 		}
 		
 		{
-			System.Collections.Generic.List<string> val = obj.gmMessages;
+			System.Collections.Generic.List<string> gmMessages = obj.gmMessages;
 			
 			// Both a null list and an empty list write nothing for field 2, so the reader cannot
 			// tell the two apart.
-			if (val != null)
+			if (gmMessages != null)
 			{
 				// Each string becomes its own field-2 entry with a length prefix. Strings are
 				// never packed, so list order is the only order kept on the wire.
-				foreach (string value in val)
+				foreach (string gmMessage in gmMessages)
 				{
 					ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-					ProtoWriter.WriteString(value, writer);
+					ProtoWriter.WriteString(gmMessage, writer);
 				}
 			}
 		}

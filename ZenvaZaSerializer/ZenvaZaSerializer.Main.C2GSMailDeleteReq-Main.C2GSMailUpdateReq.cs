@@ -12,24 +12,24 @@ public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel {
 		// Field 1 is written only when flagged as specified and non-null; an undefined enum value
 		// throws instead of writing.
 		if (obj.cmdCodeSpecified) {
-			global::System.Nullable<global::Command.Main.MessageCommandCode> val;
-			global::Command.Main.MessageCommandCode tmp;
-			val = ((global::Command.Main.C2GSMailDeleteReq)obj).cmdCode;
-			if (val.HasValue) {
-				tmp = val.GetValueOrDefault();
+			global::System.Nullable<global::Command.Main.MessageCommandCode> cmdCode;
+			global::Command.Main.MessageCommandCode cmdCodeValue;
+			cmdCode = ((global::Command.Main.C2GSMailDeleteReq)obj).cmdCode;
+			if (cmdCode.HasValue) {
+				cmdCodeValue = cmdCode.GetValueOrDefault();
 				
 				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
-				if (global::System.Enum.IsDefined(typeof(global::Command.Main.MessageCommandCode), tmp))
-					pb::ProtoWriter.WriteInt32((int)tmp, dest);
+				if (global::System.Enum.IsDefined(typeof(global::Command.Main.MessageCommandCode), cmdCodeValue))
+					pb::ProtoWriter.WriteInt32((int)cmdCodeValue, dest);
 				else
-					pb::ProtoWriter.ThrowEnumException(dest, tmp);
+					pb::ProtoWriter.ThrowEnumException(dest, cmdCodeValue);
 			}
 		}
 		
-		global::System.Collections.Generic.List<int> list_mailId = obj.mailId;
+		global::System.Collections.Generic.List<int> mailIds = obj.mailId;
 		// A null list writes nothing; each id is written unpacked, one header per element.
-		if (list_mailId != null) {
-			foreach (int item in list_mailId) {
+		if (mailIds != null) {
+			foreach (int item in mailIds) {
 				pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
 				pb::ProtoWriter.WriteInt32(item, dest);
 			}
@@ -38,47 +38,47 @@ public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel {
 		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
 	}
 	private static global::Command.Main.C2GSMailDeleteReq Read(global::Command.Main.C2GSMailDeleteReq obj, global::ProtoBuf.ProtoReader source) {
-		global::Command.Main.MessageCommandCode tmp = default(global::Command.Main.MessageCommandCode);
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
-			switch (num) {
+		global::Command.Main.MessageCommandCode cmdCode = default(global::Command.Main.MessageCommandCode);
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
+			switch (fieldNumber) {
 				case 1:
 					// The object is created lazily on the first field so a caller-supplied
 					// instance is reused; NoteObject registers it with the reader before any
 					// member is read.
 					if (obj == null) pb::ProtoReader.NoteObject((object)(obj = new global::Command.Main.C2GSMailDeleteReq()), source);
-					int value = source.ReadInt32();
+					int wireValue = source.ReadInt32();
 					// Undefined command codes throw rather than being stored, so cmdCode only ever
 					// holds a defined value after a read.
-					if (global::System.Enum.IsDefined(typeof(global::Command.Main.MessageCommandCode), value))
-						tmp = (global::Command.Main.MessageCommandCode)value;
+					if (global::System.Enum.IsDefined(typeof(global::Command.Main.MessageCommandCode), wireValue))
+						cmdCode = (global::Command.Main.MessageCommandCode)wireValue;
 					else
-						source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), value);
-					obj.cmdCode = tmp;
+						source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), wireValue);
+					obj.cmdCode = cmdCode;
 					// Marks the field present so a later Write emits it again.
 					obj.cmdCodeSpecified = true;
 					break;
 				case 2:
 					if (obj == null) pb::ProtoReader.NoteObject((object)(obj = new global::Command.Main.C2GSMailDeleteReq()), source);
-					global::System.Collections.Generic.List<int> list_mailId = obj.mailId;
+					global::System.Collections.Generic.List<int> mailIds = obj.mailId;
 					// Values are appended, so repeated field-2 occurrences and a list already
 					// present on a passed-in obj accumulate instead of replacing.
-					if (list_mailId == null) list_mailId = new global::System.Collections.Generic.List<int>();
+					if (mailIds == null) mailIds = new global::System.Collections.Generic.List<int>();
 					// A length-delimited field 2 is the packed encoding: one length prefix, then
 					// varints until the sub-item ends. Both encodings are accepted and append to
 					// the same list.
 					if (source.WireType == pb::WireType.String) {
-						global::ProtoBuf.SubItemToken token_mailId = pb::ProtoReader.StartSubItem(source);
+						global::ProtoBuf.SubItemToken token = pb::ProtoReader.StartSubItem(source);
 						while (pb::ProtoReader.HasSubValue(pb::WireType.Variant, source))
-							list_mailId.Add(source.ReadInt32());
-						pb::ProtoReader.EndSubItem(token_mailId, source);
+							mailIds.Add(source.ReadInt32());
+						pb::ProtoReader.EndSubItem(token, source);
 					} else {
-						int num_mailId = num;
+						int repeatedField = fieldNumber;
 						// Unpacked form: each element carries its own field-2 header, so keep
 						// reading while the next header is also field 2; a different field ends
 						// the run and is left for the outer loop.
 						do
-							list_mailId.Add(source.ReadInt32()); while (source.TryReadFieldHeader(num_mailId));
+							mailIds.Add(source.ReadInt32()); while (source.TryReadFieldHeader(repeatedField));
 					}
 					break;
 				default:
@@ -98,17 +98,17 @@ public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel {
 			pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.C2GSMailUpdateReq), type);
 		
 		if (obj.cmdCodeSpecified) {
-			global::System.Nullable<global::Command.Main.MessageCommandCode> val;
-			global::Command.Main.MessageCommandCode tmp;
-			val = ((global::Command.Main.C2GSMailUpdateReq)obj).cmdCode;
-			if (val.HasValue) {
-				tmp = val.GetValueOrDefault();
+			global::System.Nullable<global::Command.Main.MessageCommandCode> cmdCode;
+			global::Command.Main.MessageCommandCode cmdCodeValue;
+			cmdCode = ((global::Command.Main.C2GSMailUpdateReq)obj).cmdCode;
+			if (cmdCode.HasValue) {
+				cmdCodeValue = cmdCode.GetValueOrDefault();
 				
 				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
-				if (global::System.Enum.IsDefined(typeof(global::Command.Main.MessageCommandCode), tmp))
-					pb::ProtoWriter.WriteInt32((int)tmp, dest);
+				if (global::System.Enum.IsDefined(typeof(global::Command.Main.MessageCommandCode), cmdCodeValue))
+					pb::ProtoWriter.WriteInt32((int)cmdCodeValue, dest);
 				else
-					pb::ProtoWriter.ThrowEnumException(dest, tmp);
+					pb::ProtoWriter.ThrowEnumException(dest, cmdCodeValue);
 			}
 		}
 		
@@ -127,9 +127,9 @@ public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel {
 				break;
 		}
 		
-		global::System.Collections.Generic.List<int> list_mailIds = obj.mailIds;
-		if (list_mailIds != null) {
-			foreach (int item in list_mailIds) {
+		global::System.Collections.Generic.List<int> mailIds = obj.mailIds;
+		if (mailIds != null) {
+			foreach (int item in mailIds) {
 				pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
 				pb::ProtoWriter.WriteInt32(item, dest);
 			}

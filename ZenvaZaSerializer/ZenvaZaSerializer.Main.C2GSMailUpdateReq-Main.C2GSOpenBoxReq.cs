@@ -2,17 +2,17 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 {
     private static Command.Main.C2GSMailUpdateReq Read(Command.Main.C2GSMailUpdateReq message, ProtoBuf.ProtoReader reader)
     {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             int value;
             // Fields are dispatched by number: 1 is the command code, 2 the mail category, 3 the
             // mail ids; any other number is kept as extension data rather than rejected.
-            if (field != 1)
+            if (fieldNumber != 1)
             {
-                if (field != 2)
+                if (fieldNumber != 2)
                 {
-                    if (field != 3)
+                    if (fieldNumber != 3)
                     {
                         // The message is created lazily on the first field that needs it, and
                         // NoteObject registers it with the reader so references to it resolve
@@ -187,17 +187,17 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 
     private static Command.Main.C2GSOpenBoxReq Read(Command.Main.C2GSOpenBoxReq message, ProtoBuf.ProtoReader reader)
     {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             int value;
             // Same field layout as the writer: 1 command code, 2 position, 3 cost flag; other
             // numbers go to extension data.
-            if (field != 1)
+            if (fieldNumber != 1)
             {
-                if (field != 2)
+                if (fieldNumber != 2)
                 {
-                    if (field != 3)
+                    if (fieldNumber != 3)
                     {
                         if (message == null)
                         {

@@ -12,14 +12,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // The command code goes on the wire only when cmdCodeSpecified is true and cmdCode also
         // holds a value. If either is false, field 1 is left out entirely, not written as zero.
         if (obj.cmdCodeSpecified) {
-            global::Command.Main.MessageCommandCode value;
+            global::Command.Main.MessageCommandCode cmdCode;
             if (obj.cmdCode.HasValue)
             {
-                value = obj.cmdCode.Value;
+                cmdCode = obj.cmdCode.Value;
                 // The header is written before the switch. So if the default branch throws, the
                 // writer already holds a field header with no value after it.
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                switch (value)
+                switch (cmdCode)
                 {
                     // Wire numbers are explicit codes, not enum ordinals. For example, MSG_LOGIN
                     // goes out as 100, not 0. Each pair must match the case table in Read exactly,
@@ -78,14 +78,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     case global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY: ProtoWriter.WriteInt32(303, dest); break;
                     // Any enum value missing from this table throws rather than writing a number
                     // the reader would reject.
-                    default: ProtoWriter.ThrowEnumException(dest, value); break;
+                    default: ProtoWriter.ThrowEnumException(dest, cmdCode); break;
                 }
             }
         }
-        { global::System.Int32 expVal1 = obj.payId;
+        { global::System.Int32 payId = obj.payId;
         // payId is always written as field 2, even when it is zero, so the reader always sees it.
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(expVal1, dest); }
+        ProtoWriter.WriteInt32(payId, dest); }
         // Unknown fields kept from an earlier read are written back after the known ones. This
         // lets data from a newer sender survive a round trip.
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -97,7 +97,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// </summary>
     private static global::Command.Main.C2GSPayReq Read(global::Command.Main.C2GSPayReq obj, ProtoBuf.ProtoReader source)
     {
-        global::Command.Main.MessageCommandCode val = default(global::Command.Main.MessageCommandCode); int fieldNumber; int raw;
+        global::Command.Main.MessageCommandCode cmdCode = default(global::Command.Main.MessageCommandCode); int fieldNumber; int wireValue;
         // A field header of 0 marks the end of this message, which ends the loop.
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
@@ -107,82 +107,82 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     // The instance is created only when the first field arrives and is registered
                     // with NoteObject before any member is set. This keeps the reader's object
                     // tracking in step with the object being filled.
-                    if (obj == null) { global::Command.Main.C2GSPayReq __newObj; global::ProtoBuf.ProtoReader.NoteObject(__newObj = new global::Command.Main.C2GSPayReq(), source); obj = __newObj; }
+                    if (obj == null) { global::Command.Main.C2GSPayReq created; global::ProtoBuf.ProtoReader.NoteObject(created = new global::Command.Main.C2GSPayReq(), source); obj = created; }
                     // The value is read as a signed varint and mapped back by its explicit code.
                     // For example, 301 becomes MSG_SHOP_BUY.
-                    switch (raw = source.ReadInt32())
+                    switch (wireValue = source.ReadInt32())
                     {
-                        case 100: val = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ; break;
-                        case 101: val = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP; break;
-                        case 102: val = global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ; break;
-                        case 103: val = global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP; break;
-                        case 104: val = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY; break;
-                        case 200: val = global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify; break;
-                        case 201: val = global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify; break;
-                        case 202: val = global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify; break;
-                        case 203: val = global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify; break;
-                        case 204: val = global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req; break;
-                        case 205: val = global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp; break;
-                        case 400: val = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify; break;
-                        case 401: val = global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify; break;
-                        case 402: val = global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req; break;
-                        case 403: val = global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp; break;
-                        case 404: val = global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req; break;
-                        case 405: val = global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp; break;
-                        case 420: val = global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ; break;
-                        case 421: val = global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP; break;
-                        case 422: val = global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY; break;
-                        case 423: val = global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ; break;
-                        case 424: val = global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP; break;
-                        case 430: val = global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY; break;
-                        case 431: val = global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ; break;
-                        case 432: val = global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP; break;
-                        case 433: val = global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ; break;
-                        case 434: val = global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP; break;
-                        case 435: val = global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY; break;
-                        case 436: val = global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ; break;
-                        case 437: val = global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP; break;
-                        case 438: val = global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY; break;
-                        case 439: val = global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ; break;
-                        case 440: val = global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP; break;
-                        case 441: val = global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ; break;
-                        case 442: val = global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP; break;
-                        case 443: val = global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ; break;
-                        case 444: val = global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP; break;
-                        case 445: val = global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY; break;
-                        case 446: val = global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ; break;
-                        case 447: val = global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP; break;
-                        case 980: val = global::Command.Main.MessageCommandCode.C2GS_PAY_REQ; break;
-                        case 981: val = global::Command.Main.MessageCommandCode.GS2C_PAY_RESP; break;
-                        case 982: val = global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY; break;
-                        case 998: val = global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ; break;
-                        case 999: val = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP; break;
-                        case 300: val = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY; break;
-                        case 301: val = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY; break;
-                        case 302: val = global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY; break;
-                        case 303: val = global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY; break;
+                        case 100: cmdCode = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ; break;
+                        case 101: cmdCode = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP; break;
+                        case 102: cmdCode = global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ; break;
+                        case 103: cmdCode = global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP; break;
+                        case 104: cmdCode = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY; break;
+                        case 200: cmdCode = global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify; break;
+                        case 201: cmdCode = global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify; break;
+                        case 202: cmdCode = global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify; break;
+                        case 203: cmdCode = global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify; break;
+                        case 204: cmdCode = global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req; break;
+                        case 205: cmdCode = global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp; break;
+                        case 400: cmdCode = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify; break;
+                        case 401: cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify; break;
+                        case 402: cmdCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req; break;
+                        case 403: cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp; break;
+                        case 404: cmdCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req; break;
+                        case 405: cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp; break;
+                        case 420: cmdCode = global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ; break;
+                        case 421: cmdCode = global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP; break;
+                        case 422: cmdCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY; break;
+                        case 423: cmdCode = global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ; break;
+                        case 424: cmdCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP; break;
+                        case 430: cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY; break;
+                        case 431: cmdCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ; break;
+                        case 432: cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP; break;
+                        case 433: cmdCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ; break;
+                        case 434: cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP; break;
+                        case 435: cmdCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY; break;
+                        case 436: cmdCode = global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ; break;
+                        case 437: cmdCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP; break;
+                        case 438: cmdCode = global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY; break;
+                        case 439: cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ; break;
+                        case 440: cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP; break;
+                        case 441: cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ; break;
+                        case 442: cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP; break;
+                        case 443: cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ; break;
+                        case 444: cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP; break;
+                        case 445: cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY; break;
+                        case 446: cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ; break;
+                        case 447: cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP; break;
+                        case 980: cmdCode = global::Command.Main.MessageCommandCode.C2GS_PAY_REQ; break;
+                        case 981: cmdCode = global::Command.Main.MessageCommandCode.GS2C_PAY_RESP; break;
+                        case 982: cmdCode = global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY; break;
+                        case 998: cmdCode = global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ; break;
+                        case 999: cmdCode = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP; break;
+                        case 300: cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY; break;
+                        case 301: cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY; break;
+                        case 302: cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY; break;
+                        case 303: cmdCode = global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY; break;
                         // A number with no mapping throws, so cmdCode is never set to a value the
                         // enum does not name.
-                        default: source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), raw); break;
+                        default: source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), wireValue); break;
                     }
-                    { obj.cmdCode = val; obj.cmdCodeSpecified = true; }
+                    { obj.cmdCode = cmdCode; obj.cmdCodeSpecified = true; }
                     break;
                 case 2:
                     // If field 2 appears more than once, each read overwrites payId, so the last
                     // one wins.
-                    if (obj == null) { global::Command.Main.C2GSPayReq __newObj; global::ProtoBuf.ProtoReader.NoteObject(__newObj = new global::Command.Main.C2GSPayReq(), source); obj = __newObj; }
+                    if (obj == null) { global::Command.Main.C2GSPayReq created; global::ProtoBuf.ProtoReader.NoteObject(created = new global::Command.Main.C2GSPayReq(), source); obj = created; }
                     { obj.payId = source.ReadInt32(); }
                     break;
                 default:
                     // Field numbers other than 1 and 2 are kept as extension data instead of being
                     // dropped, so Write can emit them again.
-                    if (obj == null) { global::Command.Main.C2GSPayReq __newObj; global::ProtoBuf.ProtoReader.NoteObject(__newObj = new global::Command.Main.C2GSPayReq(), source); obj = __newObj; }
+                    if (obj == null) { global::Command.Main.C2GSPayReq created; global::ProtoBuf.ProtoReader.NoteObject(created = new global::Command.Main.C2GSPayReq(), source); obj = created; }
                     source.AppendExtensionData(obj);
                     break;
             }
         }
         // Empty input still yields a new, registered instance. The method never returns null.
-        if (obj == null) { global::Command.Main.C2GSPayReq __newObj; global::ProtoBuf.ProtoReader.NoteObject(__newObj = new global::Command.Main.C2GSPayReq(), source); obj = __newObj; }
+        if (obj == null) { global::Command.Main.C2GSPayReq created; global::ProtoBuf.ProtoReader.NoteObject(created = new global::Command.Main.C2GSPayReq(), source); obj = created; }
         return obj;
     }
     /// <summary>
@@ -196,12 +196,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         if (object.ReferenceEquals(obj.GetType(), typeof(global::Command.Main.C2GSShopBuyReq))) { } else { TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.C2GSShopBuyReq), obj.GetType()); }
         // Field 1 is written only when cmdCodeSpecified is true and cmdCode has a value.
         if (obj.cmdCodeSpecified) {
-            global::Command.Main.MessageCommandCode value;
+            global::Command.Main.MessageCommandCode cmdCode;
             if (obj.cmdCode.HasValue)
             {
-                value = obj.cmdCode.Value;
+                cmdCode = obj.cmdCode.Value;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                switch (value)
+                switch (cmdCode)
                 {
                     // This code table must stay identical to the one used for C2GSPayReq and to
                     // every reader of MessageCommandCode. A number changed in one place only would
@@ -256,19 +256,19 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     case global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY: ProtoWriter.WriteInt32(302, dest); break;
                     case global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY: ProtoWriter.WriteInt32(303, dest); break;
                     // Unmapped enum values throw after the field 1 header has been written.
-                    default: ProtoWriter.ThrowEnumException(dest, value); break;
+                    default: ProtoWriter.ThrowEnumException(dest, cmdCode); break;
                 }
             }
         }
-        { global::System.Int32 expVal1 = obj.shopId;
+        { global::System.Int32 shopId = obj.shopId;
         // shopId is always written, including zero.
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(expVal1, dest); }
-        { global::System.Int32 expVal1 = obj.index;
+        ProtoWriter.WriteInt32(shopId, dest); }
+        { global::System.Int32 index = obj.index;
         // index is always written as field 3, including zero. The order shopId then index is kept,
         // though a protobuf reader accepts fields in any order.
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(expVal1, dest); }
+        ProtoWriter.WriteInt32(index, dest); }
         // Extension data goes last, after all known fields.
         ProtoWriter.AppendExtensionData(obj, dest);
         return;

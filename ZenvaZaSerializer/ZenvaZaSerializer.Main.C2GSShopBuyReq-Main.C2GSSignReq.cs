@@ -41,10 +41,10 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                 // The instance is created lazily, on the first field, and registered with the
                 // reader through NoteObject before any value is stored in it.
                 if ((obj==null)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.C2GSShopBuyReq(), source);
-                int value = source.ReadInt32();
+                int wireValue = source.ReadInt32();
                 // Only the listed codes are accepted. For example, 100 maps to Item100, while 150
                 // reaches the default branch and throws, so no out-of-range code is ever stored.
-                switch (value) {
+                switch (wireValue) {
                     case 100: cmdCode = SwitchEnum_cmdCode.Item100; break;
                     case 101: cmdCode = SwitchEnum_cmdCode.Item101; break;
                     case 102: cmdCode = SwitchEnum_cmdCode.Item102; break;
@@ -94,7 +94,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                     case 301: cmdCode = SwitchEnum_cmdCode.Item301; break;
                     case 302: cmdCode = SwitchEnum_cmdCode.Item302; break;
                     case 303: cmdCode = SwitchEnum_cmdCode.Item303; break;
-                    default: source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), value); break;
+                    default: source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), wireValue); break;
                 }
                 // This cast only works because each SwitchEnum_cmdCode member has the same number
                 // as its MessageCommandCode counterpart.
@@ -138,7 +138,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
         // entirely.
         if (obj.cmdCodeSpecified) {
             if (obj.cmdCode!=null) {
-                SwitchEnum_cmdCode s1 = (SwitchEnum_cmdCode)obj.cmdCode;
+                SwitchEnum_cmdCode cmdCode = (SwitchEnum_cmdCode)obj.cmdCode;
                 // The header is written before the switch, so the value must always follow it. An
                 // unknown code throws in the default branch rather than leaving a dangling header.
                 // The header for field 1 as a varint is (1 << 3) | 0 = 0x08, so code 100 encodes
@@ -147,7 +147,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                 // Each case writes its own number explicitly. Codes 100 to 104 fit in one varint
                 // byte (below 128), while codes from 200 upward take two bytes; for example, 200
                 // encodes as C8 01.
-                switch (s1)
+                switch (cmdCode)
                 {
                     case SwitchEnum_cmdCode.Item100:
                         global::ProtoBuf.ProtoWriter.WriteInt32(100, dest);
@@ -298,16 +298,16 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                         break;
                     // Reached only for a value that is not a listed member, such as an integer
                     // cast into the enum. It throws instead of writing a value.
-                    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (global::Command.Main.MessageCommandCode)s1); break;
+                    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (global::Command.Main.MessageCommandCode)cmdCode); break;
                 }
             }
         }
         // shopId is written unconditionally, even when it is 0. 0 encodes as the bytes 10 00,
         // since the header for field 2 as a varint is 0x10. A negative shopId is sign-extended and
         // takes ten bytes as a varint.
-        int num1 = obj.shopId;
+        int shopId = obj.shopId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(shopId, dest);
         // Extension data collected on read is re-emitted after the known fields, so unknown fields
         // round-trip.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -328,10 +328,10 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                 // The object is created and registered with the reader on the first field that
                 // arrives, whichever field number it is.
                 if ((obj==null)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.C2GSShopRefReq(), source);
-                int value = source.ReadInt32();
+                int wireValue = source.ReadInt32();
                 // This must list the same codes as the enum and the writers. Any other value
                 // throws through ThrowEnumException.
-                switch (value) {
+                switch (wireValue) {
                     case 100: cmdCode = SwitchEnum_cmdCode.Item100; break;
                     case 101: cmdCode = SwitchEnum_cmdCode.Item101; break;
                     case 102: cmdCode = SwitchEnum_cmdCode.Item102; break;
@@ -381,7 +381,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                     case 301: cmdCode = SwitchEnum_cmdCode.Item301; break;
                     case 302: cmdCode = SwitchEnum_cmdCode.Item302; break;
                     case 303: cmdCode = SwitchEnum_cmdCode.Item303; break;
-                    default: source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), value); break;
+                    default: source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), wireValue); break;
                 }
                 // Relies on SwitchEnum_cmdCode and MessageCommandCode sharing numeric values.
                 obj.cmdCode = (global::Command.Main.MessageCommandCode)cmdCode;
@@ -418,11 +418,11 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
         // It may be empty.
         if (obj.cmdCodeSpecified) {
             if (obj.cmdCode!=null) {
-                SwitchEnum_cmdCode s1 = (SwitchEnum_cmdCode)obj.cmdCode;
+                SwitchEnum_cmdCode cmdCode = (SwitchEnum_cmdCode)obj.cmdCode;
                 // The header is written first. Every path through the switch either writes a value
                 // or throws, so a header is never left without a value.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                switch (s1)
+                switch (cmdCode)
                 {
                     case SwitchEnum_cmdCode.Item100:
                         global::ProtoBuf.ProtoWriter.WriteInt32(100, dest);
@@ -572,7 +572,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoWriter.WriteInt32(303, dest);
                         break;
                     // Any value that is not a listed code throws here instead of being written.
-                    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (global::Command.Main.MessageCommandCode)s1); break;
+                    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (global::Command.Main.MessageCommandCode)cmdCode); break;
                 }
             }
         }
