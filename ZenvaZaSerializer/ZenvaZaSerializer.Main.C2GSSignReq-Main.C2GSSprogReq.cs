@@ -14,32 +14,32 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     private static global::Command.Main.C2GSSignReq Read(global::Command.Main.C2GSSignReq obj, global::ProtoBuf.ProtoReader reader)
     {
         global::Command.Main.MessageCommandCode code = default(global::Command.Main.MessageCommandCode);
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             // The instance is created lazily on the first field, so a caller-supplied obj is
             // filled in place rather than replaced.
             if ((object) obj == null)
             {
-                global::Command.Main.C2GSSignReq newObj = new global::Command.Main.C2GSSignReq();
+                global::Command.Main.C2GSSignReq created = new global::Command.Main.C2GSSignReq();
                 // NoteObject registers the new instance with the reader before any field is
                 // assigned.
-                global::ProtoBuf.ProtoReader.NoteObject((object) newObj, reader);
-                obj = newObj;
+                global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                obj = created;
             }
-            switch (field)
+            switch (fieldNumber)
             {
                 case 1:
-                    int rawCode = reader.ReadInt32();
+                    int wireValue = reader.ReadInt32();
                     // A number outside MessageCommandCode is rejected here instead of being cast
                     // to an undefined enum value.
-                    if (!global::System.Enum.IsDefined(typeof(global::Command.Main.MessageCommandCode), rawCode))
+                    if (!global::System.Enum.IsDefined(typeof(global::Command.Main.MessageCommandCode), wireValue))
                     {
-                        reader.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), rawCode);
+                        reader.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), wireValue);
                     }
                     else
                     {
-                        code = (global::Command.Main.MessageCommandCode) rawCode;
+                        code = (global::Command.Main.MessageCommandCode) wireValue;
                     }
                     // The Specified flag is set next to the value so that a code equal to the enum
                     // default still counts as present.
@@ -57,9 +57,9 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         {
             return obj;
         }
-        global::Command.Main.C2GSSignReq newObj2 = new global::Command.Main.C2GSSignReq();
-        global::ProtoBuf.ProtoReader.NoteObject((object) newObj2, reader);
-        return newObj2;
+        global::Command.Main.C2GSSignReq emptyInstance = new global::Command.Main.C2GSSignReq();
+        global::ProtoBuf.ProtoReader.NoteObject((object) emptyInstance, reader);
+        return emptyInstance;
     }
 
     /// <summary>
@@ -79,17 +79,17 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             global::System.Nullable<global::Command.Main.MessageCommandCode> cmdCode = obj.cmdCode;
             if (cmdCode.HasValue)
             {
-                global::Command.Main.MessageCommandCode valueOrDefault = cmdCode.GetValueOrDefault();
+                global::Command.Main.MessageCommandCode cmdCodeValue = cmdCode.GetValueOrDefault();
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // An undefined command code fails the write, matching the check on read, so a
                 // message written here is never rejected when read back.
-                if (global::System.Enum.IsDefined(typeof(global::Command.Main.MessageCommandCode), valueOrDefault))
+                if (global::System.Enum.IsDefined(typeof(global::Command.Main.MessageCommandCode), cmdCodeValue))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int) valueOrDefault, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int) cmdCodeValue, writer);
                 }
                 else
                 {
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) valueOrDefault);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) cmdCodeValue);
                 }
             }
         }
@@ -98,18 +98,18 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             global::System.Nullable<bool> isOver = obj.isOver;
             if (isOver.HasValue)
             {
-                bool valueOrDefault2 = isOver.GetValueOrDefault();
+                bool isOverValue = isOver.GetValueOrDefault();
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(valueOrDefault2, writer);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(isOverValue, writer);
             }
         }
         if (obj.sprogDesSpecified)
         {
-            string value = obj.sprogDes;
-            if (value != null)
+            string sprogDes = obj.sprogDes;
+            if (sprogDes != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(value, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(sprogDes, writer);
             }
         }
         // Unknown fields kept during the read are written back after the known fields 1 to 3.
@@ -123,26 +123,26 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     private static global::Command.Main.C2GSSprogReq Read(global::Command.Main.C2GSSprogReq obj, global::ProtoBuf.ProtoReader reader)
     {
         global::Command.Main.MessageCommandCode code = default(global::Command.Main.MessageCommandCode);
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             if ((object) obj == null)
             {
-                global::Command.Main.C2GSSprogReq newObj = new global::Command.Main.C2GSSprogReq();
-                global::ProtoBuf.ProtoReader.NoteObject((object) newObj, reader);
-                obj = newObj;
+                global::Command.Main.C2GSSprogReq created = new global::Command.Main.C2GSSprogReq();
+                global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                obj = created;
             }
-            switch (field)
+            switch (fieldNumber)
             {
                 case 1:
-                    int rawCode = reader.ReadInt32();
-                    if (!global::System.Enum.IsDefined(typeof(global::Command.Main.MessageCommandCode), rawCode))
+                    int wireValue = reader.ReadInt32();
+                    if (!global::System.Enum.IsDefined(typeof(global::Command.Main.MessageCommandCode), wireValue))
                     {
-                        reader.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), rawCode);
+                        reader.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), wireValue);
                     }
                     else
                     {
-                        code = (global::Command.Main.MessageCommandCode) rawCode;
+                        code = (global::Command.Main.MessageCommandCode) wireValue;
                     }
                     obj.cmdCode = new global::System.Nullable<global::Command.Main.MessageCommandCode>(code);
                     obj.cmdCodeSpecified = true;
@@ -170,8 +170,8 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         {
             return obj;
         }
-        global::Command.Main.C2GSSprogReq newObj2 = new global::Command.Main.C2GSSprogReq();
-        global::ProtoBuf.ProtoReader.NoteObject((object) newObj2, reader);
-        return newObj2;
+        global::Command.Main.C2GSSprogReq emptyInstance = new global::Command.Main.C2GSSprogReq();
+        global::ProtoBuf.ProtoReader.NoteObject((object) emptyInstance, reader);
+        return emptyInstance;
     }
 }

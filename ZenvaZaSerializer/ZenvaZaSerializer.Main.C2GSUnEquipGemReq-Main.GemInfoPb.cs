@@ -199,12 +199,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 		// The code is built in a local first and copied to the message only after the number has
 		// been checked.
 		Command.Main.MessageCommandCode? cmdCode = default(Command.Main.MessageCommandCode?);
-		int field;
+		int fieldNumber;
 		// ReadFieldHeader returns 0 at the end of the input or the enclosing sub-item, which ends
 		// the loop.
-		while ((field = reader.ReadFieldHeader()) > 0) {
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 			int number;
-			switch (field) {
+			switch (fieldNumber) {
 				case 1:
 					// The instance is created lazily so that a caller-supplied message is filled
 					// in place. NoteObject registers a new one with the reader before its fields
@@ -440,9 +440,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 	#endregion
 	#region Read Command.Main.GemGroupInfoPb
 	private static Command.Main.GemGroupInfoPb Read (Command.Main.GemGroupInfoPb message, ProtoReader reader) {
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0) {
-			switch (field) {
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+			switch (fieldNumber) {
 				case 1:
 					if ((message == null)) {
 						Command.Main.GemGroupInfoPb created = new Command.Main.GemGroupInfoPb ();
@@ -515,9 +515,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 	#endregion
 	#region Read Command.Main.GemGroupPb
 	private static Command.Main.GemGroupPb Read (Command.Main.GemGroupPb message, ProtoReader reader) {
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0) {
-			switch (field) {
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+			switch (fieldNumber) {
 				case 1:
 					if ((message == null)) {
 						Command.Main.GemGroupPb created = new Command.Main.GemGroupPb ();
@@ -549,7 +549,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 					// The field number is saved so the loop below can keep consuming back-to-back
 					// entries with the same number, without going through the outer switch for
 					// each one.
-					field = reader.FieldNumber;
+					fieldNumber = reader.FieldNumber;
 					do {
 						List<Command.Main.GemGroupInfoPb> list = items;
 						SubItemToken token = ProtoReader.StartSubItem (reader);
@@ -558,7 +558,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 						Command.Main.GemGroupInfoPb info = Read (((Command.Main.GemGroupInfoPb)(null)), reader);
 						ProtoReader.EndSubItem (token, reader);
 						list.Add (info);
-					} while (reader.TryReadFieldHeader (field));
+					} while (reader.TryReadFieldHeader (fieldNumber));
 					break;
 				default:
 					if ((message == null)) {
@@ -599,9 +599,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 	/// keep other fields as extension data, and never return null.
 	/// </summary>
 	private static Command.Main.GemInfoPb Read (Command.Main.GemInfoPb message, ProtoReader reader) {
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0) {
-			switch (field) {
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+			switch (fieldNumber) {
 				case 1:
 					if ((message == null)) {
 						Command.Main.GemInfoPb created = new Command.Main.GemInfoPb ();

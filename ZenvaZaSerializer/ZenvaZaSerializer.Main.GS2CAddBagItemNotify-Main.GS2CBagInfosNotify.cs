@@ -11,19 +11,19 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		/// once per bag item. Unknown fields captured on read are then appended, so a
 		/// read-then-write round trip keeps them.
 		/// </summary>
-		private static void Write(GS2CAddBagItemNotify a, ProtoWriter b)
+		private static void Write(GS2CAddBagItemNotify obj, ProtoWriter writer)
 		{
 			// Only the exact type is accepted. A subclass would carry members this writer does not
 			// know, so it is rejected rather than silently truncated.
-			if (a.GetType() != typeof(GS2CAddBagItemNotify))
+			if (obj.GetType() != typeof(GS2CAddBagItemNotify))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(GS2CAddBagItemNotify), a.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(GS2CAddBagItemNotify), obj.GetType());
 			}
-			MessageCommandCode cmdCode = a.cmdCode;
+			MessageCommandCode cmdCode = obj.cmdCode;
 			// The field 1 header is written before the switch, so the command code is always
 			// emitted, even when it holds the enum's default. An unknown code throws after the
 			// header is already in the stream, which leaves the output unusable.
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// Each case maps an enum member to its wire number explicitly. The numbers must stay
 			// identical to the table in the matching Read, or a message will decode as a different
 			// command. Case order does not matter; the 300 to 303 entries sit last but are
@@ -31,161 +31,161 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			switch (cmdCode)
 			{
 			case MessageCommandCode.C2GS_TIME_SYN_REQ:
-				ProtoWriter.WriteInt32(100, b);
+				ProtoWriter.WriteInt32(100, writer);
 				break;
 			case MessageCommandCode.GS2C_TIME_SYN_RESP:
-				ProtoWriter.WriteInt32(101, b);
+				ProtoWriter.WriteInt32(101, writer);
 				break;
 			case MessageCommandCode.C2GS_LOGICENTER_REQ:
-				ProtoWriter.WriteInt32(102, b);
+				ProtoWriter.WriteInt32(102, writer);
 				break;
 			case MessageCommandCode.GS2C_LOGICENTER_RESP:
-				ProtoWriter.WriteInt32(103, b);
+				ProtoWriter.WriteInt32(103, writer);
 				break;
 			case MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
-				ProtoWriter.WriteInt32(104, b);
+				ProtoWriter.WriteInt32(104, writer);
 				break;
 			case MessageCommandCode.GS2C_BagInfos_Notify:
-				ProtoWriter.WriteInt32(200, b);
+				ProtoWriter.WriteInt32(200, writer);
 				break;
 			case MessageCommandCode.GS2C_AddBagItem_Notify:
-				ProtoWriter.WriteInt32(201, b);
+				ProtoWriter.WriteInt32(201, writer);
 				break;
 			case MessageCommandCode.GS2C_RemoveBagItem_Notify:
-				ProtoWriter.WriteInt32(202, b);
+				ProtoWriter.WriteInt32(202, writer);
 				break;
 			case MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
-				ProtoWriter.WriteInt32(203, b);
+				ProtoWriter.WriteInt32(203, writer);
 				break;
 			case MessageCommandCode.C2GS_OpenBox_Req:
-				ProtoWriter.WriteInt32(204, b);
+				ProtoWriter.WriteInt32(204, writer);
 				break;
 			case MessageCommandCode.GS2C_OpenBox_Resp:
-				ProtoWriter.WriteInt32(205, b);
+				ProtoWriter.WriteInt32(205, writer);
 				break;
 			case MessageCommandCode.GS2C_MailInfos_Notify:
-				ProtoWriter.WriteInt32(400, b);
+				ProtoWriter.WriteInt32(400, writer);
 				break;
 			case MessageCommandCode.GS2C_Mail_Add_Notify:
-				ProtoWriter.WriteInt32(401, b);
+				ProtoWriter.WriteInt32(401, writer);
 				break;
 			case MessageCommandCode.C2GS_Mail_Delete_Req:
-				ProtoWriter.WriteInt32(402, b);
+				ProtoWriter.WriteInt32(402, writer);
 				break;
 			case MessageCommandCode.GS2C_Mail_Delete_Resp:
-				ProtoWriter.WriteInt32(403, b);
+				ProtoWriter.WriteInt32(403, writer);
 				break;
 			case MessageCommandCode.C2GS_Mail_Update_Req:
-				ProtoWriter.WriteInt32(404, b);
+				ProtoWriter.WriteInt32(404, writer);
 				break;
 			case MessageCommandCode.GS2C_Mail_Update_Resp:
-				ProtoWriter.WriteInt32(405, b);
+				ProtoWriter.WriteInt32(405, writer);
 				break;
 			case MessageCommandCode.C2GS_SWEEP_REQ:
-				ProtoWriter.WriteInt32(420, b);
+				ProtoWriter.WriteInt32(420, writer);
 				break;
 			case MessageCommandCode.GS2C_SWEEP_RESP:
-				ProtoWriter.WriteInt32(421, b);
+				ProtoWriter.WriteInt32(421, writer);
 				break;
 			case MessageCommandCode.GS2C_SIGN_NOTIFY:
-				ProtoWriter.WriteInt32(422, b);
+				ProtoWriter.WriteInt32(422, writer);
 				break;
 			case MessageCommandCode.C2GS_SIGN_REQ:
-				ProtoWriter.WriteInt32(423, b);
+				ProtoWriter.WriteInt32(423, writer);
 				break;
 			case MessageCommandCode.GS2C_SIGN_RESP:
-				ProtoWriter.WriteInt32(424, b);
+				ProtoWriter.WriteInt32(424, writer);
 				break;
 			case MessageCommandCode.GS2C_SHOP_NOTIFY:
-				ProtoWriter.WriteInt32(430, b);
+				ProtoWriter.WriteInt32(430, writer);
 				break;
 			case MessageCommandCode.C2GS_SHOP_BUY_REQ:
-				ProtoWriter.WriteInt32(431, b);
+				ProtoWriter.WriteInt32(431, writer);
 				break;
 			case MessageCommandCode.GS2C_SHOP_BUY_RESP:
-				ProtoWriter.WriteInt32(432, b);
+				ProtoWriter.WriteInt32(432, writer);
 				break;
 			case MessageCommandCode.C2GS_SHOP_REF_REQ:
-				ProtoWriter.WriteInt32(433, b);
+				ProtoWriter.WriteInt32(433, writer);
 				break;
 			case MessageCommandCode.GS2C_SHOP_REF_RESP:
-				ProtoWriter.WriteInt32(434, b);
+				ProtoWriter.WriteInt32(434, writer);
 				break;
 			case MessageCommandCode.GS2C_SPROG_NOTIFY:
-				ProtoWriter.WriteInt32(435, b);
+				ProtoWriter.WriteInt32(435, writer);
 				break;
 			case MessageCommandCode.C2GS_SPROG_REQ:
-				ProtoWriter.WriteInt32(436, b);
+				ProtoWriter.WriteInt32(436, writer);
 				break;
 			case MessageCommandCode.GS2C_SPROG_RESP:
-				ProtoWriter.WriteInt32(437, b);
+				ProtoWriter.WriteInt32(437, writer);
 				break;
 			case MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
-				ProtoWriter.WriteInt32(438, b);
+				ProtoWriter.WriteInt32(438, writer);
 				break;
 			case MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
-				ProtoWriter.WriteInt32(439, b);
+				ProtoWriter.WriteInt32(439, writer);
 				break;
 			case MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
-				ProtoWriter.WriteInt32(440, b);
+				ProtoWriter.WriteInt32(440, writer);
 				break;
 			case MessageCommandCode.C2GS_GEM_EQUIP_REQ:
-				ProtoWriter.WriteInt32(441, b);
+				ProtoWriter.WriteInt32(441, writer);
 				break;
 			case MessageCommandCode.GS2C_GEM_EQUIP_RESP:
-				ProtoWriter.WriteInt32(442, b);
+				ProtoWriter.WriteInt32(442, writer);
 				break;
 			case MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
-				ProtoWriter.WriteInt32(443, b);
+				ProtoWriter.WriteInt32(443, writer);
 				break;
 			case MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
-				ProtoWriter.WriteInt32(444, b);
+				ProtoWriter.WriteInt32(444, writer);
 				break;
 			case MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
-				ProtoWriter.WriteInt32(445, b);
+				ProtoWriter.WriteInt32(445, writer);
 				break;
 			case MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
-				ProtoWriter.WriteInt32(446, b);
+				ProtoWriter.WriteInt32(446, writer);
 				break;
 			case MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
-				ProtoWriter.WriteInt32(447, b);
+				ProtoWriter.WriteInt32(447, writer);
 				break;
 			case MessageCommandCode.C2GS_PAY_REQ:
-				ProtoWriter.WriteInt32(980, b);
+				ProtoWriter.WriteInt32(980, writer);
 				break;
 			case MessageCommandCode.GS2C_PAY_RESP:
-				ProtoWriter.WriteInt32(981, b);
+				ProtoWriter.WriteInt32(981, writer);
 				break;
 			case MessageCommandCode.GS2C_PAY_NOTIFY:
-				ProtoWriter.WriteInt32(982, b);
+				ProtoWriter.WriteInt32(982, writer);
 				break;
 			case MessageCommandCode.C2GS_GM_MESSAGE_REQ:
-				ProtoWriter.WriteInt32(998, b);
+				ProtoWriter.WriteInt32(998, writer);
 				break;
 			case MessageCommandCode.GS2C_GM_MESSAGE_RESP:
-				ProtoWriter.WriteInt32(999, b);
+				ProtoWriter.WriteInt32(999, writer);
 				break;
 			case MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
-				ProtoWriter.WriteInt32(300, b);
+				ProtoWriter.WriteInt32(300, writer);
 				break;
 			case MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
-				ProtoWriter.WriteInt32(301, b);
+				ProtoWriter.WriteInt32(301, writer);
 				break;
 			case MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
-				ProtoWriter.WriteInt32(302, b);
+				ProtoWriter.WriteInt32(302, writer);
 				break;
 			case MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
-				ProtoWriter.WriteInt32(303, b);
+				ProtoWriter.WriteInt32(303, writer);
 				break;
 			// A value with no case, such as a cast integer, throws instead of writing a number the
 			// reader would reject.
 			default:
-				ProtoWriter.ThrowEnumException(b, cmdCode);
+				ProtoWriter.ThrowEnumException(writer, cmdCode);
 				break;
 			}
 			// A null list writes nothing for field 2, and so does an empty list. On read, both
 			// come back without any item records.
-			List<BagItemPb> items = a.items;
+			List<BagItemPb> items = obj.items;
 			if (items != null)
 			{
 				List<BagItemPb>.Enumerator enumerator = items.GetEnumerator();
@@ -195,47 +195,47 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					// Each item gets its own length-delimited field 2 entry. For example, 3 items
 					// produce three field 2 headers, each followed by that item's length and
 					// bytes.
-					ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+					ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 					// The token from StartSubItem must be passed to EndSubItem after the nested
 					// Write, so the item's length prefix is completed before the next field
 					// starts.
-					SubItemToken token = ProtoWriter.StartSubItem(item, b);
-					Write(item, b);
-					ProtoWriter.EndSubItem(token, b);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 			// Must come after all known fields so preserved unknown fields are emitted once, at
 			// the end.
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
 		/// <summary>
 		/// Reads fields until the header reader returns 0, which means end of message or end of the
-		/// enclosing sub-item. When a is null, the instance is created lazily on the first field,
+		/// enclosing sub-item. When obj is null, the instance is created lazily on the first field,
 		/// or at the end if there were no fields.
 		/// </summary>
-		private static GS2CAddBagItemNotify Read(GS2CAddBagItemNotify a, ProtoReader b)
+		private static GS2CAddBagItemNotify Read(GS2CAddBagItemNotify obj, ProtoReader reader)
 		{
-			// Local holder for the decoded code. It is copied into a.cmdCode only when field 1 is
+			// Local holder for the decoded code. It is copied into obj.cmdCode only when field 1 is
 			// present; otherwise the instance keeps its own initial value.
 			MessageCommandCode cmdCode = default(MessageCommandCode);
-			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
-				if (num == 1)
+				if (fieldNumber == 1)
 				{
-					if (a == null)
+					if (obj == null)
 					{
 						// NoteObject registers the new instance with the reader before any nested
 						// data is read, so reference tracking can resolve it.
-						GS2CAddBagItemNotify obj = new GS2CAddBagItemNotify();
-						ProtoReader.NoteObject(obj, b);
-						a = obj;
+						GS2CAddBagItemNotify created = new GS2CAddBagItemNotify();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					int enumValue = b.ReadInt32();
+					int wireValue = reader.ReadInt32();
 					// This must mirror the wire numbers in Write exactly. A number without a case
 					// throws, so unknown command codes are never accepted silently.
-					switch (enumValue)
+					switch (wireValue)
 					{
 					case 100:
 						cmdCode = MessageCommandCode.C2GS_TIME_SYN_REQ;
@@ -385,238 +385,238 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 						cmdCode = MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
 						break;
 					default:
-						b.ThrowEnumException(typeof(MessageCommandCode), enumValue);
+						reader.ThrowEnumException(typeof(MessageCommandCode), wireValue);
 						break;
 					}
 					// If field 1 appears more than once, the last value read wins.
-					a.cmdCode = cmdCode;
+					obj.cmdCode = cmdCode;
 					continue;
 				}
 				// Any field other than 1 or 2 is kept as extension data, so newer senders can add
 				// fields without breaking this reader.
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
-					if (a == null)
+					if (obj == null)
 					{
-						GS2CAddBagItemNotify obj2 = new GS2CAddBagItemNotify();
-						ProtoReader.NoteObject(obj2, b);
-						a = obj2;
+						GS2CAddBagItemNotify created = new GS2CAddBagItemNotify();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					// Stores the raw field so that Write can re-emit it through
 					// AppendExtensionData.
-					b.AppendExtensionData(a);
+					reader.AppendExtensionData(obj);
 				}
 				else
 				{
-					if (a == null)
+					if (obj == null)
 					{
-						GS2CAddBagItemNotify obj3 = new GS2CAddBagItemNotify();
-						ProtoReader.NoteObject(obj3, b);
-						a = obj3;
+						GS2CAddBagItemNotify created = new GS2CAddBagItemNotify();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					List<BagItemPb> list = a.items;
+					List<BagItemPb> list = obj.items;
 					if (list == null)
 					{
 						list = new List<BagItemPb>();
 					}
 					// Remembers the current field number so the loop below can consume consecutive
 					// repeats of field 2 in one pass.
-					int fieldNumber = b.FieldNumber;
+					int repeatedField = reader.FieldNumber;
 					do
 					{
-						List<BagItemPb> obj = list;
-						SubItemToken token = ProtoReader.StartSubItem(b);
+						List<BagItemPb> items = list;
+						SubItemToken token = ProtoReader.StartSubItem(reader);
 						// Each record is read into a fresh BagItemPb because null is passed, never
 						// into an existing instance.
-						BagItemPb value = Read((BagItemPb)null, b);
-						ProtoReader.EndSubItem(token, b);
-						obj.Add(value);
+						BagItemPb item = Read((BagItemPb)null, reader);
+						ProtoReader.EndSubItem(token, reader);
+						items.Add(item);
 					}
-					while (b.TryReadFieldHeader(fieldNumber));
+					while (reader.TryReadFieldHeader(repeatedField));
 				}
 			}
 			// An empty input still yields an instance, so callers never get null back.
-			if (a == null)
+			if (obj == null)
 			{
-				GS2CAddBagItemNotify obj4 = new GS2CAddBagItemNotify();
-				ProtoReader.NoteObject(obj4, b);
-				a = obj4;
+				GS2CAddBagItemNotify created = new GS2CAddBagItemNotify();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
-			return a;
+			return obj;
 		}
 
 		/// <summary>
 		/// Same layout as the bag item notify: field 1 is the command code using the same number
 		/// table, and field 2 is repeated once per BagInfoPb. Unknown fields are appended last.
 		/// </summary>
-		private static void Write(GS2CBagInfosNotify a, ProtoWriter b)
+		private static void Write(GS2CBagInfosNotify obj, ProtoWriter writer)
 		{
 			// Only the exact GS2CBagInfosNotify type may be written; a subclass throws.
-			if (a.GetType() != typeof(GS2CBagInfosNotify))
+			if (obj.GetType() != typeof(GS2CBagInfosNotify))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(GS2CBagInfosNotify), a.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(GS2CBagInfosNotify), obj.GetType());
 			}
-			MessageCommandCode cmdCode = a.cmdCode;
+			MessageCommandCode cmdCode = obj.cmdCode;
 			// The code is always emitted, and an unmapped value throws after this header has been
 			// written.
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// This table must stay identical to the one in the other Write and in the Read
 			// methods. Wire numbers are part of the format and must not be renumbered.
 			switch (cmdCode)
 			{
 			case MessageCommandCode.C2GS_TIME_SYN_REQ:
-				ProtoWriter.WriteInt32(100, b);
+				ProtoWriter.WriteInt32(100, writer);
 				break;
 			case MessageCommandCode.GS2C_TIME_SYN_RESP:
-				ProtoWriter.WriteInt32(101, b);
+				ProtoWriter.WriteInt32(101, writer);
 				break;
 			case MessageCommandCode.C2GS_LOGICENTER_REQ:
-				ProtoWriter.WriteInt32(102, b);
+				ProtoWriter.WriteInt32(102, writer);
 				break;
 			case MessageCommandCode.GS2C_LOGICENTER_RESP:
-				ProtoWriter.WriteInt32(103, b);
+				ProtoWriter.WriteInt32(103, writer);
 				break;
 			case MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
-				ProtoWriter.WriteInt32(104, b);
+				ProtoWriter.WriteInt32(104, writer);
 				break;
 			case MessageCommandCode.GS2C_BagInfos_Notify:
-				ProtoWriter.WriteInt32(200, b);
+				ProtoWriter.WriteInt32(200, writer);
 				break;
 			case MessageCommandCode.GS2C_AddBagItem_Notify:
-				ProtoWriter.WriteInt32(201, b);
+				ProtoWriter.WriteInt32(201, writer);
 				break;
 			case MessageCommandCode.GS2C_RemoveBagItem_Notify:
-				ProtoWriter.WriteInt32(202, b);
+				ProtoWriter.WriteInt32(202, writer);
 				break;
 			case MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
-				ProtoWriter.WriteInt32(203, b);
+				ProtoWriter.WriteInt32(203, writer);
 				break;
 			case MessageCommandCode.C2GS_OpenBox_Req:
-				ProtoWriter.WriteInt32(204, b);
+				ProtoWriter.WriteInt32(204, writer);
 				break;
 			case MessageCommandCode.GS2C_OpenBox_Resp:
-				ProtoWriter.WriteInt32(205, b);
+				ProtoWriter.WriteInt32(205, writer);
 				break;
 			case MessageCommandCode.GS2C_MailInfos_Notify:
-				ProtoWriter.WriteInt32(400, b);
+				ProtoWriter.WriteInt32(400, writer);
 				break;
 			case MessageCommandCode.GS2C_Mail_Add_Notify:
-				ProtoWriter.WriteInt32(401, b);
+				ProtoWriter.WriteInt32(401, writer);
 				break;
 			case MessageCommandCode.C2GS_Mail_Delete_Req:
-				ProtoWriter.WriteInt32(402, b);
+				ProtoWriter.WriteInt32(402, writer);
 				break;
 			case MessageCommandCode.GS2C_Mail_Delete_Resp:
-				ProtoWriter.WriteInt32(403, b);
+				ProtoWriter.WriteInt32(403, writer);
 				break;
 			case MessageCommandCode.C2GS_Mail_Update_Req:
-				ProtoWriter.WriteInt32(404, b);
+				ProtoWriter.WriteInt32(404, writer);
 				break;
 			case MessageCommandCode.GS2C_Mail_Update_Resp:
-				ProtoWriter.WriteInt32(405, b);
+				ProtoWriter.WriteInt32(405, writer);
 				break;
 			case MessageCommandCode.C2GS_SWEEP_REQ:
-				ProtoWriter.WriteInt32(420, b);
+				ProtoWriter.WriteInt32(420, writer);
 				break;
 			case MessageCommandCode.GS2C_SWEEP_RESP:
-				ProtoWriter.WriteInt32(421, b);
+				ProtoWriter.WriteInt32(421, writer);
 				break;
 			case MessageCommandCode.GS2C_SIGN_NOTIFY:
-				ProtoWriter.WriteInt32(422, b);
+				ProtoWriter.WriteInt32(422, writer);
 				break;
 			case MessageCommandCode.C2GS_SIGN_REQ:
-				ProtoWriter.WriteInt32(423, b);
+				ProtoWriter.WriteInt32(423, writer);
 				break;
 			case MessageCommandCode.GS2C_SIGN_RESP:
-				ProtoWriter.WriteInt32(424, b);
+				ProtoWriter.WriteInt32(424, writer);
 				break;
 			case MessageCommandCode.GS2C_SHOP_NOTIFY:
-				ProtoWriter.WriteInt32(430, b);
+				ProtoWriter.WriteInt32(430, writer);
 				break;
 			case MessageCommandCode.C2GS_SHOP_BUY_REQ:
-				ProtoWriter.WriteInt32(431, b);
+				ProtoWriter.WriteInt32(431, writer);
 				break;
 			case MessageCommandCode.GS2C_SHOP_BUY_RESP:
-				ProtoWriter.WriteInt32(432, b);
+				ProtoWriter.WriteInt32(432, writer);
 				break;
 			case MessageCommandCode.C2GS_SHOP_REF_REQ:
-				ProtoWriter.WriteInt32(433, b);
+				ProtoWriter.WriteInt32(433, writer);
 				break;
 			case MessageCommandCode.GS2C_SHOP_REF_RESP:
-				ProtoWriter.WriteInt32(434, b);
+				ProtoWriter.WriteInt32(434, writer);
 				break;
 			case MessageCommandCode.GS2C_SPROG_NOTIFY:
-				ProtoWriter.WriteInt32(435, b);
+				ProtoWriter.WriteInt32(435, writer);
 				break;
 			case MessageCommandCode.C2GS_SPROG_REQ:
-				ProtoWriter.WriteInt32(436, b);
+				ProtoWriter.WriteInt32(436, writer);
 				break;
 			case MessageCommandCode.GS2C_SPROG_RESP:
-				ProtoWriter.WriteInt32(437, b);
+				ProtoWriter.WriteInt32(437, writer);
 				break;
 			case MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
-				ProtoWriter.WriteInt32(438, b);
+				ProtoWriter.WriteInt32(438, writer);
 				break;
 			case MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
-				ProtoWriter.WriteInt32(439, b);
+				ProtoWriter.WriteInt32(439, writer);
 				break;
 			case MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
-				ProtoWriter.WriteInt32(440, b);
+				ProtoWriter.WriteInt32(440, writer);
 				break;
 			case MessageCommandCode.C2GS_GEM_EQUIP_REQ:
-				ProtoWriter.WriteInt32(441, b);
+				ProtoWriter.WriteInt32(441, writer);
 				break;
 			case MessageCommandCode.GS2C_GEM_EQUIP_RESP:
-				ProtoWriter.WriteInt32(442, b);
+				ProtoWriter.WriteInt32(442, writer);
 				break;
 			case MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
-				ProtoWriter.WriteInt32(443, b);
+				ProtoWriter.WriteInt32(443, writer);
 				break;
 			case MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
-				ProtoWriter.WriteInt32(444, b);
+				ProtoWriter.WriteInt32(444, writer);
 				break;
 			case MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
-				ProtoWriter.WriteInt32(445, b);
+				ProtoWriter.WriteInt32(445, writer);
 				break;
 			case MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
-				ProtoWriter.WriteInt32(446, b);
+				ProtoWriter.WriteInt32(446, writer);
 				break;
 			case MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
-				ProtoWriter.WriteInt32(447, b);
+				ProtoWriter.WriteInt32(447, writer);
 				break;
 			case MessageCommandCode.C2GS_PAY_REQ:
-				ProtoWriter.WriteInt32(980, b);
+				ProtoWriter.WriteInt32(980, writer);
 				break;
 			case MessageCommandCode.GS2C_PAY_RESP:
-				ProtoWriter.WriteInt32(981, b);
+				ProtoWriter.WriteInt32(981, writer);
 				break;
 			case MessageCommandCode.GS2C_PAY_NOTIFY:
-				ProtoWriter.WriteInt32(982, b);
+				ProtoWriter.WriteInt32(982, writer);
 				break;
 			case MessageCommandCode.C2GS_GM_MESSAGE_REQ:
-				ProtoWriter.WriteInt32(998, b);
+				ProtoWriter.WriteInt32(998, writer);
 				break;
 			case MessageCommandCode.GS2C_GM_MESSAGE_RESP:
-				ProtoWriter.WriteInt32(999, b);
+				ProtoWriter.WriteInt32(999, writer);
 				break;
 			case MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
-				ProtoWriter.WriteInt32(300, b);
+				ProtoWriter.WriteInt32(300, writer);
 				break;
 			case MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
-				ProtoWriter.WriteInt32(301, b);
+				ProtoWriter.WriteInt32(301, writer);
 				break;
 			case MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
-				ProtoWriter.WriteInt32(302, b);
+				ProtoWriter.WriteInt32(302, writer);
 				break;
 			case MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
-				ProtoWriter.WriteInt32(303, b);
+				ProtoWriter.WriteInt32(303, writer);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(b, cmdCode);
+				ProtoWriter.ThrowEnumException(writer, cmdCode);
 				break;
 			}
 			// A null or empty bagInfoPbs list emits no field 2 entries.
-			List<BagInfoPb> bagInfoPbs = a.bagInfoPbs;
+			List<BagInfoPb> bagInfoPbs = obj.bagInfoPbs;
 			if (bagInfoPbs != null)
 			{
 				List<BagInfoPb>.Enumerator enumerator = bagInfoPbs.GetEnumerator();
@@ -626,16 +626,16 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					// Each BagInfoPb is written as its own length-delimited field 2 sub-message.
 					// For example, 2 bags produce two headers, each followed by its length and
 					// body.
-					ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+					ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 					// StartSubItem and EndSubItem must bracket the nested Write with the same
 					// token, or the length prefix will not match the body.
-					SubItemToken token = ProtoWriter.StartSubItem(item, b);
-					Write(item, b);
-					ProtoWriter.EndSubItem(token, b);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Write(item, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 			// Re-emits fields this type does not define, kept from an earlier read, after the
 			// known fields.
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 }

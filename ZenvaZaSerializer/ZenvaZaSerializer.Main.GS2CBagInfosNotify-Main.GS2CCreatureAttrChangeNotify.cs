@@ -45,11 +45,11 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
-                    int enumValue = reader.ReadInt32();
+                    int wireValue = reader.ReadInt32();
                     // This is an explicit whitelist of command codes. It must stay identical to
                     // the one in the writer. Adding a code to one switch and not the other makes
                     // either reading or writing reject it.
-                    switch (enumValue)
+                    switch (wireValue)
                     {
                         case 100:
                             commandCode = (Command.Main.MessageCommandCode)100;
@@ -201,7 +201,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                         default:
                             // Throws for any code not listed above, including 0. The assignment
                             // below is therefore never reached with an unknown value.
-                            reader.ThrowEnumException(typeof(Command.Main.MessageCommandCode), enumValue);
+                            reader.ThrowEnumException(typeof(Command.Main.MessageCommandCode), wireValue);
                             break;
                     }
                     // If field 1 appears more than once, each occurrence overwrites the last, so
@@ -444,9 +444,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 // Each attribute is written under its own field-3 header with its own length
                 // prefix, which matches the per-entry loop in Read.
                 ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken token2 = ProtoWriter.StartSubItem(item, writer);
+                ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(item, writer);
                 Write(item, writer);
-                ProtoWriter.EndSubItem(token2, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         // Unknown fields kept by Read are written last, so data this code does not model survives
@@ -484,9 +484,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(created, reader);
                         message = created;
                     }
-                    int enumValue = reader.ReadInt32();
+                    int wireValue = reader.ReadInt32();
                     // Must match the writer's whitelist above exactly.
-                    switch (enumValue)
+                    switch (wireValue)
                     {
                         case 100:
                             commandCode = (Command.Main.MessageCommandCode)100;
@@ -636,7 +636,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                             commandCode = (Command.Main.MessageCommandCode)303;
                             break;
                         default:
-                            reader.ThrowEnumException(typeof(Command.Main.MessageCommandCode), enumValue);
+                            reader.ThrowEnumException(typeof(Command.Main.MessageCommandCode), wireValue);
                             break;
                     }
                     // A repeated field 1 overwrites the earlier value, so the last one wins.
@@ -681,11 +681,11 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     fieldNumber = reader.FieldNumber;
                     do
                     {
-                        ProtoBuf.SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                        ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
                         // A fresh object is read for each attribute. Entries are never merged into
                         // one another.
                         Command.MapAttr item = Read((Command.MapAttr)null, reader);
-                        ProtoReader.EndSubItem(token2, reader);
+                        ProtoReader.EndSubItem(token, reader);
                         list.Add(item);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));

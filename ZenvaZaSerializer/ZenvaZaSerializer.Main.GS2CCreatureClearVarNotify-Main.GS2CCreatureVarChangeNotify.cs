@@ -183,60 +183,60 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         }
         // Field 2 is left out entirely when there is no creature. On reading, a missing field 2
         // leaves creaturePb untouched.
-        global::Command.CreaturePb prop__creaturePb = obj.creaturePb;
-        if (prop__creaturePb != null)
+        global::Command.CreaturePb creaturePb = obj.creaturePb;
+        if (creaturePb != null)
         {
             // WireType.String marks a length-prefixed embedded message.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             // StartSubItem and EndSubItem must stay paired around the nested write. The token lets
             // the writer fill in the length prefix once the creature's bytes are known.
-            ProtoBuf.SubItemToken prop__creaturePb__token = ProtoBuf.ProtoWriter.StartSubItem(prop__creaturePb, dest);
-            ZenvaZaSerializer.Write(prop__creaturePb, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(prop__creaturePb__token, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(creaturePb, dest);
+            ZenvaZaSerializer.Write(creaturePb, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Each list entry becomes its own field-3 record; the list is not packed. A null list and
         // an empty list both write nothing, so a reader cannot tell them apart.
-        global::System.Collections.Generic.List<global::Command.MapStrInt> prop__intVars = obj.intVars;
-        if (prop__intVars != null)
+        global::System.Collections.Generic.List<global::Command.MapStrInt> intVars = obj.intVars;
+        if (intVars != null)
         {
             // The struct enumerator of List is used directly. It throws if the list is changed
             // while the message is being written.
-            global::System.Collections.Generic.List<global::Command.MapStrInt>.Enumerator iter = prop__intVars.GetEnumerator();
+            global::System.Collections.Generic.List<global::Command.MapStrInt>.Enumerator iter = intVars.GetEnumerator();
             while (iter.MoveNext())
             {
                 // The header is repeated for every element, because each element is a separate
                 // length-delimited record with the same field number.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken prop__intVars__item_token = ProtoBuf.ProtoWriter.StartSubItem(iter.Current, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(iter.Current, dest);
                 ZenvaZaSerializer.Write(iter.Current, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(prop__intVars__item_token, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         // The boolean variables use field 4 and follow the same per-element pattern as field 3.
         // Null or empty lists write nothing.
-        global::System.Collections.Generic.List<global::Command.MapStrBool> prop__boolVars = obj.boolVars;
-        if (prop__boolVars != null)
+        global::System.Collections.Generic.List<global::Command.MapStrBool> boolVars = obj.boolVars;
+        if (boolVars != null)
         {
-            global::System.Collections.Generic.List<global::Command.MapStrBool>.Enumerator iter = prop__boolVars.GetEnumerator();
+            global::System.Collections.Generic.List<global::Command.MapStrBool>.Enumerator iter = boolVars.GetEnumerator();
             while (iter.MoveNext())
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken prop__boolVars__item_token = ProtoBuf.ProtoWriter.StartSubItem(iter.Current, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(iter.Current, dest);
                 ZenvaZaSerializer.Write(iter.Current, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(prop__boolVars__item_token, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         // The text variables use field 5, with the same per-element layout as fields 3 and 4.
-        global::System.Collections.Generic.List<global::Command.MapStrStr> prop__strVars = obj.strVars;
-        if (prop__strVars != null)
+        global::System.Collections.Generic.List<global::Command.MapStrStr> strVars = obj.strVars;
+        if (strVars != null)
         {
-            global::System.Collections.Generic.List<global::Command.MapStrStr>.Enumerator iter = prop__strVars.GetEnumerator();
+            global::System.Collections.Generic.List<global::Command.MapStrStr>.Enumerator iter = strVars.GetEnumerator();
             while (iter.MoveNext())
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken prop__strVars__item_token = ProtoBuf.ProtoWriter.StartSubItem(iter.Current, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(iter.Current, dest);
                 ZenvaZaSerializer.Write(iter.Current, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(prop__strVars__item_token, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         // Unknown fields collected during an earlier read are written back after the known ones,
@@ -266,16 +266,16 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     // tracking needs if nested data points back to it.
                     if (obj == null)
                     {
-                        global::Command.Main.GS2CCreatureClearVarNotify __newobj = new global::Command.Main.GS2CCreatureClearVarNotify();
-                        ProtoBuf.ProtoReader.NoteObject(__newobj, source);
-                        obj = __newobj;
+                        global::Command.Main.GS2CCreatureClearVarNotify created = new global::Command.Main.GS2CCreatureClearVarNotify();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     // The wire value is mapped by explicit number, so it can only become a member
                     // listed below.
-                    int val = source.ReadInt32();
+                    int wireValue = source.ReadInt32();
                     // This is the reverse of the mapping in Write. Adding an enum member means
                     // adding a case in both switches with the same number.
-                    switch (val)
+                    switch (wireValue)
                     {
                         case 100:
                             obj.cmdCode = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
@@ -427,7 +427,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                         // An unknown command number throws instead of storing an undefined enum
                         // value, so the whole message fails to deserialize.
                         default:
-                            source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), val);
+                            source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), wireValue);
                             break;
                     }
                     break;
@@ -435,24 +435,24 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (obj == null)
                         {
-                            global::Command.Main.GS2CCreatureClearVarNotify __newobj = new global::Command.Main.GS2CCreatureClearVarNotify();
-                            ProtoBuf.ProtoReader.NoteObject(__newobj, source);
-                            obj = __newobj;
+                            global::Command.Main.GS2CCreatureClearVarNotify created = new global::Command.Main.GS2CCreatureClearVarNotify();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
                         // The existing creature is passed in so that a repeated field 2 merges
                         // into the same object, following protobuf semantics for embedded
                         // messages, instead of replacing it.
-                        global::Command.CreaturePb prop = obj.creaturePb;
+                        global::Command.CreaturePb currentCreaturePb = obj.creaturePb;
                         // StartSubItem limits the nested Read to the length prefix of this record.
                         // EndSubItem then checks that the nested read stopped exactly at that
                         // boundary.
                         ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::Command.CreaturePb newVal = ZenvaZaSerializer.Read(prop, source);
+                        global::Command.CreaturePb readCreaturePb = ZenvaZaSerializer.Read(currentCreaturePb, source);
                         ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
                         // A null result keeps whatever creature was already there.
-                        if (newVal != null)
+                        if (readCreaturePb != null)
                         {
-                            obj.creaturePb = newVal;
+                            obj.creaturePb = readCreaturePb;
                         }
                         break;
                     }
@@ -460,15 +460,15 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (obj == null)
                         {
-                            global::Command.Main.GS2CCreatureClearVarNotify __newobj = new global::Command.Main.GS2CCreatureClearVarNotify();
-                            ProtoBuf.ProtoReader.NoteObject(__newobj, source);
-                            obj = __newobj;
+                            global::Command.Main.GS2CCreatureClearVarNotify created = new global::Command.Main.GS2CCreatureClearVarNotify();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
                         // A new list is created when the property is null.
-                        global::System.Collections.Generic.List<global::Command.MapStrInt> prop = obj.intVars;
-                        if (prop == null)
+                        global::System.Collections.Generic.List<global::Command.MapStrInt> intVars = obj.intVars;
+                        if (intVars == null)
                         {
-                            prop = new global::System.Collections.Generic.List<global::Command.MapStrInt>();
+                            intVars = new global::System.Collections.Generic.List<global::Command.MapStrInt>();
                         }
                         // A do/while is used because the header for the first element has already
                         // been consumed by the outer loop.
@@ -478,9 +478,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                             // Each element is read from default, not from an existing item, so
                             // every record produces a new entry. Duplicate variable names are kept
                             // as separate entries and are not merged.
-                            global::Command.MapStrInt newVal = ZenvaZaSerializer.Read(default(global::Command.MapStrInt), source);
+                            global::Command.MapStrInt intVar = ZenvaZaSerializer.Read(default(global::Command.MapStrInt), source);
                             ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-                            prop.Add(newVal);
+                            intVars.Add(intVar);
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                         break;
@@ -489,22 +489,22 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (obj == null)
                         {
-                            global::Command.Main.GS2CCreatureClearVarNotify __newobj = new global::Command.Main.GS2CCreatureClearVarNotify();
-                            ProtoBuf.ProtoReader.NoteObject(__newobj, source);
-                            obj = __newobj;
+                            global::Command.Main.GS2CCreatureClearVarNotify created = new global::Command.Main.GS2CCreatureClearVarNotify();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
                         // The handling for field 4 mirrors field 3, with boolean entries.
-                        global::System.Collections.Generic.List<global::Command.MapStrBool> prop = obj.boolVars;
-                        if (prop == null)
+                        global::System.Collections.Generic.List<global::Command.MapStrBool> boolVars = obj.boolVars;
+                        if (boolVars == null)
                         {
-                            prop = new global::System.Collections.Generic.List<global::Command.MapStrBool>();
+                            boolVars = new global::System.Collections.Generic.List<global::Command.MapStrBool>();
                         }
                         do
                         {
                             ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::Command.MapStrBool newVal = ZenvaZaSerializer.Read(default(global::Command.MapStrBool), source);
+                            global::Command.MapStrBool boolVar = ZenvaZaSerializer.Read(default(global::Command.MapStrBool), source);
                             ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-                            prop.Add(newVal);
+                            boolVars.Add(boolVar);
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                         break;
@@ -513,22 +513,22 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (obj == null)
                         {
-                            global::Command.Main.GS2CCreatureClearVarNotify __newobj = new global::Command.Main.GS2CCreatureClearVarNotify();
-                            ProtoBuf.ProtoReader.NoteObject(__newobj, source);
-                            obj = __newobj;
+                            global::Command.Main.GS2CCreatureClearVarNotify created = new global::Command.Main.GS2CCreatureClearVarNotify();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
                         // The handling for field 5 mirrors field 3, with text entries.
-                        global::System.Collections.Generic.List<global::Command.MapStrStr> prop = obj.strVars;
-                        if (prop == null)
+                        global::System.Collections.Generic.List<global::Command.MapStrStr> strVars = obj.strVars;
+                        if (strVars == null)
                         {
-                            prop = new global::System.Collections.Generic.List<global::Command.MapStrStr>();
+                            strVars = new global::System.Collections.Generic.List<global::Command.MapStrStr>();
                         }
                         do
                         {
                             ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::Command.MapStrStr newVal = ZenvaZaSerializer.Read(default(global::Command.MapStrStr), source);
+                            global::Command.MapStrStr strVar = ZenvaZaSerializer.Read(default(global::Command.MapStrStr), source);
                             ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-                            prop.Add(newVal);
+                            strVars.Add(strVar);
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                         break;
@@ -538,9 +538,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     if (obj == null)
                     {
-                        global::Command.Main.GS2CCreatureClearVarNotify __newobj = new global::Command.Main.GS2CCreatureClearVarNotify();
-                        ProtoBuf.ProtoReader.NoteObject(__newobj, source);
-                        obj = __newobj;
+                        global::Command.Main.GS2CCreatureClearVarNotify created = new global::Command.Main.GS2CCreatureClearVarNotify();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -550,9 +550,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // get an object with default members instead of null.
         if (obj == null)
         {
-            global::Command.Main.GS2CCreatureClearVarNotify __newobj = new global::Command.Main.GS2CCreatureClearVarNotify();
-            ProtoBuf.ProtoReader.NoteObject(__newobj, source);
-            obj = __newobj;
+            global::Command.Main.GS2CCreatureClearVarNotify created = new global::Command.Main.GS2CCreatureClearVarNotify();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -731,52 +731,52 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 break;
         }
         // A null creature leaves out field 2 completely.
-        global::Command.CreaturePb prop__creaturePb = obj.creaturePb;
-        if (prop__creaturePb != null)
+        global::Command.CreaturePb creaturePb = obj.creaturePb;
+        if (creaturePb != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken prop__creaturePb__token = ProtoBuf.ProtoWriter.StartSubItem(prop__creaturePb, dest);
-            ZenvaZaSerializer.Write(prop__creaturePb, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(prop__creaturePb__token, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(creaturePb, dest);
+            ZenvaZaSerializer.Write(creaturePb, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Each integer variable is a separate length-delimited field-3 record. Null and empty
         // lists produce identical output.
-        global::System.Collections.Generic.List<global::Command.MapStrInt> prop__intVars = obj.intVars;
-        if (prop__intVars != null)
+        global::System.Collections.Generic.List<global::Command.MapStrInt> intVars = obj.intVars;
+        if (intVars != null)
         {
-            global::System.Collections.Generic.List<global::Command.MapStrInt>.Enumerator iter = prop__intVars.GetEnumerator();
+            global::System.Collections.Generic.List<global::Command.MapStrInt>.Enumerator iter = intVars.GetEnumerator();
             while (iter.MoveNext())
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken prop__intVars__item_token = ProtoBuf.ProtoWriter.StartSubItem(iter.Current, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(iter.Current, dest);
                 ZenvaZaSerializer.Write(iter.Current, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(prop__intVars__item_token, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         // Each boolean variable is a field-4 record, with no packing.
-        global::System.Collections.Generic.List<global::Command.MapStrBool> prop__boolVars = obj.boolVars;
-        if (prop__boolVars != null)
+        global::System.Collections.Generic.List<global::Command.MapStrBool> boolVars = obj.boolVars;
+        if (boolVars != null)
         {
-            global::System.Collections.Generic.List<global::Command.MapStrBool>.Enumerator iter = prop__boolVars.GetEnumerator();
+            global::System.Collections.Generic.List<global::Command.MapStrBool>.Enumerator iter = boolVars.GetEnumerator();
             while (iter.MoveNext())
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken prop__boolVars__item_token = ProtoBuf.ProtoWriter.StartSubItem(iter.Current, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(iter.Current, dest);
                 ZenvaZaSerializer.Write(iter.Current, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(prop__boolVars__item_token, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         // Each text variable is a field-5 record.
-        global::System.Collections.Generic.List<global::Command.MapStrStr> prop__strVars = obj.strVars;
-        if (prop__strVars != null)
+        global::System.Collections.Generic.List<global::Command.MapStrStr> strVars = obj.strVars;
+        if (strVars != null)
         {
-            global::System.Collections.Generic.List<global::Command.MapStrStr>.Enumerator iter = prop__strVars.GetEnumerator();
+            global::System.Collections.Generic.List<global::Command.MapStrStr>.Enumerator iter = strVars.GetEnumerator();
             while (iter.MoveNext())
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken prop__strVars__item_token = ProtoBuf.ProtoWriter.StartSubItem(iter.Current, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(iter.Current, dest);
                 ZenvaZaSerializer.Write(iter.Current, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(prop__strVars__item_token, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         // Unknown fields kept from reading are written back at the end, after the known fields.
