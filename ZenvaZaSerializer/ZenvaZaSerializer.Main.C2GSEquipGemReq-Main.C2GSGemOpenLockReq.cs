@@ -32,7 +32,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                     }
                     // The command code travels as a plain varint int32. The switch below maps each
                     // accepted wire number to the enum value. The mapping is one-to-one, so 100
-                    // becomes MSG_C2GS_Ping, and 447 becomes MSG_GS2C_BroadCastPvpCupRankInfo.
+                    // becomes C2GS_TIME_SYN_REQ, and 447 becomes GS2C_GEM_OPEN_LOCK_RESP.
                     int wireValue = source.ReadInt32();
                     switch (wireValue) {
                         case 100:

@@ -112,7 +112,7 @@ public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel {
 			}
 		}
 		
-		// Unlike cmdCode, field 2 is always written; only ALL_MAIL and SELECT_MAIL are accepted,
+		// Unlike cmdCode, field 2 is always written; only Read and Reward are accepted,
 		// any other value throws.
 		pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
 		switch (((global::Command.Main.C2GSMailUpdateReq)obj).mailMacroType) {

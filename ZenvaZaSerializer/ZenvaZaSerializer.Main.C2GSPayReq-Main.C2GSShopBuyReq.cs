@@ -21,7 +21,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 switch (cmdCode)
                 {
-                    // Wire numbers are explicit codes, not enum ordinals. For example, MSG_LOGIN
+                    // Wire numbers are explicit codes, not enum ordinals. For example, C2GS_TIME_SYN_REQ
                     // goes out as 100, not 0. Each pair must match the case table in Read exactly,
                     // or a round trip changes the command.
                     case global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ: ProtoWriter.WriteInt32(100, dest); break;
@@ -109,7 +109,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     // tracking in step with the object being filled.
                     if (obj == null) { global::Command.Main.C2GSPayReq created; global::ProtoBuf.ProtoReader.NoteObject(created = new global::Command.Main.C2GSPayReq(), source); obj = created; }
                     // The value is read as a signed varint and mapped back by its explicit code.
-                    // For example, 301 becomes MSG_SHOP_BUY.
+                    // For example, 301 becomes GS2C_CREATURE_VAR_CLEAR_NOTIFY.
                     switch (wireValue = source.ReadInt32())
                     {
                         case 100: cmdCode = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ; break;

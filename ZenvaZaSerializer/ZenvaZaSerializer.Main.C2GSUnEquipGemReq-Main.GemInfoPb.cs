@@ -20,7 +20,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 			// exactly one varint for it.
 			ProtoWriter.WriteFieldHeader (1, WireType.Variant, writer);
 			// Each enum member maps to a fixed wire number, for example
-			// MC_HERO_GEM_GROUP_UNEQUIP_REQ maps to 204. This table must stay identical to the one
+			// C2GS_OpenBox_Req maps to 204. This table must stay identical to the one
 			// in Read, or a value will not round-trip. Case order does not matter; the 300 range
 			// sits at the end and still works.
 			switch (message.cmdCode.GetValueOrDefault()) {

@@ -26,7 +26,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         switch (cmdCode)
         {
             // Every pairing in this switch must match the reverse switch in Read. For example,
-            // RESP_CODE goes out as 100 and 100 must come back as RESP_CODE.
+            // C2GS_TIME_SYN_REQ goes out as 100 and 100 must come back as C2GS_TIME_SYN_REQ.
             case global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                 break;
