@@ -6,10 +6,10 @@ using ProtoBuf.Meta;
 public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
-    /// Reads a creature variable change notice, merging into value when it is not null. The result
+    /// Reads a creature variable change notice, merging into obj when it is not null. The result
     /// is never null: an empty message still yields a fresh instance.
     /// </summary>
-    private static global::Command.Main.GS2CCreatureVarChangeNotify Read(global::Command.Main.GS2CCreatureVarChangeNotify value, global::ProtoBuf.ProtoReader reader)
+    private static global::Command.Main.GS2CCreatureVarChangeNotify Read(global::Command.Main.GS2CCreatureVarChangeNotify obj, global::ProtoBuf.ProtoReader reader)
     {
         // Held outside the field loop so a repeated field 1 overwrites it, and the last code on
         // the wire wins. If field 1 never appears, cmdCode is not assigned here and keeps whatever
@@ -27,13 +27,13 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 case 1:
                     // The instance is created lazily on the first field, in every branch, so a
                     // caller's value is merged into rather than replaced.
-                    if (value == null)
+                    if (obj == null)
                     {
                         global::Command.Main.GS2CCreatureVarChangeNotify created = new global::Command.Main.GS2CCreatureVarChangeNotify();
                         // Registers the new object with the reader before its fields are filled,
                         // so reference tracking sees the same instance that is returned.
                         global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                        value = created;
+                        obj = created;
                     }
                     // Only the listed codes are accepted. This list must match the one in the
                     // GS2CEnterResp reader and writer, so adding a code means editing every
@@ -196,18 +196,18 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 
                     // Assigned after the switch because the default branch throws and never
                     // reaches this line.
-                    value.cmdCode = code;
+                    obj.cmdCode = code;
                     break;
                 case 2:
-                    if (value == null)
+                    if (obj == null)
                     {
                         global::Command.Main.GS2CCreatureVarChangeNotify created = new global::Command.Main.GS2CCreatureVarChangeNotify();
                         global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                        value = created;
+                        obj = created;
                     }
                     // The existing creaturePb is passed in so a repeated field 2 merges into the
                     // same object instead of replacing it.
-                    global::Command.CreaturePb current = value.creaturePb;
+                    global::Command.CreaturePb current = obj.creaturePb;
                     // StartSubItem and EndSubItem must stay paired around the nested read.
                     // EndSubItem checks that the nested read stopped at the declared length.
                     token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -215,16 +215,16 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     global::Command.CreaturePb creature = read;
                     // A null result leaves the previous creaturePb in place.
-                    if (creature != null) value.creaturePb = creature;
+                    if (creature != null) obj.creaturePb = creature;
                     break;
                 case 3:
-                    if (value == null)
+                    if (obj == null)
                     {
                         global::Command.Main.GS2CCreatureVarChangeNotify created = new global::Command.Main.GS2CCreatureVarChangeNotify();
                         global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                        value = created;
+                        obj = created;
                     }
-                    List<global::Command.MapStrInt> intVars = value.intVars;
+                    List<global::Command.MapStrInt> intVars = obj.intVars;
                     if (intVars == null) intVars = new List<global::Command.MapStrInt>();
                     // Reuses number, which now holds this field's number (3) rather than a command
                     // code, so the loop below knows which header to accept.
@@ -244,13 +244,13 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     } while (reader.TryReadFieldHeader(number));
                     break;
                 case 4:
-                    if (value == null)
+                    if (obj == null)
                     {
                         global::Command.Main.GS2CCreatureVarChangeNotify created = new global::Command.Main.GS2CCreatureVarChangeNotify();
                         global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                        value = created;
+                        obj = created;
                     }
-                    List<global::Command.MapStrBool> boolVars = value.boolVars;
+                    List<global::Command.MapStrBool> boolVars = obj.boolVars;
                     if (boolVars == null) boolVars = new List<global::Command.MapStrBool>();
                     // Same run-reading scheme as field 3, keyed on field number 4.
                     number = reader.FieldNumber;
@@ -263,13 +263,13 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     } while (reader.TryReadFieldHeader(number));
                     break;
                 case 5:
-                    if (value == null)
+                    if (obj == null)
                     {
                         global::Command.Main.GS2CCreatureVarChangeNotify created = new global::Command.Main.GS2CCreatureVarChangeNotify();
                         global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                        value = created;
+                        obj = created;
                     }
-                    List<global::Command.MapStrStr> strVars = value.strVars;
+                    List<global::Command.MapStrStr> strVars = obj.strVars;
                     if (strVars == null) strVars = new List<global::Command.MapStrStr>();
                     // Same run-reading scheme as field 3, keyed on field number 5.
                     number = reader.FieldNumber;
@@ -282,39 +282,39 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     } while (reader.TryReadFieldHeader(number));
                     break;
                 default:
-                    if (value == null)
+                    if (obj == null)
                     {
                         global::Command.Main.GS2CCreatureVarChangeNotify created = new global::Command.Main.GS2CCreatureVarChangeNotify();
                         global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                        value = created;
+                        obj = created;
                     }
                     // Unknown field numbers are stored on the instance as extension data instead
                     // of being dropped, so they can be written back out unchanged.
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                     break;
             }
         }
         // Covers a message with no fields at all: the caller still gets an empty instance and
         // never null.
-        if (value == null)
+        if (obj == null)
         {
             global::Command.Main.GS2CCreatureVarChangeNotify created = new global::Command.Main.GS2CCreatureVarChangeNotify();
             global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-            value = created;
+            obj = created;
         }
-        return value;
+        return obj;
     }
 
     /// <summary>
     /// Writes the enter reply: field 1 is the command code as a varint, field 2 is the optional
     /// result sub-message, then any stored extension data.
     /// </summary>
-    private static void Write(global::Command.Main.GS2CEnterResp value, global::ProtoBuf.ProtoWriter writer)
+    private static void Write(global::Command.Main.GS2CEnterResp obj, global::ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is accepted. A derived instance throws instead of being written with
         // its extra members silently lost.
-        if ((object)value.GetType() != (object)typeof(global::Command.Main.GS2CEnterResp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CEnterResp), value.GetType());
-        global::Command.Main.MessageCommandCode code = value.cmdCode;
+        if ((object)obj.GetType() != (object)typeof(global::Command.Main.GS2CEnterResp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CEnterResp), obj.GetType());
+        global::Command.Main.MessageCommandCode code = obj.cmdCode;
         // The header is written before the code is checked. An unknown code therefore throws after
         // the header bytes are already in the writer, leaving partial output.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -624,8 +624,8 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     break;
                 }
         }
-        global::Command.Result result = value.result;
-        // A null result is omitted entirely. On reading, a missing field 2 leaves value.result as
+        global::Command.Result result = obj.result;
+        // A null result is omitted entirely. On reading, a missing field 2 leaves obj.result as
         // it was.
         if (result != null)
         {
@@ -638,13 +638,13 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         // Written last, so fields kept from an earlier read go back out after the known fields.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
     /// <summary>
-    /// Reads the enter reply, merging into value when it is not null. Like the notice reader, it
+    /// Reads the enter reply, merging into obj when it is not null. Like the notice reader, it
     /// never returns null.
     /// </summary>
-    private static global::Command.Main.GS2CEnterResp Read(global::Command.Main.GS2CEnterResp value, global::ProtoBuf.ProtoReader reader)
+    private static global::Command.Main.GS2CEnterResp Read(global::Command.Main.GS2CEnterResp obj, global::ProtoBuf.ProtoReader reader)
     {
         // Last code on the wire wins. If field 1 is absent, cmdCode is not assigned here.
         global::Command.Main.MessageCommandCode code = default(global::Command.Main.MessageCommandCode);
@@ -655,11 +655,11 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     {
-                        if (value == null)
+                        if (obj == null)
                         {
                             global::Command.Main.GS2CEnterResp created = new global::Command.Main.GS2CEnterResp();
                             global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                            value = created;
+                            obj = created;
                         }
                         int number = reader.ReadInt32();
                         // This list must stay in step with the writer above and the notice reader.
@@ -817,50 +817,50 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                                 reader.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), number);
                                 break;
                         }
-                        value.cmdCode = code;
+                        obj.cmdCode = code;
                         break;
                     }
                 case 2:
                     {
-                        if (value == null)
+                        if (obj == null)
                         {
                             global::Command.Main.GS2CEnterResp created = new global::Command.Main.GS2CEnterResp();
                             global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                            value = created;
+                            obj = created;
                         }
                         // The existing result is merged into, so a repeated field 2 accumulates
                         // into one object.
-                        global::Command.Result current = value.result;
+                        global::Command.Result current = obj.result;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         global::Command.Result read = Read(current, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         global::Command.Result result = read;
                         // A null read keeps the earlier result.
-                        if (result != null) value.result = result;
+                        if (result != null) obj.result = result;
                         break;
                     }
                 default:
                     {
-                        if (value == null)
+                        if (obj == null)
                         {
                             global::Command.Main.GS2CEnterResp created = new global::Command.Main.GS2CEnterResp();
                             global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                            value = created;
+                            obj = created;
                         }
                         // Unknown fields are kept as extension data, which the writer appends back
                         // on output.
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                         break;
                     }
             }
         }
         // An empty message still produces a new, registered instance.
-        if (value == null)
+        if (obj == null)
         {
             global::Command.Main.GS2CEnterResp created = new global::Command.Main.GS2CEnterResp();
             global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-            value = created;
+            obj = created;
         }
-        return value;
+        return obj;
     }
 }

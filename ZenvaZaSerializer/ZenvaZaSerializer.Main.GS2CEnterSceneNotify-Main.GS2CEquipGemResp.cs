@@ -9,13 +9,13 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     /// Serializes GS2CEnterSceneNotify as field 1, the command code as a varint, and field 2,
     /// playerInfo as a nested message, followed by any extension data.
     /// </summary>
-    private static void Write(Command.Main.GS2CEnterSceneNotify message, ProtoBuf.ProtoWriter writer)
+    private static void Write(Command.Main.GS2CEnterSceneNotify obj, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is accepted. A subclass is rejected because its extra members would
         // be silently dropped, since this writer knows only fields 1 and 2.
-        if (((object) message).GetType() != typeof (Command.Main.GS2CEnterSceneNotify))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Command.Main.GS2CEnterSceneNotify), ((object) message).GetType());
-        Command.Main.MessageCommandCode cmdCode = message.cmdCode;
+        if (((object) obj).GetType() != typeof (Command.Main.GS2CEnterSceneNotify))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Command.Main.GS2CEnterSceneNotify), ((object) obj).GetType());
+        Command.Main.MessageCommandCode cmdCode = obj.cmdCode;
         // Field 1 is written on every call, even when cmdCode holds its default value, so the
         // reader always sees a command code for this message. For example, MSG_ENTER_SCENE_NOTIFY
         // encodes as 08 CC 01: the header 0x08 is (1 << 3) | 0 for varint, and 204 becomes the
@@ -180,7 +180,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.ThrowEnumException(writer, (object) cmdCode);
                 break;
         }
-        Command.CreatureInfoPb subMessage = message.playerInfo;
+        Command.CreatureInfoPb subMessage = obj.playerInfo;
         // A null playerInfo is left out of the output entirely, and on reading, field 2 then never
         // appears.
         if (subMessage != null)
@@ -195,14 +195,14 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         }
         // Extension data kept from an earlier read goes out after the known fields, so unknown
         // fields round-trip with their original numbers.
-        ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
     }
 
     /// <summary>
     /// Reads GS2CEnterSceneNotify fields until the current message or sub-item ends. The message
     /// may be null, in which case an instance is created. The result is never null.
     /// </summary>
-    private static Command.Main.GS2CEnterSceneNotify Read(Command.Main.GS2CEnterSceneNotify message, ProtoBuf.ProtoReader reader)
+    private static Command.Main.GS2CEnterSceneNotify Read(Command.Main.GS2CEnterSceneNotify obj, ProtoBuf.ProtoReader reader)
     {
         int field;
         // ReadFieldHeader returns 0 at the end of the stream or of the current length-delimited
@@ -216,11 +216,11 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     // passed in by the caller is filled in place rather than replaced. NoteObject
                     // registers the new object with the reader before any nested read, which
                     // protobuf-net's reference tracking depends on.
-                    if (message == null)
+                    if (obj == null)
                     {
                         Command.Main.GS2CEnterSceneNotify sceneNotify = new Command.Main.GS2CEnterSceneNotify();
                         ProtoReader.NoteObject((object) sceneNotify, reader);
-                        message = sceneNotify;
+                        obj = sceneNotify;
                     }
                     Command.Main.MessageCommandCode messageCommandCode;
                     int rawCode = reader.ReadInt32();
@@ -387,20 +387,20 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                             messageCommandCode = new Command.Main.MessageCommandCode();
                             break;
                     }
-                    message.cmdCode = messageCommandCode;
+                    obj.cmdCode = messageCommandCode;
                     // A later field 1 overwrites an earlier one, so the last value on the wire
                     // wins.
                     continue;
                 case 2:
-                    if (message == null)
+                    if (obj == null)
                     {
                         Command.Main.GS2CEnterSceneNotify sceneNotify = new Command.Main.GS2CEnterSceneNotify();
                         ProtoReader.NoteObject((object) sceneNotify, reader);
-                        message = sceneNotify;
+                        obj = sceneNotify;
                     }
                     // The existing playerInfo is handed to the nested Read, so a repeated field 2
                     // merges into the same object instead of replacing it.
-                    Command.CreatureInfoPb creatureInfoPb1 = message.playerInfo;
+                    Command.CreatureInfoPb creatureInfoPb1 = obj.playerInfo;
                     ProtoBuf.SubItemToken token1 = ProtoReader.StartSubItem(reader);
                     Command.CreatureInfoPb creatureInfoPb2 = ZenvaZaSerializer.Read(creatureInfoPb1, reader);
                     ProtoReader.EndSubItem(token1, reader);
@@ -408,50 +408,50 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     // If the nested read returns null, the current playerInfo is kept as it is.
                     if (creatureInfoPb3 != null)
                     {
-                        message.playerInfo = creatureInfoPb3;
+                        obj.playerInfo = creatureInfoPb3;
                         continue;
                     }
                     continue;
                 default:
-                    if (message == null)
+                    if (obj == null)
                     {
                         Command.Main.GS2CEnterSceneNotify sceneNotify = new Command.Main.GS2CEnterSceneNotify();
                         ProtoReader.NoteObject((object) sceneNotify, reader);
-                        message = sceneNotify;
+                        obj = sceneNotify;
                     }
                     // Unknown field numbers are not discarded. They are stored as extension data
                     // on the message, so a later Write can append them again and a round trip
                     // keeps them.
-                    reader.AppendExtensionData((IExtensible) message);
+                    reader.AppendExtensionData((IExtensible) obj);
                     continue;
             }
         }
         // With an empty input, or a sub-item of zero length, the loop never runs. A new default
         // instance is returned in that case, so this method never returns null.
-        if (message == null)
+        if (obj == null)
         {
             Command.Main.GS2CEnterSceneNotify sceneNotify = new Command.Main.GS2CEnterSceneNotify();
             ProtoReader.NoteObject((object) sceneNotify, reader);
-            message = sceneNotify;
+            obj = sceneNotify;
         }
-        return message;
+        return obj;
     }
 
     /// <summary>
     /// Serializes GS2CEquipGemResp: field 1 optionally, fields 2 and 3 always, fields 4 and 5 when
     /// they are not null, then extension data.
     /// </summary>
-    private static void Write(Command.Main.GS2CEquipGemResp message, ProtoBuf.ProtoWriter writer)
+    private static void Write(Command.Main.GS2CEquipGemResp obj, ProtoBuf.ProtoWriter writer)
     {
         // As in the other Write method, only the exact type is accepted, so that derived members
         // are never silently dropped.
-        if (((object) message).GetType() != typeof (Command.Main.GS2CEquipGemResp))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Command.Main.GS2CEquipGemResp), ((object) message).GetType());
+        if (((object) obj).GetType() != typeof (Command.Main.GS2CEquipGemResp))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Command.Main.GS2CEquipGemResp), ((object) obj).GetType());
         // Field 1 is written only when cmdCodeSpecified is set and cmdCode also has a value. If
         // either is missing, the field is left out completely and no header is written.
-        if (message.cmdCodeSpecified)
+        if (obj.cmdCodeSpecified)
         {
-            Command.Main.MessageCommandCode? cmdCode = message.cmdCode;
+            Command.Main.MessageCommandCode? cmdCode = obj.cmdCode;
             if (cmdCode.HasValue)
             {
                 Command.Main.MessageCommandCode valueOrDefault = cmdCode.GetValueOrDefault();
@@ -621,15 +621,15 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // groupIndex and gemIndex are always written, even when they are 0, so the reader can tell
         // an explicit 0 apart only by the presence of the field. A negative int32 written as a
         // varint takes 10 bytes, for example -1 becomes FF FF FF FF FF FF FF FF FF 01.
-        int groupIndex = message.groupIndex;
+        int groupIndex = obj.groupIndex;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(groupIndex, writer);
-        int gemIndex = message.gemIndex;
+        int gemIndex = obj.gemIndex;
         // Field 3 follows field 2. Fields are written in ascending number order, though a reader
         // accepts them in any order.
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(gemIndex, writer);
-        Command.Main.GemGroupInfoPb equipGem = message.equipGem;
+        Command.Main.GemGroupInfoPb equipGem = obj.equipGem;
         // A null equipGem is left out. Field 4 is length-delimited, with header 0x22, that is (4
         // << 3) | 2.
         if (equipGem != null)
@@ -641,7 +641,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             ZenvaZaSerializer.Write(equipGem, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        Command.Result result = message.result;
+        Command.Result result = obj.result;
         // A null result is left out. Field 5 is length-delimited, with header 0x2A, that is (5 <<
         // 3) | 2.
         if (result != null)
@@ -653,6 +653,6 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         }
         // Extension data is appended last, after field 5, so unknown fields from an earlier read
         // go out with their original numbers.
-        ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
     }
 }

@@ -1,14 +1,14 @@
 public sealed partial class ZenvaZaSerializer
 : global::ProtoBuf.Meta.TypeModel {
-    private static void Write(global::Command.Main.GS2CGemOpenLockResp value, global::ProtoBuf.ProtoWriter writer)
+    private static void Write(global::Command.Main.GS2CGemOpenLockResp obj, global::ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is accepted; a derived instance would lose its extra members on the
         // wire, so it is rejected before anything is written.
-        if ((object)((object)value).GetType() != (object)typeof(global::Command.Main.GS2CGemOpenLockResp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CGemOpenLockResp), ((object)value).GetType());
-        if (value.cmdCodeSpecified)
+        if ((object)((object)obj).GetType() != (object)typeof(global::Command.Main.GS2CGemOpenLockResp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CGemOpenLockResp), ((object)obj).GetType());
+        if (obj.cmdCodeSpecified)
         {
             global::System.Nullable<global::Command.Main.MessageCommandCode>
-             cmdCode = value.cmdCode;
+             cmdCode = obj.cmdCode;
             if (cmdCode.HasValue)
             {
                 global::Command.Main.MessageCommandCode
@@ -38,13 +38,13 @@ public sealed partial class ZenvaZaSerializer
         }
         // groupIndex and gemIndex have no specified flag here and are always written, even when
         // zero, unlike the nullable fields of the upgrade reply.
-        int groupIndex = value.groupIndex;
+        int groupIndex = obj.groupIndex;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(groupIndex, writer);
-        int gemIndex = value.gemIndex;
+        int gemIndex = obj.gemIndex;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(gemIndex, writer);
-        global::Command.Result result = value.result;
+        global::Command.Result result = obj.result;
         if (result != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
@@ -56,13 +56,13 @@ public sealed partial class ZenvaZaSerializer
         }
         // Unknown fields captured while reading are written back last, so a message passed through
         // this serializer keeps fields it does not model.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
     /// <summary>
     /// Fields are read in whatever order they arrive; a field number seen twice overwrites the
     /// earlier value, except the nested Result, which is merged.
     /// </summary>
-    private static global::Command.Main.GS2CGemOpenLockResp Read(global::Command.Main.GS2CGemOpenLockResp value, global::ProtoBuf.ProtoReader reader)
+    private static global::Command.Main.GS2CGemOpenLockResp Read(global::Command.Main.GS2CGemOpenLockResp obj, global::ProtoBuf.ProtoReader reader)
     {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
@@ -76,13 +76,13 @@ public sealed partial class ZenvaZaSerializer
                     // Each branch creates the instance lazily and registers it with NoteObject
                     // before using it, so an empty input still yields an object, created after the
                     // loop.
-                    if (object.ReferenceEquals(value, null)) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Command.Main.GS2CGemOpenLockResp(), reader);
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                    if (object.ReferenceEquals(obj, null)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.GS2CGemOpenLockResp(), reader);
+                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
                     break;
                 }
                 case 1:
                 {
-                    if (object.ReferenceEquals(value, null)) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Command.Main.GS2CGemOpenLockResp(), reader);
+                    if (object.ReferenceEquals(obj, null)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.GS2CGemOpenLockResp(), reader);
                     raw = reader.ReadInt32();
                     // Validation happens before the cast, so an out-of-set number such as 500
                     // throws instead of being stored as an undefined enum value.
@@ -103,31 +103,31 @@ public sealed partial class ZenvaZaSerializer
                     }
                     global::System.Nullable<global::Command.Main.MessageCommandCode>
                      cmdCode = (global::Command.Main.MessageCommandCode)raw;
-                    value.cmdCode = cmdCode;
+                    obj.cmdCode = cmdCode;
                     // Setting the specified flag alongside the value makes Write emit field 1
                     // again on the next round trip.
-                    value.cmdCodeSpecified = true;
+                    obj.cmdCodeSpecified = true;
                     break;
                 }
                 case 2:
                 {
-                    if (object.ReferenceEquals(value, null)) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Command.Main.GS2CGemOpenLockResp(), reader);
+                    if (object.ReferenceEquals(obj, null)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.GS2CGemOpenLockResp(), reader);
                     raw = reader.ReadInt32();
-                    value.groupIndex = raw;
+                    obj.groupIndex = raw;
                     break;
                 }
                 case 3:
                 {
-                    if (object.ReferenceEquals(value, null)) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Command.Main.GS2CGemOpenLockResp(), reader);
+                    if (object.ReferenceEquals(obj, null)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.GS2CGemOpenLockResp(), reader);
                     raw = reader.ReadInt32();
-                    value.gemIndex = raw;
+                    obj.gemIndex = raw;
                     break;
                 }
                 case 4:
                 {
-                    if (object.ReferenceEquals(value, null)) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Command.Main.GS2CGemOpenLockResp(), reader);
+                    if (object.ReferenceEquals(obj, null)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.GS2CGemOpenLockResp(), reader);
                     global::Command.Result
-                     existing = value.result;
+                     existing = obj.result;
                     global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // The existing Result is handed in so repeated field-4 entries merge into one
                     // object instead of replacing it.
@@ -135,28 +135,28 @@ public sealed partial class ZenvaZaSerializer
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     // The Result is assigned only when the nested read produced one, leaving any
                     // earlier Result in place otherwise.
-                    if (read != null) value.result = read;
+                    if (read != null) obj.result = read;
                     break;
                 }
             }
         }
         // With zero fields in the input the loop never runs, so the object is created here;
         // callers never get null back.
-        if (object.ReferenceEquals(value, null)) global::ProtoBuf.ProtoReader.NoteObject(value = new global::Command.Main.GS2CGemOpenLockResp(), reader);
-        return value;
+        if (object.ReferenceEquals(obj, null)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.GS2CGemOpenLockResp(), reader);
+        return obj;
     }
     /// <summary>
     /// Unlike the unlock reply, every scalar here is nullable and guarded by its specified flag, so
     /// unset fields are omitted from the output.
     /// </summary>
-    private static void Write(global::Command.Main.GS2CGemUpgradeResp value, global::ProtoBuf.ProtoWriter writer)
+    private static void Write(global::Command.Main.GS2CGemUpgradeResp obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)value).GetType() != (object)typeof(global::Command.Main.GS2CGemUpgradeResp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CGemUpgradeResp), ((object)value).GetType());
+        if ((object)((object)obj).GetType() != (object)typeof(global::Command.Main.GS2CGemUpgradeResp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CGemUpgradeResp), ((object)obj).GetType());
         global::System.Nullable<global::Command.Main.MessageCommandCode> cmdCode;
         global::Command.Main.MessageCommandCode code;
-        if (value.cmdCodeSpecified)
+        if (obj.cmdCodeSpecified)
         {
-            cmdCode = value.cmdCode;
+            cmdCode = obj.cmdCode;
             if (cmdCode.HasValue)
             {
                 code = cmdCode.GetValueOrDefault();
@@ -182,9 +182,9 @@ public sealed partial class ZenvaZaSerializer
         global::System.Nullable<int> number;
         // A field is written only when its flag is set and it also has a value; a set flag with a
         // null value writes nothing.
-        if (value.groupIndexSpecified)
+        if (obj.groupIndexSpecified)
         {
-            number = value.groupIndex;
+            number = obj.groupIndex;
             if (number.HasValue)
             {
                 int groupIndex = number.GetValueOrDefault();
@@ -192,9 +192,9 @@ public sealed partial class ZenvaZaSerializer
                 ProtoBuf.ProtoWriter.WriteInt32(groupIndex, writer);
             }
         }
-        if (value.gemIndexSpecified)
+        if (obj.gemIndexSpecified)
         {
-            number = value.gemIndex;
+            number = obj.gemIndex;
             if (number.HasValue)
             {
                 int gemIndex = number.GetValueOrDefault();
@@ -202,9 +202,9 @@ public sealed partial class ZenvaZaSerializer
                 ProtoBuf.ProtoWriter.WriteInt32(gemIndex, writer);
             }
         }
-        if (value.gemIdSpecified)
+        if (obj.gemIdSpecified)
         {
-            number = value.gemId;
+            number = obj.gemId;
             if (number.HasValue)
             {
                 int gemId = number.GetValueOrDefault();
@@ -212,7 +212,7 @@ public sealed partial class ZenvaZaSerializer
                 ProtoBuf.ProtoWriter.WriteInt32(gemId, writer);
             }
         }
-        global::Command.Main.GemGroupInfoPb equipGem = value.equipGem;
+        global::Command.Main.GemGroupInfoPb equipGem = obj.equipGem;
         if (equipGem != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
@@ -222,6 +222,6 @@ public sealed partial class ZenvaZaSerializer
             Write(equipGem, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
 }

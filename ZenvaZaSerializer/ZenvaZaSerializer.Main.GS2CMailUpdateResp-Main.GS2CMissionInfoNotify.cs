@@ -3,132 +3,132 @@ using System.Collections.Generic;
 
 public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
 {
-    private static void Write(Command.Main.GS2CMailUpdateResp a, ProtoBuf.ProtoWriter b)
+    private static void Write(Command.Main.GS2CMailUpdateResp obj, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is accepted. A subclass would carry members this writer never emits,
         // so it throws rather than drop them silently.
-        if(((object)a.GetType() != (object)typeof(Command.Main.GS2CMailUpdateResp)))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.GS2CMailUpdateResp), a.GetType());
+        if(((object)obj.GetType() != (object)typeof(Command.Main.GS2CMailUpdateResp)))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.GS2CMailUpdateResp), obj.GetType());
         // Field 1 is emitted only when the Specified flag is set and the nullable also holds a
         // value. Either one being false omits the field entirely.
-        if(a.cmdCodeSpecified)
+        if(obj.cmdCodeSpecified)
         {
-            System.Nullable<Command.Main.MessageCommandCode> val = a.cmdCode;
+            System.Nullable<Command.Main.MessageCommandCode> val = obj.cmdCode;
             if(val.HasValue)
             {
                 Command.Main.MessageCommandCode tmp = val.GetValueOrDefault();
                 // The field header goes out before the value is checked. If the value is rejected,
                 // the header is already in the buffer, so output from a failed write must be
                 // discarded.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 Command.Main.MessageCommandCode tmp4 = tmp;
                 // The accepted values here must stay identical to the list in Read. A value added
                 // to only one side would write messages that cannot be read back, or the reverse.
                 if ((tmp4 == Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ))
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ), b);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ), writer);
                 else if ((tmp4 == Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP))
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP), b);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP), writer);
                 else if ((tmp4 == Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ))
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ), b);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ), writer);
                 else if ((tmp4 == Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP))
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP), b);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP), writer);
                 else if ((tmp4 == Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY))
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY), b);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY), writer);
                 else if ((int)tmp4 == 200)
-                    ProtoBuf.ProtoWriter.WriteInt32(200, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(200, writer);
                 else if ((int)tmp4 == 201)
-                    ProtoBuf.ProtoWriter.WriteInt32(201, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(201, writer);
                 else if ((int)tmp4 == 202)
-                    ProtoBuf.ProtoWriter.WriteInt32(202, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(202, writer);
                 else if ((int)tmp4 == 203)
-                    ProtoBuf.ProtoWriter.WriteInt32(203, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(203, writer);
                 else if ((int)tmp4 == 204)
-                    ProtoBuf.ProtoWriter.WriteInt32(204, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(204, writer);
                 else if ((int)tmp4 == 205)
-                    ProtoBuf.ProtoWriter.WriteInt32(205, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(205, writer);
                 else if ((int)tmp4 == 400)
-                    ProtoBuf.ProtoWriter.WriteInt32(400, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(400, writer);
                 else if ((int)tmp4 == 401)
-                    ProtoBuf.ProtoWriter.WriteInt32(401, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(401, writer);
                 else if ((int)tmp4 == 402)
-                    ProtoBuf.ProtoWriter.WriteInt32(402, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(402, writer);
                 else if ((int)tmp4 == 403)
-                    ProtoBuf.ProtoWriter.WriteInt32(403, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(403, writer);
                 else if ((int)tmp4 == 404)
-                    ProtoBuf.ProtoWriter.WriteInt32(404, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(404, writer);
                 else if ((int)tmp4 == 405)
-                    ProtoBuf.ProtoWriter.WriteInt32(405, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(405, writer);
                 else if ((int)tmp4 == 420)
-                    ProtoBuf.ProtoWriter.WriteInt32(420, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(420, writer);
                 else if ((int)tmp4 == 421)
-                    ProtoBuf.ProtoWriter.WriteInt32(421, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(421, writer);
                 else if ((int)tmp4 == 422)
-                    ProtoBuf.ProtoWriter.WriteInt32(422, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(422, writer);
                 else if ((int)tmp4 == 423)
-                    ProtoBuf.ProtoWriter.WriteInt32(423, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(423, writer);
                 else if ((int)tmp4 == 424)
-                    ProtoBuf.ProtoWriter.WriteInt32(424, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(424, writer);
                 else if ((int)tmp4 == 430)
-                    ProtoBuf.ProtoWriter.WriteInt32(430, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(430, writer);
                 else if ((int)tmp4 == 431)
-                    ProtoBuf.ProtoWriter.WriteInt32(431, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(431, writer);
                 else if ((int)tmp4 == 432)
-                    ProtoBuf.ProtoWriter.WriteInt32(432, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(432, writer);
                 else if ((int)tmp4 == 433)
-                    ProtoBuf.ProtoWriter.WriteInt32(433, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(433, writer);
                 else if ((int)tmp4 == 434)
-                    ProtoBuf.ProtoWriter.WriteInt32(434, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(434, writer);
                 else if ((int)tmp4 == 435)
-                    ProtoBuf.ProtoWriter.WriteInt32(435, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(435, writer);
                 else if ((int)tmp4 == 436)
-                    ProtoBuf.ProtoWriter.WriteInt32(436, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(436, writer);
                 else if ((int)tmp4 == 437)
-                    ProtoBuf.ProtoWriter.WriteInt32(437, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(437, writer);
                 else if ((int)tmp4 == 438)
-                    ProtoBuf.ProtoWriter.WriteInt32(438, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(438, writer);
                 else if ((int)tmp4 == 439)
-                    ProtoBuf.ProtoWriter.WriteInt32(439, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(439, writer);
                 else if ((int)tmp4 == 440)
-                    ProtoBuf.ProtoWriter.WriteInt32(440, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(440, writer);
                 else if ((int)tmp4 == 441)
-                    ProtoBuf.ProtoWriter.WriteInt32(441, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(441, writer);
                 else if ((int)tmp4 == 442)
-                    ProtoBuf.ProtoWriter.WriteInt32(442, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(442, writer);
                 else if ((int)tmp4 == 443)
-                    ProtoBuf.ProtoWriter.WriteInt32(443, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(443, writer);
                 else if ((int)tmp4 == 444)
-                    ProtoBuf.ProtoWriter.WriteInt32(444, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(444, writer);
                 else if ((int)tmp4 == 445)
-                    ProtoBuf.ProtoWriter.WriteInt32(445, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(445, writer);
                 else if ((int)tmp4 == 446)
-                    ProtoBuf.ProtoWriter.WriteInt32(446, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(446, writer);
                 else if ((int)tmp4 == 447)
-                    ProtoBuf.ProtoWriter.WriteInt32(447, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(447, writer);
                 else if ((int)tmp4 == 980)
-                    ProtoBuf.ProtoWriter.WriteInt32(980, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(980, writer);
                 else if ((int)tmp4 == 981)
-                    ProtoBuf.ProtoWriter.WriteInt32(981, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(981, writer);
                 else if ((int)tmp4 == 982)
-                    ProtoBuf.ProtoWriter.WriteInt32(982, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(982, writer);
                 else if ((int)tmp4 == 998)
-                    ProtoBuf.ProtoWriter.WriteInt32(998, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(998, writer);
                 else if ((int)tmp4 == 999)
-                    ProtoBuf.ProtoWriter.WriteInt32(999, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(999, writer);
                 else if ((int)tmp4 == 300)
-                    ProtoBuf.ProtoWriter.WriteInt32(300, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(300, writer);
                 else if ((int)tmp4 == 301)
-                    ProtoBuf.ProtoWriter.WriteInt32(301, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(301, writer);
                 else if ((int)tmp4 == 302)
-                    ProtoBuf.ProtoWriter.WriteInt32(302, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(302, writer);
                 else if ((int)tmp4 == 303)
-                    ProtoBuf.ProtoWriter.WriteInt32(303, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(303, writer);
                 else
-                    ProtoBuf.ProtoWriter.ThrowEnumException(b, tmp4);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp4);
             }
         }
         // A null list and an empty list both write nothing. On reading, the two cannot be told
         // apart.
-        List<Command.MailInfoPb> val2 = a.mailInfoPb;
+        List<Command.MailInfoPb> val2 = obj.mailInfoPb;
         if((val2 != null))
         {
             List<Command.MailInfoPb> te = val2;
@@ -136,30 +136,30 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
             {
                 // Each element is its own length-delimited field 2 rather than a single packed
                 // block. Element order on the wire follows list order.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                 // StartSubItem reserves the length prefix that EndSubItem fills in. The two calls
                 // must stay paired around the nested Write, or the lengths that follow are
                 // corrupted.
-                ProtoBuf.SubItemToken to = ProtoBuf.ProtoWriter.StartSubItem(((object)pb), b);
-                Write(pb, b);
-                ProtoBuf.ProtoWriter.EndSubItem(to, b);
+                ProtoBuf.SubItemToken to = ProtoBuf.ProtoWriter.StartSubItem(((object)pb), writer);
+                Write(pb, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(to, writer);
             }
         }
         // Field 3 is written every time, even for the default value 0. A reader therefore always
         // sees it.
-        Command.MailMacroType type = a.mailMacroType;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
+        Command.MailMacroType type = obj.mailMacroType;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         {
             Command.MailMacroType tmp6 = type;
             if ((tmp6 == Command.MailMacroType.Read))
-                ProtoBuf.ProtoWriter.WriteInt32(((int)Command.MailMacroType.Read), b);
+                ProtoBuf.ProtoWriter.WriteInt32(((int)Command.MailMacroType.Read), writer);
             else if ((tmp6 == Command.MailMacroType.Reward))
-                ProtoBuf.ProtoWriter.WriteInt32(((int)Command.MailMacroType.Reward), b);
+                ProtoBuf.ProtoWriter.WriteInt32(((int)Command.MailMacroType.Reward), writer);
             else
-                ProtoBuf.ProtoWriter.ThrowEnumException(b, tmp6);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp6);
             // Unknown fields kept from an earlier read are appended after the known ones. This
             // lets them survive a read-then-write round trip.
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)a), b);
+            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)obj), writer);
         }
     }
 
@@ -167,7 +167,7 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
     /// The target may be null. An instance is created on the first field, or at the end if the
     /// stream holds no fields, so the result is never null.
     /// </summary>
-    private static Command.Main.GS2CMailUpdateResp Read(Command.Main.GS2CMailUpdateResp a, ProtoBuf.ProtoReader b)
+    private static Command.Main.GS2CMailUpdateResp Read(Command.Main.GS2CMailUpdateResp obj, ProtoBuf.ProtoReader reader)
     {
         // These locals only carry the decoded enum until it is stored. An unrecognised number
         // throws before any assignment to the object.
@@ -175,16 +175,16 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
         Command.MailMacroType _mailMacroType = default(Command.MailMacroType);
         int num;
         // A return of 0 marks the end of the current message or sub-item and ends the loop.
-        while (((num = b.ReadFieldHeader()) > 0))
+        while (((num = reader.ReadFieldHeader()) > 0))
         {
             int num5;
             if ((num == 1))
             {
                 // NoteObject registers the new instance with the reader before any field is filled
                 // in.
-                if((a == null))
-                    ProtoBuf.ProtoReader.NoteObject(((object)(a = new Command.Main.GS2CMailUpdateResp())), b);
-                num5 = b.ReadInt32();
+                if((obj == null))
+                    ProtoBuf.ProtoReader.NoteObject(((object)(obj = new Command.Main.GS2CMailUpdateResp())), reader);
+                num5 = reader.ReadInt32();
                 // This list must match the one in Write. Any number outside it throws instead of
                 // producing an undeclared enum value.
                 if((num5 == ((int)Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ)))
@@ -286,209 +286,209 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
                 else if ((num5 == 303))
                     _cmdCode = ((Command.Main.MessageCommandCode)(303));
                 else
-                    b.ThrowEnumException(typeof(Command.Main.MessageCommandCode), num5);
+                    reader.ThrowEnumException(typeof(Command.Main.MessageCommandCode), num5);
                 // Setting cmdCodeSpecified alongside the value means a later Write emits field 1
                 // again.
                 Command.Main.MessageCommandCode val = _cmdCode;
-                a.cmdCode = new System.Nullable<Command.Main.MessageCommandCode>(val);
-                a.cmdCodeSpecified = true;
+                obj.cmdCode = new System.Nullable<Command.Main.MessageCommandCode>(val);
+                obj.cmdCodeSpecified = true;
                 // If field 1 appears more than once, the last occurrence wins.
                 continue;
             }
             else if ((num == 2))
             {
-                if((a == null))
-                    ProtoBuf.ProtoReader.NoteObject(((object)(a = new Command.Main.GS2CMailUpdateResp())), b);
+                if((obj == null))
+                    ProtoBuf.ProtoReader.NoteObject(((object)(obj = new Command.Main.GS2CMailUpdateResp())), reader);
                 // New elements are added after whatever the existing list already holds. Reading
                 // into a populated object appends rather than replaces.
-                List<Command.MailInfoPb> val2 = a.mailInfoPb;
+                List<Command.MailInfoPb> val2 = obj.mailInfoPb;
                 if((val2 == null))
                     val2 = new List<Command.MailInfoPb>();
                 // The field number is remembered so that consecutive field-2 entries are consumed
                 // in this inner loop. It avoids a return to the outer dispatch for each one.
-                num5 = b.FieldNumber;
+                num5 = reader.FieldNumber;
                 do {
                     List<Command.MailInfoPb> te = val2;
-                    ProtoBuf.SubItemToken to = ProtoBuf.ProtoReader.StartSubItem(b);
+                    ProtoBuf.SubItemToken to = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // Passing null makes each element a fresh instance rather than reusing an
                     // earlier one.
-                    Command.MailInfoPb pb = Read(((Command.MailInfoPb)(null)), b);
-                    ProtoBuf.ProtoReader.EndSubItem(to, b);
+                    Command.MailInfoPb pb = Read(((Command.MailInfoPb)(null)), reader);
+                    ProtoBuf.ProtoReader.EndSubItem(to, reader);
                     te.Add(pb);
-                } while (b.TryReadFieldHeader(num5));
+                } while (reader.TryReadFieldHeader(num5));
                 continue;
             }
             else if ((num == 3))
             {
-                if((a == null))
-                    ProtoBuf.ProtoReader.NoteObject(((object)(a = new Command.Main.GS2CMailUpdateResp())), b);
+                if((obj == null))
+                    ProtoBuf.ProtoReader.NoteObject(((object)(obj = new Command.Main.GS2CMailUpdateResp())), reader);
                 // Only 0 and 1 are accepted. Any other number throws.
-                num5 = b.ReadInt32();
+                num5 = reader.ReadInt32();
                 if((num5 == 0))
                     _mailMacroType = Command.MailMacroType.Read;
                 else if ((num5 == 1))
                     _mailMacroType = Command.MailMacroType.Reward;
                 else
-                    b.ThrowEnumException(typeof(Command.MailMacroType), num5);
+                    reader.ThrowEnumException(typeof(Command.MailMacroType), num5);
                 // A repeated field 3 overwrites the earlier value.
-                a.mailMacroType = _mailMacroType;
+                obj.mailMacroType = _mailMacroType;
                 continue;
             }
             // Field numbers not handled above are kept as extension data instead of being skipped.
             // Write can then append them again.
-            if((a == null))
-                ProtoBuf.ProtoReader.NoteObject(((object)(a = new Command.Main.GS2CMailUpdateResp())), b);
-            b.AppendExtensionData(((ProtoBuf.IExtensible)a));
+            if((obj == null))
+                ProtoBuf.ProtoReader.NoteObject(((object)(obj = new Command.Main.GS2CMailUpdateResp())), reader);
+            reader.AppendExtensionData(((ProtoBuf.IExtensible)obj));
         }
         // An empty message still yields a new default instance. Absent fields keep their
         // constructor values.
-        if((a == null))
-            ProtoBuf.ProtoReader.NoteObject(((object)(a = new Command.Main.GS2CMailUpdateResp())), b);
-        return a;
+        if((obj == null))
+            ProtoBuf.ProtoReader.NoteObject(((object)(obj = new Command.Main.GS2CMailUpdateResp())), reader);
+        return obj;
     }
 
     /// <summary>
     /// Field layout: 1 is the optional command code, 2 is the mission id, and 3 repeats once per
     /// passed id.
     /// </summary>
-    private static void Write(Command.Main.GS2CMissionInfoNotify a, ProtoBuf.ProtoWriter b)
+    private static void Write(Command.Main.GS2CMissionInfoNotify obj, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)a.GetType() != (object)typeof(Command.Main.GS2CMissionInfoNotify)))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.GS2CMissionInfoNotify), a.GetType());
+        if(((object)obj.GetType() != (object)typeof(Command.Main.GS2CMissionInfoNotify)))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.GS2CMissionInfoNotify), obj.GetType());
         // Field 1 follows the same rule as in the mail response: it needs both the Specified flag
         // and a value.
-        if(a.cmdCodeSpecified)
+        if(obj.cmdCodeSpecified)
         {
-            System.Nullable<Command.Main.MessageCommandCode> val = a.cmdCode;
+            System.Nullable<Command.Main.MessageCommandCode> val = obj.cmdCode;
             if(val.HasValue)
             {
                 Command.Main.MessageCommandCode tmp = val.GetValueOrDefault();
                 // As in the mail response, the header is already written if the value is rejected
                 // below.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 Command.Main.MessageCommandCode tmp4 = tmp;
                 // This accepted set repeats the one used for the mail response. Both writers and
                 // the reader must be kept in step.
                 if ((tmp4 == Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ))
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ), b);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ), writer);
                 else if ((tmp4 == Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP))
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP), b);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP), writer);
                 else if ((tmp4 == Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ))
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ), b);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ), writer);
                 else if ((tmp4 == Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP))
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP), b);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP), writer);
                 else if ((tmp4 == Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY))
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY), b);
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY), writer);
                 else if ((int)tmp4 == 200)
-                    ProtoBuf.ProtoWriter.WriteInt32(200, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(200, writer);
                 else if ((int)tmp4 == 201)
-                    ProtoBuf.ProtoWriter.WriteInt32(201, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(201, writer);
                 else if ((int)tmp4 == 202)
-                    ProtoBuf.ProtoWriter.WriteInt32(202, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(202, writer);
                 else if ((int)tmp4 == 203)
-                    ProtoBuf.ProtoWriter.WriteInt32(203, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(203, writer);
                 else if ((int)tmp4 == 204)
-                    ProtoBuf.ProtoWriter.WriteInt32(204, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(204, writer);
                 else if ((int)tmp4 == 205)
-                    ProtoBuf.ProtoWriter.WriteInt32(205, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(205, writer);
                 else if ((int)tmp4 == 400)
-                    ProtoBuf.ProtoWriter.WriteInt32(400, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(400, writer);
                 else if ((int)tmp4 == 401)
-                    ProtoBuf.ProtoWriter.WriteInt32(401, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(401, writer);
                 else if ((int)tmp4 == 402)
-                    ProtoBuf.ProtoWriter.WriteInt32(402, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(402, writer);
                 else if ((int)tmp4 == 403)
-                    ProtoBuf.ProtoWriter.WriteInt32(403, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(403, writer);
                 else if ((int)tmp4 == 404)
-                    ProtoBuf.ProtoWriter.WriteInt32(404, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(404, writer);
                 else if ((int)tmp4 == 405)
-                    ProtoBuf.ProtoWriter.WriteInt32(405, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(405, writer);
                 else if ((int)tmp4 == 420)
-                    ProtoBuf.ProtoWriter.WriteInt32(420, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(420, writer);
                 else if ((int)tmp4 == 421)
-                    ProtoBuf.ProtoWriter.WriteInt32(421, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(421, writer);
                 else if ((int)tmp4 == 422)
-                    ProtoBuf.ProtoWriter.WriteInt32(422, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(422, writer);
                 else if ((int)tmp4 == 423)
-                    ProtoBuf.ProtoWriter.WriteInt32(423, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(423, writer);
                 else if ((int)tmp4 == 424)
-                    ProtoBuf.ProtoWriter.WriteInt32(424, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(424, writer);
                 else if ((int)tmp4 == 430)
-                    ProtoBuf.ProtoWriter.WriteInt32(430, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(430, writer);
                 else if ((int)tmp4 == 431)
-                    ProtoBuf.ProtoWriter.WriteInt32(431, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(431, writer);
                 else if ((int)tmp4 == 432)
-                    ProtoBuf.ProtoWriter.WriteInt32(432, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(432, writer);
                 else if ((int)tmp4 == 433)
-                    ProtoBuf.ProtoWriter.WriteInt32(433, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(433, writer);
                 else if ((int)tmp4 == 434)
-                    ProtoBuf.ProtoWriter.WriteInt32(434, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(434, writer);
                 else if ((int)tmp4 == 435)
-                    ProtoBuf.ProtoWriter.WriteInt32(435, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(435, writer);
                 else if ((int)tmp4 == 436)
-                    ProtoBuf.ProtoWriter.WriteInt32(436, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(436, writer);
                 else if ((int)tmp4 == 437)
-                    ProtoBuf.ProtoWriter.WriteInt32(437, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(437, writer);
                 else if ((int)tmp4 == 438)
-                    ProtoBuf.ProtoWriter.WriteInt32(438, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(438, writer);
                 else if ((int)tmp4 == 439)
-                    ProtoBuf.ProtoWriter.WriteInt32(439, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(439, writer);
                 else if ((int)tmp4 == 440)
-                    ProtoBuf.ProtoWriter.WriteInt32(440, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(440, writer);
                 else if ((int)tmp4 == 441)
-                    ProtoBuf.ProtoWriter.WriteInt32(441, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(441, writer);
                 else if ((int)tmp4 == 442)
-                    ProtoBuf.ProtoWriter.WriteInt32(442, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(442, writer);
                 else if ((int)tmp4 == 443)
-                    ProtoBuf.ProtoWriter.WriteInt32(443, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(443, writer);
                 else if ((int)tmp4 == 444)
-                    ProtoBuf.ProtoWriter.WriteInt32(444, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(444, writer);
                 else if ((int)tmp4 == 445)
-                    ProtoBuf.ProtoWriter.WriteInt32(445, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(445, writer);
                 else if ((int)tmp4 == 446)
-                    ProtoBuf.ProtoWriter.WriteInt32(446, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(446, writer);
                 else if ((int)tmp4 == 447)
-                    ProtoBuf.ProtoWriter.WriteInt32(447, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(447, writer);
                 else if ((int)tmp4 == 980)
-                    ProtoBuf.ProtoWriter.WriteInt32(980, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(980, writer);
                 else if ((int)tmp4 == 981)
-                    ProtoBuf.ProtoWriter.WriteInt32(981, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(981, writer);
                 else if ((int)tmp4 == 982)
-                    ProtoBuf.ProtoWriter.WriteInt32(982, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(982, writer);
                 else if ((int)tmp4 == 998)
-                    ProtoBuf.ProtoWriter.WriteInt32(998, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(998, writer);
                 else if ((int)tmp4 == 999)
-                    ProtoBuf.ProtoWriter.WriteInt32(999, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(999, writer);
                 else if ((int)tmp4 == 300)
-                    ProtoBuf.ProtoWriter.WriteInt32(300, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(300, writer);
                 else if ((int)tmp4 == 301)
-                    ProtoBuf.ProtoWriter.WriteInt32(301, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(301, writer);
                 else if ((int)tmp4 == 302)
-                    ProtoBuf.ProtoWriter.WriteInt32(302, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(302, writer);
                 else if ((int)tmp4 == 303)
-                    ProtoBuf.ProtoWriter.WriteInt32(303, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(303, writer);
                 else
-                    ProtoBuf.ProtoWriter.ThrowEnumException(b, tmp4);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp4);
             }
         }
         // Field 2 is always written, including when the id is 0. A negative id encoded as an Int32
         // varint takes 10 bytes. For example, -1 becomes ten bytes, while 5 takes one.
-        int localMissionId = a.localMissionId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-        ProtoBuf.ProtoWriter.WriteInt32(localMissionId, b);
+        int localMissionId = obj.localMissionId;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt32(localMissionId, writer);
         // The ids are written as separate, unpacked field-3 entries in list order. For [7, 9], the
         // output is header 3 then 7, then header 3 then 9. A null or empty list writes nothing.
-        List<int> val5 = a.passMissionIds;
+        List<int> val5 = obj.passMissionIds;
         if((val5 != null))
         {
             List<int> te = val5;
             foreach(int num in te)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt32(num, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
         }
         // Extension data is appended last, after all known fields.
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)a), b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)obj), writer);
     }
 }

@@ -3,13 +3,13 @@ using System.Collections.Generic;
 
 public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 {
-    private static Command.Main.GS2CShopNotify Read(Command.Main.GS2CShopNotify a, global::ProtoBuf.ProtoReader b)
+    private static Command.Main.GS2CShopNotify Read(Command.Main.GS2CShopNotify obj, global::ProtoBuf.ProtoReader reader)
     {
         // Stays at default until field 1 arrives; it is only copied into the message after the
         // value has passed the check.
         Command.Main.MessageCommandCode __pbn__cmdCode = default;
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
@@ -17,12 +17,12 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     // The message is created lazily on the first field and registered with
                     // NoteObject before its contents are read, so reference tracking in the reader
                     // can resolve it.
-                    if ((object)a == null)
+                    if ((object)obj == null)
                     {
-                        a = new Command.Main.GS2CShopNotify();
-                        global::ProtoBuf.ProtoReader.NoteObject(a, b);
+                        obj = new Command.Main.GS2CShopNotify();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    int cmdValue = b.ReadInt32();
+                    int cmdValue = reader.ReadInt32();
                     // Only the listed command codes are accepted; any other number, including
                     // zero, throws instead of being stored as an undefined enum value.
                     switch (cmdValue)
@@ -36,68 +36,68 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         case 980: case 981: case 982: case 998: case 999:
                         case 300: case 301: case 302: case 303:
                             __pbn__cmdCode = (Command.Main.MessageCommandCode)cmdValue; break;
-                        default: b.ThrowEnumException(typeof(Command.Main.MessageCommandCode), cmdValue); break;
+                        default: reader.ThrowEnumException(typeof(Command.Main.MessageCommandCode), cmdValue); break;
                     }
-                    a.cmdCode = __pbn__cmdCode;
+                    obj.cmdCode = __pbn__cmdCode;
                     // cmdCodeSpecified is set only after a valid code, so a message with no field
                     // 1 keeps it false and the writer then leaves the field out.
-                    a.cmdCodeSpecified = true;
+                    obj.cmdCodeSpecified = true;
                     break;
                 case 2:
-                    if ((object)a == null)
+                    if ((object)obj == null)
                     {
-                        a = new Command.Main.GS2CShopNotify();
-                        global::ProtoBuf.ProtoReader.NoteObject(a, b);
+                        obj = new Command.Main.GS2CShopNotify();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    var __pbn__shopInfoPbs = a.shopInfoPbs;
+                    var __pbn__shopInfoPbs = obj.shopInfoPbs;
                     if (__pbn__shopInfoPbs == null) __pbn__shopInfoPbs = new List<Command.Main.ShopInfoPb>();
                     // Consumes a whole run of adjacent field-2 records in one pass; field-2
                     // records separated by other fields come back through the outer loop.
                     do
                     {
-                        var token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Each item is read as a fresh object (null target), so items never merge
                         // into earlier ones.
-                        Command.Main.ShopInfoPb item = Read((Command.Main.ShopInfoPb)null, b);
-                        global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+                        Command.Main.ShopInfoPb item = Read((Command.Main.ShopInfoPb)null, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         __pbn__shopInfoPbs.Add(item);
-                    } while (b.TryReadFieldHeader(2));
+                    } while (reader.TryReadFieldHeader(2));
                     break;
                 default:
-                    if ((object)a == null)
+                    if ((object)obj == null)
                     {
-                        a = new Command.Main.GS2CShopNotify();
-                        global::ProtoBuf.ProtoReader.NoteObject(a, b);
+                        obj = new Command.Main.GS2CShopNotify();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     // Unknown field numbers are kept as extension data so they can be written back
                     // out unchanged.
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
         // Empty input, with no fields at all, still yields a new empty message rather than null.
-        if ((object)a == null)
+        if ((object)obj == null)
         {
-            a = new Command.Main.GS2CShopNotify();
-            global::ProtoBuf.ProtoReader.NoteObject(a, b);
+            obj = new Command.Main.GS2CShopNotify();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        return a;
+        return obj;
     }
     
-    private static void Write(Command.Main.GS2CShopRefResp a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(Command.Main.GS2CShopRefResp obj, global::ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is accepted; any subclass throws, because this writer knows nothing
         // of a derived type's fields.
-        if (a.GetType() != typeof(Command.Main.GS2CShopRefResp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.GS2CShopRefResp), a.GetType());
-        if (a.cmdCodeSpecified)
+        if (obj.GetType() != typeof(Command.Main.GS2CShopRefResp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.GS2CShopRefResp), obj.GetType());
+        if (obj.cmdCodeSpecified)
         {
-            Command.Main.MessageCommandCode? cmdCode = a.cmdCode;
+            Command.Main.MessageCommandCode? cmdCode = obj.cmdCode;
             if (cmdCode.HasValue)
             {
                 Command.Main.MessageCommandCode valueOrDefault = cmdCode.GetValueOrDefault();
                 // The field header is already written when the check below throws, so the output
                 // is left incomplete.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // This list must match the one in the Read methods, or a value written here could
                 // be rejected when read back.
                 switch ((int)valueOrDefault)
@@ -110,59 +110,59 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     case 439: case 440: case 441: case 442: case 443: case 444: case 445: case 446: case 447:
                     case 980: case 981: case 982: case 998: case 999:
                     case 300: case 301: case 302: case 303:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)valueOrDefault, b); break;
-                    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, valueOrDefault); break;
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)valueOrDefault, writer); break;
+                    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, valueOrDefault); break;
                 }
             }
         }
 
         {
             // shopId is always written, even when it is 0, so the reader always sees field 2.
-            var vType = a.shopId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(vType, b);
+            var vType = obj.shopId;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(vType, writer);
         }
         // A null result is left out entirely instead of being written as an empty sub-message.
-        if (a.result != null)
+        if (obj.result != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-            var token = global::ProtoBuf.ProtoWriter.StartSubItem(a.result, b);
-            Write(a.result, b);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.result, writer);
+            Write(obj.result, writer);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        if (a.shopItems != null)
+        if (obj.shopItems != null)
         {
-            var shopItems = a.shopItems;
+            var shopItems = obj.shopItems;
             // Each item gets its own field-4 header and length-prefixed sub-item, the unpacked
             // repeated form the reader's do/while loop expects.
             foreach (var instance in shopItems)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
-                var token = global::ProtoBuf.ProtoWriter.StartSubItem(instance, b);
-                Write(instance, b);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(instance, writer);
+                Write(instance, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         // Extension data goes last, after all known fields, so retained unknown fields are emitted
         // after the known ones.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
-    private static Command.Main.GS2CShopRefResp Read(Command.Main.GS2CShopRefResp a, global::ProtoBuf.ProtoReader b)
+    private static Command.Main.GS2CShopRefResp Read(Command.Main.GS2CShopRefResp obj, global::ProtoBuf.ProtoReader reader)
     {
         Command.Main.MessageCommandCode __pbn__cmdCode = default;
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if ((object)a == null)
+                    if ((object)obj == null)
                     {
-                        a = new Command.Main.GS2CShopRefResp();
-                        global::ProtoBuf.ProtoReader.NoteObject(a, b);
+                        obj = new Command.Main.GS2CShopRefResp();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    int cmdValue = b.ReadInt32();
+                    int cmdValue = reader.ReadInt32();
                     switch (cmdValue)
                     {
                         case 100: case 101: case 102: case 103: case 104:
@@ -174,71 +174,71 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         case 980: case 981: case 982: case 998: case 999:
                         case 300: case 301: case 302: case 303:
                             __pbn__cmdCode = (Command.Main.MessageCommandCode)cmdValue; break;
-                        default: b.ThrowEnumException(typeof(Command.Main.MessageCommandCode), cmdValue); break;
+                        default: reader.ThrowEnumException(typeof(Command.Main.MessageCommandCode), cmdValue); break;
                     }
-                    a.cmdCode = __pbn__cmdCode;
-                    a.cmdCodeSpecified = true;
+                    obj.cmdCode = __pbn__cmdCode;
+                    obj.cmdCodeSpecified = true;
                     break;
                 case 2:
-                    if ((object)a == null)
+                    if ((object)obj == null)
                     {
-                        a = new Command.Main.GS2CShopRefResp();
-                        global::ProtoBuf.ProtoReader.NoteObject(a, b);
+                        obj = new Command.Main.GS2CShopRefResp();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    a.shopId = b.ReadInt32();
+                    obj.shopId = reader.ReadInt32();
                     break;
                 case 3:
-                    if ((object)a == null)
+                    if ((object)obj == null)
                     {
-                        a = new Command.Main.GS2CShopRefResp();
-                        global::ProtoBuf.ProtoReader.NoteObject(a, b);
+                        obj = new Command.Main.GS2CShopRefResp();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     // The existing result is passed in so that a repeated field 3 merges into the
                     // same object instead of replacing it.
-                    Command.Result result=a.result;
-                    var resultToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                    result = Read(result, b);
-                    global::ProtoBuf.ProtoReader.EndSubItem(resultToken, b);
+                    Command.Result result=obj.result;
+                    var resultToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                    result = Read(result, reader);
+                    global::ProtoBuf.ProtoReader.EndSubItem(resultToken, reader);
                     // Assigned only when non-null, so a read that returns null keeps whatever
                     // result was already there.
                     if (result != null)
-                        a.result = result;
+                        obj.result = result;
                     break;
                 case 4:
-                    if ((object)a == null)
+                    if ((object)obj == null)
                     {
-                        a = new Command.Main.GS2CShopRefResp();
-                        global::ProtoBuf.ProtoReader.NoteObject(a, b);
+                        obj = new Command.Main.GS2CShopRefResp();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    var shopItems = a.shopItems;
+                    var shopItems = obj.shopItems;
                     // Items are read one per sub-item for as long as field 4 repeats back to back,
                     // with each item read as a new object.
                     if (shopItems == null) shopItems = new List<Command.Main.ShopItemInfoPb>();
                     do
                     {
-                        var itemToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                        Command.Main.ShopItemInfoPb item = Read((Command.Main.ShopItemInfoPb)null, b);
-                        global::ProtoBuf.ProtoReader.EndSubItem(itemToken, b);
+                        var itemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        Command.Main.ShopItemInfoPb item = Read((Command.Main.ShopItemInfoPb)null, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(itemToken, reader);
                         shopItems.Add(item);
-                    } while (b.TryReadFieldHeader(4));
+                    } while (reader.TryReadFieldHeader(4));
                     break;
                 default:
-                    if ((object)a == null)
+                    if ((object)obj == null)
                     {
-                        a = new Command.Main.GS2CShopRefResp();
-                        global::ProtoBuf.ProtoReader.NoteObject(a, b);
+                        obj = new Command.Main.GS2CShopRefResp();
+                        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
         // Like the notify reader, a message with no fields still returns a new instance, so
         // callers never receive null.
-        if ((object)a == null)
+        if ((object)obj == null)
         {
-            a = new Command.Main.GS2CShopRefResp();
-            global::ProtoBuf.ProtoReader.NoteObject(a, b);
+            obj = new Command.Main.GS2CShopRefResp();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        return a;
+        return obj;
     }
 }

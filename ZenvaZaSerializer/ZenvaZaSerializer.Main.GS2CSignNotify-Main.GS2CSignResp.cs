@@ -10,23 +10,23 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 	/// Serializes a GS2CSignNotify as field 1 (cmdCode), field 2 (continueSign) and field 3
 	/// (signDay), then appends any extension data.
 	/// </summary>
-	private static void Write(global::Command.Main.GS2CSignNotify a, ProtoWriter b)
+	private static void Write(global::Command.Main.GS2CSignNotify obj, ProtoWriter writer)
 	{
 		// Only the exact type is accepted here, because this writer knows nothing about fields a
 		// subclass might add.
-		if (a.GetType() != typeof(global::Command.Main.GS2CSignNotify))
+		if (obj.GetType() != typeof(global::Command.Main.GS2CSignNotify))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CSignNotify), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CSignNotify), obj.GetType());
 		}
 		// cmdCode is written only when cmdCodeSpecified is set and the nullable code has a value.
 		// If either check fails, field 1 is left out entirely.
-		if (a.cmdCodeSpecified)
+		if (obj.cmdCodeSpecified)
 		{
-			global::Command.Main.MessageCommandCode? num = a.cmdCode;
+			global::Command.Main.MessageCommandCode? num = obj.cmdCode;
 			if (num.HasValue)
 			{
 				global::Command.Main.MessageCommandCode valueOrDefault = num.GetValueOrDefault();
-				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				global::Command.Main.MessageCommandCode messageCommandCode = valueOrDefault;
 				int code = (int)messageCommandCode;
 				// An enum value outside this list makes the writer throw rather than put an
@@ -82,41 +82,41 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 				case 301:
 				case 302:
 				case 303:
-					ProtoWriter.WriteInt32(code, b);
+					ProtoWriter.WriteInt32(code, writer);
 					break;
 				default:
-					ProtoWriter.ThrowEnumException(b, messageCommandCode);
+					ProtoWriter.ThrowEnumException(writer, messageCommandCode);
 					break;
 				}
 			}
 		}
 		// continueSign is always written, even when it is zero, so the reader can never tell an
 		// explicit 0 from a missing field.
-		int value = a.continueSign;
-		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-		ProtoWriter.WriteInt32(value, b);
-		string value2 = a.signDay;
+		int value = obj.continueSign;
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(value, writer);
+		string value2 = obj.signDay;
 		// A null signDay is left out of the output, so no empty string is sent in its place.
 		if (value2 != null)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-			ProtoWriter.WriteString(value2, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+			ProtoWriter.WriteString(value2, writer);
 		}
 		// Unrecognised fields kept from an earlier read are written back after the known fields.
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
-	/// Builds the message lazily. a is created only when the first field arrives, or at the end if
+	/// Builds the message lazily. obj is created only when the first field arrives, or at the end if
 	/// no field arrives, so an empty stream still returns a fresh instance.
 	/// </summary>
-	private static global::Command.Main.GS2CSignNotify Read(global::Command.Main.GS2CSignNotify a, ProtoReader b)
+	private static global::Command.Main.GS2CSignNotify Read(global::Command.Main.GS2CSignNotify obj, ProtoReader reader)
 	{
 		global::Command.Main.MessageCommandCode messageCommandCode = default(global::Command.Main.MessageCommandCode);
 		while (true)
 		{
 			// A field number of zero or less marks the end of this message.
-			int num = b.ReadFieldHeader();
+			int num = reader.ReadFieldHeader();
 			if (num <= 0)
 			{
 				break;
@@ -124,13 +124,13 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 			switch (num)
 			{
 			case 1:
-				if (a == null)
+				if (obj == null)
 				{
 					global::Command.Main.GS2CSignNotify gS2CSignNotify = new global::Command.Main.GS2CSignNotify();
-					ProtoReader.NoteObject(gS2CSignNotify, b);
-					a = gS2CSignNotify;
+					ProtoReader.NoteObject(gS2CSignNotify, reader);
+					obj = gS2CSignNotify;
 				}
-				int code = b.ReadInt32();
+				int code = reader.ReadInt32();
 				// An incoming code outside the accepted set throws, so the assignment below never
 				// stores an unlisted value.
 				switch (code)
@@ -187,73 +187,73 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 					messageCommandCode = (global::Command.Main.MessageCommandCode)code;
 					break;
 				default:
-					b.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), code);
+					reader.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), code);
 					break;
 				}
-				a.cmdCode = messageCommandCode;
+				obj.cmdCode = messageCommandCode;
 				// The flag is set alongside the value so that writing this object again emits
 				// field 1.
-				a.cmdCodeSpecified = true;
+				obj.cmdCodeSpecified = true;
 				continue;
 			case 2:
-				if (a == null)
+				if (obj == null)
 				{
 					global::Command.Main.GS2CSignNotify gS2CSignNotify2 = new global::Command.Main.GS2CSignNotify();
-					ProtoReader.NoteObject(gS2CSignNotify2, b);
-					a = gS2CSignNotify2;
+					ProtoReader.NoteObject(gS2CSignNotify2, reader);
+					obj = gS2CSignNotify2;
 				}
-				a.continueSign = b.ReadInt32();
+				obj.continueSign = reader.ReadInt32();
 				continue;
 			case 3:
-				if (a == null)
+				if (obj == null)
 				{
 					global::Command.Main.GS2CSignNotify gS2CSignNotify3 = new global::Command.Main.GS2CSignNotify();
-					ProtoReader.NoteObject(gS2CSignNotify3, b);
-					a = gS2CSignNotify3;
+					ProtoReader.NoteObject(gS2CSignNotify3, reader);
+					obj = gS2CSignNotify3;
 				}
-				string signDay = b.ReadString();
+				string signDay = reader.ReadString();
 				if (signDay != null)
 				{
-					a.signDay = signDay;
+					obj.signDay = signDay;
 				}
 				continue;
 			}
 			// Field numbers other than 1, 2 and 3 fall through to here and are kept as extension
 			// data instead of being dropped.
-			if (a == null)
+			if (obj == null)
 			{
 				global::Command.Main.GS2CSignNotify gS2CSignNotify4 = new global::Command.Main.GS2CSignNotify();
-				ProtoReader.NoteObject(gS2CSignNotify4, b);
-				a = gS2CSignNotify4;
+				ProtoReader.NoteObject(gS2CSignNotify4, reader);
+				obj = gS2CSignNotify4;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(obj);
 		}
-		if (a == null)
+		if (obj == null)
 		{
 			global::Command.Main.GS2CSignNotify gS2CSignNotify5 = new global::Command.Main.GS2CSignNotify();
-			ProtoReader.NoteObject(gS2CSignNotify5, b);
-			a = gS2CSignNotify5;
+			ProtoReader.NoteObject(gS2CSignNotify5, reader);
+			obj = gS2CSignNotify5;
 		}
-		return a;
+		return obj;
 	}
 
 	/// <summary>
 	/// Same layout as the notify message, except field 2 here is a length-prefixed Result
 	/// sub-message.
 	/// </summary>
-	private static void Write(global::Command.Main.GS2CSignResp a, ProtoWriter b)
+	private static void Write(global::Command.Main.GS2CSignResp obj, ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(global::Command.Main.GS2CSignResp))
+		if (obj.GetType() != typeof(global::Command.Main.GS2CSignResp))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CSignResp), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CSignResp), obj.GetType());
 		}
-		if (a.cmdCodeSpecified)
+		if (obj.cmdCodeSpecified)
 		{
-			global::Command.Main.MessageCommandCode? num = a.cmdCode;
+			global::Command.Main.MessageCommandCode? num = obj.cmdCode;
 			if (num.HasValue)
 			{
 				global::Command.Main.MessageCommandCode valueOrDefault = num.GetValueOrDefault();
-				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				global::Command.Main.MessageCommandCode messageCommandCode = valueOrDefault;
 				int code = (int)messageCommandCode;
 				switch (code)
@@ -307,24 +307,24 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 				case 301:
 				case 302:
 				case 303:
-					ProtoWriter.WriteInt32(code, b);
+					ProtoWriter.WriteInt32(code, writer);
 					break;
 				default:
-					ProtoWriter.ThrowEnumException(b, messageCommandCode);
+					ProtoWriter.ThrowEnumException(writer, messageCommandCode);
 					break;
 				}
 			}
 		}
-		global::Command.Result result = a.result;
+		global::Command.Result result = obj.result;
 		if (result != null)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 			// The sub-item token wraps the nested Write so that the Result's length prefix is
 			// filled in when EndSubItem runs. The Start and End calls must stay paired.
-			SubItemToken token = ProtoWriter.StartSubItem(result, b);
-			Write(result, b);
-			ProtoWriter.EndSubItem(token, b);
+			SubItemToken token = ProtoWriter.StartSubItem(result, writer);
+			Write(result, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 }

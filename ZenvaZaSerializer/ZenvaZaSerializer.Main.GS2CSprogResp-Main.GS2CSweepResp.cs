@@ -10,22 +10,22 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// 2, 3, 4), then any retained unknown fields. Optional scalars are emitted only when both
     /// their Specified flag is set and the value is non-null.
     /// </summary>
-    private static void Write(Command.Main.GS2CSprogResp a, ProtoBuf.ProtoWriter b)
+    private static void Write(Command.Main.GS2CSprogResp obj, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is accepted. This writer knows no subtype fields, so a derived
         // instance throws here rather than being written as the base type and silently losing its
         // extra data.
-        if ((object)a.GetType() != (object)typeof(Command.Main.GS2CSprogResp)) TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.GS2CSprogResp), a.GetType());
-        if (a.cmdCodeSpecified)
+        if ((object)obj.GetType() != (object)typeof(Command.Main.GS2CSprogResp)) TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.GS2CSprogResp), obj.GetType());
+        if (obj.cmdCodeSpecified)
         {
-            System.Nullable<Command.Main.MessageCommandCode> tmp = a.cmdCode;
+            System.Nullable<Command.Main.MessageCommandCode> tmp = obj.cmdCode;
             if (tmp != null)
             {
                 Command.Main.MessageCommandCode val = tmp.GetValueOrDefault();
                 // The header is written before the switch, so an unmapped value throws after the
                 // header is already in the stream. The output buffer must be discarded on that
                 // exception.
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // Each enum member maps to a fixed wire number, and the Read table must hold the
                 // exact inverse. Changing one side alone breaks round trips, for example
                 // GS2C_SPROG_REQ_RESP is 400 in both directions. The numbers are not contiguous
@@ -34,208 +34,208 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 switch (val)
                 {
                     case Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
-                        ProtoWriter.WriteInt32(100, b);
+                        ProtoWriter.WriteInt32(100, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
-                        ProtoWriter.WriteInt32(101, b);
+                        ProtoWriter.WriteInt32(101, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
-                        ProtoWriter.WriteInt32(102, b);
+                        ProtoWriter.WriteInt32(102, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
-                        ProtoWriter.WriteInt32(103, b);
+                        ProtoWriter.WriteInt32(103, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
-                        ProtoWriter.WriteInt32(104, b);
+                        ProtoWriter.WriteInt32(104, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
-                        ProtoWriter.WriteInt32(200, b);
+                        ProtoWriter.WriteInt32(200, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
-                        ProtoWriter.WriteInt32(201, b);
+                        ProtoWriter.WriteInt32(201, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
-                        ProtoWriter.WriteInt32(202, b);
+                        ProtoWriter.WriteInt32(202, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
-                        ProtoWriter.WriteInt32(203, b);
+                        ProtoWriter.WriteInt32(203, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
-                        ProtoWriter.WriteInt32(204, b);
+                        ProtoWriter.WriteInt32(204, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
-                        ProtoWriter.WriteInt32(205, b);
+                        ProtoWriter.WriteInt32(205, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
-                        ProtoWriter.WriteInt32(400, b);
+                        ProtoWriter.WriteInt32(400, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
-                        ProtoWriter.WriteInt32(401, b);
+                        ProtoWriter.WriteInt32(401, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
-                        ProtoWriter.WriteInt32(402, b);
+                        ProtoWriter.WriteInt32(402, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
-                        ProtoWriter.WriteInt32(403, b);
+                        ProtoWriter.WriteInt32(403, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
-                        ProtoWriter.WriteInt32(404, b);
+                        ProtoWriter.WriteInt32(404, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
-                        ProtoWriter.WriteInt32(405, b);
+                        ProtoWriter.WriteInt32(405, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
-                        ProtoWriter.WriteInt32(420, b);
+                        ProtoWriter.WriteInt32(420, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
-                        ProtoWriter.WriteInt32(421, b);
+                        ProtoWriter.WriteInt32(421, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
-                        ProtoWriter.WriteInt32(422, b);
+                        ProtoWriter.WriteInt32(422, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
-                        ProtoWriter.WriteInt32(423, b);
+                        ProtoWriter.WriteInt32(423, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
-                        ProtoWriter.WriteInt32(424, b);
+                        ProtoWriter.WriteInt32(424, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
-                        ProtoWriter.WriteInt32(430, b);
+                        ProtoWriter.WriteInt32(430, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
-                        ProtoWriter.WriteInt32(431, b);
+                        ProtoWriter.WriteInt32(431, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
-                        ProtoWriter.WriteInt32(432, b);
+                        ProtoWriter.WriteInt32(432, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
-                        ProtoWriter.WriteInt32(433, b);
+                        ProtoWriter.WriteInt32(433, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
-                        ProtoWriter.WriteInt32(434, b);
+                        ProtoWriter.WriteInt32(434, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
-                        ProtoWriter.WriteInt32(435, b);
+                        ProtoWriter.WriteInt32(435, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
-                        ProtoWriter.WriteInt32(436, b);
+                        ProtoWriter.WriteInt32(436, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
-                        ProtoWriter.WriteInt32(437, b);
+                        ProtoWriter.WriteInt32(437, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
-                        ProtoWriter.WriteInt32(438, b);
+                        ProtoWriter.WriteInt32(438, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
-                        ProtoWriter.WriteInt32(439, b);
+                        ProtoWriter.WriteInt32(439, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
-                        ProtoWriter.WriteInt32(440, b);
+                        ProtoWriter.WriteInt32(440, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
-                        ProtoWriter.WriteInt32(441, b);
+                        ProtoWriter.WriteInt32(441, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
-                        ProtoWriter.WriteInt32(442, b);
+                        ProtoWriter.WriteInt32(442, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
-                        ProtoWriter.WriteInt32(443, b);
+                        ProtoWriter.WriteInt32(443, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
-                        ProtoWriter.WriteInt32(444, b);
+                        ProtoWriter.WriteInt32(444, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
-                        ProtoWriter.WriteInt32(445, b);
+                        ProtoWriter.WriteInt32(445, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
-                        ProtoWriter.WriteInt32(446, b);
+                        ProtoWriter.WriteInt32(446, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
-                        ProtoWriter.WriteInt32(447, b);
+                        ProtoWriter.WriteInt32(447, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_PAY_REQ:
-                        ProtoWriter.WriteInt32(980, b);
+                        ProtoWriter.WriteInt32(980, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_PAY_RESP:
-                        ProtoWriter.WriteInt32(981, b);
+                        ProtoWriter.WriteInt32(981, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
-                        ProtoWriter.WriteInt32(982, b);
+                        ProtoWriter.WriteInt32(982, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
-                        ProtoWriter.WriteInt32(998, b);
+                        ProtoWriter.WriteInt32(998, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
-                        ProtoWriter.WriteInt32(999, b);
+                        ProtoWriter.WriteInt32(999, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
-                        ProtoWriter.WriteInt32(300, b);
+                        ProtoWriter.WriteInt32(300, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
-                        ProtoWriter.WriteInt32(301, b);
+                        ProtoWriter.WriteInt32(301, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
-                        ProtoWriter.WriteInt32(302, b);
+                        ProtoWriter.WriteInt32(302, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
-                        ProtoWriter.WriteInt32(303, b);
+                        ProtoWriter.WriteInt32(303, writer);
                         break;
                     default:
                         // Any enum value without a case, such as a cast integer, throws instead of
                         // writing an arbitrary number the reader would reject.
-                        ProtoWriter.ThrowEnumException(b, val);
+                        ProtoWriter.ThrowEnumException(writer, val);
                         break;
                 }
             }
         }
         // A false flag with a true value still omits the field. Only the Specified flag decides
         // presence, so a reader sees "not sent" rather than "false".
-        if (a.isOverSpecified)
+        if (obj.isOverSpecified)
         {
-            System.Nullable<bool> tmp0 = a.isOver;
+            System.Nullable<bool> tmp0 = obj.isOver;
             if (tmp0 != null)
             {
                 bool val0 = tmp0.GetValueOrDefault();
-                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-                ProtoWriter.WriteBoolean(val0, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+                ProtoWriter.WriteBoolean(val0, writer);
             }
         }
         // An empty string is written as a zero-length field, which differs from a null or
         // unspecified string that writes nothing.
-        if (a.sprogDesSpecified)
+        if (obj.sprogDesSpecified)
         {
-            string tmp1 = a.sprogDes;
+            string tmp1 = obj.sprogDes;
             if (tmp1 != null)
             {
                 string val1 = tmp1;
-                ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-                ProtoWriter.WriteString(val1, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                ProtoWriter.WriteString(val1, writer);
             }
         }
         // Bonus has no Specified flag. Presence is decided by null alone, so any non-null Bonus is
         // always sent.
-        Command.Bonus tmp2 = a.bonus;
+        Command.Bonus tmp2 = obj.bonus;
         if (tmp2 != null)
         {
             Command.Bonus val2 = tmp2;
             // Sub-messages use the length-delimited wire type. StartSubItem and EndSubItem bracket
             // the nested write so the length prefix covers exactly the Bonus bytes.
-            ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-            SubItemToken token2 = ProtoWriter.StartSubItem(val2, b);
-            Write(val2, b);
-            ProtoWriter.EndSubItem(token2, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+            SubItemToken token2 = ProtoWriter.StartSubItem(val2, writer);
+            Write(val2, writer);
+            ProtoWriter.EndSubItem(token2, writer);
         }
         // Writes back any unrecognised fields captured during Read. A message relayed through this
         // code therefore keeps fields this build does not know.
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
-    /// Deserializes into a (which may be null) and returns the instance used. When a is non-null,
+    /// Deserializes into obj (which may be null) and returns the instance used. When obj is non-null,
     /// fields present in the stream overwrite or merge into it, and absent fields keep their prior
     /// values.
     /// </summary>
-    private static Command.Main.GS2CSprogResp Read(Command.Main.GS2CSprogResp a, ProtoBuf.ProtoReader b)
+    private static Command.Main.GS2CSprogResp Read(Command.Main.GS2CSprogResp obj, ProtoBuf.ProtoReader reader)
     {
         // Declared outside the loop and reassigned on every field-1 read. The default case throws,
         // so an unmapped number never reaches the assignment.
@@ -243,7 +243,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         int num;
         // A field header of 0 or less marks the end of this message or sub-item, which ends the
         // loop.
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
@@ -252,13 +252,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     // The instance is created lazily on the first field. NoteObject registers it
                     // with the reader so reference tracking sees the same object the fields are
                     // written into.
-                    if (a == null)
+                    if (obj == null)
                     {
                         Command.Main.GS2CSprogResp created = new Command.Main.GS2CSprogResp();
-                        ProtoBuf.ProtoReader.NoteObject(created, b);
-                        a = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    int num1 = b.ReadInt32();
+                    int num1 = reader.ReadInt32();
                     // This is the inverse of the Write table. Both must list the same
                     // number-to-member pairs, for example 444 reads back as GS2C_RAID_QUICK_RESP.
                     switch (num1)
@@ -413,70 +413,70 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         default:
                             // An unknown command number throws rather than being kept as extension
                             // data, so a newer peer sending a new code fails the whole message.
-                            b.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), num1);
+                            reader.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), num1);
                             break;
                     }
                     System.Nullable<Command.Main.MessageCommandCode> cmdCode = code;
-                    a.cmdCode = cmdCode;
-                    a.cmdCodeSpecified = true;
+                    obj.cmdCode = cmdCode;
+                    obj.cmdCodeSpecified = true;
                     // continue skips the extension-data path below, which is reached only by field
                     // numbers that matched no case.
                     continue;
                 }
                 case 2:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
                         Command.Main.GS2CSprogResp created = new Command.Main.GS2CSprogResp();
-                        ProtoBuf.ProtoReader.NoteObject(created, b);
-                        a = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     // Presence is recorded even when the value is false, so a re-write emits the
                     // field again.
-                    System.Nullable<bool> isOver = b.ReadBoolean();
-                    a.isOver = isOver;
-                    a.isOverSpecified = true;
+                    System.Nullable<bool> isOver = reader.ReadBoolean();
+                    obj.isOver = isOver;
+                    obj.isOverSpecified = true;
                     continue;
                 }
                 case 3:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
                         Command.Main.GS2CSprogResp created = new Command.Main.GS2CSprogResp();
-                        ProtoBuf.ProtoReader.NoteObject(created, b);
-                        a = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    string tmp3 = b.ReadString();
+                    string tmp3 = reader.ReadString();
                     // A null result leaves any earlier sprogDes in place, but the Specified flag
                     // is still set.
                     if (tmp3 != null)
                     {
-                        a.sprogDes = tmp3;
+                        obj.sprogDes = tmp3;
                     }
-                    a.sprogDesSpecified = true;
+                    obj.sprogDesSpecified = true;
                     continue;
                 }
                 case 4:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
                         Command.Main.GS2CSprogResp created = new Command.Main.GS2CSprogResp();
-                        ProtoBuf.ProtoReader.NoteObject(created, b);
-                        a = created;
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     // The existing bonus is passed in so that a repeated field 4 merges into the
-                    // same object instead of replacing it. When a.bonus is null, Read creates a
+                    // same object instead of replacing it. When obj.bonus is null, Read creates a
                     // new Bonus.
-                    Command.Bonus tmp4 = a.bonus;
-                    ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(b);
-                    Command.Bonus tmp5 = Read(tmp4, b);
-                    ProtoBuf.ProtoReader.EndSubItem(token4, b);
+                    Command.Bonus tmp4 = obj.bonus;
+                    ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    Command.Bonus tmp5 = Read(tmp4, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token4, reader);
                     Command.Bonus bonus = tmp5;
-                    // The result only replaces a.bonus when non-null, so a failed or empty nested
+                    // The result only replaces obj.bonus when non-null, so a failed or empty nested
                     // read cannot clear a bonus already present.
                     if (bonus != null)
                     {
-                        a.bonus = bonus;
+                        obj.bonus = bonus;
                     }
                     continue;
                 }
@@ -484,219 +484,219 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 
             // Reached only for field numbers 1 to 4 are not, since every known case continues.
             // Ensures an instance exists before the unknown field is stored on it.
-            if (a == null)
+            if (obj == null)
             {
                 Command.Main.GS2CSprogResp created = new Command.Main.GS2CSprogResp();
-                ProtoBuf.ProtoReader.NoteObject(created, b);
-                a = created;
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             // Copies the unknown field's raw bytes into the object's extension data so Write can
             // emit them again.
-            b.AppendExtensionData(a);
+            reader.AppendExtensionData(obj);
         }
         // An empty message, or a stream ending straight away, still yields a new instance rather
         // than null. Callers can rely on a non-null result.
-        if (a == null)
+        if (obj == null)
         {
             Command.Main.GS2CSprogResp created = new Command.Main.GS2CSprogResp();
-            ProtoBuf.ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// Serializes a quick-clear mission reply. Field 3 is never written for this type. The bonus
     /// uses field 4 to match the shared Bonus layout.
     /// </summary>
-    private static void Write(Command.Main.GS2CSweepResp a, ProtoBuf.ProtoWriter b)
+    private static void Write(Command.Main.GS2CSweepResp obj, ProtoBuf.ProtoWriter writer)
     {
         // Same exact-type rule as the scripted-sequence writer: subclasses throw.
-        if ((object)a.GetType() != (object)typeof(Command.Main.GS2CSweepResp)) TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.GS2CSweepResp), a.GetType());
-        if (a.cmdCodeSpecified)
+        if ((object)obj.GetType() != (object)typeof(Command.Main.GS2CSweepResp)) TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.GS2CSweepResp), obj.GetType());
+        if (obj.cmdCodeSpecified)
         {
-            System.Nullable<Command.Main.MessageCommandCode> tmp = a.cmdCode;
+            System.Nullable<Command.Main.MessageCommandCode> tmp = obj.cmdCode;
             if (tmp != null)
             {
                 Command.Main.MessageCommandCode val = tmp.GetValueOrDefault();
-                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // This table must stay identical to the one in the scripted-sequence writer and to
                 // the Read table. A change to the command enum needs the same case in every copy.
                 switch (val)
                 {
                     case Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
-                        ProtoWriter.WriteInt32(100, b);
+                        ProtoWriter.WriteInt32(100, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
-                        ProtoWriter.WriteInt32(101, b);
+                        ProtoWriter.WriteInt32(101, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
-                        ProtoWriter.WriteInt32(102, b);
+                        ProtoWriter.WriteInt32(102, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
-                        ProtoWriter.WriteInt32(103, b);
+                        ProtoWriter.WriteInt32(103, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
-                        ProtoWriter.WriteInt32(104, b);
+                        ProtoWriter.WriteInt32(104, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
-                        ProtoWriter.WriteInt32(200, b);
+                        ProtoWriter.WriteInt32(200, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
-                        ProtoWriter.WriteInt32(201, b);
+                        ProtoWriter.WriteInt32(201, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
-                        ProtoWriter.WriteInt32(202, b);
+                        ProtoWriter.WriteInt32(202, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
-                        ProtoWriter.WriteInt32(203, b);
+                        ProtoWriter.WriteInt32(203, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
-                        ProtoWriter.WriteInt32(204, b);
+                        ProtoWriter.WriteInt32(204, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
-                        ProtoWriter.WriteInt32(205, b);
+                        ProtoWriter.WriteInt32(205, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
-                        ProtoWriter.WriteInt32(400, b);
+                        ProtoWriter.WriteInt32(400, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
-                        ProtoWriter.WriteInt32(401, b);
+                        ProtoWriter.WriteInt32(401, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
-                        ProtoWriter.WriteInt32(402, b);
+                        ProtoWriter.WriteInt32(402, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
-                        ProtoWriter.WriteInt32(403, b);
+                        ProtoWriter.WriteInt32(403, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
-                        ProtoWriter.WriteInt32(404, b);
+                        ProtoWriter.WriteInt32(404, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
-                        ProtoWriter.WriteInt32(405, b);
+                        ProtoWriter.WriteInt32(405, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
-                        ProtoWriter.WriteInt32(420, b);
+                        ProtoWriter.WriteInt32(420, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
-                        ProtoWriter.WriteInt32(421, b);
+                        ProtoWriter.WriteInt32(421, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
-                        ProtoWriter.WriteInt32(422, b);
+                        ProtoWriter.WriteInt32(422, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
-                        ProtoWriter.WriteInt32(423, b);
+                        ProtoWriter.WriteInt32(423, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
-                        ProtoWriter.WriteInt32(424, b);
+                        ProtoWriter.WriteInt32(424, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
-                        ProtoWriter.WriteInt32(430, b);
+                        ProtoWriter.WriteInt32(430, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
-                        ProtoWriter.WriteInt32(431, b);
+                        ProtoWriter.WriteInt32(431, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
-                        ProtoWriter.WriteInt32(432, b);
+                        ProtoWriter.WriteInt32(432, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
-                        ProtoWriter.WriteInt32(433, b);
+                        ProtoWriter.WriteInt32(433, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
-                        ProtoWriter.WriteInt32(434, b);
+                        ProtoWriter.WriteInt32(434, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
-                        ProtoWriter.WriteInt32(435, b);
+                        ProtoWriter.WriteInt32(435, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
-                        ProtoWriter.WriteInt32(436, b);
+                        ProtoWriter.WriteInt32(436, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
-                        ProtoWriter.WriteInt32(437, b);
+                        ProtoWriter.WriteInt32(437, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
-                        ProtoWriter.WriteInt32(438, b);
+                        ProtoWriter.WriteInt32(438, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
-                        ProtoWriter.WriteInt32(439, b);
+                        ProtoWriter.WriteInt32(439, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
-                        ProtoWriter.WriteInt32(440, b);
+                        ProtoWriter.WriteInt32(440, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
-                        ProtoWriter.WriteInt32(441, b);
+                        ProtoWriter.WriteInt32(441, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
-                        ProtoWriter.WriteInt32(442, b);
+                        ProtoWriter.WriteInt32(442, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
-                        ProtoWriter.WriteInt32(443, b);
+                        ProtoWriter.WriteInt32(443, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
-                        ProtoWriter.WriteInt32(444, b);
+                        ProtoWriter.WriteInt32(444, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
-                        ProtoWriter.WriteInt32(445, b);
+                        ProtoWriter.WriteInt32(445, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
-                        ProtoWriter.WriteInt32(446, b);
+                        ProtoWriter.WriteInt32(446, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
-                        ProtoWriter.WriteInt32(447, b);
+                        ProtoWriter.WriteInt32(447, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_PAY_REQ:
-                        ProtoWriter.WriteInt32(980, b);
+                        ProtoWriter.WriteInt32(980, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_PAY_RESP:
-                        ProtoWriter.WriteInt32(981, b);
+                        ProtoWriter.WriteInt32(981, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
-                        ProtoWriter.WriteInt32(982, b);
+                        ProtoWriter.WriteInt32(982, writer);
                         break;
                     case Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
-                        ProtoWriter.WriteInt32(998, b);
+                        ProtoWriter.WriteInt32(998, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
-                        ProtoWriter.WriteInt32(999, b);
+                        ProtoWriter.WriteInt32(999, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
-                        ProtoWriter.WriteInt32(300, b);
+                        ProtoWriter.WriteInt32(300, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
-                        ProtoWriter.WriteInt32(301, b);
+                        ProtoWriter.WriteInt32(301, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
-                        ProtoWriter.WriteInt32(302, b);
+                        ProtoWriter.WriteInt32(302, writer);
                         break;
                     case Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
-                        ProtoWriter.WriteInt32(303, b);
+                        ProtoWriter.WriteInt32(303, writer);
                         break;
                     default:
                         // An unmapped enum value throws after the field-1 header is written, so
                         // partial output must be discarded.
-                        ProtoWriter.ThrowEnumException(b, val);
+                        ProtoWriter.ThrowEnumException(writer, val);
                         break;
                 }
             }
         }
         // missionId has no presence flag and is always written, including 0. A reader therefore
         // always sees field 2, even for an unset mission.
-        int val2 = a.missionId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteInt32(val2, b);
+        int val2 = obj.missionId;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(val2, writer);
         // Sent only when non-null. An absent bonus produces no field 4 at all rather than an empty
         // sub-message.
-        Command.Bonus tmp0 = a.bonus;
+        Command.Bonus tmp0 = obj.bonus;
         if (tmp0 != null)
         {
             Command.Bonus val0 = tmp0;
-            ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-            SubItemToken token0 = ProtoWriter.StartSubItem(val0, b);
-            Write(val0, b);
-            ProtoWriter.EndSubItem(token0, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+            SubItemToken token0 = ProtoWriter.StartSubItem(val0, writer);
+            Write(val0, writer);
+            ProtoWriter.EndSubItem(token0, writer);
         }
         // Re-emits unknown fields kept from an earlier read so they survive a pass through this
         // code.
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

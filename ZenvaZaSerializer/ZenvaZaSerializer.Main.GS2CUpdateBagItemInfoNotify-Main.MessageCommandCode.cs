@@ -300,11 +300,11 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     /// Writes a command code as field 1 with the variant wire type, the same layout the notify
     /// writers use. The caller must be at the point where field 1 belongs.
     /// </summary>
-    static void Write(global::Command.Main.MessageCommandCode x, ProtoBuf.ProtoWriter dest) {
+    static void Write(global::Command.Main.MessageCommandCode instance, ProtoBuf.ProtoWriter dest) {
       // The header is written before the value is checked. A value outside the list therefore
       // throws after the header is already in `dest`.
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      switch (x) {
+      switch (instance) {
         case (global::Command.Main.MessageCommandCode)100: ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
         case (global::Command.Main.MessageCommandCode)101: ProtoBuf.ProtoWriter.WriteInt32(101, dest); break;
         case (global::Command.Main.MessageCommandCode)102: ProtoBuf.ProtoWriter.WriteInt32(102, dest); break;
@@ -356,7 +356,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
         case (global::Command.Main.MessageCommandCode)303: ProtoBuf.ProtoWriter.WriteInt32(303, dest); break;
         // Same accepted set as the other writer and both readers. Any new code must be added in
         // all four places.
-        default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
+        default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance); break;
       }
     }
   }
