@@ -15,14 +15,14 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // the wire wins. If field 1 never appears, cmdCode is not assigned here and keeps whatever
         // the constructor left.
         global::Command.Main.MessageCommandCode code = default(global::Command.Main.MessageCommandCode);
-        int field;
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
         // loop. Fields may arrive in any order and may repeat.
-        while ((field = reader.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             global::ProtoBuf.SubItemToken token;
-            int number;
-            switch (field)
+            int wireNumber;
+            switch (fieldNumber)
             {
                 case 1:
                     // The instance is created lazily on the first field, in every branch, so a
@@ -38,7 +38,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     // Only the listed codes are accepted. This list must match the one in the
                     // GS2CEnterResp reader and writer, so adding a code means editing every
                     // switch. Case order does not matter; the 300 range comes last.
-                    switch (number = reader.ReadInt32())
+                    switch (wireNumber = reader.ReadInt32())
                     {
                         case 100:
                             code = (global::Command.Main.MessageCommandCode)100;
@@ -190,7 +190,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         default:
                             // Any number not in the list throws, so the message is rejected rather
                             // than carrying an undefined enum value.
-                            reader.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), number);
+                            reader.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), wireNumber);
                             break;
                     }
 
@@ -226,9 +226,9 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     List<global::Command.MapStrInt> intVars = obj.intVars;
                     if (intVars == null) intVars = new List<global::Command.MapStrInt>();
-                    // Reuses number, which now holds this field's number (3) rather than a command
+                    // Reuses wireNumber, which now holds this field's number (3) rather than a command
                     // code, so the loop below knows which header to accept.
-                    number = reader.FieldNumber;
+                    wireNumber = reader.FieldNumber;
                     // Reads a run of adjacent entries in one pass. TryReadFieldHeader consumes the
                     // next header only when it has this same field number. Entries of this field
                     // that come later, after other fields, return through the outer loop and land
@@ -241,7 +241,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         global::Command.MapStrInt intItem = Read((global::Command.MapStrInt)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         intVars.Add(intItem);
-                    } while (reader.TryReadFieldHeader(number));
+                    } while (reader.TryReadFieldHeader(wireNumber));
                     break;
                 case 4:
                     if (obj == null)
@@ -253,14 +253,14 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     List<global::Command.MapStrBool> boolVars = obj.boolVars;
                     if (boolVars == null) boolVars = new List<global::Command.MapStrBool>();
                     // Same run-reading scheme as field 3, keyed on field number 4.
-                    number = reader.FieldNumber;
+                    wireNumber = reader.FieldNumber;
                     do
                     {
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         global::Command.MapStrBool boolItem = Read((global::Command.MapStrBool)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         boolVars.Add(boolItem);
-                    } while (reader.TryReadFieldHeader(number));
+                    } while (reader.TryReadFieldHeader(wireNumber));
                     break;
                 case 5:
                     if (obj == null)
@@ -272,14 +272,14 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     List<global::Command.MapStrStr> strVars = obj.strVars;
                     if (strVars == null) strVars = new List<global::Command.MapStrStr>();
                     // Same run-reading scheme as field 3, keyed on field number 5.
-                    number = reader.FieldNumber;
+                    wireNumber = reader.FieldNumber;
                     do
                     {
                         token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         global::Command.MapStrStr strItem = Read((global::Command.MapStrStr)null, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         strVars.Add(strItem);
-                    } while (reader.TryReadFieldHeader(number));
+                    } while (reader.TryReadFieldHeader(wireNumber));
                     break;
                 default:
                     if (obj == null)
@@ -648,10 +648,10 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Last code on the wire wins. If field 1 is absent, cmdCode is not assigned here.
         global::Command.Main.MessageCommandCode code = default(global::Command.Main.MessageCommandCode);
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (field)
+            switch (fieldNumber)
             {
                 case 1:
                     {
@@ -661,9 +661,9 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                             global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
                             obj = created;
                         }
-                        int number = reader.ReadInt32();
+                        int wireValue = reader.ReadInt32();
                         // This list must stay in step with the writer above and the notice reader.
-                        switch (number)
+                        switch (wireValue)
                         {
                             case 100:
                                 code = (global::Command.Main.MessageCommandCode)100;
@@ -814,7 +814,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                                 break;
                             default:
                                 // An unlisted number throws before cmdCode is touched.
-                                reader.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), number);
+                                reader.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), wireValue);
                                 break;
                         }
                         obj.cmdCode = code;

@@ -204,12 +204,12 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Command.Main.GS2CEnterSceneNotify Read(Command.Main.GS2CEnterSceneNotify obj, ProtoBuf.ProtoReader reader)
     {
-        int field;
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the stream or of the current length-delimited
         // sub-item, which ends the loop.
-        while ((field = reader.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (field)
+            switch (fieldNumber)
             {
                 case 1:
                     // The instance is created only when the first field arrives, so a message
@@ -223,11 +223,11 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                         obj = sceneNotify;
                     }
                     Command.Main.MessageCommandCode messageCommandCode;
-                    int rawCode = reader.ReadInt32();
+                    int wireValue = reader.ReadInt32();
                     // This is the reverse of the writer's table. Adding a command means adding it
                     // here, in both Write methods and in the enum, with the same number in every
                     // place.
-                    switch (rawCode)
+                    switch (wireValue)
                     {
                         case 100:
                             messageCommandCode = Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
@@ -380,7 +380,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                             // ThrowEnumException throws, so any wire value missing from this
                             // table, including 0, fails the read instead of producing an undefined
                             // enum value.
-                            reader.ThrowEnumException(typeof (Command.Main.MessageCommandCode), rawCode);
+                            reader.ThrowEnumException(typeof (Command.Main.MessageCommandCode), wireValue);
                             // This line is never reached, because the call above throws. The
                             // assignment only satisfies the compiler's definite-assignment rule
                             // for messageCommandCode.

@@ -12,13 +12,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// </summary>
     private static Command.Main.GS2CEquipGemResp Read(Command.Main.GS2CEquipGemResp obj, ProtoReader reader)
     {
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of this message or sub-message, so the loop never
         // reads past the enclosing length. Fields can arrive in any order, and a repeated scalar
         // field simply overwrites the earlier value.
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
             case 1: if(obj == null)ProtoReader.NoteObject(obj = new Command.Main.GS2CEquipGemResp(),reader);
 {Command.Main.MessageCommandCode fieldValue = (Command.Main.MessageCommandCode)reader.ReadInt32();switch((int)fieldValue) {
@@ -201,10 +201,10 @@ obj.gemIndex = (Int32)reader.ReadInt32();
     /// </summary>
     private static Command.Main.GS2CGemDataNotify Read(Command.Main.GS2CGemDataNotify obj, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
             case 1: if(obj == null)ProtoReader.NoteObject(obj = new Command.Main.GS2CGemDataNotify(),reader);
 {Command.Main.MessageCommandCode fieldValue = (Command.Main.MessageCommandCode)reader.ReadInt32();switch((int)fieldValue) {
@@ -262,7 +262,7 @@ obj.gemIndex = (Int32)reader.ReadInt32();
  obj.cmdCode = (Command.Main.MessageCommandCode)fieldValue; obj.cmdCodeSpecified = true;}
                 break;
             case 2: if(obj == null)ProtoReader.NoteObject(obj = new Command.Main.GS2CGemDataNotify(),reader);
-{ var list = obj.gemGroupPbs; if (list == null) {list = new System.Collections.Generic.List<Command.Main.GemGroupPb>();} int fieldNumber = reader.FieldNumber; var tmp2 = list;
+{ var list = obj.gemGroupPbs; if (list == null) {list = new System.Collections.Generic.List<Command.Main.GemGroupPb>();} int repeatedFieldNumber = reader.FieldNumber; var tmp2 = list;
 // Consecutive entries with the same field number are consumed in one pass. TryReadFieldHeader
 // stops at the first different field, and entries that appear later with another field between
 // them are handled by a new pass through this case.
@@ -271,7 +271,7 @@ do
     // Each group is read into a fresh object, never merged, because a repeated field means one new
     // element per occurrence.
     var subitem = ProtoReader.StartSubItem(reader); var item = Read((Command.Main.GemGroupPb)null, reader); ProtoReader.EndSubItem(subitem, reader); tmp2.Add(item);
-} while (reader.TryReadFieldHeader(fieldNumber)); }
+} while (reader.TryReadFieldHeader(repeatedFieldNumber)); }
                 break;
             default:
                 if(obj == null)ProtoReader.NoteObject(obj = new Command.Main.GS2CGemDataNotify(),reader);

@@ -64,10 +64,10 @@ public sealed partial class ZenvaZaSerializer
     /// </summary>
     private static global::Command.Main.GS2CGemOpenLockResp Read(global::Command.Main.GS2CGemOpenLockResp obj, global::ProtoBuf.ProtoReader reader)
     {
-        int field;
-        while ((field = reader.ReadFieldHeader()) > 0) {
-            int raw;
-            switch (field)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            int wireValue;
+            switch (fieldNumber)
             {
                 // Unrecognised field numbers are kept as extension data rather than skipped, so
                 // Write can reproduce them.
@@ -83,10 +83,10 @@ public sealed partial class ZenvaZaSerializer
                 case 1:
                 {
                     if (object.ReferenceEquals(obj, null)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.GS2CGemOpenLockResp(), reader);
-                    raw = reader.ReadInt32();
+                    wireValue = reader.ReadInt32();
                     // Validation happens before the cast, so an out-of-set number such as 500
                     // throws instead of being stored as an undefined enum value.
-                    switch (raw)
+                    switch (wireValue)
                     {
                         case 100: case 101: case 102: case 103: case 104:
                         case 200: case 201: case 202: case 203: case 204: case 205:
@@ -98,11 +98,11 @@ public sealed partial class ZenvaZaSerializer
                         case 300: case 301: case 302: case 303:
                             break;
                         default:
-                            reader.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), raw);
+                            reader.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), wireValue);
                             break;
                     }
                     global::System.Nullable<global::Command.Main.MessageCommandCode>
-                     cmdCode = (global::Command.Main.MessageCommandCode)raw;
+                     cmdCode = (global::Command.Main.MessageCommandCode)wireValue;
                     obj.cmdCode = cmdCode;
                     // Setting the specified flag alongside the value makes Write emit field 1
                     // again on the next round trip.
@@ -112,15 +112,15 @@ public sealed partial class ZenvaZaSerializer
                 case 2:
                 {
                     if (object.ReferenceEquals(obj, null)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.GS2CGemOpenLockResp(), reader);
-                    raw = reader.ReadInt32();
-                    obj.groupIndex = raw;
+                    wireValue = reader.ReadInt32();
+                    obj.groupIndex = wireValue;
                     break;
                 }
                 case 3:
                 {
                     if (object.ReferenceEquals(obj, null)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.GS2CGemOpenLockResp(), reader);
-                    raw = reader.ReadInt32();
-                    obj.gemIndex = raw;
+                    wireValue = reader.ReadInt32();
+                    obj.gemIndex = wireValue;
                     break;
                 }
                 case 4:

@@ -13,11 +13,11 @@
             // This local is declared outside the loop so it outlives each case. If field 1 appears
             // more than once, the last value read is the one kept.
             Command.Main.MessageCommandCode cmdCode = default(Command.Main.MessageCommandCode);
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item,
             // which is what ends this loop.
-            while ((num = source.ReadFieldHeader()) > 0) {
-                switch (num) {
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+                switch (fieldNumber) {
                     case 1:
                         // Every case creates the object lazily, so the object exists before any
                         // field is stored no matter which field comes first.
@@ -30,10 +30,10 @@
                         }
                         // The wire value is a code such as 421, not the enum's own numeric value.
                         // It is mapped back through the table below.
-                        int cmdCodeEnum = source.ReadInt32();
+                        int wireValue = source.ReadInt32();
                         // This table must mirror the writers exactly. A code on the wire that is
                         // not listed, such as 500, goes to the default case and throws.
-                        switch (cmdCodeEnum) {
+                        switch (wireValue) {
                             case 100:
                                 cmdCode = Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                                 break;
@@ -184,7 +184,7 @@
                             default:
                                 // ThrowEnumException throws, so the assignment after this switch
                                 // is never reached with an unmapped code.
-                                source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), cmdCodeEnum);
+                                source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), wireValue);
                                 break;
                         }
                         // cmdCode is always set together with its Specified flag. Code that checks
@@ -463,9 +463,9 @@
         private static Command.Main.GS2CGMMessageResp Read(Command.Main.GS2CGMMessageResp instance, ProtoBuf.ProtoReader source) {
             // Holds the last command code read. A repeated field 1 overwrites the earlier value.
             Command.Main.MessageCommandCode cmdCode = default(Command.Main.MessageCommandCode);
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0) {
-                switch (num) {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+                switch (fieldNumber) {
                     case 1:
                         if (instance == null) {
                             instance = new Command.Main.GS2CGMMessageResp();
@@ -473,8 +473,8 @@
                         }
                         // Same wire-code mapping as the gem upgrade reader. The two reader tables
                         // and the writer table must list the same pairs.
-                        int cmdCodeEnum = source.ReadInt32();
-                        switch (cmdCodeEnum) {
+                        int wireValue = source.ReadInt32();
+                        switch (wireValue) {
                             case 100:
                                 cmdCode = Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                                 break;
@@ -625,7 +625,7 @@
                             default:
                                 // An unknown code throws here, so a message from a peer that knows
                                 // more commands than this build cannot be read.
-                                source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), cmdCodeEnum);
+                                source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), wireValue);
                                 break;
                         }
                         // This type has no Specified flag for cmdCode. A message without field 1

@@ -215,12 +215,12 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // Declared outside the loop, but every path that reaches its use either assigns it or
         // throws, so the default value is never stored.
         Command.Main.MessageCommandCode tmp2 = default;
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            if (num != 1)
+            if (fieldNumber != 1)
             {
-                if (num != 2)
+                if (fieldNumber != 2)
                 {
                     // The message is created only when the first field arrives and is registered
                     // with the reader before anything is stored in it.
@@ -247,11 +247,11 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 
             if (obj == null)
                 ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.GS2CMailAddNotify(), source);
-            var tmp3 = source.ReadInt32();
+            var wireValue = source.ReadInt32();
             // A repeated field 1 overwrites the earlier value, so the last command code in the
             // stream wins. An unlisted number throws here instead of being kept as unknown data,
             // unlike unknown field numbers.
-            switch (tmp3)
+            switch (wireValue)
             {
                 case 100:
                         tmp2 = (Command.Main.MessageCommandCode)(100); break;
@@ -352,7 +352,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     case 303:
                         tmp2 = (Command.Main.MessageCommandCode)(303); break;
                 default:
-                    source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), tmp3); break;
+                    source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), wireValue); break;
             }
             var tmp7 = (System.Nullable<Command.Main.MessageCommandCode>)tmp2;
             obj.cmdCode = (System.Nullable<Command.Main.MessageCommandCode>)tmp7;

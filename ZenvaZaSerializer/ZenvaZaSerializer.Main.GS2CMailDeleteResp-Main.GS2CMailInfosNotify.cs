@@ -35,11 +35,11 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         // The raw number is mapped explicitly instead of cast. A number outside
                         // this table reaches the default branch rather than becoming an undefined
                         // enum value.
-                        int num = source.ReadInt32();
+                        int wireValue = source.ReadInt32();
                         // Each number here must match the one the Write methods emit for the same
                         // name. For example, 301 reads as GsMailList and GsMailList writes 301. A
                         // code added on one side only would break round-tripping.
-                        switch (num)
+                        switch (wireValue)
                         {
                             case 100:
                                 value = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
@@ -193,7 +193,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                             default:
                                 // An unknown command number raises an enum exception from the
                                 // reader instead of storing a guessed value.
-                                source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), num);
+                                source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), wireValue);
                                 break;
                         }
                         // The nullable is paired with the Specified flag. Write emits field 1 only
@@ -501,8 +501,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         }
                         // Same number-to-name table as the other readers. Any change to a code
                         // must be mirrored in every Read and Write method.
-                        int num = source.ReadInt32();
-                        switch (num)
+                        int wireValue = source.ReadInt32();
+                        switch (wireValue)
                         {
                             case 100:
                                 value = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
@@ -654,7 +654,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                             default:
                                 // An unknown command number raises an enum exception from the
                                 // reader.
-                                source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), num);
+                                source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), wireValue);
                                 break;
                         }
                         instance.cmdCode = new global::Command.Main.MessageCommandCode?(value);

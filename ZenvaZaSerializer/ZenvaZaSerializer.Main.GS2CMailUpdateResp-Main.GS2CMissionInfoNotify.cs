@@ -173,120 +173,120 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
         // throws before any assignment to the object.
         Command.Main.MessageCommandCode _cmdCode = default(Command.Main.MessageCommandCode);
         Command.MailMacroType _mailMacroType = default(Command.MailMacroType);
-        int num;
+        int fieldNumber;
         // A return of 0 marks the end of the current message or sub-item and ends the loop.
-        while (((num = reader.ReadFieldHeader()) > 0))
+        while (((fieldNumber = reader.ReadFieldHeader()) > 0))
         {
-            int num5;
-            if ((num == 1))
+            int wireNumber;
+            if ((fieldNumber == 1))
             {
                 // NoteObject registers the new instance with the reader before any field is filled
                 // in.
                 if((obj == null))
                     ProtoBuf.ProtoReader.NoteObject(((object)(obj = new Command.Main.GS2CMailUpdateResp())), reader);
-                num5 = reader.ReadInt32();
+                wireNumber = reader.ReadInt32();
                 // This list must match the one in Write. Any number outside it throws instead of
                 // producing an undeclared enum value.
-                if((num5 == ((int)Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ)))
+                if((wireNumber == ((int)Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ)))
                     _cmdCode = Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
-                else if ((num5 == ((int)Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP)))
+                else if ((wireNumber == ((int)Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP)))
                     _cmdCode = Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
-                else if ((num5 == ((int)Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ)))
+                else if ((wireNumber == ((int)Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ)))
                     _cmdCode = Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
-                else if ((num5 == ((int)Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP)))
+                else if ((wireNumber == ((int)Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP)))
                     _cmdCode = Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
-                else if ((num5 == ((int)Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY)))
+                else if ((wireNumber == ((int)Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY)))
                     _cmdCode = Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
-                else if ((num5 == 200))
+                else if ((wireNumber == 200))
                     _cmdCode = ((Command.Main.MessageCommandCode)(200));
-                else if ((num5 == 201))
+                else if ((wireNumber == 201))
                     _cmdCode = ((Command.Main.MessageCommandCode)(201));
-                else if ((num5 == 202))
+                else if ((wireNumber == 202))
                     _cmdCode = ((Command.Main.MessageCommandCode)(202));
-                else if ((num5 == 203))
+                else if ((wireNumber == 203))
                     _cmdCode = ((Command.Main.MessageCommandCode)(203));
-                else if ((num5 == 204))
+                else if ((wireNumber == 204))
                     _cmdCode = ((Command.Main.MessageCommandCode)(204));
-                else if ((num5 == 205))
+                else if ((wireNumber == 205))
                     _cmdCode = ((Command.Main.MessageCommandCode)(205));
-                else if ((num5 == 400))
+                else if ((wireNumber == 400))
                     _cmdCode = ((Command.Main.MessageCommandCode)(400));
-                else if ((num5 == 401))
+                else if ((wireNumber == 401))
                     _cmdCode = ((Command.Main.MessageCommandCode)(401));
-                else if ((num5 == 402))
+                else if ((wireNumber == 402))
                     _cmdCode = ((Command.Main.MessageCommandCode)(402));
-                else if ((num5 == 403))
+                else if ((wireNumber == 403))
                     _cmdCode = ((Command.Main.MessageCommandCode)(403));
-                else if ((num5 == 404))
+                else if ((wireNumber == 404))
                     _cmdCode = ((Command.Main.MessageCommandCode)(404));
-                else if ((num5 == 405))
+                else if ((wireNumber == 405))
                     _cmdCode = ((Command.Main.MessageCommandCode)(405));
-                else if ((num5 == 420))
+                else if ((wireNumber == 420))
                     _cmdCode = ((Command.Main.MessageCommandCode)(420));
-                else if ((num5 == 421))
+                else if ((wireNumber == 421))
                     _cmdCode = ((Command.Main.MessageCommandCode)(421));
-                else if ((num5 == 422))
+                else if ((wireNumber == 422))
                     _cmdCode = ((Command.Main.MessageCommandCode)(422));
-                else if ((num5 == 423))
+                else if ((wireNumber == 423))
                     _cmdCode = ((Command.Main.MessageCommandCode)(423));
-                else if ((num5 == 424))
+                else if ((wireNumber == 424))
                     _cmdCode = ((Command.Main.MessageCommandCode)(424));
-                else if ((num5 == 430))
+                else if ((wireNumber == 430))
                     _cmdCode = ((Command.Main.MessageCommandCode)(430));
-                else if ((num5 == 431))
+                else if ((wireNumber == 431))
                     _cmdCode = ((Command.Main.MessageCommandCode)(431));
-                else if ((num5 == 432))
+                else if ((wireNumber == 432))
                     _cmdCode = ((Command.Main.MessageCommandCode)(432));
-                else if ((num5 == 433))
+                else if ((wireNumber == 433))
                     _cmdCode = ((Command.Main.MessageCommandCode)(433));
-                else if ((num5 == 434))
+                else if ((wireNumber == 434))
                     _cmdCode = ((Command.Main.MessageCommandCode)(434));
-                else if ((num5 == 435))
+                else if ((wireNumber == 435))
                     _cmdCode = ((Command.Main.MessageCommandCode)(435));
-                else if ((num5 == 436))
+                else if ((wireNumber == 436))
                     _cmdCode = ((Command.Main.MessageCommandCode)(436));
-                else if ((num5 == 437))
+                else if ((wireNumber == 437))
                     _cmdCode = ((Command.Main.MessageCommandCode)(437));
-                else if ((num5 == 438))
+                else if ((wireNumber == 438))
                     _cmdCode = ((Command.Main.MessageCommandCode)(438));
-                else if ((num5 == 439))
+                else if ((wireNumber == 439))
                     _cmdCode = ((Command.Main.MessageCommandCode)(439));
-                else if ((num5 == 440))
+                else if ((wireNumber == 440))
                     _cmdCode = ((Command.Main.MessageCommandCode)(440));
-                else if ((num5 == 441))
+                else if ((wireNumber == 441))
                     _cmdCode = ((Command.Main.MessageCommandCode)(441));
-                else if ((num5 == 442))
+                else if ((wireNumber == 442))
                     _cmdCode = ((Command.Main.MessageCommandCode)(442));
-                else if ((num5 == 443))
+                else if ((wireNumber == 443))
                     _cmdCode = ((Command.Main.MessageCommandCode)(443));
-                else if ((num5 == 444))
+                else if ((wireNumber == 444))
                     _cmdCode = ((Command.Main.MessageCommandCode)(444));
-                else if ((num5 == 445))
+                else if ((wireNumber == 445))
                     _cmdCode = ((Command.Main.MessageCommandCode)(445));
-                else if ((num5 == 446))
+                else if ((wireNumber == 446))
                     _cmdCode = ((Command.Main.MessageCommandCode)(446));
-                else if ((num5 == 447))
+                else if ((wireNumber == 447))
                     _cmdCode = ((Command.Main.MessageCommandCode)(447));
-                else if ((num5 == 980))
+                else if ((wireNumber == 980))
                     _cmdCode = ((Command.Main.MessageCommandCode)(980));
-                else if ((num5 == 981))
+                else if ((wireNumber == 981))
                     _cmdCode = ((Command.Main.MessageCommandCode)(981));
-                else if ((num5 == 982))
+                else if ((wireNumber == 982))
                     _cmdCode = ((Command.Main.MessageCommandCode)(982));
-                else if ((num5 == 998))
+                else if ((wireNumber == 998))
                     _cmdCode = ((Command.Main.MessageCommandCode)(998));
-                else if ((num5 == 999))
+                else if ((wireNumber == 999))
                     _cmdCode = ((Command.Main.MessageCommandCode)(999));
-                else if ((num5 == 300))
+                else if ((wireNumber == 300))
                     _cmdCode = ((Command.Main.MessageCommandCode)(300));
-                else if ((num5 == 301))
+                else if ((wireNumber == 301))
                     _cmdCode = ((Command.Main.MessageCommandCode)(301));
-                else if ((num5 == 302))
+                else if ((wireNumber == 302))
                     _cmdCode = ((Command.Main.MessageCommandCode)(302));
-                else if ((num5 == 303))
+                else if ((wireNumber == 303))
                     _cmdCode = ((Command.Main.MessageCommandCode)(303));
                 else
-                    reader.ThrowEnumException(typeof(Command.Main.MessageCommandCode), num5);
+                    reader.ThrowEnumException(typeof(Command.Main.MessageCommandCode), wireNumber);
                 // Setting cmdCodeSpecified alongside the value means a later Write emits field 1
                 // again.
                 Command.Main.MessageCommandCode val = _cmdCode;
@@ -295,7 +295,7 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
                 // If field 1 appears more than once, the last occurrence wins.
                 continue;
             }
-            else if ((num == 2))
+            else if ((fieldNumber == 2))
             {
                 if((obj == null))
                     ProtoBuf.ProtoReader.NoteObject(((object)(obj = new Command.Main.GS2CMailUpdateResp())), reader);
@@ -306,7 +306,7 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
                     val2 = new List<Command.MailInfoPb>();
                 // The field number is remembered so that consecutive field-2 entries are consumed
                 // in this inner loop. It avoids a return to the outer dispatch for each one.
-                num5 = reader.FieldNumber;
+                wireNumber = reader.FieldNumber;
                 do {
                     List<Command.MailInfoPb> te = val2;
                     ProtoBuf.SubItemToken to = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -315,21 +315,21 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
                     Command.MailInfoPb pb = Read(((Command.MailInfoPb)(null)), reader);
                     ProtoBuf.ProtoReader.EndSubItem(to, reader);
                     te.Add(pb);
-                } while (reader.TryReadFieldHeader(num5));
+                } while (reader.TryReadFieldHeader(wireNumber));
                 continue;
             }
-            else if ((num == 3))
+            else if ((fieldNumber == 3))
             {
                 if((obj == null))
                     ProtoBuf.ProtoReader.NoteObject(((object)(obj = new Command.Main.GS2CMailUpdateResp())), reader);
                 // Only 0 and 1 are accepted. Any other number throws.
-                num5 = reader.ReadInt32();
-                if((num5 == 0))
+                wireNumber = reader.ReadInt32();
+                if((wireNumber == 0))
                     _mailMacroType = Command.MailMacroType.Read;
-                else if ((num5 == 1))
+                else if ((wireNumber == 1))
                     _mailMacroType = Command.MailMacroType.Reward;
                 else
-                    reader.ThrowEnumException(typeof(Command.MailMacroType), num5);
+                    reader.ThrowEnumException(typeof(Command.MailMacroType), wireNumber);
                 // A repeated field 3 overwrites the earlier value.
                 obj.mailMacroType = _mailMacroType;
                 continue;

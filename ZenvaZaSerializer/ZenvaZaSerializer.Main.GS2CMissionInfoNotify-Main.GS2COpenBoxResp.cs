@@ -14,13 +14,13 @@
             // Holds the last decoded command code. It starts at the enum default, and the loop
             // overwrites it each time field 1 appears, so the last occurrence on the wire wins.
             Command.Main.MessageCommandCode cmdCode = default(Command.Main.MessageCommandCode);
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the
             // loop. Each case below ends with continue, so only unmatched field numbers reach the
             // extension-data step after the switch.
-            while ((num = source.ReadFieldHeader()) > 0)
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                     {
@@ -33,14 +33,14 @@
                             instance = new Command.Main.GS2CMissionInfoNotify();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int cmdCodeValue;
+                        int wireValue;
                         // Maps wire integers to enum members explicitly instead of casting, so
                         // only the listed values are accepted. Case order does not matter, which
                         // is why 300 to 303 come after 999. Each number here must match the number
                         // written for the same member in the Write methods, or messages will not
                         // round-trip. For example, wire 300 (varint bytes 0xAC 0x02) decodes to
                         // ML_MISSION_INFO_NOTIFY.
-                        switch (cmdCodeValue = source.ReadInt32())
+                        switch (wireValue = source.ReadInt32())
                         {
                             case 100:
                                 cmdCode = Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
@@ -194,7 +194,7 @@
                                 // throw instead of storing an undefined enum value. A new command
                                 // code therefore needs a case added in every Read and Write
                                 // switch.
-                                source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), cmdCodeValue);
+                                source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), wireValue);
                                 break;
                         }
                         // On this type cmdCode is nullable and paired with a Specified flag.
@@ -243,12 +243,12 @@
                             // consecutive headers of the same field in one pass. It stops without
                             // consuming anything when the next field differs, and the outer loop
                             // then handles that field.
-                            int atFieldNumber = source.FieldNumber;
+                            int repeatedFieldNumber = source.FieldNumber;
                             do
                             {
                                 passMissionIds.Add(source.ReadInt32());
                             }
-                            while (source.TryReadFieldHeader(atFieldNumber));
+                            while (source.TryReadFieldHeader(repeatedFieldNumber));
                         }
                         else
                         {
@@ -511,10 +511,10 @@
         private static Command.Main.GS2COpenBoxResp Read(Command.Main.GS2COpenBoxResp instance, global::ProtoBuf.ProtoReader source)
         {
             Command.Main.MessageCommandCode cmdCode = default(Command.Main.MessageCommandCode);
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                     {
@@ -523,8 +523,8 @@
                             instance = new Command.Main.GS2COpenBoxResp();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int cmdCodeValue;
-                        switch (cmdCodeValue = source.ReadInt32())
+                        int wireValue;
+                        switch (wireValue = source.ReadInt32())
                         {
                             case 100:
                                 cmdCode = Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
@@ -674,7 +674,7 @@
                                 cmdCode = Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
                                 break;
                             default:
-                                source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), cmdCodeValue);
+                                source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), wireValue);
                                 break;
                         }
                         // Here cmdCode is a plain enum with no Specified flag, so after a round
@@ -698,7 +698,7 @@
                         // Consumes a run of consecutive field-2 entries in one pass. Entries
                         // separated by other fields are still collected, because the outer loop
                         // returns here for each run.
-                        int atFieldNumber = source.FieldNumber;
+                        int repeatedFieldNumber = source.FieldNumber;
                         do
                         {
                             global::System.Collections.Generic.List<Command.Main.BagItemPb> into = items;
@@ -710,7 +710,7 @@
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             into.Add(item);
                         }
-                        while (source.TryReadFieldHeader(atFieldNumber));
+                        while (source.TryReadFieldHeader(repeatedFieldNumber));
                         continue;
                     }
                     case 3:

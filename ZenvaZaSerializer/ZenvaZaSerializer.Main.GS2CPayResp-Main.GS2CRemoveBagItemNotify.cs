@@ -11,12 +11,12 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
   private static global::Command.Main.GS2CPayResp Read(global::Command.Main.GS2CPayResp instance, global::ProtoBuf.ProtoReader source)
   {
     global::Command.Main.MessageCommandCode num = default(global::Command.Main.MessageCommandCode);
-    int key;
+    int fieldNumber;
     // ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop.
     // Fields may arrive in any order and may repeat; for scalar fields the last value read wins.
-    while ((key = source.ReadFieldHeader()) > 0)
+    while ((fieldNumber = source.ReadFieldHeader()) > 0)
     {
-      switch (key)
+      switch (fieldNumber)
       {
         case 1:
           if (instance == null)
@@ -26,12 +26,12 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             // read, so reference tracking within the same stream can resolve to it.
             global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
           }
-          int num1 = source.ReadInt32();
+          int wireValue = source.ReadInt32();
           // The wire numbers must match the Write tables value for value. A code added to
           // MessageCommandCode but not here makes the read throw instead of passing through. The
           // cases are not in numeric order (the 300 range is last), so check the whole list when
           // adding a code.
-          switch (num1)
+          switch (wireValue)
           {
             case 100:
               num = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
@@ -183,7 +183,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             default:
               global::System.Type enumType = typeof(global::Command.Main.MessageCommandCode);
               // An unmapped code throws, so the assignment below never runs with an unknown value.
-              source.ThrowEnumException(enumType, num1);
+              source.ThrowEnumException(enumType, wireValue);
               break;
           }
           // cmdCode is nullable on this message, and cmdCodeSpecified records that the field was
@@ -460,10 +460,10 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     // The bag type starts at DEFAULT, which matches wire value 0. Because the field-3 case always
     // assigns before use, this local only matters as a starting value.
     global::Command.Item.BagType bagType = global::Command.Item.BagType.Gem_Bag;
-    int key;
-    while ((key = source.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0)
     {
-      switch (key)
+      switch (fieldNumber)
       {
         case 1:
           if (instance == null)
@@ -471,8 +471,8 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             instance = new global::Command.Main.GS2CRemoveBagItemNotify();
             global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
           }
-          int num1 = source.ReadInt32();
-          switch (num1)
+          int wireNumber = source.ReadInt32();
+          switch (wireNumber)
           {
             case 100:
               num = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
@@ -623,7 +623,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
               break;
             default:
               global::System.Type enumType = typeof (global::Command.Main.MessageCommandCode);
-              source.ThrowEnumException(enumType, num1);
+              source.ThrowEnumException(enumType, wireNumber);
               break;
           }
           // Here cmdCode is a non-nullable field with no presence flag, so a message without field
@@ -646,14 +646,14 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             // The field number is remembered so that TryReadFieldHeader can consume directly
             // following entries of the same field in one pass. An entry of field 2 that appears
             // later, after another field, comes back through this case on its own.
-            num1 = source.FieldNumber;
+            wireNumber = source.FieldNumber;
             do
             {
               // Values are appended in wire order. Duplicates and negative numbers are accepted
               // without checks.
               positions.Add(source.ReadInt32());
             }
-            while (source.TryReadFieldHeader(num1));
+            while (source.TryReadFieldHeader(wireNumber));
             continue;
           }
           // StartSubItem limits reading to the packed block's length, so HasSubValue stops exactly
@@ -672,8 +672,8 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
           }
           // Only 0, 1 and 2 are valid bag types. Any other value throws, so an unknown bag from a
           // newer peer fails the whole message.
-          int num2 = source.ReadInt32();
-          switch (num2)
+          int bagTypeValue = source.ReadInt32();
+          switch (bagTypeValue)
           {
             case 0:
               bagType = global::Command.Item.BagType.Gem_Bag;
@@ -686,7 +686,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
               break;
             default:
               global::System.Type enumType = typeof (global::Command.Item.BagType);
-              source.ThrowEnumException(enumType, num2);
+              source.ThrowEnumException(enumType, bagTypeValue);
               break;
           }
           instance.bagType = bagType;

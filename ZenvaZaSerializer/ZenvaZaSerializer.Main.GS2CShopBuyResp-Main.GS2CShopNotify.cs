@@ -173,21 +173,21 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // The local starts at the enum default and only reaches the object when field 1 is
         // present, so cmdCodeSpecified stays false when that field is absent.
         global::Command.Main.MessageCommandCode cmdCode = default(global::Command.Main.MessageCommandCode);
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns zero at the end of the message or sub-message, which ends the
         // loop.
-        while ((num = reader.ReadFieldHeader()) > 0)
-            switch (num)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     // The object is created lazily on the first field and registered with
                     // NoteObject so the reader can track it; every case repeats this check because
                     // any field may come first.
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.GS2CShopBuyResp(), reader);
-                    var tmp = reader.ReadInt32();
+                    var wireValue = reader.ReadInt32();
                     // This is the inverse of the mapping in Write; both tables must stay in step,
                     // or a value that can be written will fail to read.
-                    switch (tmp)
+                    switch (wireValue)
                     {
                         case 100: cmdCode = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ; break;
                         case 101: cmdCode = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP; break;
@@ -242,7 +242,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                             // An unknown command number throws instead of being kept as extension
                             // data, so a peer that sends a newer code makes the whole message fail
                             // to read.
-                            reader.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), tmp); break;
+                            reader.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), wireValue); break;
                     }
 
                     obj.cmdCode = cmdCode;

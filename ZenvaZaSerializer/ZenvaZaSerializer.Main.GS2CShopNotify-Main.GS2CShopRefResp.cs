@@ -8,10 +8,10 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // Stays at default until field 1 arrives; it is only copied into the message after the
         // value has passed the check.
         Command.Main.MessageCommandCode __pbn__cmdCode = default;
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     // The message is created lazily on the first field and registered with
@@ -22,10 +22,10 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new Command.Main.GS2CShopNotify();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    int cmdValue = reader.ReadInt32();
+                    int wireValue = reader.ReadInt32();
                     // Only the listed command codes are accepted; any other number, including
                     // zero, throws instead of being stored as an undefined enum value.
-                    switch (cmdValue)
+                    switch (wireValue)
                     {
                         case 100: case 101: case 102: case 103: case 104:
                         case 200: case 201: case 202: case 203: case 204: case 205:
@@ -35,8 +35,8 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         case 439: case 440: case 441: case 442: case 443: case 444: case 445: case 446: case 447:
                         case 980: case 981: case 982: case 998: case 999:
                         case 300: case 301: case 302: case 303:
-                            __pbn__cmdCode = (Command.Main.MessageCommandCode)cmdValue; break;
-                        default: reader.ThrowEnumException(typeof(Command.Main.MessageCommandCode), cmdValue); break;
+                            __pbn__cmdCode = (Command.Main.MessageCommandCode)wireValue; break;
+                        default: reader.ThrowEnumException(typeof(Command.Main.MessageCommandCode), wireValue); break;
                     }
                     obj.cmdCode = __pbn__cmdCode;
                     // cmdCodeSpecified is set only after a valid code, so a message with no field
@@ -151,10 +151,10 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     private static Command.Main.GS2CShopRefResp Read(Command.Main.GS2CShopRefResp obj, global::ProtoBuf.ProtoReader reader)
     {
         Command.Main.MessageCommandCode __pbn__cmdCode = default;
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if ((object)obj == null)
@@ -162,8 +162,8 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         obj = new Command.Main.GS2CShopRefResp();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    int cmdValue = reader.ReadInt32();
-                    switch (cmdValue)
+                    int wireValue = reader.ReadInt32();
+                    switch (wireValue)
                     {
                         case 100: case 101: case 102: case 103: case 104:
                         case 200: case 201: case 202: case 203: case 204: case 205:
@@ -173,8 +173,8 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         case 439: case 440: case 441: case 442: case 443: case 444: case 445: case 446: case 447:
                         case 980: case 981: case 982: case 998: case 999:
                         case 300: case 301: case 302: case 303:
-                            __pbn__cmdCode = (Command.Main.MessageCommandCode)cmdValue; break;
-                        default: reader.ThrowEnumException(typeof(Command.Main.MessageCommandCode), cmdValue); break;
+                            __pbn__cmdCode = (Command.Main.MessageCommandCode)wireValue; break;
+                        default: reader.ThrowEnumException(typeof(Command.Main.MessageCommandCode), wireValue); break;
                     }
                     obj.cmdCode = __pbn__cmdCode;
                     obj.cmdCodeSpecified = true;

@@ -28,10 +28,10 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 				global::Command.Main.MessageCommandCode valueOrDefault = num.GetValueOrDefault();
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				global::Command.Main.MessageCommandCode messageCommandCode = valueOrDefault;
-				int code = (int)messageCommandCode;
+				int wireValue = (int)messageCommandCode;
 				// An enum value outside this list makes the writer throw rather than put an
 				// unknown code on the wire. This list must match the one in Read.
-				switch (code)
+				switch (wireValue)
 				{
 				case 100:
 				case 101:
@@ -82,7 +82,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 				case 301:
 				case 302:
 				case 303:
-					ProtoWriter.WriteInt32(code, writer);
+					ProtoWriter.WriteInt32(wireValue, writer);
 					break;
 				default:
 					ProtoWriter.ThrowEnumException(writer, messageCommandCode);
@@ -116,12 +116,12 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 		while (true)
 		{
 			// A field number of zero or less marks the end of this message.
-			int num = reader.ReadFieldHeader();
-			if (num <= 0)
+			int fieldNumber = reader.ReadFieldHeader();
+			if (fieldNumber <= 0)
 			{
 				break;
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 				if (obj == null)
@@ -130,10 +130,10 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 					ProtoReader.NoteObject(gS2CSignNotify, reader);
 					obj = gS2CSignNotify;
 				}
-				int code = reader.ReadInt32();
+				int wireValue = reader.ReadInt32();
 				// An incoming code outside the accepted set throws, so the assignment below never
 				// stores an unlisted value.
-				switch (code)
+				switch (wireValue)
 				{
 				case 100:
 				case 101:
@@ -184,10 +184,10 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 				case 301:
 				case 302:
 				case 303:
-					messageCommandCode = (global::Command.Main.MessageCommandCode)code;
+					messageCommandCode = (global::Command.Main.MessageCommandCode)wireValue;
 					break;
 				default:
-					reader.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), code);
+					reader.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), wireValue);
 					break;
 				}
 				obj.cmdCode = messageCommandCode;
@@ -255,8 +255,8 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 				global::Command.Main.MessageCommandCode valueOrDefault = num.GetValueOrDefault();
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				global::Command.Main.MessageCommandCode messageCommandCode = valueOrDefault;
-				int code = (int)messageCommandCode;
-				switch (code)
+				int wireValue = (int)messageCommandCode;
+				switch (wireValue)
 				{
 				case 100:
 				case 101:
@@ -307,7 +307,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 				case 301:
 				case 302:
 				case 303:
-					ProtoWriter.WriteInt32(code, writer);
+					ProtoWriter.WriteInt32(wireValue, writer);
 					break;
 				default:
 					ProtoWriter.ThrowEnumException(writer, messageCommandCode);

@@ -31,12 +31,12 @@ using System.Collections.Generic;
         /// </summary>
         private static MessageCommandCode ReadMessageCommandCode(ProtoReader reader)
         {
-            int value = reader.ReadInt32();
-            if (Array.IndexOf(KnownMainMessageCommandCodes, value) < 0)
+            int wireValue = reader.ReadInt32();
+            if (Array.IndexOf(KnownMainMessageCommandCodes, wireValue) < 0)
             {
-                reader.ThrowEnumException(typeof(MessageCommandCode), value);
+                reader.ThrowEnumException(typeof(MessageCommandCode), wireValue);
             }
-            return (MessageCommandCode)value;
+            return (MessageCommandCode)wireValue;
         }
 
         /// <summary>
@@ -45,12 +45,12 @@ using System.Collections.Generic;
         /// </summary>
         private static GS2CSignResp Read(GS2CSignResp obj, ProtoReader reader)
         {
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the message or of the current sub-item,
             // which ends the loop.
-            while ((num = reader.ReadFieldHeader()) > 0)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         {
@@ -362,10 +362,10 @@ using System.Collections.Generic;
         /// </summary>
         private static GS2CSprogNotify Read(GS2CSprogNotify obj, ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         {
@@ -402,12 +402,12 @@ using System.Collections.Generic;
                             // TryReadFieldHeader only advances when the next header has the same
                             // field number. Entries separated by other fields are picked up on a
                             // later pass through the outer loop.
-                            int fieldNumber = reader.FieldNumber;
+                            int repeatedFieldNumber = reader.FieldNumber;
                             do
                             {
                                 completeSprogs.Add(reader.ReadString());
                             }
-                            while (reader.TryReadFieldHeader(fieldNumber));
+                            while (reader.TryReadFieldHeader(repeatedFieldNumber));
                             continue;
                         }
                 }

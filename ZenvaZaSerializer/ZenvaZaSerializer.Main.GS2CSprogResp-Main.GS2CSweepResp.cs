@@ -240,12 +240,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // Declared outside the loop and reassigned on every field-1 read. The default case throws,
         // so an unmapped number never reaches the assignment.
         MessageCommandCode code = default(MessageCommandCode);
-        int num;
+        int fieldNumber;
         // A field header of 0 or less marks the end of this message or sub-item, which ends the
         // loop.
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
@@ -258,10 +258,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    int num1 = reader.ReadInt32();
+                    int wireValue = reader.ReadInt32();
                     // This is the inverse of the Write table. Both must list the same
                     // number-to-member pairs, for example 444 reads back as GS2C_RAID_QUICK_RESP.
-                    switch (num1)
+                    switch (wireValue)
                     {
                         case 100:
                             code = MessageCommandCode.C2GS_TIME_SYN_REQ;
@@ -413,7 +413,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         default:
                             // An unknown command number throws rather than being kept as extension
                             // data, so a newer peer sending a new code fails the whole message.
-                            reader.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), num1);
+                            reader.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), wireValue);
                             break;
                     }
                     System.Nullable<Command.Main.MessageCommandCode> cmdCode = code;

@@ -15,18 +15,18 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // This local holds the decoded enum value until it is stored. Its default is only a
         // placeholder, because every path that reaches the store has assigned it or thrown.
         Command.Main.MessageCommandCode cmdCode = default(Command.Main.MessageCommandCode);
-        int field;
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop.
         // Fields may arrive in any order, and a repeated field overwrites the earlier value.
-        while ((field = source.ReadFieldHeader()) > 0)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int num;
-            num = field;
-            if (num != 1)
+            int field;
+            field = fieldNumber;
+            if (field != 1)
             {
-                if (num != 2)
+                if (field != 2)
                 {
-                    if (num != 4)
+                    if (field != 4)
                     {
                         // Every branch creates the instance lazily. This lets a caller pass an
                         // existing object to merge into, and lets a message with no fields still
@@ -92,204 +92,204 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     ProtoBuf.ProtoReader.NoteObject(newInstance2, source);
                     instance = newInstance2;
                 }
-                int num1;
+                int wireValue;
                 // The command code travels as a plain int32 and is mapped value by value. Only the
                 // listed numbers are accepted, and the order of the checks has no effect because
                 // every value is distinct.
-                num1 = source.ReadInt32();
-                if (num1 == 100)
+                wireValue = source.ReadInt32();
+                if (wireValue == 100)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                 }
-                else if (num1 == 101)
+                else if (wireValue == 101)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
                 }
-                else if (num1 == 102)
+                else if (wireValue == 102)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
                 }
-                else if (num1 == 103)
+                else if (wireValue == 103)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
                 }
-                else if (num1 == 104)
+                else if (wireValue == 104)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                 }
-                else if (num1 == 200)
+                else if (wireValue == 200)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
                 }
-                else if (num1 == 201)
+                else if (wireValue == 201)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
                 }
-                else if (num1 == 202)
+                else if (wireValue == 202)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
                 }
-                else if (num1 == 203)
+                else if (wireValue == 203)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
                 }
-                else if (num1 == 204)
+                else if (wireValue == 204)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
                 }
-                else if (num1 == 205)
+                else if (wireValue == 205)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
                 }
-                else if (num1 == 400)
+                else if (wireValue == 400)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
                 }
-                else if (num1 == 401)
+                else if (wireValue == 401)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
                 }
-                else if (num1 == 402)
+                else if (wireValue == 402)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
                 }
-                else if (num1 == 403)
+                else if (wireValue == 403)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
                 }
-                else if (num1 == 404)
+                else if (wireValue == 404)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
                 }
-                else if (num1 == 405)
+                else if (wireValue == 405)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
                 }
-                else if (num1 == 420)
+                else if (wireValue == 420)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
                 }
-                else if (num1 == 421)
+                else if (wireValue == 421)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
                 }
-                else if (num1 == 422)
+                else if (wireValue == 422)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
                 }
-                else if (num1 == 423)
+                else if (wireValue == 423)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
                 }
-                else if (num1 == 424)
+                else if (wireValue == 424)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
                 }
-                else if (num1 == 430)
+                else if (wireValue == 430)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
                 }
-                else if (num1 == 431)
+                else if (wireValue == 431)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
                 }
-                else if (num1 == 432)
+                else if (wireValue == 432)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
                 }
-                else if (num1 == 433)
+                else if (wireValue == 433)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
                 }
-                else if (num1 == 434)
+                else if (wireValue == 434)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
                 }
-                else if (num1 == 435)
+                else if (wireValue == 435)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
                 }
-                else if (num1 == 436)
+                else if (wireValue == 436)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
                 }
-                else if (num1 == 437)
+                else if (wireValue == 437)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
                 }
-                else if (num1 == 438)
+                else if (wireValue == 438)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
                 }
-                else if (num1 == 439)
+                else if (wireValue == 439)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
                 }
-                else if (num1 == 440)
+                else if (wireValue == 440)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
                 }
-                else if (num1 == 441)
+                else if (wireValue == 441)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
                 }
-                else if (num1 == 442)
+                else if (wireValue == 442)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
                 }
-                else if (num1 == 443)
+                else if (wireValue == 443)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
                 }
-                else if (num1 == 444)
+                else if (wireValue == 444)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
                 }
-                else if (num1 == 445)
+                else if (wireValue == 445)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
                 }
-                else if (num1 == 446)
+                else if (wireValue == 446)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
                 }
-                else if (num1 == 447)
+                else if (wireValue == 447)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
                 }
-                else if (num1 == 980)
+                else if (wireValue == 980)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_PAY_REQ;
                 }
-                else if (num1 == 981)
+                else if (wireValue == 981)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_PAY_RESP;
                 }
-                else if (num1 == 982)
+                else if (wireValue == 982)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
                 }
-                else if (num1 == 998)
+                else if (wireValue == 998)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
                 }
-                else if (num1 == 999)
+                else if (wireValue == 999)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                 }
-                else if (num1 == 300)
+                else if (wireValue == 300)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
                 }
-                else if (num1 == 301)
+                else if (wireValue == 301)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
                 }
-                else if (num1 == 302)
+                else if (wireValue == 302)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
                 }
-                else if (num1 == 303)
+                else if (wireValue == 303)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
                 }
@@ -297,7 +297,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 {
                     // Any number not listed raises an enum exception and aborts the whole read.
                     // Unknown command codes are never stored and never kept as extension data.
-                    source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), num1);
+                    source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), wireValue);
                 }
                 System.Nullable<Command.Main.MessageCommandCode> value;
                 value = cmdCode;
@@ -511,14 +511,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     private static Command.Main.GS2CTimeSynResp Read(Command.Main.GS2CTimeSynResp instance, ProtoBuf.ProtoReader source)
     {
         Command.Main.MessageCommandCode cmdCode = default(Command.Main.MessageCommandCode);
-        int field;
-        while ((field = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int num;
-            num = field;
-            if (num != 1)
+            int field;
+            field = fieldNumber;
+            if (field != 1)
             {
-                if (num != 2)
+                if (field != 2)
                 {
                     if (instance == null)
                     {
@@ -552,203 +552,203 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                     instance = newInstance;
                 }
-                int num1;
+                int wireValue;
                 // This uses the same number-to-member mapping as the sweep reader and as the
                 // switch in Write. All three must be kept in step.
-                num1 = source.ReadInt32();
-                if (num1 == 100)
+                wireValue = source.ReadInt32();
+                if (wireValue == 100)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                 }
-                else if (num1 == 101)
+                else if (wireValue == 101)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
                 }
-                else if (num1 == 102)
+                else if (wireValue == 102)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
                 }
-                else if (num1 == 103)
+                else if (wireValue == 103)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
                 }
-                else if (num1 == 104)
+                else if (wireValue == 104)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                 }
-                else if (num1 == 200)
+                else if (wireValue == 200)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
                 }
-                else if (num1 == 201)
+                else if (wireValue == 201)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
                 }
-                else if (num1 == 202)
+                else if (wireValue == 202)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
                 }
-                else if (num1 == 203)
+                else if (wireValue == 203)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
                 }
-                else if (num1 == 204)
+                else if (wireValue == 204)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
                 }
-                else if (num1 == 205)
+                else if (wireValue == 205)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
                 }
-                else if (num1 == 400)
+                else if (wireValue == 400)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
                 }
-                else if (num1 == 401)
+                else if (wireValue == 401)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
                 }
-                else if (num1 == 402)
+                else if (wireValue == 402)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
                 }
-                else if (num1 == 403)
+                else if (wireValue == 403)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
                 }
-                else if (num1 == 404)
+                else if (wireValue == 404)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
                 }
-                else if (num1 == 405)
+                else if (wireValue == 405)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
                 }
-                else if (num1 == 420)
+                else if (wireValue == 420)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
                 }
-                else if (num1 == 421)
+                else if (wireValue == 421)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
                 }
-                else if (num1 == 422)
+                else if (wireValue == 422)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
                 }
-                else if (num1 == 423)
+                else if (wireValue == 423)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
                 }
-                else if (num1 == 424)
+                else if (wireValue == 424)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
                 }
-                else if (num1 == 430)
+                else if (wireValue == 430)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
                 }
-                else if (num1 == 431)
+                else if (wireValue == 431)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
                 }
-                else if (num1 == 432)
+                else if (wireValue == 432)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
                 }
-                else if (num1 == 433)
+                else if (wireValue == 433)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
                 }
-                else if (num1 == 434)
+                else if (wireValue == 434)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
                 }
-                else if (num1 == 435)
+                else if (wireValue == 435)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
                 }
-                else if (num1 == 436)
+                else if (wireValue == 436)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
                 }
-                else if (num1 == 437)
+                else if (wireValue == 437)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
                 }
-                else if (num1 == 438)
+                else if (wireValue == 438)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
                 }
-                else if (num1 == 439)
+                else if (wireValue == 439)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
                 }
-                else if (num1 == 440)
+                else if (wireValue == 440)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
                 }
-                else if (num1 == 441)
+                else if (wireValue == 441)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
                 }
-                else if (num1 == 442)
+                else if (wireValue == 442)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
                 }
-                else if (num1 == 443)
+                else if (wireValue == 443)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
                 }
-                else if (num1 == 444)
+                else if (wireValue == 444)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
                 }
-                else if (num1 == 445)
+                else if (wireValue == 445)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
                 }
-                else if (num1 == 446)
+                else if (wireValue == 446)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
                 }
-                else if (num1 == 447)
+                else if (wireValue == 447)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
                 }
-                else if (num1 == 980)
+                else if (wireValue == 980)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_PAY_REQ;
                 }
-                else if (num1 == 981)
+                else if (wireValue == 981)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_PAY_RESP;
                 }
-                else if (num1 == 982)
+                else if (wireValue == 982)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
                 }
-                else if (num1 == 998)
+                else if (wireValue == 998)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
                 }
-                else if (num1 == 999)
+                else if (wireValue == 999)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                 }
-                else if (num1 == 300)
+                else if (wireValue == 300)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
                 }
-                else if (num1 == 301)
+                else if (wireValue == 301)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
                 }
-                else if (num1 == 302)
+                else if (wireValue == 302)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
                 }
-                else if (num1 == 303)
+                else if (wireValue == 303)
                 {
                     cmdCode = global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
                 }
@@ -756,7 +756,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 {
                     // An unlisted command code aborts the read with an enum exception rather than
                     // being kept as a raw number.
-                    source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), num1);
+                    source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), wireValue);
                 }
                 // Unlike the sweep reply, this field is a plain enum with no Specified flag. A
                 // missing field 1 leaves whatever value the instance already held.

@@ -162,20 +162,20 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
     // This stays at the enum default until field 1 is read. It is copied to obj only inside case
     // 1, so an absent field 1 leaves obj.cmdCode untouched.
     global::Command.Main.MessageCommandCode cmdCode = default(global::Command.Main.MessageCommandCode);
-    int num;
+    int fieldNumber;
     // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop. When a
     // field number appears more than once, the last value is the one kept for scalar fields.
-    while ((num = reader.ReadFieldHeader()) > 0)
-      switch (num)
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+      switch (fieldNumber)
       {
         case 1:
           // The object is created on demand, and NoteObject registers it with the reader. This
           // same guard appears in every case so that the first field, whichever it is, creates the
           // instance.
           if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.GS2CUnEquipGemResp(), reader);
-          // num is reused here to hold the enum value, because the field number is no longer
+          // fieldNumber is reused here to hold the enum value, because the field number is no longer
           // needed once this case is selected.
-          switch (num = reader.ReadInt32())
+          switch (fieldNumber = reader.ReadInt32())
           {
             case (int) global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
               cmdCode = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ; break;
@@ -278,7 +278,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
             default:
               // An unknown command code throws. It is not kept as extension data, so a newer
               // sender using an unlisted code cannot be read by this method.
-              reader.ThrowEnumException(typeof (global::Command.Main.MessageCommandCode), num); break;
+              reader.ThrowEnumException(typeof (global::Command.Main.MessageCommandCode), fieldNumber); break;
           }
           obj.cmdCode = cmdCode;
           // Specified is set even when the decoded code equals the enum default. This is what lets

@@ -9,19 +9,19 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
       // `cmdCode` once field 1 has been read, so a message without field 1 leaves `cmdCode` as the
       // constructor set it.
       global::Command.Main.MessageCommandCode enumTmp = default (global::Command.Main.MessageCommandCode);
-      int num;
+      int fieldNumber;
       // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
       // ends the loop.
-      while ((num = source.ReadFieldHeader()) > 0) {
-        int i;
-        switch (num) {
+      while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+        int wireValue;
+        switch (fieldNumber) {
           case 1:
             // The new object is registered with the reader before any child item is read.
             // Reference tracking in protobuf-net can then resolve it while nested items are being
             // read.
             if (instance == null) { instance = new global::Command.Main.GS2CUpdateBagItemInfoNotify(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            i = source.ReadInt32();
-            switch (i) {
+            wireValue = source.ReadInt32();
+            switch (wireValue) {
               case 100: enumTmp = (global::Command.Main.MessageCommandCode)100; break;
               case 101: enumTmp = (global::Command.Main.MessageCommandCode)101; break;
               case 102: enumTmp = (global::Command.Main.MessageCommandCode)102; break;
@@ -74,7 +74,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
               // A value outside this list throws instead of being stored. Adding a command code
               // means adding it here, in the other reader's list, and in both writer lists, or
               // messages using it fail on one side.
-              default: source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), i); break;
+              default: source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), wireValue); break;
             }
             instance.cmdCode = enumTmp;
             continue;
@@ -85,7 +85,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
             // The current field number is kept so the loop below can take each following entry
             // with the same number in one pass. An entry with this number that turns up later,
             // after other fields, comes back through the outer loop and is added to the same list.
-            int field = source.FieldNumber;
+            int repeatedFieldNumber = source.FieldNumber;
             do {
               // Each bag item is length-prefixed. StartSubItem limits reading to that length, and
               // EndSubItem must be called with the same token, or the outer message loses its
@@ -96,7 +96,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
               global::Command.Main.BagItemPb item = Read((global::Command.Main.BagItemPb)null, source);
               ProtoBuf.ProtoReader.EndSubItem(token, source);
               oldRef.Add(item);
-            } while (source.TryReadFieldHeader(field));
+            } while (source.TryReadFieldHeader(repeatedFieldNumber));
             continue;
           default:
             if (instance == null) { instance = new global::Command.Main.GS2CUpdateBagItemInfoNotify(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -202,16 +202,16 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     static global::Command.Main.GS2CUpdateTimeInfosNotify Read(Command.Main.GS2CUpdateTimeInfosNotify instance, ProtoBuf.ProtoReader source) {
       global::Command.Main.MessageCommandCode enumTmp = default (global::Command.Main.MessageCommandCode);
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0) {
-        int i;
-        switch (num) {
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+        int wireValue;
+        switch (fieldNumber) {
           case 1:
             // Registering the object before its children keeps reference tracking consistent while
             // nested items are read.
             if (instance == null) { instance = new global::Command.Main.GS2CUpdateTimeInfosNotify(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            i = source.ReadInt32();
-            switch (i) {
+            wireValue = source.ReadInt32();
+            switch (wireValue) {
               case 100: enumTmp = (global::Command.Main.MessageCommandCode)100; break;
               case 101: enumTmp = (global::Command.Main.MessageCommandCode)101; break;
               case 102: enumTmp = (global::Command.Main.MessageCommandCode)102; break;
@@ -263,7 +263,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
               case 303: enumTmp = (global::Command.Main.MessageCommandCode)303; break;
               // Unknown codes throw here too. This list must stay identical to the one in the bag
               // item reader and to both writer lists.
-              default: source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), i); break;
+              default: source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), wireValue); break;
             }
             // This assignment only runs when field 1 is present. A repeated field 1 overwrites the
             // earlier value, so the last one wins.
@@ -275,14 +275,14 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
             if (oldRef == null) oldRef = new global::System.Collections.Generic.List<global::Command.Main.UpdatePowerPb>();
             // Captured so the do/while consumes a run of consecutive field 2 entries. Entries that
             // come after other fields re-enter through the outer loop.
-            int field = source.FieldNumber;
+            int repeatedFieldNumber = source.FieldNumber;
             do {
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
               // Each element is read into a new object because null is passed.
               global::Command.Main.UpdatePowerPb item = Read((global::Command.Main.UpdatePowerPb)null, source);
               ProtoBuf.ProtoReader.EndSubItem(token, source);
               oldRef.Add(item);
-            } while (source.TryReadFieldHeader(field));
+            } while (source.TryReadFieldHeader(repeatedFieldNumber));
             continue;
           default:
             if (instance == null) { instance = new global::Command.Main.GS2CUpdateTimeInfosNotify(); ProtoBuf.ProtoReader.NoteObject(instance, source); }

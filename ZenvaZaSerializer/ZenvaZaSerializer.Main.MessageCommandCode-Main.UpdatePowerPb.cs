@@ -17,8 +17,8 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // Only returned when the code is listed; the default branch throws before reaching the
         // return.
         Command.Main.MessageCommandCode result = default(Command.Main.MessageCommandCode);
-        int num = source.ReadInt32();
-        switch (num)
+        int wireValue = source.ReadInt32();
+        switch (wireValue)
         {
             case 100:
             case 101:
@@ -69,10 +69,10 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             case 301:
             case 302:
             case 303:
-                result = (Command.Main.MessageCommandCode)num;
+                result = (Command.Main.MessageCommandCode)wireValue;
                 break;
             default:
-                source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), num);
+                source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), wireValue);
                 break;
         }
         return result;
@@ -153,15 +153,15 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Command.Main.ShopInfoPb Read(Command.Main.ShopInfoPb obj, ProtoBuf.ProtoReader source)
     {
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the current message or sub-message, which ends
         // the loop.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int num3;
+            int wireNumber;
             int? num4;
             long? num5;
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if (obj == null)
@@ -170,8 +170,8 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(shopInfoPb, source);
                         obj = shopInfoPb;
                     }
-                    num3 = source.ReadInt32();
-                    obj.shopConfigId = num3;
+                    wireNumber = source.ReadInt32();
+                    obj.shopConfigId = wireNumber;
                     break;
                 case 2:
                     if (obj == null)
@@ -214,7 +214,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     // Repeated field 4 entries that arrive back to back are read in one pass;
                     // TryReadFieldHeader consumes the next header only when it carries this same
                     // field number.
-                    num3 = source.FieldNumber;
+                    wireNumber = source.FieldNumber;
                     do
                     {
                         List<Command.Main.ShopItemInfoPb> obj2 = shopItems;
@@ -224,7 +224,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         obj2.Add(value);
                     }
-                    while (source.TryReadFieldHeader(num3));
+                    while (source.TryReadFieldHeader(wireNumber));
                     break;
                 case 5:
                     if (obj == null)
@@ -244,8 +244,8 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(shopInfoPb6, source);
                         obj = shopInfoPb6;
                     }
-                    num3 = source.ReadInt32();
-                    obj.index = num3;
+                    wireNumber = source.ReadInt32();
+                    obj.index = wireNumber;
                     break;
                 default:
                     if (obj == null)
@@ -384,12 +384,12 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // range check, so an out-of-range value throws and is never stored.
         Command.Shop.SellType sellType = default(Command.Shop.SellType);
         Command.Shop.ShopType shopType = default(Command.Shop.ShopType);
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             int? num5;
-            int num6;
-            switch (num)
+            int wireValue;
+            switch (fieldNumber)
             {
                 case 1:
                     if (obj == null)
@@ -409,18 +409,18 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(shopItemInfoPb2, source);
                         obj = shopItemInfoPb2;
                     }
-                    num6 = source.ReadInt32();
+                    wireValue = source.ReadInt32();
                     // An out-of-range value throws here rather than being kept as extension data,
                     // so a newer sender's SellType fails the whole message.
-                    switch (num6)
+                    switch (wireValue)
                     {
                         case 0:
                         case 1:
                         case 2:
-                            sellType = (Command.Shop.SellType)num6;
+                            sellType = (Command.Shop.SellType)wireValue;
                             break;
                         default:
-                            source.ThrowEnumException(typeof(Command.Shop.SellType), num6);
+                            source.ThrowEnumException(typeof(Command.Shop.SellType), wireValue);
                             break;
                     }
                     // The Specified flag is set together with the value so that Write emits it
@@ -457,17 +457,17 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(shopItemInfoPb5, source);
                         obj = shopItemInfoPb5;
                     }
-                    num6 = source.ReadInt32();
-                    switch (num6)
+                    wireValue = source.ReadInt32();
+                    switch (wireValue)
                     {
                         case 0:
                         case 1:
                         case 2:
                         case 3:
-                            shopType = (Command.Shop.ShopType)num6;
+                            shopType = (Command.Shop.ShopType)wireValue;
                             break;
                         default:
-                            source.ThrowEnumException(typeof(Command.Shop.ShopType), num6);
+                            source.ThrowEnumException(typeof(Command.Shop.ShopType), wireValue);
                             break;
                     }
                     obj.shopType = new Command.Shop.ShopType?(shopType);
@@ -584,12 +584,12 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // Declared outside the loop, so if field 1 appears twice the later value wins, and a value
         // from an earlier pass is never reset.
         Command.UpdateType updateType = default(Command.UpdateType);
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             long? num3;
             int? num4;
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if (obj == null)
@@ -598,8 +598,8 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(updatePowerPb, source);
                         obj = updatePowerPb;
                     }
-                    int num2 = source.ReadInt32();
-                    switch (num2)
+                    int wireValue = source.ReadInt32();
+                    switch (wireValue)
                     {
                         // Only wire values 1 and 2 are accepted; 0 is rejected even though it is
                         // the protobuf default for a missing enum, so a sender must always write
@@ -611,7 +611,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                             updateType = Command.UpdateType.RankSp;
                             break;
                         default:
-                            source.ThrowEnumException(typeof(Command.UpdateType), num2);
+                            source.ThrowEnumException(typeof(Command.UpdateType), wireValue);
                             break;
                     }
                     obj.type = updateType;

@@ -172,11 +172,11 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     // consistent for the partly built record.
                     if(obj == null)
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new MapAttr(), reader);
-                    int enumValue = reader.ReadInt32();
+                    int wireValue = reader.ReadInt32();
                     // Read compares against the enum's underlying values, while Write uses
                     // hard-coded literals. Both lists must list the same members with the same
                     // numbers for a round trip to succeed.
-                    switch (enumValue)
+                    switch (wireValue)
                     {
                         case (int)AttrTypePb.None:
                             obj.attrType = AttrTypePb.None;
@@ -293,7 +293,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         // data. A sender using a newer numbering fails the whole read instead of
                         // losing only this record.
                         default:
-                            reader.ThrowEnumException(typeof(AttrTypePb), enumValue);
+                            reader.ThrowEnumException(typeof(AttrTypePb), wireValue);
                         break;
                     }
                 break;
