@@ -400,15 +400,15 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     }
                     // The existing playerInfo is handed to the nested Read, so a repeated field 2
                     // merges into the same object instead of replacing it.
-                    Command.CreatureInfoPb creatureInfoPb1 = obj.playerInfo;
-                    ProtoBuf.SubItemToken token1 = ProtoReader.StartSubItem(reader);
-                    Command.CreatureInfoPb creatureInfoPb2 = ZenvaZaSerializer.Read(creatureInfoPb1, reader);
-                    ProtoReader.EndSubItem(token1, reader);
-                    Command.CreatureInfoPb creatureInfoPb3 = creatureInfoPb2;
+                    Command.CreatureInfoPb currentPlayerInfo = obj.playerInfo;
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    Command.CreatureInfoPb readPlayerInfo = ZenvaZaSerializer.Read(currentPlayerInfo, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    Command.CreatureInfoPb playerInfo = readPlayerInfo;
                     // If the nested read returns null, the current playerInfo is kept as it is.
-                    if (creatureInfoPb3 != null)
+                    if (playerInfo != null)
                     {
-                        obj.playerInfo = creatureInfoPb3;
+                        obj.playerInfo = playerInfo;
                         continue;
                     }
                     continue;

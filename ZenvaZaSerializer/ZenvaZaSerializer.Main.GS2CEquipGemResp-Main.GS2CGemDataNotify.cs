@@ -85,12 +85,12 @@ obj.groupIndex = (Int32)reader.ReadInt32();
 obj.gemIndex = (Int32)reader.ReadInt32();
                 break;
             case 4: if(obj == null)ProtoReader.NoteObject(obj = new Command.Main.GS2CEquipGemResp(),reader);
-{var subitem = ProtoReader.StartSubItem(reader); var equipGem = Read(obj.equipGem, reader); ProtoReader.EndSubItem(subitem, reader); if (equipGem != null) {
+{var token = ProtoReader.StartSubItem(reader); var equipGem = Read(obj.equipGem, reader); ProtoReader.EndSubItem(token, reader); if (equipGem != null) {
     obj.equipGem = equipGem;
 } }
                 break;
             case 5: if(obj == null)ProtoReader.NoteObject(obj = new Command.Main.GS2CEquipGemResp(),reader);
-{var subitem = ProtoReader.StartSubItem(reader); var result = Read(obj.result, reader); ProtoReader.EndSubItem(subitem, reader); if (result != null) {
+{var token = ProtoReader.StartSubItem(reader); var result = Read(obj.result, reader); ProtoReader.EndSubItem(token, reader); if (result != null) {
     obj.result = result;
 } }
                 break;
@@ -121,7 +121,7 @@ obj.gemIndex = (Int32)reader.ReadInt32();
         // Worked example: ResponseEquipGem is written as the header byte 0x08 (field 1, varint)
         // followed by 421 encoded as the varint bytes 0xA5 0x03. The bytes come from 421 = 3·128 +
         // 37, so the low group is 37|0x80 = 0xA5 and the next group is 3.
-        if (obj.cmdCode != null) { { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); Command.Main.MessageCommandCode __x = obj.cmdCode ?? default(Command.Main.MessageCommandCode); switch(__x) {
+        if (obj.cmdCode != null) { { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); Command.Main.MessageCommandCode cmdCode = obj.cmdCode ?? default(Command.Main.MessageCommandCode); switch(cmdCode) {
         case Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ: ProtoWriter.WriteInt32((int)100, writer); break;
         case Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP: ProtoWriter.WriteInt32((int)101, writer); break;
         case Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ: ProtoWriter.WriteInt32((int)102, writer); break;
@@ -173,7 +173,7 @@ obj.gemIndex = (Int32)reader.ReadInt32();
         case Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY: ProtoWriter.WriteInt32((int)303, writer); break;
         // An enum value with no wire code throws here, so a new MessageCommandCode member needs a
         // case in both this table and the read tables.
-        default: ProtoWriter.ThrowEnumException(writer, __x); break;
+        default: ProtoWriter.ThrowEnumException(writer, cmdCode); break;
     }}}
     }
     // A null list writes nothing for field 2, and an empty list does the same. A reader therefore
@@ -262,7 +262,7 @@ obj.gemIndex = (Int32)reader.ReadInt32();
  obj.cmdCode = (Command.Main.MessageCommandCode)fieldValue; obj.cmdCodeSpecified = true;}
                 break;
             case 2: if(obj == null)ProtoReader.NoteObject(obj = new Command.Main.GS2CGemDataNotify(),reader);
-{ var list = obj.gemGroupPbs; if (list == null) {list = new System.Collections.Generic.List<Command.Main.GemGroupPb>();} int repeatedFieldNumber = reader.FieldNumber; var tmp2 = list;
+{ var list = obj.gemGroupPbs; if (list == null) {list = new System.Collections.Generic.List<Command.Main.GemGroupPb>();} int repeatedFieldNumber = reader.FieldNumber; var target = list;
 // Consecutive entries with the same field number are consumed in one pass. TryReadFieldHeader
 // stops at the first different field, and entries that appear later with another field between
 // them are handled by a new pass through this case.
@@ -270,7 +270,7 @@ do
 {
     // Each group is read into a fresh object, never merged, because a repeated field means one new
     // element per occurrence.
-    var subitem = ProtoReader.StartSubItem(reader); var item = Read((Command.Main.GemGroupPb)null, reader); ProtoReader.EndSubItem(subitem, reader); tmp2.Add(item);
+    var token = ProtoReader.StartSubItem(reader); var item = Read((Command.Main.GemGroupPb)null, reader); ProtoReader.EndSubItem(token, reader); target.Add(item);
 } while (reader.TryReadFieldHeader(repeatedFieldNumber)); }
                 break;
             default:

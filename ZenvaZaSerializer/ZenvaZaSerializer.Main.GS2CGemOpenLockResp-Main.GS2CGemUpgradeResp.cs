@@ -179,35 +179,35 @@ public sealed partial class ZenvaZaSerializer
                 }
             }
         }
-        global::System.Nullable<int> number;
+        global::System.Nullable<int> optionalValue;
         // A field is written only when its flag is set and it also has a value; a set flag with a
         // null value writes nothing.
         if (obj.groupIndexSpecified)
         {
-            number = obj.groupIndex;
-            if (number.HasValue)
+            optionalValue = obj.groupIndex;
+            if (optionalValue.HasValue)
             {
-                int groupIndex = number.GetValueOrDefault();
+                int groupIndex = optionalValue.GetValueOrDefault();
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(groupIndex, writer);
             }
         }
         if (obj.gemIndexSpecified)
         {
-            number = obj.gemIndex;
-            if (number.HasValue)
+            optionalValue = obj.gemIndex;
+            if (optionalValue.HasValue)
             {
-                int gemIndex = number.GetValueOrDefault();
+                int gemIndex = optionalValue.GetValueOrDefault();
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(gemIndex, writer);
             }
         }
         if (obj.gemIdSpecified)
         {
-            number = obj.gemId;
-            if (number.HasValue)
+            optionalValue = obj.gemId;
+            if (optionalValue.HasValue)
             {
-                int gemId = number.GetValueOrDefault();
+                int gemId = optionalValue.GetValueOrDefault();
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(gemId, writer);
             }

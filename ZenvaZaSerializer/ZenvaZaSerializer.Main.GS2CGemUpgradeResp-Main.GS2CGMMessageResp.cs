@@ -276,14 +276,14 @@
             // The command code is written on every call, even when it was never set. An unset enum
             // holds its default value, which only gets through if it matches one of the cases
             // below.
-            Command.Main.MessageCommandCode typedVal = instance.cmdCode;
+            Command.Main.MessageCommandCode cmdCode = instance.cmdCode;
             // Field 1 is a varint. The number written is the wire code from the switch below, not
             // the enum's own integer value, so the two must not be confused.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // This table must stay the exact inverse of the one in the GS2CGMMessageResp reader.
             // If one side is changed alone, a message written here is rejected or misread by the
             // peer.
-            switch (typedVal) {
+            switch (cmdCode) {
                 case global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
                     ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                     break;
@@ -437,7 +437,7 @@
                 // Any enum value missing from this table makes the writer throw, and the partly
                 // written message is never sent.
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, typedVal);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode);
                     break;
             }
             // A null result is left out entirely, so a reader sees no field 2 and keeps whatever

@@ -23,15 +23,15 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // Clearing either flag leaves field 1 out of the output entirely rather than writing zero.
         if (obj.cmdCodeSpecified)
         {
-            var tmp6 = obj.cmdCode;
-            if (tmp6 != null)
+            var cmdCode = obj.cmdCode;
+            if (cmdCode != null)
             {
-                var tmp7 = tmp6.GetValueOrDefault();
+                var code = cmdCode.GetValueOrDefault();
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, dest);
                 // The field header is already written when this switch runs, so a value outside
                 // the list throws only after part of the field is in the stream; the writer should
                 // be treated as unusable after that exception.
-                switch ((int)tmp7)
+                switch ((int)code)
                 {
             case 100:
                     ProtoBuf.ProtoWriter.WriteInt32((int)100, dest);
@@ -184,21 +184,21 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 // also needs a case here, in the reader below, and in the GS2CMailDeleteResp
                 // writer, or that code throws.
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp7);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
                     break;
                 }
             }
         }
-        var tmp11 = obj.mailInfoPb;
+        var mailInfoPb = obj.mailInfoPb;
         // A null mailInfoPb writes nothing for field 2.
-        if (tmp11 != null)
+        if (mailInfoPb != null)
         {
             // Length-delimited framing. StartSubItem and EndSubItem must stay paired around the
             // nested write so the length prefix matches the bytes written between them.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            var tmp12 = ProtoBuf.ProtoWriter.StartSubItem(tmp11, dest);
-            Write(tmp11, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(tmp12, dest);
+            var token = ProtoBuf.ProtoWriter.StartSubItem(mailInfoPb, dest);
+            Write(mailInfoPb, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Unknown fields captured while reading are written back here, after all known fields, so
         // a message passing through this model keeps fields this code does not recognise.
@@ -214,7 +214,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     {
         // Declared outside the loop, but every path that reaches its use either assigns it or
         // throws, so the default value is never stored.
-        Command.Main.MessageCommandCode tmp2 = default;
+        Command.Main.MessageCommandCode cmdCode = default;
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
@@ -234,14 +234,14 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.GS2CMailAddNotify(), source);
                 // Field 2 is read into the existing mailInfoPb when there is one, so repeated
                 // field 2 entries merge into one object instead of replacing it.
-                var tmp9 = obj.mailInfoPb;
-                var tmp8 = ProtoBuf.ProtoReader.StartSubItem(source);
-                var tmp10 = Read(tmp9, source);
-                ProtoBuf.ProtoReader.EndSubItem(tmp8, source);
-                var tmp12 = tmp10;
+                var currentMailInfo = obj.mailInfoPb;
+                var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                var readMailInfo = Read(currentMailInfo, source);
+                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                var mailInfoPb = readMailInfo;
                 // A null result leaves any earlier mailInfoPb in place rather than clearing it.
-                if (tmp12 != null)
-                    obj.mailInfoPb = tmp12;
+                if (mailInfoPb != null)
+                    obj.mailInfoPb = mailInfoPb;
                 continue;
             }
 
@@ -254,108 +254,108 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             switch (wireValue)
             {
                 case 100:
-                        tmp2 = (Command.Main.MessageCommandCode)(100); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(100); break;
                     case 101:
-                        tmp2 = (Command.Main.MessageCommandCode)(101); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(101); break;
                     case 102:
-                        tmp2 = (Command.Main.MessageCommandCode)(102); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(102); break;
                     case 103:
-                        tmp2 = (Command.Main.MessageCommandCode)(103); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(103); break;
                     case 104:
-                        tmp2 = (Command.Main.MessageCommandCode)(104); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(104); break;
                     case 200:
-                        tmp2 = (Command.Main.MessageCommandCode)(200); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(200); break;
                     case 201:
-                        tmp2 = (Command.Main.MessageCommandCode)(201); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(201); break;
                     case 202:
-                        tmp2 = (Command.Main.MessageCommandCode)(202); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(202); break;
                     case 203:
-                        tmp2 = (Command.Main.MessageCommandCode)(203); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(203); break;
                     case 204:
-                        tmp2 = (Command.Main.MessageCommandCode)(204); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(204); break;
                     case 205:
-                        tmp2 = (Command.Main.MessageCommandCode)(205); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(205); break;
                     case 400:
-                        tmp2 = (Command.Main.MessageCommandCode)(400); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(400); break;
                     case 401:
-                        tmp2 = (Command.Main.MessageCommandCode)(401); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(401); break;
                     case 402:
-                        tmp2 = (Command.Main.MessageCommandCode)(402); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(402); break;
                     case 403:
-                        tmp2 = (Command.Main.MessageCommandCode)(403); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(403); break;
                     case 404:
-                        tmp2 = (Command.Main.MessageCommandCode)(404); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(404); break;
                     case 405:
-                        tmp2 = (Command.Main.MessageCommandCode)(405); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(405); break;
                     case 420:
-                        tmp2 = (Command.Main.MessageCommandCode)(420); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(420); break;
                     case 421:
-                        tmp2 = (Command.Main.MessageCommandCode)(421); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(421); break;
                     case 422:
-                        tmp2 = (Command.Main.MessageCommandCode)(422); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(422); break;
                     case 423:
-                        tmp2 = (Command.Main.MessageCommandCode)(423); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(423); break;
                     case 424:
-                        tmp2 = (Command.Main.MessageCommandCode)(424); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(424); break;
                     case 430:
-                        tmp2 = (Command.Main.MessageCommandCode)(430); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(430); break;
                     case 431:
-                        tmp2 = (Command.Main.MessageCommandCode)(431); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(431); break;
                     case 432:
-                        tmp2 = (Command.Main.MessageCommandCode)(432); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(432); break;
                     case 433:
-                        tmp2 = (Command.Main.MessageCommandCode)(433); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(433); break;
                     case 434:
-                        tmp2 = (Command.Main.MessageCommandCode)(434); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(434); break;
                     case 435:
-                        tmp2 = (Command.Main.MessageCommandCode)(435); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(435); break;
                     case 436:
-                        tmp2 = (Command.Main.MessageCommandCode)(436); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(436); break;
                     case 437:
-                        tmp2 = (Command.Main.MessageCommandCode)(437); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(437); break;
                     case 438:
-                        tmp2 = (Command.Main.MessageCommandCode)(438); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(438); break;
                     case 439:
-                        tmp2 = (Command.Main.MessageCommandCode)(439); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(439); break;
                     case 440:
-                        tmp2 = (Command.Main.MessageCommandCode)(440); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(440); break;
                     case 441:
-                        tmp2 = (Command.Main.MessageCommandCode)(441); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(441); break;
                     case 442:
-                        tmp2 = (Command.Main.MessageCommandCode)(442); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(442); break;
                     case 443:
-                        tmp2 = (Command.Main.MessageCommandCode)(443); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(443); break;
                     case 444:
-                        tmp2 = (Command.Main.MessageCommandCode)(444); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(444); break;
                     case 445:
-                        tmp2 = (Command.Main.MessageCommandCode)(445); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(445); break;
                     case 446:
-                        tmp2 = (Command.Main.MessageCommandCode)(446); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(446); break;
                     case 447:
-                        tmp2 = (Command.Main.MessageCommandCode)(447); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(447); break;
                     case 980:
-                        tmp2 = (Command.Main.MessageCommandCode)(980); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(980); break;
                     case 981:
-                        tmp2 = (Command.Main.MessageCommandCode)(981); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(981); break;
                     case 982:
-                        tmp2 = (Command.Main.MessageCommandCode)(982); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(982); break;
                     case 998:
-                        tmp2 = (Command.Main.MessageCommandCode)(998); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(998); break;
                     case 999:
-                        tmp2 = (Command.Main.MessageCommandCode)(999); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(999); break;
                     case 300:
-                        tmp2 = (Command.Main.MessageCommandCode)(300); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(300); break;
                     case 301:
-                        tmp2 = (Command.Main.MessageCommandCode)(301); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(301); break;
                     case 302:
-                        tmp2 = (Command.Main.MessageCommandCode)(302); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(302); break;
                     case 303:
-                        tmp2 = (Command.Main.MessageCommandCode)(303); break;
+                        cmdCode = (Command.Main.MessageCommandCode)(303); break;
                 default:
                     source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), wireValue); break;
             }
-            var tmp7 = (System.Nullable<Command.Main.MessageCommandCode>)tmp2;
-            obj.cmdCode = (System.Nullable<Command.Main.MessageCommandCode>)tmp7;
+            var nullableCmdCode = (System.Nullable<Command.Main.MessageCommandCode>)cmdCode;
+            obj.cmdCode = (System.Nullable<Command.Main.MessageCommandCode>)nullableCmdCode;
             // Reading sets the specified flag together with the value, so a message read and
             // written again keeps field 1.
             obj.cmdCodeSpecified = true;
@@ -383,14 +383,14 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // value are present.
         if (obj.cmdCodeSpecified)
         {
-            var tmp2 = obj.cmdCode;
-            if (tmp2 != null)
+            var cmdCode = obj.cmdCode;
+            if (cmdCode != null)
             {
-                var tmp3 = tmp2.GetValueOrDefault();
+                var code = cmdCode.GetValueOrDefault();
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, dest);
                 // The header is written before this check, so an unlisted code throws with field 1
                 // already started in the stream.
-                switch ((int)tmp3)
+                switch ((int)code)
                 {
             case 100:
                     ProtoBuf.ProtoWriter.WriteInt32((int)100, dest);
@@ -540,36 +540,36 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoWriter.WriteInt32((int)303, dest);
                     break;
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp3);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
                     break;
                 }
             }
         }
-        var tmp5 = obj.mailId;
+        var mailId = obj.mailId;
         // A null or empty mailId list writes no field 2 at all. A reader cannot tell those two
         // apart.
-        if (tmp5 != null)
+        if (mailId != null)
         {
-            var tmp4 = tmp5;
-            var tmp7 = tmp4.GetEnumerator();
+            var mailIds = mailId;
+            var enumerator = mailIds.GetEnumerator();
             // The enumerator is disposed in finally, so it is released even when a write throws
             // partway through the list.
             try
             {
-                while (tmp7.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    var tmp6 = tmp7.Current;
+                    var id = enumerator.Current;
                     // Each id gets its own header and varint, not a single packed block. For
                     // example, ids 5 and 7 become two separate field 2 entries, one per id.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, dest);
                     // Ids keep the list's order, and duplicates are written as they are.
-                    ProtoBuf.ProtoWriter.WriteInt32((int)tmp6, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)id, dest);
                 }
             }
             finally
             {
-                if (!object.ReferenceEquals(tmp7, null))
-                    ((IDisposable)tmp7).Dispose();
+                if (!object.ReferenceEquals(enumerator, null))
+                    ((IDisposable)enumerator).Dispose();
             }
         }
         // Unknown fields kept from an earlier read go out last, after field 2.

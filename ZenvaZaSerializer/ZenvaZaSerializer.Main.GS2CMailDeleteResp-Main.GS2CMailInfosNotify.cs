@@ -12,7 +12,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     {
         // Holds the decoded command code between the lookup below and the assignment to the
         // instance. It is reset to the enum default for each message read.
-        global::Command.Main.MessageCommandCode value = default(global::Command.Main.MessageCommandCode);
+        global::Command.Main.MessageCommandCode cmdCode = default(global::Command.Main.MessageCommandCode);
         int fieldNumber;
         // ReadFieldHeader returns zero at the end of the current message or sub-item. So the loop
         // also stops correctly when this message is nested inside a larger one.
@@ -42,153 +42,153 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         switch (wireValue)
                         {
                             case 100:
-                                value = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                                 break;
                             case 101:
-                                value = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
                                 break;
                             case 102:
-                                value = global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
                                 break;
                             case 103:
-                                value = global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
                                 break;
                             case 104:
-                                value = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                                 break;
                             case 200:
-                                value = global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
                                 break;
                             case 201:
-                                value = global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
                                 break;
                             case 202:
-                                value = global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
                                 break;
                             case 203:
-                                value = global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
                                 break;
                             case 204:
-                                value = global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
                                 break;
                             case 205:
-                                value = global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
                                 break;
                             case 400:
-                                value = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
                                 break;
                             case 401:
-                                value = global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
                                 break;
                             case 402:
-                                value = global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
                                 break;
                             case 403:
-                                value = global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
                                 break;
                             case 404:
-                                value = global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
                                 break;
                             case 405:
-                                value = global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
                                 break;
                             case 420:
-                                value = global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
                                 break;
                             case 421:
-                                value = global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
                                 break;
                             case 422:
-                                value = global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
                                 break;
                             case 423:
-                                value = global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
                                 break;
                             case 424:
-                                value = global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
                                 break;
                             case 430:
-                                value = global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
                                 break;
                             case 431:
-                                value = global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
                                 break;
                             case 432:
-                                value = global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
                                 break;
                             case 433:
-                                value = global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
                                 break;
                             case 434:
-                                value = global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
                                 break;
                             case 435:
-                                value = global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
                                 break;
                             case 436:
-                                value = global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
                                 break;
                             case 437:
-                                value = global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
                                 break;
                             case 438:
-                                value = global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
                                 break;
                             case 439:
-                                value = global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
                                 break;
                             case 440:
-                                value = global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
                                 break;
                             case 441:
-                                value = global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
                                 break;
                             case 442:
-                                value = global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
                                 break;
                             case 443:
-                                value = global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
                                 break;
                             case 444:
-                                value = global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
                                 break;
                             case 445:
-                                value = global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
                                 break;
                             case 446:
-                                value = global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
                                 break;
                             case 447:
-                                value = global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
                                 break;
                             case 980:
-                                value = global::Command.Main.MessageCommandCode.C2GS_PAY_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_PAY_REQ;
                                 break;
                             case 981:
-                                value = global::Command.Main.MessageCommandCode.GS2C_PAY_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_PAY_RESP;
                                 break;
                             case 982:
-                                value = global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
                                 break;
                             case 998:
-                                value = global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
                                 break;
                             case 999:
-                                value = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                                 break;
                             // The mail codes 300 to 303 come after the 900s in this table, but
                             // switch order does not affect which case matches.
                             case 300:
-                                value = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
                                 break;
                             case 301:
-                                value = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
                                 break;
                             case 302:
-                                value = global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
                                 break;
                             case 303:
-                                value = global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
                                 break;
                             default:
                                 // An unknown command number raises an enum exception from the
@@ -199,7 +199,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         // The nullable is paired with the Specified flag. Write emits field 1 only
                         // when the flag is set and the nullable has a value, so both are set
                         // together here.
-                        instance.cmdCode = new global::Command.Main.MessageCommandCode?(value);
+                        instance.cmdCode = new global::Command.Main.MessageCommandCode?(cmdCode);
                         instance.cmdCodeSpecified = true;
                         break;
                     }
@@ -290,14 +290,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             global::Command.Main.MessageCommandCode? cmdCode = instance.cmdCode;
             if (cmdCode.HasValue)
             {
-                global::Command.Main.MessageCommandCode value = cmdCode.GetValueOrDefault();
+                global::Command.Main.MessageCommandCode code = cmdCode.GetValueOrDefault();
                 // The header is written before the value is looked up. An unmapped value therefore
                 // throws after the header has been emitted, and the output buffer should not be
                 // used after that exception.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // Numbers here must stay in step with the Read tables. For example, CgLoginReq is
                 // written as 100 and read back from 100.
-                switch (value)
+                switch (code)
                 {
                     case global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(100, dest);
@@ -449,7 +449,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     default:
                         // An enum value with no wire number throws rather than writing a number
                         // the peer could not map.
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
                         break;
                 }
             }
@@ -487,7 +487,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// </summary>
     private static global::Command.Main.GS2CMailInfosNotify Read(global::Command.Main.GS2CMailInfosNotify instance, global::ProtoBuf.ProtoReader source)
     {
-        global::Command.Main.MessageCommandCode value = default(global::Command.Main.MessageCommandCode);
+        global::Command.Main.MessageCommandCode cmdCode = default(global::Command.Main.MessageCommandCode);
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
@@ -505,151 +505,151 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         switch (wireValue)
                         {
                             case 100:
-                                value = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                                 break;
                             case 101:
-                                value = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
                                 break;
                             case 102:
-                                value = global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
                                 break;
                             case 103:
-                                value = global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
                                 break;
                             case 104:
-                                value = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                                 break;
                             case 200:
-                                value = global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
                                 break;
                             case 201:
-                                value = global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
                                 break;
                             case 202:
-                                value = global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
                                 break;
                             case 203:
-                                value = global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
                                 break;
                             case 204:
-                                value = global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
                                 break;
                             case 205:
-                                value = global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
                                 break;
                             case 400:
-                                value = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
                                 break;
                             case 401:
-                                value = global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
                                 break;
                             case 402:
-                                value = global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
                                 break;
                             case 403:
-                                value = global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
                                 break;
                             case 404:
-                                value = global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
                                 break;
                             case 405:
-                                value = global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
                                 break;
                             case 420:
-                                value = global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
                                 break;
                             case 421:
-                                value = global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
                                 break;
                             case 422:
-                                value = global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
                                 break;
                             case 423:
-                                value = global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
                                 break;
                             case 424:
-                                value = global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
                                 break;
                             case 430:
-                                value = global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
                                 break;
                             case 431:
-                                value = global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
                                 break;
                             case 432:
-                                value = global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
                                 break;
                             case 433:
-                                value = global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
                                 break;
                             case 434:
-                                value = global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
                                 break;
                             case 435:
-                                value = global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
                                 break;
                             case 436:
-                                value = global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
                                 break;
                             case 437:
-                                value = global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
                                 break;
                             case 438:
-                                value = global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
                                 break;
                             case 439:
-                                value = global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
                                 break;
                             case 440:
-                                value = global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
                                 break;
                             case 441:
-                                value = global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
                                 break;
                             case 442:
-                                value = global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
                                 break;
                             case 443:
-                                value = global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
                                 break;
                             case 444:
-                                value = global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
                                 break;
                             case 445:
-                                value = global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
                                 break;
                             case 446:
-                                value = global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
                                 break;
                             case 447:
-                                value = global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
                                 break;
                             case 980:
-                                value = global::Command.Main.MessageCommandCode.C2GS_PAY_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_PAY_REQ;
                                 break;
                             case 981:
-                                value = global::Command.Main.MessageCommandCode.GS2C_PAY_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_PAY_RESP;
                                 break;
                             case 982:
-                                value = global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
                                 break;
                             case 998:
-                                value = global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
+                                cmdCode = global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
                                 break;
                             case 999:
-                                value = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                                 break;
                             case 300:
-                                value = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
                                 break;
                             case 301:
-                                value = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
                                 break;
                             case 302:
-                                value = global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
                                 break;
                             case 303:
-                                value = global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
+                                cmdCode = global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
                                 break;
                             default:
                                 // An unknown command number raises an enum exception from the
@@ -657,7 +657,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                                 source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), wireValue);
                                 break;
                         }
-                        instance.cmdCode = new global::Command.Main.MessageCommandCode?(value);
+                        instance.cmdCode = new global::Command.Main.MessageCommandCode?(cmdCode);
                         instance.cmdCodeSpecified = true;
                         break;
                     }
@@ -680,7 +680,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         fieldNumber = source.FieldNumber;
                         do
                         {
-                            System.Collections.Generic.List<global::Command.MailInfoPb> list2 = list;
+                            System.Collections.Generic.List<global::Command.MailInfoPb> target = list;
                             // Each entry is length-prefixed. The sub-item token bounds the nested
                             // read, so the entry reader stops at the entry's end and not at the
                             // end of the outer message.
@@ -689,7 +689,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                             // record, and repeated entries never share one object.
                             global::Command.MailInfoPb item = global::ZenvaZaSerializer.Read((global::Command.MailInfoPb)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            list2.Add(item);
+                            target.Add(item);
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                         break;

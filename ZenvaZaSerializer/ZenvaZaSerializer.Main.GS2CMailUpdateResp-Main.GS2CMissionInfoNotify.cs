@@ -13,126 +13,126 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
         // value. Either one being false omits the field entirely.
         if(obj.cmdCodeSpecified)
         {
-            System.Nullable<Command.Main.MessageCommandCode> val = obj.cmdCode;
-            if(val.HasValue)
+            System.Nullable<Command.Main.MessageCommandCode> cmdCode = obj.cmdCode;
+            if(cmdCode.HasValue)
             {
-                Command.Main.MessageCommandCode tmp = val.GetValueOrDefault();
+                Command.Main.MessageCommandCode valueOrDefault = cmdCode.GetValueOrDefault();
                 // The field header goes out before the value is checked. If the value is rejected,
                 // the header is already in the buffer, so output from a failed write must be
                 // discarded.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                Command.Main.MessageCommandCode tmp4 = tmp;
+                Command.Main.MessageCommandCode code = valueOrDefault;
                 // The accepted values here must stay identical to the list in Read. A value added
                 // to only one side would write messages that cannot be read back, or the reverse.
-                if ((tmp4 == Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ))
+                if ((code == Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ))
                     ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ), writer);
-                else if ((tmp4 == Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP))
+                else if ((code == Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP))
                     ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP), writer);
-                else if ((tmp4 == Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ))
+                else if ((code == Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ))
                     ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ), writer);
-                else if ((tmp4 == Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP))
+                else if ((code == Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP))
                     ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP), writer);
-                else if ((tmp4 == Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY))
+                else if ((code == Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY))
                     ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY), writer);
-                else if ((int)tmp4 == 200)
+                else if ((int)code == 200)
                     ProtoBuf.ProtoWriter.WriteInt32(200, writer);
-                else if ((int)tmp4 == 201)
+                else if ((int)code == 201)
                     ProtoBuf.ProtoWriter.WriteInt32(201, writer);
-                else if ((int)tmp4 == 202)
+                else if ((int)code == 202)
                     ProtoBuf.ProtoWriter.WriteInt32(202, writer);
-                else if ((int)tmp4 == 203)
+                else if ((int)code == 203)
                     ProtoBuf.ProtoWriter.WriteInt32(203, writer);
-                else if ((int)tmp4 == 204)
+                else if ((int)code == 204)
                     ProtoBuf.ProtoWriter.WriteInt32(204, writer);
-                else if ((int)tmp4 == 205)
+                else if ((int)code == 205)
                     ProtoBuf.ProtoWriter.WriteInt32(205, writer);
-                else if ((int)tmp4 == 400)
+                else if ((int)code == 400)
                     ProtoBuf.ProtoWriter.WriteInt32(400, writer);
-                else if ((int)tmp4 == 401)
+                else if ((int)code == 401)
                     ProtoBuf.ProtoWriter.WriteInt32(401, writer);
-                else if ((int)tmp4 == 402)
+                else if ((int)code == 402)
                     ProtoBuf.ProtoWriter.WriteInt32(402, writer);
-                else if ((int)tmp4 == 403)
+                else if ((int)code == 403)
                     ProtoBuf.ProtoWriter.WriteInt32(403, writer);
-                else if ((int)tmp4 == 404)
+                else if ((int)code == 404)
                     ProtoBuf.ProtoWriter.WriteInt32(404, writer);
-                else if ((int)tmp4 == 405)
+                else if ((int)code == 405)
                     ProtoBuf.ProtoWriter.WriteInt32(405, writer);
-                else if ((int)tmp4 == 420)
+                else if ((int)code == 420)
                     ProtoBuf.ProtoWriter.WriteInt32(420, writer);
-                else if ((int)tmp4 == 421)
+                else if ((int)code == 421)
                     ProtoBuf.ProtoWriter.WriteInt32(421, writer);
-                else if ((int)tmp4 == 422)
+                else if ((int)code == 422)
                     ProtoBuf.ProtoWriter.WriteInt32(422, writer);
-                else if ((int)tmp4 == 423)
+                else if ((int)code == 423)
                     ProtoBuf.ProtoWriter.WriteInt32(423, writer);
-                else if ((int)tmp4 == 424)
+                else if ((int)code == 424)
                     ProtoBuf.ProtoWriter.WriteInt32(424, writer);
-                else if ((int)tmp4 == 430)
+                else if ((int)code == 430)
                     ProtoBuf.ProtoWriter.WriteInt32(430, writer);
-                else if ((int)tmp4 == 431)
+                else if ((int)code == 431)
                     ProtoBuf.ProtoWriter.WriteInt32(431, writer);
-                else if ((int)tmp4 == 432)
+                else if ((int)code == 432)
                     ProtoBuf.ProtoWriter.WriteInt32(432, writer);
-                else if ((int)tmp4 == 433)
+                else if ((int)code == 433)
                     ProtoBuf.ProtoWriter.WriteInt32(433, writer);
-                else if ((int)tmp4 == 434)
+                else if ((int)code == 434)
                     ProtoBuf.ProtoWriter.WriteInt32(434, writer);
-                else if ((int)tmp4 == 435)
+                else if ((int)code == 435)
                     ProtoBuf.ProtoWriter.WriteInt32(435, writer);
-                else if ((int)tmp4 == 436)
+                else if ((int)code == 436)
                     ProtoBuf.ProtoWriter.WriteInt32(436, writer);
-                else if ((int)tmp4 == 437)
+                else if ((int)code == 437)
                     ProtoBuf.ProtoWriter.WriteInt32(437, writer);
-                else if ((int)tmp4 == 438)
+                else if ((int)code == 438)
                     ProtoBuf.ProtoWriter.WriteInt32(438, writer);
-                else if ((int)tmp4 == 439)
+                else if ((int)code == 439)
                     ProtoBuf.ProtoWriter.WriteInt32(439, writer);
-                else if ((int)tmp4 == 440)
+                else if ((int)code == 440)
                     ProtoBuf.ProtoWriter.WriteInt32(440, writer);
-                else if ((int)tmp4 == 441)
+                else if ((int)code == 441)
                     ProtoBuf.ProtoWriter.WriteInt32(441, writer);
-                else if ((int)tmp4 == 442)
+                else if ((int)code == 442)
                     ProtoBuf.ProtoWriter.WriteInt32(442, writer);
-                else if ((int)tmp4 == 443)
+                else if ((int)code == 443)
                     ProtoBuf.ProtoWriter.WriteInt32(443, writer);
-                else if ((int)tmp4 == 444)
+                else if ((int)code == 444)
                     ProtoBuf.ProtoWriter.WriteInt32(444, writer);
-                else if ((int)tmp4 == 445)
+                else if ((int)code == 445)
                     ProtoBuf.ProtoWriter.WriteInt32(445, writer);
-                else if ((int)tmp4 == 446)
+                else if ((int)code == 446)
                     ProtoBuf.ProtoWriter.WriteInt32(446, writer);
-                else if ((int)tmp4 == 447)
+                else if ((int)code == 447)
                     ProtoBuf.ProtoWriter.WriteInt32(447, writer);
-                else if ((int)tmp4 == 980)
+                else if ((int)code == 980)
                     ProtoBuf.ProtoWriter.WriteInt32(980, writer);
-                else if ((int)tmp4 == 981)
+                else if ((int)code == 981)
                     ProtoBuf.ProtoWriter.WriteInt32(981, writer);
-                else if ((int)tmp4 == 982)
+                else if ((int)code == 982)
                     ProtoBuf.ProtoWriter.WriteInt32(982, writer);
-                else if ((int)tmp4 == 998)
+                else if ((int)code == 998)
                     ProtoBuf.ProtoWriter.WriteInt32(998, writer);
-                else if ((int)tmp4 == 999)
+                else if ((int)code == 999)
                     ProtoBuf.ProtoWriter.WriteInt32(999, writer);
-                else if ((int)tmp4 == 300)
+                else if ((int)code == 300)
                     ProtoBuf.ProtoWriter.WriteInt32(300, writer);
-                else if ((int)tmp4 == 301)
+                else if ((int)code == 301)
                     ProtoBuf.ProtoWriter.WriteInt32(301, writer);
-                else if ((int)tmp4 == 302)
+                else if ((int)code == 302)
                     ProtoBuf.ProtoWriter.WriteInt32(302, writer);
-                else if ((int)tmp4 == 303)
+                else if ((int)code == 303)
                     ProtoBuf.ProtoWriter.WriteInt32(303, writer);
                 else
-                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp4);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
         }
         // A null list and an empty list both write nothing. On reading, the two cannot be told
         // apart.
-        List<Command.MailInfoPb> val2 = obj.mailInfoPb;
-        if((val2 != null))
+        List<Command.MailInfoPb> mailInfoPb = obj.mailInfoPb;
+        if((mailInfoPb != null))
         {
-            List<Command.MailInfoPb> te = val2;
-            foreach(Command.MailInfoPb pb in te)
+            List<Command.MailInfoPb> mailInfoPbs = mailInfoPb;
+            foreach(Command.MailInfoPb mailInfo in mailInfoPbs)
             {
                 // Each element is its own length-delimited field 2 rather than a single packed
                 // block. Element order on the wire follows list order.
@@ -140,23 +140,23 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
                 // StartSubItem reserves the length prefix that EndSubItem fills in. The two calls
                 // must stay paired around the nested Write, or the lengths that follow are
                 // corrupted.
-                ProtoBuf.SubItemToken to = ProtoBuf.ProtoWriter.StartSubItem(((object)pb), writer);
-                Write(pb, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(to, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)mailInfo), writer);
+                Write(mailInfo, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         // Field 3 is written every time, even for the default value 0. A reader therefore always
         // sees it.
-        Command.MailMacroType type = obj.mailMacroType;
+        Command.MailMacroType mailMacroType = obj.mailMacroType;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         {
-            Command.MailMacroType tmp6 = type;
-            if ((tmp6 == Command.MailMacroType.Read))
+            Command.MailMacroType macroType = mailMacroType;
+            if ((macroType == Command.MailMacroType.Read))
                 ProtoBuf.ProtoWriter.WriteInt32(((int)Command.MailMacroType.Read), writer);
-            else if ((tmp6 == Command.MailMacroType.Reward))
+            else if ((macroType == Command.MailMacroType.Reward))
                 ProtoBuf.ProtoWriter.WriteInt32(((int)Command.MailMacroType.Reward), writer);
             else
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp6);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, macroType);
             // Unknown fields kept from an earlier read are appended after the known ones. This
             // lets them survive a read-then-write round trip.
             ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)obj), writer);
@@ -171,8 +171,8 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
     {
         // These locals only carry the decoded enum until it is stored. An unrecognised number
         // throws before any assignment to the object.
-        Command.Main.MessageCommandCode _cmdCode = default(Command.Main.MessageCommandCode);
-        Command.MailMacroType _mailMacroType = default(Command.MailMacroType);
+        Command.Main.MessageCommandCode cmdCode = default(Command.Main.MessageCommandCode);
+        Command.MailMacroType mailMacroType = default(Command.MailMacroType);
         int fieldNumber;
         // A return of 0 marks the end of the current message or sub-item and ends the loop.
         while (((fieldNumber = reader.ReadFieldHeader()) > 0))
@@ -188,109 +188,109 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
                 // This list must match the one in Write. Any number outside it throws instead of
                 // producing an undeclared enum value.
                 if((wireNumber == ((int)Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ)))
-                    _cmdCode = Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
+                    cmdCode = Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                 else if ((wireNumber == ((int)Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP)))
-                    _cmdCode = Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
+                    cmdCode = Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
                 else if ((wireNumber == ((int)Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ)))
-                    _cmdCode = Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
+                    cmdCode = Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
                 else if ((wireNumber == ((int)Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP)))
-                    _cmdCode = Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
+                    cmdCode = Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
                 else if ((wireNumber == ((int)Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY)))
-                    _cmdCode = Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
+                    cmdCode = Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                 else if ((wireNumber == 200))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(200));
+                    cmdCode = ((Command.Main.MessageCommandCode)(200));
                 else if ((wireNumber == 201))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(201));
+                    cmdCode = ((Command.Main.MessageCommandCode)(201));
                 else if ((wireNumber == 202))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(202));
+                    cmdCode = ((Command.Main.MessageCommandCode)(202));
                 else if ((wireNumber == 203))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(203));
+                    cmdCode = ((Command.Main.MessageCommandCode)(203));
                 else if ((wireNumber == 204))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(204));
+                    cmdCode = ((Command.Main.MessageCommandCode)(204));
                 else if ((wireNumber == 205))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(205));
+                    cmdCode = ((Command.Main.MessageCommandCode)(205));
                 else if ((wireNumber == 400))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(400));
+                    cmdCode = ((Command.Main.MessageCommandCode)(400));
                 else if ((wireNumber == 401))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(401));
+                    cmdCode = ((Command.Main.MessageCommandCode)(401));
                 else if ((wireNumber == 402))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(402));
+                    cmdCode = ((Command.Main.MessageCommandCode)(402));
                 else if ((wireNumber == 403))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(403));
+                    cmdCode = ((Command.Main.MessageCommandCode)(403));
                 else if ((wireNumber == 404))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(404));
+                    cmdCode = ((Command.Main.MessageCommandCode)(404));
                 else if ((wireNumber == 405))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(405));
+                    cmdCode = ((Command.Main.MessageCommandCode)(405));
                 else if ((wireNumber == 420))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(420));
+                    cmdCode = ((Command.Main.MessageCommandCode)(420));
                 else if ((wireNumber == 421))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(421));
+                    cmdCode = ((Command.Main.MessageCommandCode)(421));
                 else if ((wireNumber == 422))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(422));
+                    cmdCode = ((Command.Main.MessageCommandCode)(422));
                 else if ((wireNumber == 423))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(423));
+                    cmdCode = ((Command.Main.MessageCommandCode)(423));
                 else if ((wireNumber == 424))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(424));
+                    cmdCode = ((Command.Main.MessageCommandCode)(424));
                 else if ((wireNumber == 430))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(430));
+                    cmdCode = ((Command.Main.MessageCommandCode)(430));
                 else if ((wireNumber == 431))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(431));
+                    cmdCode = ((Command.Main.MessageCommandCode)(431));
                 else if ((wireNumber == 432))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(432));
+                    cmdCode = ((Command.Main.MessageCommandCode)(432));
                 else if ((wireNumber == 433))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(433));
+                    cmdCode = ((Command.Main.MessageCommandCode)(433));
                 else if ((wireNumber == 434))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(434));
+                    cmdCode = ((Command.Main.MessageCommandCode)(434));
                 else if ((wireNumber == 435))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(435));
+                    cmdCode = ((Command.Main.MessageCommandCode)(435));
                 else if ((wireNumber == 436))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(436));
+                    cmdCode = ((Command.Main.MessageCommandCode)(436));
                 else if ((wireNumber == 437))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(437));
+                    cmdCode = ((Command.Main.MessageCommandCode)(437));
                 else if ((wireNumber == 438))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(438));
+                    cmdCode = ((Command.Main.MessageCommandCode)(438));
                 else if ((wireNumber == 439))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(439));
+                    cmdCode = ((Command.Main.MessageCommandCode)(439));
                 else if ((wireNumber == 440))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(440));
+                    cmdCode = ((Command.Main.MessageCommandCode)(440));
                 else if ((wireNumber == 441))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(441));
+                    cmdCode = ((Command.Main.MessageCommandCode)(441));
                 else if ((wireNumber == 442))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(442));
+                    cmdCode = ((Command.Main.MessageCommandCode)(442));
                 else if ((wireNumber == 443))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(443));
+                    cmdCode = ((Command.Main.MessageCommandCode)(443));
                 else if ((wireNumber == 444))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(444));
+                    cmdCode = ((Command.Main.MessageCommandCode)(444));
                 else if ((wireNumber == 445))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(445));
+                    cmdCode = ((Command.Main.MessageCommandCode)(445));
                 else if ((wireNumber == 446))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(446));
+                    cmdCode = ((Command.Main.MessageCommandCode)(446));
                 else if ((wireNumber == 447))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(447));
+                    cmdCode = ((Command.Main.MessageCommandCode)(447));
                 else if ((wireNumber == 980))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(980));
+                    cmdCode = ((Command.Main.MessageCommandCode)(980));
                 else if ((wireNumber == 981))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(981));
+                    cmdCode = ((Command.Main.MessageCommandCode)(981));
                 else if ((wireNumber == 982))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(982));
+                    cmdCode = ((Command.Main.MessageCommandCode)(982));
                 else if ((wireNumber == 998))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(998));
+                    cmdCode = ((Command.Main.MessageCommandCode)(998));
                 else if ((wireNumber == 999))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(999));
+                    cmdCode = ((Command.Main.MessageCommandCode)(999));
                 else if ((wireNumber == 300))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(300));
+                    cmdCode = ((Command.Main.MessageCommandCode)(300));
                 else if ((wireNumber == 301))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(301));
+                    cmdCode = ((Command.Main.MessageCommandCode)(301));
                 else if ((wireNumber == 302))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(302));
+                    cmdCode = ((Command.Main.MessageCommandCode)(302));
                 else if ((wireNumber == 303))
-                    _cmdCode = ((Command.Main.MessageCommandCode)(303));
+                    cmdCode = ((Command.Main.MessageCommandCode)(303));
                 else
                     reader.ThrowEnumException(typeof(Command.Main.MessageCommandCode), wireNumber);
                 // Setting cmdCodeSpecified alongside the value means a later Write emits field 1
                 // again.
-                Command.Main.MessageCommandCode val = _cmdCode;
-                obj.cmdCode = new System.Nullable<Command.Main.MessageCommandCode>(val);
+                Command.Main.MessageCommandCode nullableCmdCode = cmdCode;
+                obj.cmdCode = new System.Nullable<Command.Main.MessageCommandCode>(nullableCmdCode);
                 obj.cmdCodeSpecified = true;
                 // If field 1 appears more than once, the last occurrence wins.
                 continue;
@@ -301,20 +301,20 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(((object)(obj = new Command.Main.GS2CMailUpdateResp())), reader);
                 // New elements are added after whatever the existing list already holds. Reading
                 // into a populated object appends rather than replaces.
-                List<Command.MailInfoPb> val2 = obj.mailInfoPb;
-                if((val2 == null))
-                    val2 = new List<Command.MailInfoPb>();
+                List<Command.MailInfoPb> mailInfoPb = obj.mailInfoPb;
+                if((mailInfoPb == null))
+                    mailInfoPb = new List<Command.MailInfoPb>();
                 // The field number is remembered so that consecutive field-2 entries are consumed
                 // in this inner loop. It avoids a return to the outer dispatch for each one.
                 wireNumber = reader.FieldNumber;
                 do {
-                    List<Command.MailInfoPb> te = val2;
-                    ProtoBuf.SubItemToken to = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    List<Command.MailInfoPb> target = mailInfoPb;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // Passing null makes each element a fresh instance rather than reusing an
                     // earlier one.
-                    Command.MailInfoPb pb = Read(((Command.MailInfoPb)(null)), reader);
-                    ProtoBuf.ProtoReader.EndSubItem(to, reader);
-                    te.Add(pb);
+                    Command.MailInfoPb mailInfo = Read(((Command.MailInfoPb)(null)), reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    target.Add(mailInfo);
                 } while (reader.TryReadFieldHeader(wireNumber));
                 continue;
             }
@@ -325,13 +325,13 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
                 // Only 0 and 1 are accepted. Any other number throws.
                 wireNumber = reader.ReadInt32();
                 if((wireNumber == 0))
-                    _mailMacroType = Command.MailMacroType.Read;
+                    mailMacroType = Command.MailMacroType.Read;
                 else if ((wireNumber == 1))
-                    _mailMacroType = Command.MailMacroType.Reward;
+                    mailMacroType = Command.MailMacroType.Reward;
                 else
                     reader.ThrowEnumException(typeof(Command.MailMacroType), wireNumber);
                 // A repeated field 3 overwrites the earlier value.
-                obj.mailMacroType = _mailMacroType;
+                obj.mailMacroType = mailMacroType;
                 continue;
             }
             // Field numbers not handled above are kept as extension data instead of being skipped.
@@ -359,116 +359,116 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
         // and a value.
         if(obj.cmdCodeSpecified)
         {
-            System.Nullable<Command.Main.MessageCommandCode> val = obj.cmdCode;
-            if(val.HasValue)
+            System.Nullable<Command.Main.MessageCommandCode> cmdCode = obj.cmdCode;
+            if(cmdCode.HasValue)
             {
-                Command.Main.MessageCommandCode tmp = val.GetValueOrDefault();
+                Command.Main.MessageCommandCode valueOrDefault = cmdCode.GetValueOrDefault();
                 // As in the mail response, the header is already written if the value is rejected
                 // below.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                Command.Main.MessageCommandCode tmp4 = tmp;
+                Command.Main.MessageCommandCode code = valueOrDefault;
                 // This accepted set repeats the one used for the mail response. Both writers and
                 // the reader must be kept in step.
-                if ((tmp4 == Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ))
+                if ((code == Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ))
                     ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ), writer);
-                else if ((tmp4 == Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP))
+                else if ((code == Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP))
                     ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP), writer);
-                else if ((tmp4 == Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ))
+                else if ((code == Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ))
                     ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ), writer);
-                else if ((tmp4 == Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP))
+                else if ((code == Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP))
                     ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP), writer);
-                else if ((tmp4 == Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY))
+                else if ((code == Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY))
                     ProtoBuf.ProtoWriter.WriteInt32(((int)Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY), writer);
-                else if ((int)tmp4 == 200)
+                else if ((int)code == 200)
                     ProtoBuf.ProtoWriter.WriteInt32(200, writer);
-                else if ((int)tmp4 == 201)
+                else if ((int)code == 201)
                     ProtoBuf.ProtoWriter.WriteInt32(201, writer);
-                else if ((int)tmp4 == 202)
+                else if ((int)code == 202)
                     ProtoBuf.ProtoWriter.WriteInt32(202, writer);
-                else if ((int)tmp4 == 203)
+                else if ((int)code == 203)
                     ProtoBuf.ProtoWriter.WriteInt32(203, writer);
-                else if ((int)tmp4 == 204)
+                else if ((int)code == 204)
                     ProtoBuf.ProtoWriter.WriteInt32(204, writer);
-                else if ((int)tmp4 == 205)
+                else if ((int)code == 205)
                     ProtoBuf.ProtoWriter.WriteInt32(205, writer);
-                else if ((int)tmp4 == 400)
+                else if ((int)code == 400)
                     ProtoBuf.ProtoWriter.WriteInt32(400, writer);
-                else if ((int)tmp4 == 401)
+                else if ((int)code == 401)
                     ProtoBuf.ProtoWriter.WriteInt32(401, writer);
-                else if ((int)tmp4 == 402)
+                else if ((int)code == 402)
                     ProtoBuf.ProtoWriter.WriteInt32(402, writer);
-                else if ((int)tmp4 == 403)
+                else if ((int)code == 403)
                     ProtoBuf.ProtoWriter.WriteInt32(403, writer);
-                else if ((int)tmp4 == 404)
+                else if ((int)code == 404)
                     ProtoBuf.ProtoWriter.WriteInt32(404, writer);
-                else if ((int)tmp4 == 405)
+                else if ((int)code == 405)
                     ProtoBuf.ProtoWriter.WriteInt32(405, writer);
-                else if ((int)tmp4 == 420)
+                else if ((int)code == 420)
                     ProtoBuf.ProtoWriter.WriteInt32(420, writer);
-                else if ((int)tmp4 == 421)
+                else if ((int)code == 421)
                     ProtoBuf.ProtoWriter.WriteInt32(421, writer);
-                else if ((int)tmp4 == 422)
+                else if ((int)code == 422)
                     ProtoBuf.ProtoWriter.WriteInt32(422, writer);
-                else if ((int)tmp4 == 423)
+                else if ((int)code == 423)
                     ProtoBuf.ProtoWriter.WriteInt32(423, writer);
-                else if ((int)tmp4 == 424)
+                else if ((int)code == 424)
                     ProtoBuf.ProtoWriter.WriteInt32(424, writer);
-                else if ((int)tmp4 == 430)
+                else if ((int)code == 430)
                     ProtoBuf.ProtoWriter.WriteInt32(430, writer);
-                else if ((int)tmp4 == 431)
+                else if ((int)code == 431)
                     ProtoBuf.ProtoWriter.WriteInt32(431, writer);
-                else if ((int)tmp4 == 432)
+                else if ((int)code == 432)
                     ProtoBuf.ProtoWriter.WriteInt32(432, writer);
-                else if ((int)tmp4 == 433)
+                else if ((int)code == 433)
                     ProtoBuf.ProtoWriter.WriteInt32(433, writer);
-                else if ((int)tmp4 == 434)
+                else if ((int)code == 434)
                     ProtoBuf.ProtoWriter.WriteInt32(434, writer);
-                else if ((int)tmp4 == 435)
+                else if ((int)code == 435)
                     ProtoBuf.ProtoWriter.WriteInt32(435, writer);
-                else if ((int)tmp4 == 436)
+                else if ((int)code == 436)
                     ProtoBuf.ProtoWriter.WriteInt32(436, writer);
-                else if ((int)tmp4 == 437)
+                else if ((int)code == 437)
                     ProtoBuf.ProtoWriter.WriteInt32(437, writer);
-                else if ((int)tmp4 == 438)
+                else if ((int)code == 438)
                     ProtoBuf.ProtoWriter.WriteInt32(438, writer);
-                else if ((int)tmp4 == 439)
+                else if ((int)code == 439)
                     ProtoBuf.ProtoWriter.WriteInt32(439, writer);
-                else if ((int)tmp4 == 440)
+                else if ((int)code == 440)
                     ProtoBuf.ProtoWriter.WriteInt32(440, writer);
-                else if ((int)tmp4 == 441)
+                else if ((int)code == 441)
                     ProtoBuf.ProtoWriter.WriteInt32(441, writer);
-                else if ((int)tmp4 == 442)
+                else if ((int)code == 442)
                     ProtoBuf.ProtoWriter.WriteInt32(442, writer);
-                else if ((int)tmp4 == 443)
+                else if ((int)code == 443)
                     ProtoBuf.ProtoWriter.WriteInt32(443, writer);
-                else if ((int)tmp4 == 444)
+                else if ((int)code == 444)
                     ProtoBuf.ProtoWriter.WriteInt32(444, writer);
-                else if ((int)tmp4 == 445)
+                else if ((int)code == 445)
                     ProtoBuf.ProtoWriter.WriteInt32(445, writer);
-                else if ((int)tmp4 == 446)
+                else if ((int)code == 446)
                     ProtoBuf.ProtoWriter.WriteInt32(446, writer);
-                else if ((int)tmp4 == 447)
+                else if ((int)code == 447)
                     ProtoBuf.ProtoWriter.WriteInt32(447, writer);
-                else if ((int)tmp4 == 980)
+                else if ((int)code == 980)
                     ProtoBuf.ProtoWriter.WriteInt32(980, writer);
-                else if ((int)tmp4 == 981)
+                else if ((int)code == 981)
                     ProtoBuf.ProtoWriter.WriteInt32(981, writer);
-                else if ((int)tmp4 == 982)
+                else if ((int)code == 982)
                     ProtoBuf.ProtoWriter.WriteInt32(982, writer);
-                else if ((int)tmp4 == 998)
+                else if ((int)code == 998)
                     ProtoBuf.ProtoWriter.WriteInt32(998, writer);
-                else if ((int)tmp4 == 999)
+                else if ((int)code == 999)
                     ProtoBuf.ProtoWriter.WriteInt32(999, writer);
-                else if ((int)tmp4 == 300)
+                else if ((int)code == 300)
                     ProtoBuf.ProtoWriter.WriteInt32(300, writer);
-                else if ((int)tmp4 == 301)
+                else if ((int)code == 301)
                     ProtoBuf.ProtoWriter.WriteInt32(301, writer);
-                else if ((int)tmp4 == 302)
+                else if ((int)code == 302)
                     ProtoBuf.ProtoWriter.WriteInt32(302, writer);
-                else if ((int)tmp4 == 303)
+                else if ((int)code == 303)
                     ProtoBuf.ProtoWriter.WriteInt32(303, writer);
                 else
-                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp4);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
         }
         // Field 2 is always written, including when the id is 0. A negative id encoded as an Int32
@@ -478,14 +478,14 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(localMissionId, writer);
         // The ids are written as separate, unpacked field-3 entries in list order. For [7, 9], the
         // output is header 3 then 7, then header 3 then 9. A null or empty list writes nothing.
-        List<int> val5 = obj.passMissionIds;
-        if((val5 != null))
+        List<int> passMissionIds = obj.passMissionIds;
+        if((passMissionIds != null))
         {
-            List<int> te = val5;
-            foreach(int num in te)
+            List<int> ids = passMissionIds;
+            foreach(int passMissionId in ids)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(passMissionId, writer);
             }
         }
         // Extension data is appended last, after all known fields.

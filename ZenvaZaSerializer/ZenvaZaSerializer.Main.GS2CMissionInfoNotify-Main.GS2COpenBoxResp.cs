@@ -200,8 +200,8 @@
                         // On this type cmdCode is nullable and paired with a Specified flag.
                         // Setting the flag records that field 1 was present on the wire, as
                         // opposed to left at its default.
-                        Command.Main.MessageCommandCode? value = cmdCode;
-                        instance.cmdCode = value;
+                        Command.Main.MessageCommandCode? nullableCmdCode = cmdCode;
+                        instance.cmdCode = nullableCmdCode;
                         instance.cmdCodeSpecified = true;
                         continue;
                     }
@@ -256,12 +256,12 @@
                             // reports false once that many bytes are used. A packed block of
                             // length 0 therefore adds nothing. EndSubItem must follow, to check
                             // the length was consumed exactly and to restore the outer limit.
-                            global::ProtoBuf.SubItemToken pass = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             {
                                 passMissionIds.Add(source.ReadInt32());
                             }
-                            global::ProtoBuf.ProtoReader.EndSubItem(pass, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
                         continue;
                     }
@@ -298,12 +298,12 @@
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(type, instance.GetType());
             }
-            Command.Main.MessageCommandCode value16 = instance.cmdCode;
+            Command.Main.MessageCommandCode cmdCode = instance.cmdCode;
             // The command code is written unconditionally, so a default enum value still costs a
             // tag and a value on the wire. For example, PL_PETDATA_LIST_REQ is written as tag 0x08
             // followed by 420.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            switch (value16)
+            switch (cmdCode)
             {
                 case Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(100, dest);
@@ -455,7 +455,7 @@
                 default:
                     // An enum value with no case here, such as an undefined integer cast to the
                     // enum, throws, so the writer never emits a number the reader would reject.
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value16);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode);
                     break;
             }
             global::System.Collections.Generic.List<Command.Main.BagItemPb> items = instance.items;
@@ -482,21 +482,21 @@
             }
             // Position and isCostMoney are written even when 0 or false. For example, postion 0
             // still emits tag 0x18 and byte 0x00, and isCostMoney false emits 0x20 0x00.
-            int value17 = instance.postion;
+            int postion = instance.postion;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(value17, dest);
-            bool value18 = instance.isCostMoney;
+            global::ProtoBuf.ProtoWriter.WriteInt32(postion, dest);
+            bool isCostMoney = instance.isCostMoney;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(value18, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isCostMoney, dest);
             Command.Result result = instance.result;
             // A null result writes nothing for field 5. On reading, a missing field 5 leaves
             // whatever result the target instance already had.
             if (result != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(result, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(result, dest);
                 Write(result, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             // Extension data goes last, after all known fields, which keeps the known fields in
             // ascending order at the front of the output.
@@ -746,15 +746,15 @@
                         // instead of replacing it, which is the protobuf rule for repeated
                         // singular message fields.
                         Command.Result reference = instance.result;
-                        global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         Command.Result result = Read(reference, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-                        Command.Result value9 = result;
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        Command.Result readResult = result;
                         // The nested reader does not return null in the code shown, but the guard
                         // keeps any existing result when it gets nothing back.
-                        if (value9 != null)
+                        if (readResult != null)
                         {
-                            instance.result = value9;
+                            instance.result = readResult;
                         }
                         continue;
                     }

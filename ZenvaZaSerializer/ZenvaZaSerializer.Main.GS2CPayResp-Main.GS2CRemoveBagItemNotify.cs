@@ -10,7 +10,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static global::Command.Main.GS2CPayResp Read(global::Command.Main.GS2CPayResp instance, global::ProtoBuf.ProtoReader source)
   {
-    global::Command.Main.MessageCommandCode num = default(global::Command.Main.MessageCommandCode);
+    global::Command.Main.MessageCommandCode cmdCode = default(global::Command.Main.MessageCommandCode);
     int fieldNumber;
     // ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop.
     // Fields may arrive in any order and may repeat; for scalar fields the last value read wins.
@@ -34,151 +34,151 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
           switch (wireValue)
           {
             case 100:
-              num = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
               break;
             case 101:
-              num = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
               break;
             case 102:
-              num = global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
               break;
             case 103:
-              num = global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
               break;
             case 104:
-              num = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
               break;
             case 200:
-              num = global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
               break;
             case 201:
-              num = global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
               break;
             case 202:
-              num = global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
               break;
             case 203:
-              num = global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
               break;
             case 204:
-              num = global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
               break;
             case 205:
-              num = global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
               break;
             case 400:
-              num = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
               break;
             case 401:
-              num = global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
               break;
             case 402:
-              num = global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
               break;
             case 403:
-              num = global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
               break;
             case 404:
-              num = global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
               break;
             case 405:
-              num = global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
               break;
             case 420:
-              num = global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
               break;
             case 421:
-              num = global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
               break;
             case 422:
-              num = global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
               break;
             case 423:
-              num = global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
               break;
             case 424:
-              num = global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
               break;
             case 430:
-              num = global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
               break;
             case 431:
-              num = global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
               break;
             case 432:
-              num = global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
               break;
             case 433:
-              num = global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
               break;
             case 434:
-              num = global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
               break;
             case 435:
-              num = global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
               break;
             case 436:
-              num = global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
               break;
             case 437:
-              num = global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
               break;
             case 438:
-              num = global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
               break;
             case 439:
-              num = global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
               break;
             case 440:
-              num = global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
               break;
             case 441:
-              num = global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
               break;
             case 442:
-              num = global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
               break;
             case 443:
-              num = global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
               break;
             case 444:
-              num = global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
               break;
             case 445:
-              num = global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
               break;
             case 446:
-              num = global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
               break;
             case 447:
-              num = global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
               break;
             case 980:
-              num = global::Command.Main.MessageCommandCode.C2GS_PAY_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_PAY_REQ;
               break;
             case 981:
-              num = global::Command.Main.MessageCommandCode.GS2C_PAY_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_PAY_RESP;
               break;
             case 982:
-              num = global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
               break;
             case 998:
-              num = global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
               break;
             case 999:
-              num = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
               break;
             case 300:
-              num = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
               break;
             case 301:
-              num = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
               break;
             case 302:
-              num = global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
               break;
             case 303:
-              num = global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
               break;
             default:
               global::System.Type enumType = typeof(global::Command.Main.MessageCommandCode);
@@ -188,7 +188,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
           }
           // cmdCode is nullable on this message, and cmdCodeSpecified records that the field was
           // present. Both are set together, so a message without field 1 leaves the flag unset.
-          instance.cmdCode = new global::Command.Main.MessageCommandCode?(num);
+          instance.cmdCode = new global::Command.Main.MessageCommandCode?(cmdCode);
           instance.cmdCodeSpecified = true;
           continue;
         case 2:
@@ -207,12 +207,12 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             instance = new global::Command.Main.GS2CPayResp();
             global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
           }
-          string str = source.ReadString();
+          string payInfo = source.ReadString();
           // A null string leaves any existing payInfo unchanged. An empty string is not null and
           // does replace it.
-          if (str != null)
+          if (payInfo != null)
           {
-            instance.payInfo = str;
+            instance.payInfo = payInfo;
             continue;
           }
           continue;
@@ -456,7 +456,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static global::Command.Main.GS2CRemoveBagItemNotify Read(global::Command.Main.GS2CRemoveBagItemNotify instance, global::ProtoBuf.ProtoReader source)
   {
-    global::Command.Main.MessageCommandCode num = default(global::Command.Main.MessageCommandCode);
+    global::Command.Main.MessageCommandCode cmdCode = default(global::Command.Main.MessageCommandCode);
     // The bag type starts at DEFAULT, which matches wire value 0. Because the field-3 case always
     // assigns before use, this local only matters as a starting value.
     global::Command.Item.BagType bagType = global::Command.Item.BagType.Gem_Bag;
@@ -475,151 +475,151 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
           switch (wireNumber)
           {
             case 100:
-              num = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
               break;
             case 101:
-              num = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
               break;
             case 102:
-              num = global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
               break;
             case 103:
-              num = global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
               break;
             case 104:
-              num = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
               break;
             case 200:
-              num = global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
               break;
             case 201:
-              num = global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
               break;
             case 202:
-              num = global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
               break;
             case 203:
-              num = global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
               break;
             case 204:
-              num = global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
               break;
             case 205:
-              num = global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
               break;
             case 400:
-              num = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
               break;
             case 401:
-              num = global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
               break;
             case 402:
-              num = global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
               break;
             case 403:
-              num = global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
               break;
             case 404:
-              num = global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
               break;
             case 405:
-              num = global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
               break;
             case 420:
-              num = global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
               break;
             case 421:
-              num = global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
               break;
             case 422:
-              num = global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
               break;
             case 423:
-              num = global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
               break;
             case 424:
-              num = global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
               break;
             case 430:
-              num = global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
               break;
             case 431:
-              num = global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
               break;
             case 432:
-              num = global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
               break;
             case 433:
-              num = global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
               break;
             case 434:
-              num = global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
               break;
             case 435:
-              num = global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
               break;
             case 436:
-              num = global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
               break;
             case 437:
-              num = global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
               break;
             case 438:
-              num = global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
               break;
             case 439:
-              num = global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
               break;
             case 440:
-              num = global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
               break;
             case 441:
-              num = global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
               break;
             case 442:
-              num = global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
               break;
             case 443:
-              num = global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
               break;
             case 444:
-              num = global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
               break;
             case 445:
-              num = global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
               break;
             case 446:
-              num = global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
               break;
             case 447:
-              num = global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
               break;
             case 980:
-              num = global::Command.Main.MessageCommandCode.C2GS_PAY_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_PAY_REQ;
               break;
             case 981:
-              num = global::Command.Main.MessageCommandCode.GS2C_PAY_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_PAY_RESP;
               break;
             case 982:
-              num = global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
               break;
             case 998:
-              num = global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
+              cmdCode = global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
               break;
             case 999:
-              num = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
               break;
             case 300:
-              num = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
               break;
             case 301:
-              num = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
               break;
             case 302:
-              num = global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
               break;
             case 303:
-              num = global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
+              cmdCode = global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
               break;
             default:
               global::System.Type enumType = typeof (global::Command.Main.MessageCommandCode);
@@ -628,7 +628,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
           }
           // Here cmdCode is a non-nullable field with no presence flag, so a message without field
           // 1 cannot be told apart from one carrying the enum default.
-          instance.cmdCode = num;
+          instance.cmdCode = cmdCode;
           continue;
         case 2:
           if (instance == null)

@@ -17,8 +17,8 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             // The wire value is a fixed number per enum member, not the member's own numeric
             // value, so renumbering the enum never changes the wire format, but adding a member
             // without a case here makes it throw.
-            var tmp = (global::Command.Main.MessageCommandCode)obj.cmdCode;
-            switch (tmp)
+            var cmdCode = (global::Command.Main.MessageCommandCode)obj.cmdCode;
+            switch (cmdCode)
             {
                 // Null maps to 100, not 0, so a missing field 1 and an explicit Null are different
                 // things on the wire.
@@ -126,7 +126,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 default:
                     // Every command code that can be sent must have a case here and a matching
                     // case in Read, or the message fails to serialize.
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)tmp); break;
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)cmdCode); break;
             }
         }
 
@@ -263,26 +263,26 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     // The existing nested object is passed in so that a repeated field 4 merges
                     // into it instead of replacing it, in line with protobuf merge rules for
                     // embedded messages.
-                    var tmp4 = obj.result;
+                    var currentResult = obj.result;
                     var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                    var tmp1 = Read(tmp4, reader);
+                    var readResult = Read(currentResult, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    var tmp2 = tmp1;
+                    var result = readResult;
                     // The assignment is skipped when the nested Read returns null, so an existing
                     // result is never cleared by this path.
-                    if (tmp2 != null) obj.result = tmp2;
+                    if (result != null) obj.result = result;
                     break;
                 case 5:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.GS2CShopBuyResp(), reader);
-                    var tmp5 = obj.bonus;
+                    var currentBonus = obj.bonus;
                     // The token variable is reused from case 4; the two cases never run in the
                     // same iteration, so there is no conflict.
                     token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                    var tmp3 = Read(tmp5, reader);
+                    var readBonus = Read(currentBonus, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    var tmp6 = tmp3;
+                    var bonus = readBonus;
                     // As with result, a repeated field 5 merges into the existing bonus.
-                    if (tmp6 != null) obj.bonus = tmp6;
+                    if (bonus != null) obj.bonus = bonus;
                     break;
                 default:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.GS2CShopBuyResp(), reader);
@@ -307,8 +307,8 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         if (obj.cmdCodeSpecified && obj.cmdCode != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            var tmp = (global::Command.Main.MessageCommandCode)obj.cmdCode;
-            switch (tmp)
+            var cmdCode = (global::Command.Main.MessageCommandCode)obj.cmdCode;
+            switch (cmdCode)
             {
                 case global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(100, writer); break;
@@ -409,7 +409,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 case global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(303, writer); break;
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)tmp); break;
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)cmdCode); break;
             }
         }
 

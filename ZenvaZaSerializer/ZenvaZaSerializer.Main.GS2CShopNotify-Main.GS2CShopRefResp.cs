@@ -118,9 +118,9 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 
         {
             // shopId is always written, even when it is 0, so the reader always sees field 2.
-            var vType = obj.shopId;
+            var shopId = obj.shopId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(vType, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(shopId, writer);
         }
         // A null result is left out entirely instead of being written as an empty sub-message.
         if (obj.result != null)
@@ -135,11 +135,11 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             var shopItems = obj.shopItems;
             // Each item gets its own field-4 header and length-prefixed sub-item, the unpacked
             // repeated form the reader's do/while loop expects.
-            foreach (var instance in shopItems)
+            foreach (var shopItem in shopItems)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-                var token = global::ProtoBuf.ProtoWriter.StartSubItem(instance, writer);
-                Write(instance, writer);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(shopItem, writer);
+                Write(shopItem, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }

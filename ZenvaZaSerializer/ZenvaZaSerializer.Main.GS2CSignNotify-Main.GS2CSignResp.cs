@@ -22,10 +22,10 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 		// If either check fails, field 1 is left out entirely.
 		if (obj.cmdCodeSpecified)
 		{
-			global::Command.Main.MessageCommandCode? num = obj.cmdCode;
-			if (num.HasValue)
+			global::Command.Main.MessageCommandCode? cmdCode = obj.cmdCode;
+			if (cmdCode.HasValue)
 			{
-				global::Command.Main.MessageCommandCode valueOrDefault = num.GetValueOrDefault();
+				global::Command.Main.MessageCommandCode valueOrDefault = cmdCode.GetValueOrDefault();
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				global::Command.Main.MessageCommandCode messageCommandCode = valueOrDefault;
 				int wireValue = (int)messageCommandCode;
@@ -92,15 +92,15 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 		}
 		// continueSign is always written, even when it is zero, so the reader can never tell an
 		// explicit 0 from a missing field.
-		int value = obj.continueSign;
+		int continueSign = obj.continueSign;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value, writer);
-		string value2 = obj.signDay;
+		ProtoWriter.WriteInt32(continueSign, writer);
+		string signDay = obj.signDay;
 		// A null signDay is left out of the output, so no empty string is sent in its place.
-		if (value2 != null)
+		if (signDay != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-			ProtoWriter.WriteString(value2, writer);
+			ProtoWriter.WriteString(signDay, writer);
 		}
 		// Unrecognised fields kept from an earlier read are written back after the known fields.
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -126,9 +126,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 			case 1:
 				if (obj == null)
 				{
-					global::Command.Main.GS2CSignNotify gS2CSignNotify = new global::Command.Main.GS2CSignNotify();
-					ProtoReader.NoteObject(gS2CSignNotify, reader);
-					obj = gS2CSignNotify;
+					global::Command.Main.GS2CSignNotify created = new global::Command.Main.GS2CSignNotify();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				int wireValue = reader.ReadInt32();
 				// An incoming code outside the accepted set throws, so the assignment below never
@@ -198,18 +198,18 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 			case 2:
 				if (obj == null)
 				{
-					global::Command.Main.GS2CSignNotify gS2CSignNotify2 = new global::Command.Main.GS2CSignNotify();
-					ProtoReader.NoteObject(gS2CSignNotify2, reader);
-					obj = gS2CSignNotify2;
+					global::Command.Main.GS2CSignNotify created = new global::Command.Main.GS2CSignNotify();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				obj.continueSign = reader.ReadInt32();
 				continue;
 			case 3:
 				if (obj == null)
 				{
-					global::Command.Main.GS2CSignNotify gS2CSignNotify3 = new global::Command.Main.GS2CSignNotify();
-					ProtoReader.NoteObject(gS2CSignNotify3, reader);
-					obj = gS2CSignNotify3;
+					global::Command.Main.GS2CSignNotify created = new global::Command.Main.GS2CSignNotify();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				string signDay = reader.ReadString();
 				if (signDay != null)
@@ -222,17 +222,17 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 			// data instead of being dropped.
 			if (obj == null)
 			{
-				global::Command.Main.GS2CSignNotify gS2CSignNotify4 = new global::Command.Main.GS2CSignNotify();
-				ProtoReader.NoteObject(gS2CSignNotify4, reader);
-				obj = gS2CSignNotify4;
+				global::Command.Main.GS2CSignNotify created = new global::Command.Main.GS2CSignNotify();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			global::Command.Main.GS2CSignNotify gS2CSignNotify5 = new global::Command.Main.GS2CSignNotify();
-			ProtoReader.NoteObject(gS2CSignNotify5, reader);
-			obj = gS2CSignNotify5;
+			global::Command.Main.GS2CSignNotify created = new global::Command.Main.GS2CSignNotify();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -249,10 +249,10 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if (obj.cmdCodeSpecified)
 		{
-			global::Command.Main.MessageCommandCode? num = obj.cmdCode;
-			if (num.HasValue)
+			global::Command.Main.MessageCommandCode? cmdCode = obj.cmdCode;
+			if (cmdCode.HasValue)
 			{
-				global::Command.Main.MessageCommandCode valueOrDefault = num.GetValueOrDefault();
+				global::Command.Main.MessageCommandCode valueOrDefault = cmdCode.GetValueOrDefault();
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				global::Command.Main.MessageCommandCode messageCommandCode = valueOrDefault;
 				int wireValue = (int)messageCommandCode;

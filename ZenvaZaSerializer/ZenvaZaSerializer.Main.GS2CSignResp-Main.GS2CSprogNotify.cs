@@ -79,11 +79,11 @@ using System.Collections.Generic;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             // Passing the current result merges a repeated field 2 into the same
                             // object instead of replacing it.
-                            Command.Result value = Read(obj.result, reader);
+                            Command.Result result = Read(obj.result, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            if (value != null)
+                            if (result != null)
                             {
-                                obj.result = value;
+                                obj.result = result;
                             }
                             continue;
                         }
@@ -125,209 +125,209 @@ using System.Collections.Generic;
                     // The header goes out before the value is checked. An unlisted code therefore
                     // throws partway through a field, and the writer output should be discarded.
                     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                    MessageCommandCode num = valueOrDefault;
+                    MessageCommandCode code = valueOrDefault;
                     // Each listed code is written as its own number. The first five comparisons go
                     // through the enum and the rest through int, but both compare the same
                     // underlying value. Anything else reaches ThrowEnumException.
-                    if (num == (MessageCommandCode)100)
+                    if (code == (MessageCommandCode)100)
                     {
                         ProtoWriter.WriteInt32(100, writer);
                     }
-                    else if (num == (MessageCommandCode)101)
+                    else if (code == (MessageCommandCode)101)
                     {
                         ProtoWriter.WriteInt32(101, writer);
                     }
-                    else if (num == (MessageCommandCode)102)
+                    else if (code == (MessageCommandCode)102)
                     {
                         ProtoWriter.WriteInt32(102, writer);
                     }
-                    else if (num == (MessageCommandCode)103)
+                    else if (code == (MessageCommandCode)103)
                     {
                         ProtoWriter.WriteInt32(103, writer);
                     }
-                    else if (num == (MessageCommandCode)104)
+                    else if (code == (MessageCommandCode)104)
                     {
                         ProtoWriter.WriteInt32(104, writer);
                     }
-                    else if ((int)num == 200)
+                    else if ((int)code == 200)
                     {
                         ProtoWriter.WriteInt32(200, writer);
                     }
-                    else if ((int)num == 201)
+                    else if ((int)code == 201)
                     {
                         ProtoWriter.WriteInt32(201, writer);
                     }
-                    else if ((int)num == 202)
+                    else if ((int)code == 202)
                     {
                         ProtoWriter.WriteInt32(202, writer);
                     }
-                    else if ((int)num == 203)
+                    else if ((int)code == 203)
                     {
                         ProtoWriter.WriteInt32(203, writer);
                     }
-                    else if ((int)num == 204)
+                    else if ((int)code == 204)
                     {
                         ProtoWriter.WriteInt32(204, writer);
                     }
-                    else if ((int)num == 205)
+                    else if ((int)code == 205)
                     {
                         ProtoWriter.WriteInt32(205, writer);
                     }
-                    else if ((int)num == 400)
+                    else if ((int)code == 400)
                     {
                         ProtoWriter.WriteInt32(400, writer);
                     }
-                    else if ((int)num == 401)
+                    else if ((int)code == 401)
                     {
                         ProtoWriter.WriteInt32(401, writer);
                     }
-                    else if ((int)num == 402)
+                    else if ((int)code == 402)
                     {
                         ProtoWriter.WriteInt32(402, writer);
                     }
-                    else if ((int)num == 403)
+                    else if ((int)code == 403)
                     {
                         ProtoWriter.WriteInt32(403, writer);
                     }
-                    else if ((int)num == 404)
+                    else if ((int)code == 404)
                     {
                         ProtoWriter.WriteInt32(404, writer);
                     }
-                    else if ((int)num == 405)
+                    else if ((int)code == 405)
                     {
                         ProtoWriter.WriteInt32(405, writer);
                     }
-                    else if ((int)num == 420)
+                    else if ((int)code == 420)
                     {
                         ProtoWriter.WriteInt32(420, writer);
                     }
-                    else if ((int)num == 421)
+                    else if ((int)code == 421)
                     {
                         ProtoWriter.WriteInt32(421, writer);
                     }
-                    else if ((int)num == 422)
+                    else if ((int)code == 422)
                     {
                         ProtoWriter.WriteInt32(422, writer);
                     }
-                    else if ((int)num == 423)
+                    else if ((int)code == 423)
                     {
                         ProtoWriter.WriteInt32(423, writer);
                     }
-                    else if ((int)num == 424)
+                    else if ((int)code == 424)
                     {
                         ProtoWriter.WriteInt32(424, writer);
                     }
-                    else if ((int)num == 430)
+                    else if ((int)code == 430)
                     {
                         ProtoWriter.WriteInt32(430, writer);
                     }
-                    else if ((int)num == 431)
+                    else if ((int)code == 431)
                     {
                         ProtoWriter.WriteInt32(431, writer);
                     }
-                    else if ((int)num == 432)
+                    else if ((int)code == 432)
                     {
                         ProtoWriter.WriteInt32(432, writer);
                     }
-                    else if ((int)num == 433)
+                    else if ((int)code == 433)
                     {
                         ProtoWriter.WriteInt32(433, writer);
                     }
-                    else if ((int)num == 434)
+                    else if ((int)code == 434)
                     {
                         ProtoWriter.WriteInt32(434, writer);
                     }
-                    else if ((int)num == 435)
+                    else if ((int)code == 435)
                     {
                         ProtoWriter.WriteInt32(435, writer);
                     }
-                    else if ((int)num == 436)
+                    else if ((int)code == 436)
                     {
                         ProtoWriter.WriteInt32(436, writer);
                     }
-                    else if ((int)num == 437)
+                    else if ((int)code == 437)
                     {
                         ProtoWriter.WriteInt32(437, writer);
                     }
-                    else if ((int)num == 438)
+                    else if ((int)code == 438)
                     {
                         ProtoWriter.WriteInt32(438, writer);
                     }
-                    else if ((int)num == 439)
+                    else if ((int)code == 439)
                     {
                         ProtoWriter.WriteInt32(439, writer);
                     }
-                    else if ((int)num == 440)
+                    else if ((int)code == 440)
                     {
                         ProtoWriter.WriteInt32(440, writer);
                     }
-                    else if ((int)num == 441)
+                    else if ((int)code == 441)
                     {
                         ProtoWriter.WriteInt32(441, writer);
                     }
-                    else if ((int)num == 442)
+                    else if ((int)code == 442)
                     {
                         ProtoWriter.WriteInt32(442, writer);
                     }
-                    else if ((int)num == 443)
+                    else if ((int)code == 443)
                     {
                         ProtoWriter.WriteInt32(443, writer);
                     }
-                    else if ((int)num == 444)
+                    else if ((int)code == 444)
                     {
                         ProtoWriter.WriteInt32(444, writer);
                     }
-                    else if ((int)num == 445)
+                    else if ((int)code == 445)
                     {
                         ProtoWriter.WriteInt32(445, writer);
                     }
-                    else if ((int)num == 446)
+                    else if ((int)code == 446)
                     {
                         ProtoWriter.WriteInt32(446, writer);
                     }
-                    else if ((int)num == 447)
+                    else if ((int)code == 447)
                     {
                         ProtoWriter.WriteInt32(447, writer);
                     }
-                    else if ((int)num == 980)
+                    else if ((int)code == 980)
                     {
                         ProtoWriter.WriteInt32(980, writer);
                     }
-                    else if ((int)num == 981)
+                    else if ((int)code == 981)
                     {
                         ProtoWriter.WriteInt32(981, writer);
                     }
-                    else if ((int)num == 982)
+                    else if ((int)code == 982)
                     {
                         ProtoWriter.WriteInt32(982, writer);
                     }
-                    else if ((int)num == 998)
+                    else if ((int)code == 998)
                     {
                         ProtoWriter.WriteInt32(998, writer);
                     }
-                    else if ((int)num == 999)
+                    else if ((int)code == 999)
                     {
                         ProtoWriter.WriteInt32(999, writer);
                     }
-                    else if ((int)num == 300)
+                    else if ((int)code == 300)
                     {
                         ProtoWriter.WriteInt32(300, writer);
                     }
-                    else if ((int)num == 301)
+                    else if ((int)code == 301)
                     {
                         ProtoWriter.WriteInt32(301, writer);
                     }
-                    else if ((int)num == 302)
+                    else if ((int)code == 302)
                     {
                         ProtoWriter.WriteInt32(302, writer);
                     }
-                    else if ((int)num == 303)
+                    else if ((int)code == 303)
                     {
                         ProtoWriter.WriteInt32(303, writer);
                     }
                     else
                     {
-                        ProtoWriter.ThrowEnumException(writer, num);
+                        ProtoWriter.ThrowEnumException(writer, code);
                     }
                 }
             }
@@ -339,16 +339,16 @@ using System.Collections.Generic;
             // A null list writes nothing, just like an empty list.
             if (completeSprogs != null)
             {
-                List<string> list = completeSprogs;
-                using (List<string>.Enumerator enumerator = list.GetEnumerator())
+                List<string> sprogs = completeSprogs;
+                using (List<string>.Enumerator enumerator = sprogs.GetEnumerator())
                 {
                     while (enumerator.MoveNext())
                     {
-                        string text = enumerator.Current;
+                        string sprog = enumerator.Current;
                         // Each string goes out as its own field 3 entry with a header, which is
                         // the standard non-packed encoding of a repeated string field.
                         ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                        ProtoWriter.WriteString(text, writer);
+                        ProtoWriter.WriteString(sprog, writer);
                     }
                 }
             }

@@ -18,10 +18,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         if ((object)obj.GetType() != (object)typeof(Command.Main.GS2CSprogResp)) TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.GS2CSprogResp), obj.GetType());
         if (obj.cmdCodeSpecified)
         {
-            System.Nullable<Command.Main.MessageCommandCode> tmp = obj.cmdCode;
-            if (tmp != null)
+            System.Nullable<Command.Main.MessageCommandCode> cmdCode = obj.cmdCode;
+            if (cmdCode != null)
             {
-                Command.Main.MessageCommandCode val = tmp.GetValueOrDefault();
+                Command.Main.MessageCommandCode code = cmdCode.GetValueOrDefault();
                 // The header is written before the switch, so an unmapped value throws after the
                 // header is already in the stream. The output buffer must be discarded on that
                 // exception.
@@ -31,7 +31,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 // GS2C_SPROG_REQ_RESP is 400 in both directions. The numbers are not contiguous
                 // and are not in ascending order here (300 to 303 come after 999), so a new member
                 // needs an explicit case in both tables.
-                switch (val)
+                switch (code)
                 {
                     case Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
                         ProtoWriter.WriteInt32(100, writer);
@@ -183,7 +183,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     default:
                         // Any enum value without a case, such as a cast integer, throws instead of
                         // writing an arbitrary number the reader would reject.
-                        ProtoWriter.ThrowEnumException(writer, val);
+                        ProtoWriter.ThrowEnumException(writer, code);
                         break;
                 }
             }
@@ -192,38 +192,38 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // presence, so a reader sees "not sent" rather than "false".
         if (obj.isOverSpecified)
         {
-            System.Nullable<bool> tmp0 = obj.isOver;
-            if (tmp0 != null)
+            System.Nullable<bool> isOver = obj.isOver;
+            if (isOver != null)
             {
-                bool val0 = tmp0.GetValueOrDefault();
+                bool isOverValue = isOver.GetValueOrDefault();
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-                ProtoWriter.WriteBoolean(val0, writer);
+                ProtoWriter.WriteBoolean(isOverValue, writer);
             }
         }
         // An empty string is written as a zero-length field, which differs from a null or
         // unspecified string that writes nothing.
         if (obj.sprogDesSpecified)
         {
-            string tmp1 = obj.sprogDes;
-            if (tmp1 != null)
+            string sprogDes = obj.sprogDes;
+            if (sprogDes != null)
             {
-                string val1 = tmp1;
+                string sprogDesValue = sprogDes;
                 ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                ProtoWriter.WriteString(val1, writer);
+                ProtoWriter.WriteString(sprogDesValue, writer);
             }
         }
         // Bonus has no Specified flag. Presence is decided by null alone, so any non-null Bonus is
         // always sent.
-        Command.Bonus tmp2 = obj.bonus;
-        if (tmp2 != null)
+        Command.Bonus bonus = obj.bonus;
+        if (bonus != null)
         {
-            Command.Bonus val2 = tmp2;
+            Command.Bonus bonusValue = bonus;
             // Sub-messages use the length-delimited wire type. StartSubItem and EndSubItem bracket
             // the nested write so the length prefix covers exactly the Bonus bytes.
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-            SubItemToken token2 = ProtoWriter.StartSubItem(val2, writer);
-            Write(val2, writer);
-            ProtoWriter.EndSubItem(token2, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(bonusValue, writer);
+            Write(bonusValue, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         // Writes back any unrecognised fields captured during Read. A message relayed through this
         // code therefore keeps fields this build does not know.
@@ -446,12 +446,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    string tmp3 = reader.ReadString();
+                    string sprogDes = reader.ReadString();
                     // A null result leaves any earlier sprogDes in place, but the Specified flag
                     // is still set.
-                    if (tmp3 != null)
+                    if (sprogDes != null)
                     {
-                        obj.sprogDes = tmp3;
+                        obj.sprogDes = sprogDes;
                     }
                     obj.sprogDesSpecified = true;
                     continue;
@@ -467,11 +467,11 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     // The existing bonus is passed in so that a repeated field 4 merges into the
                     // same object instead of replacing it. When obj.bonus is null, Read creates a
                     // new Bonus.
-                    Command.Bonus tmp4 = obj.bonus;
-                    ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    Command.Bonus tmp5 = Read(tmp4, reader);
-                    ProtoBuf.ProtoReader.EndSubItem(token4, reader);
-                    Command.Bonus bonus = tmp5;
+                    Command.Bonus currentBonus = obj.bonus;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    Command.Bonus readBonus = Read(currentBonus, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    Command.Bonus bonus = readBonus;
                     // The result only replaces obj.bonus when non-null, so a failed or empty nested
                     // read cannot clear a bonus already present.
                     if (bonus != null)
@@ -515,14 +515,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         if ((object)obj.GetType() != (object)typeof(Command.Main.GS2CSweepResp)) TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.GS2CSweepResp), obj.GetType());
         if (obj.cmdCodeSpecified)
         {
-            System.Nullable<Command.Main.MessageCommandCode> tmp = obj.cmdCode;
-            if (tmp != null)
+            System.Nullable<Command.Main.MessageCommandCode> cmdCode = obj.cmdCode;
+            if (cmdCode != null)
             {
-                Command.Main.MessageCommandCode val = tmp.GetValueOrDefault();
+                Command.Main.MessageCommandCode code = cmdCode.GetValueOrDefault();
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // This table must stay identical to the one in the scripted-sequence writer and to
                 // the Read table. A change to the command enum needs the same case in every copy.
-                switch (val)
+                switch (code)
                 {
                     case Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
                         ProtoWriter.WriteInt32(100, writer);
@@ -674,26 +674,26 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     default:
                         // An unmapped enum value throws after the field-1 header is written, so
                         // partial output must be discarded.
-                        ProtoWriter.ThrowEnumException(writer, val);
+                        ProtoWriter.ThrowEnumException(writer, code);
                         break;
                 }
             }
         }
         // missionId has no presence flag and is always written, including 0. A reader therefore
         // always sees field 2, even for an unset mission.
-        int val2 = obj.missionId;
+        int missionId = obj.missionId;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val2, writer);
+        ProtoWriter.WriteInt32(missionId, writer);
         // Sent only when non-null. An absent bonus produces no field 4 at all rather than an empty
         // sub-message.
-        Command.Bonus tmp0 = obj.bonus;
-        if (tmp0 != null)
+        Command.Bonus bonus = obj.bonus;
+        if (bonus != null)
         {
-            Command.Bonus val0 = tmp0;
+            Command.Bonus bonusValue = bonus;
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-            SubItemToken token0 = ProtoWriter.StartSubItem(val0, writer);
-            Write(val0, writer);
-            ProtoWriter.EndSubItem(token0, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(bonusValue, writer);
+            Write(bonusValue, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         // Re-emits unknown fields kept from an earlier read so they survive a pass through this
         // code.

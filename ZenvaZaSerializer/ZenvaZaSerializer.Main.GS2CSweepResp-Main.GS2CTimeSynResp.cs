@@ -49,9 +49,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     {
                         if (instance == null)
                         {
-                            global::Command.Main.GS2CSweepResp newInstance3 = new global::Command.Main.GS2CSweepResp();
-                            ProtoBuf.ProtoReader.NoteObject(newInstance3, source);
-                            instance = newInstance3;
+                            global::Command.Main.GS2CSweepResp newInstance = new global::Command.Main.GS2CSweepResp();
+                            ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                            instance = newInstance;
                         }
                         // The existing bonus is passed in so the nested message merges into it
                         // rather than replacing it. When bonus is null, the nested Read creates a
@@ -76,9 +76,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        global::Command.Main.GS2CSweepResp newInstance1 = new global::Command.Main.GS2CSweepResp();
-                        ProtoBuf.ProtoReader.NoteObject(newInstance1, source);
-                        instance = newInstance1;
+                        global::Command.Main.GS2CSweepResp newInstance = new global::Command.Main.GS2CSweepResp();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
                     }
                     instance.missionId = source.ReadInt32();
                     continue;
@@ -88,9 +88,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             {
                 if (instance == null)
                 {
-                    global::Command.Main.GS2CSweepResp newInstance2 = new global::Command.Main.GS2CSweepResp();
-                    ProtoBuf.ProtoReader.NoteObject(newInstance2, source);
-                    instance = newInstance2;
+                    global::Command.Main.GS2CSweepResp newInstance = new global::Command.Main.GS2CSweepResp();
+                    ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                    instance = newInstance;
                 }
                 int wireValue;
                 // The command code travels as a plain int32 and is mapped value by value. Only the
@@ -313,9 +313,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // from this method.
         if (instance == null)
         {
-            global::Command.Main.GS2CSweepResp newInstance4 = new global::Command.Main.GS2CSweepResp();
-            ProtoBuf.ProtoReader.NoteObject(newInstance4, source);
-            instance = newInstance4;
+            global::Command.Main.GS2CSweepResp newInstance = new global::Command.Main.GS2CSweepResp();
+            ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+            instance = newInstance;
         }
         return instance;
     }
@@ -331,15 +331,15 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CTimeSynResp), instance.GetType());
         }
-        Command.Main.MessageCommandCode value;
-        value = instance.cmdCode;
+        Command.Main.MessageCommandCode cmdCode;
+        cmdCode = instance.cmdCode;
         // The field header is emitted before the switch. An unmapped enum value therefore throws
         // after the header is already in dest, and the output must be discarded.
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // The wire numbers here must stay the same as the mapping in both Read methods. A change
         // on one side only makes a round trip either throw or yield a different command. For
         // example, Login is written as 200 and read back from 200.
-        switch (value)
+        switch (cmdCode)
         {
             case global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(100, dest);
@@ -494,12 +494,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.cmdCode);
                 break;
         }
-        long value1;
-        value1 = instance.localTime;
+        long localTime;
+        localTime = instance.localTime;
         ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         // localTime is written as a plain varint, not zigzag. A negative value therefore takes the
         // full ten varint bytes.
-        ProtoBuf.ProtoWriter.WriteInt64(value1, dest);
+        ProtoBuf.ProtoWriter.WriteInt64(localTime, dest);
         // Fields that an earlier Read kept as extension data are written back after the known
         // fields, so unknown data survives a read and write cycle.
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -522,9 +522,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        global::Command.Main.GS2CTimeSynResp newInstance2 = new global::Command.Main.GS2CTimeSynResp();
-                        ProtoBuf.ProtoReader.NoteObject(newInstance2, source);
-                        instance = newInstance2;
+                        global::Command.Main.GS2CTimeSynResp newInstance = new global::Command.Main.GS2CTimeSynResp();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
                     }
                     // Unknown field numbers are preserved so that Write can append them again
                     // through AppendExtensionData.
@@ -534,9 +534,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        global::Command.Main.GS2CTimeSynResp newInstance1 = new global::Command.Main.GS2CTimeSynResp();
-                        ProtoBuf.ProtoReader.NoteObject(newInstance1, source);
-                        instance = newInstance1;
+                        global::Command.Main.GS2CTimeSynResp newInstance = new global::Command.Main.GS2CTimeSynResp();
+                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+                        instance = newInstance;
                     }
                     // The value is read as a plain varint int64, matching the WriteInt64 call in
                     // Write.
@@ -768,9 +768,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // callers never receive null.
         if (instance == null)
         {
-            global::Command.Main.GS2CTimeSynResp newInstance3 = new global::Command.Main.GS2CTimeSynResp();
-            ProtoBuf.ProtoReader.NoteObject(newInstance3, source);
-            instance = newInstance3;
+            global::Command.Main.GS2CTimeSynResp newInstance = new global::Command.Main.GS2CTimeSynResp();
+            ProtoBuf.ProtoReader.NoteObject(newInstance, source);
+            instance = newInstance;
         }
         return instance;
     }

@@ -13,10 +13,10 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
     // either is false, the field is absent from the output and a reader keeps its own default.
     if (obj.cmdCodeSpecified)
     {
-      global::System.Nullable<global::Command.Main.MessageCommandCode> cmdCodeValue = obj.cmdCode;
-      if (cmdCodeValue.HasValue)
+      global::System.Nullable<global::Command.Main.MessageCommandCode> cmdCode = obj.cmdCode;
+      if (cmdCode.HasValue)
       {
-        global::Command.Main.MessageCommandCode val = cmdCodeValue.GetValueOrDefault();
+        global::Command.Main.MessageCommandCode code = cmdCode.GetValueOrDefault();
         // The header is written before the value is checked. A value outside the listed cases
         // reaches ThrowEnumException with the header already emitted, so the writer's output
         // should not be used after that exception.
@@ -25,7 +25,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
         // including one cast from an unlisted integer, throws instead of going out as a raw
         // number. A new enum member must be added here and in the matching Read switch, or it will
         // fail in one direction.
-        switch (val)
+        switch (code)
         {
           case global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ, writer); break;
@@ -126,7 +126,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
           case global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
             global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY, writer); break;
           default:
-            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code); break;
         }
       }
     }
@@ -298,15 +298,15 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
           if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.GS2CUnEquipGemResp(), reader);
           // Any Result already on obj is passed in, so the nested fields merge into it instead of
           // replacing it.
-          global::Command.Result __result = obj.result;
+          global::Command.Result currentResult = obj.result;
           // The token limits the nested Read to the length prefix of field 4. EndSubItem must
           // follow, or reading resumes at the wrong position.
-          global::ProtoBuf.SubItemToken subToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-          global::Command.Result _result = Read(__result, reader);
-          global::ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          global::Command.Result readResult = Read(currentResult, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
           // If the nested Read returns null, the existing result is kept.
-          if (_result != null)
-            obj.result = _result;
+          if (readResult != null)
+            obj.result = readResult;
           break;
         default:
           // Unrecognised field numbers are stored as extension data instead of being dropped, and
@@ -332,11 +332,11 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
     if (obj.GetType() != typeof (global::Command.Main.GS2CUpdateBagItemInfoNotify)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Command.Main.GS2CUpdateBagItemInfoNotify), obj.GetType());
     // cmdCode here is not nullable and has no Specified flag. Field 1 is therefore always written,
     // including when it holds the enum default.
-    global::Command.Main.MessageCommandCode val = obj.cmdCode;
+    global::Command.Main.MessageCommandCode cmdCode = obj.cmdCode;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     // The allowed codes are the same as in the unequip-gem reply. Any other value throws after the
     // field header has already been written.
-    switch (val)
+    switch (cmdCode)
     {
       case global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
         global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ, writer); break;
@@ -437,19 +437,19 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
       case global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
         global::ProtoBuf.ProtoWriter.WriteInt32((int) global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY, writer); break;
       default:
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, cmdCode); break;
     }
     // A null list and an empty list both produce no field 2 at all. A reader cannot tell them
     // apart.
-    global::System.Collections.Generic.List<global::Command.Main.BagItemPb> collValItm = obj.itemInfo;
-    if (collValItm != null)
+    global::System.Collections.Generic.List<global::Command.Main.BagItemPb> itemInfo = obj.itemInfo;
+    if (itemInfo != null)
     {
       // Adding or removing items in the list while this loop runs makes MoveNext throw
       // InvalidOperationException.
-      global::System.Collections.Generic.List<global::Command.Main.BagItemPb>.Enumerator en = collValItm.GetEnumerator();
-      while (en.MoveNext())
+      global::System.Collections.Generic.List<global::Command.Main.BagItemPb>.Enumerator enumerator = itemInfo.GetEnumerator();
+      while (enumerator.MoveNext())
       {
-        global::Command.Main.BagItemPb item = en.Current;
+        global::Command.Main.BagItemPb item = enumerator.Current;
         // Each item is written as its own field 2 entry with its own length prefix. The entries
         // are not packed, and the list order is kept on the wire.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);

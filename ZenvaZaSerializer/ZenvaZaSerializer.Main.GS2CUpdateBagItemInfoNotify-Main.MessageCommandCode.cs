@@ -8,7 +8,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
       // This starts at the enum's zero value, which is not an accepted code. It is only copied to
       // `cmdCode` once field 1 has been read, so a message without field 1 leaves `cmdCode` as the
       // constructor set it.
-      global::Command.Main.MessageCommandCode enumTmp = default (global::Command.Main.MessageCommandCode);
+      global::Command.Main.MessageCommandCode cmdCode = default (global::Command.Main.MessageCommandCode);
       int fieldNumber;
       // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
       // ends the loop.
@@ -22,66 +22,66 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
             if (instance == null) { instance = new global::Command.Main.GS2CUpdateBagItemInfoNotify(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
             wireValue = source.ReadInt32();
             switch (wireValue) {
-              case 100: enumTmp = (global::Command.Main.MessageCommandCode)100; break;
-              case 101: enumTmp = (global::Command.Main.MessageCommandCode)101; break;
-              case 102: enumTmp = (global::Command.Main.MessageCommandCode)102; break;
-              case 103: enumTmp = (global::Command.Main.MessageCommandCode)103; break;
-              case 104: enumTmp = (global::Command.Main.MessageCommandCode)104; break;
-              case 200: enumTmp = (global::Command.Main.MessageCommandCode)200; break;
-              case 201: enumTmp = (global::Command.Main.MessageCommandCode)201; break;
-              case 202: enumTmp = (global::Command.Main.MessageCommandCode)202; break;
-              case 203: enumTmp = (global::Command.Main.MessageCommandCode)203; break;
-              case 204: enumTmp = (global::Command.Main.MessageCommandCode)204; break;
-              case 205: enumTmp = (global::Command.Main.MessageCommandCode)205; break;
-              case 400: enumTmp = (global::Command.Main.MessageCommandCode)400; break;
-              case 401: enumTmp = (global::Command.Main.MessageCommandCode)401; break;
-              case 402: enumTmp = (global::Command.Main.MessageCommandCode)402; break;
-              case 403: enumTmp = (global::Command.Main.MessageCommandCode)403; break;
-              case 404: enumTmp = (global::Command.Main.MessageCommandCode)404; break;
-              case 405: enumTmp = (global::Command.Main.MessageCommandCode)405; break;
-              case 420: enumTmp = (global::Command.Main.MessageCommandCode)420; break;
-              case 421: enumTmp = (global::Command.Main.MessageCommandCode)421; break;
-              case 422: enumTmp = (global::Command.Main.MessageCommandCode)422; break;
-              case 423: enumTmp = (global::Command.Main.MessageCommandCode)423; break;
-              case 424: enumTmp = (global::Command.Main.MessageCommandCode)424; break;
-              case 430: enumTmp = (global::Command.Main.MessageCommandCode)430; break;
-              case 431: enumTmp = (global::Command.Main.MessageCommandCode)431; break;
-              case 432: enumTmp = (global::Command.Main.MessageCommandCode)432; break;
-              case 433: enumTmp = (global::Command.Main.MessageCommandCode)433; break;
-              case 434: enumTmp = (global::Command.Main.MessageCommandCode)434; break;
-              case 435: enumTmp = (global::Command.Main.MessageCommandCode)435; break;
-              case 436: enumTmp = (global::Command.Main.MessageCommandCode)436; break;
-              case 437: enumTmp = (global::Command.Main.MessageCommandCode)437; break;
-              case 438: enumTmp = (global::Command.Main.MessageCommandCode)438; break;
-              case 439: enumTmp = (global::Command.Main.MessageCommandCode)439; break;
-              case 440: enumTmp = (global::Command.Main.MessageCommandCode)440; break;
-              case 441: enumTmp = (global::Command.Main.MessageCommandCode)441; break;
-              case 442: enumTmp = (global::Command.Main.MessageCommandCode)442; break;
-              case 443: enumTmp = (global::Command.Main.MessageCommandCode)443; break;
-              case 444: enumTmp = (global::Command.Main.MessageCommandCode)444; break;
-              case 445: enumTmp = (global::Command.Main.MessageCommandCode)445; break;
-              case 446: enumTmp = (global::Command.Main.MessageCommandCode)446; break;
-              case 447: enumTmp = (global::Command.Main.MessageCommandCode)447; break;
-              case 980: enumTmp = (global::Command.Main.MessageCommandCode)980; break;
-              case 981: enumTmp = (global::Command.Main.MessageCommandCode)981; break;
-              case 982: enumTmp = (global::Command.Main.MessageCommandCode)982; break;
-              case 998: enumTmp = (global::Command.Main.MessageCommandCode)998; break;
-              case 999: enumTmp = (global::Command.Main.MessageCommandCode)999; break;
-              case 300: enumTmp = (global::Command.Main.MessageCommandCode)300; break;
-              case 301: enumTmp = (global::Command.Main.MessageCommandCode)301; break;
-              case 302: enumTmp = (global::Command.Main.MessageCommandCode)302; break;
-              case 303: enumTmp = (global::Command.Main.MessageCommandCode)303; break;
+              case 100: cmdCode = (global::Command.Main.MessageCommandCode)100; break;
+              case 101: cmdCode = (global::Command.Main.MessageCommandCode)101; break;
+              case 102: cmdCode = (global::Command.Main.MessageCommandCode)102; break;
+              case 103: cmdCode = (global::Command.Main.MessageCommandCode)103; break;
+              case 104: cmdCode = (global::Command.Main.MessageCommandCode)104; break;
+              case 200: cmdCode = (global::Command.Main.MessageCommandCode)200; break;
+              case 201: cmdCode = (global::Command.Main.MessageCommandCode)201; break;
+              case 202: cmdCode = (global::Command.Main.MessageCommandCode)202; break;
+              case 203: cmdCode = (global::Command.Main.MessageCommandCode)203; break;
+              case 204: cmdCode = (global::Command.Main.MessageCommandCode)204; break;
+              case 205: cmdCode = (global::Command.Main.MessageCommandCode)205; break;
+              case 400: cmdCode = (global::Command.Main.MessageCommandCode)400; break;
+              case 401: cmdCode = (global::Command.Main.MessageCommandCode)401; break;
+              case 402: cmdCode = (global::Command.Main.MessageCommandCode)402; break;
+              case 403: cmdCode = (global::Command.Main.MessageCommandCode)403; break;
+              case 404: cmdCode = (global::Command.Main.MessageCommandCode)404; break;
+              case 405: cmdCode = (global::Command.Main.MessageCommandCode)405; break;
+              case 420: cmdCode = (global::Command.Main.MessageCommandCode)420; break;
+              case 421: cmdCode = (global::Command.Main.MessageCommandCode)421; break;
+              case 422: cmdCode = (global::Command.Main.MessageCommandCode)422; break;
+              case 423: cmdCode = (global::Command.Main.MessageCommandCode)423; break;
+              case 424: cmdCode = (global::Command.Main.MessageCommandCode)424; break;
+              case 430: cmdCode = (global::Command.Main.MessageCommandCode)430; break;
+              case 431: cmdCode = (global::Command.Main.MessageCommandCode)431; break;
+              case 432: cmdCode = (global::Command.Main.MessageCommandCode)432; break;
+              case 433: cmdCode = (global::Command.Main.MessageCommandCode)433; break;
+              case 434: cmdCode = (global::Command.Main.MessageCommandCode)434; break;
+              case 435: cmdCode = (global::Command.Main.MessageCommandCode)435; break;
+              case 436: cmdCode = (global::Command.Main.MessageCommandCode)436; break;
+              case 437: cmdCode = (global::Command.Main.MessageCommandCode)437; break;
+              case 438: cmdCode = (global::Command.Main.MessageCommandCode)438; break;
+              case 439: cmdCode = (global::Command.Main.MessageCommandCode)439; break;
+              case 440: cmdCode = (global::Command.Main.MessageCommandCode)440; break;
+              case 441: cmdCode = (global::Command.Main.MessageCommandCode)441; break;
+              case 442: cmdCode = (global::Command.Main.MessageCommandCode)442; break;
+              case 443: cmdCode = (global::Command.Main.MessageCommandCode)443; break;
+              case 444: cmdCode = (global::Command.Main.MessageCommandCode)444; break;
+              case 445: cmdCode = (global::Command.Main.MessageCommandCode)445; break;
+              case 446: cmdCode = (global::Command.Main.MessageCommandCode)446; break;
+              case 447: cmdCode = (global::Command.Main.MessageCommandCode)447; break;
+              case 980: cmdCode = (global::Command.Main.MessageCommandCode)980; break;
+              case 981: cmdCode = (global::Command.Main.MessageCommandCode)981; break;
+              case 982: cmdCode = (global::Command.Main.MessageCommandCode)982; break;
+              case 998: cmdCode = (global::Command.Main.MessageCommandCode)998; break;
+              case 999: cmdCode = (global::Command.Main.MessageCommandCode)999; break;
+              case 300: cmdCode = (global::Command.Main.MessageCommandCode)300; break;
+              case 301: cmdCode = (global::Command.Main.MessageCommandCode)301; break;
+              case 302: cmdCode = (global::Command.Main.MessageCommandCode)302; break;
+              case 303: cmdCode = (global::Command.Main.MessageCommandCode)303; break;
               // A value outside this list throws instead of being stored. Adding a command code
               // means adding it here, in the other reader's list, and in both writer lists, or
               // messages using it fail on one side.
               default: source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), wireValue); break;
             }
-            instance.cmdCode = enumTmp;
+            instance.cmdCode = cmdCode;
             continue;
           case 2:
             if (instance == null) { instance = new global::Command.Main.GS2CUpdateBagItemInfoNotify(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            var oldRef = instance.@itemInfo;
-            if (oldRef == null) oldRef = new global::System.Collections.Generic.List<global::Command.Main.BagItemPb>();
+            var itemInfo = instance.@itemInfo;
+            if (itemInfo == null) itemInfo = new global::System.Collections.Generic.List<global::Command.Main.BagItemPb>();
             // The current field number is kept so the loop below can take each following entry
             // with the same number in one pass. An entry with this number that turns up later,
             // after other fields, comes back through the outer loop and is added to the same list.
@@ -95,7 +95,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
               // earlier one.
               global::Command.Main.BagItemPb item = Read((global::Command.Main.BagItemPb)null, source);
               ProtoBuf.ProtoReader.EndSubItem(token, source);
-              oldRef.Add(item);
+              itemInfo.Add(item);
             } while (source.TryReadFieldHeader(repeatedFieldNumber));
             continue;
           default:
@@ -119,11 +119,11 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
       // Only the exact type is accepted. A subclass instance throws here, so fields a subclass
       // adds are never written silently.
       if (instance.GetType() != typeof(global::Command.Main.GS2CUpdateTimeInfosNotify)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CUpdateTimeInfosNotify), instance.GetType());
-      global::Command.Main.MessageCommandCode x = instance.@cmdCode;
+      global::Command.Main.MessageCommandCode cmdCode = instance.@cmdCode;
       // Field 1 is always written: there is no skip for a default value. A `cmdCode` that is still
       // the enum's zero value is not in the list below and makes the write throw.
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      switch (x) {
+      switch (cmdCode) {
         case (global::Command.Main.MessageCommandCode)100: ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
         case (global::Command.Main.MessageCommandCode)101: ProtoBuf.ProtoWriter.WriteInt32(101, dest); break;
         case (global::Command.Main.MessageCommandCode)102: ProtoBuf.ProtoWriter.WriteInt32(102, dest); break;
@@ -175,20 +175,20 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
         case (global::Command.Main.MessageCommandCode)303: ProtoBuf.ProtoWriter.WriteInt32(303, dest); break;
         // Throws for any value not listed. The list must match the readers' lists, so that
         // everything written can be read back.
-        default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
+        default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode); break;
       }
   
       // A null list writes nothing, and so does an empty one. The reader cannot tell these two
       // apart.
-      global::System.Collections.Generic.List<global::Command.Main.UpdatePowerPb> repeated = instance.@updatePowerPbs;
-      if (repeated != null) foreach (global::Command.Main.UpdatePowerPb obj in repeated) {
+      global::System.Collections.Generic.List<global::Command.Main.UpdatePowerPb> updatePowerPbs = instance.@updatePowerPbs;
+      if (updatePowerPbs != null) foreach (global::Command.Main.UpdatePowerPb updatePowerPb in updatePowerPbs) {
         // Each element gets its own header with the length-delimited wire type. Nested messages
         // cannot be packed, so for three updates the stream holds three field 2 entries.
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
         // StartSubItem and EndSubItem put the length prefix around the nested message. The token
         // must be passed back unchanged, and every Start must have its End.
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj, dest);
-        Write(obj, dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(updatePowerPb, dest);
+        Write(updatePowerPb, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
       // Writes back the unknown fields kept by the reader. They go last, after the known fields,
@@ -201,7 +201,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     /// no fields.
     /// </summary>
     static global::Command.Main.GS2CUpdateTimeInfosNotify Read(Command.Main.GS2CUpdateTimeInfosNotify instance, ProtoBuf.ProtoReader source) {
-      global::Command.Main.MessageCommandCode enumTmp = default (global::Command.Main.MessageCommandCode);
+      global::Command.Main.MessageCommandCode cmdCode = default (global::Command.Main.MessageCommandCode);
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0) {
         int wireValue;
@@ -212,67 +212,67 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
             if (instance == null) { instance = new global::Command.Main.GS2CUpdateTimeInfosNotify(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
             wireValue = source.ReadInt32();
             switch (wireValue) {
-              case 100: enumTmp = (global::Command.Main.MessageCommandCode)100; break;
-              case 101: enumTmp = (global::Command.Main.MessageCommandCode)101; break;
-              case 102: enumTmp = (global::Command.Main.MessageCommandCode)102; break;
-              case 103: enumTmp = (global::Command.Main.MessageCommandCode)103; break;
-              case 104: enumTmp = (global::Command.Main.MessageCommandCode)104; break;
-              case 200: enumTmp = (global::Command.Main.MessageCommandCode)200; break;
-              case 201: enumTmp = (global::Command.Main.MessageCommandCode)201; break;
-              case 202: enumTmp = (global::Command.Main.MessageCommandCode)202; break;
-              case 203: enumTmp = (global::Command.Main.MessageCommandCode)203; break;
-              case 204: enumTmp = (global::Command.Main.MessageCommandCode)204; break;
-              case 205: enumTmp = (global::Command.Main.MessageCommandCode)205; break;
-              case 400: enumTmp = (global::Command.Main.MessageCommandCode)400; break;
-              case 401: enumTmp = (global::Command.Main.MessageCommandCode)401; break;
-              case 402: enumTmp = (global::Command.Main.MessageCommandCode)402; break;
-              case 403: enumTmp = (global::Command.Main.MessageCommandCode)403; break;
-              case 404: enumTmp = (global::Command.Main.MessageCommandCode)404; break;
-              case 405: enumTmp = (global::Command.Main.MessageCommandCode)405; break;
-              case 420: enumTmp = (global::Command.Main.MessageCommandCode)420; break;
-              case 421: enumTmp = (global::Command.Main.MessageCommandCode)421; break;
-              case 422: enumTmp = (global::Command.Main.MessageCommandCode)422; break;
-              case 423: enumTmp = (global::Command.Main.MessageCommandCode)423; break;
-              case 424: enumTmp = (global::Command.Main.MessageCommandCode)424; break;
-              case 430: enumTmp = (global::Command.Main.MessageCommandCode)430; break;
-              case 431: enumTmp = (global::Command.Main.MessageCommandCode)431; break;
-              case 432: enumTmp = (global::Command.Main.MessageCommandCode)432; break;
-              case 433: enumTmp = (global::Command.Main.MessageCommandCode)433; break;
-              case 434: enumTmp = (global::Command.Main.MessageCommandCode)434; break;
-              case 435: enumTmp = (global::Command.Main.MessageCommandCode)435; break;
-              case 436: enumTmp = (global::Command.Main.MessageCommandCode)436; break;
-              case 437: enumTmp = (global::Command.Main.MessageCommandCode)437; break;
-              case 438: enumTmp = (global::Command.Main.MessageCommandCode)438; break;
-              case 439: enumTmp = (global::Command.Main.MessageCommandCode)439; break;
-              case 440: enumTmp = (global::Command.Main.MessageCommandCode)440; break;
-              case 441: enumTmp = (global::Command.Main.MessageCommandCode)441; break;
-              case 442: enumTmp = (global::Command.Main.MessageCommandCode)442; break;
-              case 443: enumTmp = (global::Command.Main.MessageCommandCode)443; break;
-              case 444: enumTmp = (global::Command.Main.MessageCommandCode)444; break;
-              case 445: enumTmp = (global::Command.Main.MessageCommandCode)445; break;
-              case 446: enumTmp = (global::Command.Main.MessageCommandCode)446; break;
-              case 447: enumTmp = (global::Command.Main.MessageCommandCode)447; break;
-              case 980: enumTmp = (global::Command.Main.MessageCommandCode)980; break;
-              case 981: enumTmp = (global::Command.Main.MessageCommandCode)981; break;
-              case 982: enumTmp = (global::Command.Main.MessageCommandCode)982; break;
-              case 998: enumTmp = (global::Command.Main.MessageCommandCode)998; break;
-              case 999: enumTmp = (global::Command.Main.MessageCommandCode)999; break;
-              case 300: enumTmp = (global::Command.Main.MessageCommandCode)300; break;
-              case 301: enumTmp = (global::Command.Main.MessageCommandCode)301; break;
-              case 302: enumTmp = (global::Command.Main.MessageCommandCode)302; break;
-              case 303: enumTmp = (global::Command.Main.MessageCommandCode)303; break;
+              case 100: cmdCode = (global::Command.Main.MessageCommandCode)100; break;
+              case 101: cmdCode = (global::Command.Main.MessageCommandCode)101; break;
+              case 102: cmdCode = (global::Command.Main.MessageCommandCode)102; break;
+              case 103: cmdCode = (global::Command.Main.MessageCommandCode)103; break;
+              case 104: cmdCode = (global::Command.Main.MessageCommandCode)104; break;
+              case 200: cmdCode = (global::Command.Main.MessageCommandCode)200; break;
+              case 201: cmdCode = (global::Command.Main.MessageCommandCode)201; break;
+              case 202: cmdCode = (global::Command.Main.MessageCommandCode)202; break;
+              case 203: cmdCode = (global::Command.Main.MessageCommandCode)203; break;
+              case 204: cmdCode = (global::Command.Main.MessageCommandCode)204; break;
+              case 205: cmdCode = (global::Command.Main.MessageCommandCode)205; break;
+              case 400: cmdCode = (global::Command.Main.MessageCommandCode)400; break;
+              case 401: cmdCode = (global::Command.Main.MessageCommandCode)401; break;
+              case 402: cmdCode = (global::Command.Main.MessageCommandCode)402; break;
+              case 403: cmdCode = (global::Command.Main.MessageCommandCode)403; break;
+              case 404: cmdCode = (global::Command.Main.MessageCommandCode)404; break;
+              case 405: cmdCode = (global::Command.Main.MessageCommandCode)405; break;
+              case 420: cmdCode = (global::Command.Main.MessageCommandCode)420; break;
+              case 421: cmdCode = (global::Command.Main.MessageCommandCode)421; break;
+              case 422: cmdCode = (global::Command.Main.MessageCommandCode)422; break;
+              case 423: cmdCode = (global::Command.Main.MessageCommandCode)423; break;
+              case 424: cmdCode = (global::Command.Main.MessageCommandCode)424; break;
+              case 430: cmdCode = (global::Command.Main.MessageCommandCode)430; break;
+              case 431: cmdCode = (global::Command.Main.MessageCommandCode)431; break;
+              case 432: cmdCode = (global::Command.Main.MessageCommandCode)432; break;
+              case 433: cmdCode = (global::Command.Main.MessageCommandCode)433; break;
+              case 434: cmdCode = (global::Command.Main.MessageCommandCode)434; break;
+              case 435: cmdCode = (global::Command.Main.MessageCommandCode)435; break;
+              case 436: cmdCode = (global::Command.Main.MessageCommandCode)436; break;
+              case 437: cmdCode = (global::Command.Main.MessageCommandCode)437; break;
+              case 438: cmdCode = (global::Command.Main.MessageCommandCode)438; break;
+              case 439: cmdCode = (global::Command.Main.MessageCommandCode)439; break;
+              case 440: cmdCode = (global::Command.Main.MessageCommandCode)440; break;
+              case 441: cmdCode = (global::Command.Main.MessageCommandCode)441; break;
+              case 442: cmdCode = (global::Command.Main.MessageCommandCode)442; break;
+              case 443: cmdCode = (global::Command.Main.MessageCommandCode)443; break;
+              case 444: cmdCode = (global::Command.Main.MessageCommandCode)444; break;
+              case 445: cmdCode = (global::Command.Main.MessageCommandCode)445; break;
+              case 446: cmdCode = (global::Command.Main.MessageCommandCode)446; break;
+              case 447: cmdCode = (global::Command.Main.MessageCommandCode)447; break;
+              case 980: cmdCode = (global::Command.Main.MessageCommandCode)980; break;
+              case 981: cmdCode = (global::Command.Main.MessageCommandCode)981; break;
+              case 982: cmdCode = (global::Command.Main.MessageCommandCode)982; break;
+              case 998: cmdCode = (global::Command.Main.MessageCommandCode)998; break;
+              case 999: cmdCode = (global::Command.Main.MessageCommandCode)999; break;
+              case 300: cmdCode = (global::Command.Main.MessageCommandCode)300; break;
+              case 301: cmdCode = (global::Command.Main.MessageCommandCode)301; break;
+              case 302: cmdCode = (global::Command.Main.MessageCommandCode)302; break;
+              case 303: cmdCode = (global::Command.Main.MessageCommandCode)303; break;
               // Unknown codes throw here too. This list must stay identical to the one in the bag
               // item reader and to both writer lists.
               default: source.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), wireValue); break;
             }
             // This assignment only runs when field 1 is present. A repeated field 1 overwrites the
             // earlier value, so the last one wins.
-            instance.cmdCode = enumTmp;
+            instance.cmdCode = cmdCode;
             continue;
           case 2:
             if (instance == null) { instance = new global::Command.Main.GS2CUpdateTimeInfosNotify(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            var oldRef = instance.@updatePowerPbs;
-            if (oldRef == null) oldRef = new global::System.Collections.Generic.List<global::Command.Main.UpdatePowerPb>();
+            var updatePowerPbs = instance.@updatePowerPbs;
+            if (updatePowerPbs == null) updatePowerPbs = new global::System.Collections.Generic.List<global::Command.Main.UpdatePowerPb>();
             // Captured so the do/while consumes a run of consecutive field 2 entries. Entries that
             // come after other fields re-enter through the outer loop.
             int repeatedFieldNumber = source.FieldNumber;
@@ -281,7 +281,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
               // Each element is read into a new object because null is passed.
               global::Command.Main.UpdatePowerPb item = Read((global::Command.Main.UpdatePowerPb)null, source);
               ProtoBuf.ProtoReader.EndSubItem(token, source);
-              oldRef.Add(item);
+              updatePowerPbs.Add(item);
             } while (source.TryReadFieldHeader(repeatedFieldNumber));
             continue;
           default:

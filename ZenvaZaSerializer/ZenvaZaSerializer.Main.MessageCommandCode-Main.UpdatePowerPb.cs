@@ -101,9 +101,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             int? buyCount = obj.buyCount;
             if (buyCount != null)
             {
-                int num = buyCount.GetValueOrDefault();
+                int buyCountValue = buyCount.GetValueOrDefault();
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(buyCountValue, dest);
             }
         }
         if (obj.nextRefTimeSpecified)
@@ -111,17 +111,17 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             long? nextRefTime = obj.nextRefTime;
             if (nextRefTime != null)
             {
-                long num2 = nextRefTime.GetValueOrDefault();
+                long nextRefTimeValue = nextRefTime.GetValueOrDefault();
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
+                ProtoBuf.ProtoWriter.WriteInt64(nextRefTimeValue, dest);
             }
         }
         // Each item is length-prefixed as its own sub-message under field 4. A null list writes
         // nothing, and so does an empty one, so a reader cannot tell them apart.
-        List<Command.Main.ShopItemInfoPb> list = obj.shopItems;
-        if (list != null)
+        List<Command.Main.ShopItemInfoPb> shopItems = obj.shopItems;
+        if (shopItems != null)
         {
-            foreach (Command.Main.ShopItemInfoPb current in list)
+            foreach (Command.Main.ShopItemInfoPb current in shopItems)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
                 // StartSubItem and EndSubItem must pair around the nested Write, or the length
@@ -136,9 +136,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             int? refCount = obj.refCount;
             if (refCount != null)
             {
-                int num3 = refCount.GetValueOrDefault();
+                int refCountValue = refCount.GetValueOrDefault();
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(refCountValue, dest);
             }
         }
         int index = obj.index;
@@ -159,16 +159,16 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             int wireNumber;
-            int? num4;
-            long? num5;
+            int? count;
+            long? nextRefTime;
             switch (fieldNumber)
             {
                 case 1:
                     if (obj == null)
                     {
-                        Command.Main.ShopInfoPb shopInfoPb = new Command.Main.ShopInfoPb();
-                        ProtoBuf.ProtoReader.NoteObject(shopInfoPb, source);
-                        obj = shopInfoPb;
+                        Command.Main.ShopInfoPb created = new Command.Main.ShopInfoPb();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     wireNumber = source.ReadInt32();
                     obj.shopConfigId = wireNumber;
@@ -176,31 +176,31 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        Command.Main.ShopInfoPb shopInfoPb2 = new Command.Main.ShopInfoPb();
-                        ProtoBuf.ProtoReader.NoteObject(shopInfoPb2, source);
-                        obj = shopInfoPb2;
+                        Command.Main.ShopInfoPb created = new Command.Main.ShopInfoPb();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    num4 = new int?(source.ReadInt32());
-                    obj.buyCount = num4;
+                    count = new int?(source.ReadInt32());
+                    obj.buyCount = count;
                     obj.buyCountSpecified = true;
                     break;
                 case 3:
                     if (obj == null)
                     {
-                        Command.Main.ShopInfoPb shopInfoPb3 = new Command.Main.ShopInfoPb();
-                        ProtoBuf.ProtoReader.NoteObject(shopInfoPb3, source);
-                        obj = shopInfoPb3;
+                        Command.Main.ShopInfoPb created = new Command.Main.ShopInfoPb();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    num5 = new long?(source.ReadInt64());
-                    obj.nextRefTime = num5;
+                    nextRefTime = new long?(source.ReadInt64());
+                    obj.nextRefTime = nextRefTime;
                     obj.nextRefTimeSpecified = true;
                     break;
                 case 4:
                     if (obj == null)
                     {
-                        Command.Main.ShopInfoPb shopInfoPb4 = new Command.Main.ShopInfoPb();
-                        ProtoBuf.ProtoReader.NoteObject(shopInfoPb4, source);
-                        obj = shopInfoPb4;
+                        Command.Main.ShopInfoPb created = new Command.Main.ShopInfoPb();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     // Items are appended to an existing list rather than replacing it, so reading
                     // into a populated object merges the two lists.
@@ -217,32 +217,32 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     wireNumber = source.FieldNumber;
                     do
                     {
-                        List<Command.Main.ShopItemInfoPb> obj2 = shopItems;
+                        List<Command.Main.ShopItemInfoPb> target = shopItems;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Always reads into a new item, never an existing one.
-                        Command.Main.ShopItemInfoPb value = Read((Command.Main.ShopItemInfoPb)null, source);
+                        Command.Main.ShopItemInfoPb item = Read((Command.Main.ShopItemInfoPb)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        obj2.Add(value);
+                        target.Add(item);
                     }
                     while (source.TryReadFieldHeader(wireNumber));
                     break;
                 case 5:
                     if (obj == null)
                     {
-                        Command.Main.ShopInfoPb shopInfoPb5 = new Command.Main.ShopInfoPb();
-                        ProtoBuf.ProtoReader.NoteObject(shopInfoPb5, source);
-                        obj = shopInfoPb5;
+                        Command.Main.ShopInfoPb created = new Command.Main.ShopInfoPb();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    num4 = new int?(source.ReadInt32());
-                    obj.refCount = num4;
+                    count = new int?(source.ReadInt32());
+                    obj.refCount = count;
                     obj.refCountSpecified = true;
                     break;
                 case 6:
                     if (obj == null)
                     {
-                        Command.Main.ShopInfoPb shopInfoPb6 = new Command.Main.ShopInfoPb();
-                        ProtoBuf.ProtoReader.NoteObject(shopInfoPb6, source);
-                        obj = shopInfoPb6;
+                        Command.Main.ShopInfoPb created = new Command.Main.ShopInfoPb();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     wireNumber = source.ReadInt32();
                     obj.index = wireNumber;
@@ -250,9 +250,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     if (obj == null)
                     {
-                        Command.Main.ShopInfoPb shopInfoPb7 = new Command.Main.ShopInfoPb();
-                        ProtoBuf.ProtoReader.NoteObject(shopInfoPb7, source);
-                        obj = shopInfoPb7;
+                        Command.Main.ShopInfoPb created = new Command.Main.ShopInfoPb();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     // Unknown field numbers are kept on the object so the matching Write can emit
                     // them again.
@@ -263,9 +263,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // An empty message still yields an instance rather than null.
         if (obj == null)
         {
-            Command.Main.ShopInfoPb shopInfoPb8 = new Command.Main.ShopInfoPb();
-            ProtoBuf.ProtoReader.NoteObject(shopInfoPb8, source);
-            obj = shopInfoPb8;
+            Command.Main.ShopInfoPb created = new Command.Main.ShopInfoPb();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -284,19 +284,19 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             int? shopItemId = obj.shopItemId;
             if (shopItemId != null)
             {
-                int num = shopItemId.GetValueOrDefault();
+                int shopItemIdValue = shopItemId.GetValueOrDefault();
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(shopItemIdValue, dest);
             }
         }
         if (obj.sellTypeSpecified)
         {
-            Command.Shop.SellType? sellType = obj.sellType;
-            if (sellType != null)
+            Command.Shop.SellType? optionalSellType = obj.sellType;
+            if (optionalSellType != null)
             {
-                Command.Shop.SellType sellType2 = sellType.GetValueOrDefault();
+                Command.Shop.SellType sellType = optionalSellType.GetValueOrDefault();
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                int sellTypeValue = (int)sellType2;
+                int sellTypeValue = (int)sellType;
                 // SellType is written as its raw integer, and only 0, 1 and 2 are allowed; the
                 // Read switch must list the same values.
                 switch (sellTypeValue)
@@ -307,7 +307,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoWriter.WriteInt32(sellTypeValue, dest);
                         break;
                     default:
-                        ProtoBuf.ProtoWriter.ThrowEnumException(dest, sellType2);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(dest, sellType);
                         break;
                 }
             }
@@ -317,9 +317,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             int? number = obj.number;
             if (number != null)
             {
-                int num2 = number.GetValueOrDefault();
+                int numberValue = number.GetValueOrDefault();
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(numberValue, dest);
             }
         }
         if (obj.priceSpecified)
@@ -327,19 +327,19 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             int? price = obj.price;
             if (price != null)
             {
-                int num3 = price.GetValueOrDefault();
+                int priceValue = price.GetValueOrDefault();
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(priceValue, dest);
             }
         }
         if (obj.shopTypeSpecified)
         {
-            Command.Shop.ShopType? shopType = obj.shopType;
-            if (shopType != null)
+            Command.Shop.ShopType? optionalShopType = obj.shopType;
+            if (optionalShopType != null)
             {
-                Command.Shop.ShopType shopType2 = shopType.GetValueOrDefault();
+                Command.Shop.ShopType shopType = optionalShopType.GetValueOrDefault();
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-                int shopTypeValue = (int)shopType2;
+                int shopTypeValue = (int)shopType;
                 // ShopType accepts 0 to 3. Widening the enum means updating both this switch and
                 // the one in Read.
                 switch (shopTypeValue)
@@ -351,7 +351,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoWriter.WriteInt32(shopTypeValue, dest);
                         break;
                     default:
-                        ProtoBuf.ProtoWriter.ThrowEnumException(dest, shopType2);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(dest, shopType);
                         break;
                 }
             }
@@ -361,9 +361,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             int? itemId = obj.itemId;
             if (itemId != null)
             {
-                int num4 = itemId.GetValueOrDefault();
+                int itemIdValue = itemId.GetValueOrDefault();
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(itemIdValue, dest);
             }
         }
         if (obj.canBuyCountSpecified)
@@ -371,9 +371,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             int? canBuyCount = obj.canBuyCount;
             if (canBuyCount != null)
             {
-                int num5 = canBuyCount.GetValueOrDefault();
+                int canBuyCountValue = canBuyCount.GetValueOrDefault();
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(canBuyCountValue, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -387,27 +387,27 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int? num5;
+            int? optionalValue;
             int wireValue;
             switch (fieldNumber)
             {
                 case 1:
                     if (obj == null)
                     {
-                        Command.Main.ShopItemInfoPb shopItemInfoPb = new Command.Main.ShopItemInfoPb();
-                        ProtoBuf.ProtoReader.NoteObject(shopItemInfoPb, source);
-                        obj = shopItemInfoPb;
+                        Command.Main.ShopItemInfoPb created = new Command.Main.ShopItemInfoPb();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    num5 = new int?(source.ReadInt32());
-                    obj.shopItemId = num5;
+                    optionalValue = new int?(source.ReadInt32());
+                    obj.shopItemId = optionalValue;
                     obj.shopItemIdSpecified = true;
                     break;
                 case 2:
                     if (obj == null)
                     {
-                        Command.Main.ShopItemInfoPb shopItemInfoPb2 = new Command.Main.ShopItemInfoPb();
-                        ProtoBuf.ProtoReader.NoteObject(shopItemInfoPb2, source);
-                        obj = shopItemInfoPb2;
+                        Command.Main.ShopItemInfoPb created = new Command.Main.ShopItemInfoPb();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     wireValue = source.ReadInt32();
                     // An out-of-range value throws here rather than being kept as extension data,
@@ -431,31 +431,31 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 case 3:
                     if (obj == null)
                     {
-                        Command.Main.ShopItemInfoPb shopItemInfoPb3 = new Command.Main.ShopItemInfoPb();
-                        ProtoBuf.ProtoReader.NoteObject(shopItemInfoPb3, source);
-                        obj = shopItemInfoPb3;
+                        Command.Main.ShopItemInfoPb created = new Command.Main.ShopItemInfoPb();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    num5 = new int?(source.ReadInt32());
-                    obj.number = num5;
+                    optionalValue = new int?(source.ReadInt32());
+                    obj.number = optionalValue;
                     obj.numberSpecified = true;
                     break;
                 case 4:
                     if (obj == null)
                     {
-                        Command.Main.ShopItemInfoPb shopItemInfoPb4 = new Command.Main.ShopItemInfoPb();
-                        ProtoBuf.ProtoReader.NoteObject(shopItemInfoPb4, source);
-                        obj = shopItemInfoPb4;
+                        Command.Main.ShopItemInfoPb created = new Command.Main.ShopItemInfoPb();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    num5 = new int?(source.ReadInt32());
-                    obj.price = num5;
+                    optionalValue = new int?(source.ReadInt32());
+                    obj.price = optionalValue;
                     obj.priceSpecified = true;
                     break;
                 case 5:
                     if (obj == null)
                     {
-                        Command.Main.ShopItemInfoPb shopItemInfoPb5 = new Command.Main.ShopItemInfoPb();
-                        ProtoBuf.ProtoReader.NoteObject(shopItemInfoPb5, source);
-                        obj = shopItemInfoPb5;
+                        Command.Main.ShopItemInfoPb created = new Command.Main.ShopItemInfoPb();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     wireValue = source.ReadInt32();
                     switch (wireValue)
@@ -476,31 +476,31 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 case 6:
                     if (obj == null)
                     {
-                        Command.Main.ShopItemInfoPb shopItemInfoPb6 = new Command.Main.ShopItemInfoPb();
-                        ProtoBuf.ProtoReader.NoteObject(shopItemInfoPb6, source);
-                        obj = shopItemInfoPb6;
+                        Command.Main.ShopItemInfoPb created = new Command.Main.ShopItemInfoPb();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    num5 = new int?(source.ReadInt32());
-                    obj.itemId = num5;
+                    optionalValue = new int?(source.ReadInt32());
+                    obj.itemId = optionalValue;
                     obj.itemIdSpecified = true;
                     break;
                 case 7:
                     if (obj == null)
                     {
-                        Command.Main.ShopItemInfoPb shopItemInfoPb7 = new Command.Main.ShopItemInfoPb();
-                        ProtoBuf.ProtoReader.NoteObject(shopItemInfoPb7, source);
-                        obj = shopItemInfoPb7;
+                        Command.Main.ShopItemInfoPb created = new Command.Main.ShopItemInfoPb();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    num5 = new int?(source.ReadInt32());
-                    obj.canBuyCount = num5;
+                    optionalValue = new int?(source.ReadInt32());
+                    obj.canBuyCount = optionalValue;
                     obj.canBuyCountSpecified = true;
                     break;
                 default:
                     if (obj == null)
                     {
-                        Command.Main.ShopItemInfoPb shopItemInfoPb8 = new Command.Main.ShopItemInfoPb();
-                        ProtoBuf.ProtoReader.NoteObject(shopItemInfoPb8, source);
-                        obj = shopItemInfoPb8;
+                        Command.Main.ShopItemInfoPb created = new Command.Main.ShopItemInfoPb();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -509,9 +509,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // Same rule as ShopInfoPb: an empty item message still produces an instance.
         if (obj == null)
         {
-            Command.Main.ShopItemInfoPb shopItemInfoPb9 = new Command.Main.ShopItemInfoPb();
-            ProtoBuf.ProtoReader.NoteObject(shopItemInfoPb9, source);
-            obj = shopItemInfoPb9;
+            Command.Main.ShopItemInfoPb created = new Command.Main.ShopItemInfoPb();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }
@@ -548,9 +548,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             long? nextTime = obj.nextTime;
             if (nextTime != null)
             {
-                long num = nextTime.GetValueOrDefault();
+                long nextTimeValue = nextTime.GetValueOrDefault();
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt64(num, dest);
+                ProtoBuf.ProtoWriter.WriteInt64(nextTimeValue, dest);
             }
         }
         if (obj.powerSpecified)
@@ -558,9 +558,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             int? power = obj.power;
             if (power != null)
             {
-                int num2 = power.GetValueOrDefault();
+                int powerValue = power.GetValueOrDefault();
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(powerValue, dest);
             }
         }
         if (obj.maxPowerSpecified)
@@ -568,9 +568,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             int? maxPower = obj.maxPower;
             if (maxPower != null)
             {
-                int num3 = maxPower.GetValueOrDefault();
+                int maxPowerValue = maxPower.GetValueOrDefault();
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(maxPowerValue, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -587,16 +587,16 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            long? num3;
-            int? num4;
+            long? nextTime;
+            int? power;
             switch (fieldNumber)
             {
                 case 1:
                     if (obj == null)
                     {
-                        Command.Main.UpdatePowerPb updatePowerPb = new Command.Main.UpdatePowerPb();
-                        ProtoBuf.ProtoReader.NoteObject(updatePowerPb, source);
-                        obj = updatePowerPb;
+                        Command.Main.UpdatePowerPb created = new Command.Main.UpdatePowerPb();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     int wireValue = source.ReadInt32();
                     switch (wireValue)
@@ -619,42 +619,42 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        Command.Main.UpdatePowerPb updatePowerPb2 = new Command.Main.UpdatePowerPb();
-                        ProtoBuf.ProtoReader.NoteObject(updatePowerPb2, source);
-                        obj = updatePowerPb2;
+                        Command.Main.UpdatePowerPb created = new Command.Main.UpdatePowerPb();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    num3 = new long?(source.ReadInt64());
-                    obj.nextTime = num3;
+                    nextTime = new long?(source.ReadInt64());
+                    obj.nextTime = nextTime;
                     obj.nextTimeSpecified = true;
                     break;
                 case 3:
                     if (obj == null)
                     {
-                        Command.Main.UpdatePowerPb updatePowerPb3 = new Command.Main.UpdatePowerPb();
-                        ProtoBuf.ProtoReader.NoteObject(updatePowerPb3, source);
-                        obj = updatePowerPb3;
+                        Command.Main.UpdatePowerPb created = new Command.Main.UpdatePowerPb();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    num4 = new int?(source.ReadInt32());
-                    obj.power = num4;
+                    power = new int?(source.ReadInt32());
+                    obj.power = power;
                     obj.powerSpecified = true;
                     break;
                 case 4:
                     if (obj == null)
                     {
-                        Command.Main.UpdatePowerPb updatePowerPb4 = new Command.Main.UpdatePowerPb();
-                        ProtoBuf.ProtoReader.NoteObject(updatePowerPb4, source);
-                        obj = updatePowerPb4;
+                        Command.Main.UpdatePowerPb created = new Command.Main.UpdatePowerPb();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
-                    num4 = new int?(source.ReadInt32());
-                    obj.maxPower = num4;
+                    power = new int?(source.ReadInt32());
+                    obj.maxPower = power;
                     obj.maxPowerSpecified = true;
                     break;
                 default:
                     if (obj == null)
                     {
-                        Command.Main.UpdatePowerPb updatePowerPb5 = new Command.Main.UpdatePowerPb();
-                        ProtoBuf.ProtoReader.NoteObject(updatePowerPb5, source);
-                        obj = updatePowerPb5;
+                        Command.Main.UpdatePowerPb created = new Command.Main.UpdatePowerPb();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        obj = created;
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -662,9 +662,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            Command.Main.UpdatePowerPb updatePowerPb6 = new Command.Main.UpdatePowerPb();
-            ProtoBuf.ProtoReader.NoteObject(updatePowerPb6, source);
-            obj = updatePowerPb6;
+            Command.Main.UpdatePowerPb created = new Command.Main.UpdatePowerPb();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            obj = created;
         }
         return obj;
     }

@@ -13,11 +13,11 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // write, so it throws instead of silently dropping that state.
         if (obj.GetType() != typeof(MapAttr))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MapAttr), obj.GetType());
-        var local0 = obj.attrType;
+        var attrType = obj.attrType;
         // The attribute type is always written, even when it is the enum's zero or default value.
         // There is no skipping of default values here, so every record carries both fields.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        switch (local0)
+        switch (attrType)
         {
             // Each attribute type is written as its literal protocol number rather than a cast of
             // the enum. Renumbering a member therefore means changing both this switch and the
@@ -142,14 +142,14 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             // written. Field 1's header has already been emitted at that point, so the writer's
             // output is incomplete after the throw.
             default:
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, local0);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, attrType);
             break;
         }
         // The value is sent as a fixed 8-byte double under wire type Fixed64, so a field costs 9
         // bytes with its header whatever the number is. Values of 0 and NaN are written as well.
-        double local1 = obj.value;
+        double value = obj.value;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed64,writer);
-        global::ProtoBuf.ProtoWriter.WriteDouble(local1,writer);
+        global::ProtoBuf.ProtoWriter.WriteDouble(value,writer);
         // Unknown fields captured by Read are appended after the known ones. A record that passes
         // through this process keeps fields that only a different sender understands.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -326,13 +326,13 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MapIntDouble), obj.GetType());
         // Key and value are plain int32 varints, so a negative number takes 10 bytes on the wire.
         // For example, -1 encodes as ten bytes, while 1 takes one byte.
-        var local0 = obj.key;
+        var key = obj.key;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(local0,writer);
-        var local1 = obj.value;
+        global::ProtoBuf.ProtoWriter.WriteInt32(key,writer);
+        var value = obj.value;
         // The double value always takes 8 bytes and is written even when it is zero.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed64,writer);
-        global::ProtoBuf.ProtoWriter.WriteDouble(local1,writer);
+        global::ProtoBuf.ProtoWriter.WriteDouble(value,writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -373,12 +373,12 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MapIntInt), obj.GetType());
         // Both fields are always written, including zeros, so the decoded pair never depends on
         // defaults on the receiving side.
-        var local0 = obj.key;
+        var key = obj.key;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(local0,writer);
-        var local1 = obj.value;
+        global::ProtoBuf.ProtoWriter.WriteInt32(key,writer);
+        var value = obj.value;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(local1,writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(value,writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -416,20 +416,20 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(MapStrBool))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MapStrBool), obj.GetType());
-        var local0 = obj.key;
+        var key = obj.key;
         // A null key is left out entirely, so Read keeps whatever key the constructor set. Null
         // and empty strings therefore only differ on the wire when the key is empty rather than
         // null.
-        if(local0 != null)
+        if(key != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(local0, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(key, writer);
         }
 
-        var local1 = obj.value;
+        var value = obj.value;
         // The flag is always written, including false, as a one-byte varint.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(local1,writer);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(value,writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -472,17 +472,17 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(MapStrInt))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MapStrInt), obj.GetType());
         // A null key is omitted here in the same way as in the other string-keyed records.
-        var local0 = obj.key;
-        if(local0 != null)
+        var key = obj.key;
+        if(key != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(local0, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(key, writer);
         }
 
-        var local1 = obj.value;
+        var value = obj.value;
         // The int value is always written. A negative value costs 10 bytes as a varint.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(local1,writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(value,writer);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -522,20 +522,20 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(MapStrStr))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MapStrStr), obj.GetType());
-        var local0 = obj.key;
+        var key = obj.key;
         // Each string half is omitted independently when null. A record may therefore carry only a
         // key, only a value, or neither, in addition to any unknown fields.
-        if(local0 != null)
+        if(key != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(local0, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(key, writer);
         }
 
-        var local1 = obj.value;
-        if(local1 != null)
+        var value = obj.value;
+        if(value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(local1, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(value, writer);
         }
 
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
