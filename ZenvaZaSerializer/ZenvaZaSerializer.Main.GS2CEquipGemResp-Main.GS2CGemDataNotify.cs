@@ -76,13 +76,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     }
  // The flag is set here so that a decoded message re-serializes field 1. Write emits cmdCode only
  // when cmdCodeSpecified is true.
- obj.cmdCode = (Command.Main.MessageCommandCode)fieldValue; obj.cmdCodeSpecified = true;}
+ obj.cmdCode = fieldValue; obj.cmdCodeSpecified = true;}
                 break;
             case 2: if(obj == null)ProtoReader.NoteObject(obj = new Command.Main.GS2CEquipGemResp(),reader);
-obj.groupIndex = (Int32)reader.ReadInt32();
+obj.groupIndex = reader.ReadInt32();
                 break;
             case 3: if(obj == null)ProtoReader.NoteObject(obj = new Command.Main.GS2CEquipGemResp(),reader);
-obj.gemIndex = (Int32)reader.ReadInt32();
+obj.gemIndex = reader.ReadInt32();
                 break;
             case 4: if(obj == null)ProtoReader.NoteObject(obj = new Command.Main.GS2CEquipGemResp(),reader);
 {var token = ProtoReader.StartSubItem(reader); var equipGem = Read(obj.equipGem, reader); ProtoReader.EndSubItem(token, reader); if (equipGem != null) {
@@ -122,55 +122,55 @@ obj.gemIndex = (Int32)reader.ReadInt32();
         // followed by 421 encoded as the varint bytes 0xA5 0x03. The bytes come from 421 = 3·128 +
         // 37, so the low group is 37|0x80 = 0xA5 and the next group is 3.
         if (obj.cmdCode != null) { { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); Command.Main.MessageCommandCode cmdCode = obj.cmdCode ?? default(Command.Main.MessageCommandCode); switch(cmdCode) {
-        case Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ: ProtoWriter.WriteInt32((int)100, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP: ProtoWriter.WriteInt32((int)101, writer); break;
-        case Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ: ProtoWriter.WriteInt32((int)102, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP: ProtoWriter.WriteInt32((int)103, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY: ProtoWriter.WriteInt32((int)104, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_BagInfos_Notify: ProtoWriter.WriteInt32((int)200, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify: ProtoWriter.WriteInt32((int)201, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify: ProtoWriter.WriteInt32((int)202, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify: ProtoWriter.WriteInt32((int)203, writer); break;
-        case Command.Main.MessageCommandCode.C2GS_OpenBox_Req: ProtoWriter.WriteInt32((int)204, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_OpenBox_Resp: ProtoWriter.WriteInt32((int)205, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_MailInfos_Notify: ProtoWriter.WriteInt32((int)400, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify: ProtoWriter.WriteInt32((int)401, writer); break;
-        case Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req: ProtoWriter.WriteInt32((int)402, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp: ProtoWriter.WriteInt32((int)403, writer); break;
-        case Command.Main.MessageCommandCode.C2GS_Mail_Update_Req: ProtoWriter.WriteInt32((int)404, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp: ProtoWriter.WriteInt32((int)405, writer); break;
-        case Command.Main.MessageCommandCode.C2GS_SWEEP_REQ: ProtoWriter.WriteInt32((int)420, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_SWEEP_RESP: ProtoWriter.WriteInt32((int)421, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY: ProtoWriter.WriteInt32((int)422, writer); break;
-        case Command.Main.MessageCommandCode.C2GS_SIGN_REQ: ProtoWriter.WriteInt32((int)423, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_SIGN_RESP: ProtoWriter.WriteInt32((int)424, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY: ProtoWriter.WriteInt32((int)430, writer); break;
-        case Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ: ProtoWriter.WriteInt32((int)431, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP: ProtoWriter.WriteInt32((int)432, writer); break;
-        case Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ: ProtoWriter.WriteInt32((int)433, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP: ProtoWriter.WriteInt32((int)434, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY: ProtoWriter.WriteInt32((int)435, writer); break;
-        case Command.Main.MessageCommandCode.C2GS_SPROG_REQ: ProtoWriter.WriteInt32((int)436, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_SPROG_RESP: ProtoWriter.WriteInt32((int)437, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY: ProtoWriter.WriteInt32((int)438, writer); break;
-        case Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ: ProtoWriter.WriteInt32((int)439, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP: ProtoWriter.WriteInt32((int)440, writer); break;
-        case Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ: ProtoWriter.WriteInt32((int)441, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP: ProtoWriter.WriteInt32((int)442, writer); break;
-        case Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ: ProtoWriter.WriteInt32((int)443, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP: ProtoWriter.WriteInt32((int)444, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY: ProtoWriter.WriteInt32((int)445, writer); break;
-        case Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ: ProtoWriter.WriteInt32((int)446, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP: ProtoWriter.WriteInt32((int)447, writer); break;
-        case Command.Main.MessageCommandCode.C2GS_PAY_REQ: ProtoWriter.WriteInt32((int)980, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_PAY_RESP: ProtoWriter.WriteInt32((int)981, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY: ProtoWriter.WriteInt32((int)982, writer); break;
-        case Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ: ProtoWriter.WriteInt32((int)998, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP: ProtoWriter.WriteInt32((int)999, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY: ProtoWriter.WriteInt32((int)300, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY: ProtoWriter.WriteInt32((int)301, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY: ProtoWriter.WriteInt32((int)302, writer); break;
-        case Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY: ProtoWriter.WriteInt32((int)303, writer); break;
+        case Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ: ProtoWriter.WriteInt32(100, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP: ProtoWriter.WriteInt32(101, writer); break;
+        case Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ: ProtoWriter.WriteInt32(102, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP: ProtoWriter.WriteInt32(103, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY: ProtoWriter.WriteInt32(104, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_BagInfos_Notify: ProtoWriter.WriteInt32(200, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify: ProtoWriter.WriteInt32(201, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify: ProtoWriter.WriteInt32(202, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify: ProtoWriter.WriteInt32(203, writer); break;
+        case Command.Main.MessageCommandCode.C2GS_OpenBox_Req: ProtoWriter.WriteInt32(204, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_OpenBox_Resp: ProtoWriter.WriteInt32(205, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_MailInfos_Notify: ProtoWriter.WriteInt32(400, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify: ProtoWriter.WriteInt32(401, writer); break;
+        case Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req: ProtoWriter.WriteInt32(402, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp: ProtoWriter.WriteInt32(403, writer); break;
+        case Command.Main.MessageCommandCode.C2GS_Mail_Update_Req: ProtoWriter.WriteInt32(404, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp: ProtoWriter.WriteInt32(405, writer); break;
+        case Command.Main.MessageCommandCode.C2GS_SWEEP_REQ: ProtoWriter.WriteInt32(420, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_SWEEP_RESP: ProtoWriter.WriteInt32(421, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY: ProtoWriter.WriteInt32(422, writer); break;
+        case Command.Main.MessageCommandCode.C2GS_SIGN_REQ: ProtoWriter.WriteInt32(423, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_SIGN_RESP: ProtoWriter.WriteInt32(424, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY: ProtoWriter.WriteInt32(430, writer); break;
+        case Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ: ProtoWriter.WriteInt32(431, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP: ProtoWriter.WriteInt32(432, writer); break;
+        case Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ: ProtoWriter.WriteInt32(433, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP: ProtoWriter.WriteInt32(434, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY: ProtoWriter.WriteInt32(435, writer); break;
+        case Command.Main.MessageCommandCode.C2GS_SPROG_REQ: ProtoWriter.WriteInt32(436, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_SPROG_RESP: ProtoWriter.WriteInt32(437, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY: ProtoWriter.WriteInt32(438, writer); break;
+        case Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ: ProtoWriter.WriteInt32(439, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP: ProtoWriter.WriteInt32(440, writer); break;
+        case Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ: ProtoWriter.WriteInt32(441, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP: ProtoWriter.WriteInt32(442, writer); break;
+        case Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ: ProtoWriter.WriteInt32(443, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP: ProtoWriter.WriteInt32(444, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY: ProtoWriter.WriteInt32(445, writer); break;
+        case Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ: ProtoWriter.WriteInt32(446, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP: ProtoWriter.WriteInt32(447, writer); break;
+        case Command.Main.MessageCommandCode.C2GS_PAY_REQ: ProtoWriter.WriteInt32(980, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_PAY_RESP: ProtoWriter.WriteInt32(981, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY: ProtoWriter.WriteInt32(982, writer); break;
+        case Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ: ProtoWriter.WriteInt32(998, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP: ProtoWriter.WriteInt32(999, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY: ProtoWriter.WriteInt32(300, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY: ProtoWriter.WriteInt32(301, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY: ProtoWriter.WriteInt32(302, writer); break;
+        case Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY: ProtoWriter.WriteInt32(303, writer); break;
         // An enum value with no wire code throws here, so a new MessageCommandCode member needs a
         // case in both this table and the read tables.
         default: ProtoWriter.ThrowEnumException(writer, cmdCode); break;
@@ -259,7 +259,7 @@ obj.gemIndex = (Int32)reader.ReadInt32();
         case 303: fieldValue = Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY; break;
         default: reader.ThrowEnumException(typeof(Command.Main.MessageCommandCode),(int)fieldValue); break;
     }
- obj.cmdCode = (Command.Main.MessageCommandCode)fieldValue; obj.cmdCodeSpecified = true;}
+ obj.cmdCode = fieldValue; obj.cmdCodeSpecified = true;}
                 break;
             case 2: if(obj == null)ProtoReader.NoteObject(obj = new Command.Main.GS2CGemDataNotify(),reader);
 { var list = obj.gemGroupPbs; if (list == null) {list = new System.Collections.Generic.List<Command.Main.GemGroupPb>();} int repeatedFieldNumber = reader.FieldNumber; var target = list;

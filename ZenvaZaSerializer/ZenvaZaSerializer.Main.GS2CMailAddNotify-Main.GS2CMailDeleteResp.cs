@@ -34,151 +34,151 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 switch ((int)code)
                 {
             case 100:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)100, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                     break;
                 case 101:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)101, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                     break;
                 case 102:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)102, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                     break;
                 case 103:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)103, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                     break;
                 case 104:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)104, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                     break;
                 case 200:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)200, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(200, dest);
                     break;
                 case 201:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)201, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(201, dest);
                     break;
                 case 202:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)202, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(202, dest);
                     break;
                 case 203:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)203, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(203, dest);
                     break;
                 case 204:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)204, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(204, dest);
                     break;
                 case 205:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)205, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(205, dest);
                     break;
                 case 400:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)400, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(400, dest);
                     break;
                 case 401:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)401, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(401, dest);
                     break;
                 case 402:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)402, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(402, dest);
                     break;
                 case 403:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)403, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(403, dest);
                     break;
                 case 404:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)404, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(404, dest);
                     break;
                 case 405:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)405, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(405, dest);
                     break;
                 case 420:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)420, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(420, dest);
                     break;
                 case 421:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)421, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(421, dest);
                     break;
                 case 422:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)422, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(422, dest);
                     break;
                 case 423:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)423, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(423, dest);
                     break;
                 case 424:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)424, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(424, dest);
                     break;
                 case 430:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)430, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(430, dest);
                     break;
                 case 431:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)431, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(431, dest);
                     break;
                 case 432:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)432, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(432, dest);
                     break;
                 case 433:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)433, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(433, dest);
                     break;
                 case 434:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)434, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(434, dest);
                     break;
                 case 435:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)435, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(435, dest);
                     break;
                 case 436:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)436, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(436, dest);
                     break;
                 case 437:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)437, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(437, dest);
                     break;
                 case 438:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)438, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(438, dest);
                     break;
                 case 439:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)439, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(439, dest);
                     break;
                 case 440:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)440, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(440, dest);
                     break;
                 case 441:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)441, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(441, dest);
                     break;
                 case 442:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)442, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(442, dest);
                     break;
                 case 443:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)443, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(443, dest);
                     break;
                 case 444:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)444, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(444, dest);
                     break;
                 case 445:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)445, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(445, dest);
                     break;
                 case 446:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)446, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(446, dest);
                     break;
                 case 447:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)447, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(447, dest);
                     break;
                 case 980:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)980, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(980, dest);
                     break;
                 case 981:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)981, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(981, dest);
                     break;
                 case 982:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)982, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(982, dest);
                     break;
                 case 998:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)998, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(998, dest);
                     break;
                 case 999:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)999, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(999, dest);
                     break;
                 case 300:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)300, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(300, dest);
                     break;
                 case 301:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)301, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(301, dest);
                     break;
                 case 302:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)302, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(302, dest);
                     break;
                 case 303:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)303, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(303, dest);
                     break;
                 // Only the listed command codes can be sent. Adding a member to MessageCommandCode
                 // also needs a case here, in the reader below, and in the GS2CMailDeleteResp
@@ -202,7 +202,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         }
         // Unknown fields captured while reading are written back here, after all known fields, so
         // a message passing through this model keeps fields this code does not recognise.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(Command.Main.GS2CMailAddNotify)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
     }
     #pragma warning restore 1591
     #pragma warning disable 1591
@@ -393,151 +393,151 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 switch ((int)code)
                 {
             case 100:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)100, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                     break;
                 case 101:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)101, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                     break;
                 case 102:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)102, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                     break;
                 case 103:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)103, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                     break;
                 case 104:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)104, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                     break;
                 case 200:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)200, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(200, dest);
                     break;
                 case 201:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)201, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(201, dest);
                     break;
                 case 202:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)202, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(202, dest);
                     break;
                 case 203:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)203, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(203, dest);
                     break;
                 case 204:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)204, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(204, dest);
                     break;
                 case 205:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)205, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(205, dest);
                     break;
                 case 400:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)400, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(400, dest);
                     break;
                 case 401:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)401, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(401, dest);
                     break;
                 case 402:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)402, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(402, dest);
                     break;
                 case 403:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)403, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(403, dest);
                     break;
                 case 404:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)404, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(404, dest);
                     break;
                 case 405:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)405, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(405, dest);
                     break;
                 case 420:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)420, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(420, dest);
                     break;
                 case 421:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)421, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(421, dest);
                     break;
                 case 422:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)422, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(422, dest);
                     break;
                 case 423:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)423, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(423, dest);
                     break;
                 case 424:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)424, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(424, dest);
                     break;
                 case 430:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)430, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(430, dest);
                     break;
                 case 431:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)431, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(431, dest);
                     break;
                 case 432:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)432, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(432, dest);
                     break;
                 case 433:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)433, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(433, dest);
                     break;
                 case 434:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)434, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(434, dest);
                     break;
                 case 435:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)435, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(435, dest);
                     break;
                 case 436:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)436, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(436, dest);
                     break;
                 case 437:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)437, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(437, dest);
                     break;
                 case 438:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)438, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(438, dest);
                     break;
                 case 439:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)439, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(439, dest);
                     break;
                 case 440:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)440, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(440, dest);
                     break;
                 case 441:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)441, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(441, dest);
                     break;
                 case 442:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)442, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(442, dest);
                     break;
                 case 443:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)443, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(443, dest);
                     break;
                 case 444:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)444, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(444, dest);
                     break;
                 case 445:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)445, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(445, dest);
                     break;
                 case 446:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)446, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(446, dest);
                     break;
                 case 447:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)447, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(447, dest);
                     break;
                 case 980:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)980, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(980, dest);
                     break;
                 case 981:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)981, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(981, dest);
                     break;
                 case 982:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)982, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(982, dest);
                     break;
                 case 998:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)998, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(998, dest);
                     break;
                 case 999:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)999, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(999, dest);
                     break;
                 case 300:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)300, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(300, dest);
                     break;
                 case 301:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)301, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(301, dest);
                     break;
                 case 302:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)302, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(302, dest);
                     break;
                 case 303:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)303, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(303, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
@@ -563,7 +563,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     // example, ids 5 and 7 become two separate field 2 entries, one per id.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, dest);
                     // Ids keep the list's order, and duplicates are written as they are.
-                    ProtoBuf.ProtoWriter.WriteInt32((int)id, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(id, dest);
                 }
             }
             finally
@@ -573,7 +573,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         // Unknown fields kept from an earlier read go out last, after field 2.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(Command.Main.GS2CMailDeleteResp)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
     }
     #pragma warning restore 1591
 }

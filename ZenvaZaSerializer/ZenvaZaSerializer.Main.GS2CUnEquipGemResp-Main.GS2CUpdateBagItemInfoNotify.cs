@@ -145,7 +145,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
       // The nested Result is length-delimited. Every StartSubItem must be matched by EndSubItem
       // with the same token, or the length prefix of field 4 will be wrong.
       global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.result, writer);
-      Write((global::Command.Result)obj.result, writer);
+      Write(obj.result, writer);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     // Unknown fields that were captured on read are appended last. This lets a message pass

@@ -23,85 +23,85 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             // the enum. Renumbering a member therefore means changing both this switch and the
             // matching case in Read.
             case AttrTypePb.None:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)1,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(1,writer);
             break;
             case AttrTypePb.Default:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)2,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2,writer);
             break;
             case AttrTypePb.Hp:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3,writer);
             break;
             case AttrTypePb.MaxHp:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)4,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(4,writer);
             break;
             case AttrTypePb.Food:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)5,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(5,writer);
             break;
             case AttrTypePb.Gold:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)6,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(6,writer);
             break;
             case AttrTypePb.PhysicAttack:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)7,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(7,writer);
             break;
             case AttrTypePb.PhysicDefense:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)8,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(8,writer);
             break;
             case AttrTypePb.MagicAttack:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)9,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(9,writer);
             break;
             case AttrTypePb.MagicDefense:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)10,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(10,writer);
             break;
             case AttrTypePb.ActionPoint:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)11,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(11,writer);
             break;
             case AttrTypePb.MaxActionPoint:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)12,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(12,writer);
             break;
             case AttrTypePb.ExtraRound:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)13,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(13,writer);
             break;
             case AttrTypePb.Nightmare:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)14,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(14,writer);
             break;
             case AttrTypePb.Attack:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)15,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(15,writer);
             break;
             case AttrTypePb.Defense:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)16,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(16,writer);
             break;
             case AttrTypePb.Critical:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)27,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(27,writer);
             break;
             case AttrTypePb.CriticalPer:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)28,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(28,writer);
             break;
             case AttrTypePb.Dodge:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)29,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(29,writer);
             break;
             case AttrTypePb.Suckblood:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)30,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(30,writer);
             break;
             case AttrTypePb.NextAttack:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)31,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(31,writer);
             break;
             case AttrTypePb.NextAttackPer:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)32,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(32,writer);
             break;
             case AttrTypePb.LostHpToAttack:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)33,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(33,writer);
             break;
             case AttrTypePb.SkillPer:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)34,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(34,writer);
             break;
             case AttrTypePb.Void:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)35,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(35,writer);
             break;
             case AttrTypePb.HitMiss:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)36,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(36,writer);
             break;
             case AttrTypePb.HpToAttack:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)37,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(37,writer);
             break;
             case AttrTypePb.LostHpToSpeed:
                 // The wire numbers in this switch do not follow declaration order or a contiguous
@@ -109,34 +109,34 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 // written. Each literal must equal the enum's underlying value, because Read
                 // matches incoming values with (int)AttrTypePb casts. A mismatch here would write
                 // a number that Read rejects or maps to a different member.
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)52,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(52,writer);
             break;
             case AttrTypePb.HpToSpeed:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)53,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(53,writer);
             break;
             case AttrTypePb.Rebound:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)54,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(54,writer);
             break;
             case AttrTypePb.Baoji:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)55,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(55,writer);
             break;
             case AttrTypePb.Level:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)39,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(39,writer);
             break;
             case AttrTypePb.Exp:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)40,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(40,writer);
             break;
             case AttrTypePb.TotalExp:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)41,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(41,writer);
             break;
             case AttrTypePb.EnergyMax:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)43,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(43,writer);
             break;
             case AttrTypePb.Money:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)50,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(50,writer);
             break;
             case AttrTypePb.Diamond:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)51,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(51,writer);
             break;
             // Any value not listed, including an undefined cast integer, throws instead of being
             // written. Field 1's header has already been emitted at that point, so the writer's
@@ -588,151 +588,151 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 // Codes are grouped in blocks, for example 2900s for ping, 3000s for input, 3020s
                 // for login, 3030s for join, and 3300s for room. Each literal must match the value
                 // the reading side expects for the same member.
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)2900,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2900,writer);
             break;
             case MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)2901,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2901,writer);
             break;
             case MessageCommandCode.C2GS_CLIENT_READY_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)2904,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2904,writer);
             break;
             case MessageCommandCode.GS2C_GAME_START_NOTIFY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3000,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3000,writer);
             break;
             case MessageCommandCode.GS2C_REWARD_CARD_NOTIFY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3001,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3001,writer);
             break;
             case MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3002,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3002,writer);
             break;
             case MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3003,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3003,writer);
             break;
             case MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3004,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3004,writer);
             break;
             case MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3010,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3010,writer);
             break;
             case MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3011,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3011,writer);
             break;
             case MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3020,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3020,writer);
             break;
             case MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3021,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3021,writer);
             break;
             case MessageCommandCode.C2GS_EVENT_GIVEUP_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3022,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3022,writer);
             break;
             case MessageCommandCode.GS2C_EVENT_GIVEUP_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3023,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3023,writer);
             break;
             case MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3030,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3030,writer);
             break;
             case MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3031,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3031,writer);
             break;
             case MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3032,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3032,writer);
             break;
             case MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3033,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3033,writer);
             break;
             case MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3034,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3034,writer);
             break;
             case MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3035,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3035,writer);
             break;
             case MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3036,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3036,writer);
             break;
             case MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3037,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3037,writer);
             break;
             case MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3038,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3038,writer);
             break;
             case MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3039,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3039,writer);
             break;
             case MessageCommandCode.GS2C_SYNC_DATA_NOTIFY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3100,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3100,writer);
             break;
             case MessageCommandCode.C2GS_SYNC_DATA_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3101,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3101,writer);
             break;
             case MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3200,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3200,writer);
             break;
             case MessageCommandCode.GS2C_GET_COMBO_CARD_ACK:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3201,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3201,writer);
             break;
             case MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3300,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3300,writer);
             break;
             case MessageCommandCode.C2GS_GET_HERO_CARD_ACK:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3301,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3301,writer);
             break;
             case MessageCommandCode.GS2C_GET_HERO_CARD_FINISH:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3302,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3302,writer);
             break;
             case MessageCommandCode.C2GS_COMPARE_HERO_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3303,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3303,writer);
             break;
             case MessageCommandCode.GS2C_COMPARE_HERO_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3304,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3304,writer);
             break;
             case MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3305,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3305,writer);
             break;
             case MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3306,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3306,writer);
             break;
             case MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3310,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3310,writer);
             break;
             case MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3311,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3311,writer);
             break;
             case MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3312,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3312,writer);
             break;
             case MessageCommandCode.C2GS_SELECT_MISSION_REQ:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3320,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3320,writer);
             break;
             case MessageCommandCode.GS2C_SELECT_MISSION_RESP:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3321,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3321,writer);
             break;
             case MessageCommandCode.C2GS_GiveupMission_Req:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3322,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3322,writer);
             break;
             case MessageCommandCode.GS2C_GiveupMission_Resp:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3323,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3323,writer);
             break;
             case MessageCommandCode.GS2C_NextMission_Notify:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3324,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3324,writer);
             break;
             case MessageCommandCode.C2GS_LeaveMission_Req:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3325,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3325,writer);
             break;
             case MessageCommandCode.GS2C_LeaveMission_Resp:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3326,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3326,writer);
             break;
             case MessageCommandCode.GS2C_RewardMission_Notify:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3327,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3327,writer);
             break;
             case MessageCommandCode.GS2C_MissionState_Notify:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3328,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3328,writer);
             break;
             case MessageCommandCode.C2GS_MissionRelive_Req:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3329,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3329,writer);
             break;
             case MessageCommandCode.GS2C_MissionRelive_Resp:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3330,writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3330,writer);
             break;
             // An undefined command value throws instead of writing a bare header, although field
             // 1's header has already been written when this happens.
