@@ -101,9 +101,7 @@ public sealed partial class ZenvaZaSerializer
                             reader.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), wireValue);
                             break;
                     }
-                    global::System.Nullable<global::Command.Main.MessageCommandCode>
-                     cmdCode = (global::Command.Main.MessageCommandCode)wireValue;
-                    obj.cmdCode = cmdCode;
+                    obj.cmdCode = (global::Command.Main.MessageCommandCode)wireValue;
                     // Setting the specified flag alongside the value makes Write emit field 1
                     // again on the next round trip.
                     obj.cmdCodeSpecified = true;

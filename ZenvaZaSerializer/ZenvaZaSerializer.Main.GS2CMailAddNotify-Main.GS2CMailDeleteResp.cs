@@ -354,8 +354,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), wireValue); break;
             }
-            var nullableCmdCode = (System.Nullable<Command.Main.MessageCommandCode>)cmdCode;
-            obj.cmdCode = (System.Nullable<Command.Main.MessageCommandCode>)nullableCmdCode;
+            obj.cmdCode = cmdCode;
             // Reading sets the specified flag together with the value, so a message read and
             // written again keeps field 1.
             obj.cmdCodeSpecified = true;
@@ -550,8 +549,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // apart.
         if (mailId != null)
         {
-            var mailIds = mailId;
-            var enumerator = mailIds.GetEnumerator();
+            var enumerator = mailId.GetEnumerator();
             // The enumerator is disposed in finally, so it is released even when a write throws
             // partway through the list.
             try

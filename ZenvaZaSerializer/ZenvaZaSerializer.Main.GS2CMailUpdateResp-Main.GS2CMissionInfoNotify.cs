@@ -131,8 +131,7 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
         List<Command.MailInfoPb> mailInfoPb = obj.mailInfoPb;
         if((mailInfoPb != null))
         {
-            List<Command.MailInfoPb> mailInfoPbs = mailInfoPb;
-            foreach(Command.MailInfoPb mailInfo in mailInfoPbs)
+            foreach(Command.MailInfoPb mailInfo in mailInfoPb)
             {
                 // Each element is its own length-delimited field 2 rather than a single packed
                 // block. Element order on the wire follows list order.
@@ -289,8 +288,7 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
                     reader.ThrowEnumException(typeof(Command.Main.MessageCommandCode), wireNumber);
                 // Setting cmdCodeSpecified alongside the value means a later Write emits field 1
                 // again.
-                Command.Main.MessageCommandCode nullableCmdCode = cmdCode;
-                obj.cmdCode = new System.Nullable<Command.Main.MessageCommandCode>(nullableCmdCode);
+                obj.cmdCode = new System.Nullable<Command.Main.MessageCommandCode>(cmdCode);
                 obj.cmdCodeSpecified = true;
                 // If field 1 appears more than once, the last occurrence wins.
                 continue;
@@ -481,8 +479,7 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
         List<int> passMissionIds = obj.passMissionIds;
         if((passMissionIds != null))
         {
-            List<int> ids = passMissionIds;
-            foreach(int passMissionId in ids)
+            foreach(int passMissionId in passMissionIds)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(passMissionId, writer);

@@ -200,8 +200,7 @@
                         // On this type cmdCode is nullable and paired with a Specified flag.
                         // Setting the flag records that field 1 was present on the wire, as
                         // opposed to left at its default.
-                        Command.Main.MessageCommandCode? nullableCmdCode = cmdCode;
-                        instance.cmdCode = nullableCmdCode;
+                        instance.cmdCode = cmdCode;
                         instance.cmdCodeSpecified = true;
                         continue;
                     }
@@ -214,8 +213,7 @@
                         }
                         // A later occurrence of field 2 overwrites an earlier one; there is no
                         // merging for scalars.
-                        int localMissionId = source.ReadInt32();
-                        instance.localMissionId = localMissionId;
+                        instance.localMissionId = source.ReadInt32();
                         continue;
                     }
                     case 3:
@@ -720,8 +718,7 @@
                             instance = new Command.Main.GS2COpenBoxResp();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int postion = source.ReadInt32();
-                        instance.postion = postion;
+                        instance.postion = source.ReadInt32();
                         continue;
                     }
                     case 4:
@@ -731,8 +728,7 @@
                             instance = new Command.Main.GS2COpenBoxResp();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        bool isCostMoney = source.ReadBoolean();
-                        instance.isCostMoney = isCostMoney;
+                        instance.isCostMoney = source.ReadBoolean();
                         continue;
                     }
                     case 5:

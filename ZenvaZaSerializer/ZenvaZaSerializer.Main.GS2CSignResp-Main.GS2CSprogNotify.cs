@@ -339,8 +339,7 @@ using System.Collections.Generic;
             // A null list writes nothing, just like an empty list.
             if (completeSprogs != null)
             {
-                List<string> sprogs = completeSprogs;
-                using (List<string>.Enumerator enumerator = sprogs.GetEnumerator())
+                using (List<string>.Enumerator enumerator = completeSprogs.GetEnumerator())
                 {
                     while (enumerator.MoveNext())
                     {

@@ -416,8 +416,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                             reader.ThrowEnumException(typeof(global::Command.Main.MessageCommandCode), wireValue);
                             break;
                     }
-                    System.Nullable<Command.Main.MessageCommandCode> cmdCode = code;
-                    obj.cmdCode = cmdCode;
+                    obj.cmdCode = code;
                     obj.cmdCodeSpecified = true;
                     // continue skips the extension-data path below, which is reached only by field
                     // numbers that matched no case.
@@ -433,8 +432,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     }
                     // Presence is recorded even when the value is false, so a re-write emits the
                     // field again.
-                    System.Nullable<bool> isOver = reader.ReadBoolean();
-                    obj.isOver = isOver;
+                    obj.isOver = reader.ReadBoolean();
                     obj.isOverSpecified = true;
                     continue;
                 }
