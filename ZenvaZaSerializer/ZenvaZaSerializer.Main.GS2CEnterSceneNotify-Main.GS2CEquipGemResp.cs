@@ -17,7 +17,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Command.Main.GS2CEnterSceneNotify), ((object) obj).GetType());
         Command.Main.MessageCommandCode cmdCode = obj.cmdCode;
         // Field 1 is written on every call, even when cmdCode holds its default value, so the
-        // reader always sees a command code for this message. For example, MSG_ENTER_SCENE_NOTIFY
+        // reader always sees a command code for this message. For example, C2GS_OpenBox_Req
         // encodes as 08 CC 01: the header 0x08 is (1 << 3) | 0 for varint, and 204 becomes the
         // varint bytes CC 01.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);

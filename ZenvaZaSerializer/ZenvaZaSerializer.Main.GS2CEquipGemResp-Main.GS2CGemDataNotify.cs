@@ -118,7 +118,7 @@ obj.gemIndex = reader.ReadInt32();
     // therefore takes no bytes at all.
     if (obj.cmdCodeSpecified)
     {
-        // Worked example: ResponseEquipGem is written as the header byte 0x08 (field 1, varint)
+        // Worked example: GS2C_SWEEP_RESP is written as the header byte 0x08 (field 1, varint)
         // followed by 421 encoded as the varint bytes 0xA5 0x03. The bytes come from 421 = 3·128 +
         // 37, so the low group is 37|0x80 = 0xA5 and the next group is 3.
         if (obj.cmdCode != null) { { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); Command.Main.MessageCommandCode cmdCode = obj.cmdCode ?? default(Command.Main.MessageCommandCode); switch(cmdCode) {

@@ -37,7 +37,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         // enum value.
                         int wireValue = source.ReadInt32();
                         // Each number here must match the one the Write methods emit for the same
-                        // name. For example, 301 reads as GsMailList and GsMailList writes 301. A
+                        // name. For example, 301 reads as GS2C_CREATURE_VAR_CLEAR_NOTIFY, which writes 301. A
                         // code added on one side only would break round-tripping.
                         switch (wireValue)
                         {
@@ -295,7 +295,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 // throws after the header has been emitted, and the output buffer should not be
                 // used after that exception.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                // Numbers here must stay in step with the Read tables. For example, CgLoginReq is
+                // Numbers here must stay in step with the Read tables. For example, C2GS_TIME_SYN_REQ is
                 // written as 100 and read back from 100.
                 switch (code)
                 {

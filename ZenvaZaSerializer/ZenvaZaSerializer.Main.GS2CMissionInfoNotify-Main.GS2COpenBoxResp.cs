@@ -39,7 +39,7 @@
                         // is why 300 to 303 come after 999. Each number here must match the number
                         // written for the same member in the Write methods, or messages will not
                         // round-trip. For example, wire 300 (varint bytes 0xAC 0x02) decodes to
-                        // ML_MISSION_INFO_NOTIFY.
+                        // GS2C_CREATURE_VAR_CHANGE_NOTIFY.
                         switch (wireValue = source.ReadInt32())
                         {
                             case 100:
@@ -298,7 +298,7 @@
             }
             Command.Main.MessageCommandCode cmdCode = instance.cmdCode;
             // The command code is written unconditionally, so a default enum value still costs a
-            // tag and a value on the wire. For example, PL_PETDATA_LIST_REQ is written as tag 0x08
+            // tag and a value on the wire. For example, C2GS_SWEEP_REQ is written as tag 0x08
             // followed by 420.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (cmdCode)

@@ -426,7 +426,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
       }
     }
     global::Command.Item.BagType bagType = instance.bagType;
-    // Bag type is always written, including DEFAULT, which goes out as 0 rather than being
+    // Bag type is always written, including Gem_Bag, which goes out as 0 rather than being
     // omitted.
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
     switch (bagType)
@@ -441,7 +441,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         break;
       default:
-        // A bag type other than DEFAULT, EQUIP or WARE throws, as with the command code.
+        // A bag type other than Gem_Bag, Box_Bag or Hero_Bag throws, as with the command code.
         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) bagType);
         break;
     }
@@ -457,7 +457,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
   private static global::Command.Main.GS2CRemoveBagItemNotify Read(global::Command.Main.GS2CRemoveBagItemNotify instance, global::ProtoBuf.ProtoReader source)
   {
     global::Command.Main.MessageCommandCode cmdCode = default(global::Command.Main.MessageCommandCode);
-    // The bag type starts at DEFAULT, which matches wire value 0. Because the field-3 case always
+    // The bag type starts at Gem_Bag, which matches wire value 0. Because the field-3 case always
     // assigns before use, this local only matters as a starting value.
     global::Command.Item.BagType bagType = global::Command.Item.BagType.Gem_Bag;
     int fieldNumber;

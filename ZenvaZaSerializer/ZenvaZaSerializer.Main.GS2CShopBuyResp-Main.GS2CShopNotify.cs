@@ -20,7 +20,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             var cmdCode = (global::Command.Main.MessageCommandCode)obj.cmdCode;
             switch (cmdCode)
             {
-                // Null maps to 100, not 0, so a missing field 1 and an explicit Null are different
+                // C2GS_TIME_SYN_REQ maps to 100, not 0, so a missing field 1 and an explicit code are different
                 // things on the wire.
                 case global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(100, writer); break;

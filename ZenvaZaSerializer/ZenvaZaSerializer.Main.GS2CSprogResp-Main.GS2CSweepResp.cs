@@ -28,7 +28,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // Each enum member maps to a fixed wire number, and the Read table must hold the
                 // exact inverse. Changing one side alone breaks round trips, for example
-                // GS2C_SPROG_REQ_RESP is 400 in both directions. The numbers are not contiguous
+                // GS2C_MailInfos_Notify is 400 in both directions. The numbers are not contiguous
                 // and are not in ascending order here (300 to 303 come after 999), so a new member
                 // needs an explicit case in both tables.
                 switch (code)
@@ -260,7 +260,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     }
                     int wireValue = reader.ReadInt32();
                     // This is the inverse of the Write table. Both must list the same
-                    // number-to-member pairs, for example 444 reads back as GS2C_RAID_QUICK_RESP.
+                    // number-to-member pairs, for example 444 reads back as GS2C_GEM_UPGRADE_RESP.
                     switch (wireValue)
                     {
                         case 100:

@@ -338,7 +338,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // The wire numbers here must stay the same as the mapping in both Read methods. A change
         // on one side only makes a round trip either throw or yield a different command. For
-        // example, Login is written as 200 and read back from 200.
+        // example, GS2C_BagInfos_Notify is written as 200 and read back from 200.
         switch (cmdCode)
         {
             case global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:

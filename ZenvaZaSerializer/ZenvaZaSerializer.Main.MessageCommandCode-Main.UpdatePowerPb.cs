@@ -525,7 +525,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // Specified flag.
         Command.UpdateType type = obj.type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        // UpdateType is mapped by name, not by cast: kPower goes out as 1 and kMax as 2, whatever
+        // UpdateType is mapped by name, not by cast: MissionSp goes out as 1 and RankSp as 2, whatever
         // their numeric values in the enum. Read must keep the same mapping or round trips break.
         switch (type)
         {
