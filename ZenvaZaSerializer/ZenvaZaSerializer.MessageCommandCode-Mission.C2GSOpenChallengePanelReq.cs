@@ -14,8 +14,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     private static global::Command.MessageCommandCode Read(global::Command.MessageCommandCode _, global::ProtoBuf.ProtoReader source)
     {
         global::Command.MessageCommandCode result = default(global::Command.MessageCommandCode);
-        int value = source.ReadInt32();
-        switch (value)
+        int wireValue = source.ReadInt32();
+        switch (wireValue)
         {
             case 2900: result = global::Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ; break;
             case 2901: result = global::Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP; break;
@@ -68,7 +68,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             case 3330: result = global::Command.MessageCommandCode.GS2C_MissionRelive_Resp; break;
             // The result stays at its default only on this path, and ThrowEnumException is
             // expected to throw, so the default value is never returned for unknown input.
-            default: source.ThrowEnumException(typeof(global::Command.MessageCommandCode), value); break;
+            default: source.ThrowEnumException(typeof(global::Command.MessageCommandCode), wireValue); break;
         }
         return result;
     }
@@ -86,12 +86,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // Only the exact type may be written. A derived type would have its extra members silently
         // lost, so it is rejected with an exception instead.
         if(instance.GetType() != typeof(global::Command.Mission.C2GSChallengeReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Mission.C2GSChallengeReq), instance.GetType());
-        var val = instance.cmdCode;
+        var cmdCode = instance.cmdCode;
         // The header is written before the enum value is checked. If ThrowEnumException fires,
         // dest already holds a header for field 1 with no value after it, so the output must be
         // thrown away.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        switch (val)
+        switch (cmdCode)
         {
             // Enum members are mapped to explicit wire numbers and not cast. The wire value is the
             // number listed here whatever the enum member's underlying value is, so reordering the
@@ -130,17 +130,17 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             case global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP: ProtoBuf.ProtoWriter.WriteInt32(4532, dest); break;
             // Any cmdCode outside the listed members, including an unassigned zero if zero is not
             // one of them, makes the write throw instead of sending a number the peer cannot map.
-            default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
+            default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode); break;
         }
-        var oinstance = instance.missionConfigId;
+        var missionConfigId = instance.missionConfigId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // WriteInt32 on a varint field means a negative id is encoded in ten bytes, not as a
         // zigzag value. Changing this to a signed (zigzag) encoding would break peers that still
         // read plain int32.
-        ProtoBuf.ProtoWriter.WriteInt32(oinstance, dest);
-        var oinstance0 = instance.enemyUserId;
+        ProtoBuf.ProtoWriter.WriteInt32(missionConfigId, dest);
+        var enemyUserId = instance.enemyUserId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(oinstance0, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(enemyUserId, dest);
         // The preserved unknown fields go last, after the known fields. A reader that accepts
         // fields in any order reads them back the same way.
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -153,89 +153,89 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// </summary>
     private static global::Command.Mission.C2GSChallengeReq Read(global::Command.Mission.C2GSChallengeReq instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 // Each field case repeats the same null check because protobuf does not fix field
                 // order. Whichever field arrives first must be able to create the instance.
                 case 1:
                     if (instance is null)
                     {
-                        global::Command.Mission.C2GSChallengeReq oinstance = new global::Command.Mission.C2GSChallengeReq();
-                        ProtoBuf.ProtoReader.NoteObject(oinstance, source);
-                        instance = oinstance;
+                        global::Command.Mission.C2GSChallengeReq created = new global::Command.Mission.C2GSChallengeReq();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     {
-                        global::Command.Mission.MessageCommandCode tmp;
-                        int value = source.ReadInt32();
+                        global::Command.Mission.MessageCommandCode cmdCode;
+                        int wireValue = source.ReadInt32();
                         // This must stay the exact inverse of the switch in Write. Every wire
                         // value listed here needs a matching case there, or a message that reads
                         // fine will fail when it is written back, and the reverse.
-                        switch (value)
+                        switch (wireValue)
                         {
-                            case 4401: tmp = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;
-                            case 4402: tmp = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp; break;
-                            case 4403: tmp = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req; break;
-                            case 4404: tmp = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp; break;
-                            case 4411: tmp = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req; break;
-                            case 4412: tmp = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp; break;
-                            case 4413: tmp = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req; break;
-                            case 4414: tmp = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp; break;
-                            case 4421: tmp = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req; break;
-                            case 4422: tmp = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp; break;
-                            case 4423: tmp = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req; break;
-                            case 4424: tmp = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp; break;
-                            case 4431: tmp = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req; break;
-                            case 4432: tmp = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp; break;
-                            case 4433: tmp = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req; break;
-                            case 4434: tmp = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp; break;
-                            case 4441: tmp = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req; break;
-                            case 4442: tmp = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp; break;
-                            case 4443: tmp = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req; break;
-                            case 4444: tmp = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp; break;
-                            case 4451: tmp = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req; break;
-                            case 4452: tmp = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp; break;
-                            case 4453: tmp = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req; break;
-                            case 4454: tmp = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp; break;
-                            case 4455: tmp = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req; break;
-                            case 4456: tmp = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp; break;
-                            case 4457: tmp = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify; break;
-                            case 4458: tmp = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req; break;
-                            case 4459: tmp = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp; break;
-                            case 4531: tmp = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ; break;
-                            case 4532: tmp = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP; break;
+                            case 4401: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;
+                            case 4402: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp; break;
+                            case 4403: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req; break;
+                            case 4404: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp; break;
+                            case 4411: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req; break;
+                            case 4412: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp; break;
+                            case 4413: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req; break;
+                            case 4414: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp; break;
+                            case 4421: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req; break;
+                            case 4422: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp; break;
+                            case 4423: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req; break;
+                            case 4424: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp; break;
+                            case 4431: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req; break;
+                            case 4432: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp; break;
+                            case 4433: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req; break;
+                            case 4434: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp; break;
+                            case 4441: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req; break;
+                            case 4442: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp; break;
+                            case 4443: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req; break;
+                            case 4444: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp; break;
+                            case 4451: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req; break;
+                            case 4452: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp; break;
+                            case 4453: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req; break;
+                            case 4454: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp; break;
+                            case 4455: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req; break;
+                            case 4456: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp; break;
+                            case 4457: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify; break;
+                            case 4458: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req; break;
+                            case 4459: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp; break;
+                            case 4531: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ; break;
+                            case 4532: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP; break;
                             // An unknown command code throws rather than being stored as a raw
-                            // number. The assignment of tmp = default is never reached at run
+                            // number. The assignment of cmdCode = default is never reached at run
                             // time; it only satisfies definite assignment for the compiler.
-                            default: source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), value); tmp = default; break;
+                            default: source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), wireValue); cmdCode = default; break;
                         }
-                        instance.cmdCode = tmp;
+                        instance.cmdCode = cmdCode;
                     }
                     break;
                 case 2:
                     if (instance is null)
                     {
-                        global::Command.Mission.C2GSChallengeReq oinstance0 = new global::Command.Mission.C2GSChallengeReq();
-                        ProtoBuf.ProtoReader.NoteObject(oinstance0, source);
-                        instance = oinstance0;
+                        global::Command.Mission.C2GSChallengeReq created = new global::Command.Mission.C2GSChallengeReq();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     {
-                        var oinstance1 = source.ReadInt32();
-                        instance.missionConfigId = oinstance1;
+                        var missionConfigId = source.ReadInt32();
+                        instance.missionConfigId = missionConfigId;
                     }
                     break;
                 case 3:
                     if (instance is null)
                     {
-                        global::Command.Mission.C2GSChallengeReq oinstance2 = new global::Command.Mission.C2GSChallengeReq();
-                        ProtoBuf.ProtoReader.NoteObject(oinstance2, source);
-                        instance = oinstance2;
+                        global::Command.Mission.C2GSChallengeReq created = new global::Command.Mission.C2GSChallengeReq();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     {
-                        var oinstance3 = source.ReadInt32();
-                        instance.enemyUserId = oinstance3;
+                        var enemyUserId = source.ReadInt32();
+                        instance.enemyUserId = enemyUserId;
                     }
                     break;
                 // Fields other than 1, 2 and 3 are not dropped. They are kept as extension data on
@@ -244,9 +244,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 default:
                     if (instance is null)
                     {
-                        global::Command.Mission.C2GSChallengeReq oinstance4 = new global::Command.Mission.C2GSChallengeReq();
-                        ProtoBuf.ProtoReader.NoteObject(oinstance4, source);
-                        instance = oinstance4;
+                        global::Command.Mission.C2GSChallengeReq created = new global::Command.Mission.C2GSChallengeReq();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -257,9 +257,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // null.
         if (instance is null)
         {
-            global::Command.Mission.C2GSChallengeReq oinstance5 = new global::Command.Mission.C2GSChallengeReq();
-            ProtoBuf.ProtoReader.NoteObject(oinstance5, source);
-            instance = oinstance5;
+            global::Command.Mission.C2GSChallengeReq created = new global::Command.Mission.C2GSChallengeReq();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -272,9 +272,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // Rejects derived types for the same reason as the other Write: members the generated code
         // does not know about would be lost.
         if(instance.GetType() != typeof(global::Command.Mission.C2GSOpenChallengePanelReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Mission.C2GSOpenChallengePanelReq), instance.GetType());
-        var val = instance.cmdCode;
+        var cmdCode = instance.cmdCode;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        switch (val)
+        switch (cmdCode)
         {
             case global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req: ProtoBuf.ProtoWriter.WriteInt32(4401, dest); break;
             case global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp: ProtoBuf.ProtoWriter.WriteInt32(4402, dest); break;
@@ -309,11 +309,11 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             case global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP: ProtoBuf.ProtoWriter.WriteInt32(4532, dest); break;
             // An enum value with no wire mapping throws after the field-1 header has already been
             // written, so dest is left partial.
-            default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
+            default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode); break;
         }
-        var oinstance = instance.missionConfigId;
+        var missionConfigId = instance.missionConfigId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(oinstance, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(missionConfigId, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -322,72 +322,72 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// </summary>
     private static global::Command.Mission.C2GSOpenChallengePanelReq Read(global::Command.Mission.C2GSOpenChallengePanelReq instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if (instance is null)
                     {
-                        global::Command.Mission.C2GSOpenChallengePanelReq oinstance = new global::Command.Mission.C2GSOpenChallengePanelReq();
-                        ProtoBuf.ProtoReader.NoteObject(oinstance, source);
-                        instance = oinstance;
+                        global::Command.Mission.C2GSOpenChallengePanelReq created = new global::Command.Mission.C2GSOpenChallengePanelReq();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     {
-                        global::Command.Mission.MessageCommandCode tmp;
-                        int value = source.ReadInt32();
+                        global::Command.Mission.MessageCommandCode cmdCode;
+                        int wireValue = source.ReadInt32();
                         // This must mirror the switch in the Write above, value for value, so that
                         // command codes round-trip. The same table appears in C2GSChallengeReq and
                         // must be kept in step with it.
-                        switch (value)
+                        switch (wireValue)
                         {
-                            case 4401: tmp = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;
-                            case 4402: tmp = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp; break;
-                            case 4403: tmp = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req; break;
-                            case 4404: tmp = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp; break;
-                            case 4411: tmp = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req; break;
-                            case 4412: tmp = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp; break;
-                            case 4413: tmp = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req; break;
-                            case 4414: tmp = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp; break;
-                            case 4421: tmp = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req; break;
-                            case 4422: tmp = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp; break;
-                            case 4423: tmp = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req; break;
-                            case 4424: tmp = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp; break;
-                            case 4431: tmp = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req; break;
-                            case 4432: tmp = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp; break;
-                            case 4433: tmp = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req; break;
-                            case 4434: tmp = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp; break;
-                            case 4441: tmp = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req; break;
-                            case 4442: tmp = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp; break;
-                            case 4443: tmp = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req; break;
-                            case 4444: tmp = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp; break;
-                            case 4451: tmp = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req; break;
-                            case 4452: tmp = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp; break;
-                            case 4453: tmp = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req; break;
-                            case 4454: tmp = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp; break;
-                            case 4455: tmp = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req; break;
-                            case 4456: tmp = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp; break;
-                            case 4457: tmp = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify; break;
-                            case 4458: tmp = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req; break;
-                            case 4459: tmp = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp; break;
-                            case 4531: tmp = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ; break;
-                            case 4532: tmp = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP; break;
-                            default: source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), value); tmp = default; break;
+                            case 4401: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;
+                            case 4402: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp; break;
+                            case 4403: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req; break;
+                            case 4404: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp; break;
+                            case 4411: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req; break;
+                            case 4412: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp; break;
+                            case 4413: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req; break;
+                            case 4414: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp; break;
+                            case 4421: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req; break;
+                            case 4422: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp; break;
+                            case 4423: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req; break;
+                            case 4424: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp; break;
+                            case 4431: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req; break;
+                            case 4432: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp; break;
+                            case 4433: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req; break;
+                            case 4434: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp; break;
+                            case 4441: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req; break;
+                            case 4442: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp; break;
+                            case 4443: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req; break;
+                            case 4444: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp; break;
+                            case 4451: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req; break;
+                            case 4452: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp; break;
+                            case 4453: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req; break;
+                            case 4454: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp; break;
+                            case 4455: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req; break;
+                            case 4456: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp; break;
+                            case 4457: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify; break;
+                            case 4458: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req; break;
+                            case 4459: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp; break;
+                            case 4531: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ; break;
+                            case 4532: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP; break;
+                            default: source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), wireValue); cmdCode = default; break;
                         }
-                        instance.cmdCode = tmp;
+                        instance.cmdCode = cmdCode;
                     }
                     break;
                 case 2:
                     if (instance is null)
                     {
-                        global::Command.Mission.C2GSOpenChallengePanelReq oinstance0 = new global::Command.Mission.C2GSOpenChallengePanelReq();
-                        ProtoBuf.ProtoReader.NoteObject(oinstance0, source);
-                        instance = oinstance0;
+                        global::Command.Mission.C2GSOpenChallengePanelReq created = new global::Command.Mission.C2GSOpenChallengePanelReq();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     {
-                        var oinstance1 = source.ReadInt32();
-                        instance.missionConfigId = oinstance1;
+                        var missionConfigId = source.ReadInt32();
+                        instance.missionConfigId = missionConfigId;
                     }
                     break;
                 // Anything other than fields 1 and 2 is stored as extension data so it can be sent
@@ -395,9 +395,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 default:
                     if (instance is null)
                     {
-                        global::Command.Mission.C2GSOpenChallengePanelReq oinstance2 = new global::Command.Mission.C2GSOpenChallengePanelReq();
-                        ProtoBuf.ProtoReader.NoteObject(oinstance2, source);
-                        instance = oinstance2;
+                        global::Command.Mission.C2GSOpenChallengePanelReq created = new global::Command.Mission.C2GSOpenChallengePanelReq();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -407,9 +407,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // registered with the reader like any other created object.
         if (instance is null)
         {
-            global::Command.Mission.C2GSOpenChallengePanelReq oinstance3 = new global::Command.Mission.C2GSOpenChallengePanelReq();
-            ProtoBuf.ProtoReader.NoteObject(oinstance3, source);
-            instance = oinstance3;
+            global::Command.Mission.C2GSOpenChallengePanelReq created = new global::Command.Mission.C2GSOpenChallengePanelReq();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }

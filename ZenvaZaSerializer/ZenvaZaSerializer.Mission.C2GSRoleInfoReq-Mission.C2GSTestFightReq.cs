@@ -13,7 +13,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // Holds the decoded command code until it is stored. It only reaches the instance when
         // field 1 is present. If the message has no field 1, cmdCode keeps whatever value the
         // instance already had, or the type's default on a new instance.
-        global::Command.Mission.MessageCommandCode enumTemp_cmdCode = default;
+        global::Command.Mission.MessageCommandCode cmdCode = default;
         int fieldNumber;
         // ReadFieldHeader returns zero or less at the end of the message or group, which ends the
         // loop. Any positive number is a field to handle.
@@ -34,52 +34,52 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 	                // The command code travels as a plain varint int32 rather than an enum
 	                // ordinal. The numbers below are the wire contract and must match the writer
 	                // tables exactly.
-	                var enumValue = source.ReadInt32();
+	                var wireValue = source.ReadInt32();
                     // The table maps each wire number to one enum member. Codes come in blocks of
                     // ten, with REQ on the odd code and RSP on the next even one. For example,
                     // 4411 is BAG_INFO_REQ and 4412 is BAG_INFO_RSP. The skill codes 4455 to 4459
                     // sit in the pet block, and the battle codes jump to 4531 and 4532.
-                    switch (enumValue) 
+                    switch (wireValue) 
 	                {
-                        case 4401: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;
-                        case 4402: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp; break;
-                        case 4403: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req; break;
-                        case 4404: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp; break;
-                        case 4411: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req; break;
-                        case 4412: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp; break;
-                        case 4413: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req; break;
-                        case 4414: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp; break;
-                        case 4421: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req; break;
-                        case 4422: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp; break;
-                        case 4423: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req; break;
-                        case 4424: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp; break;
-                        case 4431: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req; break;
-                        case 4432: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp; break;
-                        case 4433: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req; break;
-                        case 4434: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp; break;
-                        case 4441: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req; break;
-                        case 4442: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp; break;
-                        case 4443: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req; break;
-                        case 4444: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp; break;
-                        case 4451: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req; break;
-                        case 4452: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp; break;
-                        case 4453: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req; break;
-                        case 4454: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp; break;
-                        case 4455: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req; break;
-                        case 4456: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp; break;
-                        case 4457: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify; break;
-                        case 4458: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req; break;
-                        case 4459: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp; break;
-                        case 4531: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ; break;
-                        case 4532: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP; break;
+                        case 4401: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;
+                        case 4402: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp; break;
+                        case 4403: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req; break;
+                        case 4404: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp; break;
+                        case 4411: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req; break;
+                        case 4412: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp; break;
+                        case 4413: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req; break;
+                        case 4414: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp; break;
+                        case 4421: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req; break;
+                        case 4422: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp; break;
+                        case 4423: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req; break;
+                        case 4424: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp; break;
+                        case 4431: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req; break;
+                        case 4432: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp; break;
+                        case 4433: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req; break;
+                        case 4434: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp; break;
+                        case 4441: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req; break;
+                        case 4442: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp; break;
+                        case 4443: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req; break;
+                        case 4444: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp; break;
+                        case 4451: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req; break;
+                        case 4452: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp; break;
+                        case 4453: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req; break;
+                        case 4454: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp; break;
+                        case 4455: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req; break;
+                        case 4456: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp; break;
+                        case 4457: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify; break;
+                        case 4458: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req; break;
+                        case 4459: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp; break;
+                        case 4531: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ; break;
+                        case 4532: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP; break;
                         // Any number not in the table, including 0, fails the whole read with an
                         // enum exception. An unknown code is never stored as a raw value. The
                         // break after it is never reached.
-                        default: source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), enumValue); break;
+                        default: source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), wireValue); break;
 	                }
                     // Assigned only after the table succeeds, so a rejected code leaves the
                     // instance's cmdCode unchanged.
-                    instance.cmdCode = enumTemp_cmdCode;
+                    instance.cmdCode = cmdCode;
                     break;
                 case 2:
                     if (instance == null)
@@ -133,13 +133,13 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Mission.C2GSSaveRoleInfoReq), ((object)instance).GetType());
         // cmdCode is always written, even when it holds the enum default. A receiver always sees
         // field 1 from this writer.
-        var enumTemp_cmdCode = instance.cmdCode;
+        var cmdCode = instance.cmdCode;
         // The header is written before the value switch, so an unmapped enum value throws after
         // the header is already in dest. That output should not be used.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // This must stay the exact inverse of the read table. Every enum member maps to the same
         // wire number that Read turns back into it. For example, SAVE_INFO_REQ maps to 4403.
-        switch (enumTemp_cmdCode)
+        switch (cmdCode)
         {
             case global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req: global::ProtoBuf.ProtoWriter.WriteInt32(4401, dest); break;
             case global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp: global::ProtoBuf.ProtoWriter.WriteInt32(4402, dest); break;
@@ -174,14 +174,14 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             case global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP: global::ProtoBuf.ProtoWriter.WriteInt32(4532, dest); break;
             // Enum values outside the table, such as a value cast from an arbitrary int, throw
             // instead of writing a number the reader would reject.
-            default: ProtoWriter.ThrowEnumException(dest, enumTemp_cmdCode); break;
+            default: ProtoWriter.ThrowEnumException(dest, cmdCode); break;
         }
         // missionConfigId is written unconditionally, so 0 is sent explicitly rather than omitted.
         // As a protobuf varint, a negative int32 takes ten bytes on the wire.
-        int Value = instance.missionConfigId;
+        int missionConfigId = instance.missionConfigId;
         // Field 2 here must match case 2 in the Read for this type, which reads missionConfigId.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(Value, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(missionConfigId, dest);
         // Extension data collected by Read goes last, after the known fields. This keeps unknown
         // fields from a newer sender when the object is re-sent.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -194,7 +194,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Only copied to the instance when field 1 is seen. Otherwise cmdCode on the instance is
         // left alone.
-        global::Command.Mission.MessageCommandCode enumTemp_cmdCode = default;
+        global::Command.Mission.MessageCommandCode cmdCode = default;
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
@@ -207,46 +207,46 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     }
 	                // The command code is read as a raw int32 and then checked against the fixed
 	                // table. Values outside the table are rejected.
-	                var enumValue = source.ReadInt32();
+	                var wireValue = source.ReadInt32();
                     // This table must mirror the one in Write for this type. A code added to one
                     // side only would make the write succeed and the read throw, or the reverse.
-                    switch (enumValue) 
+                    switch (wireValue) 
 	                {
-                        case 4401: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;
-                        case 4402: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp; break;
-                        case 4403: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req; break;
-                        case 4404: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp; break;
-                        case 4411: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req; break;
-                        case 4412: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp; break;
-                        case 4413: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req; break;
-                        case 4414: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp; break;
-                        case 4421: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req; break;
-                        case 4422: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp; break;
-                        case 4423: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req; break;
-                        case 4424: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp; break;
-                        case 4431: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req; break;
-                        case 4432: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp; break;
-                        case 4433: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req; break;
-                        case 4434: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp; break;
-                        case 4441: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req; break;
-                        case 4442: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp; break;
-                        case 4443: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req; break;
-                        case 4444: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp; break;
-                        case 4451: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req; break;
-                        case 4452: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp; break;
-                        case 4453: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req; break;
-                        case 4454: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp; break;
-                        case 4455: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req; break;
-                        case 4456: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp; break;
-                        case 4457: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify; break;
-                        case 4458: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req; break;
-                        case 4459: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp; break;
-                        case 4531: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ; break;
-                        case 4532: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP; break;
+                        case 4401: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;
+                        case 4402: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp; break;
+                        case 4403: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req; break;
+                        case 4404: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp; break;
+                        case 4411: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req; break;
+                        case 4412: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp; break;
+                        case 4413: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req; break;
+                        case 4414: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp; break;
+                        case 4421: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req; break;
+                        case 4422: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp; break;
+                        case 4423: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req; break;
+                        case 4424: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp; break;
+                        case 4431: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req; break;
+                        case 4432: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp; break;
+                        case 4433: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req; break;
+                        case 4434: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp; break;
+                        case 4441: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req; break;
+                        case 4442: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp; break;
+                        case 4443: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req; break;
+                        case 4444: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp; break;
+                        case 4451: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req; break;
+                        case 4452: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp; break;
+                        case 4453: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req; break;
+                        case 4454: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp; break;
+                        case 4455: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req; break;
+                        case 4456: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp; break;
+                        case 4457: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify; break;
+                        case 4458: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req; break;
+                        case 4459: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp; break;
+                        case 4531: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ; break;
+                        case 4532: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP; break;
                         // An unknown or zero code aborts the read of the whole message.
-                        default: source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), enumValue); break;
+                        default: source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), wireValue); break;
 	                }
-                    instance.cmdCode = enumTemp_cmdCode;
+                    instance.cmdCode = cmdCode;
                     break;
                 case 2:
                     if (instance == null)
@@ -283,11 +283,11 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Mission.C2GSTestFightReq), ((object)instance).GetType());
         // Field 1 is always emitted, even for the enum default, so the reader's table always sees
         // a code from this writer.
-        var enumTemp_cmdCode = instance.cmdCode;
+        var cmdCode = instance.cmdCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // This table must match the read table for this type number for number. For example,
         // BATTLE_INFO_REQ is written as 4531.
-        switch (enumTemp_cmdCode)
+        switch (cmdCode)
         {
             case global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req: global::ProtoBuf.ProtoWriter.WriteInt32(4401, dest); break;
             case global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp: global::ProtoBuf.ProtoWriter.WriteInt32(4402, dest); break;
@@ -322,7 +322,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             case global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP: global::ProtoBuf.ProtoWriter.WriteInt32(4532, dest); break;
             // An enum value with no wire number throws after the field 1 header has been written,
             // leaving a partial message in dest.
-            default: ProtoWriter.ThrowEnumException(dest, enumTemp_cmdCode); break;
+            default: ProtoWriter.ThrowEnumException(dest, cmdCode); break;
         }
         // Unknown fields from an earlier read are appended after field 1.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -333,7 +333,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::Command.Mission.C2GSTestFightReq Read(global::Command.Mission.C2GSTestFightReq instance, global::ProtoBuf.ProtoReader source)
     {
-        global::Command.Mission.MessageCommandCode enumTemp_cmdCode = default;
+        global::Command.Mission.MessageCommandCode cmdCode = default;
         int fieldNumber;
         // The loop stops when ReadFieldHeader reports no further field.
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -346,47 +346,47 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Command.Mission.C2GSTestFightReq(), source);
                     }
 	                // The raw int32 is validated below. It is never cast straight into the enum.
-	                var enumValue = source.ReadInt32();
-                    switch (enumValue) 
+	                var wireValue = source.ReadInt32();
+                    switch (wireValue) 
 	                {
-                        case 4401: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;
-                        case 4402: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp; break;
-                        case 4403: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req; break;
-                        case 4404: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp; break;
-                        case 4411: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req; break;
-                        case 4412: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp; break;
-                        case 4413: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req; break;
-                        case 4414: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp; break;
-                        case 4421: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req; break;
-                        case 4422: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp; break;
-                        case 4423: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req; break;
-                        case 4424: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp; break;
-                        case 4431: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req; break;
-                        case 4432: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp; break;
-                        case 4433: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req; break;
-                        case 4434: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp; break;
-                        case 4441: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req; break;
-                        case 4442: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp; break;
-                        case 4443: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req; break;
-                        case 4444: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp; break;
-                        case 4451: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req; break;
-                        case 4452: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp; break;
-                        case 4453: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req; break;
-                        case 4454: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp; break;
-                        case 4455: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req; break;
-                        case 4456: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp; break;
-                        case 4457: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify; break;
-                        case 4458: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req; break;
-                        case 4459: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp; break;
-                        case 4531: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ; break;
-                        case 4532: enumTemp_cmdCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP; break;
+                        case 4401: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;
+                        case 4402: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp; break;
+                        case 4403: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req; break;
+                        case 4404: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp; break;
+                        case 4411: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req; break;
+                        case 4412: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp; break;
+                        case 4413: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req; break;
+                        case 4414: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp; break;
+                        case 4421: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req; break;
+                        case 4422: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp; break;
+                        case 4423: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req; break;
+                        case 4424: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp; break;
+                        case 4431: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req; break;
+                        case 4432: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp; break;
+                        case 4433: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req; break;
+                        case 4434: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp; break;
+                        case 4441: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req; break;
+                        case 4442: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp; break;
+                        case 4443: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req; break;
+                        case 4444: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp; break;
+                        case 4451: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req; break;
+                        case 4452: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp; break;
+                        case 4453: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req; break;
+                        case 4454: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp; break;
+                        case 4455: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req; break;
+                        case 4456: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp; break;
+                        case 4457: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify; break;
+                        case 4458: cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req; break;
+                        case 4459: cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp; break;
+                        case 4531: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ; break;
+                        case 4532: cmdCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP; break;
                         // Unlisted codes throw, so this message cannot carry a command code
                         // outside the fixed list.
-                        default: source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), enumValue); break;
+                        default: source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), wireValue); break;
 	                }
                     // The assignment happens only after validation, so a failed read never leaves
                     // a half-set cmdCode.
-                    instance.cmdCode = enumTemp_cmdCode;
+                    instance.cmdCode = cmdCode;
                     break;
                 default:
                     if (instance == null)

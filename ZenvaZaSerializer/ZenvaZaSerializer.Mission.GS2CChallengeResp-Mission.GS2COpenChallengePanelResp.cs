@@ -134,28 +134,28 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			Write(result, b);
 			ProtoWriter.EndSubItem(token, b);
 		}
-		int? num;
+		int? optionalInt;
 		// An optional scalar is sent only when its Specified flag is set and the nullable also
 		// holds a value. Clearing either one omits the field, so a receiver cannot tell an omitted
 		// score from one that was never set. A set value of 0 or false is still written.
 		if (a.missionConfigIdSpecified)
 		{
-			num = a.missionConfigId;
-			if (num != null)
+			optionalInt = a.missionConfigId;
+			if (optionalInt != null)
 			{
-				int value = num.GetValueOrDefault();
+				int value = optionalInt.GetValueOrDefault();
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 				ProtoWriter.WriteInt32(value, b);
 			}
 		}
 		if (a.scoreSpecified)
 		{
-			num = a.score;
-			if (num != null)
+			optionalInt = a.score;
+			if (optionalInt != null)
 			{
-				int value2 = num.GetValueOrDefault();
+				int value = optionalInt.GetValueOrDefault();
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-				ProtoWriter.WriteInt32(value2, b);
+				ProtoWriter.WriteInt32(value, b);
 			}
 		}
 		if (a.winSpecified)
@@ -163,9 +163,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			bool? win = a.win;
 			if (win != null)
 			{
-				bool value3 = win.GetValueOrDefault();
+				bool value = win.GetValueOrDefault();
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-				ProtoWriter.WriteBoolean(value3, b);
+				ProtoWriter.WriteBoolean(value, b);
 			}
 		}
 		// Unknown fields captured by Read are re-emitted here, after the known fields. A decode
@@ -180,11 +180,11 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	private static global::Command.Mission.GS2CChallengeResp Read(global::Command.Mission.GS2CChallengeResp a, ProtoReader b)
 	{
 		// Used only as a holder. Every accepted wire number overwrites it before it is stored.
-		global::Command.Mission.MessageCommandCode messageCommandCode = default(global::Command.Mission.MessageCommandCode);
-		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		global::Command.Mission.MessageCommandCode cmdCode = default(global::Command.Mission.MessageCommandCode);
+		int fieldNumber;
+		while ((fieldNumber = b.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 				// The instance is created lazily and registered with NoteObject before any member
@@ -192,142 +192,142 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				// could be any of them.
 				if (a == null)
 				{
-					global::Command.Mission.GS2CChallengeResp gS2CChallengeResp = new global::Command.Mission.GS2CChallengeResp();
-					ProtoReader.NoteObject(gS2CChallengeResp, b);
-					a = gS2CChallengeResp;
+					global::Command.Mission.GS2CChallengeResp created = new global::Command.Mission.GS2CChallengeResp();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				// A wire number missing from the switch throws rather than storing a raw integer.
 				// An old reader therefore rejects a message that uses a command code added later.
-				int enumValue = b.ReadInt32();
-				switch (enumValue)
+				int wireValue = b.ReadInt32();
+				switch (wireValue)
 				{
 				case 4401:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
 					break;
 				case 4402:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp;
 					break;
 				case 4403:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req;
 					break;
 				case 4404:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp;
 					break;
 				case 4411:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req;
 					break;
 				case 4412:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp;
 					break;
 				case 4413:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req;
 					break;
 				case 4414:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp;
 					break;
 				case 4421:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req;
 					break;
 				case 4422:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp;
 					break;
 				case 4423:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req;
 					break;
 				case 4424:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp;
 					break;
 				case 4431:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req;
 					break;
 				case 4432:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp;
 					break;
 				case 4433:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req;
 					break;
 				case 4434:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp;
 					break;
 				case 4441:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req;
 					break;
 				case 4442:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp;
 					break;
 				case 4443:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req;
 					break;
 				case 4444:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp;
 					break;
 				case 4451:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req;
 					break;
 				case 4452:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp;
 					break;
 				case 4453:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req;
 					break;
 				case 4454:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp;
 					break;
 				case 4455:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req;
 					break;
 				case 4456:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp;
 					break;
 				case 4457:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify;
 					break;
 				case 4458:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req;
 					break;
 				case 4459:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp;
 					break;
 				case 4531:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ;
+					cmdCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ;
 					break;
 				case 4532:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP;
 					break;
 				default:
-					b.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), enumValue);
+					b.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), wireValue);
 					break;
 				}
-				a.cmdCode = messageCommandCode;
+				a.cmdCode = cmdCode;
 				continue;
 			case 2:
 			{
 				if (a == null)
 				{
-					global::Command.Mission.GS2CChallengeResp gS2CChallengeResp2 = new global::Command.Mission.GS2CChallengeResp();
-					ProtoReader.NoteObject(gS2CChallengeResp2, b);
-					a = gS2CChallengeResp2;
+					global::Command.Mission.GS2CChallengeResp created = new global::Command.Mission.GS2CChallengeResp();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				// The existing result is passed in so that a second field 2 merges into it instead
 				// of replacing it. The assignment below covers the case where no result existed
 				// yet.
-				global::Command.Result result = a.result;
+				global::Command.Result currentResult = a.result;
 				SubItemToken token = ProtoReader.StartSubItem(b);
-				global::Command.Result result2 = Read(result, b);
+				global::Command.Result readResult = Read(currentResult, b);
 				ProtoReader.EndSubItem(token, b);
-				global::Command.Result result3 = result2;
-				if (result3 != null)
+				global::Command.Result result = readResult;
+				if (result != null)
 				{
-					a.result = result3;
+					a.result = result;
 				}
 				continue;
 			}
 			case 3:
 				if (a == null)
 				{
-					global::Command.Mission.GS2CChallengeResp gS2CChallengeResp3 = new global::Command.Mission.GS2CChallengeResp();
-					ProtoReader.NoteObject(gS2CChallengeResp3, b);
-					a = gS2CChallengeResp3;
+					global::Command.Mission.GS2CChallengeResp created = new global::Command.Mission.GS2CChallengeResp();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				a.missionConfigId = b.ReadInt32();
 				// The Specified flag is set together with the value, so Write sends back what was
@@ -337,9 +337,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			case 4:
 				if (a == null)
 				{
-					global::Command.Mission.GS2CChallengeResp gS2CChallengeResp4 = new global::Command.Mission.GS2CChallengeResp();
-					ProtoReader.NoteObject(gS2CChallengeResp4, b);
-					a = gS2CChallengeResp4;
+					global::Command.Mission.GS2CChallengeResp created = new global::Command.Mission.GS2CChallengeResp();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				a.score = b.ReadInt32();
 				a.scoreSpecified = true;
@@ -347,9 +347,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			case 5:
 				if (a == null)
 				{
-					global::Command.Mission.GS2CChallengeResp gS2CChallengeResp5 = new global::Command.Mission.GS2CChallengeResp();
-					ProtoReader.NoteObject(gS2CChallengeResp5, b);
-					a = gS2CChallengeResp5;
+					global::Command.Mission.GS2CChallengeResp created = new global::Command.Mission.GS2CChallengeResp();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				// Any nonzero varint decodes as true.
 				a.win = b.ReadBoolean();
@@ -360,18 +360,18 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			// Write can reproduce them.
 			if (a == null)
 			{
-				global::Command.Mission.GS2CChallengeResp gS2CChallengeResp6 = new global::Command.Mission.GS2CChallengeResp();
-				ProtoReader.NoteObject(gS2CChallengeResp6, b);
-				a = gS2CChallengeResp6;
+				global::Command.Mission.GS2CChallengeResp created = new global::Command.Mission.GS2CChallengeResp();
+				ProtoReader.NoteObject(created, b);
+				a = created;
 			}
 			b.AppendExtensionData(a);
 		}
 		// An empty payload still yields an instance with all optional fields unset, never null.
 		if (a == null)
 		{
-			global::Command.Mission.GS2CChallengeResp gS2CChallengeResp7 = new global::Command.Mission.GS2CChallengeResp();
-			ProtoReader.NoteObject(gS2CChallengeResp7, b);
-			a = gS2CChallengeResp7;
+			global::Command.Mission.GS2CChallengeResp created = new global::Command.Mission.GS2CChallengeResp();
+			ProtoReader.NoteObject(created, b);
+			a = created;
 		}
 		return a;
 	}
@@ -499,9 +499,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		if (self != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-			SubItemToken token2 = ProtoWriter.StartSubItem(self, b);
+			SubItemToken token = ProtoWriter.StartSubItem(self, b);
 			Write(self, b);
-			ProtoWriter.EndSubItem(token2, b);
+			ProtoWriter.EndSubItem(token, b);
 		}
 		// A null list and an empty list both write nothing for field 4, so both decode the same
 		// way on the other side.
@@ -513,22 +513,22 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			// this same order.
 			for (int i = 0; i < list.Count; i++)
 			{
-				global::Command.Mission.MCRoleBaseInfoPb mCRoleBaseInfoPb = list[i];
+				global::Command.Mission.MCRoleBaseInfoPb rank = list[i];
 				ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-				SubItemToken token3 = ProtoWriter.StartSubItem(mCRoleBaseInfoPb, b);
+				SubItemToken token = ProtoWriter.StartSubItem(rank, b);
 				// Every element must be non-null here. The nested Write reads the element's type
 				// before anything else.
-				Write(mCRoleBaseInfoPb, b);
-				ProtoWriter.EndSubItem(token3, b);
+				Write(rank, b);
+				ProtoWriter.EndSubItem(token, b);
 			}
 		}
 		global::Command.Result result = a.result;
 		if (result != null)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-			SubItemToken token4 = ProtoWriter.StartSubItem(result, b);
+			SubItemToken token = ProtoWriter.StartSubItem(result, b);
 			Write(result, b);
-			ProtoWriter.EndSubItem(token4, b);
+			ProtoWriter.EndSubItem(token, b);
 		}
 		ProtoWriter.AppendExtensionData(a, b);
 	}
@@ -539,139 +539,139 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	/// </summary>
 	private static global::Command.Mission.GS2COpenChallengePanelResp Read(global::Command.Mission.GS2COpenChallengePanelResp a, ProtoReader b)
 	{
-		global::Command.Mission.MessageCommandCode messageCommandCode = default(global::Command.Mission.MessageCommandCode);
-		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		global::Command.Mission.MessageCommandCode cmdCode = default(global::Command.Mission.MessageCommandCode);
+		int fieldNumber;
+		while ((fieldNumber = b.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 				if (a == null)
 				{
-					global::Command.Mission.GS2COpenChallengePanelResp gS2COpenChallengePanelResp = new global::Command.Mission.GS2COpenChallengePanelResp();
-					ProtoReader.NoteObject(gS2COpenChallengePanelResp, b);
-					a = gS2COpenChallengePanelResp;
+					global::Command.Mission.GS2COpenChallengePanelResp created = new global::Command.Mission.GS2COpenChallengePanelResp();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
-				int enumValue = b.ReadInt32();
-				switch (enumValue)
+				int wireValue = b.ReadInt32();
+				switch (wireValue)
 				{
 				case 4401:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
 					break;
 				case 4402:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp;
 					break;
 				case 4403:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req;
 					break;
 				case 4404:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp;
 					break;
 				case 4411:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req;
 					break;
 				case 4412:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp;
 					break;
 				case 4413:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req;
 					break;
 				case 4414:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp;
 					break;
 				case 4421:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req;
 					break;
 				case 4422:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp;
 					break;
 				case 4423:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req;
 					break;
 				case 4424:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp;
 					break;
 				case 4431:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req;
 					break;
 				case 4432:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp;
 					break;
 				case 4433:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req;
 					break;
 				case 4434:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp;
 					break;
 				case 4441:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req;
 					break;
 				case 4442:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp;
 					break;
 				case 4443:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req;
 					break;
 				case 4444:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp;
 					break;
 				case 4451:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req;
 					break;
 				case 4452:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp;
 					break;
 				case 4453:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req;
 					break;
 				case 4454:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp;
 					break;
 				case 4455:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req;
 					break;
 				case 4456:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp;
 					break;
 				case 4457:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify;
 					break;
 				case 4458:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req;
 					break;
 				case 4459:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp;
+					cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp;
 					break;
 				case 4531:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ;
+					cmdCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ;
 					break;
 				case 4532:
-					messageCommandCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP;
+					cmdCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP;
 					break;
 				default:
-					b.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), enumValue);
+					b.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), wireValue);
 					break;
 				}
-				a.cmdCode = messageCommandCode;
+				a.cmdCode = cmdCode;
 				continue;
 			case 2:
 			{
 				if (a == null)
 				{
-					global::Command.Mission.GS2COpenChallengePanelResp gS2COpenChallengePanelResp2 = new global::Command.Mission.GS2COpenChallengePanelResp();
-					ProtoReader.NoteObject(gS2COpenChallengePanelResp2, b);
-					a = gS2COpenChallengePanelResp2;
+					global::Command.Mission.GS2COpenChallengePanelResp created = new global::Command.Mission.GS2COpenChallengePanelResp();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				// The current infos is handed to the nested Read so that repeated occurrences of
 				// field 2 merge. A null one is created by that Read.
-				global::Command.Mission.MissionChallengeInfoPb infos = a.infos;
+				global::Command.Mission.MissionChallengeInfoPb currentInfos = a.infos;
 				SubItemToken token = ProtoReader.StartSubItem(b);
-				global::Command.Mission.MissionChallengeInfoPb missionChallengeInfoPb = Read(infos, b);
+				global::Command.Mission.MissionChallengeInfoPb readInfos = Read(currentInfos, b);
 				ProtoReader.EndSubItem(token, b);
-				global::Command.Mission.MissionChallengeInfoPb missionChallengeInfoPb2 = missionChallengeInfoPb;
-				if (missionChallengeInfoPb2 != null)
+				global::Command.Mission.MissionChallengeInfoPb infos = readInfos;
+				if (infos != null)
 				{
-					a.infos = missionChallengeInfoPb2;
+					a.infos = infos;
 				}
 				continue;
 			}
@@ -679,19 +679,19 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			{
 				if (a == null)
 				{
-					global::Command.Mission.GS2COpenChallengePanelResp gS2COpenChallengePanelResp3 = new global::Command.Mission.GS2COpenChallengePanelResp();
-					ProtoReader.NoteObject(gS2COpenChallengePanelResp3, b);
-					a = gS2COpenChallengePanelResp3;
+					global::Command.Mission.GS2COpenChallengePanelResp created = new global::Command.Mission.GS2COpenChallengePanelResp();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				// As with infos, repeated occurrences of field 3 merge into a single self entry.
-				global::Command.Mission.MCRoleBaseInfoPb self = a.self;
-				SubItemToken token2 = ProtoReader.StartSubItem(b);
-				global::Command.Mission.MCRoleBaseInfoPb mCRoleBaseInfoPb = Read(self, b);
-				ProtoReader.EndSubItem(token2, b);
-				global::Command.Mission.MCRoleBaseInfoPb mCRoleBaseInfoPb2 = mCRoleBaseInfoPb;
-				if (mCRoleBaseInfoPb2 != null)
+				global::Command.Mission.MCRoleBaseInfoPb currentSelf = a.self;
+				SubItemToken token = ProtoReader.StartSubItem(b);
+				global::Command.Mission.MCRoleBaseInfoPb readSelf = Read(currentSelf, b);
+				ProtoReader.EndSubItem(token, b);
+				global::Command.Mission.MCRoleBaseInfoPb self = readSelf;
+				if (self != null)
 				{
-					a.self = mCRoleBaseInfoPb2;
+					a.self = self;
 				}
 				continue;
 			}
@@ -699,54 +699,54 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			{
 				if (a == null)
 				{
-					global::Command.Mission.GS2COpenChallengePanelResp gS2COpenChallengePanelResp4 = new global::Command.Mission.GS2COpenChallengePanelResp();
-					ProtoReader.NoteObject(gS2COpenChallengePanelResp4, b);
-					a = gS2COpenChallengePanelResp4;
+					global::Command.Mission.GS2COpenChallengePanelResp created = new global::Command.Mission.GS2COpenChallengePanelResp();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				// Repeated field 4 is decoded in a run. Each entry is read as a fresh object,
 				// because the null passed to Read makes it allocate one, and is appended in wire
 				// order. Entries already in the list are kept, so merging into an existing message
 				// extends the leaderboard rather than replacing it.
-				List<global::Command.Mission.MCRoleBaseInfoPb> list = a.ranks ?? new List<global::Command.Mission.MCRoleBaseInfoPb>();
-				int fieldNumber = b.FieldNumber;
+				List<global::Command.Mission.MCRoleBaseInfoPb> ranks = a.ranks ?? new List<global::Command.Mission.MCRoleBaseInfoPb>();
+				int repeatedFieldNumber = b.FieldNumber;
 				do
 				{
-					List<global::Command.Mission.MCRoleBaseInfoPb> list2 = list;
-					SubItemToken token3 = ProtoReader.StartSubItem(b);
+					List<global::Command.Mission.MCRoleBaseInfoPb> list = ranks;
+					SubItemToken token = ProtoReader.StartSubItem(b);
 					global::Command.Mission.MCRoleBaseInfoPb item = Read((global::Command.Mission.MCRoleBaseInfoPb)null, b);
-					ProtoReader.EndSubItem(token3, b);
-					list2.Add(item);
+					ProtoReader.EndSubItem(token, b);
+					list.Add(item);
 				}
-				while (b.TryReadFieldHeader(fieldNumber));
+				while (b.TryReadFieldHeader(repeatedFieldNumber));
 				continue;
 			}
 			case 5:
 			{
 				if (a == null)
 				{
-					global::Command.Mission.GS2COpenChallengePanelResp gS2COpenChallengePanelResp5 = new global::Command.Mission.GS2COpenChallengePanelResp();
-					ProtoReader.NoteObject(gS2COpenChallengePanelResp5, b);
-					a = gS2COpenChallengePanelResp5;
+					global::Command.Mission.GS2COpenChallengePanelResp created = new global::Command.Mission.GS2COpenChallengePanelResp();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				// Field 5 here plays the role that field 2 plays in the challenge result message.
 				// The field number differs between the two messages.
-				global::Command.Result result = a.result;
-				SubItemToken token4 = ProtoReader.StartSubItem(b);
-				global::Command.Result result2 = Read(result, b);
-				ProtoReader.EndSubItem(token4, b);
-				global::Command.Result result3 = result2;
-				if (result3 != null)
+				global::Command.Result currentResult = a.result;
+				SubItemToken token = ProtoReader.StartSubItem(b);
+				global::Command.Result readResult = Read(currentResult, b);
+				ProtoReader.EndSubItem(token, b);
+				global::Command.Result result = readResult;
+				if (result != null)
 				{
-					a.result = result3;
+					a.result = result;
 				}
 				continue;
 			}
 			}
 			if (a == null)
 			{
-				global::Command.Mission.GS2COpenChallengePanelResp gS2COpenChallengePanelResp6 = new global::Command.Mission.GS2COpenChallengePanelResp();
-				ProtoReader.NoteObject(gS2COpenChallengePanelResp6, b);
-				a = gS2COpenChallengePanelResp6;
+				global::Command.Mission.GS2COpenChallengePanelResp created = new global::Command.Mission.GS2COpenChallengePanelResp();
+				ProtoReader.NoteObject(created, b);
+				a = created;
 			}
 			b.AppendExtensionData(a);
 		}
@@ -754,9 +754,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		// reader.
 		if (a == null)
 		{
-			global::Command.Mission.GS2COpenChallengePanelResp gS2COpenChallengePanelResp7 = new global::Command.Mission.GS2COpenChallengePanelResp();
-			ProtoReader.NoteObject(gS2COpenChallengePanelResp7, b);
-			a = gS2COpenChallengePanelResp7;
+			global::Command.Mission.GS2COpenChallengePanelResp created = new global::Command.Mission.GS2COpenChallengePanelResp();
+			ProtoReader.NoteObject(created, b);
+			a = created;
 		}
 		return a;
 	}

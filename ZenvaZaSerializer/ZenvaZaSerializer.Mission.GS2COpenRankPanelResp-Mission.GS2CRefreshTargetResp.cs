@@ -180,9 +180,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			// Field 4 is a single nested message with header byte (4 << 3 | 2) = 0x22. It is
 			// omitted entirely when result is null.
 			ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-			SubItemToken token2 = ProtoWriter.StartSubItem(result, b);
+			SubItemToken token = ProtoWriter.StartSubItem(result, b);
 			ZenvaZaSerializer.Write(result, b);
-			ProtoWriter.EndSubItem(token2, b);
+			ProtoWriter.EndSubItem(token, b);
 		}
 		// Unknown fields captured by Read are written back last, so a message passed through this
 		// client keeps fields it does not understand.
@@ -196,27 +196,27 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	/// </summary>
 	private static GS2COpenRankPanelResp Read(GS2COpenRankPanelResp a, ProtoReader b)
 	{
-		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = b.ReadFieldHeader()) > 0)
 		{
-			if (num == 1)
+			if (fieldNumber == 1)
 			{
 				// The instance is created lazily on the first field and registered with NoteObject
 				// before any nested item is read. This keeps reference tracking consistent when
 				// the reader has to resolve this object.
 				if (a == null)
 				{
-					GS2COpenRankPanelResp gs2COpenRankPanelResp = new GS2COpenRankPanelResp();
-					ProtoReader.NoteObject(gs2COpenRankPanelResp, b);
-					a = gs2COpenRankPanelResp;
+					GS2COpenRankPanelResp created = new GS2COpenRankPanelResp();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
-				int value = b.ReadInt32();
+				int wireValue = b.ReadInt32();
 				// This table must mirror the one in Write. A number not listed here, such as 4405,
 				// throws instead of leaving cmdCode at its previous value.
-				switch (value)
+				switch (wireValue)
 				{
 				default:
-					b.ThrowEnumException(typeof(Command.Mission.MessageCommandCode), value);
+					b.ThrowEnumException(typeof(Command.Mission.MessageCommandCode), wireValue);
 					break;
 				case 4401:
 					a.cmdCode = Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
@@ -313,13 +313,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					break;
 				}
 			}
-			else if (num == 2)
+			else if (fieldNumber == 2)
 			{
 				if (a == null)
 				{
-					GS2COpenRankPanelResp gs2COpenRankPanelResp2 = new GS2COpenRankPanelResp();
-					ProtoReader.NoteObject(gs2COpenRankPanelResp2, b);
-					a = gs2COpenRankPanelResp2;
+					GS2COpenRankPanelResp created = new GS2COpenRankPanelResp();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				List<MCRoleBaseInfoPb> infos = a.infos;
 				if (infos == null)
@@ -329,7 +329,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				// Runs of consecutive elements with the same field number are consumed in one
 				// pass. TryReadFieldHeader stops at the first different field number, and the
 				// outer loop handles that field.
-				int fieldNumber = b.FieldNumber;
+				int repeatedFieldNumber = b.FieldNumber;
 				do
 				{
 					SubItemToken token = ProtoReader.StartSubItem(b);
@@ -339,37 +339,37 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					ProtoReader.EndSubItem(token, b);
 					infos.Add(item);
 				}
-				while (b.TryReadFieldHeader(fieldNumber));
+				while (b.TryReadFieldHeader(repeatedFieldNumber));
 			}
-			else if (num == 4)
+			else if (fieldNumber == 4)
 			{
 				if (a == null)
 				{
-					GS2COpenRankPanelResp gs2COpenRankPanelResp3 = new GS2COpenRankPanelResp();
-					ProtoReader.NoteObject(gs2COpenRankPanelResp3, b);
-					a = gs2COpenRankPanelResp3;
+					GS2COpenRankPanelResp created = new GS2COpenRankPanelResp();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				// The existing result is passed in, so a second field 4 merges into the first
 				// instead of replacing it. This follows the protobuf rule for repeated singular
 				// message fields.
-				Result result = a.result;
-				SubItemToken token2 = ProtoReader.StartSubItem(b);
-				Result result2 = ZenvaZaSerializer.Read(result, b);
-				ProtoReader.EndSubItem(token2, b);
-				Result result3 = result2;
+				Result currentResult = a.result;
+				SubItemToken token = ProtoReader.StartSubItem(b);
+				Result readResult = ZenvaZaSerializer.Read(currentResult, b);
+				ProtoReader.EndSubItem(token, b);
+				Result result = readResult;
 				// A null read result leaves any existing value in place.
-				if (result3 != null)
+				if (result != null)
 				{
-					a.result = result3;
+					a.result = result;
 				}
 			}
 			else
 			{
 				if (a == null)
 				{
-					GS2COpenRankPanelResp gs2COpenRankPanelResp4 = new GS2COpenRankPanelResp();
-					ProtoReader.NoteObject(gs2COpenRankPanelResp4, b);
-					a = gs2COpenRankPanelResp4;
+					GS2COpenRankPanelResp created = new GS2COpenRankPanelResp();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				// Fields other than 1, 2 and 4 are stored as extension data rather than skipped,
 				// which lets Write reproduce them later.
@@ -379,9 +379,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		// An empty payload still returns a new default instance, never null.
 		if (a == null)
 		{
-			GS2COpenRankPanelResp gs2COpenRankPanelResp5 = new GS2COpenRankPanelResp();
-			ProtoReader.NoteObject(gs2COpenRankPanelResp5, b);
-			a = gs2COpenRankPanelResp5;
+			GS2COpenRankPanelResp created = new GS2COpenRankPanelResp();
+			ProtoReader.NoteObject(created, b);
+			a = created;
 		}
 		return a;
 	}
@@ -550,25 +550,25 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	/// </summary>
 	private static GS2CRankInfoNotify Read(GS2CRankInfoNotify a, ProtoReader b)
 	{
-		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = b.ReadFieldHeader()) > 0)
 		{
-			if (num == 1)
+			if (fieldNumber == 1)
 			{
 				// The instance is created and registered with NoteObject before it is filled, as
 				// in the other Read method.
 				if (a == null)
 				{
-					GS2CRankInfoNotify gs2CRankInfoNotify = new GS2CRankInfoNotify();
-					ProtoReader.NoteObject(gs2CRankInfoNotify, b);
-					a = gs2CRankInfoNotify;
+					GS2CRankInfoNotify created = new GS2CRankInfoNotify();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
-				int value = b.ReadInt32();
+				int wireValue = b.ReadInt32();
 				// Unknown command numbers throw here, which mirrors the table in Write.
-				switch (value)
+				switch (wireValue)
 				{
 				default:
-					b.ThrowEnumException(typeof(Command.Mission.MessageCommandCode), value);
+					b.ThrowEnumException(typeof(Command.Mission.MessageCommandCode), wireValue);
 					break;
 				case 4401:
 					a.cmdCode = Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
@@ -665,13 +665,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					break;
 				}
 			}
-			else if (num == 3)
+			else if (fieldNumber == 3)
 			{
 				if (a == null)
 				{
-					GS2CRankInfoNotify gs2CRankInfoNotify2 = new GS2CRankInfoNotify();
-					ProtoReader.NoteObject(gs2CRankInfoNotify2, b);
-					a = gs2CRankInfoNotify2;
+					GS2CRankInfoNotify created = new GS2CRankInfoNotify();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				List<RankRewardPb> nextRankRewardPbs = a.nextRankRewardPbs;
 				if (nextRankRewardPbs == null)
@@ -680,7 +680,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				}
 				// Consecutive field-3 entries are read in one loop. The field number is captured
 				// first because TryReadFieldHeader compares against it.
-				int fieldNumber = b.FieldNumber;
+				int repeatedFieldNumber = b.FieldNumber;
 				do
 				{
 					SubItemToken token = ProtoReader.StartSubItem(b);
@@ -689,15 +689,15 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					ProtoReader.EndSubItem(token, b);
 					nextRankRewardPbs.Add(item);
 				}
-				while (b.TryReadFieldHeader(fieldNumber));
+				while (b.TryReadFieldHeader(repeatedFieldNumber));
 			}
 			else
 			{
 				if (a == null)
 				{
-					GS2CRankInfoNotify gs2CRankInfoNotify3 = new GS2CRankInfoNotify();
-					ProtoReader.NoteObject(gs2CRankInfoNotify3, b);
-					a = gs2CRankInfoNotify3;
+					GS2CRankInfoNotify created = new GS2CRankInfoNotify();
+					ProtoReader.NoteObject(created, b);
+					a = created;
 				}
 				// Unrecognised fields, including 2 and 4, are retained for a later Write.
 				b.AppendExtensionData(a);
@@ -706,9 +706,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		// An empty payload yields a default instance, never null.
 		if (a == null)
 		{
-			GS2CRankInfoNotify gs2CRankInfoNotify4 = new GS2CRankInfoNotify();
-			ProtoReader.NoteObject(gs2CRankInfoNotify4, b);
-			a = gs2CRankInfoNotify4;
+			GS2CRankInfoNotify created = new GS2CRankInfoNotify();
+			ProtoReader.NoteObject(created, b);
+			a = created;
 		}
 		return a;
 	}
@@ -873,9 +873,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		if (result != null)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-			SubItemToken token2 = ProtoWriter.StartSubItem(result, b);
+			SubItemToken token = ProtoWriter.StartSubItem(result, b);
 			ZenvaZaSerializer.Write(result, b);
-			ProtoWriter.EndSubItem(token2, b);
+			ProtoWriter.EndSubItem(token, b);
 		}
 		// Preserved unknown fields are appended after the known ones.
 		ProtoWriter.AppendExtensionData(a, b);

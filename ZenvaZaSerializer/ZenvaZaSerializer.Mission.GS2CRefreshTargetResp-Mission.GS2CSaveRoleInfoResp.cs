@@ -9,12 +9,12 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::Command.Mission.GS2CRefreshTargetResp Read(global::Command.Mission.GS2CRefreshTargetResp value, global::ProtoBuf.ProtoReader source)
     {
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, so the
         // loop only consumes this message's fields.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
@@ -23,16 +23,16 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     // registration has to happen before any nested reads.
                     if (value == null)
                     {
-                        global::Command.Mission.GS2CRefreshTargetResp gs2cRefreshTargetResp = new global::Command.Mission.GS2CRefreshTargetResp();
-                        global::ProtoBuf.ProtoReader.NoteObject(gs2cRefreshTargetResp, source);
-                        value = gs2cRefreshTargetResp;
+                        global::Command.Mission.GS2CRefreshTargetResp created = new global::Command.Mission.GS2CRefreshTargetResp();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
                     // The wire carries the raw number of the command code. This switch maps each
                     // number to its enum member and must stay in step with the table in the Write
                     // methods, or the value will not round-trip.
-                    int enumValue = source.ReadInt32();
+                    int wireValue = source.ReadInt32();
                     global::Command.Mission.MessageCommandCode cmdCode;
-                    switch (enumValue)
+                    switch (wireValue)
                     {
                         case 4401:
                         {
@@ -193,7 +193,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         // definite assignment.
                         default:
                         {
-                            source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), enumValue);
+                            source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), wireValue);
                             cmdCode = default(global::Command.Mission.MessageCommandCode);
                             break;
                         }
@@ -206,9 +206,9 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 {
                     if (value == null)
                     {
-                        global::Command.Mission.GS2CRefreshTargetResp gs2cRefreshTargetResp2 = new global::Command.Mission.GS2CRefreshTargetResp();
-                        global::ProtoBuf.ProtoReader.NoteObject(gs2cRefreshTargetResp2, source);
-                        value = gs2cRefreshTargetResp2;
+                        global::Command.Mission.GS2CRefreshTargetResp created = new global::Command.Mission.GS2CRefreshTargetResp();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
                     List<global::Command.Mission.MCRoleBaseInfoPb> infos = value.infos;
                     if (infos == null)
@@ -218,7 +218,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     // The field number is kept so the loop below can keep reading elements while
                     // the next header repeats the same field. For example, three consecutive
                     // field-2 entries give three items in one pass.
-                    int fieldNumber = source.FieldNumber;
+                    int repeatedFieldNumber = source.FieldNumber;
                     do
                     {
                         List<global::Command.Mission.MCRoleBaseInfoPb> list = infos;
@@ -231,7 +231,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         list.Add(item);
                     }
-                    while (source.TryReadFieldHeader(fieldNumber));
+                    while (source.TryReadFieldHeader(repeatedFieldNumber));
                     break;
                 }
                 // Field 4 holds the result. The existing result is passed in, so a repeated field
@@ -240,19 +240,19 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 {
                     if (value == null)
                     {
-                        global::Command.Mission.GS2CRefreshTargetResp gs2cRefreshTargetResp3 = new global::Command.Mission.GS2CRefreshTargetResp();
-                        global::ProtoBuf.ProtoReader.NoteObject(gs2cRefreshTargetResp3, source);
-                        value = gs2cRefreshTargetResp3;
+                        global::Command.Mission.GS2CRefreshTargetResp created = new global::Command.Mission.GS2CRefreshTargetResp();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
-                    global::Command.Result result = value.result;
-                    global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::Command.Result result2 = ZenvaZaSerializer.Read(result, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-                    global::Command.Result result3 = result2;
+                    global::Command.Result currentResult = value.result;
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::Command.Result readResult = ZenvaZaSerializer.Read(currentResult, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    global::Command.Result result = readResult;
                     // The current result is replaced only when the nested read returned an object.
-                    if (result3 != null)
+                    if (result != null)
                     {
-                        value.result = result3;
+                        value.result = result;
                         break;
                     }
                     break;
@@ -263,9 +263,9 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 {
                     if (value == null)
                     {
-                        global::Command.Mission.GS2CRefreshTargetResp gs2cRefreshTargetResp4 = new global::Command.Mission.GS2CRefreshTargetResp();
-                        global::ProtoBuf.ProtoReader.NoteObject(gs2cRefreshTargetResp4, source);
-                        value = gs2cRefreshTargetResp4;
+                        global::Command.Mission.GS2CRefreshTargetResp created = new global::Command.Mission.GS2CRefreshTargetResp();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
                     source.AppendExtensionData(value);
                     break;
@@ -276,9 +276,9 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // null.
         if (value == null)
         {
-            global::Command.Mission.GS2CRefreshTargetResp gs2cRefreshTargetResp5 = new global::Command.Mission.GS2CRefreshTargetResp();
-            global::ProtoBuf.ProtoReader.NoteObject(gs2cRefreshTargetResp5, source);
-            value = gs2cRefreshTargetResp5;
+            global::Command.Mission.GS2CRefreshTargetResp created = new global::Command.Mission.GS2CRefreshTargetResp();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            value = created;
         }
         return value;
     }
@@ -478,9 +478,9 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         if (instance.result != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(instance.result, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.result, dest);
             ZenvaZaSerializer.Write(instance.result, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Unknown fields kept from an earlier read are written last, after the known fields.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -492,24 +492,24 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::Command.Mission.GS2CRoleInfoResp Read(global::Command.Mission.GS2CRoleInfoResp value, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
                     if (value == null)
                     {
-                        global::Command.Mission.GS2CRoleInfoResp gs2cRoleInfoResp = new global::Command.Mission.GS2CRoleInfoResp();
-                        global::ProtoBuf.ProtoReader.NoteObject(gs2cRoleInfoResp, source);
-                        value = gs2cRoleInfoResp;
+                        global::Command.Mission.GS2CRoleInfoResp created = new global::Command.Mission.GS2CRoleInfoResp();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
                     // The number-to-enum table must match the Write side. An unknown number
                     // throws.
-                    int enumValue = source.ReadInt32();
+                    int wireValue = source.ReadInt32();
                     global::Command.Mission.MessageCommandCode cmdCode;
-                    switch (enumValue)
+                    switch (wireValue)
                     {
                         case 4401:
                         {
@@ -670,7 +670,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         {
                             // The throw always leaves this method, so the default assignment is
                             // never used.
-                            source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), enumValue);
+                            source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), wireValue);
                             cmdCode = default(global::Command.Mission.MessageCommandCode);
                             break;
                         }
@@ -684,19 +684,19 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 {
                     if (value == null)
                     {
-                        global::Command.Mission.GS2CRoleInfoResp gs2cRoleInfoResp2 = new global::Command.Mission.GS2CRoleInfoResp();
-                        global::ProtoBuf.ProtoReader.NoteObject(gs2cRoleInfoResp2, source);
-                        value = gs2cRoleInfoResp2;
+                        global::Command.Mission.GS2CRoleInfoResp created = new global::Command.Mission.GS2CRoleInfoResp();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
-                    global::Command.Mission.MCRoleInfoPb roleInfo = value.roleInfo;
+                    global::Command.Mission.MCRoleInfoPb currentRoleInfo = value.roleInfo;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::Command.Mission.MCRoleInfoPb mcroleInfoPb = ZenvaZaSerializer.Read(roleInfo, source);
+                    global::Command.Mission.MCRoleInfoPb readRoleInfo = ZenvaZaSerializer.Read(currentRoleInfo, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    global::Command.Mission.MCRoleInfoPb mcroleInfoPb2 = mcroleInfoPb;
+                    global::Command.Mission.MCRoleInfoPb roleInfo = readRoleInfo;
                     // roleInfo is replaced only when the nested read produced an object.
-                    if (mcroleInfoPb2 != null)
+                    if (roleInfo != null)
                     {
-                        value.roleInfo = mcroleInfoPb2;
+                        value.roleInfo = roleInfo;
                         break;
                     }
                     break;
@@ -706,18 +706,18 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 {
                     if (value == null)
                     {
-                        global::Command.Mission.GS2CRoleInfoResp gs2cRoleInfoResp3 = new global::Command.Mission.GS2CRoleInfoResp();
-                        global::ProtoBuf.ProtoReader.NoteObject(gs2cRoleInfoResp3, source);
-                        value = gs2cRoleInfoResp3;
+                        global::Command.Mission.GS2CRoleInfoResp created = new global::Command.Mission.GS2CRoleInfoResp();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
-                    global::Command.Result result = value.result;
-                    global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::Command.Result result2 = ZenvaZaSerializer.Read(result, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-                    global::Command.Result result3 = result2;
-                    if (result3 != null)
+                    global::Command.Result currentResult = value.result;
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::Command.Result readResult = ZenvaZaSerializer.Read(currentResult, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    global::Command.Result result = readResult;
+                    if (result != null)
                     {
-                        value.result = result3;
+                        value.result = result;
                         break;
                     }
                     break;
@@ -728,9 +728,9 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 {
                     if (value == null)
                     {
-                        global::Command.Mission.GS2CRoleInfoResp gs2cRoleInfoResp4 = new global::Command.Mission.GS2CRoleInfoResp();
-                        global::ProtoBuf.ProtoReader.NoteObject(gs2cRoleInfoResp4, source);
-                        value = gs2cRoleInfoResp4;
+                        global::Command.Mission.GS2CRoleInfoResp created = new global::Command.Mission.GS2CRoleInfoResp();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
                     source.AppendExtensionData(value);
                     break;
@@ -740,9 +740,9 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // An empty message still yields an instance.
         if (value == null)
         {
-            global::Command.Mission.GS2CRoleInfoResp gs2cRoleInfoResp5 = new global::Command.Mission.GS2CRoleInfoResp();
-            global::ProtoBuf.ProtoReader.NoteObject(gs2cRoleInfoResp5, source);
-            value = gs2cRoleInfoResp5;
+            global::Command.Mission.GS2CRoleInfoResp created = new global::Command.Mission.GS2CRoleInfoResp();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            value = created;
         }
         return value;
     }
@@ -944,24 +944,24 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::Command.Mission.GS2CSaveRoleInfoResp Read(global::Command.Mission.GS2CSaveRoleInfoResp value, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
                     if (value == null)
                     {
-                        global::Command.Mission.GS2CSaveRoleInfoResp gs2cSaveRoleInfoResp = new global::Command.Mission.GS2CSaveRoleInfoResp();
-                        global::ProtoBuf.ProtoReader.NoteObject(gs2cSaveRoleInfoResp, source);
-                        value = gs2cSaveRoleInfoResp;
+                        global::Command.Mission.GS2CSaveRoleInfoResp created = new global::Command.Mission.GS2CSaveRoleInfoResp();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
                     // Wire numbers are mapped back to enum members. This table has to match the
                     // Write side exactly.
-                    int enumValue = source.ReadInt32();
+                    int wireValue = source.ReadInt32();
                     global::Command.Mission.MessageCommandCode cmdCode;
-                    switch (enumValue)
+                    switch (wireValue)
                     {
                         case 4401:
                         {
@@ -1122,7 +1122,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         {
                             // An unknown number throws, so the assignment that follows only
                             // satisfies the compiler.
-                            source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), enumValue);
+                            source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), wireValue);
                             cmdCode = default(global::Command.Mission.MessageCommandCode);
                             break;
                         }
@@ -1136,18 +1136,18 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 {
                     if (value == null)
                     {
-                        global::Command.Mission.GS2CSaveRoleInfoResp gs2cSaveRoleInfoResp2 = new global::Command.Mission.GS2CSaveRoleInfoResp();
-                        global::ProtoBuf.ProtoReader.NoteObject(gs2cSaveRoleInfoResp2, source);
-                        value = gs2cSaveRoleInfoResp2;
+                        global::Command.Mission.GS2CSaveRoleInfoResp created = new global::Command.Mission.GS2CSaveRoleInfoResp();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
-                    global::Command.Result result = value.result;
+                    global::Command.Result currentResult = value.result;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::Command.Result result2 = ZenvaZaSerializer.Read(result, source);
+                    global::Command.Result readResult = ZenvaZaSerializer.Read(currentResult, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    global::Command.Result result3 = result2;
-                    if (result3 != null)
+                    global::Command.Result result = readResult;
+                    if (result != null)
                     {
-                        value.result = result3;
+                        value.result = result;
                         break;
                     }
                     break;
@@ -1157,9 +1157,9 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 {
                     if (value == null)
                     {
-                        global::Command.Mission.GS2CSaveRoleInfoResp gs2cSaveRoleInfoResp3 = new global::Command.Mission.GS2CSaveRoleInfoResp();
-                        global::ProtoBuf.ProtoReader.NoteObject(gs2cSaveRoleInfoResp3, source);
-                        value = gs2cSaveRoleInfoResp3;
+                        global::Command.Mission.GS2CSaveRoleInfoResp created = new global::Command.Mission.GS2CSaveRoleInfoResp();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
                     source.AppendExtensionData(value);
                     break;
@@ -1169,9 +1169,9 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // An empty message still produces an instance.
         if (value == null)
         {
-            global::Command.Mission.GS2CSaveRoleInfoResp gs2cSaveRoleInfoResp4 = new global::Command.Mission.GS2CSaveRoleInfoResp();
-            global::ProtoBuf.ProtoReader.NoteObject(gs2cSaveRoleInfoResp4, source);
-            value = gs2cSaveRoleInfoResp4;
+            global::Command.Mission.GS2CSaveRoleInfoResp created = new global::Command.Mission.GS2CSaveRoleInfoResp();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            value = created;
         }
         return value;
     }

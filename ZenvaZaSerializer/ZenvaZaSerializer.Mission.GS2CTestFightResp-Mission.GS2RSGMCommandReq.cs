@@ -8,16 +8,16 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 		// Only the exact type is accepted; a derived instance would lose its extra members under
 		// this fixed field layout, so it is rejected up front.
 		if(data.GetType() != typeof(GS2CTestFightResp)) ThrowUnexpectedSubtype(typeof(GS2CTestFightResp), data.GetType());
-		{ global::Command.Mission.MessageCommandCode value = data.cmdCode;
+		{ global::Command.Mission.MessageCommandCode cmdCode = data.cmdCode;
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			// Each enum member is mapped to an explicit wire number rather than its underlying
 			// value, so the wire format stays fixed even if the enum is reordered; this table must
 			// match the one in the reader below entry for entry.
-			switch(value) {
+			switch(cmdCode) {
 				// A value outside the listed members throws instead of writing an unknown number,
 				// so nothing is sent that the reader would reject. The field header has already
 				// been written at this point, so a failure leaves the output incomplete.
-				default: ProtoWriter.ThrowEnumException(writer, value); break;
+				default: ProtoWriter.ThrowEnumException(writer, cmdCode); break;
 				case global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req: ProtoWriter.WriteInt32(4401, writer); break;
 				case global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp: ProtoWriter.WriteInt32(4402, writer); break;
 				case global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req: ProtoWriter.WriteInt32(4403, writer); break;
@@ -76,14 +76,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 			}
 			case 1: {
 				if(data == null) ProtoReader.NoteObject(data = new GS2CTestFightResp(), reader);
-				int key = reader.ReadInt32();
+				int wireValue = reader.ReadInt32();
 				// Only the listed wire numbers are accepted; any other number, such as 4445 in the
 				// gap between 4444 and 4451, throws rather than storing an out-of-range enum
 				// value.
-				switch(key) {
+				switch(wireValue) {
 					// Unlike unknown field numbers, which are kept as extension data, an unknown
 					// command code aborts the whole read.
-					default: reader.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), key); break;
+					default: reader.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), wireValue); break;
 					case 4401: data.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;
 					case 4402: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp; break;
 					case 4403: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req; break;
@@ -131,13 +131,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 	/// </summary>
 	private static void Write(GS2RSChallengeReq data, ProtoWriter writer) {
 		if(data.GetType() != typeof(GS2RSChallengeReq)) ThrowUnexpectedSubtype(typeof(GS2RSChallengeReq), data.GetType());
-		{ global::Command.Mission.MessageCommandCode value = data.cmdCode;
+		{ global::Command.Mission.MessageCommandCode cmdCode = data.cmdCode;
 			// The command code table is identical across all three message types; a change to
 			// MessageCommandCode has to be applied to every copy in both the writer and the
 			// reader.
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			switch(value) {
-				default: ProtoWriter.ThrowEnumException(writer, value); break;
+			switch(cmdCode) {
+				default: ProtoWriter.ThrowEnumException(writer, cmdCode); break;
 				case global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req: ProtoWriter.WriteInt32(4401, writer); break;
 				case global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp: ProtoWriter.WriteInt32(4402, writer); break;
 				case global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req: ProtoWriter.WriteInt32(4403, writer); break;
@@ -172,33 +172,33 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 			}
 
 		}
-		{ int value = data.missionConfigId;
+		{ int missionConfigId = data.missionConfigId;
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			// WriteInt32 as a varint encodes negative numbers, for example a negative score
 			// change, in ten bytes, while small positive ids take only one or two bytes.
-			ProtoWriter.WriteInt32(value, writer);
+			ProtoWriter.WriteInt32(missionConfigId, writer);
 		}
-		{ int value = data.enemyUserId;
+		{ int enemyUserId = data.enemyUserId;
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt32(value, writer);
+			ProtoWriter.WriteInt32(enemyUserId, writer);
 		}
-		{ int value = data.userId;
+		{ int userId = data.userId;
 			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt32(value, writer);
+			ProtoWriter.WriteInt32(userId, writer);
 		}
-		{ int value = data.winnerId;
+		{ int winnerId = data.winnerId;
 			ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt32(value, writer);
+			ProtoWriter.WriteInt32(winnerId, writer);
 		}
-		{ int value = data.userScoreVar;
+		{ int userScoreVar = data.userScoreVar;
 			// userScoreVar and enemyScoreVar are signed, so a loss can be sent as a negative
 			// change; these values are not range-checked here.
 			ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt32(value, writer);
+			ProtoWriter.WriteInt32(userScoreVar, writer);
 		}
-		{ int value = data.enemyScoreVar;
+		{ int enemyScoreVar = data.enemyScoreVar;
 			ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt32(value, writer);
+			ProtoWriter.WriteInt32(enemyScoreVar, writer);
 		}
 		ProtoWriter.AppendExtensionData(data, writer);
 	}
@@ -217,9 +217,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 				if(data == null) ProtoReader.NoteObject(data = new GS2RSChallengeReq(), reader);
 				// A command code read from a field that is not field 1 never reaches this table,
 				// because only field 1 is mapped through it.
-				int key = reader.ReadInt32();
-				switch(key) {
-					default: reader.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), key); break;
+				int wireValue = reader.ReadInt32();
+				switch(wireValue) {
+					default: reader.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), wireValue); break;
 					case 4401: data.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;
 					case 4402: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp; break;
 					case 4403: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req; break;
@@ -295,10 +295,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 		// The exact-type check guards the fixed layout of fields 1 to 4 in the same way as the
 		// other writers.
 		if(data.GetType() != typeof(GS2RSGMCommandReq)) ThrowUnexpectedSubtype(typeof(GS2RSGMCommandReq), data.GetType());
-		{ global::Command.Mission.MessageCommandCode value = data.cmdCode;
+		{ global::Command.Mission.MessageCommandCode cmdCode = data.cmdCode;
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-			switch(value) {
-				default: ProtoWriter.ThrowEnumException(writer, value); break;
+			switch(cmdCode) {
+				default: ProtoWriter.ThrowEnumException(writer, cmdCode); break;
 				case global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req: ProtoWriter.WriteInt32(4401, writer); break;
 				case global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp: ProtoWriter.WriteInt32(4402, writer); break;
 				case global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req: ProtoWriter.WriteInt32(4403, writer); break;
@@ -333,38 +333,38 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 			}
 
 		}
-		{ string value = data.gmCode;
+		{ string gmCode = data.gmCode;
 			// A null gmCode is left out entirely, whereas an empty string is written as a
 			// zero-length field; a reader can therefore tell the two apart only if it checks
 			// whether the field is present.
-			if(value != null) {
+			if(gmCode != null) {
 				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-				ProtoWriter.WriteString(value, writer);
+				ProtoWriter.WriteString(gmCode, writer);
 			}
 
 		}
-		{ List<string> value = data.extralParam;
+		{ List<string> extralParam = data.extralParam;
 			// A null list and an empty list both write nothing, so after a round trip the two look
 			// the same.
-			if(value != null) {
-				List<string>.Enumerator en = value.GetEnumerator();
+			if(extralParam != null) {
+				List<string>.Enumerator enumerator = extralParam.GetEnumerator();
 				// Each element is written as its own field-3 entry, unpacked, so the order of the
 				// list is preserved on the wire.
-				while(en.MoveNext()) {
+				while(enumerator.MoveNext()) {
 					ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
 					// Entries are passed to WriteString as they are, with no null check of their
 					// own.
-					ProtoWriter.WriteString(en.Current, writer);
+					ProtoWriter.WriteString(enumerator.Current, writer);
 				}
 
 			}
 
 		}
-		{ int value = data.userId;
+		{ int userId = data.userId;
 			// userId is written even when it is 0, after the optional string fields, so field
 			// numbers are written in ascending order.
 			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt32(value, writer);
+			ProtoWriter.WriteInt32(userId, writer);
 		}
 		// Extension data is appended last for the same round-trip reason as in the other writers.
 		ProtoWriter.AppendExtensionData(data, writer);

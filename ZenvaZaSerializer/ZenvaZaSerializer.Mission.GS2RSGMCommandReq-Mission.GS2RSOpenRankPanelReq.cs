@@ -137,17 +137,17 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
                 if (own == null) { own = new global::Command.Mission.GS2RSGMCommandReq (); ProtoReader.NoteObject(own, source); }
                 // A null result leaves any earlier gmCode in place instead of clearing it. A
                 // string that is present but empty is still assigned.
-                string gmCodeInline;
-                if ((gmCodeInline = source.ReadString())!= null)
-                  own.gmCode = gmCodeInline;
+                string gmCode;
+                if ((gmCode = source.ReadString())!= null)
+                  own.gmCode = gmCode;
                 break;
             case 3:
                 if (own == null) { own = new global::Command.Mission.GS2RSGMCommandReq (); ProtoReader.NoteObject(own, source); }
                 // extralParam is a repeated string field. Entries are appended in wire order, so
                 // duplicates are kept and order is preserved.
-                System.Collections.Generic.List<string> __reccuringRoll_extralParam;
-                if ((__reccuringRoll_extralParam = own.extralParam)== null)
-                  __reccuringRoll_extralParam = new System.Collections.Generic.List<string>();
+                System.Collections.Generic.List<string> extralParam;
+                if ((extralParam = own.extralParam)== null)
+                  extralParam = new System.Collections.Generic.List<string>();
                 // The current field number is saved so the loop below can keep consuming entries
                 // as long as the next header carries the same number.
                 field = source.FieldNumber;
@@ -155,7 +155,7 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
                 // already consumed by the outer loop. TryReadFieldHeader consumes the next header
                 // only when it matches, so any other field is left for the outer loop. Entries of
                 // field 3 split by other fields arrive here again in a later pass.
-                do {__reccuringRoll_extralParam.Add(source.ReadString());} while (source.TryReadFieldHeader(field));
+                do {extralParam.Add(source.ReadString());} while (source.TryReadFieldHeader(field));
                 break;
             case 4:
                 if (own == null) { own = new global::Command.Mission.GS2RSGMCommandReq (); ProtoReader.NoteObject(own, source); }
@@ -321,13 +321,13 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
         int fieldNumber;
         // The loop ends when ReadFieldHeader returns 0 at the end of the message.
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
-            int field;
+            int wireValue;
             switch (fieldNumber) {
             // Field 1 must match a known MessageCommandCode member, or the read stops with an
             // exception.
             case 1:
                 if (own == null) { own = new global::Command.Mission.GS2RSOpenChallengePanelReq (); ProtoReader.NoteObject(own, source); }
-                switch (field = source.ReadInt32()) {
+                switch (wireValue = source.ReadInt32()) {
                 case (int) global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req:
                     cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
                     break;
@@ -423,7 +423,7 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
                     break;
                 // An unknown code throws, and the remaining fields of this message are not read.
                 default:
-                    source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), field);
+                    source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), wireValue);
                     break;
                 }
                 // The code is stored only after validation, so the property never holds an
@@ -596,13 +596,13 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
         int fieldNumber;
         // The loop reads headers until the end of the message, signalled by 0.
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
-            int field;
+            int wireValue;
             switch (fieldNumber) {
             case 1:
                 // The instance is registered with NoteObject before any value is stored, so
                 // reference tracking sees the object being filled.
                 if (own == null) { own = new global::Command.Mission.GS2RSOpenRankPanelReq (); ProtoReader.NoteObject(own, source); }
-                switch (field = source.ReadInt32()) {
+                switch (wireValue = source.ReadInt32()) {
                 case (int) global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req:
                     cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
                     break;
@@ -699,7 +699,7 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
                 // A command code that matches no member throws, and the rest of the message is not
                 // read.
                 default:
-                    source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), field);
+                    source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), wireValue);
                     break;
                 }
                 // This assignment runs only after a matching case, so own.cmdCode never holds an

@@ -13,12 +13,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Command.Mission.GS2RSQueryRewardReq), obj.GetType());
         }
-        Command.Mission.MessageCommandCode type = obj.cmdCode;
+        Command.Mission.MessageCommandCode cmdCode = obj.cmdCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // The wire carries explicit command numbers, not the enum's ordinal values. For example,
         // RoleInfoReq is sent as 4441, which is a two-byte varint. This table must stay identical
         // to the one in every Read method, or a value that writes cleanly will fail to read back.
-        switch (type)
+        switch (cmdCode)
         {
             case Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req: ProtoWriter.WriteInt32((int)4401, writer); break;
             case Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp: ProtoWriter.WriteInt32((int)4402, writer); break;
@@ -53,28 +53,28 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             case Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP: ProtoWriter.WriteInt32((int)4532, writer); break;
             // Any enum value without an entry here throws, so a command added to the enum cannot
             // be sent until it is mapped in every Write and Read.
-            default: ProtoWriter.ThrowEnumException(writer, type); break;    
+            default: ProtoWriter.ThrowEnumException(writer, cmdCode); break;    
         }
         // A null list and an empty list both write nothing, so a reader cannot tell them apart.
         if(obj.rankRewardPbs != null) {
-           List<Command.Mission.RankRewardPb> exts2 = obj.rankRewardPbs;
+           List<Command.Mission.RankRewardPb> rankRewardPbs = obj.rankRewardPbs;
            // Each reward is written as its own field-2 entry, length-delimited, rather than as one
            // packed block. An empty message still writes a header and a zero length.
-           foreach (var item1 in exts2) {
+           foreach (var item in rankRewardPbs) {
                ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                // StartSubItem and EndSubItem must wrap exactly one nested Write. The end call
                // fills in the length prefix, so an exception between them leaves the writer
                // unusable.
-               SubItemToken token1 = ProtoWriter.StartSubItem(item1, writer);
-               Write(item1, writer);
-               ProtoWriter.EndSubItem(token1, writer);
+               SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+               Write(item, writer);
+               ProtoWriter.EndSubItem(token, writer);
            }
         }
         // userId is written even when it is zero. No field is skipped for a default value, so the
         // output length depends only on the list contents and the size of each varint.
-        int val2 = obj.userId;
+        int userId = obj.userId;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val2, writer);
+        ProtoWriter.WriteInt32(userId, writer);
         // Unknown fields captured on read are appended after the known ones. This lets a message
         // pass through unchanged even when it carries fields this build does not define.
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -84,7 +84,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     {
         // cmdCode is assigned only when field 1 arrives. If the field is absent, the object keeps
         // whatever cmdCode its constructor left, and this default is never written to it.
-        Command.Mission.MessageCommandCode type = default(Command.Mission.MessageCommandCode);
+        Command.Mission.MessageCommandCode cmdCode = default(Command.Mission.MessageCommandCode);
         int fieldNumber;
         // A header value of zero or less ends the message. Fields can arrive in any order, and a
         // repeated scalar field overwrites the earlier value.
@@ -111,41 +111,41 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     // cmdCode.
                     switch (fieldNumber)
                     {
-                        case (int)4401: type = Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;
-                       case (int)4402: type = Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp; break;
-                       case (int)4403: type = Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req; break;
-                       case (int)4404: type = Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp; break;
-                       case (int)4411: type = Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req; break;
-                       case (int)4412: type = Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp; break;
-                       case (int)4413: type = Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req; break;
-                       case (int)4414: type = Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp; break;
-                       case (int)4421: type = Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req; break;
-                       case (int)4422: type = Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp; break;
-                       case (int)4423: type = Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req; break;
-                       case (int)4424: type = Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp; break;
-                       case (int)4431: type = Command.Mission.MessageCommandCode.C2GS_Challenge_Req; break;
-                       case (int)4432: type = Command.Mission.MessageCommandCode.GS2C_Challenge_Resp; break;
-                       case (int)4433: type = Command.Mission.MessageCommandCode.GS2RS_Challenge_Req; break;
-                       case (int)4434: type = Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp; break;
-                       case (int)4441: type = Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req; break;
-                       case (int)4442: type = Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp; break;
-                       case (int)4443: type = Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req; break;
-                       case (int)4444: type = Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp; break;
-                       case (int)4451: type = Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req; break;
-                       case (int)4452: type = Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp; break;
-                       case (int)4453: type = Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req; break;
-                       case (int)4454: type = Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp; break;
-                       case (int)4455: type = Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req; break;
-                       case (int)4456: type = Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp; break;
-                       case (int)4457: type = Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify; break;
-                       case (int)4458: type = Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req; break;
-                       case (int)4459: type = Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp; break;
-                       case (int)4531: type = Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ; break;
-                       case (int)4532: type = Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP; break;
+                        case (int)4401: cmdCode = Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;
+                       case (int)4402: cmdCode = Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp; break;
+                       case (int)4403: cmdCode = Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req; break;
+                       case (int)4404: cmdCode = Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp; break;
+                       case (int)4411: cmdCode = Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req; break;
+                       case (int)4412: cmdCode = Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp; break;
+                       case (int)4413: cmdCode = Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req; break;
+                       case (int)4414: cmdCode = Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp; break;
+                       case (int)4421: cmdCode = Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req; break;
+                       case (int)4422: cmdCode = Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp; break;
+                       case (int)4423: cmdCode = Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req; break;
+                       case (int)4424: cmdCode = Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp; break;
+                       case (int)4431: cmdCode = Command.Mission.MessageCommandCode.C2GS_Challenge_Req; break;
+                       case (int)4432: cmdCode = Command.Mission.MessageCommandCode.GS2C_Challenge_Resp; break;
+                       case (int)4433: cmdCode = Command.Mission.MessageCommandCode.GS2RS_Challenge_Req; break;
+                       case (int)4434: cmdCode = Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp; break;
+                       case (int)4441: cmdCode = Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req; break;
+                       case (int)4442: cmdCode = Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp; break;
+                       case (int)4443: cmdCode = Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req; break;
+                       case (int)4444: cmdCode = Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp; break;
+                       case (int)4451: cmdCode = Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req; break;
+                       case (int)4452: cmdCode = Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp; break;
+                       case (int)4453: cmdCode = Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req; break;
+                       case (int)4454: cmdCode = Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp; break;
+                       case (int)4455: cmdCode = Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req; break;
+                       case (int)4456: cmdCode = Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp; break;
+                       case (int)4457: cmdCode = Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify; break;
+                       case (int)4458: cmdCode = Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req; break;
+                       case (int)4459: cmdCode = Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp; break;
+                       case (int)4531: cmdCode = Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ; break;
+                       case (int)4532: cmdCode = Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP; break;
                         default:
                             reader.ThrowEnumException(typeof(Command.Mission.MessageCommandCode), fieldNumber); break;
                     }
-                   obj.cmdCode = type;
+                   obj.cmdCode = cmdCode;
                     continue;
                 case 2:
 
@@ -154,23 +154,23 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                        ProtoReader.NoteObject(obj, reader);
                     }
 
-                    var tmp2 = obj.rankRewardPbs;
-                    if(tmp2 == null) {
-                       tmp2 = new List<Command.Mission.RankRewardPb>();
+                    var rankRewardPbs = obj.rankRewardPbs;
+                    if(rankRewardPbs == null) {
+                       rankRewardPbs = new List<Command.Mission.RankRewardPb>();
                     }
                     // The current field number is captured so that the loop consumes a run of
                     // consecutive field-2 entries in one pass. Entries separated by other fields
                     // come back through this case.
                     fieldNumber = reader.FieldNumber;
                     do {
-                       List<Command.Mission.RankRewardPb> lst2 = tmp2;
+                       List<Command.Mission.RankRewardPb> list = rankRewardPbs;
                          // Each entry is bounded by its length prefix. EndSubItem checks that the
                          // nested Read consumed exactly that many bytes.
-                         SubItemToken item2 = ProtoReader.StartSubItem(reader);
+                         SubItemToken token = ProtoReader.StartSubItem(reader);
                          // Passing null makes the nested Read create a fresh RankRewardPb for each
                          // entry.
-                         lst2.Add(Read((Command.Mission.RankRewardPb)null, reader));
-                         ProtoReader.EndSubItem(item2, reader);
+                         list.Add(Read((Command.Mission.RankRewardPb)null, reader));
+                         ProtoReader.EndSubItem(token, reader);
                     } while(reader.TryReadFieldHeader(fieldNumber));
                     continue;
                 case 3:
@@ -210,9 +210,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Command.Mission.GS2RSRefreshTargetReq), obj.GetType());
         }
-        Command.Mission.MessageCommandCode type = obj.cmdCode;
+        Command.Mission.MessageCommandCode cmdCode = obj.cmdCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        switch (type)
+        switch (cmdCode)
         {
             case Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req: ProtoWriter.WriteInt32((int)4401, writer); break;
             case Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp: ProtoWriter.WriteInt32((int)4402, writer); break;
@@ -245,22 +245,22 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             case Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp: ProtoWriter.WriteInt32((int)4459, writer); break;
             case Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ: ProtoWriter.WriteInt32((int)4531, writer); break;
             case Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP: ProtoWriter.WriteInt32((int)4532, writer); break;
-            default: ProtoWriter.ThrowEnumException(writer, type); break;    
+            default: ProtoWriter.ThrowEnumException(writer, cmdCode); break;    
         }
         // missionConfigId is field 2 and userId is field 3 here, the reverse of GS2RSRoleInfoReq.
         // Renumbering either one breaks decoding of messages already in flight or stored.
-        int val2 = obj.missionConfigId;
+        int missionConfigId = obj.missionConfigId;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val2, writer);
-        int val3 = obj.userId;
+        ProtoWriter.WriteInt32(missionConfigId, writer);
+        int userId = obj.userId;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val3, writer);
+        ProtoWriter.WriteInt32(userId, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static Command.Mission.GS2RSRefreshTargetReq Read(Command.Mission.GS2RSRefreshTargetReq obj, ProtoReader reader)
     {
-        Command.Mission.MessageCommandCode type = default(Command.Mission.MessageCommandCode);
+        Command.Mission.MessageCommandCode cmdCode = default(Command.Mission.MessageCommandCode);
         int fieldNumber;
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
@@ -277,41 +277,41 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     // Same command table as the other Read methods. Unlisted numbers throw.
                     switch (fieldNumber)
                     {
-                        case (int)4401: type = Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;
-                       case (int)4402: type = Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp; break;
-                       case (int)4403: type = Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req; break;
-                       case (int)4404: type = Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp; break;
-                       case (int)4411: type = Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req; break;
-                       case (int)4412: type = Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp; break;
-                       case (int)4413: type = Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req; break;
-                       case (int)4414: type = Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp; break;
-                       case (int)4421: type = Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req; break;
-                       case (int)4422: type = Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp; break;
-                       case (int)4423: type = Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req; break;
-                       case (int)4424: type = Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp; break;
-                       case (int)4431: type = Command.Mission.MessageCommandCode.C2GS_Challenge_Req; break;
-                       case (int)4432: type = Command.Mission.MessageCommandCode.GS2C_Challenge_Resp; break;
-                       case (int)4433: type = Command.Mission.MessageCommandCode.GS2RS_Challenge_Req; break;
-                       case (int)4434: type = Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp; break;
-                       case (int)4441: type = Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req; break;
-                       case (int)4442: type = Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp; break;
-                       case (int)4443: type = Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req; break;
-                       case (int)4444: type = Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp; break;
-                       case (int)4451: type = Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req; break;
-                       case (int)4452: type = Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp; break;
-                       case (int)4453: type = Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req; break;
-                       case (int)4454: type = Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp; break;
-                       case (int)4455: type = Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req; break;
-                       case (int)4456: type = Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp; break;
-                       case (int)4457: type = Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify; break;
-                       case (int)4458: type = Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req; break;
-                       case (int)4459: type = Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp; break;
-                       case (int)4531: type = Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ; break;
-                       case (int)4532: type = Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP; break;
+                        case (int)4401: cmdCode = Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;
+                       case (int)4402: cmdCode = Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp; break;
+                       case (int)4403: cmdCode = Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req; break;
+                       case (int)4404: cmdCode = Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp; break;
+                       case (int)4411: cmdCode = Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req; break;
+                       case (int)4412: cmdCode = Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp; break;
+                       case (int)4413: cmdCode = Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req; break;
+                       case (int)4414: cmdCode = Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp; break;
+                       case (int)4421: cmdCode = Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req; break;
+                       case (int)4422: cmdCode = Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp; break;
+                       case (int)4423: cmdCode = Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req; break;
+                       case (int)4424: cmdCode = Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp; break;
+                       case (int)4431: cmdCode = Command.Mission.MessageCommandCode.C2GS_Challenge_Req; break;
+                       case (int)4432: cmdCode = Command.Mission.MessageCommandCode.GS2C_Challenge_Resp; break;
+                       case (int)4433: cmdCode = Command.Mission.MessageCommandCode.GS2RS_Challenge_Req; break;
+                       case (int)4434: cmdCode = Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp; break;
+                       case (int)4441: cmdCode = Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req; break;
+                       case (int)4442: cmdCode = Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp; break;
+                       case (int)4443: cmdCode = Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req; break;
+                       case (int)4444: cmdCode = Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp; break;
+                       case (int)4451: cmdCode = Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req; break;
+                       case (int)4452: cmdCode = Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp; break;
+                       case (int)4453: cmdCode = Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req; break;
+                       case (int)4454: cmdCode = Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp; break;
+                       case (int)4455: cmdCode = Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req; break;
+                       case (int)4456: cmdCode = Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp; break;
+                       case (int)4457: cmdCode = Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify; break;
+                       case (int)4458: cmdCode = Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req; break;
+                       case (int)4459: cmdCode = Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp; break;
+                       case (int)4531: cmdCode = Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ; break;
+                       case (int)4532: cmdCode = Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP; break;
                         default:
                             reader.ThrowEnumException(typeof(Command.Mission.MessageCommandCode), fieldNumber); break;
                     }
-                   obj.cmdCode = type;
+                   obj.cmdCode = cmdCode;
                     continue;
                 case 2:
 
@@ -357,9 +357,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Command.Mission.GS2RSRoleInfoReq), obj.GetType());
         }
-        Command.Mission.MessageCommandCode type = obj.cmdCode;
+        Command.Mission.MessageCommandCode cmdCode = obj.cmdCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        switch (type)
+        switch (cmdCode)
         {
             case Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req: ProtoWriter.WriteInt32((int)4401, writer); break;
             case Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp: ProtoWriter.WriteInt32((int)4402, writer); break;
@@ -392,21 +392,21 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             case Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp: ProtoWriter.WriteInt32((int)4459, writer); break;
             case Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ: ProtoWriter.WriteInt32((int)4531, writer); break;
             case Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP: ProtoWriter.WriteInt32((int)4532, writer); break;
-            default: ProtoWriter.ThrowEnumException(writer, type); break;    
+            default: ProtoWriter.ThrowEnumException(writer, cmdCode); break;    
         }
         // In this message userId is field 2 and missionConfigId is field 3. GS2RSRefreshTargetReq
         // uses the opposite numbers. The numbers are set per message and must match the peer's
         // definition, so do not align them across types.
-        int val2 = obj.userId;
+        int userId = obj.userId;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val2, writer);
-        int val3 = obj.missionConfigId;
+        ProtoWriter.WriteInt32(userId, writer);
+        int missionConfigId = obj.missionConfigId;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val3, writer);
+        ProtoWriter.WriteInt32(missionConfigId, writer);
         // sendUserId is field 4 and is always written, even when zero.
-        int val4 = obj.sendUserId;
+        int sendUserId = obj.sendUserId;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val4, writer);
+        ProtoWriter.WriteInt32(sendUserId, writer);
         // Extension data goes last, after the three known fields, as in the other Write methods.
         ProtoWriter.AppendExtensionData(obj, writer);
     }

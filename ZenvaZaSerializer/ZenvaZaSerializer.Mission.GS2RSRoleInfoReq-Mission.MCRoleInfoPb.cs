@@ -30,11 +30,11 @@ public sealed partial class ZenvaZaSerializer : TypeModel
   {
     // The fallback value is the enum's zero. It is only stored after a successful read, because
     // unknown codes throw before the assignment.
-    Command.Mission.MessageCommandCode messageCommandCode = new Command.Mission.MessageCommandCode();
-    int field;
-    while ((field = source.ReadFieldHeader()) > 0)
+    Command.Mission.MessageCommandCode cmdCode = new Command.Mission.MessageCommandCode();
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0)
     {
-      switch (field)
+      switch (fieldNumber)
       {
         // The object is created at the first field rather than up front. That way a non-null
         // caller instance is filled in place, and fields absent from the stream keep their
@@ -42,45 +42,45 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         case 1:
           if (instance == null)
           {
-            GS2RSRoleInfoReq rsRoleInfoReq = new GS2RSRoleInfoReq();
+            GS2RSRoleInfoReq created = new GS2RSRoleInfoReq();
             // Registers the new object with the reader before any nested data is read, which
             // reference tracking needs.
-            ProtoReader.NoteObject(rsRoleInfoReq, source);
-            instance = rsRoleInfoReq;
+            ProtoReader.NoteObject(created, source);
+            instance = created;
           }
-          int commandCode = source.ReadInt32();
+          int wireValue = source.ReadInt32();
           // This is a linear scan of a 31-entry table for each cmdCode. A value outside the table
           // throws instead of being cast to an undefined enum member.
-          if (Array.IndexOf(KnownMessageCommandCodes, commandCode) >= 0)
-            messageCommandCode = (Command.Mission.MessageCommandCode) commandCode;
+          if (Array.IndexOf(KnownMessageCommandCodes, wireValue) >= 0)
+            cmdCode = (Command.Mission.MessageCommandCode) wireValue;
           else
-            source.ThrowEnumException(typeof (Command.Mission.MessageCommandCode), commandCode);
-          instance.cmdCode = messageCommandCode;
+            source.ThrowEnumException(typeof (Command.Mission.MessageCommandCode), wireValue);
+          instance.cmdCode = cmdCode;
           break;
         case 2:
           if (instance == null)
           {
-            GS2RSRoleInfoReq rsRoleInfoReq = new GS2RSRoleInfoReq();
-            ProtoReader.NoteObject(rsRoleInfoReq, source);
-            instance = rsRoleInfoReq;
+            GS2RSRoleInfoReq created = new GS2RSRoleInfoReq();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           instance.userId = source.ReadInt32();
           break;
         case 3:
           if (instance == null)
           {
-            GS2RSRoleInfoReq rsRoleInfoReq = new GS2RSRoleInfoReq();
-            ProtoReader.NoteObject(rsRoleInfoReq, source);
-            instance = rsRoleInfoReq;
+            GS2RSRoleInfoReq created = new GS2RSRoleInfoReq();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           instance.missionConfigId = source.ReadInt32();
           break;
         case 4:
           if (instance == null)
           {
-            GS2RSRoleInfoReq rsRoleInfoReq = new GS2RSRoleInfoReq();
-            ProtoReader.NoteObject(rsRoleInfoReq, source);
-            instance = rsRoleInfoReq;
+            GS2RSRoleInfoReq created = new GS2RSRoleInfoReq();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           instance.sendUserId = source.ReadInt32();
           break;
@@ -89,9 +89,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         default:
           if (instance == null)
           {
-            GS2RSRoleInfoReq rsRoleInfoReq = new GS2RSRoleInfoReq();
-            ProtoReader.NoteObject(rsRoleInfoReq, source);
-            instance = rsRoleInfoReq;
+            GS2RSRoleInfoReq created = new GS2RSRoleInfoReq();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           source.AppendExtensionData((IExtensible) instance);
           break;
@@ -100,9 +100,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     // Reached when the stream holds no fields at all.
     if (instance == null)
     {
-      GS2RSRoleInfoReq rsRoleInfoReq = new GS2RSRoleInfoReq();
-      ProtoReader.NoteObject(rsRoleInfoReq, source);
-      instance = rsRoleInfoReq;
+      GS2RSRoleInfoReq created = new GS2RSRoleInfoReq();
+      ProtoReader.NoteObject(created, source);
+      instance = created;
     }
     return instance;
   }
@@ -139,9 +139,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
       // The sub-item token brackets the nested message so that its length prefix is filled in.
       // StartSubItem and EndSubItem must pair even though the nested Write may throw.
-      SubItemToken subItemToken = ProtoWriter.StartSubItem(roleInfo, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(roleInfo, dest);
       ZenvaZaSerializer.Write(roleInfo, dest);
-      ProtoWriter.EndSubItem(subItemToken, dest);
+      ProtoWriter.EndSubItem(token, dest);
     }
     ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
   }
@@ -154,70 +154,70 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     GS2RSSaveRoleInfoReq instance,
     ProtoReader source)
   {
-    Command.Mission.MessageCommandCode messageCommandCode = new Command.Mission.MessageCommandCode();
-    int field;
-    while ((field = source.ReadFieldHeader()) > 0)
+    Command.Mission.MessageCommandCode cmdCode = new Command.Mission.MessageCommandCode();
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0)
     {
-      switch (field)
+      switch (fieldNumber)
       {
         case 1:
           if (instance == null)
           {
-            GS2RSSaveRoleInfoReq rsSaveRoleInfoReq = new GS2RSSaveRoleInfoReq();
-            ProtoReader.NoteObject(rsSaveRoleInfoReq, source);
-            instance = rsSaveRoleInfoReq;
+            GS2RSSaveRoleInfoReq created = new GS2RSSaveRoleInfoReq();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
           }
-          int commandCode = source.ReadInt32();
-          if (Array.IndexOf(KnownMessageCommandCodes, commandCode) >= 0)
-            messageCommandCode = (Command.Mission.MessageCommandCode) commandCode;
+          int wireValue = source.ReadInt32();
+          if (Array.IndexOf(KnownMessageCommandCodes, wireValue) >= 0)
+            cmdCode = (Command.Mission.MessageCommandCode) wireValue;
           else
-            source.ThrowEnumException(typeof (Command.Mission.MessageCommandCode), commandCode);
-          instance.cmdCode = messageCommandCode;
+            source.ThrowEnumException(typeof (Command.Mission.MessageCommandCode), wireValue);
+          instance.cmdCode = cmdCode;
           break;
         case 2:
           if (instance == null)
           {
-            GS2RSSaveRoleInfoReq rsSaveRoleInfoReq = new GS2RSSaveRoleInfoReq();
-            ProtoReader.NoteObject(rsSaveRoleInfoReq, source);
-            instance = rsSaveRoleInfoReq;
+            GS2RSSaveRoleInfoReq created = new GS2RSSaveRoleInfoReq();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           instance.userId = source.ReadInt32();
           break;
         case 3:
           if (instance == null)
           {
-            GS2RSSaveRoleInfoReq rsSaveRoleInfoReq = new GS2RSSaveRoleInfoReq();
-            ProtoReader.NoteObject(rsSaveRoleInfoReq, source);
-            instance = rsSaveRoleInfoReq;
+            GS2RSSaveRoleInfoReq created = new GS2RSSaveRoleInfoReq();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           instance.missionConfigId = source.ReadInt32();
           break;
         case 4:
           if (instance == null)
           {
-            GS2RSSaveRoleInfoReq rsSaveRoleInfoReq = new GS2RSSaveRoleInfoReq();
-            ProtoReader.NoteObject(rsSaveRoleInfoReq, source);
-            instance = rsSaveRoleInfoReq;
+            GS2RSSaveRoleInfoReq created = new GS2RSSaveRoleInfoReq();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           SubItemToken token = ProtoReader.StartSubItem(source);
           // The existing roleInfo is passed in so that a repeated field 4 merges into it instead
           // of replacing it.
-          MCRoleInfoPb mcRoleInfoPb = ZenvaZaSerializer.Read(instance.roleInfo, source);
+          MCRoleInfoPb readRoleInfo = ZenvaZaSerializer.Read(instance.roleInfo, source);
           ProtoReader.EndSubItem(token, source);
-          MCRoleInfoPb mcRoleInfoPb1 = mcRoleInfoPb;
+          MCRoleInfoPb roleInfo = readRoleInfo;
           // A null result leaves any earlier roleInfo in place.
-          if (mcRoleInfoPb1 != null)
+          if (roleInfo != null)
           {
-            instance.roleInfo = mcRoleInfoPb1;
+            instance.roleInfo = roleInfo;
             break;
           }
           break;
         default:
           if (instance == null)
           {
-            GS2RSSaveRoleInfoReq rsSaveRoleInfoReq = new GS2RSSaveRoleInfoReq();
-            ProtoReader.NoteObject(rsSaveRoleInfoReq, source);
-            instance = rsSaveRoleInfoReq;
+            GS2RSSaveRoleInfoReq created = new GS2RSSaveRoleInfoReq();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           source.AppendExtensionData((IExtensible) instance);
           break;
@@ -225,9 +225,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     }
     if (instance == null)
     {
-      GS2RSSaveRoleInfoReq rsSaveRoleInfoReq = new GS2RSSaveRoleInfoReq();
-      ProtoReader.NoteObject(rsSaveRoleInfoReq, source);
-      instance = rsSaveRoleInfoReq;
+      GS2RSSaveRoleInfoReq created = new GS2RSSaveRoleInfoReq();
+      ProtoReader.NoteObject(created, source);
+      instance = created;
     }
     return instance;
   }
@@ -289,17 +289,17 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     if (team != null)
     {
       ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-      SubItemToken subItemToken = ProtoWriter.StartSubItem(team, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(team, dest);
       ZenvaZaSerializer.Write(team, dest);
-      ProtoWriter.EndSubItem(subItemToken, dest);
+      ProtoWriter.EndSubItem(token, dest);
     }
     ComboEnergyPb energy = instance.energy;
     if (energy != null)
     {
       ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-      SubItemToken subItemToken = ProtoWriter.StartSubItem(energy, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(energy, dest);
       ZenvaZaSerializer.Write(energy, dest);
-      ProtoWriter.EndSubItem(subItemToken, dest);
+      ProtoWriter.EndSubItem(token, dest);
     }
     int fightValue = instance.fightValue;
     ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
@@ -319,97 +319,97 @@ public sealed partial class ZenvaZaSerializer : TypeModel
   private static MCRoleBaseInfoPb Read(MCRoleBaseInfoPb instance, ProtoReader source)
   {
     Job job = new Job();
-    int field;
-    while ((field = source.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0)
     {
-      switch (field)
+      switch (fieldNumber)
       {
         case 1:
           if (instance == null)
           {
-            MCRoleBaseInfoPb mcRoleBaseInfoPb = new MCRoleBaseInfoPb();
-            ProtoReader.NoteObject(mcRoleBaseInfoPb, source);
-            instance = mcRoleBaseInfoPb;
+            MCRoleBaseInfoPb created = new MCRoleBaseInfoPb();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
           }
-          int jobValue = source.ReadInt32();
+          int wireValue = source.ReadInt32();
           // Any job number other than 0 is rejected, so a newer job value in the stream fails the
           // whole read.
-          if (jobValue == 0)
+          if (wireValue == 0)
             job = Job.Job_Normal;
           else
-            source.ThrowEnumException(typeof (Job), jobValue);
+            source.ThrowEnumException(typeof (Job), wireValue);
           instance.job = job;
           break;
         case 2:
           if (instance == null)
           {
-            MCRoleBaseInfoPb mcRoleBaseInfoPb = new MCRoleBaseInfoPb();
-            ProtoReader.NoteObject(mcRoleBaseInfoPb, source);
-            instance = mcRoleBaseInfoPb;
+            MCRoleBaseInfoPb created = new MCRoleBaseInfoPb();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
           }
-          string str = source.ReadString();
+          string name = source.ReadString();
           // A null string keeps the previous name instead of clearing it.
-          if (str != null)
+          if (name != null)
           {
-            instance.name = str;
+            instance.name = name;
             break;
           }
           break;
         case 3:
           if (instance == null)
           {
-            MCRoleBaseInfoPb mcRoleBaseInfoPb = new MCRoleBaseInfoPb();
-            ProtoReader.NoteObject(mcRoleBaseInfoPb, source);
-            instance = mcRoleBaseInfoPb;
+            MCRoleBaseInfoPb created = new MCRoleBaseInfoPb();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           instance.score = source.ReadInt32();
           break;
         case 4:
           if (instance == null)
           {
-            MCRoleBaseInfoPb mcRoleBaseInfoPb = new MCRoleBaseInfoPb();
-            ProtoReader.NoteObject(mcRoleBaseInfoPb, source);
-            instance = mcRoleBaseInfoPb;
+            MCRoleBaseInfoPb created = new MCRoleBaseInfoPb();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           instance.rank = source.ReadInt32();
           break;
         case 5:
           if (instance == null)
           {
-            MCRoleBaseInfoPb mcRoleBaseInfoPb = new MCRoleBaseInfoPb();
-            ProtoReader.NoteObject(mcRoleBaseInfoPb, source);
-            instance = mcRoleBaseInfoPb;
+            MCRoleBaseInfoPb created = new MCRoleBaseInfoPb();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           instance.missionConfigId = source.ReadInt32();
           break;
         case 6:
           if (instance == null)
           {
-            MCRoleBaseInfoPb mcRoleBaseInfoPb = new MCRoleBaseInfoPb();
-            ProtoReader.NoteObject(mcRoleBaseInfoPb, source);
-            instance = mcRoleBaseInfoPb;
+            MCRoleBaseInfoPb created = new MCRoleBaseInfoPb();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           instance.userId = source.ReadInt32();
           break;
         case 7:
           if (instance == null)
           {
-            MCRoleBaseInfoPb mcRoleBaseInfoPb = new MCRoleBaseInfoPb();
-            ProtoReader.NoteObject(mcRoleBaseInfoPb, source);
-            instance = mcRoleBaseInfoPb;
+            MCRoleBaseInfoPb created = new MCRoleBaseInfoPb();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           instance.level = source.ReadInt32();
           break;
         case 8:
           if (instance == null)
           {
-            MCRoleBaseInfoPb mcRoleBaseInfoPb = new MCRoleBaseInfoPb();
-            ProtoReader.NoteObject(mcRoleBaseInfoPb, source);
-            instance = mcRoleBaseInfoPb;
+            MCRoleBaseInfoPb created = new MCRoleBaseInfoPb();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
           }
-          string str1 = source.ReadString();
-          if (str1 != null)
-            instance.battleTeamJson = str1;
+          string battleTeamJson = source.ReadString();
+          if (battleTeamJson != null)
+            instance.battleTeamJson = battleTeamJson;
           // The flag is set whenever field 8 is present, even if the string read was null. The
           // presence of field 8 is what round-trips, not its content.
           instance.battleTeamJsonSpecified = true;
@@ -417,68 +417,68 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         case 9:
           if (instance == null)
           {
-            MCRoleBaseInfoPb mcRoleBaseInfoPb = new MCRoleBaseInfoPb();
-            ProtoReader.NoteObject(mcRoleBaseInfoPb, source);
-            instance = mcRoleBaseInfoPb;
+            MCRoleBaseInfoPb created = new MCRoleBaseInfoPb();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
           }
-          SubItemToken token1 = ProtoReader.StartSubItem(source);
+          SubItemToken teamToken = ProtoReader.StartSubItem(source);
           // The existing team is passed in so that repeated occurrences merge. Energy in field 10
           // follows the same rule.
-          ComboTeamInfoPb comboTeamInfoPb = ZenvaZaSerializer.Read(instance.team, source);
-          ProtoReader.EndSubItem(token1, source);
-          ComboTeamInfoPb comboTeamInfoPb1 = comboTeamInfoPb;
-          if (comboTeamInfoPb1 != null)
+          ComboTeamInfoPb readTeam = ZenvaZaSerializer.Read(instance.team, source);
+          ProtoReader.EndSubItem(teamToken, source);
+          ComboTeamInfoPb team = readTeam;
+          if (team != null)
           {
-            instance.team = comboTeamInfoPb1;
+            instance.team = team;
             break;
           }
           break;
         case 10:
           if (instance == null)
           {
-            MCRoleBaseInfoPb mcRoleBaseInfoPb = new MCRoleBaseInfoPb();
-            ProtoReader.NoteObject(mcRoleBaseInfoPb, source);
-            instance = mcRoleBaseInfoPb;
+            MCRoleBaseInfoPb created = new MCRoleBaseInfoPb();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
           }
-          SubItemToken token2 = ProtoReader.StartSubItem(source);
-          ComboEnergyPb comboEnergyPb = ZenvaZaSerializer.Read(instance.energy, source);
-          ProtoReader.EndSubItem(token2, source);
-          ComboEnergyPb comboEnergyPb1 = comboEnergyPb;
-          if (comboEnergyPb1 != null)
+          SubItemToken energyToken = ProtoReader.StartSubItem(source);
+          ComboEnergyPb readEnergy = ZenvaZaSerializer.Read(instance.energy, source);
+          ProtoReader.EndSubItem(energyToken, source);
+          ComboEnergyPb energy = readEnergy;
+          if (energy != null)
           {
-            instance.energy = comboEnergyPb1;
+            instance.energy = energy;
             break;
           }
           break;
         case 11:
           if (instance == null)
           {
-            MCRoleBaseInfoPb mcRoleBaseInfoPb = new MCRoleBaseInfoPb();
-            ProtoReader.NoteObject(mcRoleBaseInfoPb, source);
-            instance = mcRoleBaseInfoPb;
+            MCRoleBaseInfoPb created = new MCRoleBaseInfoPb();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           instance.fightValue = source.ReadInt32();
           break;
         case 12:
           if (instance == null)
           {
-            MCRoleBaseInfoPb mcRoleBaseInfoPb = new MCRoleBaseInfoPb();
-            ProtoReader.NoteObject(mcRoleBaseInfoPb, source);
-            instance = mcRoleBaseInfoPb;
+            MCRoleBaseInfoPb created = new MCRoleBaseInfoPb();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
           }
-          string str2 = source.ReadString();
-          if (str2 != null)
+          string portrait = source.ReadString();
+          if (portrait != null)
           {
-            instance.portrait = str2;
+            instance.portrait = portrait;
             break;
           }
           break;
         default:
           if (instance == null)
           {
-            MCRoleBaseInfoPb mcRoleBaseInfoPb = new MCRoleBaseInfoPb();
-            ProtoReader.NoteObject(mcRoleBaseInfoPb, source);
-            instance = mcRoleBaseInfoPb;
+            MCRoleBaseInfoPb created = new MCRoleBaseInfoPb();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
           }
           source.AppendExtensionData((IExtensible) instance);
           break;
@@ -486,9 +486,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     }
     if (instance == null)
     {
-      MCRoleBaseInfoPb mcRoleBaseInfoPb = new MCRoleBaseInfoPb();
-      ProtoReader.NoteObject(mcRoleBaseInfoPb, source);
-      instance = mcRoleBaseInfoPb;
+      MCRoleBaseInfoPb created = new MCRoleBaseInfoPb();
+      ProtoReader.NoteObject(created, source);
+      instance = created;
     }
     return instance;
   }
@@ -505,21 +505,21 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     if (baseInfo != null)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-      SubItemToken subItemToken1 = ProtoWriter.StartSubItem(baseInfo, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(baseInfo, dest);
       ZenvaZaSerializer.Write(baseInfo, dest);
-      ProtoWriter.EndSubItem(subItemToken1, dest);
+      ProtoWriter.EndSubItem(token, dest);
     }
     List<MapAttr> nature = instance.nature;
     if (nature != null)
     {
       // Each list element gets its own header, as an unpacked repeated field. A null or empty list
       // writes nothing, so a reader cannot tell these two cases apart.
-      foreach (MapAttr instance1 in nature)
+      foreach (MapAttr attr in nature)
       {
         ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-        SubItemToken subItemToken2 = ProtoWriter.StartSubItem(instance1, dest);
-        ZenvaZaSerializer.Write(instance1, dest);
-        ProtoWriter.EndSubItem(subItemToken2, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(attr, dest);
+        ZenvaZaSerializer.Write(attr, dest);
+        ProtoWriter.EndSubItem(token, dest);
       }
     }
     // The counts and maxRank are always written, even when zero, unlike the list and sub-message
@@ -536,12 +536,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     List<SkillCardPb> skills = instance.skills;
     if (skills != null)
     {
-      foreach (SkillCardPb instance1 in skills)
+      foreach (SkillCardPb skill in skills)
       {
         ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-        SubItemToken subItemToken2 = ProtoWriter.StartSubItem(instance1, dest);
-        ZenvaZaSerializer.Write(instance1, dest);
-        ProtoWriter.EndSubItem(subItemToken2, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(skill, dest);
+        ZenvaZaSerializer.Write(skill, dest);
+        ProtoWriter.EndSubItem(token, dest);
       }
     }
     // Extension data is appended last. Unknown fields read earlier therefore follow all known

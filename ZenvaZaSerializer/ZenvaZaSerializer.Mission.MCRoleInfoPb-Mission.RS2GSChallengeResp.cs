@@ -13,13 +13,13 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::Command.Mission.MCRoleInfoPb Read(global::Command.Mission.MCRoleInfoPb instance, global::ProtoBuf.ProtoReader source)
     {
-        int tag;
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the current message or sub-item, which is what
         // ends the loop.
-        while((tag = source.ReadFieldHeader()) > 0)
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             global::ProtoBuf.SubItemToken token;
-            switch(tag)
+            switch(fieldNumber)
             {
                 // Tag 2 and any unknown tag land here. They are kept as extension data so that a
                 // later Write can emit them again instead of dropping them.
@@ -42,17 +42,17 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     }
                     // Passes the existing baseInfo in so that a second tag-1 field merges into it
                     // rather than replacing it.
-                    global::Command.Mission.MCRoleBaseInfoPb baseInfoValue99 = instance.baseInfo;
+                    global::Command.Mission.MCRoleBaseInfoPb currentBaseInfo = instance.baseInfo;
                     // StartSubItem limits the nested reader to the length prefix of this field.
                     // EndSubItem must follow even when the nested Read stops early, or the outer
                     // reader's position goes out of step.
                     token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::Command.Mission.MCRoleBaseInfoPb baseInfoValue100 = Read(baseInfoValue99, source);
+                    global::Command.Mission.MCRoleBaseInfoPb readBaseInfo = Read(currentBaseInfo, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // The nested Read never returns null, so this only guards against a future
                     // change to it. An existing baseInfo is kept unless a new one is produced.
-                    if(baseInfoValue100 != null)
-                        instance.baseInfo = baseInfoValue100;
+                    if(readBaseInfo != null)
+                        instance.baseInfo = readBaseInfo;
                     break;
                 case 3:
                     if(instance == null)
@@ -68,16 +68,16 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     // number; otherwise it leaves the header for the outer loop. The do/while
                     // therefore reads every adjacent element, and the first header has already
                     // been consumed.
-                    int directionValue = source.FieldNumber;
+                    int natureFieldNumber = source.FieldNumber;
                     do
                     {
-                        global::ProtoBuf.SubItemToken directionToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::ProtoBuf.SubItemToken natureToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Each element is read into a new object and never merged into an existing
                         // list entry.
-                        global::Command.MapAttr attrs_item = Read((global::Command.MapAttr)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(directionToken, source);
-                        ((global::System.Collections.Generic.List<global::Command.MapAttr>)attrs).Add(attrs_item);
-                    }while(source.TryReadFieldHeader(directionValue));
+                        global::Command.MapAttr attr = Read((global::Command.MapAttr)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(natureToken, source);
+                        ((global::System.Collections.Generic.List<global::Command.MapAttr>)attrs).Add(attr);
+                    }while(source.TryReadFieldHeader(natureFieldNumber));
                     break;
                 case 4:
                     if(instance == null)
@@ -115,14 +115,14 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     if(skills == null)
                         skills = new List<global::Command.SkillCardPb>();
                     // Same adjacent-header loop as field 3, applied to the skill cards in field 7.
-                    int directionValue2 = source.FieldNumber;
+                    int skillsFieldNumber = source.FieldNumber;
                     do
                     {
-                        global::ProtoBuf.SubItemToken directionToken2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::Command.SkillCardPb skills_item2 = Read((global::Command.SkillCardPb)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(directionToken2, source);
-                        ((global::System.Collections.Generic.List<global::Command.SkillCardPb>)skills).Add(skills_item2);
-                    }while(source.TryReadFieldHeader(directionValue2));
+                        global::ProtoBuf.SubItemToken skillsToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::Command.SkillCardPb skill = Read((global::Command.SkillCardPb)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(skillsToken, source);
+                        ((global::System.Collections.Generic.List<global::Command.SkillCardPb>)skills).Add(skill);
+                    }while(source.TryReadFieldHeader(skillsFieldNumber));
                     break;
             }
         }
@@ -260,13 +260,13 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // This default is only returned if ThrowEnumException returns instead of throwing; each
         // known case overwrites it.
         global::Command.Mission.MessageCommandCode result = default(global::Command.Mission.MessageCommandCode);
-        int num = source.ReadInt32();
-        switch(num)
+        int wireValue = source.ReadInt32();
+        switch(wireValue)
         {
             default:
                 // An unknown code is fatal for the whole message, unlike unknown field tags, which
                 // are kept as extension data.
-                source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), num);
+                source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), wireValue);
                 break;
             // Example: a varint of 4411 on the wire becomes GS2RS_CHALLENGE_RESP, and Write turns
             // that member back into 4411. Keep the two switches in sync when adding a code.
@@ -383,32 +383,32 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             // non-null. A flag set with a null value therefore writes nothing.
             if(instance.challengeCountSpecified)
             {
-                global::System.Nullable<int> value = (global::System.Nullable<int>)instance.challengeCount;
-                if(value != null)
+                global::System.Nullable<int> challengeCount = (global::System.Nullable<int>)instance.challengeCount;
+                if(challengeCount != null)
                 {
-                    int value_part = (int)value;
+                    int value = (int)challengeCount;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteInt32(value_part, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
             if(instance.balanceTimeSpecified)
             {
-                global::System.Nullable<long> value = (global::System.Nullable<long>)instance.balanceTime;
-                if(value != null)
+                global::System.Nullable<long> balanceTime = (global::System.Nullable<long>)instance.balanceTime;
+                if(balanceTime != null)
                 {
-                    long value_part = (long)value;
+                    long value = (long)balanceTime;
                     // balanceTime is written as a 64-bit varint. A negative value takes ten bytes
                     // on the wire because WriteInt64 does not zigzag-encode.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteInt64(value_part, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
                 }
             }
             {
                 // missionConfigId is always written, even when it is 0, so the reader always sees
                 // field 4.
-                int value = (int)instance.missionConfigId;
+                int missionConfigId = (int)instance.missionConfigId;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(missionConfigId, dest);
             }
             // Extension data goes last so that fields this model does not know come back out
             // unchanged after a read-then-write round trip.
@@ -422,10 +422,10 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::Command.Mission.MissionChallengeInfoPb Read(global::Command.Mission.MissionChallengeInfoPb instance, global::ProtoBuf.ProtoReader source)
     {
-        int tag;
-        while((tag = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch(tag)
+            switch(fieldNumber)
             {
                 default:
                     if(instance == null)
@@ -524,10 +524,10 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // It is assigned to the instance only when tag 1 is actually seen, so a missing tag 1
         // leaves instance.type as it was.
         global::Command.RankRewardType typeValue = default(global::Command.RankRewardType);
-        int tag;
-        while((tag = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch(tag)
+            switch(fieldNumber)
             {
                 default:
                     if(instance == null)
@@ -546,11 +546,11 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         // The raw value is checked against the known set. For example, 1 becomes
                         // FREEDOM, and 2 throws instead of producing an undefined enum value.
-                        int enumRawValue = source.ReadInt32();
-                        switch(enumRawValue)
+                        int wireValue = source.ReadInt32();
+                        switch(wireValue)
                         {
                             default:
-                                source.ThrowEnumException(typeof(global::Command.RankRewardType), enumRawValue);
+                                source.ThrowEnumException(typeof(global::Command.RankRewardType), wireValue);
                                 break;
                             case 0:
                                 typeValue = global::Command.RankRewardType.WeekReward;
@@ -710,43 +710,43 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             // true and the value is non-null.
             if(instance.missionConfigIdSpecified)
             {
-                global::System.Nullable<int> value = (global::System.Nullable<int>)instance.missionConfigId;
-                if(value != null)
+                global::System.Nullable<int> missionConfigId = (global::System.Nullable<int>)instance.missionConfigId;
+                if(missionConfigId != null)
                 {
-                    int value_part = (int)value;
+                    int value = (int)missionConfigId;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteInt32(value_part, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
             if(instance.scoreSpecified)
             {
-                global::System.Nullable<int> value = (global::System.Nullable<int>)instance.score;
-                if(value != null)
+                global::System.Nullable<int> score = (global::System.Nullable<int>)instance.score;
+                if(score != null)
                 {
-                    int value_part = (int)value;
+                    int value = (int)score;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                    global::ProtoBuf.ProtoWriter.WriteInt32(value_part, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
                 }
             }
             if(instance.winSpecified)
             {
-                global::System.Nullable<bool> value = (global::System.Nullable<bool>)instance.win;
-                if(value != null)
+                global::System.Nullable<bool> win = (global::System.Nullable<bool>)instance.win;
+                if(win != null)
                 {
-                    bool value_part = (bool)value;
+                    bool value = (bool)win;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                     // A bool is sent as a varint of 0 or 1. win=false with winSpecified true is
                     // still written, which lets the receiver tell a loss apart from an absent
                     // result.
-                    global::ProtoBuf.ProtoWriter.WriteBoolean(value_part, dest);
+                    global::ProtoBuf.ProtoWriter.WriteBoolean(value, dest);
                 }
             }
             {
                 // userId is always written as field 6, even when it is 0. The cast to int means
                 // the wire value must fit in 32 bits.
-                int value = (int)instance.userId;
+                int userId = (int)instance.userId;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(userId, dest);
             }
             // Unknown fields that were read earlier are appended last, after all known fields.
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

@@ -20,96 +20,96 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		{
 			// A field header of zero or less means the current message or sub-message has ended.
 			// Any positive value is a field number, handled by the chain of checks below.
-			int num2 = reader.ReadFieldHeader();
-			int num;
-			if (num2 > 0)
+			int fieldNumber = reader.ReadFieldHeader();
+			int wireValue;
+			if (fieldNumber > 0)
 			{
-				if (num2 == 1)
+				if (fieldNumber == 1)
 				{
 					if (result == null)
 					{
 						// Creation is deferred until a field actually arrives so that a
 						// caller-supplied instance is kept. Every branch repeats this same null
 						// check for that reason.
-						RS2GSChallengeResp rs2GSChallengeResp = new RS2GSChallengeResp();
+						RS2GSChallengeResp created = new RS2GSChallengeResp();
 						// Registers the new object with the reader before any of its fields are
 						// read. Reference tracking in the reader depends on this registration, so
 						// it must come first.
-						ProtoReader.NoteObject(rs2GSChallengeResp, reader);
-						result = rs2GSChallengeResp;
+						ProtoReader.NoteObject(created, reader);
+						result = created;
 					}
 					// The wire carries the numeric protocol code, not the enum's own ordinal. For
 					// example, 4401 is read back as NM_RS2GS_HealResp. This mapping must stay in
 					// step with the switch in every Write method.
-					num = reader.ReadInt32();
+					wireValue = reader.ReadInt32();
 					Command.Mission.MessageCommandCode cmdCode = default(Command.Mission.MessageCommandCode);
-					if (num != 4401)
+					if (wireValue != 4401)
 					{
-						if (num != 4402)
+						if (wireValue != 4402)
 						{
-							if (num != 4403)
+							if (wireValue != 4403)
 							{
-								if (num != 4404)
+								if (wireValue != 4404)
 								{
-									if (num != 4411)
+									if (wireValue != 4411)
 									{
-										if (num != 4412)
+										if (wireValue != 4412)
 										{
-											if (num != 4413)
+											if (wireValue != 4413)
 											{
-												if (num != 4414)
+												if (wireValue != 4414)
 												{
-													if (num != 4421)
+													if (wireValue != 4421)
 													{
-														if (num != 4422)
+														if (wireValue != 4422)
 														{
-															if (num != 4423)
+															if (wireValue != 4423)
 															{
-																if (num != 4424)
+																if (wireValue != 4424)
 																{
-																	if (num != 4431)
+																	if (wireValue != 4431)
 																	{
-																		if (num != 4432)
+																		if (wireValue != 4432)
 																		{
-																			if (num != 4433)
+																			if (wireValue != 4433)
 																			{
-																				if (num != 4434)
+																				if (wireValue != 4434)
 																				{
-																					if (num != 4441)
+																					if (wireValue != 4441)
 																					{
-																						if (num != 4442)
+																						if (wireValue != 4442)
 																						{
-																							if (num != 4443)
+																							if (wireValue != 4443)
 																							{
-																								if (num != 4444)
+																								if (wireValue != 4444)
 																								{
-																									if (num != 4451)
+																									if (wireValue != 4451)
 																									{
-																										if (num != 4452)
+																										if (wireValue != 4452)
 																										{
-																											if (num != 4453)
+																											if (wireValue != 4453)
 																											{
-																												if (num != 4454)
+																												if (wireValue != 4454)
 																												{
-																													if (num != 4455)
+																													if (wireValue != 4455)
 																													{
-																														if (num != 4456)
+																														if (wireValue != 4456)
 																														{
-																															if (num != 4457)
+																															if (wireValue != 4457)
 																															{
-																																if (num != 4458)
+																																if (wireValue != 4458)
 																																{
-																																	if (num != 4459)
+																																	if (wireValue != 4459)
 																																	{
-																																		if (num != 4531)
+																																		if (wireValue != 4531)
 																																		{
-																																			if (num != 4532)
+																																			if (wireValue != 4532)
 																																			{
 																																				// Any code outside the known set is rejected rather
 																																				// than stored. Adding a new command therefore needs
 																																				// a new branch here as well as a new case in each
 																																				// writer.
-																																				reader.ThrowEnumException(typeof(Command.Mission.MessageCommandCode), num);
+																																				reader.ThrowEnumException(typeof(Command.Mission.MessageCommandCode), wireValue);
 																																			}
 																																			else
 																																			{
@@ -270,36 +270,36 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					result.cmdCode = cmdCode;
 					continue;
 				}
-				if (num2 == 2)
+				if (fieldNumber == 2)
 				{
 					if (result == null)
 					{
-						RS2GSChallengeResp rs2GSChallengeResp2 = new RS2GSChallengeResp();
-						ProtoReader.NoteObject(rs2GSChallengeResp2, reader);
-						result = rs2GSChallengeResp2;
+						RS2GSChallengeResp created = new RS2GSChallengeResp();
+						ProtoReader.NoteObject(created, reader);
+						result = created;
 					}
 					// Passes the existing nested Result in so that a repeated field 2 merges into
 					// it rather than replacing it.
-					Result result2 = result.result;
+					Result currentResult = result.result;
 					// Field 2 is length-delimited. StartSubItem and EndSubItem bound the nested
 					// read so that Read(Result) stops at the end of the nested bytes.
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					Result result3 = Read(result2, reader);
+					Result readResult = Read(currentResult, reader);
 					ProtoReader.EndSubItem(token, reader);
 					// A null return leaves any existing Result untouched.
-					if (result3 != null)
+					if (readResult != null)
 					{
-						result.result = result3;
+						result.result = readResult;
 					}
 					continue;
 				}
-				if (num2 == 3)
+				if (fieldNumber == 3)
 				{
 					if (result == null)
 					{
-						RS2GSChallengeResp rs2GSChallengeResp3 = new RS2GSChallengeResp();
-						ProtoReader.NoteObject(rs2GSChallengeResp3, reader);
-						result = rs2GSChallengeResp3;
+						RS2GSChallengeResp created = new RS2GSChallengeResp();
+						ProtoReader.NoteObject(created, reader);
+						result = created;
 					}
 					// Optional fields set both the nullable value and its Specified flag. A
 					// present value of 0 can then be told apart from an absent field.
@@ -307,25 +307,25 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					result.missionConfigIdSpecified = true;
 					continue;
 				}
-				if (num2 == 4)
+				if (fieldNumber == 4)
 				{
 					if (result == null)
 					{
-						RS2GSChallengeResp rs2GSChallengeResp4 = new RS2GSChallengeResp();
-						ProtoReader.NoteObject(rs2GSChallengeResp4, reader);
-						result = rs2GSChallengeResp4;
+						RS2GSChallengeResp created = new RS2GSChallengeResp();
+						ProtoReader.NoteObject(created, reader);
+						result = created;
 					}
 					result.score = new int?(reader.ReadInt32());
 					result.scoreSpecified = true;
 					continue;
 				}
-				if (num2 == 5)
+				if (fieldNumber == 5)
 				{
 					if (result == null)
 					{
-						RS2GSChallengeResp rs2GSChallengeResp5 = new RS2GSChallengeResp();
-						ProtoReader.NoteObject(rs2GSChallengeResp5, reader);
-						result = rs2GSChallengeResp5;
+						RS2GSChallengeResp created = new RS2GSChallengeResp();
+						ProtoReader.NoteObject(created, reader);
+						result = created;
 					}
 					// Same pattern as above: the flag records presence even when the value read is
 					// false.
@@ -333,25 +333,25 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					result.winSpecified = true;
 					continue;
 				}
-				if (num2 == 6)
+				if (fieldNumber == 6)
 				{
 					if (result == null)
 					{
-						RS2GSChallengeResp rs2GSChallengeResp6 = new RS2GSChallengeResp();
-						ProtoReader.NoteObject(rs2GSChallengeResp6, reader);
-						result = rs2GSChallengeResp6;
+						RS2GSChallengeResp created = new RS2GSChallengeResp();
+						ProtoReader.NoteObject(created, reader);
+						result = created;
 					}
-					num = reader.ReadInt32();
+					wireValue = reader.ReadInt32();
 					// userId is a plain int with no Specified flag. If the field is absent, it
 					// keeps whatever value the instance already had.
-					result.userId = num;
+					result.userId = wireValue;
 					continue;
 				}
 				if (result == null)
 				{
-					RS2GSChallengeResp rs2GSChallengeResp7 = new RS2GSChallengeResp();
-					ProtoReader.NoteObject(rs2GSChallengeResp7, reader);
-					result = rs2GSChallengeResp7;
+					RS2GSChallengeResp created = new RS2GSChallengeResp();
+					ProtoReader.NoteObject(created, reader);
+					result = created;
 				}
 				// Fields with unknown numbers are kept as extension data rather than dropped. The
 				// matching writers re-emit them through AppendExtensionData, so data from newer
@@ -362,9 +362,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			{
 				if (result == null)
 				{
-					RS2GSChallengeResp rs2GSChallengeResp8 = new RS2GSChallengeResp();
-					ProtoReader.NoteObject(rs2GSChallengeResp8, reader);
-					result = rs2GSChallengeResp8;
+					RS2GSChallengeResp created = new RS2GSChallengeResp();
+					ProtoReader.NoteObject(created, reader);
+					result = created;
 				}
 				return result;
 			}
@@ -535,84 +535,84 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		SubItemToken token;
 		for (;;)
 		{
-			int num2 = reader.ReadFieldHeader();
-			if (num2 > 0)
+			int fieldNumber = reader.ReadFieldHeader();
+			if (fieldNumber > 0)
 			{
-				if (num2 == 1)
+				if (fieldNumber == 1)
 				{
 					if (result == null)
 					{
-						RS2GSGMCommandResp rs2GSGMCommandResp = new RS2GSGMCommandResp();
-						ProtoReader.NoteObject(rs2GSGMCommandResp, reader);
-						result = rs2GSGMCommandResp;
+						RS2GSGMCommandResp created = new RS2GSGMCommandResp();
+						ProtoReader.NoteObject(created, reader);
+						result = created;
 					}
 					// Uses the same code table as the other readers. An unknown number throws
 					// through ThrowEnumException.
-					int num = reader.ReadInt32();
+					int wireValue = reader.ReadInt32();
 					Command.Mission.MessageCommandCode cmdCode = default(Command.Mission.MessageCommandCode);
-					if (num != 4401)
+					if (wireValue != 4401)
 					{
-						if (num != 4402)
+						if (wireValue != 4402)
 						{
-							if (num != 4403)
+							if (wireValue != 4403)
 							{
-								if (num != 4404)
+								if (wireValue != 4404)
 								{
-									if (num != 4411)
+									if (wireValue != 4411)
 									{
-										if (num != 4412)
+										if (wireValue != 4412)
 										{
-											if (num != 4413)
+											if (wireValue != 4413)
 											{
-												if (num != 4414)
+												if (wireValue != 4414)
 												{
-													if (num != 4421)
+													if (wireValue != 4421)
 													{
-														if (num != 4422)
+														if (wireValue != 4422)
 														{
-															if (num != 4423)
+															if (wireValue != 4423)
 															{
-																if (num != 4424)
+																if (wireValue != 4424)
 																{
-																	if (num != 4431)
+																	if (wireValue != 4431)
 																	{
-																		if (num != 4432)
+																		if (wireValue != 4432)
 																		{
-																			if (num != 4433)
+																			if (wireValue != 4433)
 																			{
-																				if (num != 4434)
+																				if (wireValue != 4434)
 																				{
-																					if (num != 4441)
+																					if (wireValue != 4441)
 																					{
-																						if (num != 4442)
+																						if (wireValue != 4442)
 																						{
-																							if (num != 4443)
+																							if (wireValue != 4443)
 																							{
-																								if (num != 4444)
+																								if (wireValue != 4444)
 																								{
-																									if (num != 4451)
+																									if (wireValue != 4451)
 																									{
-																										if (num != 4452)
+																										if (wireValue != 4452)
 																										{
-																											if (num != 4453)
+																											if (wireValue != 4453)
 																											{
-																												if (num != 4454)
+																												if (wireValue != 4454)
 																												{
-																													if (num != 4455)
+																													if (wireValue != 4455)
 																													{
-																														if (num != 4456)
+																														if (wireValue != 4456)
 																														{
-																															if (num != 4457)
+																															if (wireValue != 4457)
 																															{
-																																if (num != 4458)
+																																if (wireValue != 4458)
 																																{
-																																	if (num != 4459)
+																																	if (wireValue != 4459)
 																																	{
-																																		if (num != 4531)
+																																		if (wireValue != 4531)
 																																		{
-																																			if (num != 4532)
+																																			if (wireValue != 4532)
 																																			{
-																																				reader.ThrowEnumException(typeof(Command.Mission.MessageCommandCode), num);
+																																				reader.ThrowEnumException(typeof(Command.Mission.MessageCommandCode), wireValue);
 																																			}
 																																			else
 																																			{
@@ -770,13 +770,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					}
 					result.cmdCode = cmdCode;
 				}
-				else if (num2 == 2)
+				else if (fieldNumber == 2)
 				{
 					if (result == null)
 					{
-						RS2GSGMCommandResp rs2GSGMCommandResp2 = new RS2GSGMCommandResp();
-						ProtoReader.NoteObject(rs2GSGMCommandResp2, reader);
-						result = rs2GSGMCommandResp2;
+						RS2GSGMCommandResp created = new RS2GSGMCommandResp();
+						ProtoReader.NoteObject(created, reader);
+						result = created;
 					}
 					// A null string from the reader leaves any gmCode that is already set
 					// unchanged.
@@ -786,13 +786,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 						result.gmCode = gmCode;
 					}
 				}
-				else if (num2 == 3)
+				else if (fieldNumber == 3)
 				{
 					if (result == null)
 					{
-						RS2GSGMCommandResp rs2GSGMCommandResp3 = new RS2GSGMCommandResp();
-						ProtoReader.NoteObject(rs2GSGMCommandResp3, reader);
-						result = rs2GSGMCommandResp3;
+						RS2GSGMCommandResp created = new RS2GSGMCommandResp();
+						ProtoReader.NoteObject(created, reader);
+						result = created;
 					}
 					List<string> extralParam = result.extralParam;
 					if (extralParam == null)
@@ -802,40 +802,40 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					// Remembers the field number so that consecutive field 3 entries can be
 					// consumed in one pass. TryReadFieldHeader only advances when the next header
 					// has this same number.
-					int fieldNumber = reader.FieldNumber;
+					int repeatedFieldNumber = reader.FieldNumber;
 					do
 					{
 						extralParam.Add(reader.ReadString());
 					}
-					while (reader.TryReadFieldHeader(fieldNumber));
+					while (reader.TryReadFieldHeader(repeatedFieldNumber));
 				}
-				else if (num2 == 4)
+				else if (fieldNumber == 4)
 				{
 					if (result == null)
 					{
-						RS2GSGMCommandResp rs2GSGMCommandResp4 = new RS2GSGMCommandResp();
-						ProtoReader.NoteObject(rs2GSGMCommandResp4, reader);
-						result = rs2GSGMCommandResp4;
+						RS2GSGMCommandResp created = new RS2GSGMCommandResp();
+						ProtoReader.NoteObject(created, reader);
+						result = created;
 					}
-					Result result2 = result.result;
+					Result currentResult = result.result;
 					// Nested Result, read within the sub-item bounds and merged into any existing
 					// value.
 					token = ProtoReader.StartSubItem(reader);
-					Result result3 = Read(result2, reader);
+					Result readResult = Read(currentResult, reader);
 					ProtoReader.EndSubItem(token, reader);
-					Result result4 = result3;
-					if (result4 != null)
+					Result nestedResult = readResult;
+					if (nestedResult != null)
 					{
-						result.result = result4;
+						result.result = nestedResult;
 					}
 				}
-				else if (num2 == 5)
+				else if (fieldNumber == 5)
 				{
 					if (result == null)
 					{
-						RS2GSGMCommandResp rs2GSGMCommandResp5 = new RS2GSGMCommandResp();
-						ProtoReader.NoteObject(rs2GSGMCommandResp5, reader);
-						result = rs2GSGMCommandResp5;
+						RS2GSGMCommandResp created = new RS2GSGMCommandResp();
+						ProtoReader.NoteObject(created, reader);
+						result = created;
 					}
 					// Each occurrence overwrites the previous one, so the last userId on the wire
 					// wins.
@@ -846,9 +846,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				{
 					if (result == null)
 					{
-						RS2GSGMCommandResp rs2GSGMCommandResp6 = new RS2GSGMCommandResp();
-						ProtoReader.NoteObject(rs2GSGMCommandResp6, reader);
-						result = rs2GSGMCommandResp6;
+						RS2GSGMCommandResp created = new RS2GSGMCommandResp();
+						ProtoReader.NoteObject(created, reader);
+						result = created;
 					}
 					// Unrecognised fields are preserved for re-emission, as in the challenge
 					// reader.
@@ -864,9 +864,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		// never null.
 		if (result == null)
 		{
-			RS2GSGMCommandResp rs2GSGMCommandResp7 = new RS2GSGMCommandResp();
-			ProtoReader.NoteObject(rs2GSGMCommandResp7, reader);
-			result = rs2GSGMCommandResp7;
+			RS2GSGMCommandResp created = new RS2GSGMCommandResp();
+			ProtoReader.NoteObject(created, reader);
+			result = created;
 		}
 		return result;
 	}
@@ -1005,11 +1005,11 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		{
 			// Every rank becomes its own field 4 entry, in list order. Readers rebuild the ranking
 			// from the order in which the entries arrive.
-			foreach (MCRoleInfoPb mcroleInfoPb in ranks)
+			foreach (MCRoleInfoPb rank in ranks)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(mcroleInfoPb, writer);
-				Write(mcroleInfoPb, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(rank, writer);
+				Write(rank, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}

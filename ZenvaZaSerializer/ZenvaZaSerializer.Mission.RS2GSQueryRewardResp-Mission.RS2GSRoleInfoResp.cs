@@ -24,7 +24,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     {
         // Starts at 0, which is not in the set, so cmdCode only ever receives a value that passed
         // the check; an unknown value throws before the assignment.
-        Command.Mission.MessageCommandCode code = 0;
+        Command.Mission.MessageCommandCode cmdCode = 0;
         int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message or the current sub-item, which ends
         // the loop.
@@ -45,13 +45,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     value = source.ReadInt32();
                     if (MissionCommandCodes.Contains(value))
                     {
-                        code = (Command.Mission.MessageCommandCode) value;
+                        cmdCode = (Command.Mission.MessageCommandCode) value;
                     }
                     else
                     {
                         source.ThrowEnumException(typeof(Command.Mission.MessageCommandCode), value);
                     }
-                    obj.cmdCode = code;
+                    obj.cmdCode = cmdCode;
                     continue;
 
                 case 2:
@@ -183,7 +183,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 
     private static Command.Mission.RS2GSRefreshTargetResp Read(Command.Mission.RS2GSRefreshTargetResp obj, ProtoReader source)
     {
-        Command.Mission.MessageCommandCode code = 0;
+        Command.Mission.MessageCommandCode cmdCode = 0;
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
@@ -201,13 +201,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     value = source.ReadInt32();
                     if (MissionCommandCodes.Contains(value))
                     {
-                        code = (Command.Mission.MessageCommandCode) value;
+                        cmdCode = (Command.Mission.MessageCommandCode) value;
                     }
                     else
                     {
                         source.ThrowEnumException(typeof(Command.Mission.MessageCommandCode), value);
                     }
-                    obj.cmdCode = code;
+                    obj.cmdCode = cmdCode;
                     continue;
 
                 case 2:

@@ -17,28 +17,28 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	{
 		// The default is only a placeholder. Every accepted wire value overwrites it, and an
 		// unknown value throws before the assignment to cmdCode.
-		global::Command.Mission.MessageCommandCode code = default(global::Command.Mission.MessageCommandCode);
-		int num;
+		global::Command.Mission.MessageCommandCode cmdCode = default(global::Command.Mission.MessageCommandCode);
+		int fieldNumber;
 		// A field header of zero or less means the end of this message or sub-item, so the loop
 		// also ends cleanly on an empty payload.
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 3)
+				if (fieldNumber != 3)
 				{
-					if (num != 4)
+					if (fieldNumber != 4)
 					{
-						if (num != 5)
+						if (fieldNumber != 5)
 						{
 							// The target is created lazily, and only once, at the first field that
 							// needs it. NoteObject registers it with the reader before any nested
 							// read, so reference tracking sees this instance.
 							if (obj == null)
 							{
-								global::Command.Mission.RS2GSRoleInfoResp rS2GSRoleInfoResp = new global::Command.Mission.RS2GSRoleInfoResp();
-								ProtoReader.NoteObject(rS2GSRoleInfoResp, reader);
-								obj = rS2GSRoleInfoResp;
+								global::Command.Mission.RS2GSRoleInfoResp created = new global::Command.Mission.RS2GSRoleInfoResp();
+								ProtoReader.NoteObject(created, reader);
+								obj = created;
 							}
 							// Unknown fields are kept rather than skipped, so a later Write of
 							// this object can emit them again through AppendExtensionData.
@@ -48,9 +48,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 						{
 							if (obj == null)
 							{
-								global::Command.Mission.RS2GSRoleInfoResp rS2GSRoleInfoResp2 = new global::Command.Mission.RS2GSRoleInfoResp();
-								ProtoReader.NoteObject(rS2GSRoleInfoResp2, reader);
-								obj = rS2GSRoleInfoResp2;
+								global::Command.Mission.RS2GSRoleInfoResp created = new global::Command.Mission.RS2GSRoleInfoResp();
+								ProtoReader.NoteObject(created, reader);
+								obj = created;
 							}
 							int num2 = reader.ReadInt32();
 							obj.userId = num2;
@@ -60,26 +60,26 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					{
 						if (obj == null)
 						{
-							global::Command.Mission.RS2GSRoleInfoResp rS2GSRoleInfoResp3 = new global::Command.Mission.RS2GSRoleInfoResp();
-							ProtoReader.NoteObject(rS2GSRoleInfoResp3, reader);
-							obj = rS2GSRoleInfoResp3;
+							global::Command.Mission.RS2GSRoleInfoResp created = new global::Command.Mission.RS2GSRoleInfoResp();
+							ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
 						// The existing nested result is passed in so a repeated field 4 merges
 						// into the same object rather than replacing it, as protobuf merge
 						// semantics require.
-						global::Command.Result result = obj.result;
+						global::Command.Result currentResult = obj.result;
 						// StartSubItem and EndSubItem must stay paired around the nested read.
 						// EndSubItem checks that the nested reader consumed exactly the
 						// length-prefixed block.
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						global::Command.Result result2 = ZenvaZaSerializer.Read(result, reader);
+						global::Command.Result readResult = ZenvaZaSerializer.Read(currentResult, reader);
 						ProtoReader.EndSubItem(token, reader);
-						global::Command.Result result3 = result2;
+						global::Command.Result result = readResult;
 						// A null from the nested reader leaves any previous value in place instead
 						// of clearing it.
-						if (result3 != null)
+						if (result != null)
 						{
-							obj.result = result3;
+							obj.result = result;
 						}
 					}
 				}
@@ -87,20 +87,20 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						global::Command.Mission.RS2GSRoleInfoResp rS2GSRoleInfoResp4 = new global::Command.Mission.RS2GSRoleInfoResp();
-						ProtoReader.NoteObject(rS2GSRoleInfoResp4, reader);
-						obj = rS2GSRoleInfoResp4;
+						global::Command.Mission.RS2GSRoleInfoResp created = new global::Command.Mission.RS2GSRoleInfoResp();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					// Role info follows the same merge rule as the result: the current instance is
 					// handed to the nested reader and kept if nothing is returned.
-					global::Command.Mission.MCRoleInfoPb mCRoleInfoPb = obj.roleInfo;
-					SubItemToken token2 = ProtoReader.StartSubItem(reader);
-					global::Command.Mission.MCRoleInfoPb mCRoleInfoPb2 = ZenvaZaSerializer.Read(mCRoleInfoPb, reader);
-					ProtoReader.EndSubItem(token2, reader);
-					global::Command.Mission.MCRoleInfoPb mCRoleInfoPb3 = mCRoleInfoPb2;
-					if (mCRoleInfoPb3 != null)
+					global::Command.Mission.MCRoleInfoPb currentRoleInfo = obj.roleInfo;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					global::Command.Mission.MCRoleInfoPb readRoleInfo = ZenvaZaSerializer.Read(currentRoleInfo, reader);
+					ProtoReader.EndSubItem(token, reader);
+					global::Command.Mission.MCRoleInfoPb roleInfo = readRoleInfo;
+					if (roleInfo != null)
 					{
-						obj.roleInfo = mCRoleInfoPb3;
+						obj.roleInfo = roleInfo;
 					}
 				}
 			}
@@ -108,239 +108,239 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					global::Command.Mission.RS2GSRoleInfoResp rS2GSRoleInfoResp5 = new global::Command.Mission.RS2GSRoleInfoResp();
-					ProtoReader.NoteObject(rS2GSRoleInfoResp5, reader);
-					obj = rS2GSRoleInfoResp5;
+					global::Command.Mission.RS2GSRoleInfoResp created = new global::Command.Mission.RS2GSRoleInfoResp();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// The wire carries the numeric command code, and it is mapped to the enum by
 				// explicit comparison, not by a cast. The codes come in groups of four or more
 				// (4401–4404, 4411–4414, 4421–4424, 4431–4434, 4441–4444, 4451–4459), plus 4531
 				// and 4532. Any other number, such as 4405 or 0, is rejected.
-				int num3 = reader.ReadInt32();
-				if (num3 != 4401)
+				int wireValue = reader.ReadInt32();
+				if (wireValue != 4401)
 				{
-					if (num3 != 4402)
+					if (wireValue != 4402)
 					{
-						if (num3 != 4403)
+						if (wireValue != 4403)
 						{
-							if (num3 != 4404)
+							if (wireValue != 4404)
 							{
-								if (num3 != 4411)
+								if (wireValue != 4411)
 								{
-									if (num3 != 4412)
+									if (wireValue != 4412)
 									{
-										if (num3 != 4413)
+										if (wireValue != 4413)
 										{
-											if (num3 != 4414)
+											if (wireValue != 4414)
 											{
-												if (num3 != 4421)
+												if (wireValue != 4421)
 												{
-													if (num3 != 4422)
+													if (wireValue != 4422)
 													{
-														if (num3 != 4423)
+														if (wireValue != 4423)
 														{
-															if (num3 != 4424)
+															if (wireValue != 4424)
 															{
-																if (num3 != 4431)
+																if (wireValue != 4431)
 																{
-																	if (num3 != 4432)
+																	if (wireValue != 4432)
 																	{
-																		if (num3 != 4433)
+																		if (wireValue != 4433)
 																		{
-																			if (num3 != 4434)
+																			if (wireValue != 4434)
 																			{
-																				if (num3 != 4441)
+																				if (wireValue != 4441)
 																				{
-																					if (num3 != 4442)
+																					if (wireValue != 4442)
 																					{
-																						if (num3 != 4443)
+																						if (wireValue != 4443)
 																						{
-																							if (num3 != 4444)
+																							if (wireValue != 4444)
 																							{
-																								if (num3 != 4451)
+																								if (wireValue != 4451)
 																								{
-																									if (num3 != 4452)
+																									if (wireValue != 4452)
 																									{
-																										if (num3 != 4453)
+																										if (wireValue != 4453)
 																										{
-																											if (num3 != 4454)
+																											if (wireValue != 4454)
 																											{
-																												if (num3 != 4455)
+																												if (wireValue != 4455)
 																												{
-																													if (num3 != 4456)
+																													if (wireValue != 4456)
 																													{
-																														if (num3 != 4457)
+																														if (wireValue != 4457)
 																														{
-																															if (num3 != 4458)
+																															if (wireValue != 4458)
 																															{
-																																if (num3 != 4459)
+																																if (wireValue != 4459)
 																																{
-																																	if (num3 != 4531)
+																																	if (wireValue != 4531)
 																																	{
-																																		if (num3 != 4532)
+																																		if (wireValue != 4532)
 																																		{
 																																			// Throws for a value outside the known set, so
 																																			// cmdCode never holds an undeclared enum value after
 																																			// a successful read.
-																																			reader.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), num3);
+																																			reader.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), wireValue);
 																																		}
 																																		else
 																																		{
-																																			code = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP;
+																																			cmdCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP;
 																																		}
 																																	}
 																																	else
 																																	{
-																																		code = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ;
+																																		cmdCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ;
 																																	}
 																																}
 																																else
 																																{
-																																	code = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp;
+																																	cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp;
 																																}
 																															}
 																															else
 																															{
-																																code = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req;
+																																cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req;
 																															}
 																														}
 																														else
 																														{
-																															code = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify;
+																															cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify;
 																														}
 																													}
 																													else
 																													{
-																														code = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp;
+																														cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp;
 																													}
 																												}
 																												else
 																												{
-																													code = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req;
+																													cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req;
 																												}
 																											}
 																											else
 																											{
-																												code = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp;
+																												cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp;
 																											}
 																										}
 																										else
 																										{
-																											code = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req;
+																											cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req;
 																										}
 																									}
 																									else
 																									{
-																										code = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp;
+																										cmdCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp;
 																									}
 																								}
 																								else
 																								{
-																									code = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req;
+																									cmdCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req;
 																								}
 																							}
 																							else
 																							{
-																								code = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp;
+																								cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp;
 																							}
 																						}
 																						else
 																						{
-																							code = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req;
+																							cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req;
 																						}
 																					}
 																					else
 																					{
-																						code = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp;
+																						cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp;
 																					}
 																				}
 																				else
 																				{
-																					code = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req;
+																					cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req;
 																				}
 																			}
 																			else
 																			{
-																				code = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp;
+																				cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp;
 																			}
 																		}
 																		else
 																		{
-																			code = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req;
+																			cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req;
 																		}
 																	}
 																	else
 																	{
-																		code = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp;
+																		cmdCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp;
 																	}
 																}
 																else
 																{
-																	code = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req;
+																	cmdCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req;
 																}
 															}
 															else
 															{
-																code = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp;
+																cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp;
 															}
 														}
 														else
 														{
-															code = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req;
+															cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req;
 														}
 													}
 													else
 													{
-														code = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp;
+														cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp;
 													}
 												}
 												else
 												{
-													code = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req;
+													cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req;
 												}
 											}
 											else
 											{
-												code = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp;
+												cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp;
 											}
 										}
 										else
 										{
-											code = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req;
+											cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req;
 										}
 									}
 									else
 									{
-										code = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp;
+										cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp;
 									}
 								}
 								else
 								{
-									code = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req;
+									cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req;
 								}
 							}
 							else
 							{
-								code = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp;
+								cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp;
 							}
 						}
 						else
 						{
-							code = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req;
+							cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req;
 						}
 					}
 					else
 					{
-						code = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp;
+						cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp;
 					}
 				}
 				else
 				{
-					code = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
 				}
 				// This line is reached only when one of the listed codes matched, because the enum
 				// exception does not return.
-				global::Command.Mission.MessageCommandCode messageCommandCode = code;
+				global::Command.Mission.MessageCommandCode messageCommandCode = cmdCode;
 				obj.cmdCode = messageCommandCode;
 			}
 		}
@@ -348,9 +348,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		// receive null from this reader.
 		if (obj == null)
 		{
-			global::Command.Mission.RS2GSRoleInfoResp rS2GSRoleInfoResp6 = new global::Command.Mission.RS2GSRoleInfoResp();
-			ProtoReader.NoteObject(rS2GSRoleInfoResp6, reader);
-			obj = rS2GSRoleInfoResp6;
+			global::Command.Mission.RS2GSRoleInfoResp created = new global::Command.Mission.RS2GSRoleInfoResp();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -367,82 +367,82 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(RS2GSSaveRoleInfoResp), obj.GetType());
 		}
-		global::Command.Mission.MessageCommandCode messageCommandCode = obj.cmdCode;
+		global::Command.Mission.MessageCommandCode cmdCode = obj.cmdCode;
 		// The command code is always written, even when it equals the enum's default value. A
 		// reader therefore always sees field 1.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		global::Command.Mission.MessageCommandCode messageCommandCode2 = messageCommandCode;
+		global::Command.Mission.MessageCommandCode code = cmdCode;
 		// Each enum member is written as its fixed wire number, in the same table the readers use.
 		// For example, CODE_RS2GS_END_MISSION_REWARD_RESULT_NTF is written as 4401 and
 		// CODE_RS2GS_SET_AREA_PASS_RESP as 4532. Adding a member needs a matching branch here and
 		// in both readers.
-		if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req)
+		if (code != global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req)
 		{
-			if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp)
+			if (code != global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp)
 			{
-				if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req)
+				if (code != global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req)
 				{
-					if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp)
+					if (code != global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp)
 					{
-						if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req)
+						if (code != global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req)
 						{
-							if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp)
+							if (code != global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp)
 							{
-								if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req)
+								if (code != global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req)
 								{
-									if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp)
+									if (code != global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp)
 									{
-										if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req)
+										if (code != global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req)
 										{
-											if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp)
+											if (code != global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp)
 											{
-												if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req)
+												if (code != global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req)
 												{
-													if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp)
+													if (code != global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp)
 													{
-														if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req)
+														if (code != global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req)
 														{
-															if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp)
+															if (code != global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp)
 															{
-																if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req)
+																if (code != global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req)
 																{
-																	if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp)
+																	if (code != global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp)
 																	{
-																		if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req)
+																		if (code != global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req)
 																		{
-																			if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp)
+																			if (code != global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp)
 																			{
-																				if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req)
+																				if (code != global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req)
 																				{
-																					if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp)
+																					if (code != global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp)
 																					{
-																						if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req)
+																						if (code != global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req)
 																						{
-																							if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp)
+																							if (code != global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp)
 																							{
-																								if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req)
+																								if (code != global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req)
 																								{
-																									if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp)
+																									if (code != global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp)
 																									{
-																										if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req)
+																										if (code != global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req)
 																										{
-																											if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp)
+																											if (code != global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp)
 																											{
-																												if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify)
+																												if (code != global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify)
 																												{
-																													if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req)
+																													if (code != global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req)
 																													{
-																														if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp)
+																														if (code != global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp)
 																														{
-																															if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ)
+																															if (code != global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ)
 																															{
-																																if (messageCommandCode2 != global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP)
+																																if (code != global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP)
 																																{
 																																	// An enum value outside the table raises an error
 																																	// instead of writing an unmapped number. The header
 																																	// for field 1 has already been written by this
 																																	// point.
-																																	ProtoWriter.ThrowEnumException(writer, messageCommandCode2);
+																																	ProtoWriter.ThrowEnumException(writer, code);
 																																}
 																																else
 																																{
@@ -610,9 +610,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 		// The user id is written unconditionally, so zero still appears on the wire as field 3.
-		int num = obj.userId;
+		int userId = obj.userId;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
+		ProtoWriter.WriteInt32(userId, writer);
 		// Extension data goes last so that unknown fields captured on read travel after the known
 		// ones.
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -624,23 +624,23 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	/// </summary>
 	private static RS2GSSaveRoleInfoResp Read(RS2GSSaveRoleInfoResp obj, ProtoReader reader)
 	{
-		global::Command.Mission.MessageCommandCode code = default(global::Command.Mission.MessageCommandCode);
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		global::Command.Mission.MessageCommandCode cmdCode = default(global::Command.Mission.MessageCommandCode);
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
 					// Field 3 holds the user id here, while the role-info reply puts it in field
 					// 5.
-					if (num == 3)
+					if (fieldNumber == 3)
 					{
 						if (obj == null)
 						{
-							global::Command.Mission.RS2GSSaveRoleInfoResp rS2GSSaveRoleInfoResp = new global::Command.Mission.RS2GSSaveRoleInfoResp();
-							ProtoReader.NoteObject(rS2GSSaveRoleInfoResp, reader);
-							obj = rS2GSSaveRoleInfoResp;
+							global::Command.Mission.RS2GSSaveRoleInfoResp created = new global::Command.Mission.RS2GSSaveRoleInfoResp();
+							ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
 						int num2 = reader.ReadInt32();
 						obj.userId = num2;
@@ -649,9 +649,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					{
 						if (obj == null)
 						{
-							global::Command.Mission.RS2GSSaveRoleInfoResp rS2GSSaveRoleInfoResp2 = new global::Command.Mission.RS2GSSaveRoleInfoResp();
-							ProtoReader.NoteObject(rS2GSSaveRoleInfoResp2, reader);
-							obj = rS2GSSaveRoleInfoResp2;
+							global::Command.Mission.RS2GSSaveRoleInfoResp created = new global::Command.Mission.RS2GSSaveRoleInfoResp();
+							ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
 						reader.AppendExtensionData(obj);
 					}
@@ -660,20 +660,20 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						global::Command.Mission.RS2GSSaveRoleInfoResp rS2GSSaveRoleInfoResp3 = new global::Command.Mission.RS2GSSaveRoleInfoResp();
-						ProtoReader.NoteObject(rS2GSSaveRoleInfoResp3, reader);
-						obj = rS2GSSaveRoleInfoResp3;
+						global::Command.Mission.RS2GSSaveRoleInfoResp created = new global::Command.Mission.RS2GSSaveRoleInfoResp();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					// A repeated field 2 merges into the existing result object and does not
 					// replace it.
-					global::Command.Result result = obj.result;
+					global::Command.Result currentResult = obj.result;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					global::Command.Result result2 = ZenvaZaSerializer.Read(result, reader);
+					global::Command.Result readResult = ZenvaZaSerializer.Read(currentResult, reader);
 					ProtoReader.EndSubItem(token, reader);
-					global::Command.Result result3 = result2;
-					if (result3 != null)
+					global::Command.Result result = readResult;
+					if (result != null)
 					{
-						obj.result = result3;
+						obj.result = result;
 					}
 				}
 			}
@@ -681,241 +681,241 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					global::Command.Mission.RS2GSSaveRoleInfoResp rS2GSSaveRoleInfoResp4 = new global::Command.Mission.RS2GSSaveRoleInfoResp();
-					ProtoReader.NoteObject(rS2GSSaveRoleInfoResp4, reader);
-					obj = rS2GSSaveRoleInfoResp4;
+					global::Command.Mission.RS2GSSaveRoleInfoResp created = new global::Command.Mission.RS2GSSaveRoleInfoResp();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// The same code table applies as in the role-info reader, and an unknown number
 				// throws.
-				int num3 = reader.ReadInt32();
-				if (num3 != 4401)
+				int wireValue = reader.ReadInt32();
+				if (wireValue != 4401)
 				{
-					if (num3 != 4402)
+					if (wireValue != 4402)
 					{
-						if (num3 != 4403)
+						if (wireValue != 4403)
 						{
-							if (num3 != 4404)
+							if (wireValue != 4404)
 							{
-								if (num3 != 4411)
+								if (wireValue != 4411)
 								{
-									if (num3 != 4412)
+									if (wireValue != 4412)
 									{
-										if (num3 != 4413)
+										if (wireValue != 4413)
 										{
-											if (num3 != 4414)
+											if (wireValue != 4414)
 											{
-												if (num3 != 4421)
+												if (wireValue != 4421)
 												{
-													if (num3 != 4422)
+													if (wireValue != 4422)
 													{
-														if (num3 != 4423)
+														if (wireValue != 4423)
 														{
-															if (num3 != 4424)
+															if (wireValue != 4424)
 															{
-																if (num3 != 4431)
+																if (wireValue != 4431)
 																{
-																	if (num3 != 4432)
+																	if (wireValue != 4432)
 																	{
-																		if (num3 != 4433)
+																		if (wireValue != 4433)
 																		{
-																			if (num3 != 4434)
+																			if (wireValue != 4434)
 																			{
-																				if (num3 != 4441)
+																				if (wireValue != 4441)
 																				{
-																					if (num3 != 4442)
+																					if (wireValue != 4442)
 																					{
-																						if (num3 != 4443)
+																						if (wireValue != 4443)
 																						{
-																							if (num3 != 4444)
+																							if (wireValue != 4444)
 																							{
-																								if (num3 != 4451)
+																								if (wireValue != 4451)
 																								{
-																									if (num3 != 4452)
+																									if (wireValue != 4452)
 																									{
-																										if (num3 != 4453)
+																										if (wireValue != 4453)
 																										{
-																											if (num3 != 4454)
+																											if (wireValue != 4454)
 																											{
-																												if (num3 != 4455)
+																												if (wireValue != 4455)
 																												{
-																													if (num3 != 4456)
+																													if (wireValue != 4456)
 																													{
-																														if (num3 != 4457)
+																														if (wireValue != 4457)
 																														{
-																															if (num3 != 4458)
+																															if (wireValue != 4458)
 																															{
-																																if (num3 != 4459)
+																																if (wireValue != 4459)
 																																{
-																																	if (num3 != 4531)
+																																	if (wireValue != 4531)
 																																	{
-																																		if (num3 != 4532)
+																																		if (wireValue != 4532)
 																																		{
-																																			reader.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), num3);
+																																			reader.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), wireValue);
 																																		}
 																																		else
 																																		{
-																																			code = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP;
+																																			cmdCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP;
 																																		}
 																																	}
 																																	else
 																																	{
-																																		code = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ;
+																																		cmdCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ;
 																																	}
 																																}
 																																else
 																																{
-																																	code = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp;
+																																	cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp;
 																																}
 																															}
 																															else
 																															{
-																																code = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req;
+																																cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req;
 																															}
 																														}
 																														else
 																														{
-																															code = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify;
+																															cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify;
 																														}
 																													}
 																													else
 																													{
-																														code = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp;
+																														cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp;
 																													}
 																												}
 																												else
 																												{
-																													code = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req;
+																													cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req;
 																												}
 																											}
 																											else
 																											{
-																												code = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp;
+																												cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp;
 																											}
 																										}
 																										else
 																										{
-																											code = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req;
+																											cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req;
 																										}
 																									}
 																									else
 																									{
-																										code = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp;
+																										cmdCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp;
 																									}
 																								}
 																								else
 																								{
-																									code = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req;
+																									cmdCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req;
 																								}
 																							}
 																							else
 																							{
-																								code = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp;
+																								cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp;
 																							}
 																						}
 																						else
 																						{
-																							code = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req;
+																							cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req;
 																						}
 																					}
 																					else
 																					{
-																						code = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp;
+																						cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp;
 																					}
 																				}
 																				else
 																				{
-																					code = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req;
+																					cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req;
 																				}
 																			}
 																			else
 																			{
-																				code = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp;
+																				cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp;
 																			}
 																		}
 																		else
 																		{
-																			code = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req;
+																			cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req;
 																		}
 																	}
 																	else
 																	{
-																		code = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp;
+																		cmdCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp;
 																	}
 																}
 																else
 																{
-																	code = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req;
+																	cmdCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req;
 																}
 															}
 															else
 															{
-																code = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp;
+																cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp;
 															}
 														}
 														else
 														{
-															code = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req;
+															cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req;
 														}
 													}
 													else
 													{
-														code = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp;
+														cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp;
 													}
 												}
 												else
 												{
-													code = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req;
+													cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req;
 												}
 											}
 											else
 											{
-												code = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp;
+												cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp;
 											}
 										}
 										else
 										{
-											code = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req;
+											cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req;
 										}
 									}
 									else
 									{
-										code = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp;
+										cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp;
 									}
 								}
 								else
 								{
-									code = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req;
+									cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req;
 								}
 							}
 							else
 							{
-								code = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp;
+								cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp;
 							}
 						}
 						else
 						{
-							code = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req;
+							cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req;
 						}
 					}
 					else
 					{
-						code = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp;
+						cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp;
 					}
 				}
 				else
 				{
-					code = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
+					cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
 				}
-				global::Command.Mission.MessageCommandCode messageCommandCode = code;
+				global::Command.Mission.MessageCommandCode messageCommandCode = cmdCode;
 				obj.cmdCode = messageCommandCode;
 			}
 		}
 		// An empty payload still produces a new, registered instance and never null.
 		if (obj == null)
 		{
-			global::Command.Mission.RS2GSSaveRoleInfoResp rS2GSSaveRoleInfoResp5 = new global::Command.Mission.RS2GSSaveRoleInfoResp();
-			ProtoReader.NoteObject(rS2GSSaveRoleInfoResp5, reader);
-			obj = rS2GSSaveRoleInfoResp5;
+			global::Command.Mission.RS2GSSaveRoleInfoResp created = new global::Command.Mission.RS2GSSaveRoleInfoResp();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -930,9 +930,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(MissionPb), obj.GetType());
 		}
-		int num = obj.missionId;
+		int missionId = obj.missionId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
+		ProtoWriter.WriteInt32(missionId, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
@@ -942,16 +942,16 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	/// </summary>
 	private static MissionPb Read(MissionPb obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
 				if (obj == null)
 				{
-					global::Command.MissionPb missionPb = new global::Command.MissionPb();
-					ProtoReader.NoteObject(missionPb, reader);
-					obj = missionPb;
+					global::Command.MissionPb created = new global::Command.MissionPb();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				reader.AppendExtensionData(obj);
 			}
@@ -959,9 +959,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					global::Command.MissionPb missionPb2 = new global::Command.MissionPb();
-					ProtoReader.NoteObject(missionPb2, reader);
-					obj = missionPb2;
+					global::Command.MissionPb created = new global::Command.MissionPb();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				int num2 = reader.ReadInt32();
 				obj.missionId = num2;
@@ -970,9 +970,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		// With no fields present the result is a new object whose mission id is zero.
 		if (obj == null)
 		{
-			global::Command.MissionPb missionPb3 = new global::Command.MissionPb();
-			ProtoReader.NoteObject(missionPb3, reader);
-			obj = missionPb3;
+			global::Command.MissionPb created = new global::Command.MissionPb();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -991,22 +991,22 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		// specified, which lets a reader tell zero apart from absent.
 		if (obj.needGoldSpecified)
 		{
-			int? num = obj.needGold;
-			if (num != null)
+			int? needGold = obj.needGold;
+			if (needGold != null)
 			{
-				int num2 = num.GetValueOrDefault();
+				int value = needGold.GetValueOrDefault();
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(num2, writer);
+				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
 		if (obj.needMoneySpecified)
 		{
-			int? num = obj.needMoney;
-			if (num != null)
+			int? needMoney = obj.needMoney;
+			if (needMoney != null)
 			{
-				int num2 = num.GetValueOrDefault();
+				int value = needMoney.GetValueOrDefault();
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(num2, writer);
+				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -1018,18 +1018,18 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	/// </summary>
 	private static MissionStateInfoPb Read(MissionStateInfoPb obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
 					if (obj == null)
 					{
-						global::Command.MissionStateInfoPb missionStateInfoPb = new global::Command.MissionStateInfoPb();
-						ProtoReader.NoteObject(missionStateInfoPb, reader);
-						obj = missionStateInfoPb;
+						global::Command.MissionStateInfoPb created = new global::Command.MissionStateInfoPb();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					reader.AppendExtensionData(obj);
 				}
@@ -1037,9 +1037,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						global::Command.MissionStateInfoPb missionStateInfoPb2 = new global::Command.MissionStateInfoPb();
-						ProtoReader.NoteObject(missionStateInfoPb2, reader);
-						obj = missionStateInfoPb2;
+						global::Command.MissionStateInfoPb created = new global::Command.MissionStateInfoPb();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					int? num2 = new int?(reader.ReadInt32());
 					obj.needMoney = num2;
@@ -1052,9 +1052,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					global::Command.MissionStateInfoPb missionStateInfoPb3 = new global::Command.MissionStateInfoPb();
-					ProtoReader.NoteObject(missionStateInfoPb3, reader);
-					obj = missionStateInfoPb3;
+					global::Command.MissionStateInfoPb created = new global::Command.MissionStateInfoPb();
+					ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				int? num2 = new int?(reader.ReadInt32());
 				obj.needGold = num2;
@@ -1065,9 +1065,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		// null.
 		if (obj == null)
 		{
-			global::Command.MissionStateInfoPb missionStateInfoPb4 = new global::Command.MissionStateInfoPb();
-			ProtoReader.NoteObject(missionStateInfoPb4, reader);
-			obj = missionStateInfoPb4;
+			global::Command.MissionStateInfoPb created = new global::Command.MissionStateInfoPb();
+			ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -1105,12 +1105,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	private static global::Command.MissionType Read(global::Command.MissionType value, ProtoReader reader)
 	{
 		global::Command.MissionType result = default(global::Command.MissionType);
-		int num = reader.ReadInt32();
-		if (num != 0)
+		int wireValue = reader.ReadInt32();
+		if (wireValue != 0)
 		{
-			if (num != 1)
+			if (wireValue != 1)
 			{
-				reader.ThrowEnumException(typeof(global::Command.MissionType), num);
+				reader.ThrowEnumException(typeof(global::Command.MissionType), wireValue);
 			}
 			else
 			{
@@ -1154,12 +1154,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	private static global::Command.RankRewardType Read(global::Command.RankRewardType value, ProtoReader reader)
 	{
 		global::Command.RankRewardType result = default(global::Command.RankRewardType);
-		int num = reader.ReadInt32();
-		if (num != 0)
+		int wireValue = reader.ReadInt32();
+		if (wireValue != 0)
 		{
-			if (num != 1)
+			if (wireValue != 1)
 			{
-				reader.ThrowEnumException(typeof(global::Command.RankRewardType), num);
+				reader.ThrowEnumException(typeof(global::Command.RankRewardType), wireValue);
 			}
 			else
 			{
@@ -1187,22 +1187,22 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		// flag set writes nothing.
 		if (obj.missionIdSpecified)
 		{
-			int? num = obj.missionId;
-			if (num != null)
+			int? missionId = obj.missionId;
+			if (missionId != null)
 			{
-				int num2 = num.GetValueOrDefault();
+				int value = missionId.GetValueOrDefault();
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(num2, writer);
+				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
 		if (obj.rewardCountSpecified)
 		{
-			int? num = obj.rewardCount;
-			if (num != null)
+			int? rewardCount = obj.rewardCount;
+			if (rewardCount != null)
 			{
-				int num2 = num.GetValueOrDefault();
+				int value = rewardCount.GetValueOrDefault();
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(num2, writer);
+				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
 		// A null player info omits field 3 entirely.
@@ -1216,10 +1216,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		}
 		// Lists are written as one field 4 entry per card in list order, not as a packed block. An
 		// empty or null list writes nothing, so a reader cannot tell empty from absent.
-		List<global::Command.CardInfoPb> list = obj.onBodyCards;
-		if (list != null)
+		List<global::Command.CardInfoPb> onBodyCards = obj.onBodyCards;
+		if (onBodyCards != null)
 		{
-			List<global::Command.CardInfoPb> list2 = list;
+			List<global::Command.CardInfoPb> list2 = onBodyCards;
 			using (List<global::Command.CardInfoPb>.Enumerator enumerator = list2.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
@@ -1227,9 +1227,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					// An element is passed to the nested writer without a null check.
 					global::Command.CardInfoPb card = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-					SubItemToken token2 = ProtoWriter.StartSubItem(card, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(card, writer);
 					ZenvaZaSerializer.Write(card, writer);
-					ProtoWriter.EndSubItem(token2, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
@@ -1237,24 +1237,24 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		if (syncData != null)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-			SubItemToken token3 = ProtoWriter.StartSubItem(syncData, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(syncData, writer);
 			ZenvaZaSerializer.Write(syncData, writer);
-			ProtoWriter.EndSubItem(token3, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		// Event cards use repeated field 6 in the same way, one length-prefixed entry per element.
 		List<global::Command.EventCardSyncDataPb> eventCards = obj.eventCards;
 		if (eventCards != null)
 		{
 			List<global::Command.EventCardSyncDataPb> list3 = eventCards;
-			using (List<global::Command.EventCardSyncDataPb>.Enumerator enumerator2 = list3.GetEnumerator())
+			using (List<global::Command.EventCardSyncDataPb>.Enumerator enumerator = list3.GetEnumerator())
 			{
-				while (enumerator2.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					global::Command.EventCardSyncDataPb eventCard = enumerator2.Current;
+					global::Command.EventCardSyncDataPb eventCard = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-					SubItemToken token4 = ProtoWriter.StartSubItem(eventCard, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(eventCard, writer);
 					ZenvaZaSerializer.Write(eventCard, writer);
-					ProtoWriter.EndSubItem(token4, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 		}
@@ -1264,17 +1264,17 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		if (rewardNotify != null)
 		{
 			ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-			SubItemToken token5 = ProtoWriter.StartSubItem(rewardNotify, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(rewardNotify, writer);
 			ZenvaZaSerializer.Write(rewardNotify, writer);
-			ProtoWriter.EndSubItem(token5, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		global::Command.GS2CGetCardAnimNotify getCardNotify = obj.getCardNotify;
 		if (getCardNotify != null)
 		{
 			ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-			SubItemToken token6 = ProtoWriter.StartSubItem(getCardNotify, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(getCardNotify, writer);
 			ZenvaZaSerializer.Write(getCardNotify, writer);
-			ProtoWriter.EndSubItem(token6, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		// Extension data captured on read is appended after all known fields.
 		ProtoWriter.AppendExtensionData(obj, writer);

@@ -47,17 +47,17 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         obj = new Command.ReconnSyncDataPb();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    Command.CreatureInfoPb val = obj.playerInfoPbs;
-                    SubItemToken from = ProtoReader.StartSubItem(reader);
+                    Command.CreatureInfoPb currentPlayerInfoPbs = obj.playerInfoPbs;
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
                     // The current playerInfoPbs is passed in, so the nested read starts from the
                     // existing message instead of a blank one. Only a non-null result is stored
                     // back, so a null result leaves the old value in place.
-                    Command.CreatureInfoPb val1 = Read(val, reader);
-                    ProtoReader.EndSubItem(from, reader);
-                    Command.CreatureInfoPb val2 = val1;
-                    if (val2 != null)
+                    Command.CreatureInfoPb readPlayerInfoPbs = Read(currentPlayerInfoPbs, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    Command.CreatureInfoPb playerInfoPbs = readPlayerInfoPbs;
+                    if (playerInfoPbs != null)
                     {
-                        obj.playerInfoPbs = val2;
+                        obj.playerInfoPbs = playerInfoPbs;
                     }
                     continue;
                 case 4:
@@ -66,26 +66,26 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         obj = new Command.ReconnSyncDataPb();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    List<Command.CardInfoPb> val3 = obj.onBodyCards;
-                    if (val3 == null)
+                    List<Command.CardInfoPb> onBodyCards = obj.onBodyCards;
+                    if (onBodyCards == null)
                     {
-                        val3 = new List<Command.CardInfoPb>();
+                        onBodyCards = new List<Command.CardInfoPb>();
                     }
-                    int num = reader.FieldNumber;
+                    int repeatedFieldNumber = reader.FieldNumber;
                     // Consecutive entries with this field number are consumed here in one pass.
                     // TryReadFieldHeader only advances when the next header matches, so any other
                     // field falls back to the outer loop.
                     do
                     {
-                        List<Command.CardInfoPb> list = val3;
-                        from = ProtoReader.StartSubItem(reader);
+                        List<Command.CardInfoPb> list = onBodyCards;
+                        token = ProtoReader.StartSubItem(reader);
                         // Each element starts from null, so every occurrence becomes a new list
                         // entry rather than merging into the previous one.
                         Command.CardInfoPb item = Read((Command.CardInfoPb)null, reader);
-                        ProtoReader.EndSubItem(from, reader);
+                        ProtoReader.EndSubItem(token, reader);
                         list.Add(item);
                     }
-                    while (reader.TryReadFieldHeader(num));
+                    while (reader.TryReadFieldHeader(repeatedFieldNumber));
                     continue;
                 case 5:
                     if (obj == null)
@@ -93,16 +93,16 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         obj = new Command.ReconnSyncDataPb();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    Command.GS2CSyncDataPb val4 = obj.syncData;
-                    from = ProtoReader.StartSubItem(reader);
+                    Command.GS2CSyncDataPb currentSyncData = obj.syncData;
+                    token = ProtoReader.StartSubItem(reader);
                     // As with field 3, the existing syncData is handed to the nested read, and
                     // only a non-null result replaces it.
-                    Command.GS2CSyncDataPb val5 = Read(val4, reader);
-                    ProtoReader.EndSubItem(from, reader);
-                    Command.GS2CSyncDataPb val6 = val5;
-                    if (val6 != null)
+                    Command.GS2CSyncDataPb readSyncData = Read(currentSyncData, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    Command.GS2CSyncDataPb syncData = readSyncData;
+                    if (syncData != null)
                     {
-                        obj.syncData = val6;
+                        obj.syncData = syncData;
                     }
                     continue;
                 case 6:
@@ -111,21 +111,21 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         obj = new Command.ReconnSyncDataPb();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    List<Command.EventCardSyncDataPb> val7 = obj.eventCards;
-                    if (val7 == null)
+                    List<Command.EventCardSyncDataPb> eventCards = obj.eventCards;
+                    if (eventCards == null)
                     {
-                        val7 = new List<Command.EventCardSyncDataPb>();
+                        eventCards = new List<Command.EventCardSyncDataPb>();
                     }
-                    num = reader.FieldNumber;
+                    repeatedFieldNumber = reader.FieldNumber;
                     do
                     {
-                        List<Command.EventCardSyncDataPb> list = val7;
-                        from = ProtoReader.StartSubItem(reader);
+                        List<Command.EventCardSyncDataPb> list = eventCards;
+                        token = ProtoReader.StartSubItem(reader);
                         Command.EventCardSyncDataPb item = Read((Command.EventCardSyncDataPb)null, reader);
-                        ProtoReader.EndSubItem(from, reader);
+                        ProtoReader.EndSubItem(token, reader);
                         list.Add(item);
                     }
-                    while (reader.TryReadFieldHeader(num));
+                    while (reader.TryReadFieldHeader(repeatedFieldNumber));
                     continue;
                 case 7:
                     if (obj == null)
@@ -133,14 +133,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         obj = new Command.ReconnSyncDataPb();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    Command.GS2CRewardCardNotify val8 = obj.rewardNotify;
-                    from = ProtoReader.StartSubItem(reader);
-                    Command.GS2CRewardCardNotify val9 = Read(val8, reader);
-                    ProtoReader.EndSubItem(from, reader);
-                    Command.GS2CRewardCardNotify val10 = val9;
-                    if (val10 != null)
+                    Command.GS2CRewardCardNotify currentRewardNotify = obj.rewardNotify;
+                    token = ProtoReader.StartSubItem(reader);
+                    Command.GS2CRewardCardNotify readRewardNotify = Read(currentRewardNotify, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    Command.GS2CRewardCardNotify rewardNotify = readRewardNotify;
+                    if (rewardNotify != null)
                     {
-                        obj.rewardNotify = val10;
+                        obj.rewardNotify = rewardNotify;
                     }
                     continue;
                 case 8:
@@ -149,14 +149,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         obj = new Command.ReconnSyncDataPb();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    Command.GS2CGetCardAnimNotify val11 = obj.getCardNotify;
-                    from = ProtoReader.StartSubItem(reader);
-                    Command.GS2CGetCardAnimNotify val12 = Read(val11, reader);
-                    ProtoReader.EndSubItem(from, reader);
-                    Command.GS2CGetCardAnimNotify val13 = val12;
-                    if (val13 != null)
+                    Command.GS2CGetCardAnimNotify currentGetCardNotify = obj.getCardNotify;
+                    token = ProtoReader.StartSubItem(reader);
+                    Command.GS2CGetCardAnimNotify readGetCardNotify = Read(currentGetCardNotify, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    Command.GS2CGetCardAnimNotify getCardNotify = readGetCardNotify;
+                    if (getCardNotify != null)
                     {
-                        obj.getCardNotify = val13;
+                        obj.getCardNotify = getCardNotify;
                     }
                     continue;
                 default:
@@ -192,8 +192,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // Code 1 goes out as header byte 0x08, which is field 1 shifted left 3 with wire type 0,
         // followed by 0x01.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        Command.ResultCode val = code;
-        switch ((int)val)
+        Command.ResultCode resultCode = code;
+        switch ((int)resultCode)
         {
             case 0:
                 ProtoWriter.WriteInt32(0, writer);
@@ -204,7 +204,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             default:
                 // Values other than 0 and 1 throw rather than reach the wire. A new ResultCode
                 // member needs a matching case here and in both Read methods.
-                ProtoWriter.ThrowEnumException(writer, (object)val);
+                ProtoWriter.ThrowEnumException(writer, (object)resultCode);
                 break;
         }
         // info needs both the flag and a non-null string. A set flag with a null string writes
@@ -248,8 +248,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         obj = new Command.Result();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    int num = reader.ReadInt32();
-                    switch (num)
+                    int wireValue = reader.ReadInt32();
+                    switch (wireValue)
                     {
                         case 0:
                             code = (Command.ResultCode)0;
@@ -258,7 +258,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                             code = (Command.ResultCode)1;
                             break;
                         default:
-                            reader.ThrowEnumException(typeof(Command.ResultCode), num);
+                            reader.ThrowEnumException(typeof(Command.ResultCode), wireValue);
                             break;
                     }
                     Command.ResultCode val = code;
@@ -332,8 +332,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     static Command.ResultCode Read(Command.ResultCode obj, ProtoReader reader)
     {
         Command.ResultCode result = default(Command.ResultCode);
-        int num = reader.ReadInt32();
-        switch (num)
+        int wireValue = reader.ReadInt32();
+        switch (wireValue)
         {
             case 0:
                 result = (Command.ResultCode)0;
@@ -342,7 +342,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 result = (Command.ResultCode)1;
                 break;
             default:
-                reader.ThrowEnumException(typeof(Command.ResultCode), num);
+                reader.ThrowEnumException(typeof(Command.ResultCode), wireValue);
                 break;
         }
         return result;
@@ -409,8 +409,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     static Command.Shop.SellType Read(Command.Shop.SellType obj, ProtoReader reader)
     {
         Command.Shop.SellType result = default(Command.Shop.SellType);
-        int num = reader.ReadInt32();
-        switch (num)
+        int wireValue = reader.ReadInt32();
+        switch (wireValue)
         {
             case 0:
                 result = (Command.Shop.SellType)0;
@@ -422,7 +422,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 result = (Command.Shop.SellType)2;
                 break;
             default:
-                reader.ThrowEnumException(typeof(Command.Shop.SellType), num);
+                reader.ThrowEnumException(typeof(Command.Shop.SellType), wireValue);
                 break;
         }
         return result;
@@ -449,8 +449,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     static Command.Shop.ShopRuleType Read(Command.Shop.ShopRuleType obj, ProtoReader reader)
     {
         Command.Shop.ShopRuleType result = default(Command.Shop.ShopRuleType);
-        int num = reader.ReadInt32();
-        switch (num)
+        int wireValue = reader.ReadInt32();
+        switch (wireValue)
         {
             case 0:
                 result = (Command.Shop.ShopRuleType)0;
@@ -459,7 +459,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 result = (Command.Shop.ShopRuleType)1;
                 break;
             default:
-                reader.ThrowEnumException(typeof(Command.Shop.ShopRuleType), num);
+                reader.ThrowEnumException(typeof(Command.Shop.ShopRuleType), wireValue);
                 break;
         }
         return result;
@@ -492,8 +492,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     static Command.Shop.ShopType Read(Command.Shop.ShopType obj, ProtoReader reader)
     {
         Command.Shop.ShopType result = default(Command.Shop.ShopType);
-        int num = reader.ReadInt32();
-        switch (num)
+        int wireValue = reader.ReadInt32();
+        switch (wireValue)
         {
             case 0:
                 result = (Command.Shop.ShopType)0;
@@ -508,7 +508,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 result = (Command.Shop.ShopType)3;
                 break;
             default:
-                reader.ThrowEnumException(typeof(Command.Shop.ShopType), num);
+                reader.ThrowEnumException(typeof(Command.Shop.ShopType), wireValue);
                 break;
         }
         return result;
@@ -595,9 +595,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             foreach (Command.MapIntInt item in list)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-                SubItemToken val = ProtoWriter.StartSubItem((object)item, writer);
+                SubItemToken token = ProtoWriter.StartSubItem((object)item, writer);
                 Write(item, writer);
-                ProtoWriter.EndSubItem(val, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -644,23 +644,23 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         obj = new Command.SkillComboInfoPb();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    List<Command.MapIntInt> val = obj.realCombo;
-                    if (val == null)
+                    List<Command.MapIntInt> realCombo = obj.realCombo;
+                    if (realCombo == null)
                     {
-                        val = new List<Command.MapIntInt>();
+                        realCombo = new List<Command.MapIntInt>();
                     }
                     // Same repeated-field loop as in ReconnSyncDataPb: consecutive field 4 entries
                     // are read here, each into a fresh MapIntInt.
-                    int num3 = reader.FieldNumber;
+                    int repeatedFieldNumber = reader.FieldNumber;
                     do
                     {
-                        List<Command.MapIntInt> list = val;
-                        SubItemToken from = ProtoReader.StartSubItem(reader);
+                        List<Command.MapIntInt> list = realCombo;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
                         Command.MapIntInt item = Read((Command.MapIntInt)null, reader);
-                        ProtoReader.EndSubItem(from, reader);
+                        ProtoReader.EndSubItem(token, reader);
                         list.Add(item);
                     }
-                    while (reader.TryReadFieldHeader(num3));
+                    while (reader.TryReadFieldHeader(repeatedFieldNumber));
                     continue;
                 default:
                     if (obj == null)
@@ -694,33 +694,33 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             foreach (Command.MapAttr item in list)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                SubItemToken val = ProtoWriter.StartSubItem((object)item, writer);
+                SubItemToken token = ProtoWriter.StartSubItem((object)item, writer);
                 Write(item, writer);
-                ProtoWriter.EndSubItem(val, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         List<Command.MapAttr> addValueNature = obj.addValueNature;
         if (addValueNature != null)
         {
             List<Command.MapAttr> list = addValueNature;
-            foreach (Command.MapAttr item2 in list)
+            foreach (Command.MapAttr item in list)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                SubItemToken val = ProtoWriter.StartSubItem((object)item2, writer);
-                Write(item2, writer);
-                ProtoWriter.EndSubItem(val, writer);
+                SubItemToken token = ProtoWriter.StartSubItem((object)item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         List<Command.MapAttr> addPercentNature = obj.addPercentNature;
         if (addPercentNature != null)
         {
             List<Command.MapAttr> list = addPercentNature;
-            foreach (Command.MapAttr item3 in list)
+            foreach (Command.MapAttr item in list)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                SubItemToken val = ProtoWriter.StartSubItem((object)item3, writer);
-                Write(item3, writer);
-                ProtoWriter.EndSubItem(val, writer);
+                SubItemToken token = ProtoWriter.StartSubItem((object)item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         // instanceId is written last but on every call, even when zero. Read accepts the four
@@ -743,23 +743,23 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         obj = new Command.SummonerPb();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    List<Command.MapAttr> val = obj.nature;
-                    if (val == null)
+                    List<Command.MapAttr> nature = obj.nature;
+                    if (nature == null)
                     {
-                        val = new List<Command.MapAttr>();
+                        nature = new List<Command.MapAttr>();
                     }
-                    // num is reused by cases 2 and 3 to hold the repeated field number currently
-                    // being read.
-                    int num = reader.FieldNumber;
+                    // repeatedFieldNumber is reused by cases 2 and 3 to hold the repeated field number
+                    // currently being read.
+                    int repeatedFieldNumber = reader.FieldNumber;
                     do
                     {
-                        List<Command.MapAttr> list = val;
-                        SubItemToken from = ProtoReader.StartSubItem(reader);
+                        List<Command.MapAttr> list = nature;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
                         Command.MapAttr item = Read((Command.MapAttr)null, reader);
-                        ProtoReader.EndSubItem(from, reader);
+                        ProtoReader.EndSubItem(token, reader);
                         list.Add(item);
                     }
-                    while (reader.TryReadFieldHeader(num));
+                    while (reader.TryReadFieldHeader(repeatedFieldNumber));
                     continue;
                 case 2:
                     if (obj == null)
@@ -767,21 +767,21 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         obj = new Command.SummonerPb();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    List<Command.MapAttr> val2 = obj.addValueNature;
-                    if (val2 == null)
+                    List<Command.MapAttr> addValueNature = obj.addValueNature;
+                    if (addValueNature == null)
                     {
-                        val2 = new List<Command.MapAttr>();
+                        addValueNature = new List<Command.MapAttr>();
                     }
-                    num = reader.FieldNumber;
+                    repeatedFieldNumber = reader.FieldNumber;
                     do
                     {
-                        List<Command.MapAttr> list = val2;
-                        SubItemToken from = ProtoReader.StartSubItem(reader);
+                        List<Command.MapAttr> list = addValueNature;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
                         Command.MapAttr item = Read((Command.MapAttr)null, reader);
-                        ProtoReader.EndSubItem(from, reader);
+                        ProtoReader.EndSubItem(token, reader);
                         list.Add(item);
                     }
-                    while (reader.TryReadFieldHeader(num));
+                    while (reader.TryReadFieldHeader(repeatedFieldNumber));
                     continue;
                 case 3:
                     if (obj == null)
@@ -789,21 +789,21 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         obj = new Command.SummonerPb();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    List<Command.MapAttr> val3 = obj.addPercentNature;
-                    if (val3 == null)
+                    List<Command.MapAttr> addPercentNature = obj.addPercentNature;
+                    if (addPercentNature == null)
                     {
-                        val3 = new List<Command.MapAttr>();
+                        addPercentNature = new List<Command.MapAttr>();
                     }
-                    num = reader.FieldNumber;
+                    repeatedFieldNumber = reader.FieldNumber;
                     do
                     {
-                        List<Command.MapAttr> list = val3;
-                        SubItemToken from = ProtoReader.StartSubItem(reader);
+                        List<Command.MapAttr> list = addPercentNature;
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
                         Command.MapAttr item = Read((Command.MapAttr)null, reader);
-                        ProtoReader.EndSubItem(from, reader);
+                        ProtoReader.EndSubItem(token, reader);
                         list.Add(item);
                     }
-                    while (reader.TryReadFieldHeader(num));
+                    while (reader.TryReadFieldHeader(repeatedFieldNumber));
                     continue;
                 case 4:
                     if (obj == null)
@@ -850,14 +850,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     static Command.SystemOpenType Read(Command.SystemOpenType obj, ProtoReader reader)
     {
         Command.SystemOpenType result = default(Command.SystemOpenType);
-        int num = reader.ReadInt32();
-        switch (num)
+        int wireValue = reader.ReadInt32();
+        switch (wireValue)
         {
             case 0:
                 result = (Command.SystemOpenType)0;
                 break;
             default:
-                reader.ThrowEnumException(typeof(Command.SystemOpenType), num);
+                reader.ThrowEnumException(typeof(Command.SystemOpenType), wireValue);
                 break;
         }
         return result;
@@ -884,8 +884,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     static Command.TableType Read(Command.TableType obj, ProtoReader reader)
     {
         Command.TableType result = default(Command.TableType);
-        int num = reader.ReadInt32();
-        switch (num)
+        int wireValue = reader.ReadInt32();
+        switch (wireValue)
         {
             case 0:
                 result = (Command.TableType)0;
@@ -894,7 +894,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 result = (Command.TableType)1;
                 break;
             default:
-                reader.ThrowEnumException(typeof(Command.TableType), num);
+                reader.ThrowEnumException(typeof(Command.TableType), wireValue);
                 break;
         }
         return result;
@@ -953,14 +953,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     static Command.Tally.TallyEverday Read(Command.Tally.TallyEverday obj, ProtoReader reader)
     {
         Command.Tally.TallyEverday result = default(Command.Tally.TallyEverday);
-        int num = reader.ReadInt32();
-        switch (num)
+        int wireValue = reader.ReadInt32();
+        switch (wireValue)
         {
             case 0:
                 result = (Command.Tally.TallyEverday)0;
                 break;
             default:
-                reader.ThrowEnumException(typeof(Command.Tally.TallyEverday), num);
+                reader.ThrowEnumException(typeof(Command.Tally.TallyEverday), wireValue);
                 break;
         }
         return result;

@@ -8,8 +8,8 @@ public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel
         // Only wire numbers 0, 1 and 2 are accepted; any other number goes to ThrowEnumException,
         // so this default is returned only if that call comes back without throwing.
         global::Command.UIEventPanelPb returnValue = default(global::Command.UIEventPanelPb);
-        int value = source.ReadInt32();
-        switch(value)
+        int wireValue = source.ReadInt32();
+        switch(wireValue)
         {
         case 0:
             returnValue = global::Command.UIEventPanelPb.Single;
@@ -21,7 +21,7 @@ public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel
             returnValue = global::Command.UIEventPanelPb.Forget;
             break;
         default:
-            source.ThrowEnumException(typeof(global::Command.UIEventPanelPb), value);
+            source.ThrowEnumException(typeof(global::Command.UIEventPanelPb), wireValue);
             break;
         }
         return returnValue;
@@ -49,8 +49,8 @@ public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel
     private static global::Command.UpdateType Read(global::Command.UpdateType x, pb::ProtoReader source)
     {
         global::Command.UpdateType returnValue = default(global::Command.UpdateType);
-        int value = source.ReadInt32();
-        switch(value)
+        int wireValue = source.ReadInt32();
+        switch(wireValue)
         {
         case 1:
             returnValue = global::Command.UpdateType.MissionSp;
@@ -59,7 +59,7 @@ public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel
             returnValue = global::Command.UpdateType.RankSp;
             break;
         default:
-            source.ThrowEnumException(typeof(global::Command.UpdateType), value);
+            source.ThrowEnumException(typeof(global::Command.UpdateType), wireValue);
             break;
         }
         return returnValue;
