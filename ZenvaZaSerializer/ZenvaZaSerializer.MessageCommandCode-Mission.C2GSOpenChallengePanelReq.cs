@@ -11,7 +11,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// no member, for example 2902 in the gap between 2901 and 2904, throws instead of producing an
     /// undefined enum value.
     /// </summary>
-    private static global::Command.MessageCommandCode Read(global::Command.MessageCommandCode _, global::ProtoBuf.ProtoReader source)
+    private static global::Command.MessageCommandCode Read(global::Command.MessageCommandCode value, global::ProtoBuf.ProtoReader source)
     {
         global::Command.MessageCommandCode result = default(global::Command.MessageCommandCode);
         int wireValue = source.ReadInt32();

@@ -4,10 +4,10 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads a GS2CRefreshTargetResp from the current message or sub-message. Fields are merged
-    /// into the given value, and the instance is created when the first field arrives. The result
-    /// is never null, because an empty message still yields a new instance.
+    /// into the given instance, and the instance is created when the first field arrives. The
+    /// result is never null, because an empty message still yields a new instance.
     /// </summary>
-    private static global::Command.Mission.GS2CRefreshTargetResp Read(global::Command.Mission.GS2CRefreshTargetResp value, global::ProtoBuf.ProtoReader source)
+    private static global::Command.Mission.GS2CRefreshTargetResp Read(global::Command.Mission.GS2CRefreshTargetResp instance, global::ProtoBuf.ProtoReader source)
     {
         int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, so the
@@ -21,11 +21,11 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     // Each case creates the instance lazily in case this field is the first one
                     // read. NoteObject registers it with the reader for reference tracking, so the
                     // registration has to happen before any nested reads.
-                    if (value == null)
+                    if (instance == null)
                     {
                         global::Command.Mission.GS2CRefreshTargetResp created = new global::Command.Mission.GS2CRefreshTargetResp();
                         global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                        value = created;
+                        instance = created;
                     }
                     // The wire carries the raw number of the command code. This switch maps each
                     // number to its enum member and must stay in step with the table in the Write
@@ -198,19 +198,19 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                             break;
                         }
                     }
-                    value.cmdCode = cmdCode;
+                    instance.cmdCode = cmdCode;
                     break;
                 }
                 // Field 2 is a repeated sub-message, and each element is length-delimited.
                 case 2:
                 {
-                    if (value == null)
+                    if (instance == null)
                     {
                         global::Command.Mission.GS2CRefreshTargetResp created = new global::Command.Mission.GS2CRefreshTargetResp();
                         global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                        value = created;
+                        instance = created;
                     }
-                    List<global::Command.Mission.MCRoleBaseInfoPb> infos = value.infos;
+                    List<global::Command.Mission.MCRoleBaseInfoPb> infos = instance.infos;
                     if (infos == null)
                     {
                         infos = new List<global::Command.Mission.MCRoleBaseInfoPb>();
@@ -238,13 +238,13 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 // 4 merges into the same object instead of replacing it.
                 case 4:
                 {
-                    if (value == null)
+                    if (instance == null)
                     {
                         global::Command.Mission.GS2CRefreshTargetResp created = new global::Command.Mission.GS2CRefreshTargetResp();
                         global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                        value = created;
+                        instance = created;
                     }
-                    global::Command.Result currentResult = value.result;
+                    global::Command.Result currentResult = instance.result;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::Command.Result readResult = ZenvaZaSerializer.Read(currentResult, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
@@ -252,7 +252,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     // The current result is replaced only when the nested read returned an object.
                     if (result != null)
                     {
-                        value.result = result;
+                        instance.result = result;
                         break;
                     }
                     break;
@@ -261,26 +261,26 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 // unchanged on serialization.
                 default:
                 {
-                    if (value == null)
+                    if (instance == null)
                     {
                         global::Command.Mission.GS2CRefreshTargetResp created = new global::Command.Mission.GS2CRefreshTargetResp();
                         global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                        value = created;
+                        instance = created;
                     }
-                    source.AppendExtensionData(value);
+                    source.AppendExtensionData(instance);
                     break;
                 }
             }
         }
         // This covers a message with no fields at all, so callers always get an instance and never
         // null.
-        if (value == null)
+        if (instance == null)
         {
             global::Command.Mission.GS2CRefreshTargetResp created = new global::Command.Mission.GS2CRefreshTargetResp();
             global::ProtoBuf.ProtoReader.NoteObject(created, source);
-            value = created;
+            instance = created;
         }
-        return value;
+        return instance;
     }
 
     /// <summary>
@@ -487,10 +487,10 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Reads a GS2CRoleInfoResp by merging fields into the given value. The instance is created
+    /// Reads a GS2CRoleInfoResp by merging fields into the given instance. The instance is created
     /// lazily, and the method never returns null.
     /// </summary>
-    private static global::Command.Mission.GS2CRoleInfoResp Read(global::Command.Mission.GS2CRoleInfoResp value, global::ProtoBuf.ProtoReader source)
+    private static global::Command.Mission.GS2CRoleInfoResp Read(global::Command.Mission.GS2CRoleInfoResp instance, global::ProtoBuf.ProtoReader source)
     {
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -499,11 +499,11 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if (value == null)
+                    if (instance == null)
                     {
                         global::Command.Mission.GS2CRoleInfoResp created = new global::Command.Mission.GS2CRoleInfoResp();
                         global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                        value = created;
+                        instance = created;
                     }
                     // The number-to-enum table must match the Write side. An unknown number
                     // throws.
@@ -675,20 +675,20 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                             break;
                         }
                     }
-                    value.cmdCode = cmdCode;
+                    instance.cmdCode = cmdCode;
                     break;
                 }
                 // Field 3 is read by merging into the existing roleInfo, so a repeated field 3
                 // accumulates into the same object.
                 case 3:
                 {
-                    if (value == null)
+                    if (instance == null)
                     {
                         global::Command.Mission.GS2CRoleInfoResp created = new global::Command.Mission.GS2CRoleInfoResp();
                         global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                        value = created;
+                        instance = created;
                     }
-                    global::Command.Mission.MCRoleInfoPb currentRoleInfo = value.roleInfo;
+                    global::Command.Mission.MCRoleInfoPb currentRoleInfo = instance.roleInfo;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::Command.Mission.MCRoleInfoPb readRoleInfo = ZenvaZaSerializer.Read(currentRoleInfo, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
@@ -696,7 +696,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     // roleInfo is replaced only when the nested read produced an object.
                     if (roleInfo != null)
                     {
-                        value.roleInfo = roleInfo;
+                        instance.roleInfo = roleInfo;
                         break;
                     }
                     break;
@@ -704,20 +704,20 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 // Field 4 is merged into the existing result in the same way.
                 case 4:
                 {
-                    if (value == null)
+                    if (instance == null)
                     {
                         global::Command.Mission.GS2CRoleInfoResp created = new global::Command.Mission.GS2CRoleInfoResp();
                         global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                        value = created;
+                        instance = created;
                     }
-                    global::Command.Result currentResult = value.result;
+                    global::Command.Result currentResult = instance.result;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::Command.Result readResult = ZenvaZaSerializer.Read(currentResult, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     global::Command.Result result = readResult;
                     if (result != null)
                     {
-                        value.result = result;
+                        instance.result = result;
                         break;
                     }
                     break;
@@ -726,25 +726,25 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 // write.
                 default:
                 {
-                    if (value == null)
+                    if (instance == null)
                     {
                         global::Command.Mission.GS2CRoleInfoResp created = new global::Command.Mission.GS2CRoleInfoResp();
                         global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                        value = created;
+                        instance = created;
                     }
-                    source.AppendExtensionData(value);
+                    source.AppendExtensionData(instance);
                     break;
                 }
             }
         }
         // An empty message still yields an instance.
-        if (value == null)
+        if (instance == null)
         {
             global::Command.Mission.GS2CRoleInfoResp created = new global::Command.Mission.GS2CRoleInfoResp();
             global::ProtoBuf.ProtoReader.NoteObject(created, source);
-            value = created;
+            instance = created;
         }
-        return value;
+        return instance;
     }
 
     /// <summary>
@@ -939,10 +939,10 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Reads a GS2CSaveRoleInfoResp by merging into the given value. The instance is created on the
-    /// first field or at the end, so the method never returns null.
+    /// Reads a GS2CSaveRoleInfoResp by merging into the given instance. The instance is created on
+    /// the first field or at the end, so the method never returns null.
     /// </summary>
-    private static global::Command.Mission.GS2CSaveRoleInfoResp Read(global::Command.Mission.GS2CSaveRoleInfoResp value, global::ProtoBuf.ProtoReader source)
+    private static global::Command.Mission.GS2CSaveRoleInfoResp Read(global::Command.Mission.GS2CSaveRoleInfoResp instance, global::ProtoBuf.ProtoReader source)
     {
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -951,11 +951,11 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 case 1:
                 {
-                    if (value == null)
+                    if (instance == null)
                     {
                         global::Command.Mission.GS2CSaveRoleInfoResp created = new global::Command.Mission.GS2CSaveRoleInfoResp();
                         global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                        value = created;
+                        instance = created;
                     }
                     // Wire numbers are mapped back to enum members. This table has to match the
                     // Write side exactly.
@@ -1127,27 +1127,27 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                             break;
                         }
                     }
-                    value.cmdCode = cmdCode;
+                    instance.cmdCode = cmdCode;
                     break;
                 }
                 // Field 2 is the result here. It merges into any existing result and only replaces
                 // it when the read returned an object.
                 case 2:
                 {
-                    if (value == null)
+                    if (instance == null)
                     {
                         global::Command.Mission.GS2CSaveRoleInfoResp created = new global::Command.Mission.GS2CSaveRoleInfoResp();
                         global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                        value = created;
+                        instance = created;
                     }
-                    global::Command.Result currentResult = value.result;
+                    global::Command.Result currentResult = instance.result;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::Command.Result readResult = ZenvaZaSerializer.Read(currentResult, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     global::Command.Result result = readResult;
                     if (result != null)
                     {
-                        value.result = result;
+                        instance.result = result;
                         break;
                     }
                     break;
@@ -1155,24 +1155,24 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 // Unrecognised fields are stored as extension data for later re-emission.
                 default:
                 {
-                    if (value == null)
+                    if (instance == null)
                     {
                         global::Command.Mission.GS2CSaveRoleInfoResp created = new global::Command.Mission.GS2CSaveRoleInfoResp();
                         global::ProtoBuf.ProtoReader.NoteObject(created, source);
-                        value = created;
+                        instance = created;
                     }
-                    source.AppendExtensionData(value);
+                    source.AppendExtensionData(instance);
                     break;
                 }
             }
         }
         // An empty message still produces an instance.
-        if (value == null)
+        if (instance == null)
         {
             global::Command.Mission.GS2CSaveRoleInfoResp created = new global::Command.Mission.GS2CSaveRoleInfoResp();
             global::ProtoBuf.ProtoReader.NoteObject(created, source);
-            value = created;
+            instance = created;
         }
-        return value;
+        return instance;
     }
 }

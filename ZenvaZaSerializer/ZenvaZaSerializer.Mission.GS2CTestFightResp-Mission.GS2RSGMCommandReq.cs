@@ -4,11 +4,11 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using Command.Mission;
 public sealed partial class ZenvaZaSerializer : TypeModel {
-	private static void Write(GS2CTestFightResp data, ProtoWriter writer) {
+	private static void Write(GS2CTestFightResp obj, ProtoWriter writer) {
 		// Only the exact type is accepted; a derived instance would lose its extra members under
 		// this fixed field layout, so it is rejected up front.
-		if(data.GetType() != typeof(GS2CTestFightResp)) ThrowUnexpectedSubtype(typeof(GS2CTestFightResp), data.GetType());
-		{ global::Command.Mission.MessageCommandCode cmdCode = data.cmdCode;
+		if(obj.GetType() != typeof(GS2CTestFightResp)) ThrowUnexpectedSubtype(typeof(GS2CTestFightResp), obj.GetType());
+		{ global::Command.Mission.MessageCommandCode cmdCode = obj.cmdCode;
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			// Each enum member is mapped to an explicit wire number rather than its underlying
 			// value, so the wire format stays fixed even if the enum is reordered; this table must
@@ -54,13 +54,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 		}
 		// Extension data kept by Read is written after the known fields, so unrecognised fields
 		// survive a read-then-write round trip.
-		ProtoWriter.AppendExtensionData(data, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
-	/// When data is null a new instance is created; otherwise the passed object is updated and
+	/// When obj is null a new instance is created; otherwise the passed object is updated and
 	/// returned.
 	/// </summary>
-	private static GS2CTestFightResp Read(GS2CTestFightResp data, ProtoReader reader) {
+	private static GS2CTestFightResp Read(GS2CTestFightResp obj, ProtoReader reader) {
 		// Fields may arrive in any order or more than once; a repeated scalar field simply
 		// overwrites the earlier value, so the last one read wins.
 		while(reader.ReadFieldHeader() > 0) switch(reader.FieldNumber) {
@@ -70,12 +70,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 				// The instance is created on first use in every branch so that a caller-supplied
 				// object is filled in place, and NoteObject registers the new instance with the
 				// reader before any nested data refers to it.
-				if(data == null) ProtoReader.NoteObject(data = new GS2CTestFightResp(), reader);
-				reader.AppendExtensionData(data);
+				if(obj == null) ProtoReader.NoteObject(obj = new GS2CTestFightResp(), reader);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 			case 1: {
-				if(data == null) ProtoReader.NoteObject(data = new GS2CTestFightResp(), reader);
+				if(obj == null) ProtoReader.NoteObject(obj = new GS2CTestFightResp(), reader);
 				int wireValue = reader.ReadInt32();
 				// Only the listed wire numbers are accepted; any other number, such as 4445 in the
 				// gap between 4444 and 4451, throws rather than storing an out-of-range enum
@@ -84,37 +84,37 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 					// Unlike unknown field numbers, which are kept as extension data, an unknown
 					// command code aborts the whole read.
 					default: reader.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), wireValue); break;
-					case 4401: data.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;
-					case 4402: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp; break;
-					case 4403: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req; break;
-					case 4404: data.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp; break;
-					case 4411: data.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req; break;
-					case 4412: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp; break;
-					case 4413: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req; break;
-					case 4414: data.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp; break;
-					case 4421: data.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req; break;
-					case 4422: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp; break;
-					case 4423: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req; break;
-					case 4424: data.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp; break;
-					case 4431: data.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req; break;
-					case 4432: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp; break;
-					case 4433: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req; break;
-					case 4434: data.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp; break;
-					case 4441: data.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req; break;
-					case 4442: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp; break;
-					case 4443: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req; break;
-					case 4444: data.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp; break;
-					case 4451: data.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req; break;
-					case 4452: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp; break;
-					case 4453: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req; break;
-					case 4454: data.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp; break;
-					case 4455: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req; break;
-					case 4456: data.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp; break;
-					case 4457: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify; break;
-					case 4458: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req; break;
-					case 4459: data.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp; break;
-					case 4531: data.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ; break;
-					case 4532: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP; break;
+					case 4401: obj.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;
+					case 4402: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp; break;
+					case 4403: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req; break;
+					case 4404: obj.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp; break;
+					case 4411: obj.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req; break;
+					case 4412: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp; break;
+					case 4413: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req; break;
+					case 4414: obj.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp; break;
+					case 4421: obj.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req; break;
+					case 4422: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp; break;
+					case 4423: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req; break;
+					case 4424: obj.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp; break;
+					case 4431: obj.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req; break;
+					case 4432: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp; break;
+					case 4433: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req; break;
+					case 4434: obj.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp; break;
+					case 4441: obj.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req; break;
+					case 4442: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp; break;
+					case 4443: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req; break;
+					case 4444: obj.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp; break;
+					case 4451: obj.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req; break;
+					case 4452: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp; break;
+					case 4453: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req; break;
+					case 4454: obj.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp; break;
+					case 4455: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req; break;
+					case 4456: obj.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp; break;
+					case 4457: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify; break;
+					case 4458: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req; break;
+					case 4459: obj.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp; break;
+					case 4531: obj.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ; break;
+					case 4532: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP; break;
 				}
 
 				break;
@@ -122,16 +122,16 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 		}
 		// An empty message, with no fields at all, still yields a fresh instance with default
 		// values rather than null.
-		if(data == null) ProtoReader.NoteObject(data = new GS2CTestFightResp(), reader);
-		return data;
+		if(obj == null) ProtoReader.NoteObject(obj = new GS2CTestFightResp(), reader);
+		return obj;
 	}
 	/// <summary>
 	/// Fields 2 to 7 are written unconditionally, so zero values are sent explicitly and a reader
 	/// sees them the same way as absent fields, because both leave the value at 0.
 	/// </summary>
-	private static void Write(GS2RSChallengeReq data, ProtoWriter writer) {
-		if(data.GetType() != typeof(GS2RSChallengeReq)) ThrowUnexpectedSubtype(typeof(GS2RSChallengeReq), data.GetType());
-		{ global::Command.Mission.MessageCommandCode cmdCode = data.cmdCode;
+	private static void Write(GS2RSChallengeReq obj, ProtoWriter writer) {
+		if(obj.GetType() != typeof(GS2RSChallengeReq)) ThrowUnexpectedSubtype(typeof(GS2RSChallengeReq), obj.GetType());
+		{ global::Command.Mission.MessageCommandCode cmdCode = obj.cmdCode;
 			// The command code table is identical across all three message types; a change to
 			// MessageCommandCode has to be applied to every copy in both the writer and the
 			// reader.
@@ -172,130 +172,130 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 			}
 
 		}
-		{ int missionConfigId = data.missionConfigId;
+		{ int missionConfigId = obj.missionConfigId;
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			// WriteInt32 as a varint encodes negative numbers, for example a negative score
 			// change, in ten bytes, while small positive ids take only one or two bytes.
 			ProtoWriter.WriteInt32(missionConfigId, writer);
 		}
-		{ int enemyUserId = data.enemyUserId;
+		{ int enemyUserId = obj.enemyUserId;
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(enemyUserId, writer);
 		}
-		{ int userId = data.userId;
+		{ int userId = obj.userId;
 			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(userId, writer);
 		}
-		{ int winnerId = data.winnerId;
+		{ int winnerId = obj.winnerId;
 			ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(winnerId, writer);
 		}
-		{ int userScoreVar = data.userScoreVar;
+		{ int userScoreVar = obj.userScoreVar;
 			// userScoreVar and enemyScoreVar are signed, so a loss can be sent as a negative
 			// change; these values are not range-checked here.
 			ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(userScoreVar, writer);
 		}
-		{ int enemyScoreVar = data.enemyScoreVar;
+		{ int enemyScoreVar = obj.enemyScoreVar;
 			ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(enemyScoreVar, writer);
 		}
-		ProtoWriter.AppendExtensionData(data, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// Each of fields 1 to 7 is optional on the wire; a field that is missing keeps its current
 	/// value, which is 0 for a new instance.
 	/// </summary>
-	private static GS2RSChallengeReq Read(GS2RSChallengeReq data, ProtoReader reader) {
+	private static GS2RSChallengeReq Read(GS2RSChallengeReq obj, ProtoReader reader) {
 		while(reader.ReadFieldHeader() > 0) switch(reader.FieldNumber) {
 			default: {
-				if(data == null) ProtoReader.NoteObject(data = new GS2RSChallengeReq(), reader);
-				reader.AppendExtensionData(data);
+				if(obj == null) ProtoReader.NoteObject(obj = new GS2RSChallengeReq(), reader);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 			case 1: {
-				if(data == null) ProtoReader.NoteObject(data = new GS2RSChallengeReq(), reader);
+				if(obj == null) ProtoReader.NoteObject(obj = new GS2RSChallengeReq(), reader);
 				// A command code read from a field that is not field 1 never reaches this table,
 				// because only field 1 is mapped through it.
 				int wireValue = reader.ReadInt32();
 				switch(wireValue) {
 					default: reader.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), wireValue); break;
-					case 4401: data.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;
-					case 4402: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp; break;
-					case 4403: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req; break;
-					case 4404: data.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp; break;
-					case 4411: data.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req; break;
-					case 4412: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp; break;
-					case 4413: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req; break;
-					case 4414: data.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp; break;
-					case 4421: data.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req; break;
-					case 4422: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp; break;
-					case 4423: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req; break;
-					case 4424: data.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp; break;
-					case 4431: data.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req; break;
-					case 4432: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp; break;
-					case 4433: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req; break;
-					case 4434: data.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp; break;
-					case 4441: data.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req; break;
-					case 4442: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp; break;
-					case 4443: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req; break;
-					case 4444: data.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp; break;
-					case 4451: data.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req; break;
-					case 4452: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp; break;
-					case 4453: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req; break;
-					case 4454: data.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp; break;
-					case 4455: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req; break;
-					case 4456: data.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp; break;
-					case 4457: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify; break;
-					case 4458: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req; break;
-					case 4459: data.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp; break;
-					case 4531: data.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ; break;
-					case 4532: data.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP; break;
+					case 4401: obj.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;
+					case 4402: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp; break;
+					case 4403: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req; break;
+					case 4404: obj.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenChallengePanel_Resp; break;
+					case 4411: obj.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RoleInfo_Req; break;
+					case 4412: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RoleInfo_Resp; break;
+					case 4413: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RoleInfo_Req; break;
+					case 4414: obj.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RoleInfo_Resp; break;
+					case 4421: obj.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_RefreshTarget_Req; break;
+					case 4422: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RefreshTarget_Resp; break;
+					case 4423: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_RefreshTarget_Req; break;
+					case 4424: obj.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_RefreshTarget_Resp; break;
+					case 4431: obj.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_Challenge_Req; break;
+					case 4432: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_Challenge_Resp; break;
+					case 4433: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Challenge_Req; break;
+					case 4434: obj.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Challenge_Resp; break;
+					case 4441: obj.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenRankPanel_Req; break;
+					case 4442: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_OpenRankPanel_Resp; break;
+					case 4443: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_OpenRankPanel_Req; break;
+					case 4444: obj.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_OpenRankPanel_Resp; break;
+					case 4451: obj.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_SaveRoleInfo_Req; break;
+					case 4452: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_SaveRoleInfo_Resp; break;
+					case 4453: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_SaveRoleInfo_Req; break;
+					case 4454: obj.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_SaveRoleInfo_Resp; break;
+					case 4455: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_Query_Reward_Req; break;
+					case 4456: obj.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_Query_Reward_Resp; break;
+					case 4457: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_RankInfo_Notify; break;
+					case 4458: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2RS_GM_Command_Req; break;
+					case 4459: obj.cmdCode = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp; break;
+					case 4531: obj.cmdCode = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ; break;
+					case 4532: obj.cmdCode = global::Command.Mission.MessageCommandCode.GS2C_TEST_FIGHT_RESP; break;
 				}
 
 				break;
 			}
 			case 2: {
-				if(data == null) ProtoReader.NoteObject(data = new GS2RSChallengeReq(), reader);
+				if(obj == null) ProtoReader.NoteObject(obj = new GS2RSChallengeReq(), reader);
 				// The value is read as a plain signed 32-bit varint, which matches how the writer
 				// encodes it with WriteInt32.
-				data.missionConfigId = reader.ReadInt32();
+				obj.missionConfigId = reader.ReadInt32();
 				break;
 			}
 			case 3: {
-				if(data == null) ProtoReader.NoteObject(data = new GS2RSChallengeReq(), reader);
-				data.enemyUserId = reader.ReadInt32();
+				if(obj == null) ProtoReader.NoteObject(obj = new GS2RSChallengeReq(), reader);
+				obj.enemyUserId = reader.ReadInt32();
 				break;
 			}
 			case 4: {
-				if(data == null) ProtoReader.NoteObject(data = new GS2RSChallengeReq(), reader);
-				data.userId = reader.ReadInt32();
+				if(obj == null) ProtoReader.NoteObject(obj = new GS2RSChallengeReq(), reader);
+				obj.userId = reader.ReadInt32();
 				break;
 			}
 			case 5: {
-				if(data == null) ProtoReader.NoteObject(data = new GS2RSChallengeReq(), reader);
-				data.winnerId = reader.ReadInt32();
+				if(obj == null) ProtoReader.NoteObject(obj = new GS2RSChallengeReq(), reader);
+				obj.winnerId = reader.ReadInt32();
 				break;
 			}
 			case 6: {
-				if(data == null) ProtoReader.NoteObject(data = new GS2RSChallengeReq(), reader);
-				data.userScoreVar = reader.ReadInt32();
+				if(obj == null) ProtoReader.NoteObject(obj = new GS2RSChallengeReq(), reader);
+				obj.userScoreVar = reader.ReadInt32();
 				break;
 			}
 			case 7: {
-				if(data == null) ProtoReader.NoteObject(data = new GS2RSChallengeReq(), reader);
-				data.enemyScoreVar = reader.ReadInt32();
+				if(obj == null) ProtoReader.NoteObject(obj = new GS2RSChallengeReq(), reader);
+				obj.enemyScoreVar = reader.ReadInt32();
 				break;
 			}
 		}
-		if(data == null) ProtoReader.NoteObject(data = new GS2RSChallengeReq(), reader);
-		return data;
+		if(obj == null) ProtoReader.NoteObject(obj = new GS2RSChallengeReq(), reader);
+		return obj;
 	}
-	private static void Write(GS2RSGMCommandReq data, ProtoWriter writer) {
+	private static void Write(GS2RSGMCommandReq obj, ProtoWriter writer) {
 		// The exact-type check guards the fixed layout of fields 1 to 4 in the same way as the
 		// other writers.
-		if(data.GetType() != typeof(GS2RSGMCommandReq)) ThrowUnexpectedSubtype(typeof(GS2RSGMCommandReq), data.GetType());
-		{ global::Command.Mission.MessageCommandCode cmdCode = data.cmdCode;
+		if(obj.GetType() != typeof(GS2RSGMCommandReq)) ThrowUnexpectedSubtype(typeof(GS2RSGMCommandReq), obj.GetType());
+		{ global::Command.Mission.MessageCommandCode cmdCode = obj.cmdCode;
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch(cmdCode) {
 				default: ProtoWriter.ThrowEnumException(writer, cmdCode); break;
@@ -333,7 +333,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 			}
 
 		}
-		{ string gmCode = data.gmCode;
+		{ string gmCode = obj.gmCode;
 			// A null gmCode is left out entirely, whereas an empty string is written as a
 			// zero-length field; a reader can therefore tell the two apart only if it checks
 			// whether the field is present.
@@ -343,7 +343,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 			}
 
 		}
-		{ List<string> extralParam = data.extralParam;
+		{ List<string> extralParam = obj.extralParam;
 			// A null list and an empty list both write nothing, so after a round trip the two look
 			// the same.
 			if(extralParam != null) {
@@ -360,13 +360,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 			}
 
 		}
-		{ int userId = data.userId;
+		{ int userId = obj.userId;
 			// userId is written even when it is 0, after the optional string fields, so field
 			// numbers are written in ascending order.
 			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(userId, writer);
 		}
 		// Extension data is appended last for the same round-trip reason as in the other writers.
-		ProtoWriter.AppendExtensionData(data, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 }

@@ -3,13 +3,13 @@ using ProtoBuf.Meta;
 public sealed partial class ZenvaZaSerializer: TypeModel {
 
     /// <summary>
-    /// Fills a GS2RSGMCommandReq from the reader, or creates one when own is null. Fields may
+    /// Fills a GS2RSGMCommandReq from the reader, or creates one when obj is null. Fields may
     /// arrive in any order and any number of times. For scalar fields, the last value on the wire
     /// wins. The instance is created lazily, so a message with no fields still yields a fresh
     /// object rather than null.
     /// </summary>
-    private static global::Command.Mission.GS2RSGMCommandReq Read(global::Command.Mission.GS2RSGMCommandReq own, ProtoReader source) {
-        // Local holder for the command code. It only reaches own.cmdCode after the wire value has
+    private static global::Command.Mission.GS2RSGMCommandReq Read(global::Command.Mission.GS2RSGMCommandReq obj, ProtoReader source) {
+        // Local holder for the command code. It only reaches obj.cmdCode after the wire value has
         // matched a known member, so an unknown code never lands on the object.
         global::Command.Mission.MessageCommandCode cmdCode = default(global::Command.Mission.MessageCommandCode);
         int fieldNumber;
@@ -23,7 +23,7 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
                 // stored. Reference tracking then sees the same instance that is being filled.
                 // This guard repeats in every case because the first field seen can be any of
                 // them.
-                if (own == null) { own = new global::Command.Mission.GS2RSGMCommandReq (); ProtoReader.NoteObject(own, source); }
+                if (obj == null) { obj = new global::Command.Mission.GS2RSGMCommandReq (); ProtoReader.NoteObject(obj, source); }
                 // The int32 is matched against each known MessageCommandCode member rather than
                 // cast directly. Casting would accept any integer, and this switch makes
                 // out-of-range codes fail instead.
@@ -131,22 +131,22 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
                 }
                 // This assignment is reached only after a successful match, because the default
                 // branch throws.
-                own.cmdCode = cmdCode;
+                obj.cmdCode = cmdCode;
                 break;
             case 2:
-                if (own == null) { own = new global::Command.Mission.GS2RSGMCommandReq (); ProtoReader.NoteObject(own, source); }
+                if (obj == null) { obj = new global::Command.Mission.GS2RSGMCommandReq (); ProtoReader.NoteObject(obj, source); }
                 // A null result leaves any earlier gmCode in place instead of clearing it. A
                 // string that is present but empty is still assigned.
                 string gmCode;
                 if ((gmCode = source.ReadString())!= null)
-                  own.gmCode = gmCode;
+                  obj.gmCode = gmCode;
                 break;
             case 3:
-                if (own == null) { own = new global::Command.Mission.GS2RSGMCommandReq (); ProtoReader.NoteObject(own, source); }
+                if (obj == null) { obj = new global::Command.Mission.GS2RSGMCommandReq (); ProtoReader.NoteObject(obj, source); }
                 // extralParam is a repeated string field. Entries are appended in wire order, so
                 // duplicates are kept and order is preserved.
                 System.Collections.Generic.List<string> extralParam;
-                if ((extralParam = own.extralParam)== null)
+                if ((extralParam = obj.extralParam)== null)
                   extralParam = new System.Collections.Generic.List<string>();
                 // The current field number is saved so the loop below can keep consuming entries
                 // as long as the next header carries the same number.
@@ -158,24 +158,24 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
                 do {extralParam.Add(source.ReadString());} while (source.TryReadFieldHeader(field));
                 break;
             case 4:
-                if (own == null) { own = new global::Command.Mission.GS2RSGMCommandReq (); ProtoReader.NoteObject(own, source); }
+                if (obj == null) { obj = new global::Command.Mission.GS2RSGMCommandReq (); ProtoReader.NoteObject(obj, source); }
                 int userIdInline;
                 userIdInline = source.ReadInt32();
-                own.userId = userIdInline;
+                obj.userId = userIdInline;
                 break;
             // Field numbers this type does not know land here.
             default:
-                if (own == null) { own = new global::Command.Mission.GS2RSGMCommandReq (); ProtoReader.NoteObject(own, source); }
+                if (obj == null) { obj = new global::Command.Mission.GS2RSGMCommandReq (); ProtoReader.NoteObject(obj, source); }
                 // Unknown fields are stored on the object as extension data instead of being
                 // dropped. A later Write can then pass them on unchanged.
-                source.AppendExtensionData(own);
+                source.AppendExtensionData(obj);
                 break;
             }
         }
         // Reached when the message held no fields at all. The caller still receives a new instance
         // with default values and never null.
-        if (own == null) { own = new global::Command.Mission.GS2RSGMCommandReq (); ProtoReader.NoteObject(own, source); }
-        return own;
+        if (obj == null) { obj = new global::Command.Mission.GS2RSGMCommandReq (); ProtoReader.NoteObject(obj, source); }
+        return obj;
     }
 
     /// <summary>
@@ -183,11 +183,11 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
     /// kept unknown fields. Every field is written even when it holds its default value. An
     /// all-zero message therefore still costs four headers and four one-byte values.
     /// </summary>
-    private static void Write(global::Command.Mission.GS2RSOpenChallengePanelReq for_, ProtoWriter dest) {
+    private static void Write(global::Command.Mission.GS2RSOpenChallengePanelReq obj, ProtoWriter dest) {
         // Only the exact type is accepted. A subclass would carry members this layout does not
         // know, so it is rejected before anything is written.
-        if (for_.GetType() != typeof(global::Command.Mission.GS2RSOpenChallengePanelReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Mission.GS2RSOpenChallengePanelReq), for_.GetType());
-        global::Command.Mission.MessageCommandCode cmdCode = for_.cmdCode;
+        if (obj.GetType() != typeof(global::Command.Mission.GS2RSOpenChallengePanelReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Mission.GS2RSOpenChallengePanelReq), obj.GetType());
+        global::Command.Mission.MessageCommandCode cmdCode = obj.cmdCode;
         // The header for field 1 is written before the code is validated. If the code is unknown,
         // dest already holds this header when the exception is thrown, and the caller should treat
         // the output as unusable.
@@ -297,26 +297,26 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
         // missionConfigId and userId use plain int32 varints. A negative value such as -1 takes
         // ten bytes, while 300 takes two: 300 splits into the 7-bit groups 44 and 2, written as
         // 0xAC 0x02.
-        int missionConfigId = for_.missionConfigId;
+        int missionConfigId = obj.missionConfigId;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(missionConfigId, dest);
-        int userId = for_.userId;
+        int userId = obj.userId;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(userId, dest);
-        bool isRefChallengeTarget = for_.isRefChallengeTarget;
+        bool isRefChallengeTarget = obj.isRefChallengeTarget;
         // The bool is written as a varint holding 0 or 1.
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(isRefChallengeTarget, dest);
         // Extension data goes last, after the known fields. Unknown fields kept by Read are
         // therefore emitted again, and the message keeps what it did not understand.
-        ProtoWriter.AppendExtensionData(for_, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Reads a GS2RSOpenChallengePanelReq with the same rules as the other Read methods. It uses
     /// lazy creation, rejects unknown command codes, lets the last value win for scalars, and keeps
     /// unknown fields.
     /// </summary>
-    private static global::Command.Mission.GS2RSOpenChallengePanelReq Read(global::Command.Mission.GS2RSOpenChallengePanelReq own, ProtoReader source) {
+    private static global::Command.Mission.GS2RSOpenChallengePanelReq Read(global::Command.Mission.GS2RSOpenChallengePanelReq obj, ProtoReader source) {
         global::Command.Mission.MessageCommandCode cmdCode = default(global::Command.Mission.MessageCommandCode);
         int fieldNumber;
         // The loop ends when ReadFieldHeader returns 0 at the end of the message.
@@ -326,7 +326,7 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
             // Field 1 must match a known MessageCommandCode member, or the read stops with an
             // exception.
             case 1:
-                if (own == null) { own = new global::Command.Mission.GS2RSOpenChallengePanelReq (); ProtoReader.NoteObject(own, source); }
+                if (obj == null) { obj = new global::Command.Mission.GS2RSOpenChallengePanelReq (); ProtoReader.NoteObject(obj, source); }
                 switch (wireValue = source.ReadInt32()) {
                 case (int) global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req:
                     cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
@@ -428,48 +428,48 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
                 }
                 // The code is stored only after validation, so the property never holds an
                 // unchecked value from the wire.
-                own.cmdCode = cmdCode;
+                obj.cmdCode = cmdCode;
                 break;
             case 2:
-                if (own == null) { own = new global::Command.Mission.GS2RSOpenChallengePanelReq (); ProtoReader.NoteObject(own, source); }
+                if (obj == null) { obj = new global::Command.Mission.GS2RSOpenChallengePanelReq (); ProtoReader.NoteObject(obj, source); }
                 int missionConfigIdInline;
                 missionConfigIdInline = source.ReadInt32();
-                own.missionConfigId = missionConfigIdInline;
+                obj.missionConfigId = missionConfigIdInline;
                 break;
             case 3:
-                if (own == null) { own = new global::Command.Mission.GS2RSOpenChallengePanelReq (); ProtoReader.NoteObject(own, source); }
+                if (obj == null) { obj = new global::Command.Mission.GS2RSOpenChallengePanelReq (); ProtoReader.NoteObject(obj, source); }
                 int userIdInline;
                 userIdInline = source.ReadInt32();
-                own.userId = userIdInline;
+                obj.userId = userIdInline;
                 break;
             // Field 4 exists only for this type. The rank-panel request has no field 4 and keeps
             // it as extension data instead.
             case 4:
-                if (own == null) { own = new global::Command.Mission.GS2RSOpenChallengePanelReq (); ProtoReader.NoteObject(own, source); }
+                if (obj == null) { obj = new global::Command.Mission.GS2RSOpenChallengePanelReq (); ProtoReader.NoteObject(obj, source); }
                 // ReadBoolean treats any nonzero varint as true. A repeated field 4 leaves the
                 // last value read.
-                own.isRefChallengeTarget = source.ReadBoolean();
+                obj.isRefChallengeTarget = source.ReadBoolean();
                 break;
             // Unknown field numbers are kept as extension data so that Write can emit them again.
             default:
-                if (own == null) { own = new global::Command.Mission.GS2RSOpenChallengePanelReq (); ProtoReader.NoteObject(own, source); }
-                source.AppendExtensionData(own);
+                if (obj == null) { obj = new global::Command.Mission.GS2RSOpenChallengePanelReq (); ProtoReader.NoteObject(obj, source); }
+                source.AppendExtensionData(obj);
                 break;
             }
         }
         // A message with no fields still yields a new instance with defaults, never null.
-        if (own == null) { own = new global::Command.Mission.GS2RSOpenChallengePanelReq (); ProtoReader.NoteObject(own, source); }
-        return own;
+        if (obj == null) { obj = new global::Command.Mission.GS2RSOpenChallengePanelReq (); ProtoReader.NoteObject(obj, source); }
+        return obj;
     }
 
     /// <summary>
     /// Writes a GS2RSOpenRankPanelReq. It has the same layout as the challenge-panel request but
     /// stops at field 3, followed by any kept unknown fields.
     /// </summary>
-    private static void Write(global::Command.Mission.GS2RSOpenRankPanelReq for_, ProtoWriter dest) {
+    private static void Write(global::Command.Mission.GS2RSOpenRankPanelReq obj, ProtoWriter dest) {
         // The exact type is required. A subclass is rejected before any bytes are written.
-        if (for_.GetType() != typeof(global::Command.Mission.GS2RSOpenRankPanelReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Mission.GS2RSOpenRankPanelReq), for_.GetType());
-        global::Command.Mission.MessageCommandCode cmdCode = for_.cmdCode;
+        if (obj.GetType() != typeof(global::Command.Mission.GS2RSOpenRankPanelReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Mission.GS2RSOpenRankPanelReq), obj.GetType());
+        global::Command.Mission.MessageCommandCode cmdCode = obj.cmdCode;
         // The field 1 header precedes validation, so an invalid code leaves a header in dest
         // before the exception.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -574,24 +574,24 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
             ProtoWriter.ThrowEnumException(dest, cmdCode);
             break;
         }
-        int missionConfigId = for_.missionConfigId;
+        int missionConfigId = obj.missionConfigId;
         // Field 2 is always written, even when missionConfigId is 0.
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(missionConfigId, dest);
-        int userId = for_.userId;
+        int userId = obj.userId;
         // Field 3 is always written, even when userId is 0. A negative userId costs ten bytes on
         // the wire.
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(userId, dest);
         // Kept unknown fields follow the known ones. This includes a field 4 received from a
         // challenge-panel sender, which is passed on unchanged.
-        ProtoWriter.AppendExtensionData(for_, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Reads a GS2RSOpenRankPanelReq under the same rules as the other Read methods in this file.
     /// Only fields 1 to 3 are known here.
     /// </summary>
-    private static global::Command.Mission.GS2RSOpenRankPanelReq Read(global::Command.Mission.GS2RSOpenRankPanelReq own, ProtoReader source) {
+    private static global::Command.Mission.GS2RSOpenRankPanelReq Read(global::Command.Mission.GS2RSOpenRankPanelReq obj, ProtoReader source) {
         global::Command.Mission.MessageCommandCode cmdCode = default(global::Command.Mission.MessageCommandCode);
         int fieldNumber;
         // The loop reads headers until the end of the message, signalled by 0.
@@ -601,7 +601,7 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
             case 1:
                 // The instance is registered with NoteObject before any value is stored, so
                 // reference tracking sees the object being filled.
-                if (own == null) { own = new global::Command.Mission.GS2RSOpenRankPanelReq (); ProtoReader.NoteObject(own, source); }
+                if (obj == null) { obj = new global::Command.Mission.GS2RSOpenRankPanelReq (); ProtoReader.NoteObject(obj, source); }
                 switch (wireValue = source.ReadInt32()) {
                 case (int) global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req:
                     cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
@@ -702,35 +702,35 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
                     source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), wireValue);
                     break;
                 }
-                // This assignment runs only after a matching case, so own.cmdCode never holds an
+                // This assignment runs only after a matching case, so obj.cmdCode never holds an
                 // undeclared value.
-                own.cmdCode = cmdCode;
+                obj.cmdCode = cmdCode;
                 break;
             // If field 2 appears more than once, the last value read wins.
             case 2:
-                if (own == null) { own = new global::Command.Mission.GS2RSOpenRankPanelReq (); ProtoReader.NoteObject(own, source); }
+                if (obj == null) { obj = new global::Command.Mission.GS2RSOpenRankPanelReq (); ProtoReader.NoteObject(obj, source); }
                 int missionConfigIdInline;
                 missionConfigIdInline = source.ReadInt32();
-                own.missionConfigId = missionConfigIdInline;
+                obj.missionConfigId = missionConfigIdInline;
                 break;
             // If field 3 appears more than once, the last value read wins.
             case 3:
-                if (own == null) { own = new global::Command.Mission.GS2RSOpenRankPanelReq (); ProtoReader.NoteObject(own, source); }
+                if (obj == null) { obj = new global::Command.Mission.GS2RSOpenRankPanelReq (); ProtoReader.NoteObject(obj, source); }
                 int userIdInline;
                 userIdInline = source.ReadInt32();
-                own.userId = userIdInline;
+                obj.userId = userIdInline;
                 break;
             // Any other field number, including 4, is stored as extension data rather than
             // dropped.
             default:
-                if (own == null) { own = new global::Command.Mission.GS2RSOpenRankPanelReq (); ProtoReader.NoteObject(own, source); }
-                source.AppendExtensionData(own);
+                if (obj == null) { obj = new global::Command.Mission.GS2RSOpenRankPanelReq (); ProtoReader.NoteObject(obj, source); }
+                source.AppendExtensionData(obj);
                 break;
             }
         }
         // An empty message still returns a new instance with default values, never null.
-        if (own == null) { own = new global::Command.Mission.GS2RSOpenRankPanelReq (); ProtoReader.NoteObject(own, source); }
-        return own;
+        if (obj == null) { obj = new global::Command.Mission.GS2RSOpenRankPanelReq (); ProtoReader.NoteObject(obj, source); }
+        return obj;
     }
 
 }

@@ -8,14 +8,14 @@ using System.Collections.Generic;
 public sealed partial class ZenvaZaSerializer : TypeModel
 {
 	/// <summary>
-	/// Decodes an RS2GSChallengeResp from a protobuf stream. When message is non-null, fields read
+	/// Decodes an RS2GSChallengeResp from a protobuf stream. When obj is non-null, fields read
 	/// from the stream are merged into that instance rather than into a new one. The object is only
 	/// created once a field is seen or the end of the message is reached, so an empty input still
 	/// returns a fresh instance, never null.
 	/// </summary>
-	private static RS2GSChallengeResp Read(RS2GSChallengeResp message, ProtoReader reader)
+	private static RS2GSChallengeResp Read(RS2GSChallengeResp obj, ProtoReader reader)
 	{
-		RS2GSChallengeResp result = message;
+		RS2GSChallengeResp result = obj;
 		for (;;)
 		{
 			// A field header of zero or less means the current message or sub-message has ended.
@@ -375,13 +375,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	/// Encodes an RS2GSGMCommandResp. Only the exact type is accepted, because a subclass's extra
 	/// members would be silently lost.
 	/// </summary>
-	private static void Write(RS2GSGMCommandResp message, ProtoWriter writer)
+	private static void Write(RS2GSGMCommandResp obj, ProtoWriter writer)
 	{
-		if (message.GetType() != typeof(RS2GSGMCommandResp))
+		if (obj.GetType() != typeof(RS2GSGMCommandResp))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(RS2GSGMCommandResp), message.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(RS2GSGMCommandResp), obj.GetType());
 		}
-		Command.Mission.MessageCommandCode cmdCode = message.cmdCode;
+		Command.Mission.MessageCommandCode cmdCode = obj.cmdCode;
 		// cmdCode is always written, even when it holds the enum default. An enum value without a
 		// wire code makes the write throw instead of producing a message the readers would reject.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -486,7 +486,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			ProtoWriter.ThrowEnumException(writer, cmdCode);
 			break;
 		}
-		string gmCode = message.gmCode;
+		string gmCode = obj.gmCode;
 		// A null gmCode is simply omitted. An empty string is still written as a present,
 		// zero-length field.
 		if (gmCode != null)
@@ -494,7 +494,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 			ProtoWriter.WriteString(gmCode, writer);
 		}
-		List<string> extralParam = message.extralParam;
+		List<string> extralParam = obj.extralParam;
 		if (extralParam != null)
 		{
 			// Each list element goes out as its own field 3 entry, in list order. An empty list
@@ -505,7 +505,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				ProtoWriter.WriteString(param, writer);
 			}
 		}
-		Result result = message.result;
+		Result result = obj.result;
 		if (result != null)
 		{
 			// The nested Result is written length-prefixed. WireType.String is the
@@ -515,13 +515,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			Write(result, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
-		int userId = message.userId;
+		int userId = obj.userId;
 		// userId is always emitted, including a value of 0.
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(userId, writer);
 		// Any unknown fields retained by an earlier Read are written last, after all the known
 		// fields.
-		ProtoWriter.AppendExtensionData(message, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -529,9 +529,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	/// creation, merging into a supplied instance, and keeping unknown fields. It exits the loop
 	/// with break rather than returning from inside it.
 	/// </summary>
-	private static RS2GSGMCommandResp Read(RS2GSGMCommandResp message, ProtoReader reader)
+	private static RS2GSGMCommandResp Read(RS2GSGMCommandResp obj, ProtoReader reader)
 	{
-		RS2GSGMCommandResp result = message;
+		RS2GSGMCommandResp result = obj;
 		SubItemToken token;
 		for (;;)
 		{
@@ -875,13 +875,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	/// Encodes an RS2GSOpenChallengePanelResp. Nested messages are each written length-prefixed,
 	/// and ranks keeps its list order on the wire.
 	/// </summary>
-	private static void Write(RS2GSOpenChallengePanelResp message, ProtoWriter writer)
+	private static void Write(RS2GSOpenChallengePanelResp obj, ProtoWriter writer)
 	{
-		if (message.GetType() != typeof(RS2GSOpenChallengePanelResp))
+		if (obj.GetType() != typeof(RS2GSOpenChallengePanelResp))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(RS2GSOpenChallengePanelResp), message.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(RS2GSOpenChallengePanelResp), obj.GetType());
 		}
-		Command.Mission.MessageCommandCode cmdCode = message.cmdCode;
+		Command.Mission.MessageCommandCode cmdCode = obj.cmdCode;
 		// cmdCode is always written. The code table here must match the readers exactly.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (cmdCode)
@@ -983,7 +983,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			ProtoWriter.ThrowEnumException(writer, cmdCode);
 			break;
 		}
-		MissionChallengeInfoPb infos = message.infos;
+		MissionChallengeInfoPb infos = obj.infos;
 		// A null infos block is omitted, so a reader sees it as absent.
 		if (infos != null)
 		{
@@ -992,7 +992,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			Write(infos, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
-		MCRoleInfoPb self = message.self;
+		MCRoleInfoPb self = obj.self;
 		if (self != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
@@ -1000,7 +1000,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			Write(self, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
-		List<MCRoleInfoPb> ranks = message.ranks;
+		List<MCRoleInfoPb> ranks = obj.ranks;
 		if (ranks != null)
 		{
 			// Every rank becomes its own field 4 entry, in list order. Readers rebuild the ranking
@@ -1013,7 +1013,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		Result result = message.result;
+		Result result = obj.result;
 		if (result != null)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
@@ -1021,15 +1021,15 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			Write(result, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
-		int userId = message.userId;
+		int userId = obj.userId;
 		// userId and isRefChallengeTarget are written unconditionally, including a value of 0 and
 		// false, so their fields are present even when the values are defaults.
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(userId, writer);
-		bool isRefChallengeTarget = message.isRefChallengeTarget;
+		bool isRefChallengeTarget = obj.isRefChallengeTarget;
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(isRefChallengeTarget, writer);
 		// Retained extension data is appended after all the known fields.
-		ProtoWriter.AppendExtensionData(message, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 }

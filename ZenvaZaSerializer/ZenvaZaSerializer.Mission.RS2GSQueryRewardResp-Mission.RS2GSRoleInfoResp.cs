@@ -130,15 +130,15 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// <summary>
     /// Field order on the wire is 1, 2, 4, 5; number 3 is not used by this message.
     /// </summary>
-    private static void Write(Command.Mission.RS2GSRefreshTargetResp message, ProtoWriter dest)
+    private static void Write(Command.Mission.RS2GSRefreshTargetResp obj, ProtoWriter dest)
     {
         // Only the exact type is written; a subclass instance throws instead of losing its extra
         // members.
-        if (message.GetType() != typeof(Command.Mission.RS2GSRefreshTargetResp))
+        if (obj.GetType() != typeof(Command.Mission.RS2GSRefreshTargetResp))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Command.Mission.RS2GSRefreshTargetResp), message.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Command.Mission.RS2GSRefreshTargetResp), obj.GetType());
         }
-        Command.Mission.MessageCommandCode cmdCode = message.cmdCode;
+        Command.Mission.MessageCommandCode cmdCode = obj.cmdCode;
         // The header is written before the code is checked, so an invalid code throws with a
         // partial field already in dest.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -152,9 +152,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         }
         // A null list writes nothing at all, the same as an empty list, so the reader cannot tell
         // them apart.
-        if (message.infos != null)
+        if (obj.infos != null)
         {
-            List<Command.Mission.MCRoleInfoPb> infos = message.infos;
+            List<Command.Mission.MCRoleInfoPb> infos = obj.infos;
             foreach (Command.Mission.MCRoleInfoPb current in infos)
             {
                 // Each element gets its own length-delimited field 2 rather than one packed block.
@@ -165,20 +165,20 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             }
         }
         // Result is optional and omitted when null; the reader then leaves it as it was.
-        if (message.result != null)
+        if (obj.result != null)
         {
-            Command.Result result = message.result;
+            Command.Result result = obj.result;
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
             SubItemToken token = ProtoWriter.StartSubItem(result, dest);
             Write(result, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         // userId is written even when it is 0, unlike the nested fields.
-        int userId = message.userId;
+        int userId = obj.userId;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(userId, dest);
         // Unknown fields kept from an earlier read are emitted after the known ones.
-        ProtoWriter.AppendExtensionData(message, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static Command.Mission.RS2GSRefreshTargetResp Read(Command.Mission.RS2GSRefreshTargetResp obj, ProtoReader source)
@@ -278,13 +278,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// Fields are 1, 3, 4, 5; roleInfo is a single nested message at 3, where the refresh response
     /// uses a list at 2.
     /// </summary>
-    private static void Write(Command.Mission.RS2GSRoleInfoResp message, ProtoWriter dest)
+    private static void Write(Command.Mission.RS2GSRoleInfoResp obj, ProtoWriter dest)
     {
-        if (message.GetType() != typeof(Command.Mission.RS2GSRoleInfoResp))
+        if (obj.GetType() != typeof(Command.Mission.RS2GSRoleInfoResp))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Command.Mission.RS2GSRoleInfoResp), message.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Command.Mission.RS2GSRoleInfoResp), obj.GetType());
         }
-        Command.Mission.MessageCommandCode cmdCode = message.cmdCode;
+        Command.Mission.MessageCommandCode cmdCode = obj.cmdCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         if (MissionCommandCodes.Contains((int) cmdCode))
         {
@@ -295,25 +295,25 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             ProtoWriter.ThrowEnumException(dest, cmdCode);
         }
         // A null roleInfo is omitted rather than written as an empty message.
-        if (message.roleInfo != null)
+        if (obj.roleInfo != null)
         {
-            Command.Mission.MCRoleInfoPb roleInfo = message.roleInfo;
+            Command.Mission.MCRoleInfoPb roleInfo = obj.roleInfo;
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
             SubItemToken token = ProtoWriter.StartSubItem(roleInfo, dest);
             Write(roleInfo, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        if (message.result != null)
+        if (obj.result != null)
         {
-            Command.Result result = message.result;
+            Command.Result result = obj.result;
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
             SubItemToken token = ProtoWriter.StartSubItem(result, dest);
             Write(result, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        int userId = message.userId;
+        int userId = obj.userId;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(userId, dest);
-        ProtoWriter.AppendExtensionData(message, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

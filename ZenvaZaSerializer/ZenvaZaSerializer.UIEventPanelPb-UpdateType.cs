@@ -3,7 +3,7 @@ using pbc = global::ProtoBuf.Meta;
 
 public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel
 {
-    private static global::Command.UIEventPanelPb Read(global::Command.UIEventPanelPb x, pb::ProtoReader source)
+    private static global::Command.UIEventPanelPb Read(global::Command.UIEventPanelPb value, pb::ProtoReader source)
     {
         // Only wire numbers 0, 1 and 2 are accepted; any other number goes to ThrowEnumException,
         // so this default is returned only if that call comes back without throwing.
@@ -26,12 +26,12 @@ public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel
         }
         return returnValue;
     }
-    private static void Write(global::Command.UpdateType x, pb::ProtoWriter dest)
+    private static void Write(global::Command.UpdateType value, pb::ProtoWriter dest)
     {
         // The field header goes out before the value is checked, so an unmapped UpdateType fails
         // after field 1 is already started.
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
-        switch(x)
+        switch(value)
         {
         // CREATE goes on the wire as 1 and DELETE as 2, with no 0; Read below must use the same
         // numbers.
@@ -42,11 +42,11 @@ public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel
             pb::ProtoWriter.WriteInt32((int)2, dest);
             break;
         default:
-            pb::ProtoWriter.ThrowEnumException(dest, x);
+            pb::ProtoWriter.ThrowEnumException(dest, value);
             break;
         }
     }
-    private static global::Command.UpdateType Read(global::Command.UpdateType x, pb::ProtoReader source)
+    private static global::Command.UpdateType Read(global::Command.UpdateType value, pb::ProtoReader source)
     {
         global::Command.UpdateType returnValue = default(global::Command.UpdateType);
         int wireValue = source.ReadInt32();
