@@ -93,7 +93,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             ProtoReader.NoteObject(created, source);
             instance = created;
           }
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
           break;
       }
     }
@@ -143,7 +143,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       ZenvaZaSerializer.Write(roleInfo, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -219,7 +219,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             ProtoReader.NoteObject(created, source);
             instance = created;
           }
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
           break;
       }
     }
@@ -310,7 +310,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
       ProtoWriter.WriteString(portrait, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -480,7 +480,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             ProtoReader.NoteObject(created, source);
             instance = created;
           }
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
           break;
       }
     }
@@ -546,6 +546,6 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     }
     // Extension data is appended last. Unknown fields read earlier therefore follow all known
     // ones, whatever their original order.
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 }

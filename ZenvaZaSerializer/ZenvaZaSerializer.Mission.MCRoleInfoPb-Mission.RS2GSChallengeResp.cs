@@ -76,7 +76,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                         // list entry.
                         global::Command.MapAttr attr = Read((global::Command.MapAttr)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(natureToken, source);
-                        ((global::System.Collections.Generic.List<global::Command.MapAttr>)attrs).Add(attr);
+                        attrs.Add(attr);
                     }while(source.TryReadFieldHeader(natureFieldNumber));
                     break;
                 case 4:
@@ -121,7 +121,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.SubItemToken skillsToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         global::Command.SkillCardPb skill = Read((global::Command.SkillCardPb)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(skillsToken, source);
-                        ((global::System.Collections.Generic.List<global::Command.SkillCardPb>)skills).Add(skill);
+                        skills.Add(skill);
                     }while(source.TryReadFieldHeader(skillsFieldNumber));
                     break;
             }
@@ -383,7 +383,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             // non-null. A flag set with a null value therefore writes nothing.
             if(instance.challengeCountSpecified)
             {
-                global::System.Nullable<int> challengeCount = (global::System.Nullable<int>)instance.challengeCount;
+                global::System.Nullable<int> challengeCount = instance.challengeCount;
                 if(challengeCount != null)
                 {
                     int value = (int)challengeCount;
@@ -393,7 +393,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             }
             if(instance.balanceTimeSpecified)
             {
-                global::System.Nullable<long> balanceTime = (global::System.Nullable<long>)instance.balanceTime;
+                global::System.Nullable<long> balanceTime = instance.balanceTime;
                 if(balanceTime != null)
                 {
                     long value = (long)balanceTime;
@@ -406,7 +406,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             {
                 // missionConfigId is always written, even when it is 0, so the reader always sees
                 // field 4.
-                int missionConfigId = (int)instance.missionConfigId;
+                int missionConfigId = instance.missionConfigId;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(missionConfigId, dest);
             }
@@ -444,7 +444,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         // Reading a value also sets the Specified flag. A received field is
                         // therefore written again by Write, even when its value is 0.
-                        global::System.Nullable<int> value = (global::System.Nullable<int>)source.ReadInt32();
+                        global::System.Nullable<int> value = source.ReadInt32();
                         instance.challengeCount = value;
                         instance.challengeCountSpecified = true;
                     }
@@ -456,7 +456,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        global::System.Nullable<long> value = (global::System.Nullable<long>)source.ReadInt64();
+                        global::System.Nullable<long> value = source.ReadInt64();
                         instance.balanceTime = value;
                         instance.balanceTimeSpecified = true;
                     }
@@ -493,7 +493,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         {
             // On the wire CREDIT is 0 and FREEDOM is 1, as Read's switch shows. Any other value
             // throws after the field-1 header is already out.
-            global::Command.RankRewardType typeValue = (global::Command.RankRewardType)instance.type;
+            global::Command.RankRewardType typeValue = instance.type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch(typeValue)
             {
@@ -508,7 +508,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     break;
             }
             // Always written, even when it is 0.
-            long balanceTimeValue = (long)instance.balanceTime;
+            long balanceTimeValue = instance.balanceTime;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(balanceTimeValue, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -593,7 +593,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             // cmdCode is always written as field 1. It is checked against the same member list as
             // the standalone command-code writer, and an unknown value throws after the header is
             // written.
-            global::Command.Mission.MessageCommandCode cmdCodeValue = (global::Command.Mission.MessageCommandCode)instance.cmdCode;
+            global::Command.Mission.MessageCommandCode cmdCodeValue = instance.cmdCode;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch(cmdCodeValue)
             {
@@ -710,7 +710,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             // true and the value is non-null.
             if(instance.missionConfigIdSpecified)
             {
-                global::System.Nullable<int> missionConfigId = (global::System.Nullable<int>)instance.missionConfigId;
+                global::System.Nullable<int> missionConfigId = instance.missionConfigId;
                 if(missionConfigId != null)
                 {
                     int value = (int)missionConfigId;
@@ -720,7 +720,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             }
             if(instance.scoreSpecified)
             {
-                global::System.Nullable<int> score = (global::System.Nullable<int>)instance.score;
+                global::System.Nullable<int> score = instance.score;
                 if(score != null)
                 {
                     int value = (int)score;
@@ -730,7 +730,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             }
             if(instance.winSpecified)
             {
-                global::System.Nullable<bool> win = (global::System.Nullable<bool>)instance.win;
+                global::System.Nullable<bool> win = instance.win;
                 if(win != null)
                 {
                     bool value = (bool)win;

@@ -204,7 +204,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             default:
                 // Values other than 0 and 1 throw rather than reach the wire. A new ResultCode
                 // member needs a matching case here and in both Read methods.
-                ProtoWriter.ThrowEnumException(writer, (object)resultCode);
+                ProtoWriter.ThrowEnumException(writer, resultCode);
                 break;
         }
         // info needs both the flag and a non-null string. A set flag with a null string writes
@@ -321,7 +321,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, (object)obj);
+                ProtoWriter.ThrowEnumException(writer, obj);
                 break;
         }
     }
@@ -402,7 +402,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, (object)obj);
+                ProtoWriter.ThrowEnumException(writer, obj);
                 break;
         }
     }
@@ -442,7 +442,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, (object)obj);
+                ProtoWriter.ThrowEnumException(writer, obj);
                 break;
         }
     }
@@ -485,7 +485,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 ProtoWriter.WriteInt32(3, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, (object)obj);
+                ProtoWriter.ThrowEnumException(writer, obj);
                 break;
         }
     }
@@ -595,7 +595,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             foreach (Command.MapIntInt item in list)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object)item, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
                 Write(item, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -694,7 +694,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             foreach (Command.MapAttr item in list)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object)item, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
                 Write(item, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -706,7 +706,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             foreach (Command.MapAttr item in list)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object)item, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
                 Write(item, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -718,7 +718,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             foreach (Command.MapAttr item in list)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object)item, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
                 Write(item, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -843,7 +843,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 ProtoWriter.WriteInt32(0, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, (object)obj);
+                ProtoWriter.ThrowEnumException(writer, obj);
                 break;
         }
     }
@@ -877,7 +877,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, (object)obj);
+                ProtoWriter.ThrowEnumException(writer, obj);
                 break;
         }
     }
@@ -946,7 +946,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 ProtoWriter.WriteInt32(0, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, (object)obj);
+                ProtoWriter.ThrowEnumException(writer, obj);
                 break;
         }
     }
@@ -983,7 +983,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(writer, (object)obj);
+                ProtoWriter.ThrowEnumException(writer, obj);
                 break;
         }
     }

@@ -36,10 +36,10 @@ public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel
         // CREATE goes on the wire as 1 and DELETE as 2, with no 0; Read below must use the same
         // numbers.
         case global::Command.UpdateType.MissionSp:
-            pb::ProtoWriter.WriteInt32((int)1, dest);
+            pb::ProtoWriter.WriteInt32(1, dest);
             break;
         case global::Command.UpdateType.RankSp:
-            pb::ProtoWriter.WriteInt32((int)2, dest);
+            pb::ProtoWriter.WriteInt32(2, dest);
             break;
         default:
             pb::ProtoWriter.ThrowEnumException(dest, value);
