@@ -222,8 +222,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         instance = created;
                     }
                     {
-                        var missionConfigId = source.ReadInt32();
-                        instance.missionConfigId = missionConfigId;
+                        instance.missionConfigId = source.ReadInt32();
                     }
                     break;
                 case 3:
@@ -234,8 +233,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         instance = created;
                     }
                     {
-                        var enemyUserId = source.ReadInt32();
-                        instance.enemyUserId = enemyUserId;
+                        instance.enemyUserId = source.ReadInt32();
                     }
                     break;
                 // Fields other than 1, 2 and 3 are not dropped. They are kept as extension data on
@@ -386,8 +384,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         instance = created;
                     }
                     {
-                        var missionConfigId = source.ReadInt32();
-                        instance.missionConfigId = missionConfigId;
+                        instance.missionConfigId = source.ReadInt32();
                     }
                     break;
                 // Anything other than fields 1 and 2 is stored as extension data so it can be sent

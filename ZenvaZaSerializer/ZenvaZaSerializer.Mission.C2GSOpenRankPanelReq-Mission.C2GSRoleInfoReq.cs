@@ -86,8 +86,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 							global::ProtoBuf.ProtoReader.NoteObject(created, source);
 							obj = created;
 						}
-						value = source.ReadInt32();
-						obj.missionConfigId = value;
+						obj.missionConfigId = source.ReadInt32();
 						continue;
 					}
 			}
@@ -176,8 +175,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 							global::ProtoBuf.ProtoReader.NoteObject(created, source);
 							obj = created;
 						}
-						value = source.ReadInt32();
-						obj.missionConfigId = value;
+						obj.missionConfigId = source.ReadInt32();
 						continue;
 					}
 			}

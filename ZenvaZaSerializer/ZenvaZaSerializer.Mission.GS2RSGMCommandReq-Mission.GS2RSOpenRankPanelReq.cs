@@ -159,9 +159,7 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
                 break;
             case 4:
                 if (obj == null) { obj = new global::Command.Mission.GS2RSGMCommandReq (); ProtoReader.NoteObject(obj, source); }
-                int userIdInline;
-                userIdInline = source.ReadInt32();
-                obj.userId = userIdInline;
+                obj.userId = source.ReadInt32();
                 break;
             // Field numbers this type does not know land here.
             default:
@@ -432,15 +430,11 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
                 break;
             case 2:
                 if (obj == null) { obj = new global::Command.Mission.GS2RSOpenChallengePanelReq (); ProtoReader.NoteObject(obj, source); }
-                int missionConfigIdInline;
-                missionConfigIdInline = source.ReadInt32();
-                obj.missionConfigId = missionConfigIdInline;
+                obj.missionConfigId = source.ReadInt32();
                 break;
             case 3:
                 if (obj == null) { obj = new global::Command.Mission.GS2RSOpenChallengePanelReq (); ProtoReader.NoteObject(obj, source); }
-                int userIdInline;
-                userIdInline = source.ReadInt32();
-                obj.userId = userIdInline;
+                obj.userId = source.ReadInt32();
                 break;
             // Field 4 exists only for this type. The rank-panel request has no field 4 and keeps
             // it as extension data instead.
@@ -709,16 +703,12 @@ public sealed partial class ZenvaZaSerializer: TypeModel {
             // If field 2 appears more than once, the last value read wins.
             case 2:
                 if (obj == null) { obj = new global::Command.Mission.GS2RSOpenRankPanelReq (); ProtoReader.NoteObject(obj, source); }
-                int missionConfigIdInline;
-                missionConfigIdInline = source.ReadInt32();
-                obj.missionConfigId = missionConfigIdInline;
+                obj.missionConfigId = source.ReadInt32();
                 break;
             // If field 3 appears more than once, the last value read wins.
             case 3:
                 if (obj == null) { obj = new global::Command.Mission.GS2RSOpenRankPanelReq (); ProtoReader.NoteObject(obj, source); }
-                int userIdInline;
-                userIdInline = source.ReadInt32();
-                obj.userId = userIdInline;
+                obj.userId = source.ReadInt32();
                 break;
             // Any other field number, including 4, is stored as extension data rather than
             // dropped.

@@ -180,8 +180,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                        ProtoReader.NoteObject(obj, reader);
                     }
 
-                    fieldNumber = reader.ReadInt32();
-                   obj.userId = fieldNumber;
+                   obj.userId = reader.ReadInt32();
                     continue;
                 default:
 
@@ -320,8 +319,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                        ProtoReader.NoteObject(obj, reader);
                     }
 
-                    fieldNumber = reader.ReadInt32();
-                   obj.missionConfigId = fieldNumber;
+                   obj.missionConfigId = reader.ReadInt32();
                     continue;
                 case 3:
 
@@ -330,8 +328,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                        ProtoReader.NoteObject(obj, reader);
                     }
 
-                    fieldNumber = reader.ReadInt32();
-                   obj.userId = fieldNumber;
+                   obj.userId = reader.ReadInt32();
                     continue;
                 default:
 

@@ -444,8 +444,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     {
                         // Reading a value also sets the Specified flag. A received field is
                         // therefore written again by Write, even when its value is 0.
-                        global::System.Nullable<int> value = source.ReadInt32();
-                        instance.challengeCount = value;
+                        instance.challengeCount = source.ReadInt32();
                         instance.challengeCountSpecified = true;
                     }
                     break;
@@ -456,8 +455,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     {
-                        global::System.Nullable<long> value = source.ReadInt64();
-                        instance.balanceTime = value;
+                        instance.balanceTime = source.ReadInt64();
                         instance.balanceTimeSpecified = true;
                     }
                     break;

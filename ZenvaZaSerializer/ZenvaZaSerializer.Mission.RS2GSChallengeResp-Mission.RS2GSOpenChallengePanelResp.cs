@@ -839,8 +839,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					}
 					// Each occurrence overwrites the previous one, so the last userId on the wire
 					// wins.
-					int userId = reader.ReadInt32();
-					result.userId = userId;
+					result.userId = reader.ReadInt32();
 				}
 				else
 				{

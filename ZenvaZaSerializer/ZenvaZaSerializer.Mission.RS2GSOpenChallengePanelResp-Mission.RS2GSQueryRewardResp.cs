@@ -118,13 +118,11 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
           if (obj == null) { obj = new Command.Mission.RS2GSOpenChallengePanelResp(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
           // Read as int32. A negative id is still accepted, since the varint decoder handles the
           // sign-extended 10-byte form.
-          var x11 = reader.ReadInt32();
-          obj.userId = x11;
+          obj.userId = reader.ReadInt32();
           continue;
         case 7:
           if (obj == null) { obj = new Command.Mission.RS2GSOpenChallengePanelResp(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          var x12 = reader.ReadBoolean();
-          obj.isRefChallengeTarget = x12;
+          obj.isRefChallengeTarget = reader.ReadBoolean();
           continue;
         default:
           // Unknown field numbers are kept as extension data instead of being dropped, so a
@@ -303,8 +301,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
         case 5:
           if (obj == null) { obj = new Command.Mission.RS2GSOpenRankPanelResp(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
           // Whatever int32 arrives is stored directly, with no range check.
-          var x26 = reader.ReadInt32();
-          obj.userId = x26;
+          obj.userId = reader.ReadInt32();
           continue;
         default:
           // Unknown fields, including any field 3, are buffered for re-emission by Write.

@@ -105,8 +105,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         obj = new Command.Mission.RS2GSQueryRewardResp();
                         ProtoReader.NoteObject(obj, source);
                     }
-                    value = source.ReadInt32();
-                    obj.userId = value;
+                    obj.userId = source.ReadInt32();
                     continue;
             }
             // Unknown field numbers end up here and are kept as extension data, so they survive a
@@ -154,8 +153,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // them apart.
         if (obj.infos != null)
         {
-            List<Command.Mission.MCRoleInfoPb> infos = obj.infos;
-            foreach (Command.Mission.MCRoleInfoPb current in infos)
+            foreach (Command.Mission.MCRoleInfoPb current in obj.infos)
             {
                 // Each element gets its own length-delimited field 2 rather than one packed block.
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -255,8 +253,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         obj = new Command.Mission.RS2GSRefreshTargetResp();
                         ProtoReader.NoteObject(obj, source);
                     }
-                    value = source.ReadInt32();
-                    obj.userId = value;
+                    obj.userId = source.ReadInt32();
                     continue;
             }
             if (obj == null)

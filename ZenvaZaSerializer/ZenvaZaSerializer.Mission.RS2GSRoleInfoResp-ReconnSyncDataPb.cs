@@ -52,8 +52,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 								ProtoReader.NoteObject(created, reader);
 								obj = created;
 							}
-							int num2 = reader.ReadInt32();
-							obj.userId = num2;
+							obj.userId = reader.ReadInt32();
 						}
 					}
 					else
@@ -340,8 +339,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				}
 				// This line is reached only when one of the listed codes matched, because the enum
 				// exception does not return.
-				global::Command.Mission.MessageCommandCode messageCommandCode = cmdCode;
-				obj.cmdCode = messageCommandCode;
+				obj.cmdCode = cmdCode;
 			}
 		}
 		// Even a message with no fields yields a fresh, registered instance, so callers never
@@ -642,8 +640,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 							ProtoReader.NoteObject(created, reader);
 							obj = created;
 						}
-						int num2 = reader.ReadInt32();
-						obj.userId = num2;
+						obj.userId = reader.ReadInt32();
 					}
 					else
 					{
@@ -906,8 +903,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				{
 					cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
 				}
-				global::Command.Mission.MessageCommandCode messageCommandCode = cmdCode;
-				obj.cmdCode = messageCommandCode;
+				obj.cmdCode = cmdCode;
 			}
 		}
 		// An empty payload still produces a new, registered instance and never null.
@@ -963,8 +959,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				int num2 = reader.ReadInt32();
-				obj.missionId = num2;
+				obj.missionId = reader.ReadInt32();
 			}
 		}
 		// With no fields present the result is a new object whose mission id is zero.
@@ -1041,8 +1036,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 						ProtoReader.NoteObject(created, reader);
 						obj = created;
 					}
-					int? num2 = new int?(reader.ReadInt32());
-					obj.needMoney = num2;
+					obj.needMoney = new int?(reader.ReadInt32());
 					// Without this flag a value received on the wire would be dropped when the
 					// object is written again.
 					obj.needMoneySpecified = true;
@@ -1056,8 +1050,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 					ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				int? num2 = new int?(reader.ReadInt32());
-				obj.needGold = num2;
+				obj.needGold = new int?(reader.ReadInt32());
 				obj.needGoldSpecified = true;
 			}
 		}
@@ -1219,8 +1212,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		List<global::Command.CardInfoPb> onBodyCards = obj.onBodyCards;
 		if (onBodyCards != null)
 		{
-			List<global::Command.CardInfoPb> list2 = onBodyCards;
-			using (List<global::Command.CardInfoPb>.Enumerator enumerator = list2.GetEnumerator())
+			using (List<global::Command.CardInfoPb>.Enumerator enumerator = onBodyCards.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
@@ -1245,8 +1237,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		List<global::Command.EventCardSyncDataPb> eventCards = obj.eventCards;
 		if (eventCards != null)
 		{
-			List<global::Command.EventCardSyncDataPb> list3 = eventCards;
-			using (List<global::Command.EventCardSyncDataPb>.Enumerator enumerator = list3.GetEnumerator())
+			using (List<global::Command.EventCardSyncDataPb>.Enumerator enumerator = eventCards.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{

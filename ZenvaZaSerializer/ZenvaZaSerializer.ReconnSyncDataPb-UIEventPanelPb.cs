@@ -261,8 +261,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                             reader.ThrowEnumException(typeof(Command.ResultCode), wireValue);
                             break;
                     }
-                    Command.ResultCode val = code;
-                    obj.code = val;
+                    obj.code = code;
                     continue;
                 case 2:
                     if (obj == null)
@@ -541,8 +540,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         obj = new Command.SkillCardPb();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    int num = reader.ReadInt32();
-                    obj.configId = num;
+                    obj.configId = reader.ReadInt32();
                     continue;
                 default:
                     if (obj == null)
@@ -591,8 +589,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         List<Command.MapIntInt> realCombo = obj.realCombo;
         if (realCombo != null)
         {
-            List<Command.MapIntInt> list = realCombo;
-            foreach (Command.MapIntInt item in list)
+            foreach (Command.MapIntInt item in realCombo)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
                 SubItemToken token = ProtoWriter.StartSubItem(item, writer);
@@ -615,8 +612,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         obj = new Command.SkillComboInfoPb();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    int num = reader.ReadInt32();
-                    obj.index = num;
+                    obj.index = reader.ReadInt32();
                     continue;
                 case 2:
                     if (obj == null)
@@ -624,8 +620,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         obj = new Command.SkillComboInfoPb();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    int? value = reader.ReadInt32();
-                    obj.comboId = value;
+                    obj.comboId = reader.ReadInt32();
                     // Setting the flag here is what lets Write send comboId again on a round trip.
                     obj.comboIdSpecified = true;
                     continue;
@@ -635,8 +630,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         obj = new Command.SkillComboInfoPb();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    int num2 = reader.ReadInt32();
-                    obj.initLv = num2;
+                    obj.initLv = reader.ReadInt32();
                     continue;
                 case 4:
                     if (obj == null)
@@ -690,8 +684,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         List<Command.MapAttr> nature = obj.nature;
         if (nature != null)
         {
-            List<Command.MapAttr> list = nature;
-            foreach (Command.MapAttr item in list)
+            foreach (Command.MapAttr item in nature)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                 SubItemToken token = ProtoWriter.StartSubItem(item, writer);
@@ -702,8 +695,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         List<Command.MapAttr> addValueNature = obj.addValueNature;
         if (addValueNature != null)
         {
-            List<Command.MapAttr> list = addValueNature;
-            foreach (Command.MapAttr item in list)
+            foreach (Command.MapAttr item in addValueNature)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                 SubItemToken token = ProtoWriter.StartSubItem(item, writer);
@@ -714,8 +706,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         List<Command.MapAttr> addPercentNature = obj.addPercentNature;
         if (addPercentNature != null)
         {
-            List<Command.MapAttr> list = addPercentNature;
-            foreach (Command.MapAttr item in list)
+            foreach (Command.MapAttr item in addPercentNature)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
                 SubItemToken token = ProtoWriter.StartSubItem(item, writer);
@@ -811,8 +802,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         obj = new Command.SummonerPb();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    int num2 = reader.ReadInt32();
-                    obj.instanceId = num2;
+                    obj.instanceId = reader.ReadInt32();
                     continue;
                 default:
                     if (obj == null)
