@@ -95,8 +95,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         {
             // Enum members are mapped to explicit wire numbers and not cast. The wire value is the
             // number listed here whatever the enum member's underlying value is, so reordering the
-            // enum does not change the protocol. For example, C2GSChallenge is always sent as
-            // 4531.
+            // enum does not change the protocol. For example, C2GS_TEST_FIGHT_REQ is always sent
+            // as 4531.
             case global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req: ProtoBuf.ProtoWriter.WriteInt32(4401, dest); break;
             case global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp: ProtoBuf.ProtoWriter.WriteInt32(4402, dest); break;
             case global::Command.Mission.MessageCommandCode.GS2RS_OpenChallengePanel_Req: ProtoBuf.ProtoWriter.WriteInt32(4403, dest); break;

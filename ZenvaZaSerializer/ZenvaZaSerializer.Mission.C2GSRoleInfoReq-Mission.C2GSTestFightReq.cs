@@ -37,8 +37,9 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 	                var wireValue = source.ReadInt32();
                     // The table maps each wire number to one enum member. Codes come in blocks of
                     // ten, with REQ on the odd code and RSP on the next even one. For example,
-                    // 4411 is BAG_INFO_REQ and 4412 is BAG_INFO_RSP. The skill codes 4455 to 4459
-                    // sit in the pet block, and the battle codes jump to 4531 and 4532.
+                    // 4411 is C2GS_RoleInfo_Req and 4412 is GS2C_RoleInfo_Resp. The skill codes
+                    // 4455 to 4459 sit in the pet block, and the battle codes jump to 4531 and
+                    // 4532.
                     switch (wireValue) 
 	                {
                         case 4401: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;
@@ -138,7 +139,8 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // the header is already in dest. That output should not be used.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // This must stay the exact inverse of the read table. Every enum member maps to the same
-        // wire number that Read turns back into it. For example, SAVE_INFO_REQ maps to 4403.
+        // wire number that Read turns back into it. For example, GS2RS_OpenChallengePanel_Req
+        // maps to 4403.
         switch (cmdCode)
         {
             case global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req: global::ProtoBuf.ProtoWriter.WriteInt32(4401, dest); break;
@@ -286,7 +288,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         var cmdCode = instance.cmdCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // This table must match the read table for this type number for number. For example,
-        // BATTLE_INFO_REQ is written as 4531.
+        // C2GS_TEST_FIGHT_REQ is written as 4531.
         switch (cmdCode)
         {
             case global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req: global::ProtoBuf.ProtoWriter.WriteInt32(4401, dest); break;

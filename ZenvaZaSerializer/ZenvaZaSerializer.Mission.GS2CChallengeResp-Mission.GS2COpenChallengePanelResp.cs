@@ -26,7 +26,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		// The enum is written as its explicit wire number, not its numeric value as declared in
 		// C#. Adding a member to MessageCommandCode needs a case here, in the matching Read switch
 		// and in the other message's pair. Otherwise writing it throws, and reading it from a peer
-		// throws. For example, GS2C_CHALLENGE_RESP goes out as 4454 and comes back from 4454.
+		// throws. For example, RS2GS_SaveRoleInfo_Resp goes out as 4454 and comes back from
+		// 4454.
 		switch (cmdCode)
 		{
 		case global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req:

@@ -16,8 +16,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         Command.Mission.MessageCommandCode cmdCode = obj.cmdCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // The wire carries explicit command numbers, not the enum's ordinal values. For example,
-        // RoleInfoReq is sent as 4441, which is a two-byte varint. This table must stay identical
-        // to the one in every Read method, or a value that writes cleanly will fail to read back.
+        // C2GS_OpenRankPanel_Req is sent as 4441, which is a two-byte varint. This table must stay
+        // identical to the one in every Read method, or a value that writes cleanly will fail to
+        // read back.
         switch (cmdCode)
         {
             case Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req: ProtoWriter.WriteInt32(4401, writer); break;

@@ -242,8 +242,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
       TypeModel.ThrowUnexpectedSubtype(typeof (MCRoleBaseInfoPb), instance.GetType());
     Job job = instance.job;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    // JOB_NONE, written as 0, is the only job value accepted here. Any other job throws, matching
-    // the reader, which accepts only 0.
+    // Job_Normal, written as 0, is the only job value accepted here. Any other job throws,
+    // matching the reader, which accepts only 0.
     switch (job)
     {
       case Job.Job_Normal:

@@ -268,7 +268,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 // are kept as extension data.
                 source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), wireValue);
                 break;
-            // Example: a varint of 4411 on the wire becomes GS2RS_CHALLENGE_RESP, and Write turns
+            // Example: a varint of 4411 on the wire becomes C2GS_RoleInfo_Req, and Write turns
             // that member back into 4411. Keep the two switches in sync when adding a code.
             case 4401:
                 result = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req;
@@ -489,8 +489,8 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         if(instance.GetType() != typeof(global::Command.Mission.RankRewardPb))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Mission.RankRewardPb), instance.GetType());
         {
-            // On the wire CREDIT is 0 and FREEDOM is 1, as Read's switch shows. Any other value
-            // throws after the field-1 header is already out.
+            // On the wire WeekReward is 0 and DayReward is 1, as Read's switch shows. Any other
+            // value throws after the field-1 header is already out.
             global::Command.RankRewardType typeValue = instance.type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch(typeValue)
@@ -543,7 +543,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     }
                     {
                         // The raw value is checked against the known set. For example, 1 becomes
-                        // FREEDOM, and 2 throws instead of producing an undefined enum value.
+                        // DayReward, and 2 throws instead of producing an undefined enum value.
                         int wireValue = source.ReadInt32();
                         switch(wireValue)
                         {

@@ -39,8 +39,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 						result = created;
 					}
 					// The wire carries the numeric protocol code, not the enum's own ordinal. For
-					// example, 4401 is read back as NM_RS2GS_HealResp. This mapping must stay in
-					// step with the switch in every Write method.
+					// example, 4401 is read back as C2GS_OpenChallengePanel_Req. This mapping must
+					// stay in step with the switch in every Write method.
 					wireValue = reader.ReadInt32();
 					Command.Mission.MessageCommandCode cmdCode = default(Command.Mission.MessageCommandCode);
 					if (wireValue != 4401)
@@ -388,7 +388,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		switch (cmdCode)
 		{
 		// Each case writes the protocol number that the readers map back to the same enum member.
-		// For example, NM_RS2GS_ChallengeSuccess is written as 4531.
+		// For example, C2GS_TEST_FIGHT_REQ is written as 4531.
 		case Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req:
 			ProtoWriter.WriteInt32(4401, writer);
 			break;

@@ -371,9 +371,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		global::Command.Mission.MessageCommandCode code = cmdCode;
 		// Each enum member is written as its fixed wire number, in the same table the readers use.
-		// For example, CODE_RS2GS_END_MISSION_REWARD_RESULT_NTF is written as 4401 and
-		// CODE_RS2GS_SET_AREA_PASS_RESP as 4532. Adding a member needs a matching branch here and
-		// in both readers.
+		// For example, C2GS_OpenChallengePanel_Req is written as 4401 and GS2C_TEST_FIGHT_RESP as
+		// 4532. Adding a member needs a matching branch here and in both readers.
 		if (code != global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req)
 		{
 			if (code != global::Command.Mission.MessageCommandCode.GS2C_OpenChallengePanel_Resp)
@@ -1066,8 +1065,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// Maps the mission kind to its wire number: Mission is 0 and Tower is 1. Any other value
-	/// throws.
+	/// Maps the mission kind to its wire number: FixedMission is 0 and RankMission is 1. Any other
+	/// value throws.
 	/// </summary>
 	private static void Write(MissionType value, ProtoWriter writer)
 	{
@@ -1093,7 +1092,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 
 	/// <summary>
 	/// The value argument is not used, and the result comes only from the wire number. A value of 0
-	/// gives Mission, 1 gives Tower, and any other number throws.
+	/// gives FixedMission, 1 gives RankMission, and any other number throws.
 	/// </summary>
 	private static global::Command.MissionType Read(global::Command.MissionType value, ProtoReader reader)
 	{
@@ -1118,7 +1117,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// Maps the rank reward kind to its wire number: Card is 0 and Human is 1. Other values throw.
+	/// Maps the rank reward kind to its wire number: WeekReward is 0 and DayReward is 1. Other
+	/// values throw.
 	/// </summary>
 	private static void Write(RankRewardType value, ProtoWriter writer)
 	{
@@ -1141,8 +1141,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// A value of 0 gives Card and 1 gives Human. Any other number throws instead of producing an
-	/// undeclared enum value.
+	/// A value of 0 gives WeekReward and 1 gives DayReward. Any other number throws instead of
+	/// producing an undeclared enum value.
 	/// </summary>
 	private static global::Command.RankRewardType Read(global::Command.RankRewardType value, ProtoReader reader)
 	{

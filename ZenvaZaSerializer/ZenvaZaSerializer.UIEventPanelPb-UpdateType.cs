@@ -33,8 +33,8 @@ public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         switch(value)
         {
-        // CREATE goes on the wire as 1 and DELETE as 2, with no 0; Read below must use the same
-        // numbers.
+        // MissionSp goes on the wire as 1 and RankSp as 2, with no 0; Read below must use the
+        // same numbers.
         case global::Command.UpdateType.MissionSp:
             pb::ProtoWriter.WriteInt32(1, dest);
             break;
