@@ -54,7 +54,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			int value;
+			int wireValue;
 			switch (fieldNumber)
 			{
 				case 1:
@@ -68,14 +68,14 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 							global::ProtoBuf.ProtoReader.NoteObject(created, source);
 							obj = created;
 						}
-						value = source.ReadInt32();
+						wireValue = source.ReadInt32();
 						// An unknown code from the peer fails the whole read instead of storing an
 						// undefined enum value in cmdCode.
-						if (!IsMissionCommandCode(value))
+						if (!IsMissionCommandCode(wireValue))
 						{
-							source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), value);
+							source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), wireValue);
 						}
-						obj.cmdCode = (global::Command.Mission.MessageCommandCode)value;
+						obj.cmdCode = (global::Command.Mission.MessageCommandCode)wireValue;
 						continue;
 					}
 				case 2:
@@ -148,7 +148,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			int value;
+			int wireValue;
 			switch (fieldNumber)
 			{
 				case 1:
@@ -159,12 +159,12 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
 							global::ProtoBuf.ProtoReader.NoteObject(created, source);
 							obj = created;
 						}
-						value = source.ReadInt32();
-						if (!IsMissionCommandCode(value))
+						wireValue = source.ReadInt32();
+						if (!IsMissionCommandCode(wireValue))
 						{
-							source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), value);
+							source.ThrowEnumException(typeof(global::Command.Mission.MessageCommandCode), wireValue);
 						}
-						obj.cmdCode = (global::Command.Mission.MessageCommandCode)value;
+						obj.cmdCode = (global::Command.Mission.MessageCommandCode)wireValue;
 						continue;
 					}
 				case 2:

@@ -30,7 +30,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // the loop.
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int value;
+            int wireValue;
             switch (fieldNumber)
             {
                 case 1:
@@ -42,14 +42,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         obj = new Command.Mission.RS2GSQueryRewardResp();
                         ProtoReader.NoteObject(obj, source);
                     }
-                    value = source.ReadInt32();
-                    if (MissionCommandCodes.Contains(value))
+                    wireValue = source.ReadInt32();
+                    if (MissionCommandCodes.Contains(wireValue))
                     {
-                        cmdCode = (Command.Mission.MessageCommandCode) value;
+                        cmdCode = (Command.Mission.MessageCommandCode) wireValue;
                     }
                     else
                     {
-                        source.ThrowEnumException(typeof(Command.Mission.MessageCommandCode), value);
+                        source.ThrowEnumException(typeof(Command.Mission.MessageCommandCode), wireValue);
                     }
                     obj.cmdCode = cmdCode;
                     continue;
@@ -185,7 +185,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int value;
+            int wireValue;
             // Field 3 has no case in this message and goes to extension data like any other
             // unknown number.
             switch (fieldNumber)
@@ -196,14 +196,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                         obj = new Command.Mission.RS2GSRefreshTargetResp();
                         ProtoReader.NoteObject(obj, source);
                     }
-                    value = source.ReadInt32();
-                    if (MissionCommandCodes.Contains(value))
+                    wireValue = source.ReadInt32();
+                    if (MissionCommandCodes.Contains(wireValue))
                     {
-                        cmdCode = (Command.Mission.MessageCommandCode) value;
+                        cmdCode = (Command.Mission.MessageCommandCode) wireValue;
                     }
                     else
                     {
-                        source.ThrowEnumException(typeof(Command.Mission.MessageCommandCode), value);
+                        source.ThrowEnumException(typeof(Command.Mission.MessageCommandCode), wireValue);
                     }
                     obj.cmdCode = cmdCode;
                     continue;
