@@ -42,7 +42,7 @@
         }
         // Unknown fields captured while reading are written back last. A message that passes
         // through a build lacking newer fields keeps them.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// Reads C2GSPVEMessageReq, filling obj when it is non-null or creating one on demand. A
@@ -160,7 +160,7 @@
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteBytes(data, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// Reads FightMessageInfo. The data member holds whatever bytes arrived, and it stays as it
@@ -263,7 +263,7 @@
             Write(item, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// Reads GS2CAddBuffNotify. Nested creature data merges into any existing creaturePb, and
@@ -380,7 +380,7 @@
         }
         // Preserved unknown fields go after the declared ones. Readers accept fields in any order,
         // so this placement does not affect decoding.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
     }
     

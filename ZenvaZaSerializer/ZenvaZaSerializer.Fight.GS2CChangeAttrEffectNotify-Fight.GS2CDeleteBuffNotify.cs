@@ -10,7 +10,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass instance throws here, because this method
         // would otherwise drop the subclass's extra members silently.
-        if((object)((object)obj).GetType() != (object)typeof(global::Command.Fight.GS2CChangeAttrEffectNotify))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Fight.GS2CChangeAttrEffectNotify), ((object)obj).GetType());
+        if((object)obj.GetType() != (object)typeof(global::Command.Fight.GS2CChangeAttrEffectNotify))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Fight.GS2CChangeAttrEffectNotify), obj.GetType());
         global::Command.Fight.MessageCommandCode cmdCode = obj.cmdCode;
         // Field 1 is written unconditionally, even when cmdCode holds its default. Readers always
         // see a command code.
@@ -72,7 +72,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt32(4301, writer);
             break;
         default:
-            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)cmdCode);
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, cmdCode);
             break;
         }
 
@@ -207,7 +207,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt32(51, writer);
             break;
         default:
-            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)attrType);
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, attrType);
             break;
         }
 
@@ -218,7 +218,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteDouble(value, writer);
         // Unknown fields captured during a previous Read are written after the known ones. This
         // lets a message pass through without losing data this code does not model.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// This reads a GS2CChangeAttrEffectNotify into the given instance, or into a new one when
@@ -482,7 +482,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 continue;
             }
         }
@@ -505,7 +505,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // The exact-type check rejects subclasses for the same reason as in the attribute notify:
         // their additional members would not be written.
-        if((object)((object)obj).GetType() != (object)typeof(global::Command.Fight.GS2CDeleteBuffNotify))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Fight.GS2CDeleteBuffNotify), ((object)obj).GetType());
+        if((object)obj.GetType() != (object)typeof(global::Command.Fight.GS2CDeleteBuffNotify))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Fight.GS2CDeleteBuffNotify), obj.GetType());
         global::Command.Fight.MessageCommandCode cmdCode = obj.cmdCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(cmdCode)
@@ -562,7 +562,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteInt32(4301, writer);
             break;
         default:
-            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)cmdCode);
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, cmdCode);
             break;
         }
 
@@ -589,7 +589,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // Extension data goes last, after the buff ids, so unknown fields survive a read/write
         // round trip.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// This reads a GS2CDeleteBuffNotify into the given instance, or into a new one when obj is
@@ -737,7 +737,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 continue;
             }
         }

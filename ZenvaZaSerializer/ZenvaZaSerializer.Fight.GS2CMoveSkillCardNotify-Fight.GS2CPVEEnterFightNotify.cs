@@ -109,7 +109,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // Unknown fields kept from an earlier read are written again last, after all known fields.
         // This keeps fields that this model does not know about.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Deserializes into obj, or into a new instance when obj is null. It never returns null: an empty
@@ -300,7 +300,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             }
         }
         // Unknown fields are written again after the known fields.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a progress-bar notification into obj, or into a new instance when obj is null. It always
@@ -435,6 +435,6 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             }
         }
         // Retained unknown fields are written last, as in the other writers.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

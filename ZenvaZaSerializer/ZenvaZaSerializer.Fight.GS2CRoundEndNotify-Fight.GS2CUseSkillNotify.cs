@@ -52,7 +52,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             if(instance == null) { instance = new global::Command.Fight.GS2CRoundEndNotify(); ProtoBuf.ProtoReader.NoteObject(instance, reader); }
             // Unknown field numbers are kept as extension data instead of being skipped, so they
             // go out again when the instance is written back out.
-            reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+            reader.AppendExtensionData(instance);
           continue;
       }
     }
@@ -154,7 +154,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
           continue;
         default:
             if(instance == null) { instance = new global::Command.Fight.GS2CRoundStartNotify(); ProtoBuf.ProtoReader.NoteObject(instance, reader); }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+            reader.AppendExtensionData(instance);
           continue;
       }
     }
@@ -264,7 +264,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
           continue;
         default:
             if(instance == null) { instance = new global::Command.Fight.GS2CSkillEffectNotify(); ProtoBuf.ProtoReader.NoteObject(instance, reader); }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+            reader.AppendExtensionData(instance);
           continue;
       }
     }

@@ -162,7 +162,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     // The cast to IExtensible requires the message type to implement it. The
                     // writer replays this data through AppendExtensionData.
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         }
@@ -184,9 +184,9 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass would carry members this method does not
         // know how to write, so it is rejected instead of being partly serialised.
-        if (((object)instance).GetType() != typeof(global::Command.GS2CChangeHeroPosResp))
+        if (instance.GetType() != typeof(global::Command.GS2CChangeHeroPosResp))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.GS2CChangeHeroPosResp), ((object)instance).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.GS2CChangeHeroPosResp), instance.GetType());
         }
         Command.MessageCommandCode cmdCode = instance.cmdCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -261,7 +261,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Written last so that unknown fields captured on read are emitted after the known ones.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -369,7 +369,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     }
                     // Unrecognised fields, including a Result sent under a different field number,
                     // are kept as extension data rather than discarded.
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         }

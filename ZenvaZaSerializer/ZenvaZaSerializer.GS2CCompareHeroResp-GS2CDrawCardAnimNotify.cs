@@ -15,7 +15,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type may be written; a subclass throws rather than silently dropping its
         // extra members.
-        if(((object)obj).GetType() != typeof(global::Command.GS2CCompareHeroResp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.GS2CCompareHeroResp), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::Command.GS2CCompareHeroResp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.GS2CCompareHeroResp), obj.GetType());
         var cmdCode = obj.cmdCode;
         // The command code field is always written, even when it holds the enum's default value,
         // so the reader always receives one.
@@ -46,7 +46,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // Unknown fields seen when this object was read are written back out, so they survive a
         // read and rewrite.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Merges into an existing object when one is given; a new one is created only when the stream
@@ -109,7 +109,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Follows the same rules as the compare-hero reply, with card info as the only
         // sub-message.
-        if(((object)obj).GetType() != typeof(global::Command.GS2CDrawCardAnimNotify)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.GS2CDrawCardAnimNotify), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::Command.GS2CDrawCardAnimNotify)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.GS2CDrawCardAnimNotify), obj.GetType());
         var cmdCode = obj.cmdCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         if (global::System.Enum.IsDefined(typeof(global::Command.MessageCommandCode), cmdCode)) global::ProtoBuf.ProtoWriter.WriteInt32((int)cmdCode, writer);
@@ -122,7 +122,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             Write(cardInfo, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
 

@@ -347,9 +347,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
   {
     // Only the exact type is accepted. A derived instance throws, because this serializer knows
     // only the base type's fields and would silently drop the subclass's data.
-    if (((object)(instance)).GetType()!= typeof(global::Command.GS2CDrawEventCardNotify))
+    if (instance.GetType()!= typeof(global::Command.GS2CDrawEventCardNotify))
     {
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.GS2CDrawEventCardNotify), ((object)(instance)).GetType());
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.GS2CDrawEventCardNotify), instance.GetType());
     }
     global::Command.MessageCommandCode cmdCode = instance.cmdCode;
     // Field 1 is always written, including for the enum default. Its header is emitted before the
@@ -364,7 +364,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
       {
         // Always throws, so an unlisted command code stops serialization instead of producing
         // bytes the reader would reject.
-        ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)cmdCode);
+        ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode);
         break; // unreachable
       }
       case 2900:

@@ -136,7 +136,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
         }
         // Unknown fields captured on read are written back after the known fields. Messages from a
         // newer peer therefore survive a read-write round trip.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads into obj when one is passed, so existing values are merged rather than replaced. When
@@ -301,7 +301,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
 
             // Unrecognised fields are kept as extension data rather than skipped, which lets Write
             // emit them again unchanged.
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
 
         // An empty stream, with no fields at all, still returns a fresh object instead of null.
@@ -432,7 +432,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
         // A negative count is written as a ten-byte varint, because Int32 values are sign-extended
         // to 64 bits on the wire.
         ProtoWriter.WriteInt32(number, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Same merge behaviour as the other Read. A passed-in obj keeps any field that is absent from
@@ -578,7 +578,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
             }
 
             // Preserved for round-tripping, because Write appends this data after the count.
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
 
         // An empty payload yields a new object with default values, never null.

@@ -7,7 +7,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
     private static void Write(global::Command.GS2CGiveUpMissionResp obj, global::ProtoBuf.ProtoWriter dest) {
         // Only the exact type is accepted; a subclass would lose its extra fields, so it is
         // rejected rather than written as the base type.
-        if (((object)obj).GetType() != typeof(global::Command.GS2CGiveUpMissionResp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.GS2CGiveUpMissionResp), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Command.GS2CGiveUpMissionResp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.GS2CGiveUpMissionResp), obj.GetType());
 
         Command.MessageCommandCode cmdCode = obj.cmdCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);

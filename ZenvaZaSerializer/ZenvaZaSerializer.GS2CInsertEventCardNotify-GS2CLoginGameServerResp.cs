@@ -229,7 +229,7 @@
             if (obj == null) { obj = new global::Command.GS2CInsertEventCardNotify(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
             // Unknown field numbers are preserved as extension data rather than discarded, so a
             // later Write can emit them again.
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
@@ -406,7 +406,7 @@
             global::ProtoBuf.ProtoWriter.WriteInt32(3330, writer);
             break;
           default:
-            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) cmdCode);
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, cmdCode);
             break;
         }
         // Field 2 is written only when a result is present. The nested message is length-prefixed
@@ -415,7 +415,7 @@
         if (obj.result != null)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) obj.result, writer);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.result, writer);
           global::ZenvaZaSerializer.Write(obj.result, writer);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -437,7 +437,7 @@
         if (obj.reconnSyncData != null)
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
-          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) obj.reconnSyncData, writer);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.reconnSyncData, writer);
           global::ZenvaZaSerializer.Write(obj.reconnSyncData, writer);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
@@ -464,7 +464,7 @@
           }
         }
         // Unknown fields kept from an earlier Read are written last, after all known fields.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
       }
       else
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Command.GS2CLoginGameServerResp), obj.GetType());
@@ -695,7 +695,7 @@
           default:
             // Unrecognised fields go into extension data so that a round trip keeps them.
             if (obj == null) { obj = new global::Command.GS2CLoginGameServerResp(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }

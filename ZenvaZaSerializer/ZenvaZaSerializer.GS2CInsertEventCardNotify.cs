@@ -4,7 +4,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
     /// card id.
     /// </summary>
     private static void Write(global::Command.GS2CInsertEventCardNotify obj, global::ProtoBuf.ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(global::Command.GS2CInsertEventCardNotify)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.GS2CInsertEventCardNotify), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Command.GS2CInsertEventCardNotify)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.GS2CInsertEventCardNotify), obj.GetType());
 
         Command.MessageCommandCode cmdCode = obj.cmdCode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);

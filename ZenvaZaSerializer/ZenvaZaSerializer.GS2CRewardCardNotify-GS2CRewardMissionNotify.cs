@@ -11,7 +11,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 		Command.MessageCommandCode cmdCode = obj.cmdCode;
 		// Field 1 is written as a varint (wire type 0). The header goes out before the switch
 		// checks the code, so an unknown code throws after the header is already in the stream.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		// Each enum member maps to the fixed number written on the wire. A new member must be
 		// added here, in the matching reader switch, and in the same two switches for the mission
 		// notice, or it will be rejected in one direction.
@@ -172,7 +172,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 
 		// The instance id is always written, even when it is zero. No default value is skipped.
 		int propVal = obj.instanceId;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)0, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(propVal, dest);
 		System.Collections.Generic.List<Command.CardInfoPb> drawCards = obj.drawCards;
 		// A null list writes nothing for field 3, and so does an empty list. Both read back the
@@ -182,7 +182,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 				// Each card is written as its own length-delimited field 3 entry, not as one
 				// packed block. For example, three cards produce three field 3 headers in list
 				// order.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, (global::ProtoBuf.WireType)2, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
 				// StartSubItem reserves the length prefix and EndSubItem fills it in. The two
 				// calls must stay paired around the nested write, or the prefix and the card bytes
 				// will disagree.
@@ -196,7 +196,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 		// The same local is reused for the reward index. Like the instance id, the reward index is
 		// always written, zero included.
 		propVal = obj.rewardIndex;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, (global::ProtoBuf.WireType)0, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(propVal, dest);
 		// Unknown fields kept from an earlier read are appended after the known fields, so reading
 		// and then writing again keeps them.
@@ -454,7 +454,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 		Command.MessageCommandCode cmdCode = obj.cmdCode;
 		// As in the card notice, the header is written before the code is checked, so an unknown
 		// code throws after partial output.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch((int)cmdCode) {
 			case (int)Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2900, dest);

@@ -57,7 +57,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
       ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
       ProtoWriter.WriteString(obj.password, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   /// <summary>
@@ -78,7 +78,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
           // before any member is filled, so the reader's object tracking sees it at once; the same
           // guard repeats in every case.
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Command.Login.C2LSLoginReq()), reader);
+            ProtoReader.NoteObject(obj = new Command.Login.C2LSLoginReq(), reader);
           int wireValue = reader.ReadInt32();
           switch (wireValue) {
             case 1:
@@ -115,7 +115,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
           continue;
         case 2:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Command.Login.C2LSLoginReq()), reader);
+            ProtoReader.NoteObject(obj = new Command.Login.C2LSLoginReq(), reader);
           string account = reader.ReadString();
           // A null string leaves the previous value in place, so merging into an existing obj
           // keeps its account when the field is absent or null.
@@ -126,7 +126,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
           continue;
         case 3:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Command.Login.C2LSLoginReq()), reader);
+            ProtoReader.NoteObject(obj = new Command.Login.C2LSLoginReq(), reader);
           string password = reader.ReadString();
           if (password != null) {
             obj.password = password;
@@ -137,14 +137,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
         // them back, so fields added by a newer peer survive a read and rewrite.
         default:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Command.Login.C2LSLoginReq()), reader);
-          reader.AppendExtensionData((IExtensible) obj);
+            ProtoReader.NoteObject(obj = new Command.Login.C2LSLoginReq(), reader);
+          reader.AppendExtensionData(obj);
           continue;
       }
     // An empty message (no fields at all) still yields a new, registered instance and never
     // returns null.
     if (obj == null)
-      ProtoReader.NoteObject((object) (obj = new Command.Login.C2LSLoginReq()), reader);
+      ProtoReader.NoteObject(obj = new Command.Login.C2LSLoginReq(), reader);
     return obj;
   }
 
@@ -194,7 +194,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
       ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
       ProtoWriter.WriteString(obj.password, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   /// <summary>
@@ -208,7 +208,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
       switch (fieldNumber) {
         case 1:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Command.Login.C2LSRegistReq()), reader);
+            ProtoReader.NoteObject(obj = new Command.Login.C2LSRegistReq(), reader);
           int wireValue = reader.ReadInt32();
           switch (wireValue) {
             case 1:
@@ -243,7 +243,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
           continue;
         case 2:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Command.Login.C2LSRegistReq()), reader);
+            ProtoReader.NoteObject(obj = new Command.Login.C2LSRegistReq(), reader);
           string account = reader.ReadString();
           if (account != null) {
             obj.account = account;
@@ -252,7 +252,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
           continue;
         case 3:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Command.Login.C2LSRegistReq()), reader);
+            ProtoReader.NoteObject(obj = new Command.Login.C2LSRegistReq(), reader);
           string password = reader.ReadString();
           if (password != null) {
             obj.password = password;
@@ -261,12 +261,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
           continue;
         default:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Command.Login.C2LSRegistReq()), reader);
-          reader.AppendExtensionData((IExtensible) obj);
+            ProtoReader.NoteObject(obj = new Command.Login.C2LSRegistReq(), reader);
+          reader.AppendExtensionData(obj);
           continue;
       }
     if (obj == null)
-      ProtoReader.NoteObject((object) (obj = new Command.Login.C2LSRegistReq()), reader);
+      ProtoReader.NoteObject(obj = new Command.Login.C2LSRegistReq(), reader);
     return obj;
   }
 
@@ -315,7 +315,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
       ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
       ProtoWriter.WriteString(obj.portrait, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   /// <summary>
@@ -328,7 +328,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
       switch (fieldNumber) {
         case 1:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Command.Login.C2LSSavePortraitReq()), reader);
+            ProtoReader.NoteObject(obj = new Command.Login.C2LSSavePortraitReq(), reader);
           int wireValue = reader.ReadInt32();
           switch (wireValue) {
             case 1:
@@ -363,14 +363,14 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
           continue;
         case 2:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Command.Login.C2LSSavePortraitReq()), reader);
+            ProtoReader.NoteObject(obj = new Command.Login.C2LSSavePortraitReq(), reader);
           // ReadInt32 on a varint field; a negative id takes ten bytes on the wire because the
           // value is not zigzag-encoded.
           obj.userId = reader.ReadInt32();
           continue;
         case 3:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Command.Login.C2LSSavePortraitReq()), reader);
+            ProtoReader.NoteObject(obj = new Command.Login.C2LSSavePortraitReq(), reader);
           string portrait = reader.ReadString();
           if (portrait != null) {
             obj.portrait = portrait;
@@ -379,12 +379,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
           continue;
         default:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Command.Login.C2LSSavePortraitReq()), reader);
-          reader.AppendExtensionData((IExtensible) obj);
+            ProtoReader.NoteObject(obj = new Command.Login.C2LSSavePortraitReq(), reader);
+          reader.AppendExtensionData(obj);
           continue;
       }
     if (obj == null)
-      ProtoReader.NoteObject((object) (obj = new Command.Login.C2LSSavePortraitReq()), reader);
+      ProtoReader.NoteObject(obj = new Command.Login.C2LSSavePortraitReq(), reader);
     return obj;
   }
 
@@ -430,11 +430,11 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
       ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
       // The nested Result is length-prefixed inside a sub-item, which is why field 2 uses
       // WireType.String. StartSubItem and EndSubItem must stay paired around the nested Write.
-      SubItemToken subItemToken = ProtoWriter.StartSubItem((object) obj.result, writer);
+      SubItemToken subItemToken = ProtoWriter.StartSubItem(obj.result, writer);
       Write(obj.result, writer);
       ProtoWriter.EndSubItem(subItemToken, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   /// <summary>
@@ -447,7 +447,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
       switch (fieldNumber) {
         case 1:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Command.Login.LS2CChangeNickNameResp()), reader);
+            ProtoReader.NoteObject(obj = new Command.Login.LS2CChangeNickNameResp(), reader);
           int wireValue = reader.ReadInt32();
           switch (wireValue) {
             case 1:
@@ -482,7 +482,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
           continue;
         case 2:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Command.Login.LS2CChangeNickNameResp()), reader);
+            ProtoReader.NoteObject(obj = new Command.Login.LS2CChangeNickNameResp(), reader);
           SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
           // The existing obj.result is passed in so that the nested fields merge into it; when
           // obj.result is null, the nested Read creates a new instance.
@@ -498,12 +498,12 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
           continue;
         default:
           if (obj == null)
-            ProtoReader.NoteObject((object) (obj = new Command.Login.LS2CChangeNickNameResp()), reader);
-          reader.AppendExtensionData((IExtensible) obj);
+            ProtoReader.NoteObject(obj = new Command.Login.LS2CChangeNickNameResp(), reader);
+          reader.AppendExtensionData(obj);
           continue;
       }
     if (obj == null)
-      ProtoReader.NoteObject((object) (obj = new Command.Login.LS2CChangeNickNameResp()), reader);
+      ProtoReader.NoteObject(obj = new Command.Login.LS2CChangeNickNameResp(), reader);
     return obj;
   }
 
@@ -570,7 +570,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
     if (obj.result != null) {
       // Field 7 holds the nested Result as a length-delimited sub-message.
       ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-      SubItemToken subItemToken = ProtoWriter.StartSubItem((object) obj.result, writer);
+      SubItemToken subItemToken = ProtoWriter.StartSubItem(obj.result, writer);
       Write(obj.result, writer);
       ProtoWriter.EndSubItem(subItemToken, writer);
     }
@@ -591,6 +591,6 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
     }
     // Retained unknown fields are appended after all known fields, so the field numbers stay
     // ascending for the known part.
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 }

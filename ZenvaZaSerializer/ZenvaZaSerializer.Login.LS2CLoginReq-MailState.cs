@@ -17,7 +17,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
             // it, for reference tracking.
             if ((object)obj == null) {
               global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
             string account = source.ReadString();
@@ -31,7 +31,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           else if (fieldNumber == 3) {
             if ((object)obj == null) {
               global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
             string password = source.ReadString();
@@ -43,7 +43,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           else if (fieldNumber == 4) {
             if ((object)obj == null) {
               global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
             obj.userId = source.ReadInt32();
@@ -51,7 +51,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           else if (fieldNumber == 5) {
             if ((object)obj == null) {
               global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
             string nickname = source.ReadString();
@@ -63,7 +63,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           else if (fieldNumber == 6) {
             if ((object)obj == null) {
               global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
             string markCode = source.ReadString();
@@ -75,7 +75,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           else if (fieldNumber == 7) {
             if ((object)obj == null) {
               global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
             // The result already on obj is passed in, so a repeated field 7 is merged into the
@@ -96,7 +96,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           else if (fieldNumber == 8) {
             if ((object)obj == null) {
               global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
             obj.serverId = source.ReadInt32();
@@ -104,7 +104,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           else if (fieldNumber == 9) {
             if ((object)obj == null) {
               global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
             // Unlike account, password, nickname, markCode and portrait, this field sets no
@@ -117,7 +117,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           else if (fieldNumber == 10) {
             if ((object)obj == null) {
               global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
             obj.port = source.ReadInt32();
@@ -125,7 +125,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           else if (fieldNumber == 11) {
             if ((object)obj == null) {
               global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
             string portrait = source.ReadString();
@@ -137,18 +137,18 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           else {
             if ((object)obj == null) {
               global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
             // A field number not listed above is kept as extension data on obj. The writers append
             // that data again, so unknown fields survive a read-then-write round trip.
-            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            source.AppendExtensionData(obj);
           }
         }
         else {
           if ((object)obj == null) {
             global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
-            global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
             obj = created;
           }
           int wireValue = source.ReadInt32();
@@ -187,7 +187,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
       // An empty message, with no fields at all, still yields a fresh registered instance.
       if ((object)obj == null) {
         global::Command.Login.LS2CLoginReq created = new global::Command.Login.LS2CLoginReq();
-        global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+        global::ProtoBuf.ProtoReader.NoteObject(created, source);
         return created;
       }
       return obj;
@@ -198,14 +198,14 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     /// fields listed here would be written and any extra state would be lost.
     /// </summary>
     private static void Write(global::Command.Login.LS2CRegistResp obj, global::ProtoBuf.ProtoWriter dest) {
-      if ((object)((object)obj).GetType() != (object)typeof(global::Command.Login.LS2CRegistResp)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Login.LS2CRegistResp), ((object)obj).GetType());
+      if ((object)obj.GetType() != (object)typeof(global::Command.Login.LS2CRegistResp)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Login.LS2CRegistResp), obj.GetType());
       }
       // Field 1 is always written, even when it holds the default. cmdCode must be 1 to 8 before
       // writing, and the default 0 throws. For example, cmdCode 3 encodes as the bytes 0x08 0x03:
       // tag (1 << 3) | 0 = 8, then the varint 3.
       global::Command.Login.MessageCommandCode cmdCode = obj.cmdCode;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       if (cmdCode == (global::Command.Login.MessageCommandCode)1) {
         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
       }
@@ -231,32 +231,32 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
       }
       else {
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)cmdCode);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode);
       }
       // A null string is left out of the output entirely. An empty string is still written, as a
       // zero-length field.
       string account = obj.account;
       if (account != null) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)2, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.ProtoWriter.WriteString(account, dest);
       }
       string password = obj.password;
       if (password != null) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, (global::ProtoBuf.WireType)2, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.ProtoWriter.WriteString(password, dest);
       }
       global::Command.Result result = obj.result;
       if ((object)result != null) {
         // This is a length-delimited tag, (4 << 3) | 2 = 0x22. StartSubItem reserves room for the
         // length of the nested result, and EndSubItem fills it in.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, (global::ProtoBuf.WireType)2, dest);
-        var token = global::ProtoBuf.ProtoWriter.StartSubItem((object)result, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
+        var token = global::ProtoBuf.ProtoWriter.StartSubItem(result, dest);
         Write(result, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
       // Unknown fields kept by Read are written after the known ones, so their original field
       // numbers are preserved.
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Reads a registration response. Field 4 holds the nested result here, while in the login
@@ -270,7 +270,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           if (fieldNumber == 2) {
             if ((object)obj == null) {
               global::Command.Login.LS2CRegistResp created = new global::Command.Login.LS2CRegistResp();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
             string account = source.ReadString();
@@ -281,7 +281,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           else if (fieldNumber == 3) {
             if ((object)obj == null) {
               global::Command.Login.LS2CRegistResp created = new global::Command.Login.LS2CRegistResp();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
             string password = source.ReadString();
@@ -292,7 +292,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           else if (fieldNumber == 4) {
             if ((object)obj == null) {
               global::Command.Login.LS2CRegistResp created = new global::Command.Login.LS2CRegistResp();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
             // The existing result is merged into, as in the login reader.
@@ -308,16 +308,16 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           else {
             if ((object)obj == null) {
               global::Command.Login.LS2CRegistResp created = new global::Command.Login.LS2CRegistResp();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            source.AppendExtensionData(obj);
           }
         }
         else {
           if ((object)obj == null) {
             global::Command.Login.LS2CRegistResp created = new global::Command.Login.LS2CRegistResp();
-            global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
             obj = created;
           }
           // The same 1 to 8 rule applies. A value outside that range throws.
@@ -354,7 +354,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
       }
       if ((object)obj == null) {
         global::Command.Login.LS2CRegistResp created = new global::Command.Login.LS2CRegistResp();
-        global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+        global::ProtoBuf.ProtoReader.NoteObject(created, source);
         return created;
       }
       return obj;
@@ -364,11 +364,11 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     /// Writes a portrait-save response. The result travels as field 2 in this message.
     /// </summary>
     private static void Write(global::Command.Login.LS2CSavePortraitResp obj, global::ProtoBuf.ProtoWriter dest) {
-      if ((object)((object)obj).GetType() != (object)typeof(global::Command.Login.LS2CSavePortraitResp)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Login.LS2CSavePortraitResp), ((object)obj).GetType());
+      if ((object)obj.GetType() != (object)typeof(global::Command.Login.LS2CSavePortraitResp)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Login.LS2CSavePortraitResp), obj.GetType());
       }
       global::Command.Login.MessageCommandCode cmdCode = obj.cmdCode;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       if (cmdCode == (global::Command.Login.MessageCommandCode)1) {
         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
       }
@@ -394,18 +394,18 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
       }
       else {
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)cmdCode);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode);
       }
       // A null result is omitted. The reader then leaves obj.result at whatever the constructor
       // set.
       global::Command.Result result = obj.result;
       if ((object)result != null) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)2, dest);
-        var token = global::ProtoBuf.ProtoWriter.StartSubItem((object)result, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+        var token = global::ProtoBuf.ProtoWriter.StartSubItem(result, dest);
         Write(result, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Reads a portrait-save response. It keeps only cmdCode and the nested result. All other field
@@ -419,7 +419,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           if (fieldNumber == 2) {
             if ((object)obj == null) {
               global::Command.Login.LS2CSavePortraitResp created = new global::Command.Login.LS2CSavePortraitResp();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
             // The existing result is merged into, as in the other readers.
@@ -435,16 +435,16 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           else {
             if ((object)obj == null) {
               global::Command.Login.LS2CSavePortraitResp created = new global::Command.Login.LS2CSavePortraitResp();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            source.AppendExtensionData(obj);
           }
         }
         else {
           if ((object)obj == null) {
             global::Command.Login.LS2CSavePortraitResp created = new global::Command.Login.LS2CSavePortraitResp();
-            global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
             obj = created;
           }
           int wireValue = source.ReadInt32();
@@ -480,7 +480,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
       }
       if ((object)obj == null) {
         global::Command.Login.LS2CSavePortraitResp created = new global::Command.Login.LS2CSavePortraitResp();
-        global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+        global::ProtoBuf.ProtoReader.NoteObject(created, source);
         return created;
       }
       return obj;
@@ -490,7 +490,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     /// Writes a bare command code framed as field 1, varint. Values outside 1 to 8 throw.
     /// </summary>
     private static void Write(global::Command.Login.MessageCommandCode obj, global::ProtoBuf.ProtoWriter dest) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       if (obj == (global::Command.Login.MessageCommandCode)1) {
         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
       }
@@ -516,7 +516,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
       }
       else {
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)obj);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
       }
     }
     /// <summary>
@@ -560,28 +560,28 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     /// Writes one mail entry. Subclasses are rejected, as in the other writers.
     /// </summary>
     private static void Write(global::Command.MailInfoPb obj, global::ProtoBuf.ProtoWriter dest) {
-      if ((object)((object)obj).GetType() != (object)typeof(global::Command.MailInfoPb)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.MailInfoPb), ((object)obj).GetType());
+      if ((object)obj.GetType() != (object)typeof(global::Command.MailInfoPb)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.MailInfoPb), obj.GetType());
       }
       // mailId and endTime are always written, even when 0. A negative int64 takes ten bytes as a
       // varint.
       long mailId = obj.mailId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(mailId, dest);
       string mailTitle = obj.mailTitle;
       if (mailTitle != null) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)2, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.ProtoWriter.WriteString(mailTitle, dest);
       }
       string mailContent = obj.mailContent;
       if (mailContent != null) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, (global::ProtoBuf.WireType)2, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.ProtoWriter.WriteString(mailContent, dest);
       }
       // mailState accepts 0 to 2. Because 0 is valid, a mail whose state was never set still
       // writes without throwing.
       global::Command.MailState mailState = obj.mailState;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, (global::ProtoBuf.WireType)0, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       if (mailState == (global::Command.MailState)0) {
         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
       }
@@ -592,13 +592,13 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
       }
       else {
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)mailState);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, mailState);
       }
       // A null attachment is omitted. Otherwise the bonus is nested as a length-delimited field 5.
       global::Command.Bonus attachment = obj.mailAttachment;
       if ((object)attachment != null) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, (global::ProtoBuf.WireType)2, dest);
-        var token = global::ProtoBuf.ProtoWriter.StartSubItem((object)attachment, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
+        var token = global::ProtoBuf.ProtoWriter.StartSubItem(attachment, dest);
         Write(attachment, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -608,24 +608,24 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
         global::System.Nullable<int> rcvUserId = obj.rcvUserId;
         if (rcvUserId.HasValue) {
           int rcvUserIdValue = rcvUserId.GetValueOrDefault();
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, (global::ProtoBuf.WireType)0, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(rcvUserIdValue, dest);
         }
       }
       long endTime = obj.endTime;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, (global::ProtoBuf.WireType)0, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(endTime, dest);
       // sendTime follows the same rule as rcvUserId: it needs both the flag and a value.
       if (obj.sendTimeSpecified) {
         global::System.Nullable<long> sendTime = obj.sendTime;
         if (sendTime.HasValue) {
           long sendTimeValue = sendTime.GetValueOrDefault();
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, (global::ProtoBuf.WireType)0, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt64(sendTimeValue, dest);
         }
       }
       // Extension data goes last, after field 8.
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Reads one mail entry. mailState is declared outside the loop, so a repeated field 4
@@ -639,7 +639,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           if (fieldNumber == 2) {
             if ((object)obj == null) {
               global::Command.MailInfoPb created = new global::Command.MailInfoPb();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
             string mailTitle = source.ReadString();
@@ -650,7 +650,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           else if (fieldNumber == 3) {
             if ((object)obj == null) {
               global::Command.MailInfoPb created = new global::Command.MailInfoPb();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
             string mailContent = source.ReadString();
@@ -661,7 +661,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           else if (fieldNumber == 4) {
             if ((object)obj == null) {
               global::Command.MailInfoPb created = new global::Command.MailInfoPb();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
             // Only 0, 1 and 2 are accepted. Any other state throws.
@@ -683,7 +683,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           else if (fieldNumber == 5) {
             if ((object)obj == null) {
               global::Command.MailInfoPb created = new global::Command.MailInfoPb();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
             // The existing attachment is passed in, so a repeated field 5 is merged into the same
@@ -700,7 +700,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           else if (fieldNumber == 6) {
             if ((object)obj == null) {
               global::Command.MailInfoPb created = new global::Command.MailInfoPb();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
             // Reading field 6 also sets rcvUserIdSpecified, so the value is written again on the
@@ -711,7 +711,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           else if (fieldNumber == 7) {
             if ((object)obj == null) {
               global::Command.MailInfoPb created = new global::Command.MailInfoPb();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
             obj.endTime = source.ReadInt64();
@@ -719,7 +719,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           else if (fieldNumber == 8) {
             if ((object)obj == null) {
               global::Command.MailInfoPb created = new global::Command.MailInfoPb();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
             // Reading field 8 sets sendTimeSpecified, for the same reason.
@@ -729,16 +729,16 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           else {
             if ((object)obj == null) {
               global::Command.MailInfoPb created = new global::Command.MailInfoPb();
-              global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
               obj = created;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            source.AppendExtensionData(obj);
           }
         }
         else {
           if ((object)obj == null) {
             global::Command.MailInfoPb created = new global::Command.MailInfoPb();
-            global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
             obj = created;
           }
           // Field 1 is the mail id, read as a signed 64-bit varint.
@@ -747,7 +747,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
       }
       if ((object)obj == null) {
         global::Command.MailInfoPb created = new global::Command.MailInfoPb();
-        global::ProtoBuf.ProtoReader.NoteObject((object)created, source);
+        global::ProtoBuf.ProtoReader.NoteObject(created, source);
         return created;
       }
       return obj;
@@ -757,7 +757,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     /// Writes a bare macro type framed as field 1, varint. Only 0 and 1 are accepted.
     /// </summary>
     private static void Write(global::Command.MailMacroType obj, global::ProtoBuf.ProtoWriter dest) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       if (obj == (global::Command.MailMacroType)0) {
         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
       }
@@ -765,7 +765,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
       }
       else {
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)obj);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
       }
     }
     /// <summary>
@@ -791,7 +791,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     /// Writes a bare mail state framed as field 1, varint. Only 0 to 2 are accepted.
     /// </summary>
     private static void Write(global::Command.MailState obj, global::ProtoBuf.ProtoWriter dest) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       if (obj == (global::Command.MailState)0) {
         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
       }
@@ -802,7 +802,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
       }
       else {
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)obj);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
       }
     }
     /// <summary>

@@ -214,7 +214,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     // Unknown field numbers are kept as extension data on the object rather than
                     // dropped, so they are written back out when the object is serialized again.
                     // This cast needs the type to implement IExtensible.
-                    source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }
@@ -230,7 +230,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     { // Write<C2GSLogicEnterReq>
         // Only the exact type is handled. A subclass would have members this layout does not
         // write, so it throws rather than serializing part of the object.
-        if (((object)obj).GetType() != typeof(Command.Main.C2GSLogicEnterReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.C2GSLogicEnterReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(Command.Main.C2GSLogicEnterReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.C2GSLogicEnterReq), obj.GetType());
         Command.Main.MessageCommandCode cmdCode = obj.cmdCode;
         // The field header is written before the value is checked. If the code is unknown, the
         // exception leaves a header without a value in dest.
@@ -409,7 +409,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(userId, dest);
         // This writes back the unknown fields kept by Read. They go after the known fields, so
         // reading the output again yields the same data.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Reads a C2GSLogicEnterReq. It follows the same rules as the C2GSGMMessageReq reader: the
@@ -600,7 +600,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     // Unknown fields are kept here so that Write can emit them again.
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.C2GSLogicEnterReq(), source);
-                    source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }

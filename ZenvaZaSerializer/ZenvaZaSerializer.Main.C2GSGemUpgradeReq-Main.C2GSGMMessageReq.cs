@@ -10,9 +10,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	{
 		// Only the exact type is accepted, so a subclass of C2GSGemUpgradeReq throws here and is
 		// never written as its base type.
-		if ((object) (((object) obj).GetType()) != (object) (typeof(Command.Main.C2GSGemUpgradeReq))) 
+		if ((object) (obj.GetType()) != (object) (typeof(Command.Main.C2GSGemUpgradeReq))) 
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.C2GSGemUpgradeReq), ((object) obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.C2GSGemUpgradeReq), obj.GetType());
 		}
 		
 		// A field goes on the wire only when its Specified flag is set and the nullable also has a
@@ -483,9 +483,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 	private static void Write(Command.Main.C2GSGMMessageReq obj, ProtoWriter writer) 
 	{
 		// As in the gem request, only the exact type is accepted and subclasses throw.
-		if ((object) (((object) obj).GetType()) != (object) (typeof(Command.Main.C2GSGMMessageReq))) 
+		if ((object) (obj.GetType()) != (object) (typeof(Command.Main.C2GSGMMessageReq))) 
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.C2GSGMMessageReq), ((object) obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.C2GSGMMessageReq), obj.GetType());
 		}
 		
 		{

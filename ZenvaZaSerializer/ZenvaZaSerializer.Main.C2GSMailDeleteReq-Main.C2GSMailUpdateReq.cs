@@ -5,7 +5,7 @@ using pb = global::ProtoBuf;
 public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel {
 	private static void Write(global::Command.Main.C2GSMailDeleteReq obj, global::ProtoBuf.ProtoWriter dest) {
 		// Exact-type check: a subclass would lose its extra members, so it throws.
-		global::System.Type type = ((object)obj).GetType();
+		global::System.Type type = obj.GetType();
 		if (type != typeof (global::Command.Main.C2GSMailDeleteReq))
 			pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.C2GSMailDeleteReq), type);
 		
@@ -35,7 +35,7 @@ public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel {
 			}
 		}
 		// Unknown fields captured on read are written back out unchanged.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::Command.Main.C2GSMailDeleteReq Read(global::Command.Main.C2GSMailDeleteReq obj, global::ProtoBuf.ProtoReader source) {
 		global::Command.Main.MessageCommandCode cmdCode = default(global::Command.Main.MessageCommandCode);
@@ -46,7 +46,7 @@ public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel {
 					// The object is created lazily on the first field so a caller-supplied
 					// instance is reused; NoteObject registers it with the reader before any
 					// member is read.
-					if (obj == null) pb::ProtoReader.NoteObject((object)(obj = new global::Command.Main.C2GSMailDeleteReq()), source);
+					if (obj == null) pb::ProtoReader.NoteObject(obj = new global::Command.Main.C2GSMailDeleteReq(), source);
 					int wireValue = source.ReadInt32();
 					// Undefined command codes throw rather than being stored, so cmdCode only ever
 					// holds a defined value after a read.
@@ -59,7 +59,7 @@ public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel {
 					obj.cmdCodeSpecified = true;
 					break;
 				case 2:
-					if (obj == null) pb::ProtoReader.NoteObject((object)(obj = new global::Command.Main.C2GSMailDeleteReq()), source);
+					if (obj == null) pb::ProtoReader.NoteObject(obj = new global::Command.Main.C2GSMailDeleteReq(), source);
 					global::System.Collections.Generic.List<int> mailIds = obj.mailId;
 					// Values are appended, so repeated field-2 occurrences and a list already
 					// present on a passed-in obj accumulate instead of replacing.
@@ -82,18 +82,18 @@ public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel {
 					}
 					break;
 				default:
-					if (obj == null) pb::ProtoReader.NoteObject((object)(obj = new global::Command.Main.C2GSMailDeleteReq()), source);
-					source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+					if (obj == null) pb::ProtoReader.NoteObject(obj = new global::Command.Main.C2GSMailDeleteReq(), source);
+					source.AppendExtensionData(obj);
 					break;
 			}
 		
 		// An empty message still yields a new instance with all fields unset, never null.
-		if (obj == null) pb::ProtoReader.NoteObject((object)(obj = new global::Command.Main.C2GSMailDeleteReq()), source);
+		if (obj == null) pb::ProtoReader.NoteObject(obj = new global::Command.Main.C2GSMailDeleteReq(), source);
 		return obj;
 	}
 	
 	private static void Write(global::Command.Main.C2GSMailUpdateReq obj, global::ProtoBuf.ProtoWriter dest) {
-		global::System.Type type = ((object)obj).GetType();
+		global::System.Type type = obj.GetType();
 		if (type != typeof (global::Command.Main.C2GSMailUpdateReq))
 			pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.C2GSMailUpdateReq), type);
 		
@@ -134,7 +134,7 @@ public sealed partial class ZenvaZaSerializer : pb::Meta.TypeModel {
 				pb::ProtoWriter.WriteInt32(item, dest);
 			}
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 }
 #endregion

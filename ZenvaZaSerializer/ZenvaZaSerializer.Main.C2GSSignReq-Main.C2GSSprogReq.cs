@@ -24,7 +24,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 global::Command.Main.C2GSSignReq created = new global::Command.Main.C2GSSignReq();
                 // NoteObject registers the new instance with the reader before any field is
                 // assigned.
-                global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
             switch (fieldNumber)
@@ -47,7 +47,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     obj.cmdCodeSpecified = true;
                     break;
                 default:
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -58,7 +58,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             return obj;
         }
         global::Command.Main.C2GSSignReq emptyInstance = new global::Command.Main.C2GSSignReq();
-        global::ProtoBuf.ProtoReader.NoteObject((object) emptyInstance, reader);
+        global::ProtoBuf.ProtoReader.NoteObject(emptyInstance, reader);
         return emptyInstance;
     }
 
@@ -68,9 +68,9 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::Command.Main.C2GSSprogReq obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object) obj).GetType() != typeof(global::Command.Main.C2GSSprogReq))
+        if (obj.GetType() != typeof(global::Command.Main.C2GSSprogReq))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.C2GSSprogReq), ((object) obj).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.C2GSSprogReq), obj.GetType());
         }
         // A field is written only when its Specified flag is set and it holds a value, so an unset
         // field is absent from the output rather than sent as a default.
@@ -89,7 +89,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 else
                 {
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) cmdCodeValue);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, cmdCodeValue);
                 }
             }
         }
@@ -113,7 +113,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             }
         }
         // Unknown fields kept during the read are written back after the known fields 1 to 3.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -129,7 +129,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             if ((object) obj == null)
             {
                 global::Command.Main.C2GSSprogReq created = new global::Command.Main.C2GSSprogReq();
-                global::ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
             switch (fieldNumber)
@@ -162,7 +162,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     obj.sprogDesSpecified = true;
                     break;
                 default:
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -171,7 +171,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             return obj;
         }
         global::Command.Main.C2GSSprogReq emptyInstance = new global::Command.Main.C2GSSprogReq();
-        global::ProtoBuf.ProtoReader.NoteObject((object) emptyInstance, reader);
+        global::ProtoBuf.ProtoReader.NoteObject(emptyInstance, reader);
         return emptyInstance;
     }
 }

@@ -7,9 +7,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // The exact-type check rejects subclasses of the sweep request, because this writer knows
         // only the fields declared here and would silently drop anything a subtype adds. A null
         // message is not handled and fails at the GetType call itself.
-        if (((object)message).GetType() != typeof(Command.Main.C2GSSweepReq))
+        if (message.GetType() != typeof(Command.Main.C2GSSweepReq))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.C2GSSweepReq), ((object)message).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.C2GSSweepReq), message.GetType());
         }
         // The code goes on the wire only when the specified flag is set and the nullable also
         // holds a value. If either is false, field 1 is omitted entirely, and the reader then
@@ -436,9 +436,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     {
         // The exact-type check rejects subclasses for the same reason as in the sweep writer. A
         // null message fails at the GetType call.
-        if (((object)message).GetType() != typeof(Command.Main.C2GSTimeSynReq))
+        if (message.GetType() != typeof(Command.Main.C2GSTimeSynReq))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.C2GSTimeSynReq), ((object)message).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.C2GSTimeSynReq), message.GetType());
         }
         // The default value of the enum is written as well, provided it is one of the listed
         // codes. If it is not, the write throws. An unset code on a freshly constructed request

@@ -32,7 +32,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         global::Command.Main.GS2CCreatureVarChangeNotify created = new global::Command.Main.GS2CCreatureVarChangeNotify();
                         // Registers the new object with the reader before its fields are filled,
                         // so reference tracking sees the same instance that is returned.
-                        global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     // Only the listed codes are accepted. This list must match the one in the
@@ -202,7 +202,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         global::Command.Main.GS2CCreatureVarChangeNotify created = new global::Command.Main.GS2CCreatureVarChangeNotify();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     // The existing creaturePb is passed in so a repeated field 2 merges into the
@@ -221,7 +221,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         global::Command.Main.GS2CCreatureVarChangeNotify created = new global::Command.Main.GS2CCreatureVarChangeNotify();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     List<global::Command.MapStrInt> intVars = obj.intVars;
@@ -247,7 +247,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         global::Command.Main.GS2CCreatureVarChangeNotify created = new global::Command.Main.GS2CCreatureVarChangeNotify();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     List<global::Command.MapStrBool> boolVars = obj.boolVars;
@@ -266,7 +266,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         global::Command.Main.GS2CCreatureVarChangeNotify created = new global::Command.Main.GS2CCreatureVarChangeNotify();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     List<global::Command.MapStrStr> strVars = obj.strVars;
@@ -285,12 +285,12 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         global::Command.Main.GS2CCreatureVarChangeNotify created = new global::Command.Main.GS2CCreatureVarChangeNotify();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                        global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
                     // Unknown field numbers are stored on the instance as extension data instead
                     // of being dropped, so they can be written back out unchanged.
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -299,7 +299,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             global::Command.Main.GS2CCreatureVarChangeNotify created = new global::Command.Main.GS2CCreatureVarChangeNotify();
-            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -633,12 +633,12 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
             // Passing the object lets the writer track the nesting. The token must be closed by
             // EndSubItem below so the length prefix is filled in.
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)result, writer);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(result, writer);
             Write(result, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         // Written last, so fields kept from an earlier read go back out after the known fields.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads the enter reply, merging into obj when it is not null. Like the notice reader, it
@@ -658,7 +658,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             global::Command.Main.GS2CEnterResp created = new global::Command.Main.GS2CEnterResp();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
                         int wireValue = reader.ReadInt32();
@@ -825,7 +825,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             global::Command.Main.GS2CEnterResp created = new global::Command.Main.GS2CEnterResp();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
                         // The existing result is merged into, so a repeated field 2 accumulates
@@ -844,12 +844,12 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         if (obj == null)
                         {
                             global::Command.Main.GS2CEnterResp created = new global::Command.Main.GS2CEnterResp();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
                         // Unknown fields are kept as extension data, which the writer appends back
                         // on output.
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
             }
@@ -858,7 +858,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             global::Command.Main.GS2CEnterResp created = new global::Command.Main.GS2CEnterResp();
-            global::ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;

@@ -13,8 +13,8 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass is rejected because its extra members would
         // be silently dropped, since this writer knows only fields 1 and 2.
-        if (((object) obj).GetType() != typeof (Command.Main.GS2CEnterSceneNotify))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Command.Main.GS2CEnterSceneNotify), ((object) obj).GetType());
+        if (obj.GetType() != typeof (Command.Main.GS2CEnterSceneNotify))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Command.Main.GS2CEnterSceneNotify), obj.GetType());
         Command.Main.MessageCommandCode cmdCode = obj.cmdCode;
         // Field 1 is written on every call, even when cmdCode holds its default value, so the
         // reader always sees a command code for this message. For example, C2GS_OpenBox_Req
@@ -177,7 +177,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                 // ThrowEnumException throws for any enum value without a case here. The field 1
                 // header has already been written by then, so the writer's output is left
                 // incomplete and must not be used.
-                ProtoWriter.ThrowEnumException(writer, (object) cmdCode);
+                ProtoWriter.ThrowEnumException(writer, cmdCode);
                 break;
         }
         Command.CreatureInfoPb subMessage = obj.playerInfo;
@@ -189,13 +189,13 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             // StartSubItem and EndSubItem must always be called as a pair around the nested Write.
             // Together they produce the length prefix for the length-delimited field 2, whose
             // header is 0x12, that is (2 << 3) | 2.
-            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem((object) subMessage, writer);
+            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(subMessage, writer);
             ZenvaZaSerializer.Write(subMessage, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
         // Extension data kept from an earlier read goes out after the known fields, so unknown
         // fields round-trip with their original numbers.
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -219,7 +219,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         Command.Main.GS2CEnterSceneNotify sceneNotify = new Command.Main.GS2CEnterSceneNotify();
-                        ProtoReader.NoteObject((object) sceneNotify, reader);
+                        ProtoReader.NoteObject(sceneNotify, reader);
                         obj = sceneNotify;
                     }
                     Command.Main.MessageCommandCode messageCommandCode;
@@ -395,7 +395,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         Command.Main.GS2CEnterSceneNotify sceneNotify = new Command.Main.GS2CEnterSceneNotify();
-                        ProtoReader.NoteObject((object) sceneNotify, reader);
+                        ProtoReader.NoteObject(sceneNotify, reader);
                         obj = sceneNotify;
                     }
                     // The existing playerInfo is handed to the nested Read, so a repeated field 2
@@ -416,13 +416,13 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         Command.Main.GS2CEnterSceneNotify sceneNotify = new Command.Main.GS2CEnterSceneNotify();
-                        ProtoReader.NoteObject((object) sceneNotify, reader);
+                        ProtoReader.NoteObject(sceneNotify, reader);
                         obj = sceneNotify;
                     }
                     // Unknown field numbers are not discarded. They are stored as extension data
                     // on the message, so a later Write can append them again and a round trip
                     // keeps them.
-                    reader.AppendExtensionData((IExtensible) obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -431,7 +431,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             Command.Main.GS2CEnterSceneNotify sceneNotify = new Command.Main.GS2CEnterSceneNotify();
-            ProtoReader.NoteObject((object) sceneNotify, reader);
+            ProtoReader.NoteObject(sceneNotify, reader);
             obj = sceneNotify;
         }
         return obj;
@@ -445,8 +445,8 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     {
         // As in the other Write method, only the exact type is accepted, so that derived members
         // are never silently dropped.
-        if (((object) obj).GetType() != typeof (Command.Main.GS2CEquipGemResp))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Command.Main.GS2CEquipGemResp), ((object) obj).GetType());
+        if (obj.GetType() != typeof (Command.Main.GS2CEquipGemResp))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Command.Main.GS2CEquipGemResp), obj.GetType());
         // Field 1 is written only when cmdCodeSpecified is set and cmdCode also has a value. If
         // either is missing, the field is left out completely and no header is written.
         if (obj.cmdCodeSpecified)
@@ -613,7 +613,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     default:
                         // This throws for an enum value that has no wire number, so such a value
                         // can never be sent.
-                        ProtoWriter.ThrowEnumException(writer, (object) valueOrDefault);
+                        ProtoWriter.ThrowEnumException(writer, valueOrDefault);
                         break;
                 }
             }
@@ -637,7 +637,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
             // This token must be passed to EndSubItem after the nested Write, or the length prefix
             // for field 4 is never completed.
-            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem((object) equipGem, writer);
+            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(equipGem, writer);
             ZenvaZaSerializer.Write(equipGem, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
@@ -647,12 +647,12 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         if (result != null)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem((object) result, writer);
+            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(result, writer);
             ZenvaZaSerializer.Write(result, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
         // Extension data is appended last, after field 5, so unknown fields from an earlier read
         // go out with their original numbers.
-        ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

@@ -4,7 +4,7 @@ public sealed partial class ZenvaZaSerializer
     {
         // Only the exact type is accepted; a derived instance would lose its extra members on the
         // wire, so it is rejected before anything is written.
-        if ((object)((object)obj).GetType() != (object)typeof(global::Command.Main.GS2CGemOpenLockResp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CGemOpenLockResp), ((object)obj).GetType());
+        if ((object)obj.GetType() != (object)typeof(global::Command.Main.GS2CGemOpenLockResp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CGemOpenLockResp), obj.GetType());
         if (obj.cmdCodeSpecified)
         {
             global::System.Nullable<global::Command.Main.MessageCommandCode>
@@ -31,7 +31,7 @@ public sealed partial class ZenvaZaSerializer
                         ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
                         break;
                     default:
-                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)code);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
                         break;
                 }
             }
@@ -50,13 +50,13 @@ public sealed partial class ZenvaZaSerializer
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
             // The sub-item token brackets the nested Result so the writer can emit its length
             // prefix; StartSubItem and EndSubItem must stay paired around the nested Write.
-            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)result, writer);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(result, writer);
             Write(result, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         // Unknown fields captured while reading are written back last, so a message passed through
         // this serializer keeps fields it does not model.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Fields are read in whatever order they arrive; a field number seen twice overwrites the
@@ -77,7 +77,7 @@ public sealed partial class ZenvaZaSerializer
                     // before using it, so an empty input still yields an object, created after the
                     // loop.
                     if (object.ReferenceEquals(obj, null)) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Command.Main.GS2CGemOpenLockResp(), reader);
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
                 case 1:
@@ -149,7 +149,7 @@ public sealed partial class ZenvaZaSerializer
     /// </summary>
     private static void Write(global::Command.Main.GS2CGemUpgradeResp obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if ((object)((object)obj).GetType() != (object)typeof(global::Command.Main.GS2CGemUpgradeResp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CGemUpgradeResp), ((object)obj).GetType());
+        if ((object)obj.GetType() != (object)typeof(global::Command.Main.GS2CGemUpgradeResp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CGemUpgradeResp), obj.GetType());
         global::System.Nullable<global::Command.Main.MessageCommandCode> cmdCode;
         global::Command.Main.MessageCommandCode code;
         if (obj.cmdCodeSpecified)
@@ -172,7 +172,7 @@ public sealed partial class ZenvaZaSerializer
                         ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
                         break;
                     default:
-                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)code);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
                         break;
                 }
             }
@@ -216,10 +216,10 @@ public sealed partial class ZenvaZaSerializer
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
             // The equipped-gem group is length-delimited like the Result above, and is omitted
             // entirely when null.
-            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)equipGem, writer);
+            global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(equipGem, writer);
             Write(equipGem, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

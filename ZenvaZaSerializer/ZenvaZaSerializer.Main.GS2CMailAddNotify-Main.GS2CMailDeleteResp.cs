@@ -27,7 +27,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             if (cmdCode != null)
             {
                 var code = cmdCode.GetValueOrDefault();
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 // The field header is already written when this switch runs, so a value outside
                 // the list throws only after part of the field is in the stream; the writer should
                 // be treated as unusable after that exception.
@@ -202,7 +202,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         }
         // Unknown fields captured while reading are written back here, after all known fields, so
         // a message passing through this model keeps fields this code does not recognise.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     #pragma warning restore 1591
     #pragma warning disable 1591
@@ -226,7 +226,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     // with the reader before anything is stored in it.
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.GS2CMailAddNotify(), source);
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     continue;
                 }
 
@@ -386,7 +386,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             if (cmdCode != null)
             {
                 var code = cmdCode.GetValueOrDefault();
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 // The header is written before this check, so an unlisted code throws with field 1
                 // already started in the stream.
                 switch ((int)code)
@@ -559,7 +559,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     var id = enumerator.Current;
                     // Each id gets its own header and varint, not a single packed block. For
                     // example, ids 5 and 7 become two separate field 2 entries, one per id.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     // Ids keep the list's order, and duplicates are written as they are.
                     ProtoBuf.ProtoWriter.WriteInt32(id, dest);
                 }
@@ -571,7 +571,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         // Unknown fields kept from an earlier read go out last, after field 2.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     #pragma warning restore 1591
 }

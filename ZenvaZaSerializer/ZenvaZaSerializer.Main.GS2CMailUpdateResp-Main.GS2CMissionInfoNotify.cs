@@ -139,7 +139,7 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
                 // StartSubItem reserves the length prefix that EndSubItem fills in. The two calls
                 // must stay paired around the nested Write, or the lengths that follow are
                 // corrupted.
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)mailInfo), writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((mailInfo), writer);
                 Write(mailInfo, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -158,7 +158,7 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, macroType);
             // Unknown fields kept from an earlier read are appended after the known ones. This
             // lets them survive a read-then-write round trip.
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)obj), writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData((obj), writer);
         }
     }
 
@@ -182,7 +182,7 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
                 // NoteObject registers the new instance with the reader before any field is filled
                 // in.
                 if((obj == null))
-                    ProtoBuf.ProtoReader.NoteObject(((object)(obj = new Command.Main.GS2CMailUpdateResp())), reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.GS2CMailUpdateResp(), reader);
                 wireNumber = reader.ReadInt32();
                 // This list must match the one in Write. Any number outside it throws instead of
                 // producing an undeclared enum value.
@@ -296,7 +296,7 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
             else if ((fieldNumber == 2))
             {
                 if((obj == null))
-                    ProtoBuf.ProtoReader.NoteObject(((object)(obj = new Command.Main.GS2CMailUpdateResp())), reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.GS2CMailUpdateResp(), reader);
                 // New elements are added after whatever the existing list already holds. Reading
                 // into a populated object appends rather than replaces.
                 List<Command.MailInfoPb> mailInfoPb = obj.mailInfoPb;
@@ -319,7 +319,7 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
             else if ((fieldNumber == 3))
             {
                 if((obj == null))
-                    ProtoBuf.ProtoReader.NoteObject(((object)(obj = new Command.Main.GS2CMailUpdateResp())), reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.GS2CMailUpdateResp(), reader);
                 // Only 0 and 1 are accepted. Any other number throws.
                 wireNumber = reader.ReadInt32();
                 if((wireNumber == 0))
@@ -335,13 +335,13 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
             // Field numbers not handled above are kept as extension data instead of being skipped.
             // Write can then append them again.
             if((obj == null))
-                ProtoBuf.ProtoReader.NoteObject(((object)(obj = new Command.Main.GS2CMailUpdateResp())), reader);
-            reader.AppendExtensionData(((ProtoBuf.IExtensible)obj));
+                ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.GS2CMailUpdateResp(), reader);
+            reader.AppendExtensionData((obj));
         }
         // An empty message still yields a new default instance. Absent fields keep their
         // constructor values.
         if((obj == null))
-            ProtoBuf.ProtoReader.NoteObject(((object)(obj = new Command.Main.GS2CMailUpdateResp())), reader);
+            ProtoBuf.ProtoReader.NoteObject(obj = new Command.Main.GS2CMailUpdateResp(), reader);
         return obj;
     }
 
@@ -486,6 +486,6 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
             }
         }
         // Extension data is appended last, after all known fields.
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)obj), writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData((obj), writer);
     }
 }

@@ -12,8 +12,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
   private static void Write(Command.Main.GS2CPayNotify obj, ProtoWriter writer) {
     // Only the exact type is serialized. A derived instance throws, because this writer knows
     // nothing about extra members on a subtype.
-    if (((object)obj).GetType() != typeof(Command.Main.GS2CPayNotify)) {
-      ThrowUnexpectedSubtype(typeof(Command.Main.GS2CPayNotify), ((object)obj).GetType());
+    if (obj.GetType() != typeof(Command.Main.GS2CPayNotify)) {
+      ThrowUnexpectedSubtype(typeof(Command.Main.GS2CPayNotify), obj.GetType());
     }
   
     if (obj.cmdCodeSpecified) {
@@ -428,8 +428,8 @@ public sealed partial class ZenvaZaSerializer : TypeModel {
   /// </summary>
   private static void Write(Command.Main.GS2CPayResp obj, ProtoWriter writer) {
     // As with the notice, only the exact type may be written and a subtype throws.
-    if (((object)obj).GetType() != typeof(Command.Main.GS2CPayResp)) {
-      ThrowUnexpectedSubtype(typeof(Command.Main.GS2CPayResp), ((object)obj).GetType());
+    if (obj.GetType() != typeof(Command.Main.GS2CPayResp)) {
+      ThrowUnexpectedSubtype(typeof(Command.Main.GS2CPayResp), obj.GetType());
     }
   
     if (obj.cmdCodeSpecified) {

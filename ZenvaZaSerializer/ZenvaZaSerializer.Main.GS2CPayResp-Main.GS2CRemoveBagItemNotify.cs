@@ -24,7 +24,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
             instance = new global::Command.Main.GS2CPayResp();
             // NoteObject registers the new object with the reader before any of its fields are
             // read, so reference tracking within the same stream can resolve to it.
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           int wireValue = source.ReadInt32();
           // The wire numbers must match the Write tables value for value. A code added to
@@ -195,7 +195,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::Command.Main.GS2CPayResp();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           // payId is a plain int32. A negative value arrives as a ten-byte varint and still reads
           // back correctly.
@@ -205,7 +205,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::Command.Main.GS2CPayResp();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           string payInfo = source.ReadString();
           // A null string leaves any existing payInfo unchanged. An empty string is not null and
@@ -220,11 +220,11 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::Command.Main.GS2CPayResp();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           // Unrecognised field numbers are kept as extension data instead of being dropped, so a
           // later write can emit them again.
-          source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
@@ -233,7 +233,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     if (instance == null)
     {
       instance = new global::Command.Main.GS2CPayResp();
-      global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      global::ProtoBuf.ProtoReader.NoteObject(instance, source);
     }
     return instance;
   }
@@ -407,7 +407,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
       default:
         // A cmdCode outside the listed members, for example an integer cast to the enum, throws
         // rather than writing an arbitrary number.
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) cmdCode);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, cmdCode);
         break;
     }
     // A null list writes nothing for field 2, and so does an empty list. The reader treats both as
@@ -442,12 +442,12 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         break;
       default:
         // A bag type other than Gem_Bag, Box_Bag or Hero_Bag throws, as with the command code.
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) bagType);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, bagType);
         break;
     }
     // Extension fields kept by Read are appended after the known fields, so unknown data survives
     // a read and write cycle.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -469,7 +469,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::Command.Main.GS2CRemoveBagItemNotify();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           int wireNumber = source.ReadInt32();
           switch (wireNumber)
@@ -634,7 +634,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::Command.Main.GS2CRemoveBagItemNotify();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           global::System.Collections.Generic.List<int> positions = instance.positions;
           if (positions == null)
@@ -668,7 +668,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::Command.Main.GS2CRemoveBagItemNotify();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           // Only 0, 1 and 2 are valid bag types. Any other value throws, so an unknown bag from a
           // newer peer fails the whole message.
@@ -695,11 +695,11 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
           if (instance == null)
           {
             instance = new global::Command.Main.GS2CRemoveBagItemNotify();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           // As in the pay response, unknown field numbers are retained as extension data for
           // re-emission on write.
-          source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
@@ -708,7 +708,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     if (instance == null)
     {
       instance = new global::Command.Main.GS2CRemoveBagItemNotify();
-      global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+      global::ProtoBuf.ProtoReader.NoteObject(instance, source);
     }
     return instance;
   }

@@ -4,7 +4,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // The exact type check rejects subclasses, since this writer only knows the fields of this
         // class and would silently drop anything a derived type adds.
-        if (((object)obj).GetType() != typeof(global::Command.Main.GS2CShopBuyResp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CShopBuyResp), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Command.Main.GS2CShopBuyResp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CShopBuyResp), obj.GetType());
         // The command code goes out only when it is both marked as specified and non-null;
         // otherwise field 1 is left out entirely, and a reader sees the enum default rather than
         // an explicit value.
@@ -126,7 +126,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 default:
                     // Every command code that can be sent must have a case here and a matching
                     // case in Read, or the message fails to serialize.
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)cmdCode); break;
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, cmdCode); break;
             }
         }
 
@@ -300,7 +300,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // As with the purchase reply, the check only accepts this exact type so that fields a
         // subclass might add are not lost without notice.
-        if (((object)obj).GetType() != typeof(global::Command.Main.GS2CShopNotify)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CShopNotify), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::Command.Main.GS2CShopNotify)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Main.GS2CShopNotify), obj.GetType());
         // The command code is written under the same rule as in the purchase reply: only when it
         // is specified and non-null, using the same mapping table, which must be kept identical to
         // the one above.
@@ -409,7 +409,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                 case global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(303, writer); break;
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)cmdCode); break;
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, cmdCode); break;
             }
         }
 

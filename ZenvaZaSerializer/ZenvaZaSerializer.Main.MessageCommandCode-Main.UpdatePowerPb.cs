@@ -85,9 +85,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is written; a subclass would silently lose its extra members, so it
         // is rejected instead.
-        if (((object)obj).GetType() != typeof(Command.Main.ShopInfoPb))
+        if (obj.GetType() != typeof(Command.Main.ShopInfoPb))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.ShopInfoPb), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.ShopInfoPb), obj.GetType());
         }
         // shopConfigId and index are plain ints with no Specified flag, so they are always
         // written, including zero.
@@ -275,9 +275,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Command.Main.ShopItemInfoPb obj, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(Command.Main.ShopItemInfoPb))
+        if (obj.GetType() != typeof(Command.Main.ShopItemInfoPb))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.ShopItemInfoPb), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.ShopItemInfoPb), obj.GetType());
         }
         if (obj.shopItemIdSpecified)
         {
@@ -517,9 +517,9 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(Command.Main.UpdatePowerPb obj, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(Command.Main.UpdatePowerPb))
+        if (obj.GetType() != typeof(Command.Main.UpdatePowerPb))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.UpdatePowerPb), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command.Main.UpdatePowerPb), obj.GetType());
         }
         // Field 1 is always written, even when type holds the enum default, because it has no
         // Specified flag.

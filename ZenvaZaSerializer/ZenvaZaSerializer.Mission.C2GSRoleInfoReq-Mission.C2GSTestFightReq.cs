@@ -130,8 +130,8 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is allowed. A derived instance throws here rather than being written
         // with this type's layout and losing its extra state.
-        if (((object)instance).GetType() != typeof(global::Command.Mission.C2GSSaveRoleInfoReq))
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Mission.C2GSSaveRoleInfoReq), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::Command.Mission.C2GSSaveRoleInfoReq))
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Mission.C2GSSaveRoleInfoReq), instance.GetType());
         // cmdCode is always written, even when it holds the enum default. A receiver always sees
         // field 1 from this writer.
         var cmdCode = instance.cmdCode;
@@ -281,8 +281,8 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::Command.Mission.C2GSTestFightReq instance, ProtoWriter dest)
     {
         // An exact-type check. Subclasses are refused rather than written with this layout.
-        if (((object)instance).GetType() != typeof(global::Command.Mission.C2GSTestFightReq))
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Mission.C2GSTestFightReq), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::Command.Mission.C2GSTestFightReq))
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::Command.Mission.C2GSTestFightReq), instance.GetType());
         // Field 1 is always emitted, even for the enum default, so the reader's table always sees
         // a code from this writer.
         var cmdCode = instance.cmdCode;

@@ -183,9 +183,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     {
         // Only the exact type is accepted. A subclass throws here because this method writes only
         // the fields declared on Result.
-        if (((object)obj).GetType() != typeof(Command.Result))
+        if (obj.GetType() != typeof(Command.Result))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Command.Result), ((object)obj).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Command.Result), obj.GetType());
         }
         Command.ResultCode code = obj.code;
         // Field 1 is written on every call, even for code 0, because it has no Specified flag.
@@ -351,9 +351,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// </summary>
     static void Write(Command.Shop obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(Command.Shop))
+        if (obj.GetType() != typeof(Command.Shop))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Command.Shop), ((object)obj).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Command.Shop), obj.GetType());
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -514,9 +514,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     }
     static void Write(Command.SkillCardPb obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(Command.SkillCardPb))
+        if (obj.GetType() != typeof(Command.SkillCardPb))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Command.SkillCardPb), ((object)obj).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Command.SkillCardPb), obj.GetType());
         }
         int configId = obj.configId;
         // configId is field 2, not 1, and is written even when zero. A configId of 5 goes out as
@@ -561,9 +561,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     }
     static void Write(Command.SkillComboInfoPb obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(Command.SkillComboInfoPb))
+        if (obj.GetType() != typeof(Command.SkillComboInfoPb))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Command.SkillComboInfoPb), ((object)obj).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Command.SkillComboInfoPb), obj.GetType());
         }
         // index and initLv are written on every call. Only comboId depends on its flag and on
         // holding a value.
@@ -675,9 +675,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     }
     static void Write(Command.SummonerPb obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(Command.SummonerPb))
+        if (obj.GetType() != typeof(Command.SummonerPb))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Command.SummonerPb), ((object)obj).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Command.SummonerPb), obj.GetType());
         }
         // Fields 1 to 3 are three separate repeated MapAttr lists, each entry a length-prefixed
         // sub-message. Entries keep their order within each list.
@@ -894,9 +894,9 @@ public sealed partial class ZenvaZaSerializer : TypeModel
     /// </summary>
     static void Write(Command.Tally obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(Command.Tally))
+        if (obj.GetType() != typeof(Command.Tally))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Command.Tally), ((object)obj).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Command.Tally), obj.GetType());
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
