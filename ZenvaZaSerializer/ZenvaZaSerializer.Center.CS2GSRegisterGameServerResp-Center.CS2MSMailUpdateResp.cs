@@ -43,70 +43,70 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     switch (wireValue)
                     {
                         case 5000:
-                            commandCode = (global::Command.Center.MessageCommandCode)5000;
+                            commandCode = global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
                             break;
                         case 5001:
-                            commandCode = (global::Command.Center.MessageCommandCode)5001;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
                             break;
                         case 5002:
-                            commandCode = (global::Command.Center.MessageCommandCode)5002;
+                            commandCode = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
                             break;
                         case 5003:
-                            commandCode = (global::Command.Center.MessageCommandCode)5003;
+                            commandCode = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
                             break;
                         case 5004:
-                            commandCode = (global::Command.Center.MessageCommandCode)5004;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
                             break;
                         case 5005:
-                            commandCode = (global::Command.Center.MessageCommandCode)5005;
+                            commandCode = global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
                             break;
                         case 5010:
-                            commandCode = (global::Command.Center.MessageCommandCode)5010;
+                            commandCode = global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
                             break;
                         case 5011:
-                            commandCode = (global::Command.Center.MessageCommandCode)5011;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
                             break;
                         case 5012:
-                            commandCode = (global::Command.Center.MessageCommandCode)5012;
+                            commandCode = global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
                             break;
                         case 5013:
-                            commandCode = (global::Command.Center.MessageCommandCode)5013;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
                             break;
                         case 5020:
-                            commandCode = (global::Command.Center.MessageCommandCode)5020;
+                            commandCode = global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
                             break;
                         case 5021:
-                            commandCode = (global::Command.Center.MessageCommandCode)5021;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
                             break;
                         case 5100:
-                            commandCode = (global::Command.Center.MessageCommandCode)5100;
+                            commandCode = global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
                             break;
                         case 5101:
-                            commandCode = (global::Command.Center.MessageCommandCode)5101;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
                             break;
                         case 5102:
-                            commandCode = (global::Command.Center.MessageCommandCode)5102;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
                             break;
                         case 5103:
-                            commandCode = (global::Command.Center.MessageCommandCode)5103;
+                            commandCode = global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
                             break;
                         case 5104:
-                            commandCode = (global::Command.Center.MessageCommandCode)5104;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
                             break;
                         case 5105:
-                            commandCode = (global::Command.Center.MessageCommandCode)5105;
+                            commandCode = global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
                             break;
                         case 5106:
-                            commandCode = (global::Command.Center.MessageCommandCode)5106;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
                             break;
                         case 5107:
-                            commandCode = (global::Command.Center.MessageCommandCode)5107;
+                            commandCode = global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
                             break;
                         case 5108:
-                            commandCode = (global::Command.Center.MessageCommandCode)5108;
+                            commandCode = global::Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ;
                             break;
                         case 5109:
-                            commandCode = (global::Command.Center.MessageCommandCode)5109;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
                             break;
                         default:
                             // ThrowEnumException throws, so the break after it is never reached
@@ -218,70 +218,70 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 // matches.
                 switch (commandCode)
                 {
-                    case (global::Command.Center.MessageCommandCode)5000:
+                    case global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5000, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5001:
+                    case global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5001, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5002:
+                    case global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5002, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5003:
+                    case global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5003, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5004:
+                    case global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5004, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5005:
+                    case global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5005, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5010:
+                    case global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5010, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5011:
+                    case global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5011, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5012:
+                    case global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5012, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5013:
+                    case global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5013, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5020:
+                    case global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5020, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5021:
+                    case global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5021, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5100:
+                    case global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5100, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5101:
+                    case global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5101, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5102:
+                    case global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5102, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5103:
+                    case global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5103, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5104:
+                    case global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5104, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5105:
+                    case global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5105, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5106:
+                    case global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5106, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5107:
+                    case global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5107, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5108:
+                    case global::Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5108, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5109:
+                    case global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5109, writer);
                         break;
                     default:
@@ -350,70 +350,70 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     switch (wireValue)
                     {
                         case 5000:
-                            commandCode = (global::Command.Center.MessageCommandCode)5000;
+                            commandCode = global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
                             break;
                         case 5001:
-                            commandCode = (global::Command.Center.MessageCommandCode)5001;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
                             break;
                         case 5002:
-                            commandCode = (global::Command.Center.MessageCommandCode)5002;
+                            commandCode = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
                             break;
                         case 5003:
-                            commandCode = (global::Command.Center.MessageCommandCode)5003;
+                            commandCode = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
                             break;
                         case 5004:
-                            commandCode = (global::Command.Center.MessageCommandCode)5004;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
                             break;
                         case 5005:
-                            commandCode = (global::Command.Center.MessageCommandCode)5005;
+                            commandCode = global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
                             break;
                         case 5010:
-                            commandCode = (global::Command.Center.MessageCommandCode)5010;
+                            commandCode = global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
                             break;
                         case 5011:
-                            commandCode = (global::Command.Center.MessageCommandCode)5011;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
                             break;
                         case 5012:
-                            commandCode = (global::Command.Center.MessageCommandCode)5012;
+                            commandCode = global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
                             break;
                         case 5013:
-                            commandCode = (global::Command.Center.MessageCommandCode)5013;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
                             break;
                         case 5020:
-                            commandCode = (global::Command.Center.MessageCommandCode)5020;
+                            commandCode = global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
                             break;
                         case 5021:
-                            commandCode = (global::Command.Center.MessageCommandCode)5021;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
                             break;
                         case 5100:
-                            commandCode = (global::Command.Center.MessageCommandCode)5100;
+                            commandCode = global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
                             break;
                         case 5101:
-                            commandCode = (global::Command.Center.MessageCommandCode)5101;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
                             break;
                         case 5102:
-                            commandCode = (global::Command.Center.MessageCommandCode)5102;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
                             break;
                         case 5103:
-                            commandCode = (global::Command.Center.MessageCommandCode)5103;
+                            commandCode = global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
                             break;
                         case 5104:
-                            commandCode = (global::Command.Center.MessageCommandCode)5104;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
                             break;
                         case 5105:
-                            commandCode = (global::Command.Center.MessageCommandCode)5105;
+                            commandCode = global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
                             break;
                         case 5106:
-                            commandCode = (global::Command.Center.MessageCommandCode)5106;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
                             break;
                         case 5107:
-                            commandCode = (global::Command.Center.MessageCommandCode)5107;
+                            commandCode = global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
                             break;
                         case 5108:
-                            commandCode = (global::Command.Center.MessageCommandCode)5108;
+                            commandCode = global::Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ;
                             break;
                         case 5109:
-                            commandCode = (global::Command.Center.MessageCommandCode)5109;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(global::Command.Center.MessageCommandCode), wireValue);
@@ -520,70 +520,70 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 switch (commandCode)
                 {
-                    case (global::Command.Center.MessageCommandCode)5000:
+                    case global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5000, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5001:
+                    case global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5001, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5002:
+                    case global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5002, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5003:
+                    case global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5003, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5004:
+                    case global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5004, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5005:
+                    case global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5005, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5010:
+                    case global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5010, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5011:
+                    case global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5011, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5012:
+                    case global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5012, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5013:
+                    case global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5013, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5020:
+                    case global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5020, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5021:
+                    case global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5021, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5100:
+                    case global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5100, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5101:
+                    case global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5101, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5102:
+                    case global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5102, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5103:
+                    case global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5103, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5104:
+                    case global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5104, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5105:
+                    case global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5105, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5106:
+                    case global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5106, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5107:
+                    case global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5107, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5108:
+                    case global::Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5108, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5109:
+                    case global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5109, writer);
                         break;
                     default:
@@ -643,70 +643,70 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     switch (wireValue)
                     {
                         case 5000:
-                            commandCode = (global::Command.Center.MessageCommandCode)5000;
+                            commandCode = global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
                             break;
                         case 5001:
-                            commandCode = (global::Command.Center.MessageCommandCode)5001;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
                             break;
                         case 5002:
-                            commandCode = (global::Command.Center.MessageCommandCode)5002;
+                            commandCode = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
                             break;
                         case 5003:
-                            commandCode = (global::Command.Center.MessageCommandCode)5003;
+                            commandCode = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
                             break;
                         case 5004:
-                            commandCode = (global::Command.Center.MessageCommandCode)5004;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
                             break;
                         case 5005:
-                            commandCode = (global::Command.Center.MessageCommandCode)5005;
+                            commandCode = global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
                             break;
                         case 5010:
-                            commandCode = (global::Command.Center.MessageCommandCode)5010;
+                            commandCode = global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
                             break;
                         case 5011:
-                            commandCode = (global::Command.Center.MessageCommandCode)5011;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
                             break;
                         case 5012:
-                            commandCode = (global::Command.Center.MessageCommandCode)5012;
+                            commandCode = global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
                             break;
                         case 5013:
-                            commandCode = (global::Command.Center.MessageCommandCode)5013;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
                             break;
                         case 5020:
-                            commandCode = (global::Command.Center.MessageCommandCode)5020;
+                            commandCode = global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
                             break;
                         case 5021:
-                            commandCode = (global::Command.Center.MessageCommandCode)5021;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
                             break;
                         case 5100:
-                            commandCode = (global::Command.Center.MessageCommandCode)5100;
+                            commandCode = global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
                             break;
                         case 5101:
-                            commandCode = (global::Command.Center.MessageCommandCode)5101;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
                             break;
                         case 5102:
-                            commandCode = (global::Command.Center.MessageCommandCode)5102;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
                             break;
                         case 5103:
-                            commandCode = (global::Command.Center.MessageCommandCode)5103;
+                            commandCode = global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
                             break;
                         case 5104:
-                            commandCode = (global::Command.Center.MessageCommandCode)5104;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
                             break;
                         case 5105:
-                            commandCode = (global::Command.Center.MessageCommandCode)5105;
+                            commandCode = global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
                             break;
                         case 5106:
-                            commandCode = (global::Command.Center.MessageCommandCode)5106;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
                             break;
                         case 5107:
-                            commandCode = (global::Command.Center.MessageCommandCode)5107;
+                            commandCode = global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
                             break;
                         case 5108:
-                            commandCode = (global::Command.Center.MessageCommandCode)5108;
+                            commandCode = global::Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ;
                             break;
                         case 5109:
-                            commandCode = (global::Command.Center.MessageCommandCode)5109;
+                            commandCode = global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(global::Command.Center.MessageCommandCode), wireValue);
@@ -826,70 +826,70 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 switch (commandCode)
                 {
-                    case (global::Command.Center.MessageCommandCode)5000:
+                    case global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5000, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5001:
+                    case global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5001, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5002:
+                    case global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5002, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5003:
+                    case global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5003, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5004:
+                    case global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5004, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5005:
+                    case global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5005, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5010:
+                    case global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5010, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5011:
+                    case global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5011, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5012:
+                    case global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5012, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5013:
+                    case global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5013, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5020:
+                    case global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5020, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5021:
+                    case global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5021, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5100:
+                    case global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5100, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5101:
+                    case global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5101, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5102:
+                    case global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5102, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5103:
+                    case global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5103, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5104:
+                    case global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5104, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5105:
+                    case global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5105, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5106:
+                    case global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5106, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5107:
+                    case global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5107, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5108:
+                    case global::Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5108, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5109:
+                    case global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5109, writer);
                         break;
                     default:
@@ -907,10 +907,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // been written.
         switch (mailMacroType)
         {
-            case (global::Command.MailMacroType)0:
+            case global::Command.MailMacroType.Read:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case (global::Command.MailMacroType)1:
+            case global::Command.MailMacroType.Reward:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             default:

@@ -34,70 +34,70 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 switch (wireValue)
                 {
                     case 5000:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5000;
+                        cmdCode = global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
                         break;
                     case 5001:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5001;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
                         break;
                     case 5002:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5002;
+                        cmdCode = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
                         break;
                     case 5003:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5003;
+                        cmdCode = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
                         break;
                     case 5004:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5004;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
                         break;
                     case 5005:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5005;
+                        cmdCode = global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
                         break;
                     case 5010:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5010;
+                        cmdCode = global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
                         break;
                     case 5011:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5011;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
                         break;
                     case 5012:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5012;
+                        cmdCode = global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
                         break;
                     case 5013:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5013;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
                         break;
                     case 5020:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5020;
+                        cmdCode = global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
                         break;
                     case 5021:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5021;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
                         break;
                     case 5100:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5100;
+                        cmdCode = global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
                         break;
                     case 5101:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5101;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
                         break;
                     case 5102:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5102;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
                         break;
                     case 5103:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5103;
+                        cmdCode = global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
                         break;
                     case 5104:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5104;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
                         break;
                     case 5105:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5105;
+                        cmdCode = global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
                         break;
                     case 5106:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5106;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
                         break;
                     case 5107:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5107;
+                        cmdCode = global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
                         break;
                     case 5108:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5108;
+                        cmdCode = global::Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ;
                         break;
                     case 5109:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5109;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(global::Command.Center.MessageCommandCode), wireValue);
@@ -123,10 +123,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 switch (wireValue)
                 {
                     case 0:
-                        mailMacroType = (global::Command.MailMacroType)0;
+                        mailMacroType = global::Command.MailMacroType.Read;
                         break;
                     case 1:
-                        mailMacroType = (global::Command.MailMacroType)1;
+                        mailMacroType = global::Command.MailMacroType.Reward;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(global::Command.MailMacroType), wireValue);
@@ -210,70 +210,70 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 // writer.
                 switch (commandCode)
                 {
-                    case (global::Command.Center.MessageCommandCode)5000:
+                    case global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
                         ProtoWriter.WriteInt32(5000, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5001:
+                    case global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP:
                         ProtoWriter.WriteInt32(5001, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5002:
+                    case global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY:
                         ProtoWriter.WriteInt32(5002, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5003:
+                    case global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY:
                         ProtoWriter.WriteInt32(5003, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5004:
+                    case global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ:
                         ProtoWriter.WriteInt32(5004, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5005:
+                    case global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP:
                         ProtoWriter.WriteInt32(5005, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5010:
+                    case global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ:
                         ProtoWriter.WriteInt32(5010, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5011:
+                    case global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP:
                         ProtoWriter.WriteInt32(5011, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5012:
+                    case global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ:
                         ProtoWriter.WriteInt32(5012, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5013:
+                    case global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP:
                         ProtoWriter.WriteInt32(5013, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5020:
+                    case global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ:
                         ProtoWriter.WriteInt32(5020, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5021:
+                    case global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP:
                         ProtoWriter.WriteInt32(5021, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5100:
+                    case global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ:
                         ProtoWriter.WriteInt32(5100, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5101:
+                    case global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP:
                         ProtoWriter.WriteInt32(5101, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5102:
+                    case global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY:
                         ProtoWriter.WriteInt32(5102, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5103:
+                    case global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ:
                         ProtoWriter.WriteInt32(5103, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5104:
+                    case global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP:
                         ProtoWriter.WriteInt32(5104, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5105:
+                    case global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ:
                         ProtoWriter.WriteInt32(5105, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5106:
+                    case global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP:
                         ProtoWriter.WriteInt32(5106, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5107:
+                    case global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify:
                         ProtoWriter.WriteInt32(5107, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5108:
+                    case global::Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ:
                         ProtoWriter.WriteInt32(5108, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5109:
+                    case global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP:
                         ProtoWriter.WriteInt32(5109, writer);
                         break;
                     default:
@@ -342,70 +342,70 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 switch (wireValue)
                 {
                     case 5000:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5000;
+                        cmdCode = global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
                         break;
                     case 5001:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5001;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
                         break;
                     case 5002:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5002;
+                        cmdCode = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
                         break;
                     case 5003:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5003;
+                        cmdCode = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
                         break;
                     case 5004:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5004;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
                         break;
                     case 5005:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5005;
+                        cmdCode = global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
                         break;
                     case 5010:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5010;
+                        cmdCode = global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
                         break;
                     case 5011:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5011;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
                         break;
                     case 5012:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5012;
+                        cmdCode = global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
                         break;
                     case 5013:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5013;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
                         break;
                     case 5020:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5020;
+                        cmdCode = global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
                         break;
                     case 5021:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5021;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
                         break;
                     case 5100:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5100;
+                        cmdCode = global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
                         break;
                     case 5101:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5101;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
                         break;
                     case 5102:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5102;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
                         break;
                     case 5103:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5103;
+                        cmdCode = global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
                         break;
                     case 5104:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5104;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
                         break;
                     case 5105:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5105;
+                        cmdCode = global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
                         break;
                     case 5106:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5106;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
                         break;
                     case 5107:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5107;
+                        cmdCode = global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
                         break;
                     case 5108:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5108;
+                        cmdCode = global::Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ;
                         break;
                     case 5109:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5109;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(global::Command.Center.MessageCommandCode), wireValue);
@@ -506,70 +506,70 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 // written.
                 switch (commandCode)
                 {
-                    case (global::Command.Center.MessageCommandCode)5000:
+                    case global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
                         ProtoWriter.WriteInt32(5000, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5001:
+                    case global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP:
                         ProtoWriter.WriteInt32(5001, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5002:
+                    case global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY:
                         ProtoWriter.WriteInt32(5002, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5003:
+                    case global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY:
                         ProtoWriter.WriteInt32(5003, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5004:
+                    case global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ:
                         ProtoWriter.WriteInt32(5004, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5005:
+                    case global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP:
                         ProtoWriter.WriteInt32(5005, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5010:
+                    case global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ:
                         ProtoWriter.WriteInt32(5010, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5011:
+                    case global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP:
                         ProtoWriter.WriteInt32(5011, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5012:
+                    case global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ:
                         ProtoWriter.WriteInt32(5012, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5013:
+                    case global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP:
                         ProtoWriter.WriteInt32(5013, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5020:
+                    case global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ:
                         ProtoWriter.WriteInt32(5020, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5021:
+                    case global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP:
                         ProtoWriter.WriteInt32(5021, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5100:
+                    case global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ:
                         ProtoWriter.WriteInt32(5100, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5101:
+                    case global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP:
                         ProtoWriter.WriteInt32(5101, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5102:
+                    case global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY:
                         ProtoWriter.WriteInt32(5102, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5103:
+                    case global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ:
                         ProtoWriter.WriteInt32(5103, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5104:
+                    case global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP:
                         ProtoWriter.WriteInt32(5104, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5105:
+                    case global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ:
                         ProtoWriter.WriteInt32(5105, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5106:
+                    case global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP:
                         ProtoWriter.WriteInt32(5106, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5107:
+                    case global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify:
                         ProtoWriter.WriteInt32(5107, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5108:
+                    case global::Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ:
                         ProtoWriter.WriteInt32(5108, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5109:
+                    case global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP:
                         ProtoWriter.WriteInt32(5109, writer);
                         break;
                     default:
@@ -619,70 +619,70 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 switch (wireValue)
                 {
                     case 5000:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5000;
+                        cmdCode = global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ;
                         break;
                     case 5001:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5001;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP;
                         break;
                     case 5002:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5002;
+                        cmdCode = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY;
                         break;
                     case 5003:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5003;
+                        cmdCode = global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY;
                         break;
                     case 5004:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5004;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ;
                         break;
                     case 5005:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5005;
+                        cmdCode = global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP;
                         break;
                     case 5010:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5010;
+                        cmdCode = global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ;
                         break;
                     case 5011:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5011;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP;
                         break;
                     case 5012:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5012;
+                        cmdCode = global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ;
                         break;
                     case 5013:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5013;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP;
                         break;
                     case 5020:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5020;
+                        cmdCode = global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ;
                         break;
                     case 5021:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5021;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP;
                         break;
                     case 5100:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5100;
+                        cmdCode = global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ;
                         break;
                     case 5101:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5101;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP;
                         break;
                     case 5102:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5102;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY;
                         break;
                     case 5103:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5103;
+                        cmdCode = global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ;
                         break;
                     case 5104:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5104;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP;
                         break;
                     case 5105:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5105;
+                        cmdCode = global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ;
                         break;
                     case 5106:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5106;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP;
                         break;
                     case 5107:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5107;
+                        cmdCode = global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify;
                         break;
                     case 5108:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5108;
+                        cmdCode = global::Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ;
                         break;
                     case 5109:
-                        cmdCode = (global::Command.Center.MessageCommandCode)5109;
+                        cmdCode = global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(global::Command.Center.MessageCommandCode), wireValue);
@@ -760,70 +760,70 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 // written.
                 switch (commandCode)
                 {
-                    case (global::Command.Center.MessageCommandCode)5000:
+                    case global::Command.Center.MessageCommandCode.GS2CS_REGISTER_GAME_SERVER_REQ:
                         ProtoWriter.WriteInt32(5000, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5001:
+                    case global::Command.Center.MessageCommandCode.CS2GS_REGISTER_GAME_SERVER_RESP:
                         ProtoWriter.WriteInt32(5001, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5002:
+                    case global::Command.Center.MessageCommandCode.GS2CS_USER_LOGIN_GAME_SERVER_NOTIFY:
                         ProtoWriter.WriteInt32(5002, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5003:
+                    case global::Command.Center.MessageCommandCode.GS2CS_USER_LOGOUT_GAME_SERVER_NOTIFY:
                         ProtoWriter.WriteInt32(5003, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5004:
+                    case global::Command.Center.MessageCommandCode.CS2GS_KICK_USER_REQ:
                         ProtoWriter.WriteInt32(5004, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5005:
+                    case global::Command.Center.MessageCommandCode.GS2CS_KICK_USER_RESP:
                         ProtoWriter.WriteInt32(5005, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5010:
+                    case global::Command.Center.MessageCommandCode.LS2CS_REGISTER_LOGIN_SERVER_REQ:
                         ProtoWriter.WriteInt32(5010, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5011:
+                    case global::Command.Center.MessageCommandCode.CS2LS_REGISTER_LOGIN_SERVER_RESP:
                         ProtoWriter.WriteInt32(5011, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5012:
+                    case global::Command.Center.MessageCommandCode.LS2CS_ASSIGN_GAME_SERVER_REQ:
                         ProtoWriter.WriteInt32(5012, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5013:
+                    case global::Command.Center.MessageCommandCode.CS2LS_ASSIGN_GAME_SERVER_RESP:
                         ProtoWriter.WriteInt32(5013, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5020:
+                    case global::Command.Center.MessageCommandCode.X2CS_HEART_BEAT_REQ:
                         ProtoWriter.WriteInt32(5020, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5021:
+                    case global::Command.Center.MessageCommandCode.CS2X_HEART_BEAT_RESP:
                         ProtoWriter.WriteInt32(5021, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5100:
+                    case global::Command.Center.MessageCommandCode.MS2CS_QUERY_ALLMAIL_REQ:
                         ProtoWriter.WriteInt32(5100, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5101:
+                    case global::Command.Center.MessageCommandCode.CS2MS_QUERY_ALLMAIL_RESP:
                         ProtoWriter.WriteInt32(5101, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5102:
+                    case global::Command.Center.MessageCommandCode.CS2MS_SEND_MAIL_NOTIFY:
                         ProtoWriter.WriteInt32(5102, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5103:
+                    case global::Command.Center.MessageCommandCode.MS2CS_DELETE_MAIL_REQ:
                         ProtoWriter.WriteInt32(5103, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5104:
+                    case global::Command.Center.MessageCommandCode.CS2MS_DELETE_MAIL_RESP:
                         ProtoWriter.WriteInt32(5104, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5105:
+                    case global::Command.Center.MessageCommandCode.MS2CS_MAIL_UPDATE_REQ:
                         ProtoWriter.WriteInt32(5105, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5106:
+                    case global::Command.Center.MessageCommandCode.CS2MS_MAIL_UPDATE_RESP:
                         ProtoWriter.WriteInt32(5106, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5107:
+                    case global::Command.Center.MessageCommandCode.RSCS2GS_Rank_Balance_Notify:
                         ProtoWriter.WriteInt32(5107, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5108:
+                    case global::Command.Center.MessageCommandCode.RS2CS_SEND_MAIL_REQ:
                         ProtoWriter.WriteInt32(5108, writer);
                         break;
-                    case (global::Command.Center.MessageCommandCode)5109:
+                    case global::Command.Center.MessageCommandCode.CS2RS_SEND_MAIL_RESP:
                         ProtoWriter.WriteInt32(5109, writer);
                         break;
                     default:

@@ -72,103 +72,103 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			switch (wireValue)
 			{
 			case 4100:
-				cmdCode = (Command.Fight.MessageCommandCode)4100;
+				cmdCode = Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY;
 				break;
 			default:
 				switch (wireValue)
 				{
 				case 4101:
-					cmdCode = (Command.Fight.MessageCommandCode)4101;
+					cmdCode = Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY;
 					break;
 				default:
 					switch (wireValue)
 					{
 					case 4102:
-						cmdCode = (Command.Fight.MessageCommandCode)4102;
+						cmdCode = Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY;
 						break;
 					default:
 						switch (wireValue)
 						{
 						case 4190:
-							cmdCode = (Command.Fight.MessageCommandCode)4190;
+							cmdCode = Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY;
 							break;
 						default:
 							switch (wireValue)
 							{
 							case 4191:
-								cmdCode = (Command.Fight.MessageCommandCode)4191;
+								cmdCode = Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ;
 								break;
 							default:
 								switch (wireValue)
 								{
 								case 4192:
-									cmdCode = (Command.Fight.MessageCommandCode)4192;
+									cmdCode = Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY;
 									break;
 								default:
 									switch (wireValue)
 									{
 									case 4193:
-										cmdCode = (Command.Fight.MessageCommandCode)4193;
+										cmdCode = Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY;
 										break;
 									default:
 										switch (wireValue)
 										{
 										case 4202:
-											cmdCode = (Command.Fight.MessageCommandCode)4202;
+											cmdCode = Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY;
 											break;
 										default:
 											switch (wireValue)
 											{
 											case 4203:
-												cmdCode = (Command.Fight.MessageCommandCode)4203;
+												cmdCode = Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY;
 												break;
 											default:
 												switch (wireValue)
 												{
 												case 4204:
-													cmdCode = (Command.Fight.MessageCommandCode)4204;
+													cmdCode = Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY;
 													break;
 												default:
 													switch (wireValue)
 													{
 													case 4205:
-														cmdCode = (Command.Fight.MessageCommandCode)4205;
+														cmdCode = Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY;
 														break;
 													default:
 														switch (wireValue)
 														{
 														case 4206:
-															cmdCode = (Command.Fight.MessageCommandCode)4206;
+															cmdCode = Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY;
 															break;
 														default:
 															switch (wireValue)
 															{
 															case 4207:
-																cmdCode = (Command.Fight.MessageCommandCode)4207;
+																cmdCode = Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY;
 																break;
 															default:
 																switch (wireValue)
 																{
 																case 4208:
-																	cmdCode = (Command.Fight.MessageCommandCode)4208;
+																	cmdCode = Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY;
 																	break;
 																default:
 																	switch (wireValue)
 																	{
 																	case 4209:
-																		cmdCode = (Command.Fight.MessageCommandCode)4209;
+																		cmdCode = Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY;
 																		break;
 																	default:
 																		switch (wireValue)
 																		{
 																		case 4300:
-																			cmdCode = (Command.Fight.MessageCommandCode)4300;
+																			cmdCode = Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY;
 																			break;
 																		default:
 																			switch (wireValue)
 																			{
 																			case 4301:
-																				cmdCode = (Command.Fight.MessageCommandCode)4301;
+																				cmdCode = Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY;
 																				break;
 																			default:
 																				// Any other integer, including 0, throws here. An
@@ -246,27 +246,27 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		switch (cmdCode)
 		{
 		default:
-			if (cmdCode != (Command.Fight.MessageCommandCode)4190)
+			if (cmdCode != Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY)
 			{
-				if (cmdCode != (Command.Fight.MessageCommandCode)4191)
+				if (cmdCode != Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ)
 				{
-					if (cmdCode != (Command.Fight.MessageCommandCode)4192)
+					if (cmdCode != Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY)
 					{
-						if (cmdCode != (Command.Fight.MessageCommandCode)4193)
+						if (cmdCode != Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY)
 						{
 							if (cmdCode != Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY)
 							{
-								if (cmdCode != (Command.Fight.MessageCommandCode)4203)
+								if (cmdCode != Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY)
 								{
-									if (cmdCode != (Command.Fight.MessageCommandCode)4204)
+									if (cmdCode != Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY)
 									{
-										if (cmdCode != (Command.Fight.MessageCommandCode)4205)
+										if (cmdCode != Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY)
 										{
-											if (cmdCode != (Command.Fight.MessageCommandCode)4206)
+											if (cmdCode != Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY)
 											{
-												if (cmdCode != (Command.Fight.MessageCommandCode)4207)
+												if (cmdCode != Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY)
 												{
-													if (cmdCode != (Command.Fight.MessageCommandCode)4208)
+													if (cmdCode != Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY)
 													{
 														if (cmdCode != Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY)
 														{
@@ -349,13 +349,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				ProtoWriter.WriteInt32(4190, writer);
 			}
 			break;
-		case (Command.Fight.MessageCommandCode)4100:
+		case Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY:
 			ProtoWriter.WriteInt32(4100, writer);
 			break;
-		case (Command.Fight.MessageCommandCode)4101:
+		case Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY:
 			ProtoWriter.WriteInt32(4101, writer);
 			break;
-		case (Command.Fight.MessageCommandCode)4102:
+		case Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY:
 			ProtoWriter.WriteInt32(4102, writer);
 			break;
 		}
@@ -392,103 +392,103 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 			switch (wireValue)
 			{
 			case 4100:
-				cmdCode = (Command.Fight.MessageCommandCode)4100;
+				cmdCode = Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY;
 				break;
 			default:
 				switch (wireValue)
 				{
 				case 4101:
-					cmdCode = (Command.Fight.MessageCommandCode)4101;
+					cmdCode = Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY;
 					break;
 				default:
 					switch (wireValue)
 					{
 					case 4102:
-						cmdCode = (Command.Fight.MessageCommandCode)4102;
+						cmdCode = Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY;
 						break;
 					default:
 						switch (wireValue)
 						{
 						case 4190:
-							cmdCode = (Command.Fight.MessageCommandCode)4190;
+							cmdCode = Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY;
 							break;
 						default:
 							switch (wireValue)
 							{
 							case 4191:
-								cmdCode = (Command.Fight.MessageCommandCode)4191;
+								cmdCode = Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ;
 								break;
 							default:
 								switch (wireValue)
 								{
 								case 4192:
-									cmdCode = (Command.Fight.MessageCommandCode)4192;
+									cmdCode = Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY;
 									break;
 								default:
 									switch (wireValue)
 									{
 									case 4193:
-										cmdCode = (Command.Fight.MessageCommandCode)4193;
+										cmdCode = Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY;
 										break;
 									default:
 										switch (wireValue)
 										{
 										case 4202:
-											cmdCode = (Command.Fight.MessageCommandCode)4202;
+											cmdCode = Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY;
 											break;
 										default:
 											switch (wireValue)
 											{
 											case 4203:
-												cmdCode = (Command.Fight.MessageCommandCode)4203;
+												cmdCode = Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY;
 												break;
 											default:
 												switch (wireValue)
 												{
 												case 4204:
-													cmdCode = (Command.Fight.MessageCommandCode)4204;
+													cmdCode = Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY;
 													break;
 												default:
 													switch (wireValue)
 													{
 													case 4205:
-														cmdCode = (Command.Fight.MessageCommandCode)4205;
+														cmdCode = Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY;
 														break;
 													default:
 														switch (wireValue)
 														{
 														case 4206:
-															cmdCode = (Command.Fight.MessageCommandCode)4206;
+															cmdCode = Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY;
 															break;
 														default:
 															switch (wireValue)
 															{
 															case 4207:
-																cmdCode = (Command.Fight.MessageCommandCode)4207;
+																cmdCode = Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY;
 																break;
 															default:
 																switch (wireValue)
 																{
 																case 4208:
-																	cmdCode = (Command.Fight.MessageCommandCode)4208;
+																	cmdCode = Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY;
 																	break;
 																default:
 																	switch (wireValue)
 																	{
 																	case 4209:
-																		cmdCode = (Command.Fight.MessageCommandCode)4209;
+																		cmdCode = Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY;
 																		break;
 																	default:
 																		switch (wireValue)
 																		{
 																		case 4300:
-																			cmdCode = (Command.Fight.MessageCommandCode)4300;
+																			cmdCode = Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY;
 																			break;
 																		default:
 																			switch (wireValue)
 																			{
 																			case 4301:
-																				cmdCode = (Command.Fight.MessageCommandCode)4301;
+																				cmdCode = Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY;
 																				break;
 																			default:
 																				// Unknown command codes throw, the same rule as for
@@ -555,27 +555,27 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		switch (cmdCode)
 		{
 		default:
-			if (cmdCode != (Command.Fight.MessageCommandCode)4190)
+			if (cmdCode != Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY)
 			{
-				if (cmdCode != (Command.Fight.MessageCommandCode)4191)
+				if (cmdCode != Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ)
 				{
-					if (cmdCode != (Command.Fight.MessageCommandCode)4192)
+					if (cmdCode != Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY)
 					{
-						if (cmdCode != (Command.Fight.MessageCommandCode)4193)
+						if (cmdCode != Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY)
 						{
 							if (cmdCode != Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY)
 							{
-								if (cmdCode != (Command.Fight.MessageCommandCode)4203)
+								if (cmdCode != Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY)
 								{
-									if (cmdCode != (Command.Fight.MessageCommandCode)4204)
+									if (cmdCode != Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY)
 									{
-										if (cmdCode != (Command.Fight.MessageCommandCode)4205)
+										if (cmdCode != Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY)
 										{
-											if (cmdCode != (Command.Fight.MessageCommandCode)4206)
+											if (cmdCode != Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY)
 											{
-												if (cmdCode != (Command.Fight.MessageCommandCode)4207)
+												if (cmdCode != Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY)
 												{
-													if (cmdCode != (Command.Fight.MessageCommandCode)4208)
+													if (cmdCode != Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY)
 													{
 														if (cmdCode != Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY)
 														{
@@ -657,13 +657,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				ProtoWriter.WriteInt32(4190, writer);
 			}
 			break;
-		case (Command.Fight.MessageCommandCode)4100:
+		case Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY:
 			ProtoWriter.WriteInt32(4100, writer);
 			break;
-		case (Command.Fight.MessageCommandCode)4101:
+		case Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY:
 			ProtoWriter.WriteInt32(4101, writer);
 			break;
-		case (Command.Fight.MessageCommandCode)4102:
+		case Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY:
 			ProtoWriter.WriteInt32(4102, writer);
 			break;
 		}
@@ -730,103 +730,103 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				switch (wireValue)
 				{
 				case 4100:
-					cmdCode = (Command.Fight.MessageCommandCode)4100;
+					cmdCode = Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY;
 					break;
 				default:
 					switch (wireValue)
 					{
 					case 4101:
-						cmdCode = (Command.Fight.MessageCommandCode)4101;
+						cmdCode = Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY;
 						break;
 					default:
 						switch (wireValue)
 						{
 						case 4102:
-							cmdCode = (Command.Fight.MessageCommandCode)4102;
+							cmdCode = Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY;
 							break;
 						default:
 							switch (wireValue)
 							{
 							case 4190:
-								cmdCode = (Command.Fight.MessageCommandCode)4190;
+								cmdCode = Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY;
 								break;
 							default:
 								switch (wireValue)
 								{
 								case 4191:
-									cmdCode = (Command.Fight.MessageCommandCode)4191;
+									cmdCode = Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ;
 									break;
 								default:
 									switch (wireValue)
 									{
 									case 4192:
-										cmdCode = (Command.Fight.MessageCommandCode)4192;
+										cmdCode = Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY;
 										break;
 									default:
 										switch (wireValue)
 										{
 										case 4193:
-											cmdCode = (Command.Fight.MessageCommandCode)4193;
+											cmdCode = Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY;
 											break;
 										default:
 											switch (wireValue)
 											{
 											case 4202:
-												cmdCode = (Command.Fight.MessageCommandCode)4202;
+												cmdCode = Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY;
 												break;
 											default:
 												switch (wireValue)
 												{
 												case 4203:
-													cmdCode = (Command.Fight.MessageCommandCode)4203;
+													cmdCode = Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY;
 													break;
 												default:
 													switch (wireValue)
 													{
 													case 4204:
-														cmdCode = (Command.Fight.MessageCommandCode)4204;
+														cmdCode = Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY;
 														break;
 													default:
 														switch (wireValue)
 														{
 														case 4205:
-															cmdCode = (Command.Fight.MessageCommandCode)4205;
+															cmdCode = Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY;
 															break;
 														default:
 															switch (wireValue)
 															{
 															case 4206:
-																cmdCode = (Command.Fight.MessageCommandCode)4206;
+																cmdCode = Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY;
 																break;
 															default:
 																switch (wireValue)
 																{
 																case 4207:
-																	cmdCode = (Command.Fight.MessageCommandCode)4207;
+																	cmdCode = Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY;
 																	break;
 																default:
 																	switch (wireValue)
 																	{
 																	case 4208:
-																		cmdCode = (Command.Fight.MessageCommandCode)4208;
+																		cmdCode = Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY;
 																		break;
 																	default:
 																		switch (wireValue)
 																		{
 																		case 4209:
-																			cmdCode = (Command.Fight.MessageCommandCode)4209;
+																			cmdCode = Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY;
 																			break;
 																		default:
 																			switch (wireValue)
 																			{
 																			case 4300:
-																				cmdCode = (Command.Fight.MessageCommandCode)4300;
+																				cmdCode = Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY;
 																				break;
 																			default:
 																				switch (wireValue)
 																				{
 																				case 4301:
-																					cmdCode = (Command.Fight.MessageCommandCode)4301;
+																					cmdCode = Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY;
 																					break;
 																				default:
 																					// An unrecognized command code throws and aborts the
@@ -941,27 +941,27 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 		switch (cmdCode)
 		{
 		default:
-			if (cmdCode != (Command.Fight.MessageCommandCode)4190)
+			if (cmdCode != Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY)
 			{
-				if (cmdCode != (Command.Fight.MessageCommandCode)4191)
+				if (cmdCode != Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ)
 				{
-					if (cmdCode != (Command.Fight.MessageCommandCode)4192)
+					if (cmdCode != Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY)
 					{
-						if (cmdCode != (Command.Fight.MessageCommandCode)4193)
+						if (cmdCode != Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY)
 						{
 							if (cmdCode != Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY)
 							{
-								if (cmdCode != (Command.Fight.MessageCommandCode)4203)
+								if (cmdCode != Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY)
 								{
-									if (cmdCode != (Command.Fight.MessageCommandCode)4204)
+									if (cmdCode != Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY)
 									{
-										if (cmdCode != (Command.Fight.MessageCommandCode)4205)
+										if (cmdCode != Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY)
 										{
-											if (cmdCode != (Command.Fight.MessageCommandCode)4206)
+											if (cmdCode != Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY)
 											{
-												if (cmdCode != (Command.Fight.MessageCommandCode)4207)
+												if (cmdCode != Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY)
 												{
-													if (cmdCode != (Command.Fight.MessageCommandCode)4208)
+													if (cmdCode != Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY)
 													{
 														if (cmdCode != Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY)
 														{
@@ -1043,13 +1043,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				ProtoWriter.WriteInt32(4190, writer);
 			}
 			break;
-		case (Command.Fight.MessageCommandCode)4100:
+		case Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY:
 			ProtoWriter.WriteInt32(4100, writer);
 			break;
-		case (Command.Fight.MessageCommandCode)4101:
+		case Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY:
 			ProtoWriter.WriteInt32(4101, writer);
 			break;
-		case (Command.Fight.MessageCommandCode)4102:
+		case Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY:
 			ProtoWriter.WriteInt32(4102, writer);
 			break;
 		}
@@ -1107,103 +1107,103 @@ public sealed partial class ZenvaZaSerializer : TypeModel
 				switch (wireValue)
 				{
 				case 4100:
-					cmdCode = (Command.Fight.MessageCommandCode)4100;
+					cmdCode = Command.Fight.MessageCommandCode.GS2C_BUFF_ADD_NOTIFY;
 					break;
 				default:
 					switch (wireValue)
 					{
 					case 4101:
-						cmdCode = (Command.Fight.MessageCommandCode)4101;
+						cmdCode = Command.Fight.MessageCommandCode.GS2C_BUFF_DELETE_NOTIFY;
 						break;
 					default:
 						switch (wireValue)
 						{
 						case 4102:
-							cmdCode = (Command.Fight.MessageCommandCode)4102;
+							cmdCode = Command.Fight.MessageCommandCode.GS2C_BUFF_SHINE_NOTIFY;
 							break;
 						default:
 							switch (wireValue)
 							{
 							case 4190:
-								cmdCode = (Command.Fight.MessageCommandCode)4190;
+								cmdCode = Command.Fight.MessageCommandCode.GS2C_PVE_ENTER_FIGHT_NOTIFY;
 								break;
 							default:
 								switch (wireValue)
 								{
 								case 4191:
-									cmdCode = (Command.Fight.MessageCommandCode)4191;
+									cmdCode = Command.Fight.MessageCommandCode.C2GS_PVE_MESSAGE_REQ;
 									break;
 								default:
 									switch (wireValue)
 									{
 									case 4192:
-										cmdCode = (Command.Fight.MessageCommandCode)4192;
+										cmdCode = Command.Fight.MessageCommandCode.GS2C_PVE_MESSATE_NOTIFY;
 										break;
 									default:
 										switch (wireValue)
 										{
 										case 4193:
-											cmdCode = (Command.Fight.MessageCommandCode)4193;
+											cmdCode = Command.Fight.MessageCommandCode.GS2C_PVE_EXIT_FIGHT_NOTIFY;
 											break;
 										default:
 											switch (wireValue)
 											{
 											case 4202:
-												cmdCode = (Command.Fight.MessageCommandCode)4202;
+												cmdCode = Command.Fight.MessageCommandCode.GS2C_ROUND_START_NOTIFY;
 												break;
 											default:
 												switch (wireValue)
 												{
 												case 4203:
-													cmdCode = (Command.Fight.MessageCommandCode)4203;
+													cmdCode = Command.Fight.MessageCommandCode.GS2C_MOVE_SKILL_CARD_NOTIFY;
 													break;
 												default:
 													switch (wireValue)
 													{
 													case 4204:
-														cmdCode = (Command.Fight.MessageCommandCode)4204;
+														cmdCode = Command.Fight.MessageCommandCode.GS2C_SKILL_EFFECT_NOTIFY;
 														break;
 													default:
 														switch (wireValue)
 														{
 														case 4205:
-															cmdCode = (Command.Fight.MessageCommandCode)4205;
+															cmdCode = Command.Fight.MessageCommandCode.GS2C_CHANGEATTR_EFFECT_NOTIFY;
 															break;
 														default:
 															switch (wireValue)
 															{
 															case 4206:
-																cmdCode = (Command.Fight.MessageCommandCode)4206;
+																cmdCode = Command.Fight.MessageCommandCode.GS2C_ROUND_END_NOTIFY;
 																break;
 															default:
 																switch (wireValue)
 																{
 																case 4207:
-																	cmdCode = (Command.Fight.MessageCommandCode)4207;
+																	cmdCode = Command.Fight.MessageCommandCode.GS2C_BATTLE_ENV_NOTIFY;
 																	break;
 																default:
 																	switch (wireValue)
 																	{
 																	case 4208:
-																		cmdCode = (Command.Fight.MessageCommandCode)4208;
+																		cmdCode = Command.Fight.MessageCommandCode.GS2C_BATTLE_NIGHTMARE_NOTIFY;
 																		break;
 																	default:
 																		switch (wireValue)
 																		{
 																		case 4209:
-																			cmdCode = (Command.Fight.MessageCommandCode)4209;
+																			cmdCode = Command.Fight.MessageCommandCode.GS2C_PROGRESS_BAR_NOTIFY;
 																			break;
 																		default:
 																			switch (wireValue)
 																			{
 																			case 4300:
-																				cmdCode = (Command.Fight.MessageCommandCode)4300;
+																				cmdCode = Command.Fight.MessageCommandCode.GS2C_CARD_COUNT_INFO_NOTIFY;
 																				break;
 																			default:
 																				switch (wireValue)
 																				{
 																				case 4301:
-																					cmdCode = (Command.Fight.MessageCommandCode)4301;
+																					cmdCode = Command.Fight.MessageCommandCode.GS2C_USE_SKILL_NOTIFY;
 																					break;
 																				default:
 																					// Unknown command codes throw, matching the other

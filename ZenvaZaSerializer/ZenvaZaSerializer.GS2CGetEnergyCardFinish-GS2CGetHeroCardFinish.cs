@@ -350,10 +350,8 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
 				case 3329:
 					cmdCode = Command.MessageCommandCode.C2GS_MissionRelive_Req;
 					break;
-				// The value 3330 has no named member available here, so it is cast from the
-				// number. It is still accepted as a valid code.
 				case 3330:
-					cmdCode = (Command.MessageCommandCode) 3330;
+					cmdCode = Command.MessageCommandCode.GS2C_MissionRelive_Resp;
 					break;
 				}				obj.cmdCode = cmdCode;
 				break;
@@ -713,7 +711,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
 					cmdCode = Command.MessageCommandCode.C2GS_MissionRelive_Req;
 					break;
 				case 3330:
-					cmdCode = (Command.MessageCommandCode) 3330;
+					cmdCode = Command.MessageCommandCode.GS2C_MissionRelive_Resp;
 					break;
 				}				obj.cmdCode = cmdCode;
 				break;

@@ -227,151 +227,151 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 					int wireValue = source.ReadInt32();
 					switch(wireValue) {
 						case 2900:
-							obj.cmdCode = (Command.MessageCommandCode)2900;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
 							break;
 						case 2901:
-							obj.cmdCode = (Command.MessageCommandCode)2901;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
 							break;
 						case 2904:
-							obj.cmdCode = (Command.MessageCommandCode)2904;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_CLIENT_READY_REQ;
 							break;
 						case 3000:
-							obj.cmdCode = (Command.MessageCommandCode)3000;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_GAME_START_NOTIFY;
 							break;
 						case 3001:
-							obj.cmdCode = (Command.MessageCommandCode)3001;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY;
 							break;
 						case 3002:
-							obj.cmdCode = (Command.MessageCommandCode)3002;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY;
 							break;
 						case 3003:
-							obj.cmdCode = (Command.MessageCommandCode)3003;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY;
 							break;
 						case 3004:
-							obj.cmdCode = (Command.MessageCommandCode)3004;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY;
 							break;
 						case 3010:
-							obj.cmdCode = (Command.MessageCommandCode)3010;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ;
 							break;
 						case 3011:
-							obj.cmdCode = (Command.MessageCommandCode)3011;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
 							break;
 						case 3020:
-							obj.cmdCode = (Command.MessageCommandCode)3020;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
 							break;
 						case 3021:
-							obj.cmdCode = (Command.MessageCommandCode)3021;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP;
 							break;
 						case 3022:
-							obj.cmdCode = (Command.MessageCommandCode)3022;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ;
 							break;
 						case 3023:
-							obj.cmdCode = (Command.MessageCommandCode)3023;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
 							break;
 						case 3030:
-							obj.cmdCode = (Command.MessageCommandCode)3030;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
 							break;
 						case 3031:
-							obj.cmdCode = (Command.MessageCommandCode)3031;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY;
 							break;
 						case 3032:
-							obj.cmdCode = (Command.MessageCommandCode)3032;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY;
 							break;
 						case 3033:
-							obj.cmdCode = (Command.MessageCommandCode)3033;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY;
 							break;
 						case 3034:
-							obj.cmdCode = (Command.MessageCommandCode)3034;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY;
 							break;
 						case 3035:
-							obj.cmdCode = (Command.MessageCommandCode)3035;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY;
 							break;
 						case 3036:
-							obj.cmdCode = (Command.MessageCommandCode)3036;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY;
 							break;
 						case 3037:
-							obj.cmdCode = (Command.MessageCommandCode)3037;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY;
 							break;
 						case 3038:
-							obj.cmdCode = (Command.MessageCommandCode)3038;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY;
 							break;
 						case 3039:
-							obj.cmdCode = (Command.MessageCommandCode)3039;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
 							break;
 						case 3100:
-							obj.cmdCode = (Command.MessageCommandCode)3100;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
 							break;
 						case 3101:
-							obj.cmdCode = (Command.MessageCommandCode)3101;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_SYNC_DATA_REQ;
 							break;
 						case 3200:
-							obj.cmdCode = (Command.MessageCommandCode)3200;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
 							break;
 						case 3201:
-							obj.cmdCode = (Command.MessageCommandCode)3201;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
 							break;
 						case 3300:
-							obj.cmdCode = (Command.MessageCommandCode)3300;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
 							break;
 						case 3301:
-							obj.cmdCode = (Command.MessageCommandCode)3301;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK;
 							break;
 						case 3302:
-							obj.cmdCode = (Command.MessageCommandCode)3302;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH;
 							break;
 						case 3303:
-							obj.cmdCode = (Command.MessageCommandCode)3303;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ;
 							break;
 						case 3304:
-							obj.cmdCode = (Command.MessageCommandCode)3304;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP;
 							break;
 						case 3305:
-							obj.cmdCode = (Command.MessageCommandCode)3305;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ;
 							break;
 						case 3306:
-							obj.cmdCode = (Command.MessageCommandCode)3306;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
 							break;
 						case 3310:
-							obj.cmdCode = (Command.MessageCommandCode)3310;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
 							break;
 						case 3311:
-							obj.cmdCode = (Command.MessageCommandCode)3311;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK;
 							break;
 						case 3312:
-							obj.cmdCode = (Command.MessageCommandCode)3312;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
 							break;
 						case 3320:
-							obj.cmdCode = (Command.MessageCommandCode)3320;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ;
 							break;
 						case 3321:
-							obj.cmdCode = (Command.MessageCommandCode)3321;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP;
 							break;
 						case 3322:
-							obj.cmdCode = (Command.MessageCommandCode)3322;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_GiveupMission_Req;
 							break;
 						case 3323:
-							obj.cmdCode = (Command.MessageCommandCode)3323;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_GiveupMission_Resp;
 							break;
 						case 3324:
-							obj.cmdCode = (Command.MessageCommandCode)3324;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_NextMission_Notify;
 							break;
 						case 3325:
-							obj.cmdCode = (Command.MessageCommandCode)3325;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_LeaveMission_Req;
 							break;
 						case 3326:
-							obj.cmdCode = (Command.MessageCommandCode)3326;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_LeaveMission_Resp;
 							break;
 						case 3327:
-							obj.cmdCode = (Command.MessageCommandCode)3327;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_RewardMission_Notify;
 							break;
 						case 3328:
-							obj.cmdCode = (Command.MessageCommandCode)3328;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_MissionState_Notify;
 							break;
 						case 3329:
-							obj.cmdCode = (Command.MessageCommandCode)3329;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_MissionRelive_Req;
 							break;
 						case 3330:
-							obj.cmdCode = (Command.MessageCommandCode)3330;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_MissionRelive_Resp;
 							break;
 						// An unrecognised command code aborts the whole read rather than being
 						// kept as extension data.
@@ -632,151 +632,151 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
 					// reader's list, or a code valid in one place will be rejected in another.
 					switch(wireValue) {
 						case 2900:
-							obj.cmdCode = (Command.MessageCommandCode)2900;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ;
 							break;
 						case 2901:
-							obj.cmdCode = (Command.MessageCommandCode)2901;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP;
 							break;
 						case 2904:
-							obj.cmdCode = (Command.MessageCommandCode)2904;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_CLIENT_READY_REQ;
 							break;
 						case 3000:
-							obj.cmdCode = (Command.MessageCommandCode)3000;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_GAME_START_NOTIFY;
 							break;
 						case 3001:
-							obj.cmdCode = (Command.MessageCommandCode)3001;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_REWARD_CARD_NOTIFY;
 							break;
 						case 3002:
-							obj.cmdCode = (Command.MessageCommandCode)3002;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_DRAW_EVENT_CARD_NOTIFY;
 							break;
 						case 3003:
-							obj.cmdCode = (Command.MessageCommandCode)3003;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_EVENT_CARD_NUMBER_NOTIFY;
 							break;
 						case 3004:
-							obj.cmdCode = (Command.MessageCommandCode)3004;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_INSERT_EVENT_CARD_NOTIFY;
 							break;
 						case 3010:
-							obj.cmdCode = (Command.MessageCommandCode)3010;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_ACTIVE_EVENT_CARD_REQ;
 							break;
 						case 3011:
-							obj.cmdCode = (Command.MessageCommandCode)3011;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_ACTIVE_EVENT_CARD_RESP;
 							break;
 						case 3020:
-							obj.cmdCode = (Command.MessageCommandCode)3020;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_EVENT_SELECT_ITEM_REQ;
 							break;
 						case 3021:
-							obj.cmdCode = (Command.MessageCommandCode)3021;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_EVENT_SELECT_ITEM_RESP;
 							break;
 						case 3022:
-							obj.cmdCode = (Command.MessageCommandCode)3022;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_EVENT_GIVEUP_REQ;
 							break;
 						case 3023:
-							obj.cmdCode = (Command.MessageCommandCode)3023;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_EVENT_GIVEUP_RESP;
 							break;
 						case 3030:
-							obj.cmdCode = (Command.MessageCommandCode)3030;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_CHANGE_ATTR_ANIM_NOTIFY;
 							break;
 						case 3031:
-							obj.cmdCode = (Command.MessageCommandCode)3031;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_DRAW_CARD_ANIM_NOTIFY;
 							break;
 						case 3032:
-							obj.cmdCode = (Command.MessageCommandCode)3032;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_DRAW_LOST_CARD_ANIM_NOTIFY;
 							break;
 						case 3033:
-							obj.cmdCode = (Command.MessageCommandCode)3033;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_BUFF_ANIM_NOTIFY;
 							break;
 						case 3034:
-							obj.cmdCode = (Command.MessageCommandCode)3034;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_BUFF_SHINE_ANIM_NOTIFY;
 							break;
 						case 3035:
-							obj.cmdCode = (Command.MessageCommandCode)3035;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_GET_CARD_ANIM_NOTIFY;
 							break;
 						case 3036:
-							obj.cmdCode = (Command.MessageCommandCode)3036;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_LOST_CARD_ANIM_NOTIFY;
 							break;
 						case 3037:
-							obj.cmdCode = (Command.MessageCommandCode)3037;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_CARD_SHINE_ANIM_NOTIFY;
 							break;
 						case 3038:
-							obj.cmdCode = (Command.MessageCommandCode)3038;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_BUFF_DELETE_ANIM_NOTIFY;
 							break;
 						case 3039:
-							obj.cmdCode = (Command.MessageCommandCode)3039;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_COMBO_CHANGE_ATTR_ANIM_NOTIFY;
 							break;
 						case 3100:
-							obj.cmdCode = (Command.MessageCommandCode)3100;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_SYNC_DATA_NOTIFY;
 							break;
 						case 3101:
-							obj.cmdCode = (Command.MessageCommandCode)3101;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_SYNC_DATA_REQ;
 							break;
 						case 3200:
-							obj.cmdCode = (Command.MessageCommandCode)3200;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_NOTIFY;
 							break;
 						case 3201:
-							obj.cmdCode = (Command.MessageCommandCode)3201;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_GET_COMBO_CARD_ACK;
 							break;
 						case 3300:
-							obj.cmdCode = (Command.MessageCommandCode)3300;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_GET_HERO_CARD_NOTIFY;
 							break;
 						case 3301:
-							obj.cmdCode = (Command.MessageCommandCode)3301;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_GET_HERO_CARD_ACK;
 							break;
 						case 3302:
-							obj.cmdCode = (Command.MessageCommandCode)3302;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_GET_HERO_CARD_FINISH;
 							break;
 						case 3303:
-							obj.cmdCode = (Command.MessageCommandCode)3303;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_COMPARE_HERO_REQ;
 							break;
 						case 3304:
-							obj.cmdCode = (Command.MessageCommandCode)3304;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_COMPARE_HERO_RESP;
 							break;
 						case 3305:
-							obj.cmdCode = (Command.MessageCommandCode)3305;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_CHANGE_HERO_POS_REQ;
 							break;
 						case 3306:
-							obj.cmdCode = (Command.MessageCommandCode)3306;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_CHANGE_HERO_POS_RESP;
 							break;
 						case 3310:
-							obj.cmdCode = (Command.MessageCommandCode)3310;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_NOTIFY;
 							break;
 						case 3311:
-							obj.cmdCode = (Command.MessageCommandCode)3311;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_GET_ENERGY_CARD_ACK;
 							break;
 						case 3312:
-							obj.cmdCode = (Command.MessageCommandCode)3312;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_GET_ENERGY_CARD_FINISH;
 							break;
 						case 3320:
-							obj.cmdCode = (Command.MessageCommandCode)3320;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_SELECT_MISSION_REQ;
 							break;
 						case 3321:
-							obj.cmdCode = (Command.MessageCommandCode)3321;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_SELECT_MISSION_RESP;
 							break;
 						case 3322:
-							obj.cmdCode = (Command.MessageCommandCode)3322;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_GiveupMission_Req;
 							break;
 						case 3323:
-							obj.cmdCode = (Command.MessageCommandCode)3323;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_GiveupMission_Resp;
 							break;
 						case 3324:
-							obj.cmdCode = (Command.MessageCommandCode)3324;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_NextMission_Notify;
 							break;
 						case 3325:
-							obj.cmdCode = (Command.MessageCommandCode)3325;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_LeaveMission_Req;
 							break;
 						case 3326:
-							obj.cmdCode = (Command.MessageCommandCode)3326;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_LeaveMission_Resp;
 							break;
 						case 3327:
-							obj.cmdCode = (Command.MessageCommandCode)3327;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_RewardMission_Notify;
 							break;
 						case 3328:
-							obj.cmdCode = (Command.MessageCommandCode)3328;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_MissionState_Notify;
 							break;
 						case 3329:
-							obj.cmdCode = (Command.MessageCommandCode)3329;
+							obj.cmdCode = Command.MessageCommandCode.C2GS_MissionRelive_Req;
 							break;
 						case 3330:
-							obj.cmdCode = (Command.MessageCommandCode)3330;
+							obj.cmdCode = Command.MessageCommandCode.GS2C_MissionRelive_Resp;
 							break;
 						// An unlisted number aborts the read and is not stored as extension data.
 						default:

@@ -163,7 +163,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // Zero is always written without checking. Nonzero values outside 1 to 4 throw.
         if (value != 0)
         {
-            if (value != (Command.HeroCardType)1 && value != (Command.HeroCardType)2 && value != (Command.HeroCardType)3 && value != (Command.HeroCardType)4) ProtoWriter.ThrowEnumException(sink, value);
+            if (value != Command.HeroCardType.HC_WOOD && value != Command.HeroCardType.HC_WATER && value != Command.HeroCardType.HC_FIRE && value != Command.HeroCardType.HC_SOIL) ProtoWriter.ThrowEnumException(sink, value);
             else ProtoWriter.WriteInt32((int)value, sink);
         }
         else ProtoWriter.WriteInt32((int)value, sink);
@@ -214,7 +214,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         if (value != 0)
         {
             // Only 0, 1 and 2 are valid, and Read accepts the same set.
-            if (value != (Command.Item.BagType)1 && value != (Command.Item.BagType)2) ProtoWriter.ThrowEnumException(sink, value);
+            if (value != Command.Item.BagType.Box_Bag && value != Command.Item.BagType.Hero_Bag) ProtoWriter.ThrowEnumException(sink, value);
             else ProtoWriter.WriteInt32((int)value, sink);
         }
         else ProtoWriter.WriteInt32((int)value, sink);
@@ -233,7 +233,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         if (value != 0)
         {
             // Valid values are 0 to 3, and Read accepts the same set.
-            if (value != (Command.Item.BoxGemType)1 && value != (Command.Item.BoxGemType)2 && value != (Command.Item.BoxGemType)3) ProtoWriter.ThrowEnumException(sink, value);
+            if (value != Command.Item.BoxGemType.Epic && value != Command.Item.BoxGemType.Rare && value != Command.Item.BoxGemType.Normal) ProtoWriter.ThrowEnumException(sink, value);
             else ProtoWriter.WriteInt32((int)value, sink);
         }
         else ProtoWriter.WriteInt32((int)value, sink);
@@ -265,7 +265,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
             {
                 if (obj.itemType != 0)
                 {
-                    if (obj.itemType != (Command.Item.ItemType)1 && obj.itemType != (Command.Item.ItemType)2 && obj.itemType != (Command.Item.ItemType)3 && obj.itemType != (Command.Item.ItemType)4 && obj.itemType != (Command.Item.ItemType)5) ProtoWriter.ThrowEnumException(sink, obj.itemType);
+                    if (obj.itemType != Command.Item.ItemType.Enermy && obj.itemType != Command.Item.ItemType.Box && obj.itemType != Command.Item.ItemType.Box_Gold && obj.itemType != Command.Item.ItemType.Box_Money && obj.itemType != Command.Item.ItemType.Hero) ProtoWriter.ThrowEnumException(sink, obj.itemType);
                     else ProtoWriter.WriteInt32((int)obj.itemType, sink);
                 }
                 else ProtoWriter.WriteInt32((int)obj.itemType, sink);
@@ -337,7 +337,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, sink);
         if (value != 0)
         {
-            if (value != (Command.Item.ItemType)1 && value != (Command.Item.ItemType)2 && value != (Command.Item.ItemType)3 && value != (Command.Item.ItemType)4 && value != (Command.Item.ItemType)5) ProtoWriter.ThrowEnumException(sink, value);
+            if (value != Command.Item.ItemType.Enermy && value != Command.Item.ItemType.Box && value != Command.Item.ItemType.Box_Gold && value != Command.Item.ItemType.Box_Money && value != Command.Item.ItemType.Hero) ProtoWriter.ThrowEnumException(sink, value);
             else ProtoWriter.WriteInt32((int)value, sink);
         }
         else ProtoWriter.WriteInt32((int)value, sink);
@@ -372,7 +372,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 Command.Login.MessageCommandCode cmdCode = obj.cmdCode;
                 // Unlike the other enum writers, zero is not let through here. A request whose
                 // cmdCode was never set fails instead of being sent.
-                if (cmdCode != (Command.Login.MessageCommandCode)1 && cmdCode != (Command.Login.MessageCommandCode)2 && cmdCode != (Command.Login.MessageCommandCode)3 && cmdCode != (Command.Login.MessageCommandCode)4 && cmdCode != (Command.Login.MessageCommandCode)5 && cmdCode != (Command.Login.MessageCommandCode)6 && cmdCode != (Command.Login.MessageCommandCode)7 && cmdCode != (Command.Login.MessageCommandCode)8) ProtoWriter.ThrowEnumException(sink, cmdCode);
+                if (cmdCode != Command.Login.MessageCommandCode.C2LS_REGIST_REQ && cmdCode != Command.Login.MessageCommandCode.LS2C_REGIST_RESP && cmdCode != Command.Login.MessageCommandCode.C2LS_LOGIN_REQ && cmdCode != Command.Login.MessageCommandCode.LS2C_LOGIN_RESP && cmdCode != Command.Login.MessageCommandCode.C2LS_CHANGE_NICKNAME_REQ && cmdCode != Command.Login.MessageCommandCode.LS2C_CHANGE_NICKNAME_RESP && cmdCode != Command.Login.MessageCommandCode.C2LS_SAVE_PORTRAIT_REQ && cmdCode != Command.Login.MessageCommandCode.LS2C_SAVE_PORTRAIT_RESP) ProtoWriter.ThrowEnumException(sink, cmdCode);
                 else ProtoWriter.WriteInt32((int)cmdCode, sink);
             }
             // userId is always written, zero included. A negative id is encoded as a ten-byte

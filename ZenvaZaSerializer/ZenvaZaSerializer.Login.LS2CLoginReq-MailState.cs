@@ -155,28 +155,28 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           // Only values 1 to 8 are accepted. Any other value, including 0, throws through
           // ThrowEnumException instead of storing an undefined enum value.
           if (wireValue == 1) {
-            cmdCode = (global::Command.Login.MessageCommandCode)1;
+            cmdCode = global::Command.Login.MessageCommandCode.C2LS_REGIST_REQ;
           }
           else if (wireValue == 2) {
-            cmdCode = (global::Command.Login.MessageCommandCode)2;
+            cmdCode = global::Command.Login.MessageCommandCode.LS2C_REGIST_RESP;
           }
           else if (wireValue == 3) {
-            cmdCode = (global::Command.Login.MessageCommandCode)3;
+            cmdCode = global::Command.Login.MessageCommandCode.C2LS_LOGIN_REQ;
           }
           else if (wireValue == 4) {
-            cmdCode = (global::Command.Login.MessageCommandCode)4;
+            cmdCode = global::Command.Login.MessageCommandCode.LS2C_LOGIN_RESP;
           }
           else if (wireValue == 5) {
-            cmdCode = (global::Command.Login.MessageCommandCode)5;
+            cmdCode = global::Command.Login.MessageCommandCode.C2LS_CHANGE_NICKNAME_REQ;
           }
           else if (wireValue == 6) {
-            cmdCode = (global::Command.Login.MessageCommandCode)6;
+            cmdCode = global::Command.Login.MessageCommandCode.LS2C_CHANGE_NICKNAME_RESP;
           }
           else if (wireValue == 7) {
-            cmdCode = (global::Command.Login.MessageCommandCode)7;
+            cmdCode = global::Command.Login.MessageCommandCode.C2LS_SAVE_PORTRAIT_REQ;
           }
           else if (wireValue == 8) {
-            cmdCode = (global::Command.Login.MessageCommandCode)8;
+            cmdCode = global::Command.Login.MessageCommandCode.LS2C_SAVE_PORTRAIT_RESP;
           }
           else {
             source.ThrowEnumException(typeof(global::Command.Login.MessageCommandCode), wireValue);
@@ -206,28 +206,28 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
       // tag (1 << 3) | 0 = 8, then the varint 3.
       global::Command.Login.MessageCommandCode cmdCode = obj.cmdCode;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      if (cmdCode == (global::Command.Login.MessageCommandCode)1) {
+      if (cmdCode == global::Command.Login.MessageCommandCode.C2LS_REGIST_REQ) {
         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
       }
-      else if (cmdCode == (global::Command.Login.MessageCommandCode)2) {
+      else if (cmdCode == global::Command.Login.MessageCommandCode.LS2C_REGIST_RESP) {
         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
       }
-      else if (cmdCode == (global::Command.Login.MessageCommandCode)3) {
+      else if (cmdCode == global::Command.Login.MessageCommandCode.C2LS_LOGIN_REQ) {
         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
       }
-      else if (cmdCode == (global::Command.Login.MessageCommandCode)4) {
+      else if (cmdCode == global::Command.Login.MessageCommandCode.LS2C_LOGIN_RESP) {
         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
       }
-      else if (cmdCode == (global::Command.Login.MessageCommandCode)5) {
+      else if (cmdCode == global::Command.Login.MessageCommandCode.C2LS_CHANGE_NICKNAME_REQ) {
         global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
       }
-      else if (cmdCode == (global::Command.Login.MessageCommandCode)6) {
+      else if (cmdCode == global::Command.Login.MessageCommandCode.LS2C_CHANGE_NICKNAME_RESP) {
         global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
       }
-      else if (cmdCode == (global::Command.Login.MessageCommandCode)7) {
+      else if (cmdCode == global::Command.Login.MessageCommandCode.C2LS_SAVE_PORTRAIT_REQ) {
         global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
       }
-      else if (cmdCode == (global::Command.Login.MessageCommandCode)8) {
+      else if (cmdCode == global::Command.Login.MessageCommandCode.LS2C_SAVE_PORTRAIT_RESP) {
         global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
       }
       else {
@@ -323,28 +323,28 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           // The same 1 to 8 rule applies. A value outside that range throws.
           int wireValue = source.ReadInt32();
           if (wireValue == 1) {
-            cmdCode = (global::Command.Login.MessageCommandCode)1;
+            cmdCode = global::Command.Login.MessageCommandCode.C2LS_REGIST_REQ;
           }
           else if (wireValue == 2) {
-            cmdCode = (global::Command.Login.MessageCommandCode)2;
+            cmdCode = global::Command.Login.MessageCommandCode.LS2C_REGIST_RESP;
           }
           else if (wireValue == 3) {
-            cmdCode = (global::Command.Login.MessageCommandCode)3;
+            cmdCode = global::Command.Login.MessageCommandCode.C2LS_LOGIN_REQ;
           }
           else if (wireValue == 4) {
-            cmdCode = (global::Command.Login.MessageCommandCode)4;
+            cmdCode = global::Command.Login.MessageCommandCode.LS2C_LOGIN_RESP;
           }
           else if (wireValue == 5) {
-            cmdCode = (global::Command.Login.MessageCommandCode)5;
+            cmdCode = global::Command.Login.MessageCommandCode.C2LS_CHANGE_NICKNAME_REQ;
           }
           else if (wireValue == 6) {
-            cmdCode = (global::Command.Login.MessageCommandCode)6;
+            cmdCode = global::Command.Login.MessageCommandCode.LS2C_CHANGE_NICKNAME_RESP;
           }
           else if (wireValue == 7) {
-            cmdCode = (global::Command.Login.MessageCommandCode)7;
+            cmdCode = global::Command.Login.MessageCommandCode.C2LS_SAVE_PORTRAIT_REQ;
           }
           else if (wireValue == 8) {
-            cmdCode = (global::Command.Login.MessageCommandCode)8;
+            cmdCode = global::Command.Login.MessageCommandCode.LS2C_SAVE_PORTRAIT_RESP;
           }
           else {
             source.ThrowEnumException(typeof(global::Command.Login.MessageCommandCode), wireValue);
@@ -369,28 +369,28 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
       }
       global::Command.Login.MessageCommandCode cmdCode = obj.cmdCode;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      if (cmdCode == (global::Command.Login.MessageCommandCode)1) {
+      if (cmdCode == global::Command.Login.MessageCommandCode.C2LS_REGIST_REQ) {
         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
       }
-      else if (cmdCode == (global::Command.Login.MessageCommandCode)2) {
+      else if (cmdCode == global::Command.Login.MessageCommandCode.LS2C_REGIST_RESP) {
         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
       }
-      else if (cmdCode == (global::Command.Login.MessageCommandCode)3) {
+      else if (cmdCode == global::Command.Login.MessageCommandCode.C2LS_LOGIN_REQ) {
         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
       }
-      else if (cmdCode == (global::Command.Login.MessageCommandCode)4) {
+      else if (cmdCode == global::Command.Login.MessageCommandCode.LS2C_LOGIN_RESP) {
         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
       }
-      else if (cmdCode == (global::Command.Login.MessageCommandCode)5) {
+      else if (cmdCode == global::Command.Login.MessageCommandCode.C2LS_CHANGE_NICKNAME_REQ) {
         global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
       }
-      else if (cmdCode == (global::Command.Login.MessageCommandCode)6) {
+      else if (cmdCode == global::Command.Login.MessageCommandCode.LS2C_CHANGE_NICKNAME_RESP) {
         global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
       }
-      else if (cmdCode == (global::Command.Login.MessageCommandCode)7) {
+      else if (cmdCode == global::Command.Login.MessageCommandCode.C2LS_SAVE_PORTRAIT_REQ) {
         global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
       }
-      else if (cmdCode == (global::Command.Login.MessageCommandCode)8) {
+      else if (cmdCode == global::Command.Login.MessageCommandCode.LS2C_SAVE_PORTRAIT_RESP) {
         global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
       }
       else {
@@ -449,28 +449,28 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
           }
           int wireValue = source.ReadInt32();
           if (wireValue == 1) {
-            cmdCode = (global::Command.Login.MessageCommandCode)1;
+            cmdCode = global::Command.Login.MessageCommandCode.C2LS_REGIST_REQ;
           }
           else if (wireValue == 2) {
-            cmdCode = (global::Command.Login.MessageCommandCode)2;
+            cmdCode = global::Command.Login.MessageCommandCode.LS2C_REGIST_RESP;
           }
           else if (wireValue == 3) {
-            cmdCode = (global::Command.Login.MessageCommandCode)3;
+            cmdCode = global::Command.Login.MessageCommandCode.C2LS_LOGIN_REQ;
           }
           else if (wireValue == 4) {
-            cmdCode = (global::Command.Login.MessageCommandCode)4;
+            cmdCode = global::Command.Login.MessageCommandCode.LS2C_LOGIN_RESP;
           }
           else if (wireValue == 5) {
-            cmdCode = (global::Command.Login.MessageCommandCode)5;
+            cmdCode = global::Command.Login.MessageCommandCode.C2LS_CHANGE_NICKNAME_REQ;
           }
           else if (wireValue == 6) {
-            cmdCode = (global::Command.Login.MessageCommandCode)6;
+            cmdCode = global::Command.Login.MessageCommandCode.LS2C_CHANGE_NICKNAME_RESP;
           }
           else if (wireValue == 7) {
-            cmdCode = (global::Command.Login.MessageCommandCode)7;
+            cmdCode = global::Command.Login.MessageCommandCode.C2LS_SAVE_PORTRAIT_REQ;
           }
           else if (wireValue == 8) {
-            cmdCode = (global::Command.Login.MessageCommandCode)8;
+            cmdCode = global::Command.Login.MessageCommandCode.LS2C_SAVE_PORTRAIT_RESP;
           }
           else {
             source.ThrowEnumException(typeof(global::Command.Login.MessageCommandCode), wireValue);
@@ -491,28 +491,28 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(global::Command.Login.MessageCommandCode obj, global::ProtoBuf.ProtoWriter dest) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      if (obj == (global::Command.Login.MessageCommandCode)1) {
+      if (obj == global::Command.Login.MessageCommandCode.C2LS_REGIST_REQ) {
         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
       }
-      else if (obj == (global::Command.Login.MessageCommandCode)2) {
+      else if (obj == global::Command.Login.MessageCommandCode.LS2C_REGIST_RESP) {
         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
       }
-      else if (obj == (global::Command.Login.MessageCommandCode)3) {
+      else if (obj == global::Command.Login.MessageCommandCode.C2LS_LOGIN_REQ) {
         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
       }
-      else if (obj == (global::Command.Login.MessageCommandCode)4) {
+      else if (obj == global::Command.Login.MessageCommandCode.LS2C_LOGIN_RESP) {
         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
       }
-      else if (obj == (global::Command.Login.MessageCommandCode)5) {
+      else if (obj == global::Command.Login.MessageCommandCode.C2LS_CHANGE_NICKNAME_REQ) {
         global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
       }
-      else if (obj == (global::Command.Login.MessageCommandCode)6) {
+      else if (obj == global::Command.Login.MessageCommandCode.LS2C_CHANGE_NICKNAME_RESP) {
         global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
       }
-      else if (obj == (global::Command.Login.MessageCommandCode)7) {
+      else if (obj == global::Command.Login.MessageCommandCode.C2LS_SAVE_PORTRAIT_REQ) {
         global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
       }
-      else if (obj == (global::Command.Login.MessageCommandCode)8) {
+      else if (obj == global::Command.Login.MessageCommandCode.LS2C_SAVE_PORTRAIT_RESP) {
         global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
       }
       else {
@@ -527,28 +527,28 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
       global::Command.Login.MessageCommandCode cmdCode = default;
       int wireValue = source.ReadInt32();
       if (wireValue == 1) {
-        cmdCode = (global::Command.Login.MessageCommandCode)1;
+        cmdCode = global::Command.Login.MessageCommandCode.C2LS_REGIST_REQ;
       }
       else if (wireValue == 2) {
-        cmdCode = (global::Command.Login.MessageCommandCode)2;
+        cmdCode = global::Command.Login.MessageCommandCode.LS2C_REGIST_RESP;
       }
       else if (wireValue == 3) {
-        cmdCode = (global::Command.Login.MessageCommandCode)3;
+        cmdCode = global::Command.Login.MessageCommandCode.C2LS_LOGIN_REQ;
       }
       else if (wireValue == 4) {
-        cmdCode = (global::Command.Login.MessageCommandCode)4;
+        cmdCode = global::Command.Login.MessageCommandCode.LS2C_LOGIN_RESP;
       }
       else if (wireValue == 5) {
-        cmdCode = (global::Command.Login.MessageCommandCode)5;
+        cmdCode = global::Command.Login.MessageCommandCode.C2LS_CHANGE_NICKNAME_REQ;
       }
       else if (wireValue == 6) {
-        cmdCode = (global::Command.Login.MessageCommandCode)6;
+        cmdCode = global::Command.Login.MessageCommandCode.LS2C_CHANGE_NICKNAME_RESP;
       }
       else if (wireValue == 7) {
-        cmdCode = (global::Command.Login.MessageCommandCode)7;
+        cmdCode = global::Command.Login.MessageCommandCode.C2LS_SAVE_PORTRAIT_REQ;
       }
       else if (wireValue == 8) {
-        cmdCode = (global::Command.Login.MessageCommandCode)8;
+        cmdCode = global::Command.Login.MessageCommandCode.LS2C_SAVE_PORTRAIT_RESP;
       }
       else {
         source.ThrowEnumException(typeof(global::Command.Login.MessageCommandCode), wireValue);
@@ -582,13 +582,13 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
       // writes without throwing.
       global::Command.MailState mailState = obj.mailState;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-      if (mailState == (global::Command.MailState)0) {
+      if (mailState == global::Command.MailState.Mail_UNREAD) {
         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
       }
-      else if (mailState == (global::Command.MailState)1) {
+      else if (mailState == global::Command.MailState.Mail_READ) {
         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
       }
-      else if (mailState == (global::Command.MailState)2) {
+      else if (mailState == global::Command.MailState.Mail_EXPIRE) {
         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
       }
       else {
@@ -667,13 +667,13 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
             // Only 0, 1 and 2 are accepted. Any other state throws.
             int wireValue = source.ReadInt32();
             if (wireValue == 0) {
-              mailState = (global::Command.MailState)0;
+              mailState = global::Command.MailState.Mail_UNREAD;
             }
             else if (wireValue == 1) {
-              mailState = (global::Command.MailState)1;
+              mailState = global::Command.MailState.Mail_READ;
             }
             else if (wireValue == 2) {
-              mailState = (global::Command.MailState)2;
+              mailState = global::Command.MailState.Mail_EXPIRE;
             }
             else {
               source.ThrowEnumException(typeof(global::Command.MailState), wireValue);
@@ -758,10 +758,10 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(global::Command.MailMacroType obj, global::ProtoBuf.ProtoWriter dest) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      if (obj == (global::Command.MailMacroType)0) {
+      if (obj == global::Command.MailMacroType.Read) {
         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
       }
-      else if (obj == (global::Command.MailMacroType)1) {
+      else if (obj == global::Command.MailMacroType.Reward) {
         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
       }
       else {
@@ -776,10 +776,10 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
       global::Command.MailMacroType macroType = default;
       int wireValue = source.ReadInt32();
       if (wireValue == 0) {
-        macroType = (global::Command.MailMacroType)0;
+        macroType = global::Command.MailMacroType.Read;
       }
       else if (wireValue == 1) {
-        macroType = (global::Command.MailMacroType)1;
+        macroType = global::Command.MailMacroType.Reward;
       }
       else {
         source.ThrowEnumException(typeof(global::Command.MailMacroType), wireValue);
@@ -792,13 +792,13 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(global::Command.MailState obj, global::ProtoBuf.ProtoWriter dest) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      if (obj == (global::Command.MailState)0) {
+      if (obj == global::Command.MailState.Mail_UNREAD) {
         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
       }
-      else if (obj == (global::Command.MailState)1) {
+      else if (obj == global::Command.MailState.Mail_READ) {
         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
       }
-      else if (obj == (global::Command.MailState)2) {
+      else if (obj == global::Command.MailState.Mail_EXPIRE) {
         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
       }
       else {
@@ -812,13 +812,13 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel {
       global::Command.MailState mailState = default;
       int wireValue = source.ReadInt32();
       if (wireValue == 0) {
-        mailState = (global::Command.MailState)0;
+        mailState = global::Command.MailState.Mail_UNREAD;
       }
       else if (wireValue == 1) {
-        mailState = (global::Command.MailState)1;
+        mailState = global::Command.MailState.Mail_READ;
       }
       else if (wireValue == 2) {
-        mailState = (global::Command.MailState)2;
+        mailState = global::Command.MailState.Mail_EXPIRE;
       }
       else {
         source.ThrowEnumException(typeof(global::Command.MailState), wireValue);

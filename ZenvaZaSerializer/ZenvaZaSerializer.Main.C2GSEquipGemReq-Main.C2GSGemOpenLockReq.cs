@@ -50,26 +50,25 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                         case 104:
                             commandCode = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                             break;
-                        // Wire numbers 200 to 205 and 300 to 303 are accepted and cast straight to
-                        // the enum, with no named member. The Write method emits the same numbers,
-                        // so these values still round-trip.
+                        // Wire numbers 200 to 205 and 300 to 303 are accepted as well. The Write
+                        // method emits the same numbers, so these values round-trip.
                         case 200:
-                            commandCode = (global::Command.Main.MessageCommandCode)200;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
                             break;
                         case 201:
-                            commandCode = (global::Command.Main.MessageCommandCode)201;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
                             break;
                         case 202:
-                            commandCode = (global::Command.Main.MessageCommandCode)202;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
                             break;
                         case 203:
-                            commandCode = (global::Command.Main.MessageCommandCode)203;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
                             break;
                         case 204:
-                            commandCode = (global::Command.Main.MessageCommandCode)204;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
                             break;
                         case 205:
-                            commandCode = (global::Command.Main.MessageCommandCode)205;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
                             break;
                         case 400:
                             commandCode = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
@@ -174,16 +173,16 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                             commandCode = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                             break;
                         case 300:
-                            commandCode = (global::Command.Main.MessageCommandCode)300;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
                             break;
                         case 301:
-                            commandCode = (global::Command.Main.MessageCommandCode)301;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
                             break;
                         case 302:
-                            commandCode = (global::Command.Main.MessageCommandCode)302;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
                             break;
                         case 303:
-                            commandCode = (global::Command.Main.MessageCommandCode)303;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
                             break;
                         // Any wire number not listed here makes ThrowEnumException raise an
                         // exception. The message is rejected rather than stored with a default
@@ -287,24 +286,24 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                 case global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
                     ProtoWriter.WriteInt32(104, dest);
                     break;
-                // These numeric cases mirror the casts in Read, so codes with no named member,
-                // such as 200 and 303, are written exactly as given.
-                case (global::Command.Main.MessageCommandCode)200:
+                // These cases mirror Read, so codes such as 200 and 303 are written exactly as
+                // given.
+                case global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
                     ProtoWriter.WriteInt32(200, dest);
                     break;
-                case (global::Command.Main.MessageCommandCode)201:
+                case global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
                     ProtoWriter.WriteInt32(201, dest);
                     break;
-                case (global::Command.Main.MessageCommandCode)202:
+                case global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
                     ProtoWriter.WriteInt32(202, dest);
                     break;
-                case (global::Command.Main.MessageCommandCode)203:
+                case global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
                     ProtoWriter.WriteInt32(203, dest);
                     break;
-                case (global::Command.Main.MessageCommandCode)204:
+                case global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
                     ProtoWriter.WriteInt32(204, dest);
                     break;
-                case (global::Command.Main.MessageCommandCode)205:
+                case global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
                     ProtoWriter.WriteInt32(205, dest);
                     break;
                 case global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
@@ -409,16 +408,16 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                 case global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
                     ProtoWriter.WriteInt32(999, dest);
                     break;
-                case (global::Command.Main.MessageCommandCode)300:
+                case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
                     ProtoWriter.WriteInt32(300, dest);
                     break;
-                case (global::Command.Main.MessageCommandCode)301:
+                case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
                     ProtoWriter.WriteInt32(301, dest);
                     break;
-                case (global::Command.Main.MessageCommandCode)302:
+                case global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
                     ProtoWriter.WriteInt32(302, dest);
                     break;
-                case (global::Command.Main.MessageCommandCode)303:
+                case global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
                     ProtoWriter.WriteInt32(303, dest);
                     break;
                 // An enum value outside the list, for example one cast from an arbitrary int,
@@ -476,22 +475,22 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                             commandCode = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                             break;
                         case 200:
-                            commandCode = (global::Command.Main.MessageCommandCode)200;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
                             break;
                         case 201:
-                            commandCode = (global::Command.Main.MessageCommandCode)201;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
                             break;
                         case 202:
-                            commandCode = (global::Command.Main.MessageCommandCode)202;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
                             break;
                         case 203:
-                            commandCode = (global::Command.Main.MessageCommandCode)203;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
                             break;
                         case 204:
-                            commandCode = (global::Command.Main.MessageCommandCode)204;
+                            commandCode = global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
                             break;
                         case 205:
-                            commandCode = (global::Command.Main.MessageCommandCode)205;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
                             break;
                         case 400:
                             commandCode = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
@@ -596,16 +595,16 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel 
                             commandCode = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                             break;
                         case 300:
-                            commandCode = (global::Command.Main.MessageCommandCode)300;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
                             break;
                         case 301:
-                            commandCode = (global::Command.Main.MessageCommandCode)301;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
                             break;
                         case 302:
-                            commandCode = (global::Command.Main.MessageCommandCode)302;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
                             break;
                         case 303:
-                            commandCode = (global::Command.Main.MessageCommandCode)303;
+                            commandCode = global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
                             break;
                         // Unknown command numbers make ThrowEnumException raise an exception, so
                         // the message is rejected.

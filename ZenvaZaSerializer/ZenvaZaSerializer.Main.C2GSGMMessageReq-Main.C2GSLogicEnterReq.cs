@@ -32,151 +32,151 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     switch (wireValue)
                     {
                         case 100:
-                            cmdCode = (Command.Main.MessageCommandCode)100;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                             break;
                         case 101:
-                            cmdCode = (Command.Main.MessageCommandCode)101;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
                             break;
                         case 102:
-                            cmdCode = (Command.Main.MessageCommandCode)102;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
                             break;
                         case 103:
-                            cmdCode = (Command.Main.MessageCommandCode)103;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
                             break;
                         case 104:
-                            cmdCode = (Command.Main.MessageCommandCode)104;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                             break;
                         case 200:
-                            cmdCode = (Command.Main.MessageCommandCode)200;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
                             break;
                         case 201:
-                            cmdCode = (Command.Main.MessageCommandCode)201;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
                             break;
                         case 202:
-                            cmdCode = (Command.Main.MessageCommandCode)202;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
                             break;
                         case 203:
-                            cmdCode = (Command.Main.MessageCommandCode)203;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
                             break;
                         case 204:
-                            cmdCode = (Command.Main.MessageCommandCode)204;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
                             break;
                         case 205:
-                            cmdCode = (Command.Main.MessageCommandCode)205;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
                             break;
                         case 400:
-                            cmdCode = (Command.Main.MessageCommandCode)400;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
                             break;
                         case 401:
-                            cmdCode = (Command.Main.MessageCommandCode)401;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
                             break;
                         case 402:
-                            cmdCode = (Command.Main.MessageCommandCode)402;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
                             break;
                         case 403:
-                            cmdCode = (Command.Main.MessageCommandCode)403;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
                             break;
                         case 404:
-                            cmdCode = (Command.Main.MessageCommandCode)404;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
                             break;
                         case 405:
-                            cmdCode = (Command.Main.MessageCommandCode)405;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
                             break;
                         case 420:
-                            cmdCode = (Command.Main.MessageCommandCode)420;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
                             break;
                         case 421:
-                            cmdCode = (Command.Main.MessageCommandCode)421;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
                             break;
                         case 422:
-                            cmdCode = (Command.Main.MessageCommandCode)422;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
                             break;
                         case 423:
-                            cmdCode = (Command.Main.MessageCommandCode)423;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
                             break;
                         case 424:
-                            cmdCode = (Command.Main.MessageCommandCode)424;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
                             break;
                         case 430:
-                            cmdCode = (Command.Main.MessageCommandCode)430;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
                             break;
                         case 431:
-                            cmdCode = (Command.Main.MessageCommandCode)431;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
                             break;
                         case 432:
-                            cmdCode = (Command.Main.MessageCommandCode)432;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
                             break;
                         case 433:
-                            cmdCode = (Command.Main.MessageCommandCode)433;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
                             break;
                         case 434:
-                            cmdCode = (Command.Main.MessageCommandCode)434;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
                             break;
                         case 435:
-                            cmdCode = (Command.Main.MessageCommandCode)435;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
                             break;
                         case 436:
-                            cmdCode = (Command.Main.MessageCommandCode)436;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
                             break;
                         case 437:
-                            cmdCode = (Command.Main.MessageCommandCode)437;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
                             break;
                         case 438:
-                            cmdCode = (Command.Main.MessageCommandCode)438;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
                             break;
                         case 439:
-                            cmdCode = (Command.Main.MessageCommandCode)439;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
                             break;
                         case 440:
-                            cmdCode = (Command.Main.MessageCommandCode)440;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
                             break;
                         case 441:
-                            cmdCode = (Command.Main.MessageCommandCode)441;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
                             break;
                         case 442:
-                            cmdCode = (Command.Main.MessageCommandCode)442;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
                             break;
                         case 443:
-                            cmdCode = (Command.Main.MessageCommandCode)443;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
                             break;
                         case 444:
-                            cmdCode = (Command.Main.MessageCommandCode)444;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
                             break;
                         case 445:
-                            cmdCode = (Command.Main.MessageCommandCode)445;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
                             break;
                         case 446:
-                            cmdCode = (Command.Main.MessageCommandCode)446;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
                             break;
                         case 447:
-                            cmdCode = (Command.Main.MessageCommandCode)447;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
                             break;
                         case 980:
-                            cmdCode = (Command.Main.MessageCommandCode)980;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_PAY_REQ;
                             break;
                         case 981:
-                            cmdCode = (Command.Main.MessageCommandCode)981;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_PAY_RESP;
                             break;
                         case 982:
-                            cmdCode = (Command.Main.MessageCommandCode)982;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
                             break;
                         case 998:
-                            cmdCode = (Command.Main.MessageCommandCode)998;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
                             break;
                         case 999:
-                            cmdCode = (Command.Main.MessageCommandCode)999;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                             break;
                         case 300:
-                            cmdCode = (Command.Main.MessageCommandCode)300;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
                             break;
                         case 301:
-                            cmdCode = (Command.Main.MessageCommandCode)301;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
                             break;
                         case 302:
-                            cmdCode = (Command.Main.MessageCommandCode)302;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
                             break;
                         case 303:
-                            cmdCode = (Command.Main.MessageCommandCode)303;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
                             break;
                         // ThrowEnumException throws, so execution never reaches the assignment
                         // below with an unmatched value.
@@ -239,151 +239,151 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
         // write, while a value missing from Read is written but then rejected when read back.
         switch (cmdCode)
         {
-            case (Command.Main.MessageCommandCode)100:
+            case Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                 break;
-            case (Command.Main.MessageCommandCode)101:
+            case Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                 break;
-            case (Command.Main.MessageCommandCode)102:
+            case Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                 break;
-            case (Command.Main.MessageCommandCode)103:
+            case Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                 break;
-            case (Command.Main.MessageCommandCode)104:
+            case Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                 break;
-            case (Command.Main.MessageCommandCode)200:
+            case Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
                 ProtoBuf.ProtoWriter.WriteInt32(200, dest);
                 break;
-            case (Command.Main.MessageCommandCode)201:
+            case Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
                 ProtoBuf.ProtoWriter.WriteInt32(201, dest);
                 break;
-            case (Command.Main.MessageCommandCode)202:
+            case Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
                 ProtoBuf.ProtoWriter.WriteInt32(202, dest);
                 break;
-            case (Command.Main.MessageCommandCode)203:
+            case Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
                 ProtoBuf.ProtoWriter.WriteInt32(203, dest);
                 break;
-            case (Command.Main.MessageCommandCode)204:
+            case Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
                 ProtoBuf.ProtoWriter.WriteInt32(204, dest);
                 break;
-            case (Command.Main.MessageCommandCode)205:
+            case Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
                 ProtoBuf.ProtoWriter.WriteInt32(205, dest);
                 break;
-            case (Command.Main.MessageCommandCode)400:
+            case Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
                 ProtoBuf.ProtoWriter.WriteInt32(400, dest);
                 break;
-            case (Command.Main.MessageCommandCode)401:
+            case Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
                 ProtoBuf.ProtoWriter.WriteInt32(401, dest);
                 break;
-            case (Command.Main.MessageCommandCode)402:
+            case Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
                 ProtoBuf.ProtoWriter.WriteInt32(402, dest);
                 break;
-            case (Command.Main.MessageCommandCode)403:
+            case Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
                 ProtoBuf.ProtoWriter.WriteInt32(403, dest);
                 break;
-            case (Command.Main.MessageCommandCode)404:
+            case Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
                 ProtoBuf.ProtoWriter.WriteInt32(404, dest);
                 break;
-            case (Command.Main.MessageCommandCode)405:
+            case Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
                 ProtoBuf.ProtoWriter.WriteInt32(405, dest);
                 break;
-            case (Command.Main.MessageCommandCode)420:
+            case Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(420, dest);
                 break;
-            case (Command.Main.MessageCommandCode)421:
+            case Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(421, dest);
                 break;
-            case (Command.Main.MessageCommandCode)422:
+            case Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(422, dest);
                 break;
-            case (Command.Main.MessageCommandCode)423:
+            case Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(423, dest);
                 break;
-            case (Command.Main.MessageCommandCode)424:
+            case Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(424, dest);
                 break;
-            case (Command.Main.MessageCommandCode)430:
+            case Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(430, dest);
                 break;
-            case (Command.Main.MessageCommandCode)431:
+            case Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(431, dest);
                 break;
-            case (Command.Main.MessageCommandCode)432:
+            case Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(432, dest);
                 break;
-            case (Command.Main.MessageCommandCode)433:
+            case Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(433, dest);
                 break;
-            case (Command.Main.MessageCommandCode)434:
+            case Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(434, dest);
                 break;
-            case (Command.Main.MessageCommandCode)435:
+            case Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(435, dest);
                 break;
-            case (Command.Main.MessageCommandCode)436:
+            case Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(436, dest);
                 break;
-            case (Command.Main.MessageCommandCode)437:
+            case Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(437, dest);
                 break;
-            case (Command.Main.MessageCommandCode)438:
+            case Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(438, dest);
                 break;
-            case (Command.Main.MessageCommandCode)439:
+            case Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(439, dest);
                 break;
-            case (Command.Main.MessageCommandCode)440:
+            case Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(440, dest);
                 break;
-            case (Command.Main.MessageCommandCode)441:
+            case Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(441, dest);
                 break;
-            case (Command.Main.MessageCommandCode)442:
+            case Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(442, dest);
                 break;
-            case (Command.Main.MessageCommandCode)443:
+            case Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(443, dest);
                 break;
-            case (Command.Main.MessageCommandCode)444:
+            case Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(444, dest);
                 break;
-            case (Command.Main.MessageCommandCode)445:
+            case Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(445, dest);
                 break;
-            case (Command.Main.MessageCommandCode)446:
+            case Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(446, dest);
                 break;
-            case (Command.Main.MessageCommandCode)447:
+            case Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(447, dest);
                 break;
-            case (Command.Main.MessageCommandCode)980:
+            case Command.Main.MessageCommandCode.C2GS_PAY_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(980, dest);
                 break;
-            case (Command.Main.MessageCommandCode)981:
+            case Command.Main.MessageCommandCode.GS2C_PAY_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(981, dest);
                 break;
-            case (Command.Main.MessageCommandCode)982:
+            case Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(982, dest);
                 break;
-            case (Command.Main.MessageCommandCode)998:
+            case Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(998, dest);
                 break;
-            case (Command.Main.MessageCommandCode)999:
+            case Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
                 ProtoBuf.ProtoWriter.WriteInt32(999, dest);
                 break;
-            case (Command.Main.MessageCommandCode)300:
+            case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(300, dest);
                 break;
-            case (Command.Main.MessageCommandCode)301:
+            case Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(301, dest);
                 break;
-            case (Command.Main.MessageCommandCode)302:
+            case Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(302, dest);
                 break;
-            case (Command.Main.MessageCommandCode)303:
+            case Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
                 ProtoBuf.ProtoWriter.WriteInt32(303, dest);
                 break;
             default:
@@ -431,151 +431,151 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     switch (wireValue)
                     {
                         case 100:
-                            cmdCode = (Command.Main.MessageCommandCode)100;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                             break;
                         case 101:
-                            cmdCode = (Command.Main.MessageCommandCode)101;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
                             break;
                         case 102:
-                            cmdCode = (Command.Main.MessageCommandCode)102;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
                             break;
                         case 103:
-                            cmdCode = (Command.Main.MessageCommandCode)103;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
                             break;
                         case 104:
-                            cmdCode = (Command.Main.MessageCommandCode)104;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                             break;
                         case 200:
-                            cmdCode = (Command.Main.MessageCommandCode)200;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
                             break;
                         case 201:
-                            cmdCode = (Command.Main.MessageCommandCode)201;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
                             break;
                         case 202:
-                            cmdCode = (Command.Main.MessageCommandCode)202;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
                             break;
                         case 203:
-                            cmdCode = (Command.Main.MessageCommandCode)203;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
                             break;
                         case 204:
-                            cmdCode = (Command.Main.MessageCommandCode)204;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
                             break;
                         case 205:
-                            cmdCode = (Command.Main.MessageCommandCode)205;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
                             break;
                         case 400:
-                            cmdCode = (Command.Main.MessageCommandCode)400;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
                             break;
                         case 401:
-                            cmdCode = (Command.Main.MessageCommandCode)401;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
                             break;
                         case 402:
-                            cmdCode = (Command.Main.MessageCommandCode)402;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
                             break;
                         case 403:
-                            cmdCode = (Command.Main.MessageCommandCode)403;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
                             break;
                         case 404:
-                            cmdCode = (Command.Main.MessageCommandCode)404;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
                             break;
                         case 405:
-                            cmdCode = (Command.Main.MessageCommandCode)405;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
                             break;
                         case 420:
-                            cmdCode = (Command.Main.MessageCommandCode)420;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
                             break;
                         case 421:
-                            cmdCode = (Command.Main.MessageCommandCode)421;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
                             break;
                         case 422:
-                            cmdCode = (Command.Main.MessageCommandCode)422;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
                             break;
                         case 423:
-                            cmdCode = (Command.Main.MessageCommandCode)423;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
                             break;
                         case 424:
-                            cmdCode = (Command.Main.MessageCommandCode)424;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
                             break;
                         case 430:
-                            cmdCode = (Command.Main.MessageCommandCode)430;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
                             break;
                         case 431:
-                            cmdCode = (Command.Main.MessageCommandCode)431;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
                             break;
                         case 432:
-                            cmdCode = (Command.Main.MessageCommandCode)432;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
                             break;
                         case 433:
-                            cmdCode = (Command.Main.MessageCommandCode)433;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
                             break;
                         case 434:
-                            cmdCode = (Command.Main.MessageCommandCode)434;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
                             break;
                         case 435:
-                            cmdCode = (Command.Main.MessageCommandCode)435;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
                             break;
                         case 436:
-                            cmdCode = (Command.Main.MessageCommandCode)436;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
                             break;
                         case 437:
-                            cmdCode = (Command.Main.MessageCommandCode)437;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
                             break;
                         case 438:
-                            cmdCode = (Command.Main.MessageCommandCode)438;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
                             break;
                         case 439:
-                            cmdCode = (Command.Main.MessageCommandCode)439;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
                             break;
                         case 440:
-                            cmdCode = (Command.Main.MessageCommandCode)440;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
                             break;
                         case 441:
-                            cmdCode = (Command.Main.MessageCommandCode)441;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
                             break;
                         case 442:
-                            cmdCode = (Command.Main.MessageCommandCode)442;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
                             break;
                         case 443:
-                            cmdCode = (Command.Main.MessageCommandCode)443;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
                             break;
                         case 444:
-                            cmdCode = (Command.Main.MessageCommandCode)444;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
                             break;
                         case 445:
-                            cmdCode = (Command.Main.MessageCommandCode)445;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
                             break;
                         case 446:
-                            cmdCode = (Command.Main.MessageCommandCode)446;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
                             break;
                         case 447:
-                            cmdCode = (Command.Main.MessageCommandCode)447;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
                             break;
                         case 980:
-                            cmdCode = (Command.Main.MessageCommandCode)980;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_PAY_REQ;
                             break;
                         case 981:
-                            cmdCode = (Command.Main.MessageCommandCode)981;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_PAY_RESP;
                             break;
                         case 982:
-                            cmdCode = (Command.Main.MessageCommandCode)982;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
                             break;
                         case 998:
-                            cmdCode = (Command.Main.MessageCommandCode)998;
+                            cmdCode = Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
                             break;
                         case 999:
-                            cmdCode = (Command.Main.MessageCommandCode)999;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                             break;
                         case 300:
-                            cmdCode = (Command.Main.MessageCommandCode)300;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
                             break;
                         case 301:
-                            cmdCode = (Command.Main.MessageCommandCode)301;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
                             break;
                         case 302:
-                            cmdCode = (Command.Main.MessageCommandCode)302;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
                             break;
                         case 303:
-                            cmdCode = (Command.Main.MessageCommandCode)303;
+                            cmdCode = Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
                             break;
                         default:
                             source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), wireValue);

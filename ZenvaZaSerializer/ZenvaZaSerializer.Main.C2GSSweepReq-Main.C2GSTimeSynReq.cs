@@ -233,151 +233,151 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     switch (rawValue)
                     {
                         case 100:
-                            commandCode = (Command.Main.MessageCommandCode)(100);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                             break;
                         case 101:
-                            commandCode = (Command.Main.MessageCommandCode)(101);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
                             break;
                         case 102:
-                            commandCode = (Command.Main.MessageCommandCode)(102);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
                             break;
                         case 103:
-                            commandCode = (Command.Main.MessageCommandCode)(103);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
                             break;
                         case 104:
-                            commandCode = (Command.Main.MessageCommandCode)(104);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                             break;
                         case 200:
-                            commandCode = (Command.Main.MessageCommandCode)(200);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
                             break;
                         case 201:
-                            commandCode = (Command.Main.MessageCommandCode)(201);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
                             break;
                         case 202:
-                            commandCode = (Command.Main.MessageCommandCode)(202);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
                             break;
                         case 203:
-                            commandCode = (Command.Main.MessageCommandCode)(203);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
                             break;
                         case 204:
-                            commandCode = (Command.Main.MessageCommandCode)(204);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
                             break;
                         case 205:
-                            commandCode = (Command.Main.MessageCommandCode)(205);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
                             break;
                         case 400:
-                            commandCode = (Command.Main.MessageCommandCode)(400);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
                             break;
                         case 401:
-                            commandCode = (Command.Main.MessageCommandCode)(401);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
                             break;
                         case 402:
-                            commandCode = (Command.Main.MessageCommandCode)(402);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
                             break;
                         case 403:
-                            commandCode = (Command.Main.MessageCommandCode)(403);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
                             break;
                         case 404:
-                            commandCode = (Command.Main.MessageCommandCode)(404);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
                             break;
                         case 405:
-                            commandCode = (Command.Main.MessageCommandCode)(405);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
                             break;
                         case 420:
-                            commandCode = (Command.Main.MessageCommandCode)(420);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
                             break;
                         case 421:
-                            commandCode = (Command.Main.MessageCommandCode)(421);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
                             break;
                         case 422:
-                            commandCode = (Command.Main.MessageCommandCode)(422);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
                             break;
                         case 423:
-                            commandCode = (Command.Main.MessageCommandCode)(423);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
                             break;
                         case 424:
-                            commandCode = (Command.Main.MessageCommandCode)(424);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
                             break;
                         case 430:
-                            commandCode = (Command.Main.MessageCommandCode)(430);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
                             break;
                         case 431:
-                            commandCode = (Command.Main.MessageCommandCode)(431);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
                             break;
                         case 432:
-                            commandCode = (Command.Main.MessageCommandCode)(432);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
                             break;
                         case 433:
-                            commandCode = (Command.Main.MessageCommandCode)(433);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
                             break;
                         case 434:
-                            commandCode = (Command.Main.MessageCommandCode)(434);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
                             break;
                         case 435:
-                            commandCode = (Command.Main.MessageCommandCode)(435);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
                             break;
                         case 436:
-                            commandCode = (Command.Main.MessageCommandCode)(436);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
                             break;
                         case 437:
-                            commandCode = (Command.Main.MessageCommandCode)(437);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
                             break;
                         case 438:
-                            commandCode = (Command.Main.MessageCommandCode)(438);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
                             break;
                         case 439:
-                            commandCode = (Command.Main.MessageCommandCode)(439);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
                             break;
                         case 440:
-                            commandCode = (Command.Main.MessageCommandCode)(440);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
                             break;
                         case 441:
-                            commandCode = (Command.Main.MessageCommandCode)(441);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
                             break;
                         case 442:
-                            commandCode = (Command.Main.MessageCommandCode)(442);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
                             break;
                         case 443:
-                            commandCode = (Command.Main.MessageCommandCode)(443);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
                             break;
                         case 444:
-                            commandCode = (Command.Main.MessageCommandCode)(444);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
                             break;
                         case 445:
-                            commandCode = (Command.Main.MessageCommandCode)(445);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
                             break;
                         case 446:
-                            commandCode = (Command.Main.MessageCommandCode)(446);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
                             break;
                         case 447:
-                            commandCode = (Command.Main.MessageCommandCode)(447);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
                             break;
                         case 980:
-                            commandCode = (Command.Main.MessageCommandCode)(980);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_PAY_REQ;
                             break;
                         case 981:
-                            commandCode = (Command.Main.MessageCommandCode)(981);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_PAY_RESP;
                             break;
                         case 982:
-                            commandCode = (Command.Main.MessageCommandCode)(982);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
                             break;
                         case 998:
-                            commandCode = (Command.Main.MessageCommandCode)(998);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
                             break;
                         case 999:
-                            commandCode = (Command.Main.MessageCommandCode)(999);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                             break;
                         case 300:
-                            commandCode = (Command.Main.MessageCommandCode)(300);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
                             break;
                         case 301:
-                            commandCode = (Command.Main.MessageCommandCode)(301);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
                             break;
                         case 302:
-                            commandCode = (Command.Main.MessageCommandCode)(302);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
                             break;
                         case 303:
-                            commandCode = (Command.Main.MessageCommandCode)(303);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(Command.Main.MessageCommandCode), rawValue);
@@ -633,151 +633,151 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
                     switch (rawValue)
                     {
                         case 100:
-                            commandCode = (Command.Main.MessageCommandCode)(100);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                             break;
                         case 101:
-                            commandCode = (Command.Main.MessageCommandCode)(101);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
                             break;
                         case 102:
-                            commandCode = (Command.Main.MessageCommandCode)(102);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
                             break;
                         case 103:
-                            commandCode = (Command.Main.MessageCommandCode)(103);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
                             break;
                         case 104:
-                            commandCode = (Command.Main.MessageCommandCode)(104);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                             break;
                         case 200:
-                            commandCode = (Command.Main.MessageCommandCode)(200);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
                             break;
                         case 201:
-                            commandCode = (Command.Main.MessageCommandCode)(201);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
                             break;
                         case 202:
-                            commandCode = (Command.Main.MessageCommandCode)(202);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
                             break;
                         case 203:
-                            commandCode = (Command.Main.MessageCommandCode)(203);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
                             break;
                         case 204:
-                            commandCode = (Command.Main.MessageCommandCode)(204);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
                             break;
                         case 205:
-                            commandCode = (Command.Main.MessageCommandCode)(205);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
                             break;
                         case 400:
-                            commandCode = (Command.Main.MessageCommandCode)(400);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
                             break;
                         case 401:
-                            commandCode = (Command.Main.MessageCommandCode)(401);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
                             break;
                         case 402:
-                            commandCode = (Command.Main.MessageCommandCode)(402);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
                             break;
                         case 403:
-                            commandCode = (Command.Main.MessageCommandCode)(403);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
                             break;
                         case 404:
-                            commandCode = (Command.Main.MessageCommandCode)(404);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
                             break;
                         case 405:
-                            commandCode = (Command.Main.MessageCommandCode)(405);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
                             break;
                         case 420:
-                            commandCode = (Command.Main.MessageCommandCode)(420);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
                             break;
                         case 421:
-                            commandCode = (Command.Main.MessageCommandCode)(421);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
                             break;
                         case 422:
-                            commandCode = (Command.Main.MessageCommandCode)(422);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
                             break;
                         case 423:
-                            commandCode = (Command.Main.MessageCommandCode)(423);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
                             break;
                         case 424:
-                            commandCode = (Command.Main.MessageCommandCode)(424);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
                             break;
                         case 430:
-                            commandCode = (Command.Main.MessageCommandCode)(430);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
                             break;
                         case 431:
-                            commandCode = (Command.Main.MessageCommandCode)(431);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
                             break;
                         case 432:
-                            commandCode = (Command.Main.MessageCommandCode)(432);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
                             break;
                         case 433:
-                            commandCode = (Command.Main.MessageCommandCode)(433);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
                             break;
                         case 434:
-                            commandCode = (Command.Main.MessageCommandCode)(434);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
                             break;
                         case 435:
-                            commandCode = (Command.Main.MessageCommandCode)(435);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
                             break;
                         case 436:
-                            commandCode = (Command.Main.MessageCommandCode)(436);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
                             break;
                         case 437:
-                            commandCode = (Command.Main.MessageCommandCode)(437);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
                             break;
                         case 438:
-                            commandCode = (Command.Main.MessageCommandCode)(438);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
                             break;
                         case 439:
-                            commandCode = (Command.Main.MessageCommandCode)(439);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
                             break;
                         case 440:
-                            commandCode = (Command.Main.MessageCommandCode)(440);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
                             break;
                         case 441:
-                            commandCode = (Command.Main.MessageCommandCode)(441);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
                             break;
                         case 442:
-                            commandCode = (Command.Main.MessageCommandCode)(442);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
                             break;
                         case 443:
-                            commandCode = (Command.Main.MessageCommandCode)(443);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
                             break;
                         case 444:
-                            commandCode = (Command.Main.MessageCommandCode)(444);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
                             break;
                         case 445:
-                            commandCode = (Command.Main.MessageCommandCode)(445);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
                             break;
                         case 446:
-                            commandCode = (Command.Main.MessageCommandCode)(446);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
                             break;
                         case 447:
-                            commandCode = (Command.Main.MessageCommandCode)(447);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
                             break;
                         case 980:
-                            commandCode = (Command.Main.MessageCommandCode)(980);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_PAY_REQ;
                             break;
                         case 981:
-                            commandCode = (Command.Main.MessageCommandCode)(981);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_PAY_RESP;
                             break;
                         case 982:
-                            commandCode = (Command.Main.MessageCommandCode)(982);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
                             break;
                         case 998:
-                            commandCode = (Command.Main.MessageCommandCode)(998);
+                            commandCode = Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
                             break;
                         case 999:
-                            commandCode = (Command.Main.MessageCommandCode)(999);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                             break;
                         case 300:
-                            commandCode = (Command.Main.MessageCommandCode)(300);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
                             break;
                         case 301:
-                            commandCode = (Command.Main.MessageCommandCode)(301);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
                             break;
                         case 302:
-                            commandCode = (Command.Main.MessageCommandCode)(302);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
                             break;
                         case 303:
-                            commandCode = (Command.Main.MessageCommandCode)(303);
+                            commandCode = Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(Command.Main.MessageCommandCode), rawValue);

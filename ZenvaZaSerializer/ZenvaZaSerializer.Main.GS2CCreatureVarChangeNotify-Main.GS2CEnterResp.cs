@@ -41,151 +41,151 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     switch (wireNumber = reader.ReadInt32())
                     {
                         case 100:
-                            code = (global::Command.Main.MessageCommandCode)100;
+                            code = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                             break;
 		    case 101:
-                            code = (global::Command.Main.MessageCommandCode)101;
+                            code = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
                             break;
 		    case 102:
-                            code = (global::Command.Main.MessageCommandCode)102;
+                            code = global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
                             break;
 		    case 103:
-                            code = (global::Command.Main.MessageCommandCode)103;
+                            code = global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
                             break;
 		    case 104:
-                            code = (global::Command.Main.MessageCommandCode)104;
+                            code = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                             break;
 		    case 200:
-                            code = (global::Command.Main.MessageCommandCode)200;
+                            code = global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
                             break;
 		    case 201:
-                            code = (global::Command.Main.MessageCommandCode)201;
+                            code = global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
                             break;
 		    case 202:
-                            code = (global::Command.Main.MessageCommandCode)202;
+                            code = global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
                             break;
 		    case 203:
-                            code = (global::Command.Main.MessageCommandCode)203;
+                            code = global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
                             break;
 		    case 204:
-                            code = (global::Command.Main.MessageCommandCode)204;
+                            code = global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
                             break;
 		    case 205:
-                            code = (global::Command.Main.MessageCommandCode)205;
+                            code = global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
                             break;
 		    case 400:
-                            code = (global::Command.Main.MessageCommandCode)400;
+                            code = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
                             break;
 		    case 401:
-                            code = (global::Command.Main.MessageCommandCode)401;
+                            code = global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
                             break;
 		    case 402:
-                            code = (global::Command.Main.MessageCommandCode)402;
+                            code = global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
                             break;
 		    case 403:
-                            code = (global::Command.Main.MessageCommandCode)403;
+                            code = global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
                             break;
 		    case 404:
-                            code = (global::Command.Main.MessageCommandCode)404;
+                            code = global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
                             break;
 		    case 405:
-                            code = (global::Command.Main.MessageCommandCode)405;
+                            code = global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
                             break;
 		    case 420:
-                            code = (global::Command.Main.MessageCommandCode)420;
+                            code = global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
                             break;
 		    case 421:
-                            code = (global::Command.Main.MessageCommandCode)421;
+                            code = global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
                             break;
 		    case 422:
-                            code = (global::Command.Main.MessageCommandCode)422;
+                            code = global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
                             break;
 		    case 423:
-                            code = (global::Command.Main.MessageCommandCode)423;
+                            code = global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
                             break;
 		    case 424:
-                            code = (global::Command.Main.MessageCommandCode)424;
+                            code = global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
                             break;
 		    case 430:
-                            code = (global::Command.Main.MessageCommandCode)430;
+                            code = global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
                             break;
 		    case 431:
-                            code = (global::Command.Main.MessageCommandCode)431;
+                            code = global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
                             break;
 		    case 432:
-                            code = (global::Command.Main.MessageCommandCode)432;
+                            code = global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
                             break;
 		    case 433:
-                            code = (global::Command.Main.MessageCommandCode)433;
+                            code = global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
                             break;
 		    case 434:
-                            code = (global::Command.Main.MessageCommandCode)434;
+                            code = global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
                             break;
 		    case 435:
-                            code = (global::Command.Main.MessageCommandCode)435;
+                            code = global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
                             break;
 		    case 436:
-                            code = (global::Command.Main.MessageCommandCode)436;
+                            code = global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
                             break;
 		    case 437:
-                            code = (global::Command.Main.MessageCommandCode)437;
+                            code = global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
                             break;
 		    case 438:
-                            code = (global::Command.Main.MessageCommandCode)438;
+                            code = global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
                             break;
 		    case 439:
-                            code = (global::Command.Main.MessageCommandCode)439;
+                            code = global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
                             break;
 		    case 440:
-                            code = (global::Command.Main.MessageCommandCode)440;
+                            code = global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
                             break;
 		    case 441:
-                            code = (global::Command.Main.MessageCommandCode)441;
+                            code = global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
                             break;
 		    case 442:
-                            code = (global::Command.Main.MessageCommandCode)442;
+                            code = global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
                             break;
 		    case 443:
-                            code = (global::Command.Main.MessageCommandCode)443;
+                            code = global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
                             break;
 		    case 444:
-                            code = (global::Command.Main.MessageCommandCode)444;
+                            code = global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
                             break;
 		    case 445:
-                            code = (global::Command.Main.MessageCommandCode)445;
+                            code = global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
                             break;
 		    case 446:
-                            code = (global::Command.Main.MessageCommandCode)446;
+                            code = global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
                             break;
 		    case 447:
-                            code = (global::Command.Main.MessageCommandCode)447;
+                            code = global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
                             break;
 		    case 980:
-                            code = (global::Command.Main.MessageCommandCode)980;
+                            code = global::Command.Main.MessageCommandCode.C2GS_PAY_REQ;
                             break;
 		    case 981:
-                            code = (global::Command.Main.MessageCommandCode)981;
+                            code = global::Command.Main.MessageCommandCode.GS2C_PAY_RESP;
                             break;
 		    case 982:
-                            code = (global::Command.Main.MessageCommandCode)982;
+                            code = global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
                             break;
 		    case 998:
-                            code = (global::Command.Main.MessageCommandCode)998;
+                            code = global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
                             break;
 		    case 999:
-                            code = (global::Command.Main.MessageCommandCode)999;
+                            code = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                             break;
 		    case 300:
-                            code = (global::Command.Main.MessageCommandCode)300;
+                            code = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
                             break;
 		    case 301:
-                            code = (global::Command.Main.MessageCommandCode)301;
+                            code = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
                             break;
 		    case 302:
-                            code = (global::Command.Main.MessageCommandCode)302;
+                            code = global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
                             break;
 		    case 303:
-                            code = (global::Command.Main.MessageCommandCode)303;
+                            code = global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
                             break;
                         default:
                             // Any number not in the list throws, so the message is rejected rather
@@ -322,295 +322,295 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         // one varint byte and 300 as two (0xAC 0x02).
         switch (code)
         {
-            case (global::Command.Main.MessageCommandCode)100:
+            case global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)101:
+	case global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(101, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)102:
+	case global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(102, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)103:
+	case global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(103, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)104:
+	case global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(104, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)200:
+	case global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(200, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)201:
+	case global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(201, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)202:
+	case global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(202, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)203:
+	case global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(203, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)204:
+	case global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(204, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)205:
+	case global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(205, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)400:
+	case global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(400, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)401:
+	case global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(401, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)402:
+	case global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(402, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)403:
+	case global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(403, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)404:
+	case global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(404, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)405:
+	case global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(405, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)420:
+	case global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(420, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)421:
+	case global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(421, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)422:
+	case global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(422, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)423:
+	case global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(423, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)424:
+	case global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(424, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)430:
+	case global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(430, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)431:
+	case global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(431, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)432:
+	case global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(432, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)433:
+	case global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(433, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)434:
+	case global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(434, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)435:
+	case global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(435, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)436:
+	case global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(436, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)437:
+	case global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(437, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)438:
+	case global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(438, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)439:
+	case global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(439, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)440:
+	case global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(440, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)441:
+	case global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(441, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)442:
+	case global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(442, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)443:
+	case global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(443, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)444:
+	case global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(444, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)445:
+	case global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(445, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)446:
+	case global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(446, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)447:
+	case global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(447, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)980:
+	case global::Command.Main.MessageCommandCode.C2GS_PAY_REQ:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(980, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)981:
+	case global::Command.Main.MessageCommandCode.GS2C_PAY_RESP:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(981, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)982:
+	case global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(982, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)998:
+	case global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(998, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)999:
+	case global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(999, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)300:
+	case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(300, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)301:
+	case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(301, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)302:
+	case global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(302, writer);
                     break;
                 }
 
-	case (global::Command.Main.MessageCommandCode)303:
+	case global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(303, writer);
                     break;
@@ -666,151 +666,151 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                         switch (wireValue)
                         {
                             case 100:
-                                code = (global::Command.Main.MessageCommandCode)100;
+                                code = global::Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ;
                                 break;
 			case 101:
-                                code = (global::Command.Main.MessageCommandCode)101;
+                                code = global::Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP;
                                 break;
 			case 102:
-                                code = (global::Command.Main.MessageCommandCode)102;
+                                code = global::Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ;
                                 break;
 			case 103:
-                                code = (global::Command.Main.MessageCommandCode)103;
+                                code = global::Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP;
                                 break;
 			case 104:
-                                code = (global::Command.Main.MessageCommandCode)104;
+                                code = global::Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                                 break;
 			case 200:
-                                code = (global::Command.Main.MessageCommandCode)200;
+                                code = global::Command.Main.MessageCommandCode.GS2C_BagInfos_Notify;
                                 break;
 			case 201:
-                                code = (global::Command.Main.MessageCommandCode)201;
+                                code = global::Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify;
                                 break;
 			case 202:
-                                code = (global::Command.Main.MessageCommandCode)202;
+                                code = global::Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify;
                                 break;
 			case 203:
-                                code = (global::Command.Main.MessageCommandCode)203;
+                                code = global::Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify;
                                 break;
 			case 204:
-                                code = (global::Command.Main.MessageCommandCode)204;
+                                code = global::Command.Main.MessageCommandCode.C2GS_OpenBox_Req;
                                 break;
 			case 205:
-                                code = (global::Command.Main.MessageCommandCode)205;
+                                code = global::Command.Main.MessageCommandCode.GS2C_OpenBox_Resp;
                                 break;
 			case 400:
-                                code = (global::Command.Main.MessageCommandCode)400;
+                                code = global::Command.Main.MessageCommandCode.GS2C_MailInfos_Notify;
                                 break;
 			case 401:
-                                code = (global::Command.Main.MessageCommandCode)401;
+                                code = global::Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify;
                                 break;
 			case 402:
-                                code = (global::Command.Main.MessageCommandCode)402;
+                                code = global::Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req;
                                 break;
 			case 403:
-                                code = (global::Command.Main.MessageCommandCode)403;
+                                code = global::Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp;
                                 break;
 			case 404:
-                                code = (global::Command.Main.MessageCommandCode)404;
+                                code = global::Command.Main.MessageCommandCode.C2GS_Mail_Update_Req;
                                 break;
 			case 405:
-                                code = (global::Command.Main.MessageCommandCode)405;
+                                code = global::Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp;
                                 break;
 			case 420:
-                                code = (global::Command.Main.MessageCommandCode)420;
+                                code = global::Command.Main.MessageCommandCode.C2GS_SWEEP_REQ;
                                 break;
 			case 421:
-                                code = (global::Command.Main.MessageCommandCode)421;
+                                code = global::Command.Main.MessageCommandCode.GS2C_SWEEP_RESP;
                                 break;
 			case 422:
-                                code = (global::Command.Main.MessageCommandCode)422;
+                                code = global::Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY;
                                 break;
 			case 423:
-                                code = (global::Command.Main.MessageCommandCode)423;
+                                code = global::Command.Main.MessageCommandCode.C2GS_SIGN_REQ;
                                 break;
 			case 424:
-                                code = (global::Command.Main.MessageCommandCode)424;
+                                code = global::Command.Main.MessageCommandCode.GS2C_SIGN_RESP;
                                 break;
 			case 430:
-                                code = (global::Command.Main.MessageCommandCode)430;
+                                code = global::Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY;
                                 break;
 			case 431:
-                                code = (global::Command.Main.MessageCommandCode)431;
+                                code = global::Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ;
                                 break;
 			case 432:
-                                code = (global::Command.Main.MessageCommandCode)432;
+                                code = global::Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP;
                                 break;
 			case 433:
-                                code = (global::Command.Main.MessageCommandCode)433;
+                                code = global::Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ;
                                 break;
 			case 434:
-                                code = (global::Command.Main.MessageCommandCode)434;
+                                code = global::Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP;
                                 break;
 			case 435:
-                                code = (global::Command.Main.MessageCommandCode)435;
+                                code = global::Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY;
                                 break;
 			case 436:
-                                code = (global::Command.Main.MessageCommandCode)436;
+                                code = global::Command.Main.MessageCommandCode.C2GS_SPROG_REQ;
                                 break;
 			case 437:
-                                code = (global::Command.Main.MessageCommandCode)437;
+                                code = global::Command.Main.MessageCommandCode.GS2C_SPROG_RESP;
                                 break;
 			case 438:
-                                code = (global::Command.Main.MessageCommandCode)438;
+                                code = global::Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY;
                                 break;
 			case 439:
-                                code = (global::Command.Main.MessageCommandCode)439;
+                                code = global::Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ;
                                 break;
 			case 440:
-                                code = (global::Command.Main.MessageCommandCode)440;
+                                code = global::Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP;
                                 break;
 			case 441:
-                                code = (global::Command.Main.MessageCommandCode)441;
+                                code = global::Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ;
                                 break;
 			case 442:
-                                code = (global::Command.Main.MessageCommandCode)442;
+                                code = global::Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP;
                                 break;
 			case 443:
-                                code = (global::Command.Main.MessageCommandCode)443;
+                                code = global::Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ;
                                 break;
 			case 444:
-                                code = (global::Command.Main.MessageCommandCode)444;
+                                code = global::Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP;
                                 break;
 			case 445:
-                                code = (global::Command.Main.MessageCommandCode)445;
+                                code = global::Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY;
                                 break;
 			case 446:
-                                code = (global::Command.Main.MessageCommandCode)446;
+                                code = global::Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ;
                                 break;
 			case 447:
-                                code = (global::Command.Main.MessageCommandCode)447;
+                                code = global::Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP;
                                 break;
 			case 980:
-                                code = (global::Command.Main.MessageCommandCode)980;
+                                code = global::Command.Main.MessageCommandCode.C2GS_PAY_REQ;
                                 break;
 			case 981:
-                                code = (global::Command.Main.MessageCommandCode)981;
+                                code = global::Command.Main.MessageCommandCode.GS2C_PAY_RESP;
                                 break;
 			case 982:
-                                code = (global::Command.Main.MessageCommandCode)982;
+                                code = global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY;
                                 break;
 			case 998:
-                                code = (global::Command.Main.MessageCommandCode)998;
+                                code = global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ;
                                 break;
 			case 999:
-                                code = (global::Command.Main.MessageCommandCode)999;
+                                code = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                                 break;
 			case 300:
-                                code = (global::Command.Main.MessageCommandCode)300;
+                                code = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;
                                 break;
 			case 301:
-                                code = (global::Command.Main.MessageCommandCode)301;
+                                code = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY;
                                 break;
 			case 302:
-                                code = (global::Command.Main.MessageCommandCode)302;
+                                code = global::Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY;
                                 break;
 			case 303:
-                                code = (global::Command.Main.MessageCommandCode)303;
+                                code = global::Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY;
                                 break;
                             default:
                                 // An unlisted number throws before cmdCode is touched.

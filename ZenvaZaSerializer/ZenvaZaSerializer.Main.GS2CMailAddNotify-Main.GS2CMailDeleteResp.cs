@@ -254,103 +254,103 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             switch (wireValue)
             {
                 case 100:
-                        cmdCode = (Command.Main.MessageCommandCode)(100); break;
+                        cmdCode = Command.Main.MessageCommandCode.C2GS_TIME_SYN_REQ; break;
                     case 101:
-                        cmdCode = (Command.Main.MessageCommandCode)(101); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_TIME_SYN_RESP; break;
                     case 102:
-                        cmdCode = (Command.Main.MessageCommandCode)(102); break;
+                        cmdCode = Command.Main.MessageCommandCode.C2GS_LOGICENTER_REQ; break;
                     case 103:
-                        cmdCode = (Command.Main.MessageCommandCode)(103); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_LOGICENTER_RESP; break;
                     case 104:
-                        cmdCode = (Command.Main.MessageCommandCode)(104); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY; break;
                     case 200:
-                        cmdCode = (Command.Main.MessageCommandCode)(200); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_BagInfos_Notify; break;
                     case 201:
-                        cmdCode = (Command.Main.MessageCommandCode)(201); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify; break;
                     case 202:
-                        cmdCode = (Command.Main.MessageCommandCode)(202); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify; break;
                     case 203:
-                        cmdCode = (Command.Main.MessageCommandCode)(203); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify; break;
                     case 204:
-                        cmdCode = (Command.Main.MessageCommandCode)(204); break;
+                        cmdCode = Command.Main.MessageCommandCode.C2GS_OpenBox_Req; break;
                     case 205:
-                        cmdCode = (Command.Main.MessageCommandCode)(205); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_OpenBox_Resp; break;
                     case 400:
-                        cmdCode = (Command.Main.MessageCommandCode)(400); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_MailInfos_Notify; break;
                     case 401:
-                        cmdCode = (Command.Main.MessageCommandCode)(401); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify; break;
                     case 402:
-                        cmdCode = (Command.Main.MessageCommandCode)(402); break;
+                        cmdCode = Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req; break;
                     case 403:
-                        cmdCode = (Command.Main.MessageCommandCode)(403); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp; break;
                     case 404:
-                        cmdCode = (Command.Main.MessageCommandCode)(404); break;
+                        cmdCode = Command.Main.MessageCommandCode.C2GS_Mail_Update_Req; break;
                     case 405:
-                        cmdCode = (Command.Main.MessageCommandCode)(405); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp; break;
                     case 420:
-                        cmdCode = (Command.Main.MessageCommandCode)(420); break;
+                        cmdCode = Command.Main.MessageCommandCode.C2GS_SWEEP_REQ; break;
                     case 421:
-                        cmdCode = (Command.Main.MessageCommandCode)(421); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_SWEEP_RESP; break;
                     case 422:
-                        cmdCode = (Command.Main.MessageCommandCode)(422); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY; break;
                     case 423:
-                        cmdCode = (Command.Main.MessageCommandCode)(423); break;
+                        cmdCode = Command.Main.MessageCommandCode.C2GS_SIGN_REQ; break;
                     case 424:
-                        cmdCode = (Command.Main.MessageCommandCode)(424); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_SIGN_RESP; break;
                     case 430:
-                        cmdCode = (Command.Main.MessageCommandCode)(430); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY; break;
                     case 431:
-                        cmdCode = (Command.Main.MessageCommandCode)(431); break;
+                        cmdCode = Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ; break;
                     case 432:
-                        cmdCode = (Command.Main.MessageCommandCode)(432); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP; break;
                     case 433:
-                        cmdCode = (Command.Main.MessageCommandCode)(433); break;
+                        cmdCode = Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ; break;
                     case 434:
-                        cmdCode = (Command.Main.MessageCommandCode)(434); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP; break;
                     case 435:
-                        cmdCode = (Command.Main.MessageCommandCode)(435); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY; break;
                     case 436:
-                        cmdCode = (Command.Main.MessageCommandCode)(436); break;
+                        cmdCode = Command.Main.MessageCommandCode.C2GS_SPROG_REQ; break;
                     case 437:
-                        cmdCode = (Command.Main.MessageCommandCode)(437); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_SPROG_RESP; break;
                     case 438:
-                        cmdCode = (Command.Main.MessageCommandCode)(438); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY; break;
                     case 439:
-                        cmdCode = (Command.Main.MessageCommandCode)(439); break;
+                        cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ; break;
                     case 440:
-                        cmdCode = (Command.Main.MessageCommandCode)(440); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP; break;
                     case 441:
-                        cmdCode = (Command.Main.MessageCommandCode)(441); break;
+                        cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ; break;
                     case 442:
-                        cmdCode = (Command.Main.MessageCommandCode)(442); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP; break;
                     case 443:
-                        cmdCode = (Command.Main.MessageCommandCode)(443); break;
+                        cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ; break;
                     case 444:
-                        cmdCode = (Command.Main.MessageCommandCode)(444); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP; break;
                     case 445:
-                        cmdCode = (Command.Main.MessageCommandCode)(445); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY; break;
                     case 446:
-                        cmdCode = (Command.Main.MessageCommandCode)(446); break;
+                        cmdCode = Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ; break;
                     case 447:
-                        cmdCode = (Command.Main.MessageCommandCode)(447); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP; break;
                     case 980:
-                        cmdCode = (Command.Main.MessageCommandCode)(980); break;
+                        cmdCode = Command.Main.MessageCommandCode.C2GS_PAY_REQ; break;
                     case 981:
-                        cmdCode = (Command.Main.MessageCommandCode)(981); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_PAY_RESP; break;
                     case 982:
-                        cmdCode = (Command.Main.MessageCommandCode)(982); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY; break;
                     case 998:
-                        cmdCode = (Command.Main.MessageCommandCode)(998); break;
+                        cmdCode = Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ; break;
                     case 999:
-                        cmdCode = (Command.Main.MessageCommandCode)(999); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP; break;
                     case 300:
-                        cmdCode = (Command.Main.MessageCommandCode)(300); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY; break;
                     case 301:
-                        cmdCode = (Command.Main.MessageCommandCode)(301); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY; break;
                     case 302:
-                        cmdCode = (Command.Main.MessageCommandCode)(302); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY; break;
                     case 303:
-                        cmdCode = (Command.Main.MessageCommandCode)(303); break;
+                        cmdCode = Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY; break;
                 default:
                     source.ThrowEnumException(typeof(Command.Main.MessageCommandCode), wireValue); break;
             }

@@ -197,93 +197,93 @@ public sealed partial class ZenvaZaSerializer: ProtoBuf.Meta.TypeModel
                 else if ((wireNumber == ((int)Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY)))
                     cmdCode = Command.Main.MessageCommandCode.GS2C_ENTERSCENE_NOTIFY;
                 else if ((wireNumber == 200))
-                    cmdCode = ((Command.Main.MessageCommandCode)(200));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_BagInfos_Notify);
                 else if ((wireNumber == 201))
-                    cmdCode = ((Command.Main.MessageCommandCode)(201));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_AddBagItem_Notify);
                 else if ((wireNumber == 202))
-                    cmdCode = ((Command.Main.MessageCommandCode)(202));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_RemoveBagItem_Notify);
                 else if ((wireNumber == 203))
-                    cmdCode = ((Command.Main.MessageCommandCode)(203));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_UpdateBagItemInfo_Notify);
                 else if ((wireNumber == 204))
-                    cmdCode = ((Command.Main.MessageCommandCode)(204));
+                    cmdCode = (Command.Main.MessageCommandCode.C2GS_OpenBox_Req);
                 else if ((wireNumber == 205))
-                    cmdCode = ((Command.Main.MessageCommandCode)(205));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_OpenBox_Resp);
                 else if ((wireNumber == 400))
-                    cmdCode = ((Command.Main.MessageCommandCode)(400));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_MailInfos_Notify);
                 else if ((wireNumber == 401))
-                    cmdCode = ((Command.Main.MessageCommandCode)(401));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_Mail_Add_Notify);
                 else if ((wireNumber == 402))
-                    cmdCode = ((Command.Main.MessageCommandCode)(402));
+                    cmdCode = (Command.Main.MessageCommandCode.C2GS_Mail_Delete_Req);
                 else if ((wireNumber == 403))
-                    cmdCode = ((Command.Main.MessageCommandCode)(403));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_Mail_Delete_Resp);
                 else if ((wireNumber == 404))
-                    cmdCode = ((Command.Main.MessageCommandCode)(404));
+                    cmdCode = (Command.Main.MessageCommandCode.C2GS_Mail_Update_Req);
                 else if ((wireNumber == 405))
-                    cmdCode = ((Command.Main.MessageCommandCode)(405));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_Mail_Update_Resp);
                 else if ((wireNumber == 420))
-                    cmdCode = ((Command.Main.MessageCommandCode)(420));
+                    cmdCode = (Command.Main.MessageCommandCode.C2GS_SWEEP_REQ);
                 else if ((wireNumber == 421))
-                    cmdCode = ((Command.Main.MessageCommandCode)(421));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_SWEEP_RESP);
                 else if ((wireNumber == 422))
-                    cmdCode = ((Command.Main.MessageCommandCode)(422));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_SIGN_NOTIFY);
                 else if ((wireNumber == 423))
-                    cmdCode = ((Command.Main.MessageCommandCode)(423));
+                    cmdCode = (Command.Main.MessageCommandCode.C2GS_SIGN_REQ);
                 else if ((wireNumber == 424))
-                    cmdCode = ((Command.Main.MessageCommandCode)(424));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_SIGN_RESP);
                 else if ((wireNumber == 430))
-                    cmdCode = ((Command.Main.MessageCommandCode)(430));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_SHOP_NOTIFY);
                 else if ((wireNumber == 431))
-                    cmdCode = ((Command.Main.MessageCommandCode)(431));
+                    cmdCode = (Command.Main.MessageCommandCode.C2GS_SHOP_BUY_REQ);
                 else if ((wireNumber == 432))
-                    cmdCode = ((Command.Main.MessageCommandCode)(432));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_SHOP_BUY_RESP);
                 else if ((wireNumber == 433))
-                    cmdCode = ((Command.Main.MessageCommandCode)(433));
+                    cmdCode = (Command.Main.MessageCommandCode.C2GS_SHOP_REF_REQ);
                 else if ((wireNumber == 434))
-                    cmdCode = ((Command.Main.MessageCommandCode)(434));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_SHOP_REF_RESP);
                 else if ((wireNumber == 435))
-                    cmdCode = ((Command.Main.MessageCommandCode)(435));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_SPROG_NOTIFY);
                 else if ((wireNumber == 436))
-                    cmdCode = ((Command.Main.MessageCommandCode)(436));
+                    cmdCode = (Command.Main.MessageCommandCode.C2GS_SPROG_REQ);
                 else if ((wireNumber == 437))
-                    cmdCode = ((Command.Main.MessageCommandCode)(437));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_SPROG_RESP);
                 else if ((wireNumber == 438))
-                    cmdCode = ((Command.Main.MessageCommandCode)(438));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_MISSION_INFO_NOTIFY);
                 else if ((wireNumber == 439))
-                    cmdCode = ((Command.Main.MessageCommandCode)(439));
+                    cmdCode = (Command.Main.MessageCommandCode.C2GS_GEM_UNEQUIP_REQ);
                 else if ((wireNumber == 440))
-                    cmdCode = ((Command.Main.MessageCommandCode)(440));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_GEM_UNEQUIP_RESP);
                 else if ((wireNumber == 441))
-                    cmdCode = ((Command.Main.MessageCommandCode)(441));
+                    cmdCode = (Command.Main.MessageCommandCode.C2GS_GEM_EQUIP_REQ);
                 else if ((wireNumber == 442))
-                    cmdCode = ((Command.Main.MessageCommandCode)(442));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_GEM_EQUIP_RESP);
                 else if ((wireNumber == 443))
-                    cmdCode = ((Command.Main.MessageCommandCode)(443));
+                    cmdCode = (Command.Main.MessageCommandCode.C2GS_GEM_UPGRADE_REQ);
                 else if ((wireNumber == 444))
-                    cmdCode = ((Command.Main.MessageCommandCode)(444));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_GEM_UPGRADE_RESP);
                 else if ((wireNumber == 445))
-                    cmdCode = ((Command.Main.MessageCommandCode)(445));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_GEM_DATA_NOTIFY);
                 else if ((wireNumber == 446))
-                    cmdCode = ((Command.Main.MessageCommandCode)(446));
+                    cmdCode = (Command.Main.MessageCommandCode.C2GS_GEM_OPEN_LOCK_REQ);
                 else if ((wireNumber == 447))
-                    cmdCode = ((Command.Main.MessageCommandCode)(447));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_GEM_OPEN_LOCK_RESP);
                 else if ((wireNumber == 980))
-                    cmdCode = ((Command.Main.MessageCommandCode)(980));
+                    cmdCode = (Command.Main.MessageCommandCode.C2GS_PAY_REQ);
                 else if ((wireNumber == 981))
-                    cmdCode = ((Command.Main.MessageCommandCode)(981));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_PAY_RESP);
                 else if ((wireNumber == 982))
-                    cmdCode = ((Command.Main.MessageCommandCode)(982));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY);
                 else if ((wireNumber == 998))
-                    cmdCode = ((Command.Main.MessageCommandCode)(998));
+                    cmdCode = (Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ);
                 else if ((wireNumber == 999))
-                    cmdCode = ((Command.Main.MessageCommandCode)(999));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP);
                 else if ((wireNumber == 300))
-                    cmdCode = ((Command.Main.MessageCommandCode)(300));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY);
                 else if ((wireNumber == 301))
-                    cmdCode = ((Command.Main.MessageCommandCode)(301));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CLEAR_NOTIFY);
                 else if ((wireNumber == 302))
-                    cmdCode = ((Command.Main.MessageCommandCode)(302));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_CREATURE_ATTR_NOTIFY_NOTIFY);
                 else if ((wireNumber == 303))
-                    cmdCode = ((Command.Main.MessageCommandCode)(303));
+                    cmdCode = (Command.Main.MessageCommandCode.GS2C_UPDATE_POWER_TIMEINFOS_NOTIFY);
                 else
                     reader.ThrowEnumException(typeof(Command.Main.MessageCommandCode), wireNumber);
                 // Setting cmdCodeSpecified alongside the value means a later Write emits field 1

@@ -129,23 +129,23 @@ using System.Collections.Generic;
                     // Each listed code is written as its own number. The first five comparisons go
                     // through the enum and the rest through int, but both compare the same
                     // underlying value. Anything else reaches ThrowEnumException.
-                    if (code == (MessageCommandCode)100)
+                    if (code == MessageCommandCode.C2GS_TIME_SYN_REQ)
                     {
                         ProtoWriter.WriteInt32(100, writer);
                     }
-                    else if (code == (MessageCommandCode)101)
+                    else if (code == MessageCommandCode.GS2C_TIME_SYN_RESP)
                     {
                         ProtoWriter.WriteInt32(101, writer);
                     }
-                    else if (code == (MessageCommandCode)102)
+                    else if (code == MessageCommandCode.C2GS_LOGICENTER_REQ)
                     {
                         ProtoWriter.WriteInt32(102, writer);
                     }
-                    else if (code == (MessageCommandCode)103)
+                    else if (code == MessageCommandCode.GS2C_LOGICENTER_RESP)
                     {
                         ProtoWriter.WriteInt32(103, writer);
                     }
-                    else if (code == (MessageCommandCode)104)
+                    else if (code == MessageCommandCode.GS2C_ENTERSCENE_NOTIFY)
                     {
                         ProtoWriter.WriteInt32(104, writer);
                     }

@@ -252,10 +252,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     switch (wireValue)
                     {
                         case 0:
-                            code = (Command.ResultCode)0;
+                            code = Command.ResultCode.Failed;
                             break;
                         case 1:
-                            code = (Command.ResultCode)1;
+                            code = Command.ResultCode.Succeed;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(Command.ResultCode), wireValue);
@@ -335,10 +335,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         switch (wireValue)
         {
             case 0:
-                result = (Command.ResultCode)0;
+                result = Command.ResultCode.Failed;
                 break;
             case 1:
-                result = (Command.ResultCode)1;
+                result = Command.ResultCode.Succeed;
                 break;
             default:
                 reader.ThrowEnumException(typeof(Command.ResultCode), wireValue);
@@ -412,13 +412,13 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         switch (wireValue)
         {
             case 0:
-                result = (Command.Shop.SellType)0;
+                result = Command.Shop.SellType.Gold;
                 break;
             case 1:
-                result = (Command.Shop.SellType)1;
+                result = Command.Shop.SellType.Money;
                 break;
             case 2:
-                result = (Command.Shop.SellType)2;
+                result = Command.Shop.SellType.RMB;
                 break;
             default:
                 reader.ThrowEnumException(typeof(Command.Shop.SellType), wireValue);
@@ -452,10 +452,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         switch (wireValue)
         {
             case 0:
-                result = (Command.Shop.ShopRuleType)0;
+                result = Command.Shop.ShopRuleType.FixShop;
                 break;
             case 1:
-                result = (Command.Shop.ShopRuleType)1;
+                result = Command.Shop.ShopRuleType.MysteryShop;
                 break;
             default:
                 reader.ThrowEnumException(typeof(Command.Shop.ShopRuleType), wireValue);
@@ -495,16 +495,16 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         switch (wireValue)
         {
             case 0:
-                result = (Command.Shop.ShopType)0;
+                result = Command.Shop.ShopType.Shop_Gold;
                 break;
             case 1:
-                result = (Command.Shop.ShopType)1;
+                result = Command.Shop.ShopType.Shop_Money;
                 break;
             case 2:
-                result = (Command.Shop.ShopType)2;
+                result = Command.Shop.ShopType.Shop_Gem;
                 break;
             case 3:
-                result = (Command.Shop.ShopType)3;
+                result = Command.Shop.ShopType.Shop_Box;
                 break;
             default:
                 reader.ThrowEnumException(typeof(Command.Shop.ShopType), wireValue);
@@ -844,7 +844,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         switch (wireValue)
         {
             case 0:
-                result = (Command.SystemOpenType)0;
+                result = Command.SystemOpenType.SO_RANK;
                 break;
             default:
                 reader.ThrowEnumException(typeof(Command.SystemOpenType), wireValue);
@@ -878,10 +878,10 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         switch (wireValue)
         {
             case 0:
-                result = (Command.TableType)0;
+                result = Command.TableType.Normal;
                 break;
             case 1:
-                result = (Command.TableType)1;
+                result = Command.TableType.Battle;
                 break;
             default:
                 reader.ThrowEnumException(typeof(Command.TableType), wireValue);
@@ -947,7 +947,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         switch (wireValue)
         {
             case 0:
-                result = (Command.Tally.TallyEverday)0;
+                result = Command.Tally.TallyEverday.Rank_BuyRefTally;
                 break;
             default:
                 reader.ThrowEnumException(typeof(Command.Tally.TallyEverday), wireValue);
