@@ -22,7 +22,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
         // used.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // The number on the wire is the command code listed here, not the enum's position. For
-        // example, GS2C_SELECT_MISSION_RESP is written as varint 3010. This table must match the
+        // example, C2GS_ACTIVE_EVENT_CARD_REQ is written as varint 3010. This table must match the
         // one in Read and the one in the GS2CSyncDataNotify writer, or messages will decode to the
         // wrong code.
         switch (cmdCode)
