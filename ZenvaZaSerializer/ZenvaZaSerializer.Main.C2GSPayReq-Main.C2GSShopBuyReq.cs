@@ -69,7 +69,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                     case global::Command.Main.MessageCommandCode.GS2C_PAY_NOTIFY: ProtoWriter.WriteInt32(982, dest); break;
                     case global::Command.Main.MessageCommandCode.C2GS_GM_MESSAGE_REQ: ProtoWriter.WriteInt32(998, dest); break;
                     case global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP: ProtoWriter.WriteInt32(999, dest); break;
-                    // The shop codes 300 to 303 come after 999 in this list. Each case is matched
+                    // The creature codes 300 to 303 come after 999 in this list. Each case is matched
                     // by name, so the order has no effect on output, and new entries can go
                     // anywhere as long as Read gets the same pair.
                     case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY: ProtoWriter.WriteInt32(300, dest); break;

@@ -419,7 +419,7 @@
                 case global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
                     ProtoBuf.ProtoWriter.WriteInt32(999, dest);
                     break;
-                // The shop codes come after the 900s here and in both readers. Order in a switch
+                // The creature codes come after the 900s here and in both readers. Order in a switch
                 // has no effect, so a new code can go anywhere as long as all three tables get the
                 // same pair.
                 case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:

@@ -176,7 +176,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                             case 999:
                                 cmdCode = global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP;
                                 break;
-                            // The mail codes 300 to 303 come after the 900s in this table, but
+                            // The creature codes 300 to 303 come after the 900s in this table, but
                             // switch order does not affect which case matches.
                             case 300:
                                 cmdCode = global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY;

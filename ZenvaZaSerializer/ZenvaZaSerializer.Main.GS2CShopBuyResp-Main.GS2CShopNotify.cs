@@ -112,7 +112,7 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoWriter.WriteInt32(998, writer); break;
                 case global::Command.Main.MessageCommandCode.GS2C_GM_MESSAGE_RESP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(999, writer); break;
-                // The heartbeat codes 300 to 303 come after the 900s in this list, but the order
+                // The creature codes 300 to 303 come after the 900s in this list, but the order
                 // of cases has no effect on the output; only the number paired with each member
                 // matters.
                 case global::Command.Main.MessageCommandCode.GS2C_CREATURE_VAR_CHANGE_NOTIFY:

@@ -585,9 +585,9 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
         switch (obj)
         {
             case MessageCommandCode.C2GS_LOGIN_GAME_SERVER_REQ:
-                // Codes are grouped in blocks, for example 2900s for ping, 3000s for input, 3020s
-                // for login, 3030s for join, and 3300s for room. Each literal must match the value
-                // the reading side expects for the same member.
+                // Codes are grouped in blocks, for example 2900s for login, 3000s for event cards,
+                // 3030s for animations, and 3300s for heroes and missions. Each literal must match
+                // the value the reading side expects for the same member.
                 global::ProtoBuf.ProtoWriter.WriteInt32(2900,writer);
             break;
             case MessageCommandCode.GS2C_LOGIN_GAME_SERVER_RESP:

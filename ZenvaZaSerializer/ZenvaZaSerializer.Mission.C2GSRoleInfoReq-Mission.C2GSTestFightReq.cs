@@ -37,9 +37,9 @@ public sealed partial class ZenvaZaSerializer : global::ProtoBuf.Meta.TypeModel
 	                var wireValue = source.ReadInt32();
                     // The table maps each wire number to one enum member. Codes come in blocks of
                     // ten, with REQ on the odd code and RSP on the next even one. For example,
-                    // 4411 is C2GS_RoleInfo_Req and 4412 is GS2C_RoleInfo_Resp. The skill codes
-                    // 4455 to 4459 sit in the pet block, and the battle codes jump to 4531 and
-                    // 4532.
+                    // 4411 is C2GS_RoleInfo_Req and 4412 is GS2C_RoleInfo_Resp. The reward, rank
+                    // and GM codes 4455 to 4459 follow the save codes, and the test-fight codes
+                    // jump to 4531 and 4532.
                     switch (wireValue) 
 	                {
                         case 4401: cmdCode = global::Command.Mission.MessageCommandCode.C2GS_OpenChallengePanel_Req; break;

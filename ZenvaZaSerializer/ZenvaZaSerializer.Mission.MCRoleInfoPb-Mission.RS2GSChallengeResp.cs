@@ -357,7 +357,7 @@ public sealed partial class ZenvaZaSerializer : ProtoBuf.Meta.TypeModel
             case 4459:
                 result = global::Command.Mission.MessageCommandCode.RS2GS_GM_Command_Resp;
                 break;
-            // The heartbeat codes sit apart from the mission ranges, at 4531 and 4532.
+            // The test-fight codes sit apart from the mission ranges, at 4531 and 4532.
             case 4531:
                 result = global::Command.Mission.MessageCommandCode.C2GS_TEST_FIGHT_REQ;
                 break;
