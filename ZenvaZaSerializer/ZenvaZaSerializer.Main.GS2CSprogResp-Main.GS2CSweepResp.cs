@@ -480,7 +480,7 @@ public sealed partial class ZenvaZaSerializer : TypeModel
                 }
             }
 
-            // Reached only for field numbers 1 to 4 are not, since every known case continues.
+            // Reached only for field numbers other than 1 to 4, since every known case continues.
             // Ensures an instance exists before the unknown field is stored on it.
             if (obj == null)
             {
